@@ -1,0 +1,116 @@
+using GeneXus;
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Reads one string from the current web session by key. Other procedures pass their context to
+	/// it, so the read sees the same session.
+	/// </summary>
+	public class getwebsessionvalue : GXProcedure {
+		public getwebsessionvalue( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("GXquery");
+		}
+
+		public getwebsessionvalue( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( string aP0_Key ,
+							 out string aP1_Value )
+		{
+			this.AV8Key = aP0_Key;
+			this.AV9Value = "" ;
+			initialize();
+			executePrivate();
+			aP1_Value=this.AV9Value;
+		}
+
+		/// <summary>
+		/// Same work as execute, but the value is returned so it can be used in an expression.
+		/// </summary>
+		public string executeUdp( string aP0_Key )
+		{
+			this.AV8Key = aP0_Key;
+			this.AV9Value = "" ;
+			initialize();
+			executePrivate();
+			aP1_Value=this.AV9Value;
+			return AV9Value ;
+		}
+
+		public void executeSubmit( string aP0_Key ,
+								   out string aP1_Value )
+		{
+			getwebsessionvalue objgetwebsessionvalue;
+			objgetwebsessionvalue = new getwebsessionvalue();
+			objgetwebsessionvalue.AV8Key = aP0_Key;
+			objgetwebsessionvalue.AV9Value = "" ;
+			objgetwebsessionvalue.context.SetSubmitInitialConfig(context);
+			objgetwebsessionvalue.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(executePrivateCatch),objgetwebsessionvalue);
+			aP1_Value=this.AV9Value;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((getwebsessionvalue)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("GXquery40U2HF", e);
+				throw e;
+			}
+		}
+
+		void executePrivate( )
+		{
+			// searchrootnodes treats an empty result here as "nothing stored".
+			AV9Value = AV10WebSession.Get(AV8Key);
+			cleanup();
+		}
+
+		public void cleanup( )
+		{
+			CloseOpenCursors();
+			if (IsMain)
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors()
+		{
+		}
+
+		public override void initialize( )
+		{
+			// The session comes from the context here, so initialize must run before
+			// executePrivate. Every entry point calls it first.
+			AV10WebSession = context.GetSession();
+			context.Gx_err = 0;
+		}
+
+		private string AV8Key ;
+		private string AV9Value ;
+		private IGxSession AV10WebSession ;
+		private string aP1_Value ;
+	}
+
+}

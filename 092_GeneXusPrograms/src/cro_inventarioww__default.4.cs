@@ -1,0 +1,325 @@
+using System;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+   public partial class cro_inventarioww__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      /// <summary>
+      /// Builds the parameter layouts for the two cursors this helper serves. H006K2 returns a page
+      /// of inventory rows. H006K3 counts the rows that match the same filters. The filter
+      /// parameters of both must stay in step, or the page and the total will disagree.
+      /// </summary>
+      private void cursorDefinitions( )
+      {
+         // The definitions are built only once per instance. Later calls find def already set and
+         // reuse the same arrays, so any edit here takes effect only in a fresh instance.
+         if ( def == null )
+         {
+            // Parameter layout for the paged query. These are positional descriptors, not named
+            // lookups. The same name appears two, three or four times because each entry binds one
+            // placeholder, in order, in the command text. Removing a "duplicate" or reordering
+            // entries shifts every later value onto the wrong placeholder. The result is usually a
+            // type mismatch on a date or int slot, not a clean error.
+            Object[] prmH006K2;
+            // Layout per filter group. There are three groups, suffixed 1, 2 and 3, and each has
+            // the same shape. Country and empresa take two slots each. Velranex, mandante, modulo,
+            // ninv, nc and homologado take three each. Cargausuario and cargahora take two each.
+            // Each of the two date filters takes four slots for the start value plus one for its
+            // "_to" bound. That is 2+15+2+3+2+5+5+2 = 36 slots per group, and 108 for all three.
+            // Next come 20 column-filter slots, one per value, in the order the columns appear.
+            // Most columns have a value plus a "_sel" or "_to" partner. That makes 128 filter
+            // slots. Three paging slots close the list, for 131 in total. Text filters use the lV
+            // prefix and the remaining ones use AV. Keep each declared size (3, 100, 30, 8) equal
+            // to the matching column width. A shorter size can truncate a value before it is
+            // compared.
+            prmH006K2 = new Object[] {
+            new ParDef("@lV139Cro_inventariowwds_3_tbcountry1",GXType.NChar,3,0) ,
+            new ParDef("@lV139Cro_inventariowwds_3_tbcountry1",GXType.NChar,3,0) ,
+            new ParDef("@AV140Cro_inventariowwds_4_croinv_velranex1",GXType.Int32,6,0) ,
+            new ParDef("@AV140Cro_inventariowwds_4_croinv_velranex1",GXType.Int32,6,0) ,
+            new ParDef("@AV140Cro_inventariowwds_4_croinv_velranex1",GXType.Int32,6,0) ,
+            new ParDef("@AV141Cro_inventariowwds_5_croinv_mandante1",GXType.Int32,6,0) ,
+            new ParDef("@AV141Cro_inventariowwds_5_croinv_mandante1",GXType.Int32,6,0) ,
+            new ParDef("@AV141Cro_inventariowwds_5_croinv_mandante1",GXType.Int32,6,0) ,
+            new ParDef("@AV142Cro_inventariowwds_6_croinv_modulo1",GXType.Int32,6,0) ,
+            new ParDef("@AV142Cro_inventariowwds_6_croinv_modulo1",GXType.Int32,6,0) ,
+            new ParDef("@AV142Cro_inventariowwds_6_croinv_modulo1",GXType.Int32,6,0) ,
+            new ParDef("@AV143Cro_inventariowwds_7_croinv_ninv1",GXType.Int32,6,0) ,
+            new ParDef("@AV143Cro_inventariowwds_7_croinv_ninv1",GXType.Int32,6,0) ,
+            new ParDef("@AV143Cro_inventariowwds_7_croinv_ninv1",GXType.Int32,6,0) ,
+            new ParDef("@AV144Cro_inventariowwds_8_croinv_nc1",GXType.Int32,6,0) ,
+            new ParDef("@AV144Cro_inventariowwds_8_croinv_nc1",GXType.Int32,6,0) ,
+            new ParDef("@AV144Cro_inventariowwds_8_croinv_nc1",GXType.Int32,6,0) ,
+            new ParDef("@lV145Cro_inventariowwds_9_croinv_empresa1",GXType.NVarChar,100,0) ,
+            new ParDef("@lV145Cro_inventariowwds_9_croinv_empresa1",GXType.NVarChar,100,0) ,
+            new ParDef("@AV146Cro_inventariowwds_10_croinv_homologado1",GXType.Int16,1,0) ,
+            new ParDef("@AV146Cro_inventariowwds_10_croinv_homologado1",GXType.Int16,1,0) ,
+            new ParDef("@AV146Cro_inventariowwds_10_croinv_homologado1",GXType.Int16,1,0) ,
+            new ParDef("@lV147Cro_inventariowwds_11_croinv_cargausuario1",GXType.NChar,30,0) ,
+            new ParDef("@lV147Cro_inventariowwds_11_croinv_cargausuario1",GXType.NChar,30,0) ,
+            new ParDef("@AV148Cro_inventariowwds_12_croinv_fecharecepsocio1",GXType.Date,8,0) ,
+            new ParDef("@AV148Cro_inventariowwds_12_croinv_fecharecepsocio1",GXType.Date,8,0) ,
+            new ParDef("@AV148Cro_inventariowwds_12_croinv_fecharecepsocio1",GXType.Date,8,0) ,
+            new ParDef("@AV148Cro_inventariowwds_12_croinv_fecharecepsocio1",GXType.Date,8,0) ,
+            new ParDef("@AV149Cro_inventariowwds_13_croinv_fecharecepsocio_to1",GXType.Date,8,0) ,
+            new ParDef("@AV150Cro_inventariowwds_14_croinv_cargafecha1",GXType.Date,8,0) ,
+            new ParDef("@AV150Cro_inventariowwds_14_croinv_cargafecha1",GXType.Date,8,0) ,
+            new ParDef("@AV150Cro_inventariowwds_14_croinv_cargafecha1",GXType.Date,8,0) ,
+            new ParDef("@AV150Cro_inventariowwds_14_croinv_cargafecha1",GXType.Date,8,0) ,
+            new ParDef("@AV151Cro_inventariowwds_15_croinv_cargafecha_to1",GXType.Date,8,0) ,
+            new ParDef("@lV152Cro_inventariowwds_16_croinv_cargahora1",GXType.NChar,8,5) ,
+            new ParDef("@lV152Cro_inventariowwds_16_croinv_cargahora1",GXType.NChar,8,5) ,
+            new ParDef("@lV156Cro_inventariowwds_20_tbcountry2",GXType.NChar,3,0) ,
+            new ParDef("@lV156Cro_inventariowwds_20_tbcountry2",GXType.NChar,3,0) ,
+            new ParDef("@AV157Cro_inventariowwds_21_croinv_velranex2",GXType.Int32,6,0) ,
+            new ParDef("@AV157Cro_inventariowwds_21_croinv_velranex2",GXType.Int32,6,0) ,
+            new ParDef("@AV157Cro_inventariowwds_21_croinv_velranex2",GXType.Int32,6,0) ,
+            new ParDef("@AV158Cro_inventariowwds_22_croinv_mandante2",GXType.Int32,6,0) ,
+            new ParDef("@AV158Cro_inventariowwds_22_croinv_mandante2",GXType.Int32,6,0) ,
+            new ParDef("@AV158Cro_inventariowwds_22_croinv_mandante2",GXType.Int32,6,0) ,
+            new ParDef("@AV159Cro_inventariowwds_23_croinv_modulo2",GXType.Int32,6,0) ,
+            new ParDef("@AV159Cro_inventariowwds_23_croinv_modulo2",GXType.Int32,6,0) ,
+            new ParDef("@AV159Cro_inventariowwds_23_croinv_modulo2",GXType.Int32,6,0) ,
+            new ParDef("@AV160Cro_inventariowwds_24_croinv_ninv2",GXType.Int32,6,0) ,
+            new ParDef("@AV160Cro_inventariowwds_24_croinv_ninv2",GXType.Int32,6,0) ,
+            new ParDef("@AV160Cro_inventariowwds_24_croinv_ninv2",GXType.Int32,6,0) ,
+            new ParDef("@AV161Cro_inventariowwds_25_croinv_nc2",GXType.Int32,6,0) ,
+            new ParDef("@AV161Cro_inventariowwds_25_croinv_nc2",GXType.Int32,6,0) ,
+            new ParDef("@AV161Cro_inventariowwds_25_croinv_nc2",GXType.Int32,6,0) ,
+            new ParDef("@lV162Cro_inventariowwds_26_croinv_empresa2",GXType.NVarChar,100,0) ,
+            new ParDef("@lV162Cro_inventariowwds_26_croinv_empresa2",GXType.NVarChar,100,0) ,
+            new ParDef("@AV163Cro_inventariowwds_27_croinv_homologado2",GXType.Int16,1,0) ,
+            new ParDef("@AV163Cro_inventariowwds_27_croinv_homologado2",GXType.Int16,1,0) ,
+            new ParDef("@AV163Cro_inventariowwds_27_croinv_homologado2",GXType.Int16,1,0) ,
+            new ParDef("@lV164Cro_inventariowwds_28_croinv_cargausuario2",GXType.NChar,30,0) ,
+            new ParDef("@lV164Cro_inventariowwds_28_croinv_cargausuario2",GXType.NChar,30,0) ,
+            new ParDef("@AV165Cro_inventariowwds_29_croinv_fecharecepsocio2",GXType.Date,8,0) ,
+            new ParDef("@AV165Cro_inventariowwds_29_croinv_fecharecepsocio2",GXType.Date,8,0) ,
+            new ParDef("@AV165Cro_inventariowwds_29_croinv_fecharecepsocio2",GXType.Date,8,0) ,
+            new ParDef("@AV165Cro_inventariowwds_29_croinv_fecharecepsocio2",GXType.Date,8,0) ,
+            new ParDef("@AV166Cro_inventariowwds_30_croinv_fecharecepsocio_to2",GXType.Date,8,0) ,
+            new ParDef("@AV167Cro_inventariowwds_31_croinv_cargafecha2",GXType.Date,8,0) ,
+            new ParDef("@AV167Cro_inventariowwds_31_croinv_cargafecha2",GXType.Date,8,0) ,
+            new ParDef("@AV167Cro_inventariowwds_31_croinv_cargafecha2",GXType.Date,8,0) ,
+            new ParDef("@AV167Cro_inventariowwds_31_croinv_cargafecha2",GXType.Date,8,0) ,
+            new ParDef("@AV168Cro_inventariowwds_32_croinv_cargafecha_to2",GXType.Date,8,0) ,
+            new ParDef("@lV169Cro_inventariowwds_33_croinv_cargahora2",GXType.NChar,8,5) ,
+            new ParDef("@lV169Cro_inventariowwds_33_croinv_cargahora2",GXType.NChar,8,5) ,
+            new ParDef("@lV173Cro_inventariowwds_37_tbcountry3",GXType.NChar,3,0) ,
+            new ParDef("@lV173Cro_inventariowwds_37_tbcountry3",GXType.NChar,3,0) ,
+            new ParDef("@AV174Cro_inventariowwds_38_croinv_velranex3",GXType.Int32,6,0) ,
+            new ParDef("@AV174Cro_inventariowwds_38_croinv_velranex3",GXType.Int32,6,0) ,
+            new ParDef("@AV174Cro_inventariowwds_38_croinv_velranex3",GXType.Int32,6,0) ,
+            new ParDef("@AV175Cro_inventariowwds_39_croinv_mandante3",GXType.Int32,6,0) ,
+            new ParDef("@AV175Cro_inventariowwds_39_croinv_mandante3",GXType.Int32,6,0) ,
+            new ParDef("@AV175Cro_inventariowwds_39_croinv_mandante3",GXType.Int32,6,0) ,
+            new ParDef("@AV176Cro_inventariowwds_40_croinv_modulo3",GXType.Int32,6,0) ,
+            new ParDef("@AV176Cro_inventariowwds_40_croinv_modulo3",GXType.Int32,6,0) ,
+            new ParDef("@AV176Cro_inventariowwds_40_croinv_modulo3",GXType.Int32,6,0) ,
+            new ParDef("@AV177Cro_inventariowwds_41_croinv_ninv3",GXType.Int32,6,0) ,
+            new ParDef("@AV177Cro_inventariowwds_41_croinv_ninv3",GXType.Int32,6,0) ,
+            new ParDef("@AV177Cro_inventariowwds_41_croinv_ninv3",GXType.Int32,6,0) ,
+            new ParDef("@AV178Cro_inventariowwds_42_croinv_nc3",GXType.Int32,6,0) ,
+            new ParDef("@AV178Cro_inventariowwds_42_croinv_nc3",GXType.Int32,6,0) ,
+            new ParDef("@AV178Cro_inventariowwds_42_croinv_nc3",GXType.Int32,6,0) ,
+            new ParDef("@lV179Cro_inventariowwds_43_croinv_empresa3",GXType.NVarChar,100,0) ,
+            new ParDef("@lV179Cro_inventariowwds_43_croinv_empresa3",GXType.NVarChar,100,0) ,
+            new ParDef("@AV180Cro_inventariowwds_44_croinv_homologado3",GXType.Int16,1,0) ,
+            new ParDef("@AV180Cro_inventariowwds_44_croinv_homologado3",GXType.Int16,1,0) ,
+            new ParDef("@AV180Cro_inventariowwds_44_croinv_homologado3",GXType.Int16,1,0) ,
+            new ParDef("@lV181Cro_inventariowwds_45_croinv_cargausuario3",GXType.NChar,30,0) ,
+            new ParDef("@lV181Cro_inventariowwds_45_croinv_cargausuario3",GXType.NChar,30,0) ,
+            new ParDef("@AV182Cro_inventariowwds_46_croinv_fecharecepsocio3",GXType.Date,8,0) ,
+            new ParDef("@AV182Cro_inventariowwds_46_croinv_fecharecepsocio3",GXType.Date,8,0) ,
+            new ParDef("@AV182Cro_inventariowwds_46_croinv_fecharecepsocio3",GXType.Date,8,0) ,
+            new ParDef("@AV182Cro_inventariowwds_46_croinv_fecharecepsocio3",GXType.Date,8,0) ,
+            new ParDef("@AV183Cro_inventariowwds_47_croinv_fecharecepsocio_to3",GXType.Date,8,0) ,
+            new ParDef("@AV184Cro_inventariowwds_48_croinv_cargafecha3",GXType.Date,8,0) ,
+            new ParDef("@AV184Cro_inventariowwds_48_croinv_cargafecha3",GXType.Date,8,0) ,
+            new ParDef("@AV184Cro_inventariowwds_48_croinv_cargafecha3",GXType.Date,8,0) ,
+            new ParDef("@AV184Cro_inventariowwds_48_croinv_cargafecha3",GXType.Date,8,0) ,
+            new ParDef("@AV185Cro_inventariowwds_49_croinv_cargafecha_to3",GXType.Date,8,0) ,
+            new ParDef("@lV186Cro_inventariowwds_50_croinv_cargahora3",GXType.NChar,8,5) ,
+            new ParDef("@lV186Cro_inventariowwds_50_croinv_cargahora3",GXType.NChar,8,5) ,
+            new ParDef("@lV187Cro_inventariowwds_51_tftbcountry",GXType.NChar,3,0) ,
+            new ParDef("@AV188Cro_inventariowwds_52_tftbcountry_sel",GXType.NChar,3,0) ,
+            new ParDef("@AV189Cro_inventariowwds_53_tfcroinv_velranex",GXType.Int32,6,0) ,
+            new ParDef("@AV190Cro_inventariowwds_54_tfcroinv_velranex_to",GXType.Int32,6,0) ,
+            new ParDef("@AV191Cro_inventariowwds_55_tfcroinv_mandante",GXType.Int32,6,0) ,
+            new ParDef("@AV192Cro_inventariowwds_56_tfcroinv_mandante_to",GXType.Int32,6,0) ,
+            new ParDef("@AV193Cro_inventariowwds_57_tfcroinv_modulo",GXType.Int32,6,0) ,
+            new ParDef("@AV194Cro_inventariowwds_58_tfcroinv_modulo_to",GXType.Int32,6,0) ,
+            new ParDef("@AV195Cro_inventariowwds_59_tfcroinv_ninv",GXType.Int32,6,0) ,
+            new ParDef("@AV196Cro_inventariowwds_60_tfcroinv_ninv_to",GXType.Int32,6,0) ,
+            new ParDef("@lV197Cro_inventariowwds_61_tfcroinv_empresa",GXType.NVarChar,100,0) ,
+            new ParDef("@AV198Cro_inventariowwds_62_tfcroinv_empresa_sel",GXType.NVarChar,100,0) ,
+            new ParDef("@AV199Cro_inventariowwds_63_tfcroinv_homologado",GXType.Int16,1,0) ,
+            new ParDef("@AV200Cro_inventariowwds_64_tfcroinv_homologado_to",GXType.Int16,1,0) ,
+            new ParDef("@lV201Cro_inventariowwds_65_tfcroinv_cargausuario",GXType.NChar,30,0) ,
+            new ParDef("@AV202Cro_inventariowwds_66_tfcroinv_cargausuario_sel",GXType.NChar,30,0) ,
+            new ParDef("@AV203Cro_inventariowwds_67_tfcroinv_cargafecha",GXType.Date,8,0) ,
+            new ParDef("@AV204Cro_inventariowwds_68_tfcroinv_cargafecha_to",GXType.Date,8,0) ,
+            new ParDef("@lV205Cro_inventariowwds_69_tfcroinv_cargahora",GXType.NChar,8,5) ,
+            new ParDef("@AV206Cro_inventariowwds_70_tfcroinv_cargahora_sel",GXType.NChar,8,5) ,
+            new ParDef("@GXPagingFrom2",GXType.Int32,9,0) ,
+            new ParDef("@GXPagingTo2",GXType.Int32,9,0) ,
+            new ParDef("@GXPagingTo2",GXType.Int32,9,0)
+            };
+            // Parameter layout for the count query. It must match the first 128 entries of
+            // prmH006K2 exactly: same names, types, sizes and order. The count query applies the
+            // same filters without a page window. When a filter is added, removed or reordered in
+            // one list, the same change is needed in the other. Otherwise the exported page and
+            // the reported total are computed over different row sets.
+            Object[] prmH006K3;
+            // Unlike the paged list, this one ends after the last column filter,
+            // AV206..._cargahora_sel. It has no paging entries, because the count covers every
+            // matching row. Appending @GXPagingFrom2 or @GXPagingTo2 here would leave extra values
+            // with no placeholder to bind to.
+            prmH006K3 = new Object[] {
+            new ParDef("@lV139Cro_inventariowwds_3_tbcountry1",GXType.NChar,3,0) ,
+            new ParDef("@lV139Cro_inventariowwds_3_tbcountry1",GXType.NChar,3,0) ,
+            new ParDef("@AV140Cro_inventariowwds_4_croinv_velranex1",GXType.Int32,6,0) ,
+            new ParDef("@AV140Cro_inventariowwds_4_croinv_velranex1",GXType.Int32,6,0) ,
+            new ParDef("@AV140Cro_inventariowwds_4_croinv_velranex1",GXType.Int32,6,0) ,
+            new ParDef("@AV141Cro_inventariowwds_5_croinv_mandante1",GXType.Int32,6,0) ,
+            new ParDef("@AV141Cro_inventariowwds_5_croinv_mandante1",GXType.Int32,6,0) ,
+            new ParDef("@AV141Cro_inventariowwds_5_croinv_mandante1",GXType.Int32,6,0) ,
+            new ParDef("@AV142Cro_inventariowwds_6_croinv_modulo1",GXType.Int32,6,0) ,
+            new ParDef("@AV142Cro_inventariowwds_6_croinv_modulo1",GXType.Int32,6,0) ,
+            new ParDef("@AV142Cro_inventariowwds_6_croinv_modulo1",GXType.Int32,6,0) ,
+            new ParDef("@AV143Cro_inventariowwds_7_croinv_ninv1",GXType.Int32,6,0) ,
+            new ParDef("@AV143Cro_inventariowwds_7_croinv_ninv1",GXType.Int32,6,0) ,
+            new ParDef("@AV143Cro_inventariowwds_7_croinv_ninv1",GXType.Int32,6,0) ,
+            new ParDef("@AV144Cro_inventariowwds_8_croinv_nc1",GXType.Int32,6,0) ,
+            new ParDef("@AV144Cro_inventariowwds_8_croinv_nc1",GXType.Int32,6,0) ,
+            new ParDef("@AV144Cro_inventariowwds_8_croinv_nc1",GXType.Int32,6,0) ,
+            new ParDef("@lV145Cro_inventariowwds_9_croinv_empresa1",GXType.NVarChar,100,0) ,
+            new ParDef("@lV145Cro_inventariowwds_9_croinv_empresa1",GXType.NVarChar,100,0) ,
+            new ParDef("@AV146Cro_inventariowwds_10_croinv_homologado1",GXType.Int16,1,0) ,
+            new ParDef("@AV146Cro_inventariowwds_10_croinv_homologado1",GXType.Int16,1,0) ,
+            new ParDef("@AV146Cro_inventariowwds_10_croinv_homologado1",GXType.Int16,1,0) ,
+            new ParDef("@lV147Cro_inventariowwds_11_croinv_cargausuario1",GXType.NChar,30,0) ,
+            new ParDef("@lV147Cro_inventariowwds_11_croinv_cargausuario1",GXType.NChar,30,0) ,
+            new ParDef("@AV148Cro_inventariowwds_12_croinv_fecharecepsocio1",GXType.Date,8,0) ,
+            new ParDef("@AV148Cro_inventariowwds_12_croinv_fecharecepsocio1",GXType.Date,8,0) ,
+            new ParDef("@AV148Cro_inventariowwds_12_croinv_fecharecepsocio1",GXType.Date,8,0) ,
+            new ParDef("@AV148Cro_inventariowwds_12_croinv_fecharecepsocio1",GXType.Date,8,0) ,
+            new ParDef("@AV149Cro_inventariowwds_13_croinv_fecharecepsocio_to1",GXType.Date,8,0) ,
+            new ParDef("@AV150Cro_inventariowwds_14_croinv_cargafecha1",GXType.Date,8,0) ,
+            new ParDef("@AV150Cro_inventariowwds_14_croinv_cargafecha1",GXType.Date,8,0) ,
+            new ParDef("@AV150Cro_inventariowwds_14_croinv_cargafecha1",GXType.Date,8,0) ,
+            new ParDef("@AV150Cro_inventariowwds_14_croinv_cargafecha1",GXType.Date,8,0) ,
+            new ParDef("@AV151Cro_inventariowwds_15_croinv_cargafecha_to1",GXType.Date,8,0) ,
+            new ParDef("@lV152Cro_inventariowwds_16_croinv_cargahora1",GXType.NChar,8,5) ,
+            new ParDef("@lV152Cro_inventariowwds_16_croinv_cargahora1",GXType.NChar,8,5) ,
+            new ParDef("@lV156Cro_inventariowwds_20_tbcountry2",GXType.NChar,3,0) ,
+            new ParDef("@lV156Cro_inventariowwds_20_tbcountry2",GXType.NChar,3,0) ,
+            new ParDef("@AV157Cro_inventariowwds_21_croinv_velranex2",GXType.Int32,6,0) ,
+            new ParDef("@AV157Cro_inventariowwds_21_croinv_velranex2",GXType.Int32,6,0) ,
+            new ParDef("@AV157Cro_inventariowwds_21_croinv_velranex2",GXType.Int32,6,0) ,
+            new ParDef("@AV158Cro_inventariowwds_22_croinv_mandante2",GXType.Int32,6,0) ,
+            new ParDef("@AV158Cro_inventariowwds_22_croinv_mandante2",GXType.Int32,6,0) ,
+            new ParDef("@AV158Cro_inventariowwds_22_croinv_mandante2",GXType.Int32,6,0) ,
+            new ParDef("@AV159Cro_inventariowwds_23_croinv_modulo2",GXType.Int32,6,0) ,
+            new ParDef("@AV159Cro_inventariowwds_23_croinv_modulo2",GXType.Int32,6,0) ,
+            new ParDef("@AV159Cro_inventariowwds_23_croinv_modulo2",GXType.Int32,6,0) ,
+            new ParDef("@AV160Cro_inventariowwds_24_croinv_ninv2",GXType.Int32,6,0) ,
+            new ParDef("@AV160Cro_inventariowwds_24_croinv_ninv2",GXType.Int32,6,0) ,
+            new ParDef("@AV160Cro_inventariowwds_24_croinv_ninv2",GXType.Int32,6,0) ,
+            new ParDef("@AV161Cro_inventariowwds_25_croinv_nc2",GXType.Int32,6,0) ,
+            new ParDef("@AV161Cro_inventariowwds_25_croinv_nc2",GXType.Int32,6,0) ,
+            new ParDef("@AV161Cro_inventariowwds_25_croinv_nc2",GXType.Int32,6,0) ,
+            new ParDef("@lV162Cro_inventariowwds_26_croinv_empresa2",GXType.NVarChar,100,0) ,
+            new ParDef("@lV162Cro_inventariowwds_26_croinv_empresa2",GXType.NVarChar,100,0) ,
+            new ParDef("@AV163Cro_inventariowwds_27_croinv_homologado2",GXType.Int16,1,0) ,
+            new ParDef("@AV163Cro_inventariowwds_27_croinv_homologado2",GXType.Int16,1,0) ,
+            new ParDef("@AV163Cro_inventariowwds_27_croinv_homologado2",GXType.Int16,1,0) ,
+            new ParDef("@lV164Cro_inventariowwds_28_croinv_cargausuario2",GXType.NChar,30,0) ,
+            new ParDef("@lV164Cro_inventariowwds_28_croinv_cargausuario2",GXType.NChar,30,0) ,
+            new ParDef("@AV165Cro_inventariowwds_29_croinv_fecharecepsocio2",GXType.Date,8,0) ,
+            new ParDef("@AV165Cro_inventariowwds_29_croinv_fecharecepsocio2",GXType.Date,8,0) ,
+            new ParDef("@AV165Cro_inventariowwds_29_croinv_fecharecepsocio2",GXType.Date,8,0) ,
+            new ParDef("@AV165Cro_inventariowwds_29_croinv_fecharecepsocio2",GXType.Date,8,0) ,
+            new ParDef("@AV166Cro_inventariowwds_30_croinv_fecharecepsocio_to2",GXType.Date,8,0) ,
+            new ParDef("@AV167Cro_inventariowwds_31_croinv_cargafecha2",GXType.Date,8,0) ,
+            new ParDef("@AV167Cro_inventariowwds_31_croinv_cargafecha2",GXType.Date,8,0) ,
+            new ParDef("@AV167Cro_inventariowwds_31_croinv_cargafecha2",GXType.Date,8,0) ,
+            new ParDef("@AV167Cro_inventariowwds_31_croinv_cargafecha2",GXType.Date,8,0) ,
+            new ParDef("@AV168Cro_inventariowwds_32_croinv_cargafecha_to2",GXType.Date,8,0) ,
+            new ParDef("@lV169Cro_inventariowwds_33_croinv_cargahora2",GXType.NChar,8,5) ,
+            new ParDef("@lV169Cro_inventariowwds_33_croinv_cargahora2",GXType.NChar,8,5) ,
+            new ParDef("@lV173Cro_inventariowwds_37_tbcountry3",GXType.NChar,3,0) ,
+            new ParDef("@lV173Cro_inventariowwds_37_tbcountry3",GXType.NChar,3,0) ,
+            new ParDef("@AV174Cro_inventariowwds_38_croinv_velranex3",GXType.Int32,6,0) ,
+            new ParDef("@AV174Cro_inventariowwds_38_croinv_velranex3",GXType.Int32,6,0) ,
+            new ParDef("@AV174Cro_inventariowwds_38_croinv_velranex3",GXType.Int32,6,0) ,
+            new ParDef("@AV175Cro_inventariowwds_39_croinv_mandante3",GXType.Int32,6,0) ,
+            new ParDef("@AV175Cro_inventariowwds_39_croinv_mandante3",GXType.Int32,6,0) ,
+            new ParDef("@AV175Cro_inventariowwds_39_croinv_mandante3",GXType.Int32,6,0) ,
+            new ParDef("@AV176Cro_inventariowwds_40_croinv_modulo3",GXType.Int32,6,0) ,
+            new ParDef("@AV176Cro_inventariowwds_40_croinv_modulo3",GXType.Int32,6,0) ,
+            new ParDef("@AV176Cro_inventariowwds_40_croinv_modulo3",GXType.Int32,6,0) ,
+            new ParDef("@AV177Cro_inventariowwds_41_croinv_ninv3",GXType.Int32,6,0) ,
+            new ParDef("@AV177Cro_inventariowwds_41_croinv_ninv3",GXType.Int32,6,0) ,
+            new ParDef("@AV177Cro_inventariowwds_41_croinv_ninv3",GXType.Int32,6,0) ,
+            new ParDef("@AV178Cro_inventariowwds_42_croinv_nc3",GXType.Int32,6,0) ,
+            new ParDef("@AV178Cro_inventariowwds_42_croinv_nc3",GXType.Int32,6,0) ,
+            new ParDef("@AV178Cro_inventariowwds_42_croinv_nc3",GXType.Int32,6,0) ,
+            new ParDef("@lV179Cro_inventariowwds_43_croinv_empresa3",GXType.NVarChar,100,0) ,
+            new ParDef("@lV179Cro_inventariowwds_43_croinv_empresa3",GXType.NVarChar,100,0) ,
+            new ParDef("@AV180Cro_inventariowwds_44_croinv_homologado3",GXType.Int16,1,0) ,
+            new ParDef("@AV180Cro_inventariowwds_44_croinv_homologado3",GXType.Int16,1,0) ,
+            new ParDef("@AV180Cro_inventariowwds_44_croinv_homologado3",GXType.Int16,1,0) ,
+            new ParDef("@lV181Cro_inventariowwds_45_croinv_cargausuario3",GXType.NChar,30,0) ,
+            new ParDef("@lV181Cro_inventariowwds_45_croinv_cargausuario3",GXType.NChar,30,0) ,
+            new ParDef("@AV182Cro_inventariowwds_46_croinv_fecharecepsocio3",GXType.Date,8,0) ,
+            new ParDef("@AV182Cro_inventariowwds_46_croinv_fecharecepsocio3",GXType.Date,8,0) ,
+            new ParDef("@AV182Cro_inventariowwds_46_croinv_fecharecepsocio3",GXType.Date,8,0) ,
+            new ParDef("@AV182Cro_inventariowwds_46_croinv_fecharecepsocio3",GXType.Date,8,0) ,
+            new ParDef("@AV183Cro_inventariowwds_47_croinv_fecharecepsocio_to3",GXType.Date,8,0) ,
+            new ParDef("@AV184Cro_inventariowwds_48_croinv_cargafecha3",GXType.Date,8,0) ,
+            new ParDef("@AV184Cro_inventariowwds_48_croinv_cargafecha3",GXType.Date,8,0) ,
+            new ParDef("@AV184Cro_inventariowwds_48_croinv_cargafecha3",GXType.Date,8,0) ,
+            new ParDef("@AV184Cro_inventariowwds_48_croinv_cargafecha3",GXType.Date,8,0) ,
+            new ParDef("@AV185Cro_inventariowwds_49_croinv_cargafecha_to3",GXType.Date,8,0) ,
+            new ParDef("@lV186Cro_inventariowwds_50_croinv_cargahora3",GXType.NChar,8,5) ,
+            new ParDef("@lV186Cro_inventariowwds_50_croinv_cargahora3",GXType.NChar,8,5) ,
+            new ParDef("@lV187Cro_inventariowwds_51_tftbcountry",GXType.NChar,3,0) ,
+            new ParDef("@AV188Cro_inventariowwds_52_tftbcountry_sel",GXType.NChar,3,0) ,
+            new ParDef("@AV189Cro_inventariowwds_53_tfcroinv_velranex",GXType.Int32,6,0) ,
+            new ParDef("@AV190Cro_inventariowwds_54_tfcroinv_velranex_to",GXType.Int32,6,0) ,
+            new ParDef("@AV191Cro_inventariowwds_55_tfcroinv_mandante",GXType.Int32,6,0) ,
+            new ParDef("@AV192Cro_inventariowwds_56_tfcroinv_mandante_to",GXType.Int32,6,0) ,
+            new ParDef("@AV193Cro_inventariowwds_57_tfcroinv_modulo",GXType.Int32,6,0) ,
+            new ParDef("@AV194Cro_inventariowwds_58_tfcroinv_modulo_to",GXType.Int32,6,0) ,
+            new ParDef("@AV195Cro_inventariowwds_59_tfcroinv_ninv",GXType.Int32,6,0) ,
+            new ParDef("@AV196Cro_inventariowwds_60_tfcroinv_ninv_to",GXType.Int32,6,0) ,
+            new ParDef("@lV197Cro_inventariowwds_61_tfcroinv_empresa",GXType.NVarChar,100,0) ,
+            new ParDef("@AV198Cro_inventariowwds_62_tfcroinv_empresa_sel",GXType.NVarChar,100,0) ,
+            new ParDef("@AV199Cro_inventariowwds_63_tfcroinv_homologado",GXType.Int16,1,0) ,
+            new ParDef("@AV200Cro_inventariowwds_64_tfcroinv_homologado_to",GXType.Int16,1,0) ,
+            new ParDef("@lV201Cro_inventariowwds_65_tfcroinv_cargausuario",GXType.NChar,30,0) ,
+            new ParDef("@AV202Cro_inventariowwds_66_tfcroinv_cargausuario_sel",GXType.NChar,30,0) ,
+            new ParDef("@AV203Cro_inventariowwds_67_tfcroinv_cargafecha",GXType.Date,8,0) ,
+            new ParDef("@AV204Cro_inventariowwds_68_tfcroinv_cargafecha_to",GXType.Date,8,0) ,
+            new ParDef("@lV205Cro_inventariowwds_69_tfcroinv_cargahora",GXType.NChar,8,5) ,
+            new ParDef("@AV206Cro_inventariowwds_70_tfcroinv_cargahora_sel",GXType.NChar,8,5)
+            };
+            // The position in this array is the cursor's index. H006K2 is first and H006K3 second,
+            // and callers that select a cursor by number depend on that order. Each CursorDef ties
+            // a cursor name to its parameter array. Pairing prmH006K3 with H006K2, or the reverse,
+            // would bind 128 values where 131 are expected, or 131 where 128 are.
+            // GxCacheFrequency.OFF keeps both results uncached, so every export and every count
+            // reads current data.
+            def= new CursorDef[] {
+                new CursorDef("H006K2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH006K2, 11,GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("H006K3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH006K3, 1,GxCacheFrequency.OFF ,true,false )
+            };
+         }
+      }
+
+   }
+
+}

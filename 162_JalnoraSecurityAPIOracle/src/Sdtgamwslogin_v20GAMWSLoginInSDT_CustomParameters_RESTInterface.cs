@@ -1,0 +1,4 @@
+using GeneXus.Utils;
+namespace Jalnora.Security.API.Oracle
+{
+}

@@ -1,0 +1,124 @@
+using GeneXus.Data;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Programs;
+namespace GeneXus.Security.API
+{
+	/// <summary>
+	/// Adds an option to an application's menu through the menu-option API. isOk is true only when
+	/// the API reports no errors.
+	/// </summary>
+	public class applicationaddmenuoption : GXProcedure
+	{
+		public applicationaddmenuoption( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true ;
+			context.SetDefaultTheme("Modern", false);
+		}
+
+		public applicationaddmenuoption( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( SdtApplicationSDT aP0_Application ,
+							 long aP1_MenuId ,
+							 SdtApplicationMenuOptionSDT aP2_ApplicationMenuOption ,
+							 out bool aP3_isOk ,
+							 out GXBaseCollection<SdtErrorSDT> aP4_Errors )
+		{
+			this.AV8Application = aP0_Application;
+			this.AV15MenuId = aP1_MenuId;
+			this.AV10ApplicationMenuOption = aP2_ApplicationMenuOption;
+			this.AV13isOk = false ;
+			this.AV12Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security") ;
+			initialize();
+			ExecutePrivate();
+			aP3_isOk=this.AV13isOk;
+			aP4_Errors=this.AV12Errors;
+		}
+
+		public GXBaseCollection<SdtErrorSDT> executeUdp( SdtApplicationSDT aP0_Application ,
+								 long aP1_MenuId ,
+								 SdtApplicationMenuOptionSDT aP2_ApplicationMenuOption ,
+								 out bool aP3_isOk )
+		{
+			execute(aP0_Application, aP1_MenuId, aP2_ApplicationMenuOption, out aP3_isOk, out aP4_Errors);
+			return AV12Errors ;
+		}
+
+		public void executeSubmit( SdtApplicationSDT aP0_Application ,
+								   long aP1_MenuId ,
+								   SdtApplicationMenuOptionSDT aP2_ApplicationMenuOption ,
+								   out bool aP3_isOk ,
+								   out GXBaseCollection<SdtErrorSDT> aP4_Errors )
+		{
+			this.AV8Application = aP0_Application;
+			this.AV15MenuId = aP1_MenuId;
+			this.AV10ApplicationMenuOption = aP2_ApplicationMenuOption;
+			this.AV13isOk = false ;
+			this.AV12Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security") ;
+			SubmitImpl();
+			aP3_isOk=this.AV13isOk;
+			aP4_Errors=this.AV12Errors;
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			AV13isOk = false ;
+			// An application id of 0 means no application was given. Such a request is rejected
+			// with error code 39, and the API is not called.
+			if ( ! (0==AV8Application.gxTpr_Id) )
+			{
+				// The API replaces AV12Errors with its own list, so the success check sees only
+				// the insert's errors.
+				new applicationmenuoptionapi(context ).execute(  "Insert",  AV8Application.gxTpr_Id,  AV15MenuId,  AV10ApplicationMenuOption, out  AV12Errors) ;
+				if ( AV12Errors.Count == 0 )
+				{
+					AV13isOk = true;
+				}
+			}
+			else
+			{
+				AV11Error = new SdtErrorSDT(context);
+				AV11Error.gxTpr_Code = 39;
+				AV11Error.gxTpr_Message = GeneXus.Programs.genexussecuritycommon.gxdomaingamerrormessages.getDescription(context,(long)AV11Error.gxTpr_Code);
+				// The description for code 39 comes from the GAM error-message domain, so the
+				// message text follows that domain's entry rather than being fixed here.
+				AV12Errors.Add(AV11Error, 0);
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			AV12Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security");
+			AV11Error = new SdtErrorSDT(context);
+		}
+
+		private long AV15MenuId ;
+		private bool AV13isOk ;
+		private SdtApplicationSDT AV8Application ;
+		private SdtApplicationMenuOptionSDT AV10ApplicationMenuOption ;
+		private GXBaseCollection<SdtErrorSDT> AV12Errors ;
+		private SdtErrorSDT AV11Error ;
+		private bool aP3_isOk ;
+		private GXBaseCollection<SdtErrorSDT> aP4_Errors ;
+	}
+
+}

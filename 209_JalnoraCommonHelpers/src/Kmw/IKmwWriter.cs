@@ -1,0 +1,66 @@
+using System;
+
+namespace Jalnora.Common.Helpers.Kmw
+{
+	/// <summary>
+	/// Specifies the type of Kmw element with which the property is associated.
+	/// </summary>
+	public enum KmwElementType
+	{
+		/// <summary>The property or field should be serialized as a System.Xml.XmlAttribute.</summary>
+		Attribute,
+
+		/// <summary>The property or field should be serialized as an System.Xml.XmlElement.</summary>
+		Element,
+
+		/// <summary>The property or field should be serialized as unencoded text within a wrapped <![CDATA[ ... ]]></summary>
+		CData,
+
+		/// <summary>The property or field should be serialized as encoded text.</summary>
+		Text
+	}
+
+	/// <summary>
+	/// Specifies how an object is writing.
+	/// </summary>
+	public enum KmwReferenceType
+	{
+		/// <summary>The object is written by its name.</summary>
+		Name,
+
+		/// <summary>The object is written as a reference.</summary>
+		Reference,
+
+		/// <summary>The object is written in full.</summary>
+		Full
+	}
+
+	/// <summary>
+	/// Writes objects and values as XML-like output. The raw overloads emit content as given,
+	/// without encoding.
+	/// </summary>
+	public interface IKmwWriter
+	{
+		/// <summary>
+		/// The options attribute controls how this object is written.
+		/// </summary>
+		void WriteObject(object obj, KmwElementAttribute options, SerializationContext context);
+		/// <summary>
+		/// The context is optional and defaults to null.
+		/// </summary>
+		void WritePropertiesObject(object obj, SerializationContext context = null);
+		void WriteValue(KmwElementType elementType, string name, object value);
+		void WriteStartElement(string property);
+		void WriteEndElement();
+		void WriteRaw(string xmlContent);
+		/// <summary>
+		/// Writes count characters from buffer starting at index.
+		/// </summary>
+		void WriteRaw(char[] buffer, int index, int count);
+
+		/// <summary>
+		/// Writes a complete element with a text value.
+		/// </summary>
+		void WriteElementString(string name, string value);
+	}
+}

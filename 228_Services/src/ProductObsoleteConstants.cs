@@ -1,0 +1,8 @@
+/// <summary>
+/// Compile-time flags; being const, their values are baked into every assembly that reads them.
+/// </summary>
+internal class ProductObsoleteConstants
+{
+	public const bool OBSOLETE_FROM_18 = false;
+	public const bool OBSOLETE_FROM_18_ERROR = true;
+}

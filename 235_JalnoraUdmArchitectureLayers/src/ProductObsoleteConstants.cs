@@ -1,0 +1,9 @@
+/// <summary>
+/// Compile-time switches; consumers branch on these at build time.
+/// </summary>
+internal class ProductObsoleteConstants {
+    public const bool OBSOLETE_FROM_1 = true;
+    public const bool OBSOLETE_FROM_10 = false;
+    public const bool OBSOLETE_FROM_11 = false;
+    public const bool OBSOLETE_FROM_11_ERROR = true;
+    }

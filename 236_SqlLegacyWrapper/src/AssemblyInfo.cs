@@ -1,0 +1,3 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion("11.0.0.0")]

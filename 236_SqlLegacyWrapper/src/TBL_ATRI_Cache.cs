@@ -1,0 +1,9 @@
+using Jalnora.Common.Helpers.Structures;
+using msclr;
+
+/// <summary>
+/// This class declares no members.
+/// </summary>
+class TBL_ATRI_Cache
+{
+}

@@ -1,0 +1,17 @@
+namespace Jalnora.Architecture.UI.Framework
+{
+    /// <summary>
+    /// Optional UI features
+    /// </summary>
+    public enum Features
+    {
+        /// <summary>
+        /// Categories
+        /// </summary>
+        Categories = 0,
+        /// <summary>
+        /// Quick access
+        /// </summary>
+        QuickAccess = 1
+    }
+}

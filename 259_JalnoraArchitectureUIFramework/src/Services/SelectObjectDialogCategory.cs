@@ -1,0 +1,50 @@
+using System.Drawing;
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Common.Collections;
+
+namespace Jalnora.Architecture.UI.Framework.Services
+{
+    /// <summary>
+    /// A named group of object types and namespaces in the select-object dialog. Both collections
+    /// are fixed instances that can only be changed in place.
+    /// </summary>
+    public class SelectObjectDialogCategory
+    {
+        private readonly string m_Name;
+        private readonly BaseCollection<KBObjectDescriptor> m_Types;
+        private readonly BaseCollection<string> m_Namespaces;        
+
+        public SelectObjectDialogCategory(string name)
+        {
+            m_Name = name;
+            m_Types = new BaseCollection<KBObjectDescriptor>();
+            m_Namespaces = new BaseCollection<string>();
+        }
+
+        public string Name
+        {
+            get
+            {
+                return m_Name;
+            }
+        }
+
+        public IBaseCollection<KBObjectDescriptor> Types
+        {
+            get
+            {
+                return m_Types;
+            }
+        }
+
+        public IBaseCollection<string> Namespaces
+        {
+            get
+            {
+                return m_Namespaces;
+            }
+        }
+
+        public Icon Icon { get; set; }
+    }
+}

@@ -1,0 +1,1720 @@
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Reorg;
+using GeneXus.Resources;
+using GeneXus.Search;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.WebControls;
+using GeneXus.WebServices;
+using GeneXus.XML;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using System;
+using System.Data.SqlTypes;
+using System.Text;
+using System.Web.Security;
+namespace GeneXus.Programs {
+	public partial class poicrosswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	{
+		/// <summary>
+		/// Builds the SELECT over POICross for the order list: up to three selectable conditions,
+		/// then per-column filters, then an optional multi-pick on POI_Homologado. It returns the
+		/// query text together with a flag per optional parameter marking which ones the text
+		/// leaves out.
+		/// </summary>
+		protected Object[] conditional_P00DJ16(IGxContext context, short A1377POI_Homologado ,
+                                    GxSimpleCollection<short> AV327Poicrosswwds_121_tfpoi_homologado_sels ,
+                                    string AV207Poicrosswwds_1_dynamicfiltersselector1 ,
+                                    short AV208Poicrosswwds_2_dynamicfiltersoperator1 ,
+                                    string AV209Poicrosswwds_3_poi_order_number1 ,
+                                    DateTime AV210Poicrosswwds_4_poi_order_date1 ,
+                                    DateTime AV211Poicrosswwds_5_poi_order_date_to1 ,
+                                    string AV212Poicrosswwds_6_poi_vin1 ,
+                                    string AV213Poicrosswwds_7_poi_dealer_number1 ,
+                                    string AV214Poicrosswwds_8_poi_company_name1 ,
+                                    string AV215Poicrosswwds_9_poi_customer_tax_number_rut1 ,
+                                    string AV216Poicrosswwds_10_poi_brand1 ,
+                                    string AV217Poicrosswwds_11_poi_worker_name1 ,
+                                    DateTime AV218Poicrosswwds_12_poi_uploadfecha1 ,
+                                    DateTime AV219Poicrosswwds_13_poi_uploadfecha_to1 ,
+                                    string AV220Poicrosswwds_14_poi_uploadhora1 ,
+                                    long AV221Poicrosswwds_15_poi_syvevel_foliosii1 ,
+                                    DateTime AV222Poicrosswwds_16_poi_syvevel_fechasii1 ,
+                                    DateTime AV223Poicrosswwds_17_poi_syvevel_fechasii_to1 ,
+                                    string AV224Poicrosswwds_18_poi_syvevel_tipodocto1 ,
+                                    string AV225Poicrosswwds_19_poi_syvevel_caradvisor1 ,
+                                    short AV226Poicrosswwds_20_poi_homologado1 ,
+                                    bool AV227Poicrosswwds_21_dynamicfiltersenabled2 ,
+                                    string AV228Poicrosswwds_22_dynamicfiltersselector2 ,
+                                    short AV229Poicrosswwds_23_dynamicfiltersoperator2 ,
+                                    string AV230Poicrosswwds_24_poi_order_number2 ,
+                                    DateTime AV231Poicrosswwds_25_poi_order_date2 ,
+                                    DateTime AV232Poicrosswwds_26_poi_order_date_to2 ,
+                                    string AV233Poicrosswwds_27_poi_vin2 ,
+                                    string AV234Poicrosswwds_28_poi_dealer_number2 ,
+                                    string AV235Poicrosswwds_29_poi_company_name2 ,
+                                    string AV236Poicrosswwds_30_poi_customer_tax_number_rut2 ,
+                                    string AV237Poicrosswwds_31_poi_brand2 ,
+                                    string AV238Poicrosswwds_32_poi_worker_name2 ,
+                                    DateTime AV239Poicrosswwds_33_poi_uploadfecha2 ,
+                                    DateTime AV240Poicrosswwds_34_poi_uploadfecha_to2 ,
+                                    string AV241Poicrosswwds_35_poi_uploadhora2 ,
+                                    long AV242Poicrosswwds_36_poi_syvevel_foliosii2 ,
+                                    DateTime AV243Poicrosswwds_37_poi_syvevel_fechasii2 ,
+                                    DateTime AV244Poicrosswwds_38_poi_syvevel_fechasii_to2 ,
+                                    string AV245Poicrosswwds_39_poi_syvevel_tipodocto2 ,
+                                    string AV246Poicrosswwds_40_poi_syvevel_caradvisor2 ,
+                                    short AV247Poicrosswwds_41_poi_homologado2 ,
+                                    bool AV248Poicrosswwds_42_dynamicfiltersenabled3 ,
+                                    string AV249Poicrosswwds_43_dynamicfiltersselector3 ,
+                                    short AV250Poicrosswwds_44_dynamicfiltersoperator3 ,
+                                    string AV251Poicrosswwds_45_poi_order_number3 ,
+                                    DateTime AV252Poicrosswwds_46_poi_order_date3 ,
+                                    DateTime AV253Poicrosswwds_47_poi_order_date_to3 ,
+                                    string AV254Poicrosswwds_48_poi_vin3 ,
+                                    string AV255Poicrosswwds_49_poi_dealer_number3 ,
+                                    string AV256Poicrosswwds_50_poi_company_name3 ,
+                                    string AV257Poicrosswwds_51_poi_customer_tax_number_rut3 ,
+                                    string AV258Poicrosswwds_52_poi_brand3 ,
+                                    string AV259Poicrosswwds_53_poi_worker_name3 ,
+                                    DateTime AV260Poicrosswwds_54_poi_uploadfecha3 ,
+                                    DateTime AV261Poicrosswwds_55_poi_uploadfecha_to3 ,
+                                    string AV262Poicrosswwds_56_poi_uploadhora3 ,
+                                    long AV263Poicrosswwds_57_poi_syvevel_foliosii3 ,
+                                    DateTime AV264Poicrosswwds_58_poi_syvevel_fechasii3 ,
+                                    DateTime AV265Poicrosswwds_59_poi_syvevel_fechasii_to3 ,
+                                    string AV266Poicrosswwds_60_poi_syvevel_tipodocto3 ,
+                                    string AV267Poicrosswwds_61_poi_syvevel_caradvisor3 ,
+                                    short AV268Poicrosswwds_62_poi_homologado3 ,
+                                    string AV270Poicrosswwds_64_tfpoi_dealer_number_sel ,
+                                    string AV269Poicrosswwds_63_tfpoi_dealer_number ,
+                                    string AV272Poicrosswwds_66_tfpoi_order_number_sel ,
+                                    string AV271Poicrosswwds_65_tfpoi_order_number ,
+                                    string AV274Poicrosswwds_68_tfpoi_suborder_sel ,
+                                    string AV273Poicrosswwds_67_tfpoi_suborder ,
+                                    DateTime AV275Poicrosswwds_69_tfpoi_order_date ,
+                                    DateTime AV276Poicrosswwds_70_tfpoi_order_date_to ,
+                                    string AV278Poicrosswwds_72_tfpoi_order_mode_sel ,
+                                    string AV277Poicrosswwds_71_tfpoi_order_mode ,
+                                    string AV280Poicrosswwds_74_tfpoi_client_number_sel ,
+                                    string AV279Poicrosswwds_73_tfpoi_client_number ,
+                                    string AV282Poicrosswwds_76_tfpoi_customer_tax_number_rut_sel ,
+                                    string AV281Poicrosswwds_75_tfpoi_customer_tax_number_rut ,
+                                    string AV284Poicrosswwds_78_tfpoi_customer_first_name_sel ,
+                                    string AV283Poicrosswwds_77_tfpoi_customer_first_name ,
+                                    string AV286Poicrosswwds_80_tfpoi_customer_surname_sel ,
+                                    string AV285Poicrosswwds_79_tfpoi_customer_surname ,
+                                    string AV288Poicrosswwds_82_tfpoi_company_name_sel ,
+                                    string AV287Poicrosswwds_81_tfpoi_company_name ,
+                                    string AV290Poicrosswwds_84_tfpoi_customer_email_sel ,
+                                    string AV289Poicrosswwds_83_tfpoi_customer_email ,
+                                    DateTime AV291Poicrosswwds_85_tfpoi_reception_date ,
+                                    DateTime AV292Poicrosswwds_86_tfpoi_reception_date_to ,
+                                    DateTime AV293Poicrosswwds_87_tfpoi_recipt_date ,
+                                    DateTime AV294Poicrosswwds_88_tfpoi_recipt_date_to ,
+                                    DateTime AV295Poicrosswwds_89_tfpoi_uploadfecha ,
+                                    DateTime AV296Poicrosswwds_90_tfpoi_uploadfecha_to ,
+                                    string AV298Poicrosswwds_92_tfpoi_uploadhora_sel ,
+                                    string AV297Poicrosswwds_91_tfpoi_uploadhora ,
+                                    string AV300Poicrosswwds_94_tfpoi_vin_sel ,
+                                    string AV299Poicrosswwds_93_tfpoi_vin ,
+                                    string AV302Poicrosswwds_96_tfpoi_customer_salutation_sel ,
+                                    string AV301Poicrosswwds_95_tfpoi_customer_salutation ,
+                                    string AV304Poicrosswwds_98_tfpoi_license_plate_sel ,
+                                    string AV303Poicrosswwds_97_tfpoi_license_plate ,
+                                    string AV306Poicrosswwds_100_tfpoi_brand_sel ,
+                                    string AV305Poicrosswwds_99_tfpoi_brand ,
+                                    string AV308Poicrosswwds_102_tfpoi_model_designation_sel ,
+                                    string AV307Poicrosswwds_101_tfpoi_model_designation ,
+                                    short AV309Poicrosswwds_103_tfpoi_syvevel_codesii ,
+                                    short AV310Poicrosswwds_104_tfpoi_syvevel_codesii_to ,
+                                    long AV311Poicrosswwds_105_tfpoi_syvevel_foliosii ,
+                                    long AV312Poicrosswwds_106_tfpoi_syvevel_foliosii_to ,
+                                    DateTime AV313Poicrosswwds_107_tfpoi_syvevel_fechasii ,
+                                    DateTime AV314Poicrosswwds_108_tfpoi_syvevel_fechasii_to ,
+                                    string AV316Poicrosswwds_110_tfpoi_syvevel_caradvisor_sel ,
+                                    string AV315Poicrosswwds_109_tfpoi_syvevel_caradvisor ,
+                                    string AV318Poicrosswwds_112_tfpoi_syvevel_tiposii_sel ,
+                                    string AV317Poicrosswwds_111_tfpoi_syvevel_tiposii ,
+                                    decimal AV319Poicrosswwds_113_tfpoi_syvevel_neto ,
+                                    decimal AV320Poicrosswwds_114_tfpoi_syvevel_neto_to ,
+                                    string AV322Poicrosswwds_116_tfpoi_worker_name_sel ,
+                                    string AV321Poicrosswwds_115_tfpoi_worker_name ,
+                                    decimal AV323Poicrosswwds_117_tfpoi_neto ,
+                                    decimal AV324Poicrosswwds_118_tfpoi_neto_to ,
+                                    decimal AV325Poicrosswwds_119_tfpoi_bruto ,
+                                    decimal AV326Poicrosswwds_120_tfpoi_bruto_to ,
+                                    int AV327Poicrosswwds_121_tfpoi_homologado_sels_Count ,
+                                    string A1332POI_order_number ,
+                                    DateTime A1373POI_order_date ,
+                                    string A1341POI_vin ,
+                                    string A1331POI_dealer_number ,
+                                    string A1372POI_company_name ,
+                                    string A1333POI_customer_tax_number_rut ,
+                                    string A1348POI_brand ,
+                                    string A1361POI_worker_name ,
+                                    DateTime A1339POI_UploadFecha ,
+                                    string A1340POI_UploadHora ,
+                                    long A1356POI_Syvevel_FolioSII ,
+                                    DateTime A1357POI_Syvevel_FechaSII ,
+                                    string A1353POI_Syvevel_TipoDocto ,
+                                    string A1358POI_Syvevel_CarAdvisor ,
+                                    string A1371POI_suborder ,
+                                    string A1378POI_order_mode ,
+                                    string A1370POI_client_number ,
+                                    string A1334POI_customer_first_name ,
+                                    string A1335POI_customer_surname ,
+                                    string A1336POI_customer_email ,
+                                    DateTime A1337POI_reception_date ,
+                                    DateTime A1338POI_recipt_date ,
+                                    string A1344POI_customer_salutation ,
+                                    string A1346POI_license_plate ,
+                                    string A1351POI_model_designation ,
+                                    short A1355POI_Syvevel_CodeSII ,
+                                    string A1359POI_Syvevel_TipoSII ,
+                                    decimal A1375POI_Syvevel_Neto ,
+                                    decimal A1367POI_Neto ,
+                                    decimal A1368POI_Bruto )
+		{
+			// Each condition that applies is handed to AddWhere as its own parenthesised clause.
+			// The parentheses keep each clause intact when the clauses are joined.
+			StringBuilder sWhereString = new StringBuilder();
+			string scmdbuf;
+			// One slot per optional parameter, 178 in all (indices 0 to 177), in the same order as
+			// the conditional blocks below. A slot left at 0 means its parameter appears in the
+			// query text. A slot set to 1 means it does not. Adding, removing or reordering a
+			// block means shifting every later index and the array size to match. Otherwise the
+			// parameter flags go out of step with the placeholders in the text.
+			short[] GXv_int6 = new short[178] ;
+			// Two-element result: slot 0 is the command text and slot 1 is the parameter-flag
+			// array.
+			Object[] GXv_Object7 = new Object[2] ;
+			// Fixed column list and table. Every filter below is added to this text, and the sort
+			// order is appended last.
+			scmdbuf = "SELECT [POI_brand], [POI_Bruto], [POI_Neto], [POI_Syvevel_Neto], [POI_Syvevel_TipoSII],"+" [POI_Syvevel_CodeSII], [POI_model_designation], [POI_license_plate], [POI_customer_sa"+"lutation], [POI_recipt_date], [POI_reception_date], [POI_customer_email], [POI_customer"+"_surname], [POI_customer_first_name], [POI_client_number], [POI_order_mode], [POI_subord"+"er], [POI_Homologado], [POI_Syvevel_CarAdvisor], [POI_Syvevel_TipoDocto], [POI_Syvevel_Fec"+"haSII], [POI_Syvevel_FolioSII], [POI_UploadHora], [POI_UploadFecha], [POI_worker_name],"+" [POI_customer_tax_number_rut], [POI_company_name], [POI_dealer_number], [POI_vin], "+"[POI_order_date], [POI_order_number] FROM [POICross]";
+			// First condition. Unlike conditions 2 and 3, it has no enabled flag, so it applies
+			// whenever the selector names a column and its value is set. Text operators: 0 binds
+			// the prepared pattern as is, and 1 puts a '%' in front of it. A value that is empty
+			// after trimming trailing blanks adds no clause. The placeholder name carries an "lV"
+			// prefix, not "AV", so the bound pattern is a separate value from the raw input.
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_ORDER_NUMBER") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV209Poicrosswwds_3_poi_order_number1))) )
+			{
+				AddWhere(sWhereString, "([POI_order_number] like @lV209Poicrosswwds_3_poi_order_number1)");
+			}
+			else
+			{
+				// Clause skipped, so mark slot 0 as unused. This keeps the placeholder count in
+				// step with the text.
+				GXv_int6[0] = 1;
+			}
+			// Operator 1 on the same value. The two text branches exclude each other because they
+			// test different operator codes, so at most one LIKE clause is added per text
+			// selector.
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_ORDER_NUMBER") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV209Poicrosswwds_3_poi_order_number1))) )
+			{
+				AddWhere(sWhereString, "([POI_order_number] like '%' + @lV209Poicrosswwds_3_poi_order_number1)");
+			}
+			else
+			{
+				GXv_int6[1] = 1;
+			}
+			// Date operators on a condition: 0 is before, 1 is on, 2 is after, and 3 is a range.
+			// DateTime.MinValue counts as "no date entered", so a blank date adds nothing.
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_ORDER_DATE") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! ( (DateTime.MinValue==AV210Poicrosswwds_4_poi_order_date1) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] < @AV210Poicrosswwds_4_poi_order_date1)");
+			}
+			else
+			{
+				GXv_int6[2] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_ORDER_DATE") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! ( (DateTime.MinValue==AV210Poicrosswwds_4_poi_order_date1) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] = @AV210Poicrosswwds_4_poi_order_date1)");
+			}
+			else
+			{
+				GXv_int6[3] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_ORDER_DATE") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 2 ) && ! ( (DateTime.MinValue==AV210Poicrosswwds_4_poi_order_date1) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] > @AV210Poicrosswwds_4_poi_order_date1)");
+			}
+			else
+			{
+				GXv_int6[4] = 1;
+			}
+			// Operator 3 is split into a lower-bound block (here) and an upper-bound block (next).
+			// Each side checks its own value, so a range with only one end set still filters on
+			// that end. Example: from 2024-01-01 with the "to" date blank gives only
+			// "[POI_order_date] >= @...". Slot 5 is then used and slot 6 is marked unused.
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_ORDER_DATE") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 3 ) && ! ( (DateTime.MinValue==AV210Poicrosswwds_4_poi_order_date1) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] >= @AV210Poicrosswwds_4_poi_order_date1)");
+			}
+			else
+			{
+				GXv_int6[5] = 1;
+			}
+			// Upper end of the operator-3 range. This is the only block that reads the "_to"
+			// value. Under operators 0 to 2 the "_to" value is ignored, and slot 6 stays marked
+			// unused.
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_ORDER_DATE") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 3 ) && ! ( (DateTime.MinValue==AV211Poicrosswwds_5_poi_order_date_to1) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] <= @AV211Poicrosswwds_5_poi_order_date_to1)");
+			}
+			else
+			{
+				GXv_int6[6] = 1;
+			}
+			// VIN uses the same two text forms as the order number. See the first block for the
+			// operator meanings.
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_VIN") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV212Poicrosswwds_6_poi_vin1))) )
+			{
+				AddWhere(sWhereString, "([POI_vin] like @lV212Poicrosswwds_6_poi_vin1)");
+			}
+			else
+			{
+				GXv_int6[7] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_VIN") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV212Poicrosswwds_6_poi_vin1))) )
+			{
+				AddWhere(sWhereString, "([POI_vin] like '%' + @lV212Poicrosswwds_6_poi_vin1)");
+			}
+			else
+			{
+				GXv_int6[8] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_DEALER_NUMBER") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV213Poicrosswwds_7_poi_dealer_number1))) )
+			{
+				AddWhere(sWhereString, "([POI_dealer_number] like @lV213Poicrosswwds_7_poi_dealer_number1)");
+			}
+			else
+			{
+				GXv_int6[9] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_DEALER_NUMBER") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV213Poicrosswwds_7_poi_dealer_number1))) )
+			{
+				AddWhere(sWhereString, "([POI_dealer_number] like '%' + @lV213Poicrosswwds_7_poi_dealer_number1)");
+			}
+			else
+			{
+				GXv_int6[10] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_COMPANY_NAME") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV214Poicrosswwds_8_poi_company_name1))) )
+			{
+				AddWhere(sWhereString, "([POI_company_name] like @lV214Poicrosswwds_8_poi_company_name1)");
+			}
+			else
+			{
+				GXv_int6[11] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_COMPANY_NAME") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV214Poicrosswwds_8_poi_company_name1))) )
+			{
+				AddWhere(sWhereString, "([POI_company_name] like '%' + @lV214Poicrosswwds_8_poi_company_name1)");
+			}
+			else
+			{
+				GXv_int6[12] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_CUSTOMER_TAX_NUMBER_RUT") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV215Poicrosswwds_9_poi_customer_tax_number_rut1))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_tax_number_rut] like @lV215Poicrosswwds_9_poi_customer_tax_number_rut1)");
+			}
+			else
+			{
+				GXv_int6[13] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_CUSTOMER_TAX_NUMBER_RUT") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV215Poicrosswwds_9_poi_customer_tax_number_rut1))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_tax_number_rut] like '%' + @lV215Poicrosswwds_9_poi_customer_tax_number_rut1)");
+			}
+			else
+			{
+				GXv_int6[14] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_BRAND") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV216Poicrosswwds_10_poi_brand1))) )
+			{
+				AddWhere(sWhereString, "([POI_brand] like @lV216Poicrosswwds_10_poi_brand1)");
+			}
+			else
+			{
+				GXv_int6[15] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_BRAND") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV216Poicrosswwds_10_poi_brand1))) )
+			{
+				AddWhere(sWhereString, "([POI_brand] like '%' + @lV216Poicrosswwds_10_poi_brand1)");
+			}
+			else
+			{
+				GXv_int6[16] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_WORKER_NAME") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV217Poicrosswwds_11_poi_worker_name1))) )
+			{
+				AddWhere(sWhereString, "([POI_worker_name] like @lV217Poicrosswwds_11_poi_worker_name1)");
+			}
+			else
+			{
+				GXv_int6[17] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_WORKER_NAME") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV217Poicrosswwds_11_poi_worker_name1))) )
+			{
+				AddWhere(sWhereString, "([POI_worker_name] like '%' + @lV217Poicrosswwds_11_poi_worker_name1)");
+			}
+			else
+			{
+				GXv_int6[18] = 1;
+			}
+			// Upload date follows the same four operators as the order date, including the split
+			// range under operator 3 (slots 19 to 23).
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_UPLOADFECHA") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! ( (DateTime.MinValue==AV218Poicrosswwds_12_poi_uploadfecha1) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] < @AV218Poicrosswwds_12_poi_uploadfecha1)");
+			}
+			else
+			{
+				GXv_int6[19] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_UPLOADFECHA") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! ( (DateTime.MinValue==AV218Poicrosswwds_12_poi_uploadfecha1) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] = @AV218Poicrosswwds_12_poi_uploadfecha1)");
+			}
+			else
+			{
+				GXv_int6[20] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_UPLOADFECHA") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 2 ) && ! ( (DateTime.MinValue==AV218Poicrosswwds_12_poi_uploadfecha1) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] > @AV218Poicrosswwds_12_poi_uploadfecha1)");
+			}
+			else
+			{
+				GXv_int6[21] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_UPLOADFECHA") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 3 ) && ! ( (DateTime.MinValue==AV218Poicrosswwds_12_poi_uploadfecha1) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] >= @AV218Poicrosswwds_12_poi_uploadfecha1)");
+			}
+			else
+			{
+				GXv_int6[22] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_UPLOADFECHA") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 3 ) && ! ( (DateTime.MinValue==AV219Poicrosswwds_13_poi_uploadfecha_to1) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] <= @AV219Poicrosswwds_13_poi_uploadfecha_to1)");
+			}
+			else
+			{
+				GXv_int6[23] = 1;
+			}
+			// Upload time is compared as text with LIKE, not as a time value. Its ordering and
+			// ranges therefore do not apply.
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_UPLOADHORA") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV220Poicrosswwds_14_poi_uploadhora1))) )
+			{
+				AddWhere(sWhereString, "([POI_UploadHora] like @lV220Poicrosswwds_14_poi_uploadhora1)");
+			}
+			else
+			{
+				GXv_int6[24] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_UPLOADHORA") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV220Poicrosswwds_14_poi_uploadhora1))) )
+			{
+				AddWhere(sWhereString, "([POI_UploadHora] like '%' + @lV220Poicrosswwds_14_poi_uploadhora1)");
+			}
+			else
+			{
+				GXv_int6[25] = 1;
+			}
+			// Numeric folio: 0 is less than, 1 is equal, and 2 is greater than. There is no range
+			// operator here. A folio of 0 counts as "not entered", so a search for folio 0 adds no
+			// clause.
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_FOLIOSII") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (0==AV221Poicrosswwds_15_poi_syvevel_foliosii1) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] < @AV221Poicrosswwds_15_poi_syvevel_foliosii1)");
+			}
+			else
+			{
+				GXv_int6[26] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_FOLIOSII") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (0==AV221Poicrosswwds_15_poi_syvevel_foliosii1) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] = @AV221Poicrosswwds_15_poi_syvevel_foliosii1)");
+			}
+			else
+			{
+				GXv_int6[27] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_FOLIOSII") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 2 ) && ! (0==AV221Poicrosswwds_15_poi_syvevel_foliosii1) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] > @AV221Poicrosswwds_15_poi_syvevel_foliosii1)");
+			}
+			else
+			{
+				GXv_int6[28] = 1;
+			}
+			// Date-type operators again, with the same 0 to 3 meaning and the split range (slots
+			// 29 to 33).
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! ( (DateTime.MinValue==AV222Poicrosswwds_16_poi_syvevel_fechasii1) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] < @AV222Poicrosswwds_16_poi_syvevel_fechasii1)");
+			}
+			else
+			{
+				GXv_int6[29] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! ( (DateTime.MinValue==AV222Poicrosswwds_16_poi_syvevel_fechasii1) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] = @AV222Poicrosswwds_16_poi_syvevel_fechasii1)");
+			}
+			else
+			{
+				GXv_int6[30] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 2 ) && ! ( (DateTime.MinValue==AV222Poicrosswwds_16_poi_syvevel_fechasii1) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] > @AV222Poicrosswwds_16_poi_syvevel_fechasii1)");
+			}
+			else
+			{
+				GXv_int6[31] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 3 ) && ! ( (DateTime.MinValue==AV222Poicrosswwds_16_poi_syvevel_fechasii1) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] >= @AV222Poicrosswwds_16_poi_syvevel_fechasii1)");
+			}
+			else
+			{
+				GXv_int6[32] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 3 ) && ! ( (DateTime.MinValue==AV223Poicrosswwds_17_poi_syvevel_fechasii_to1) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] <= @AV223Poicrosswwds_17_poi_syvevel_fechasii_to1)");
+			}
+			else
+			{
+				GXv_int6[33] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_TIPODOCTO") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV224Poicrosswwds_18_poi_syvevel_tipodocto1))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_TipoDocto] like @lV224Poicrosswwds_18_poi_syvevel_tipodocto1)");
+			}
+			else
+			{
+				GXv_int6[34] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_TIPODOCTO") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV224Poicrosswwds_18_poi_syvevel_tipodocto1))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_TipoDocto] like '%' + @lV224Poicrosswwds_18_poi_syvevel_tipodocto1)");
+			}
+			else
+			{
+				GXv_int6[35] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_CARADVISOR") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV225Poicrosswwds_19_poi_syvevel_caradvisor1))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CarAdvisor] like @lV225Poicrosswwds_19_poi_syvevel_caradvisor1)");
+			}
+			else
+			{
+				GXv_int6[36] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_SYVEVEL_CARADVISOR") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV225Poicrosswwds_19_poi_syvevel_caradvisor1))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CarAdvisor] like '%' + @lV225Poicrosswwds_19_poi_syvevel_caradvisor1)");
+			}
+			else
+			{
+				GXv_int6[37] = 1;
+			}
+			// Homologado condition: operator 0 is equal and operator 1 is not equal. A value of 0
+			// counts as unset, so neither "= 0" nor "<> 0" can be produced from here.
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_HOMOLOGADO") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 0 ) && ! (0==AV226Poicrosswwds_20_poi_homologado1) )
+			{
+				AddWhere(sWhereString, "([POI_Homologado] = @AV226Poicrosswwds_20_poi_homologado1)");
+			}
+			else
+			{
+				GXv_int6[38] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV207Poicrosswwds_1_dynamicfiltersselector1, "POI_HOMOLOGADO") == 0 ) && ( AV208Poicrosswwds_2_dynamicfiltersoperator1 == 1 ) && ! (0==AV226Poicrosswwds_20_poi_homologado1) )
+			{
+				AddWhere(sWhereString, "([POI_Homologado] <> @AV226Poicrosswwds_20_poi_homologado1)");
+			}
+			else
+			{
+				GXv_int6[39] = 1;
+			}
+			// Second condition. It needs dynamicfiltersenabled2 to be true as well as a matching
+			// selector and a set value. When it is false, all its slots (40 to 79) are marked
+			// unused whatever the selector and value hold. The operator codes match the first
+			// condition.
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_ORDER_NUMBER") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV230Poicrosswwds_24_poi_order_number2))) )
+			{
+				AddWhere(sWhereString, "([POI_order_number] like @lV230Poicrosswwds_24_poi_order_number2)");
+			}
+			else
+			{
+				GXv_int6[40] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_ORDER_NUMBER") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV230Poicrosswwds_24_poi_order_number2))) )
+			{
+				AddWhere(sWhereString, "([POI_order_number] like '%' + @lV230Poicrosswwds_24_poi_order_number2)");
+			}
+			else
+			{
+				GXv_int6[41] = 1;
+			}
+			// Same date operators as in the first condition, applied to the second condition's own
+			// values.
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_ORDER_DATE") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! ( (DateTime.MinValue==AV231Poicrosswwds_25_poi_order_date2) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] < @AV231Poicrosswwds_25_poi_order_date2)");
+			}
+			else
+			{
+				GXv_int6[42] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_ORDER_DATE") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! ( (DateTime.MinValue==AV231Poicrosswwds_25_poi_order_date2) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] = @AV231Poicrosswwds_25_poi_order_date2)");
+			}
+			else
+			{
+				GXv_int6[43] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_ORDER_DATE") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 2 ) && ! ( (DateTime.MinValue==AV231Poicrosswwds_25_poi_order_date2) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] > @AV231Poicrosswwds_25_poi_order_date2)");
+			}
+			else
+			{
+				GXv_int6[44] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_ORDER_DATE") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 3 ) && ! ( (DateTime.MinValue==AV231Poicrosswwds_25_poi_order_date2) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] >= @AV231Poicrosswwds_25_poi_order_date2)");
+			}
+			else
+			{
+				GXv_int6[45] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_ORDER_DATE") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 3 ) && ! ( (DateTime.MinValue==AV232Poicrosswwds_26_poi_order_date_to2) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] <= @AV232Poicrosswwds_26_poi_order_date_to2)");
+			}
+			else
+			{
+				GXv_int6[46] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_VIN") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV233Poicrosswwds_27_poi_vin2))) )
+			{
+				AddWhere(sWhereString, "([POI_vin] like @lV233Poicrosswwds_27_poi_vin2)");
+			}
+			else
+			{
+				GXv_int6[47] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_VIN") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV233Poicrosswwds_27_poi_vin2))) )
+			{
+				AddWhere(sWhereString, "([POI_vin] like '%' + @lV233Poicrosswwds_27_poi_vin2)");
+			}
+			else
+			{
+				GXv_int6[48] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_DEALER_NUMBER") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV234Poicrosswwds_28_poi_dealer_number2))) )
+			{
+				AddWhere(sWhereString, "([POI_dealer_number] like @lV234Poicrosswwds_28_poi_dealer_number2)");
+			}
+			else
+			{
+				GXv_int6[49] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_DEALER_NUMBER") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV234Poicrosswwds_28_poi_dealer_number2))) )
+			{
+				AddWhere(sWhereString, "([POI_dealer_number] like '%' + @lV234Poicrosswwds_28_poi_dealer_number2)");
+			}
+			else
+			{
+				GXv_int6[50] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_COMPANY_NAME") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV235Poicrosswwds_29_poi_company_name2))) )
+			{
+				AddWhere(sWhereString, "([POI_company_name] like @lV235Poicrosswwds_29_poi_company_name2)");
+			}
+			else
+			{
+				GXv_int6[51] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_COMPANY_NAME") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV235Poicrosswwds_29_poi_company_name2))) )
+			{
+				AddWhere(sWhereString, "([POI_company_name] like '%' + @lV235Poicrosswwds_29_poi_company_name2)");
+			}
+			else
+			{
+				GXv_int6[52] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_CUSTOMER_TAX_NUMBER_RUT") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV236Poicrosswwds_30_poi_customer_tax_number_rut2))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_tax_number_rut] like @lV236Poicrosswwds_30_poi_customer_tax_number_rut2)");
+			}
+			else
+			{
+				GXv_int6[53] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_CUSTOMER_TAX_NUMBER_RUT") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV236Poicrosswwds_30_poi_customer_tax_number_rut2))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_tax_number_rut] like '%' + @lV236Poicrosswwds_30_poi_customer_tax_number_rut2)");
+			}
+			else
+			{
+				GXv_int6[54] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_BRAND") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV237Poicrosswwds_31_poi_brand2))) )
+			{
+				AddWhere(sWhereString, "([POI_brand] like @lV237Poicrosswwds_31_poi_brand2)");
+			}
+			else
+			{
+				GXv_int6[55] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_BRAND") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV237Poicrosswwds_31_poi_brand2))) )
+			{
+				AddWhere(sWhereString, "([POI_brand] like '%' + @lV237Poicrosswwds_31_poi_brand2)");
+			}
+			else
+			{
+				GXv_int6[56] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_WORKER_NAME") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV238Poicrosswwds_32_poi_worker_name2))) )
+			{
+				AddWhere(sWhereString, "([POI_worker_name] like @lV238Poicrosswwds_32_poi_worker_name2)");
+			}
+			else
+			{
+				GXv_int6[57] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_WORKER_NAME") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV238Poicrosswwds_32_poi_worker_name2))) )
+			{
+				AddWhere(sWhereString, "([POI_worker_name] like '%' + @lV238Poicrosswwds_32_poi_worker_name2)");
+			}
+			else
+			{
+				GXv_int6[58] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_UPLOADFECHA") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! ( (DateTime.MinValue==AV239Poicrosswwds_33_poi_uploadfecha2) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] < @AV239Poicrosswwds_33_poi_uploadfecha2)");
+			}
+			else
+			{
+				GXv_int6[59] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_UPLOADFECHA") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! ( (DateTime.MinValue==AV239Poicrosswwds_33_poi_uploadfecha2) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] = @AV239Poicrosswwds_33_poi_uploadfecha2)");
+			}
+			else
+			{
+				GXv_int6[60] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_UPLOADFECHA") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 2 ) && ! ( (DateTime.MinValue==AV239Poicrosswwds_33_poi_uploadfecha2) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] > @AV239Poicrosswwds_33_poi_uploadfecha2)");
+			}
+			else
+			{
+				GXv_int6[61] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_UPLOADFECHA") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 3 ) && ! ( (DateTime.MinValue==AV239Poicrosswwds_33_poi_uploadfecha2) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] >= @AV239Poicrosswwds_33_poi_uploadfecha2)");
+			}
+			else
+			{
+				GXv_int6[62] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_UPLOADFECHA") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 3 ) && ! ( (DateTime.MinValue==AV240Poicrosswwds_34_poi_uploadfecha_to2) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] <= @AV240Poicrosswwds_34_poi_uploadfecha_to2)");
+			}
+			else
+			{
+				GXv_int6[63] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_UPLOADHORA") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV241Poicrosswwds_35_poi_uploadhora2))) )
+			{
+				AddWhere(sWhereString, "([POI_UploadHora] like @lV241Poicrosswwds_35_poi_uploadhora2)");
+			}
+			else
+			{
+				GXv_int6[64] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_UPLOADHORA") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV241Poicrosswwds_35_poi_uploadhora2))) )
+			{
+				AddWhere(sWhereString, "([POI_UploadHora] like '%' + @lV241Poicrosswwds_35_poi_uploadhora2)");
+			}
+			else
+			{
+				GXv_int6[65] = 1;
+			}
+			// Folio on the second condition: less than, equal, greater than. Zero means unset.
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_FOLIOSII") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (0==AV242Poicrosswwds_36_poi_syvevel_foliosii2) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] < @AV242Poicrosswwds_36_poi_syvevel_foliosii2)");
+			}
+			else
+			{
+				GXv_int6[66] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_FOLIOSII") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (0==AV242Poicrosswwds_36_poi_syvevel_foliosii2) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] = @AV242Poicrosswwds_36_poi_syvevel_foliosii2)");
+			}
+			else
+			{
+				GXv_int6[67] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_FOLIOSII") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 2 ) && ! (0==AV242Poicrosswwds_36_poi_syvevel_foliosii2) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] > @AV242Poicrosswwds_36_poi_syvevel_foliosii2)");
+			}
+			else
+			{
+				GXv_int6[68] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! ( (DateTime.MinValue==AV243Poicrosswwds_37_poi_syvevel_fechasii2) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] < @AV243Poicrosswwds_37_poi_syvevel_fechasii2)");
+			}
+			else
+			{
+				GXv_int6[69] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! ( (DateTime.MinValue==AV243Poicrosswwds_37_poi_syvevel_fechasii2) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] = @AV243Poicrosswwds_37_poi_syvevel_fechasii2)");
+			}
+			else
+			{
+				GXv_int6[70] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 2 ) && ! ( (DateTime.MinValue==AV243Poicrosswwds_37_poi_syvevel_fechasii2) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] > @AV243Poicrosswwds_37_poi_syvevel_fechasii2)");
+			}
+			else
+			{
+				GXv_int6[71] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 3 ) && ! ( (DateTime.MinValue==AV243Poicrosswwds_37_poi_syvevel_fechasii2) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] >= @AV243Poicrosswwds_37_poi_syvevel_fechasii2)");
+			}
+			else
+			{
+				GXv_int6[72] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 3 ) && ! ( (DateTime.MinValue==AV244Poicrosswwds_38_poi_syvevel_fechasii_to2) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] <= @AV244Poicrosswwds_38_poi_syvevel_fechasii_to2)");
+			}
+			else
+			{
+				GXv_int6[73] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_TIPODOCTO") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV245Poicrosswwds_39_poi_syvevel_tipodocto2))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_TipoDocto] like @lV245Poicrosswwds_39_poi_syvevel_tipodocto2)");
+			}
+			else
+			{
+				GXv_int6[74] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_TIPODOCTO") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV245Poicrosswwds_39_poi_syvevel_tipodocto2))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_TipoDocto] like '%' + @lV245Poicrosswwds_39_poi_syvevel_tipodocto2)");
+			}
+			else
+			{
+				GXv_int6[75] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_CARADVISOR") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV246Poicrosswwds_40_poi_syvevel_caradvisor2))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CarAdvisor] like @lV246Poicrosswwds_40_poi_syvevel_caradvisor2)");
+			}
+			else
+			{
+				GXv_int6[76] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_SYVEVEL_CARADVISOR") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV246Poicrosswwds_40_poi_syvevel_caradvisor2))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CarAdvisor] like '%' + @lV246Poicrosswwds_40_poi_syvevel_caradvisor2)");
+			}
+			else
+			{
+				GXv_int6[77] = 1;
+			}
+			// Homologado on the second condition: equal or not equal. Zero adds nothing.
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_HOMOLOGADO") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 0 ) && ! (0==AV247Poicrosswwds_41_poi_homologado2) )
+			{
+				AddWhere(sWhereString, "([POI_Homologado] = @AV247Poicrosswwds_41_poi_homologado2)");
+			}
+			else
+			{
+				GXv_int6[78] = 1;
+			}
+			if ( AV227Poicrosswwds_21_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV228Poicrosswwds_22_dynamicfiltersselector2, "POI_HOMOLOGADO") == 0 ) && ( AV229Poicrosswwds_23_dynamicfiltersoperator2 == 1 ) && ! (0==AV247Poicrosswwds_41_poi_homologado2) )
+			{
+				AddWhere(sWhereString, "([POI_Homologado] <> @AV247Poicrosswwds_41_poi_homologado2)");
+			}
+			else
+			{
+				GXv_int6[79] = 1;
+			}
+			// Third condition. It is gated by dynamicfiltersenabled3 and uses slots 80 to 119. It
+			// is checked independently of the second condition's flag, so condition 3 can apply
+			// while condition 2 is off. All clauses from all conditions are combined, so choosing
+			// the same column twice narrows the result.
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_ORDER_NUMBER") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV251Poicrosswwds_45_poi_order_number3))) )
+			{
+				AddWhere(sWhereString, "([POI_order_number] like @lV251Poicrosswwds_45_poi_order_number3)");
+			}
+			else
+			{
+				GXv_int6[80] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_ORDER_NUMBER") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV251Poicrosswwds_45_poi_order_number3))) )
+			{
+				AddWhere(sWhereString, "([POI_order_number] like '%' + @lV251Poicrosswwds_45_poi_order_number3)");
+			}
+			else
+			{
+				GXv_int6[81] = 1;
+			}
+			// Date operators for the third condition, with the same split range (slots 82 to 86).
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_ORDER_DATE") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! ( (DateTime.MinValue==AV252Poicrosswwds_46_poi_order_date3) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] < @AV252Poicrosswwds_46_poi_order_date3)");
+			}
+			else
+			{
+				GXv_int6[82] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_ORDER_DATE") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! ( (DateTime.MinValue==AV252Poicrosswwds_46_poi_order_date3) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] = @AV252Poicrosswwds_46_poi_order_date3)");
+			}
+			else
+			{
+				GXv_int6[83] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_ORDER_DATE") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 2 ) && ! ( (DateTime.MinValue==AV252Poicrosswwds_46_poi_order_date3) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] > @AV252Poicrosswwds_46_poi_order_date3)");
+			}
+			else
+			{
+				GXv_int6[84] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_ORDER_DATE") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 3 ) && ! ( (DateTime.MinValue==AV252Poicrosswwds_46_poi_order_date3) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] >= @AV252Poicrosswwds_46_poi_order_date3)");
+			}
+			else
+			{
+				GXv_int6[85] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_ORDER_DATE") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 3 ) && ! ( (DateTime.MinValue==AV253Poicrosswwds_47_poi_order_date_to3) ) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] <= @AV253Poicrosswwds_47_poi_order_date_to3)");
+			}
+			else
+			{
+				GXv_int6[86] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_VIN") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV254Poicrosswwds_48_poi_vin3))) )
+			{
+				AddWhere(sWhereString, "([POI_vin] like @lV254Poicrosswwds_48_poi_vin3)");
+			}
+			else
+			{
+				GXv_int6[87] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_VIN") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV254Poicrosswwds_48_poi_vin3))) )
+			{
+				AddWhere(sWhereString, "([POI_vin] like '%' + @lV254Poicrosswwds_48_poi_vin3)");
+			}
+			else
+			{
+				GXv_int6[88] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_DEALER_NUMBER") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV255Poicrosswwds_49_poi_dealer_number3))) )
+			{
+				AddWhere(sWhereString, "([POI_dealer_number] like @lV255Poicrosswwds_49_poi_dealer_number3)");
+			}
+			else
+			{
+				GXv_int6[89] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_DEALER_NUMBER") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV255Poicrosswwds_49_poi_dealer_number3))) )
+			{
+				AddWhere(sWhereString, "([POI_dealer_number] like '%' + @lV255Poicrosswwds_49_poi_dealer_number3)");
+			}
+			else
+			{
+				GXv_int6[90] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_COMPANY_NAME") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV256Poicrosswwds_50_poi_company_name3))) )
+			{
+				AddWhere(sWhereString, "([POI_company_name] like @lV256Poicrosswwds_50_poi_company_name3)");
+			}
+			else
+			{
+				GXv_int6[91] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_COMPANY_NAME") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV256Poicrosswwds_50_poi_company_name3))) )
+			{
+				AddWhere(sWhereString, "([POI_company_name] like '%' + @lV256Poicrosswwds_50_poi_company_name3)");
+			}
+			else
+			{
+				GXv_int6[92] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_CUSTOMER_TAX_NUMBER_RUT") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV257Poicrosswwds_51_poi_customer_tax_number_rut3))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_tax_number_rut] like @lV257Poicrosswwds_51_poi_customer_tax_number_rut3)");
+			}
+			else
+			{
+				GXv_int6[93] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_CUSTOMER_TAX_NUMBER_RUT") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV257Poicrosswwds_51_poi_customer_tax_number_rut3))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_tax_number_rut] like '%' + @lV257Poicrosswwds_51_poi_customer_tax_number_rut3)");
+			}
+			else
+			{
+				GXv_int6[94] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_BRAND") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV258Poicrosswwds_52_poi_brand3))) )
+			{
+				AddWhere(sWhereString, "([POI_brand] like @lV258Poicrosswwds_52_poi_brand3)");
+			}
+			else
+			{
+				GXv_int6[95] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_BRAND") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV258Poicrosswwds_52_poi_brand3))) )
+			{
+				AddWhere(sWhereString, "([POI_brand] like '%' + @lV258Poicrosswwds_52_poi_brand3)");
+			}
+			else
+			{
+				GXv_int6[96] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_WORKER_NAME") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV259Poicrosswwds_53_poi_worker_name3))) )
+			{
+				AddWhere(sWhereString, "([POI_worker_name] like @lV259Poicrosswwds_53_poi_worker_name3)");
+			}
+			else
+			{
+				GXv_int6[97] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_WORKER_NAME") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV259Poicrosswwds_53_poi_worker_name3))) )
+			{
+				AddWhere(sWhereString, "([POI_worker_name] like '%' + @lV259Poicrosswwds_53_poi_worker_name3)");
+			}
+			else
+			{
+				GXv_int6[98] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_UPLOADFECHA") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! ( (DateTime.MinValue==AV260Poicrosswwds_54_poi_uploadfecha3) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] < @AV260Poicrosswwds_54_poi_uploadfecha3)");
+			}
+			else
+			{
+				GXv_int6[99] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_UPLOADFECHA") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! ( (DateTime.MinValue==AV260Poicrosswwds_54_poi_uploadfecha3) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] = @AV260Poicrosswwds_54_poi_uploadfecha3)");
+			}
+			else
+			{
+				GXv_int6[100] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_UPLOADFECHA") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 2 ) && ! ( (DateTime.MinValue==AV260Poicrosswwds_54_poi_uploadfecha3) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] > @AV260Poicrosswwds_54_poi_uploadfecha3)");
+			}
+			else
+			{
+				GXv_int6[101] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_UPLOADFECHA") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 3 ) && ! ( (DateTime.MinValue==AV260Poicrosswwds_54_poi_uploadfecha3) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] >= @AV260Poicrosswwds_54_poi_uploadfecha3)");
+			}
+			else
+			{
+				GXv_int6[102] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_UPLOADFECHA") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 3 ) && ! ( (DateTime.MinValue==AV261Poicrosswwds_55_poi_uploadfecha_to3) ) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] <= @AV261Poicrosswwds_55_poi_uploadfecha_to3)");
+			}
+			else
+			{
+				GXv_int6[103] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_UPLOADHORA") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV262Poicrosswwds_56_poi_uploadhora3))) )
+			{
+				AddWhere(sWhereString, "([POI_UploadHora] like @lV262Poicrosswwds_56_poi_uploadhora3)");
+			}
+			else
+			{
+				GXv_int6[104] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_UPLOADHORA") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV262Poicrosswwds_56_poi_uploadhora3))) )
+			{
+				AddWhere(sWhereString, "([POI_UploadHora] like '%' + @lV262Poicrosswwds_56_poi_uploadhora3)");
+			}
+			else
+			{
+				GXv_int6[105] = 1;
+			}
+			// Folio on the third condition. Zero means unset.
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_FOLIOSII") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (0==AV263Poicrosswwds_57_poi_syvevel_foliosii3) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] < @AV263Poicrosswwds_57_poi_syvevel_foliosii3)");
+			}
+			else
+			{
+				GXv_int6[106] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_FOLIOSII") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (0==AV263Poicrosswwds_57_poi_syvevel_foliosii3) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] = @AV263Poicrosswwds_57_poi_syvevel_foliosii3)");
+			}
+			else
+			{
+				GXv_int6[107] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_FOLIOSII") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 2 ) && ! (0==AV263Poicrosswwds_57_poi_syvevel_foliosii3) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] > @AV263Poicrosswwds_57_poi_syvevel_foliosii3)");
+			}
+			else
+			{
+				GXv_int6[108] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! ( (DateTime.MinValue==AV264Poicrosswwds_58_poi_syvevel_fechasii3) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] < @AV264Poicrosswwds_58_poi_syvevel_fechasii3)");
+			}
+			else
+			{
+				GXv_int6[109] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! ( (DateTime.MinValue==AV264Poicrosswwds_58_poi_syvevel_fechasii3) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] = @AV264Poicrosswwds_58_poi_syvevel_fechasii3)");
+			}
+			else
+			{
+				GXv_int6[110] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 2 ) && ! ( (DateTime.MinValue==AV264Poicrosswwds_58_poi_syvevel_fechasii3) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] > @AV264Poicrosswwds_58_poi_syvevel_fechasii3)");
+			}
+			else
+			{
+				GXv_int6[111] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 3 ) && ! ( (DateTime.MinValue==AV264Poicrosswwds_58_poi_syvevel_fechasii3) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] >= @AV264Poicrosswwds_58_poi_syvevel_fechasii3)");
+			}
+			else
+			{
+				GXv_int6[112] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_FECHASII") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 3 ) && ! ( (DateTime.MinValue==AV265Poicrosswwds_59_poi_syvevel_fechasii_to3) ) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] <= @AV265Poicrosswwds_59_poi_syvevel_fechasii_to3)");
+			}
+			else
+			{
+				GXv_int6[113] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_TIPODOCTO") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV266Poicrosswwds_60_poi_syvevel_tipodocto3))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_TipoDocto] like @lV266Poicrosswwds_60_poi_syvevel_tipodocto3)");
+			}
+			else
+			{
+				GXv_int6[114] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_TIPODOCTO") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV266Poicrosswwds_60_poi_syvevel_tipodocto3))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_TipoDocto] like '%' + @lV266Poicrosswwds_60_poi_syvevel_tipodocto3)");
+			}
+			else
+			{
+				GXv_int6[115] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_CARADVISOR") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV267Poicrosswwds_61_poi_syvevel_caradvisor3))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CarAdvisor] like @lV267Poicrosswwds_61_poi_syvevel_caradvisor3)");
+			}
+			else
+			{
+				GXv_int6[116] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_SYVEVEL_CARADVISOR") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV267Poicrosswwds_61_poi_syvevel_caradvisor3))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CarAdvisor] like '%' + @lV267Poicrosswwds_61_poi_syvevel_caradvisor3)");
+			}
+			else
+			{
+				GXv_int6[117] = 1;
+			}
+			// Homologado on the third condition: equal or not equal. Zero adds nothing.
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_HOMOLOGADO") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 0 ) && ! (0==AV268Poicrosswwds_62_poi_homologado3) )
+			{
+				AddWhere(sWhereString, "([POI_Homologado] = @AV268Poicrosswwds_62_poi_homologado3)");
+			}
+			else
+			{
+				GXv_int6[118] = 1;
+			}
+			if ( AV248Poicrosswwds_42_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV249Poicrosswwds_43_dynamicfiltersselector3, "POI_HOMOLOGADO") == 0 ) && ( AV250Poicrosswwds_44_dynamicfiltersoperator3 == 1 ) && ! (0==AV268Poicrosswwds_62_poi_homologado3) )
+			{
+				AddWhere(sWhereString, "([POI_Homologado] <> @AV268Poicrosswwds_62_poi_homologado3)");
+			}
+			else
+			{
+				GXv_int6[119] = 1;
+			}
+			// Column filters start here. Each text column has a typed pattern and an exact pick
+			// ("_sel"). The pattern is used only while the pick is blank. Once a value is picked,
+			// it replaces the LIKE with an equality and the pattern's slot is marked unused.
+			// Example: pick "A1" and type "A%" gives only "= @..._sel", with slot 120 unused and
+			// slot 121 used.
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV270Poicrosswwds_64_tfpoi_dealer_number_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV269Poicrosswwds_63_tfpoi_dealer_number))) )
+			{
+				AddWhere(sWhereString, "([POI_dealer_number] like @lV269Poicrosswwds_63_tfpoi_dealer_number)");
+			}
+			else
+			{
+				GXv_int6[120] = 1;
+			}
+			// Exact pick. It applies whenever it is non-blank after trimming trailing blanks,
+			// whatever the typed pattern holds.
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV270Poicrosswwds_64_tfpoi_dealer_number_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_dealer_number] = @AV270Poicrosswwds_64_tfpoi_dealer_number_sel)");
+			}
+			else
+			{
+				GXv_int6[121] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV272Poicrosswwds_66_tfpoi_order_number_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV271Poicrosswwds_65_tfpoi_order_number))) )
+			{
+				AddWhere(sWhereString, "([POI_order_number] like @lV271Poicrosswwds_65_tfpoi_order_number)");
+			}
+			else
+			{
+				GXv_int6[122] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV272Poicrosswwds_66_tfpoi_order_number_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_order_number] = @AV272Poicrosswwds_66_tfpoi_order_number_sel)");
+			}
+			else
+			{
+				GXv_int6[123] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV274Poicrosswwds_68_tfpoi_suborder_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV273Poicrosswwds_67_tfpoi_suborder))) )
+			{
+				AddWhere(sWhereString, "([POI_suborder] like @lV273Poicrosswwds_67_tfpoi_suborder)");
+			}
+			else
+			{
+				GXv_int6[124] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV274Poicrosswwds_68_tfpoi_suborder_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_suborder] = @AV274Poicrosswwds_68_tfpoi_suborder_sel)");
+			}
+			else
+			{
+				GXv_int6[125] = 1;
+			}
+			// Date column ranges use inclusive bounds, one block per end, and MinValue means that
+			// end is open. The bounds are not checked against each other, so a "from" after the
+			// "to" simply returns no rows.
+			if ( ! (DateTime.MinValue==AV275Poicrosswwds_69_tfpoi_order_date) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] >= @AV275Poicrosswwds_69_tfpoi_order_date)");
+			}
+			else
+			{
+				GXv_int6[126] = 1;
+			}
+			// Upper bound is inclusive. Whether rows later on the same day match depends on the
+			// time stored in the bound.
+			if ( ! (DateTime.MinValue==AV276Poicrosswwds_70_tfpoi_order_date_to) )
+			{
+				AddWhere(sWhereString, "([POI_order_date] <= @AV276Poicrosswwds_70_tfpoi_order_date_to)");
+			}
+			else
+			{
+				GXv_int6[127] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV278Poicrosswwds_72_tfpoi_order_mode_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV277Poicrosswwds_71_tfpoi_order_mode))) )
+			{
+				AddWhere(sWhereString, "([POI_order_mode] like @lV277Poicrosswwds_71_tfpoi_order_mode)");
+			}
+			else
+			{
+				GXv_int6[128] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV278Poicrosswwds_72_tfpoi_order_mode_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_order_mode] = @AV278Poicrosswwds_72_tfpoi_order_mode_sel)");
+			}
+			else
+			{
+				GXv_int6[129] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV280Poicrosswwds_74_tfpoi_client_number_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV279Poicrosswwds_73_tfpoi_client_number))) )
+			{
+				AddWhere(sWhereString, "([POI_client_number] like @lV279Poicrosswwds_73_tfpoi_client_number)");
+			}
+			else
+			{
+				GXv_int6[130] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV280Poicrosswwds_74_tfpoi_client_number_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_client_number] = @AV280Poicrosswwds_74_tfpoi_client_number_sel)");
+			}
+			else
+			{
+				GXv_int6[131] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV282Poicrosswwds_76_tfpoi_customer_tax_number_rut_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV281Poicrosswwds_75_tfpoi_customer_tax_number_rut))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_tax_number_rut] like @lV281Poicrosswwds_75_tfpoi_customer_tax_number_rut)");
+			}
+			else
+			{
+				GXv_int6[132] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV282Poicrosswwds_76_tfpoi_customer_tax_number_rut_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_tax_number_rut] = @AV282Poicrosswwds_76_tfpoi_customer_tax_number_rut_sel)");
+			}
+			else
+			{
+				GXv_int6[133] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV284Poicrosswwds_78_tfpoi_customer_first_name_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV283Poicrosswwds_77_tfpoi_customer_first_name))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_first_name] like @lV283Poicrosswwds_77_tfpoi_customer_first_name)");
+			}
+			else
+			{
+				GXv_int6[134] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV284Poicrosswwds_78_tfpoi_customer_first_name_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_first_name] = @AV284Poicrosswwds_78_tfpoi_customer_first_name_sel)");
+			}
+			else
+			{
+				GXv_int6[135] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV286Poicrosswwds_80_tfpoi_customer_surname_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV285Poicrosswwds_79_tfpoi_customer_surname))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_surname] like @lV285Poicrosswwds_79_tfpoi_customer_surname)");
+			}
+			else
+			{
+				GXv_int6[136] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV286Poicrosswwds_80_tfpoi_customer_surname_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_surname] = @AV286Poicrosswwds_80_tfpoi_customer_surname_sel)");
+			}
+			else
+			{
+				GXv_int6[137] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV288Poicrosswwds_82_tfpoi_company_name_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV287Poicrosswwds_81_tfpoi_company_name))) )
+			{
+				AddWhere(sWhereString, "([POI_company_name] like @lV287Poicrosswwds_81_tfpoi_company_name)");
+			}
+			else
+			{
+				GXv_int6[138] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV288Poicrosswwds_82_tfpoi_company_name_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_company_name] = @AV288Poicrosswwds_82_tfpoi_company_name_sel)");
+			}
+			else
+			{
+				GXv_int6[139] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV290Poicrosswwds_84_tfpoi_customer_email_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV289Poicrosswwds_83_tfpoi_customer_email))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_email] like @lV289Poicrosswwds_83_tfpoi_customer_email)");
+			}
+			else
+			{
+				GXv_int6[140] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV290Poicrosswwds_84_tfpoi_customer_email_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_email] = @AV290Poicrosswwds_84_tfpoi_customer_email_sel)");
+			}
+			else
+			{
+				GXv_int6[141] = 1;
+			}
+			// Reception date range. Each end is independent and MinValue leaves that end open.
+			if ( ! (DateTime.MinValue==AV291Poicrosswwds_85_tfpoi_reception_date) )
+			{
+				AddWhere(sWhereString, "([POI_reception_date] >= @AV291Poicrosswwds_85_tfpoi_reception_date)");
+			}
+			else
+			{
+				GXv_int6[142] = 1;
+			}
+			if ( ! (DateTime.MinValue==AV292Poicrosswwds_86_tfpoi_reception_date_to) )
+			{
+				AddWhere(sWhereString, "([POI_reception_date] <= @AV292Poicrosswwds_86_tfpoi_reception_date_to)");
+			}
+			else
+			{
+				GXv_int6[143] = 1;
+			}
+			// Receipt date range, built the same way as the reception date.
+			if ( ! (DateTime.MinValue==AV293Poicrosswwds_87_tfpoi_recipt_date) )
+			{
+				AddWhere(sWhereString, "([POI_recipt_date] >= @AV293Poicrosswwds_87_tfpoi_recipt_date)");
+			}
+			else
+			{
+				GXv_int6[144] = 1;
+			}
+			if ( ! (DateTime.MinValue==AV294Poicrosswwds_88_tfpoi_recipt_date_to) )
+			{
+				AddWhere(sWhereString, "([POI_recipt_date] <= @AV294Poicrosswwds_88_tfpoi_recipt_date_to)");
+			}
+			else
+			{
+				GXv_int6[145] = 1;
+			}
+			// This upload-date range is added on top of any upload-date condition chosen above.
+			// Both must hold when both are set.
+			if ( ! (DateTime.MinValue==AV295Poicrosswwds_89_tfpoi_uploadfecha) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] >= @AV295Poicrosswwds_89_tfpoi_uploadfecha)");
+			}
+			else
+			{
+				GXv_int6[146] = 1;
+			}
+			if ( ! (DateTime.MinValue==AV296Poicrosswwds_90_tfpoi_uploadfecha_to) )
+			{
+				AddWhere(sWhereString, "([POI_UploadFecha] <= @AV296Poicrosswwds_90_tfpoi_uploadfecha_to)");
+			}
+			else
+			{
+				GXv_int6[147] = 1;
+			}
+			// Upload time as a column filter is text as well: a pattern or an exact pick.
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV298Poicrosswwds_92_tfpoi_uploadhora_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV297Poicrosswwds_91_tfpoi_uploadhora))) )
+			{
+				AddWhere(sWhereString, "([POI_UploadHora] like @lV297Poicrosswwds_91_tfpoi_uploadhora)");
+			}
+			else
+			{
+				GXv_int6[148] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV298Poicrosswwds_92_tfpoi_uploadhora_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_UploadHora] = @AV298Poicrosswwds_92_tfpoi_uploadhora_sel)");
+			}
+			else
+			{
+				GXv_int6[149] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV300Poicrosswwds_94_tfpoi_vin_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV299Poicrosswwds_93_tfpoi_vin))) )
+			{
+				AddWhere(sWhereString, "([POI_vin] like @lV299Poicrosswwds_93_tfpoi_vin)");
+			}
+			else
+			{
+				GXv_int6[150] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV300Poicrosswwds_94_tfpoi_vin_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_vin] = @AV300Poicrosswwds_94_tfpoi_vin_sel)");
+			}
+			else
+			{
+				GXv_int6[151] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV302Poicrosswwds_96_tfpoi_customer_salutation_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV301Poicrosswwds_95_tfpoi_customer_salutation))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_salutation] like @lV301Poicrosswwds_95_tfpoi_customer_salutation)");
+			}
+			else
+			{
+				GXv_int6[152] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV302Poicrosswwds_96_tfpoi_customer_salutation_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_customer_salutation] = @AV302Poicrosswwds_96_tfpoi_customer_salutation_sel)");
+			}
+			else
+			{
+				GXv_int6[153] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV304Poicrosswwds_98_tfpoi_license_plate_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV303Poicrosswwds_97_tfpoi_license_plate))) )
+			{
+				AddWhere(sWhereString, "([POI_license_plate] like @lV303Poicrosswwds_97_tfpoi_license_plate)");
+			}
+			else
+			{
+				GXv_int6[154] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV304Poicrosswwds_98_tfpoi_license_plate_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_license_plate] = @AV304Poicrosswwds_98_tfpoi_license_plate_sel)");
+			}
+			else
+			{
+				GXv_int6[155] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV306Poicrosswwds_100_tfpoi_brand_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV305Poicrosswwds_99_tfpoi_brand))) )
+			{
+				AddWhere(sWhereString, "([POI_brand] like @lV305Poicrosswwds_99_tfpoi_brand)");
+			}
+			else
+			{
+				GXv_int6[156] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV306Poicrosswwds_100_tfpoi_brand_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_brand] = @AV306Poicrosswwds_100_tfpoi_brand_sel)");
+			}
+			else
+			{
+				GXv_int6[157] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV308Poicrosswwds_102_tfpoi_model_designation_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV307Poicrosswwds_101_tfpoi_model_designation))) )
+			{
+				AddWhere(sWhereString, "([POI_model_designation] like @lV307Poicrosswwds_101_tfpoi_model_designation)");
+			}
+			else
+			{
+				GXv_int6[158] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV308Poicrosswwds_102_tfpoi_model_designation_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_model_designation] = @AV308Poicrosswwds_102_tfpoi_model_designation_sel)");
+			}
+			else
+			{
+				GXv_int6[159] = 1;
+			}
+			// Numeric ranges treat 0 as "no bound". A range cannot start or end at exactly 0.
+			// Example: from 0 to 5 filters only "<= 5".
+			if ( ! (0==AV309Poicrosswwds_103_tfpoi_syvevel_codesii) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CodeSII] >= @AV309Poicrosswwds_103_tfpoi_syvevel_codesii)");
+			}
+			else
+			{
+				GXv_int6[160] = 1;
+			}
+			if ( ! (0==AV310Poicrosswwds_104_tfpoi_syvevel_codesii_to) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CodeSII] <= @AV310Poicrosswwds_104_tfpoi_syvevel_codesii_to)");
+			}
+			else
+			{
+				GXv_int6[161] = 1;
+			}
+			// Folio range, separate from any folio condition above. Both apply when both are set.
+			if ( ! (0==AV311Poicrosswwds_105_tfpoi_syvevel_foliosii) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] >= @AV311Poicrosswwds_105_tfpoi_syvevel_foliosii)");
+			}
+			else
+			{
+				GXv_int6[162] = 1;
+			}
+			if ( ! (0==AV312Poicrosswwds_106_tfpoi_syvevel_foliosii_to) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FolioSII] <= @AV312Poicrosswwds_106_tfpoi_syvevel_foliosii_to)");
+			}
+			else
+			{
+				GXv_int6[163] = 1;
+			}
+			// SII date range with inclusive ends. MinValue leaves an end open.
+			if ( ! (DateTime.MinValue==AV313Poicrosswwds_107_tfpoi_syvevel_fechasii) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] >= @AV313Poicrosswwds_107_tfpoi_syvevel_fechasii)");
+			}
+			else
+			{
+				GXv_int6[164] = 1;
+			}
+			if ( ! (DateTime.MinValue==AV314Poicrosswwds_108_tfpoi_syvevel_fechasii_to) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_FechaSII] <= @AV314Poicrosswwds_108_tfpoi_syvevel_fechasii_to)");
+			}
+			else
+			{
+				GXv_int6[165] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV316Poicrosswwds_110_tfpoi_syvevel_caradvisor_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV315Poicrosswwds_109_tfpoi_syvevel_caradvisor))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CarAdvisor] like @lV315Poicrosswwds_109_tfpoi_syvevel_caradvisor)");
+			}
+			else
+			{
+				GXv_int6[166] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV316Poicrosswwds_110_tfpoi_syvevel_caradvisor_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_CarAdvisor] = @AV316Poicrosswwds_110_tfpoi_syvevel_caradvisor_sel)");
+			}
+			else
+			{
+				GXv_int6[167] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV318Poicrosswwds_112_tfpoi_syvevel_tiposii_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV317Poicrosswwds_111_tfpoi_syvevel_tiposii))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_TipoSII] like @lV317Poicrosswwds_111_tfpoi_syvevel_tiposii)");
+			}
+			else
+			{
+				GXv_int6[168] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV318Poicrosswwds_112_tfpoi_syvevel_tiposii_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_TipoSII] = @AV318Poicrosswwds_112_tfpoi_syvevel_tiposii_sel)");
+			}
+			else
+			{
+				GXv_int6[169] = 1;
+			}
+			// Amount bounds compare to decimal zero. A bound of 0.00 therefore counts as unset,
+			// but a negative bound is applied.
+			if ( ! (Convert.ToDecimal(0)==AV319Poicrosswwds_113_tfpoi_syvevel_neto) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_Neto] >= @AV319Poicrosswwds_113_tfpoi_syvevel_neto)");
+			}
+			else
+			{
+				GXv_int6[170] = 1;
+			}
+			if ( ! (Convert.ToDecimal(0)==AV320Poicrosswwds_114_tfpoi_syvevel_neto_to) )
+			{
+				AddWhere(sWhereString, "([POI_Syvevel_Neto] <= @AV320Poicrosswwds_114_tfpoi_syvevel_neto_to)");
+			}
+			else
+			{
+				GXv_int6[171] = 1;
+			}
+			if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV322Poicrosswwds_116_tfpoi_worker_name_sel))) && ! (String.IsNullOrEmpty(StringUtil.RTrim( AV321Poicrosswwds_115_tfpoi_worker_name))) )
+			{
+				AddWhere(sWhereString, "([POI_worker_name] like @lV321Poicrosswwds_115_tfpoi_worker_name)");
+			}
+			else
+			{
+				GXv_int6[172] = 1;
+			}
+			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV322Poicrosswwds_116_tfpoi_worker_name_sel))) )
+			{
+				AddWhere(sWhereString, "([POI_worker_name] = @AV322Poicrosswwds_116_tfpoi_worker_name_sel)");
+			}
+			else
+			{
+				GXv_int6[173] = 1;
+			}
+			// Net amount range, with zero on either side ignored.
+			if ( ! (Convert.ToDecimal(0)==AV323Poicrosswwds_117_tfpoi_neto) )
+			{
+				AddWhere(sWhereString, "([POI_Neto] >= @AV323Poicrosswwds_117_tfpoi_neto)");
+			}
+			else
+			{
+				GXv_int6[174] = 1;
+			}
+			if ( ! (Convert.ToDecimal(0)==AV324Poicrosswwds_118_tfpoi_neto_to) )
+			{
+				AddWhere(sWhereString, "([POI_Neto] <= @AV324Poicrosswwds_118_tfpoi_neto_to)");
+			}
+			else
+			{
+				GXv_int6[175] = 1;
+			}
+			// Gross amount range, with the same zero rule.
+			if ( ! (Convert.ToDecimal(0)==AV325Poicrosswwds_119_tfpoi_bruto) )
+			{
+				AddWhere(sWhereString, "([POI_Bruto] >= @AV325Poicrosswwds_119_tfpoi_bruto)");
+			}
+			else
+			{
+				GXv_int6[176] = 1;
+			}
+			if ( ! (Convert.ToDecimal(0)==AV326Poicrosswwds_120_tfpoi_bruto_to) )
+			{
+				AddWhere(sWhereString, "([POI_Bruto] <= @AV326Poicrosswwds_120_tfpoi_bruto_to)");
+			}
+			else
+			{
+				GXv_int6[177] = 1;
+			}
+			// Multi-pick on Homologado. It is skipped when the list is empty. It has no flag slot
+			// because the values are written straight into the IN list rather than bound as
+			// parameters. The count is passed in separately from the list, so it must match the
+			// list for the clause to be built.
+			if ( AV327Poicrosswwds_121_tfpoi_homologado_sels_Count > 0 )
+			{
+				// ValueList renders the collected values between "[POI_Homologado] IN (" and ")"
+				// in SQL Server form. The result is wrapped in one more pair of parentheses, like
+				// every other clause.
+				AddWhere(sWhereString, "(" + new GxDbmsUtils( new GxSqlServer()).ValueList((System.Collections.IList)(AV327Poicrosswwds_121_tfpoi_homologado_sels), "[POI_Homologado] IN (", ")")+")");
+			}
+			// The filters go after the FROM clause and before the ORDER BY. Appending them after
+			// the sort would make the statement invalid.
+			scmdbuf = scmdbuf + sWhereString;
+			// Sorting is by brand only. Rows with the same brand come back in no fixed order.
+			scmdbuf = scmdbuf + " ORDER BY [POI_brand]";
+			GXv_Object7[0] = scmdbuf;
+			GXv_Object7[1] = GXv_int6;
+			return GXv_Object7 ;
+		}
+
+	}
+
+}

@@ -1,0 +1,12 @@
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+namespace GeneXus.Programs {
+public partial class poicrosswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+{
+	/// <summary>
+	/// Static, so one cursor definition array is shared by every instance.
+	/// </summary>
+	private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+}
+
+}

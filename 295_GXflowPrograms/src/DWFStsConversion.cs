@@ -1,0 +1,335 @@
+using System;
+using System.Threading;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
+using GeneXus.Reorg;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using IBM.Data.Informix;
+namespace GXflow.Programs {
+   /// <summary>
+   /// Copies every DWFSts row into the staging table GXA0012, one insert per row, and commits once
+   /// at the end in cleanup.
+   /// </summary>
+   public class dwfstsconversion : GXProcedure
+   {
+      public dwfstsconversion( )
+      {
+         context = new GxContext( );
+         // A standalone run builds its own context, so the data stores must be loaded here before
+         // the GXflow store can be looked up.
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore(GXflowDataStore);
+         IsMain = true;
+      }
+
+      /// <summary>
+      /// Used when called from another program: the caller's context and connections are shared, so
+      /// IsMain stays false and cleanup leaves the connections open.
+      /// </summary>
+      public dwfstsconversion( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore(GXflowDataStore);
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( )
+      {
+         initialize();
+         executePrivate();
+      }
+
+      /// <summary>
+      /// Runs a fresh copy on a thread-pool thread; the call returns at once and the caller gets
+      /// neither errors nor completion.
+      /// </summary>
+      public void executeSubmit( )
+      {
+         dwfstsconversion objdwfstsconversion;
+         objdwfstsconversion = new dwfstsconversion();
+         objdwfstsconversion.context.SetSubmitInitialConfig(context);
+         objdwfstsconversion.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem(new WaitCallback(executePrivateCatch),objdwfstsconversion);
+      }
+
+      private void executePrivateCatch( Object stateInfo )
+      {
+         try
+         {
+            ((dwfstsconversion)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            // Rethrowing on a pool thread is not seen by the submitter; the event log entry is the
+            // only trace left.
+            throw e;
+         }
+      }
+
+      void executePrivate( )
+      {
+         /* Using cursor DWFSTSCONV2 */
+         pr_default.execute(0);
+         // Status 101 means the cursor has no more rows, so an empty DWFSts table inserts nothing
+         // and goes straight to the commit.
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            A157DWStsDsc = DWFSTSCONV2_A157DWStsDsc[0];
+            A136DWStsId = DWFSTSCONV2_A136DWStsId[0];
+            AV2DWFStsId = A136DWStsId;
+            AV3DWFStsDsc = A157DWStsDsc;
+            /* Using cursor DWFSTSCONV3 */
+            pr_default.execute(1, new Object[] {AV2DWFStsId, AV3DWFStsDsc});
+            // The insert cursor is closed after every row so each execute starts fresh on the next
+            // pass.
+            pr_default.close(1);
+            dsDefault.SmartCacheProvider.SetUpdated("GXA0012");
+            // A failed insert only sets Gx_err and Gx_emsg; the loop goes on, and the next
+            // successful row resets both to 0 and "", so only a failure on the last row is still
+            // visible afterwards.
+            if ( (pr_default.getStatus(1) == 1) )
+            {
+               context.Gx_err = (short)(1);
+               Gx_emsg = (string)(GXResourceManager.GetMessage("GXM_noupdate"));
+            }
+            else
+            {
+               context.Gx_err = (short)(0);
+               Gx_emsg = "";
+            }
+            pr_default.readNext(0);
+         }
+         pr_default.close(0);
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         // All inserts are committed in one step here; if the run stops before this point, nothing
+         // from it is kept.
+         context.CommitDataStores( "DWFStsConversion");
+         CloseOpenCursors();
+         // Only a standalone run owns its connections, so only then are they closed.
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         scmdbuf = "";
+         DWFSTSCONV2_A157DWStsDsc = new string[] {""} ;
+         DWFSTSCONV2_A136DWStsId = new string[] {""} ;
+         A157DWStsDsc = "";
+         A136DWStsId = "";
+         AV2DWFStsId = "";
+         AV3DWFStsDsc = "";
+         Gx_emsg = "";
+         // Slot 0 of the provider gets the select's output buffers, in the same order as the
+         // select columns; the insert cursor has no outputs.
+         pr_default = new DataStoreProvider(context, new dwfstsconversion__default(),
+            new Object[][] {
+                new Object[] {
+                DWFSTSCONV2_A157DWStsDsc, DWFSTSCONV2_A136DWStsId
+                }
+                , new Object[] {
+                }
+            }
+         );
+         context.Gx_err = 0;
+      }
+
+      private static string _GXflowDataStore = null;
+      private static string _GXflowDBSchema = null;
+      private static string _GXFlowDeclareRI = null;
+      string GXflowDataStore
+      {
+         get
+         {
+            // The configured value is cached in a static field and read once per process; later
+            // changes to the configuration are not picked up.
+            if ( _GXflowDataStore != null ) return _GXflowDataStore ;
+            if (!GeneXus.Configuration.Config.GetValueOf("GXflowDataStore", out _GXflowDataStore))
+            { _GXflowDataStore = "Default" ; }
+            return _GXflowDataStore ;
+         }
+      }
+
+      string GXflowDBSchema
+      {
+         get
+         {
+            if ( _GXflowDBSchema != null ) return _GXflowDBSchema ;
+            if (!GeneXus.Configuration.Config.GetValueOf("GXflowDBSchema", out _GXflowDBSchema))
+            { _GXflowDBSchema = "" ; }
+            return _GXflowDBSchema ;
+         }
+      }
+
+      string GXFlowDeclareRI
+      {
+         get
+         {
+            if ( _GXFlowDeclareRI != null ) return _GXFlowDeclareRI ;
+            if (!GeneXus.Configuration.Config.GetValueOf("GXflowDeclareRI", out _GXFlowDeclareRI))
+            { _GXFlowDeclareRI = "" ; }
+            return _GXFlowDeclareRI ;
+         }
+      }
+
+      string GXflowDBSchemaPrefix
+      {
+         get
+         {
+            // An empty schema gives unqualified table names; for example, schema "wf" turns DWFSts
+            // into "wf.DWFSts".
+            if (GXflowDBSchema != string.Empty) return GXflowDBSchema + ".";
+            return string.Empty;
+         }
+      }
+
+      private int GIGXA0012 ;
+      private string scmdbuf ;
+      private string A157DWStsDsc ;
+      private string A136DWStsId ;
+      private string AV2DWFStsId ;
+      private string AV3DWFStsDsc ;
+      private string Gx_emsg ;
+      private IGxDataStore dsDefault ;
+      private IDataStoreProvider pr_default ;
+      private string[] DWFSTSCONV2_A157DWStsDsc ;
+      private string[] DWFSTSCONV2_A136DWStsId ;
+   }
+
+   public class dwfstsconversion__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      private static CursorDef[] def;
+      string GXflowDataStore
+      {
+         get
+         {
+            if ( _GXflowDataStore != null ) return _GXflowDataStore ;
+            if (!GeneXus.Configuration.Config.GetValueOf("GXflowDataStore", out _GXflowDataStore))
+            { _GXflowDataStore = "Default" ; }
+            return _GXflowDataStore ;
+         }
+      }
+
+      string GXflowDBSchema
+      {
+         get
+         {
+            if ( _GXflowDBSchema != null ) return _GXflowDBSchema ;
+            if (!GeneXus.Configuration.Config.GetValueOf("GXflowDBSchema", out _GXflowDBSchema))
+            { _GXflowDBSchema = "" ; }
+            return _GXflowDBSchema ;
+         }
+      }
+
+      string GXFlowDeclareRI
+      {
+         get
+         {
+            if ( _GXFlowDeclareRI != null ) return _GXFlowDeclareRI ;
+            if (!GeneXus.Configuration.Config.GetValueOf("GXflowDeclareRI", out _GXFlowDeclareRI))
+            { _GXFlowDeclareRI = "" ; }
+            return _GXFlowDeclareRI ;
+         }
+      }
+
+      string GXflowDBSchemaPrefix
+      {
+         get
+         {
+            if (GXflowDBSchema != string.Empty) return GXflowDBSchema + ".";
+            return string.Empty;
+         }
+      }
+
+      private static string _GXflowDataStore = null;
+      private static string _GXflowDBSchema = null;
+      private static string _GXFlowDeclareRI = null;
+
+      public override string getDataStoreName( )
+      {
+         return GXflowDataStore;
+      }
+
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         ,new UpdateCursor(def[1])
+       };
+    }
+
+    private void cursorDefinitions( )
+    {
+       // Cursor definitions are built once and kept in a static field, so the schema prefix in the
+       // SQL is fixed by the first run in the process.
+       if ( def == null )
+       {
+          Object[] prmDWFSTSCONV3 ;
+          prmDWFSTSCONV3 = new Object[] {
+          new Object[] {"AV2DWFStsId",IfxType.Char,30,0} ,
+          new Object[] {"AV3DWFStsDsc",IfxType.Char,254,0}
+          } ;
+          CursorDef[] cmdBufferDWFP0002 ;
+          cmdBufferDWFP0002=  new CursorDef[] {
+              new CursorDef("DWFSTSCONV2", "SELECT DWStsDsc, DWStsId FROM " + GXflowDBSchemaPrefix + "DWFSts ORDER BY DWStsId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,new Object[] {} ,100, 0, true, false )
+             ,new CursorDef("DWFSTSCONV3", "INSERT INTO " + GXflowDBSchemaPrefix + "GXA0012 (DWFStsId, DWFStsDsc) VALUES (?, ?)", GxErrorMask.GX_NOMASK,prmDWFSTSCONV3)
+          };
+          def = cmdBufferDWFP0002;
+       }
+    }
+
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             // Column 1 is the description (254 chars) and column 2 the key (30 chars), the order
+             // the select lists them.
+             case 0 :
+                ((string[]) buf[0])[0] = rslt.getString(1, 254) ;
+                ((string[]) buf[1])[0] = rslt.getString(2, 30) ;
+                return;
+       }
+    }
+
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             // Parameter order must match the column order in the INSERT: key first, then
+             // description.
+             case 1 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (string)parms[1]);
+                return;
+       }
+    }
+
+ }
+
+}

@@ -1,0 +1,23 @@
+using System;
+using Jalnora.Elderen.Common.Output;
+
+namespace CommonGenerator.WebUIMetadataTransformers.MetadataTransforms.Expressions
+{
+	/// <summary>
+	/// Top level of a deserialized API description: its paths and component schemas, kept as
+	/// untyped objects.
+	/// </summary>
+	public class APIClient
+	{
+		public Object paths { get; set; }
+		public Components components { get; set; }
+	}
+	public class Components
+	{
+		public Object schemas { get; set; }
+	}
+	public class Schemas
+	{
+		public Object properties { get; set; }
+	}
+}

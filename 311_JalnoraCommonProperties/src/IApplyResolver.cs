@@ -1,0 +1,8 @@
+namespace Jalnora.Common.Properties
+{
+	public interface IApplyResolver : IResolver
+	{
+		bool IsApplicable(IPropertyBag properties);
+		string[] GetDependencies();
+	}
+}

@@ -1,0 +1,15 @@
+namespace Jalnora.Common.Properties
+{
+	public interface IContextResolver
+	{
+		IContext Context
+		{
+			get;
+		}
+		IContext RuntimeContext
+		{
+			get;
+		}
+		string[] GetDependencies();
+	}
+}

@@ -1,0 +1,7 @@
+namespace Jalnora.Common.Properties
+{
+	public interface IDefinitionLoader
+	{
+		void Accept(PropDefinitionCollection properties);
+	}
+}

@@ -1,0 +1,8 @@
+using System.ComponentModel;
+namespace Jalnora.Common.Properties
+{
+	public interface IExtendsProperties
+	{
+		ICustomTypeDescriptor GetPropertiesExtender();
+	}
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+namespace Jalnora.Common.Properties
+{
+	public interface IExtendsPropertiesMultiple
+	{
+		IEnumerable<ICustomTypeDescriptor> GetPropertiesExtenders();
+	}
+}

@@ -1,0 +1,7 @@
+namespace Jalnora.Common.Properties
+{
+	public interface IExtendsPropertiesObject : IExtendsProperties
+	{
+		PropertiesObject GetPropertiesObject();
+	}
+}

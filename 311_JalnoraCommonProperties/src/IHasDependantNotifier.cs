@@ -1,0 +1,9 @@
+using System;
+namespace Jalnora.Common.Properties
+{
+	public interface IHasDependantNotifier
+	{
+		event PropertyCauseDependantValidation OnHasDependant;
+		event EventHandler OnFullDependant;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Jalnora.Common.Properties
+{
+	public interface INotifyPropertyValueChanged
+	{
+		event PropertyValueChangedHandler PropertyValueChanged;
+	}
+}

@@ -1,0 +1,8 @@
+namespace Jalnora.Common.Properties
+{
+	public interface IReadOnlyResolver : IResolver
+	{
+		bool IsReadOnly(IPropertyBag properties);
+		string[] GetDependencies();
+	}
+}

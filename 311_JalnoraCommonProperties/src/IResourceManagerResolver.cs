@@ -1,0 +1,8 @@
+using System.Resources;
+namespace Jalnora.Common.Properties
+{
+	public interface IResourceManagerResolver
+	{
+		ResourceManager GetResourceManager();
+	}
+}

@@ -1,0 +1,8 @@
+using System.ComponentModel;
+namespace Jalnora.Common.Properties
+{
+	public interface ISerializerFilter
+	{
+		bool ShouldSerialize(PropertyDescriptor pd, IPropertyBag bag);
+	}
+}

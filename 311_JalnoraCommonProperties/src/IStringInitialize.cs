@@ -1,0 +1,7 @@
+namespace Jalnora.Common.Properties
+{
+	public interface IStringInitialize
+	{
+		void Initialize(string data);
+	}
+}

@@ -1,0 +1,8 @@
+namespace Jalnora.Common.Properties
+{
+	public interface IVisibleResolver : IResolver
+	{
+		bool IsVisible(IPropertyBag properties);
+		string[] GetDependencies();
+	}
+}

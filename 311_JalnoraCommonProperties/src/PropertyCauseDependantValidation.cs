@@ -1,0 +1,4 @@
+namespace Jalnora.Common.Properties
+{
+	public delegate void PropertyCauseDependantValidation(object sender, PropertyValueChangedArgs e);
+}

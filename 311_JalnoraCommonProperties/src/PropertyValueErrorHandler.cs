@@ -1,0 +1,4 @@
+namespace Jalnora.Common.Properties
+{
+	public delegate void PropertyValueErrorHandler(object sender, string propertyName, bool error);
+}

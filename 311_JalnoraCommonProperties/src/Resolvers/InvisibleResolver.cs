@@ -1,0 +1,10 @@
+namespace Jalnora.Common.Properties.Resolvers
+{
+	public class InvisibleResolver : VisibleResolver
+	{
+		public InvisibleResolver()
+			: base(false)
+		{
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using System;
+
+namespace Jalnora.Architecture.Common
+{
+	/// <summary>
+	/// Flags for object types.
+	/// </summary>
+	[Flags]
+	public enum ObjectTypeFlags
+	{
+		/// <summary>Object doesn't create subclasses.</summary>
+		NoCreatable = 0x001,
+
+		/// <summary>Object doesn't open editors. To view the object, expand the parent's object node.</summary>
+		NoOpenable = 0x002,
+
+		/// <summary>Object is not visible in the objects explorer.</summary>
+		NoShow = 0x004,
+
+		/// <summary>Object is a folder.</summary>
+		NoFolder = 0x008,
+
+		/// <summary>Object cannot be deleted</summary>
+		NoDeletable = 0x010,
+		
+		/// <summary>
+		/// Object is visible only allowing its children to be visible. Necesary for join tables.
+		/// </summary>
+		VirtualShow = 0x020,
+
+		/// <summary>Default values for objects.</summary>
+		Default = 0,
+
+		/// <summary>Flags for "hidden" objects (used in IDE).</summary>
+		Internal = NoCreatable | NoShow
+	}
+
+	/// <summary>
+	/// Define las posibles visibilidades de un objeto con respecto a los módulos que lo contienen.
+	/// </summary>
+	[Flags]
+	public enum ObjectVisibility
+	{
+		/// <summary>
+		/// El objeto es visible desde cualquier módulo.
+		/// </summary>
+		Public = 0,
+		/// <summary>
+		/// El objeto es visible únicamente por su módulo contenedor.
+		/// </summary>
+		Private = 1,
+		/// <summary>
+		/// El objeto es visible por su módulo contenedor y por cualquier módulo que dependa del mismo.
+		/// </summary>
+		Internal = 1 << 1
+	}
+
+	/// <summary>
+	/// Define the module interface where the object is contained.
+	/// </summary>
+	public enum ModuleInterfaceType
+	{
+		/// <summary>
+		/// Object does not belong to a module.
+		/// </summary>
+		None,
+
+		/// <summary>
+		/// The object is contained by the module's service interface.
+		/// </summary>
+		Service,
+
+		/// <summary>
+		/// The object is contained by the module's data interface.
+		/// </summary>
+		Data,
+
+		/// <summary>
+		/// The object is contained by the module's user interface.
+		/// </summary>
+		UserInterface,
+
+		/// <summary>
+		/// The object is contained by the module's reference interface.
+		/// </summary>
+		Reference
+	}
+}

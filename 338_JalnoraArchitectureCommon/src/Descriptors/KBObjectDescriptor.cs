@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics.Contracts;
+using System.Linq;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Packages;
+using Jalnora.Common;
+using Jalnora.Udm.Framework;
+using Jalnora.Udm.Framework.References;
+
+namespace Jalnora.Architecture.Common.Descriptors
+{
+	public class KBObjectDescriptor : KBComposableEntityDescriptor
+	{
+		public virtual void Initialize(KBObject obj)
+		{
+		}
+
+		public ICollection<Guid> Categories { get; private set; }
+
+		public string DefaultName { get; set; }
+
+		public string Prefix { get; set; }
+
+		public ModuleAssociation ModuleAssociation { get; set; }
+
+		public ModuleInterfaceType ModuleInterfaceType { get; set; }
+
+		public ObjectTypeFlags Flags { get; set; }
+
+		public bool SupportDefault { get; set; } = true;
+
+		public ObjectCacheType CacheType { get; set; }
+
+		public ReferenceType ReferenceTypeWithChild { get; set; }
+
+		public List<string> CacheProperties { get; } = new List<string>();
+
+		public string CompatibilityPrefix { get; set; }
+
+		public static new KBObjectDescriptor Get(Guid guid)
+		{
+			return ComposableEntityDescriptor.Get(guid) as KBObjectDescriptor;
+		}
+
+		public static KBObjectDescriptor Get(Guid guid, string name)
+		{
+			// With no registered descriptor for the id, returns a new descriptor with only this id
+			// and name set.
+			return Get(guid) ?? new KBObjectDescriptor
+			{
+				Id = guid,
+				DefaultName = name
+			};
+		}
+
+		public static new KBObjectDescriptor Get(string name)
+		{
+			// Returns the first descriptor in registry order whose name matches exactly, with case
+			// counted. Returns null when none matches.
+			return ComposableEntityDescriptor.All.Select(pair => pair.Value as KBObjectDescriptor).FirstOrDefault(descriptor => descriptor != null && descriptor.DefaultName == name);
+		}
+
+		public static KBObjectDescriptor Get<TKBObject>() where TKBObject : KBObject
+		{
+			// Matches on the full type name of TKBObject, so a subclass does not match its base
+			// class's descriptor.
+			return ComposableEntityDescriptor.All.Select(pair => pair.Value as KBObjectDescriptor).FirstOrDefault(descriptor => descriptor != null && descriptor.ClassName == typeof(TKBObject).FullName);
+		}
+
+		public IEnumerable<KBObject> GetObjects(KBModel model)
+		{
+			IEnumerable<IKBObject> found = Find(id, null);
+			Func<IKBObject, bool> isObject = IsObject;
+			IEnumerable<IKBObject> objects = from o in found
+			where isObject(o)
+			select o;
+			// KBModel.All is checked by reference and turns off the model filter. The query runs
+			// lazily, when it is enumerated.
+			if (!Object.ReferenceEquals(model, KBModel.All))
+			{
+				objects = from o in objects
+				where o.Model == model
+				select o;
+			}
+			return from o in objects
+			select o.Convert<KBObject>();
+		}
+
+		public virtual bool IsObject(IKBObject obj)
+		{
+			// Checks the object's type with no property bag.
+			return this.IsInstance(obj.TypeDescriptor, null);
+		}
+
+		public IObjectTypeProvider Provider
+		{
+			get;
+			private set;
+		}
+
+		public virtual KBObject CreateInstance(KBModel model)
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,210 @@
+using System;
+using Jalnora.Architecture.Common.Areas;
+using Jalnora.Architecture.Common.Localization;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Common.Framework.Commands;
+using Jalnora.Common.Framework.Services;
+using Jalnora.Common.Properties;
+using Jalnora.Udm.Framework;
+using CommonEvents = Jalnora.Architecture.Common.Events;
+using CommonSR = Jalnora.Common.Properties.Resources;
+using DIKsRes = Jalnora.Architecture.Common.Properties.Resources;
+using Jalnora.Common.Extensibility;
+using Jalnora.Common.Helpers;
+using Jalnora.Common.Framework.Commands.Updater;
+
+namespace Jalnora.Architecture.Common.Modules
+{
+    public static partial class ObjectModuleHelper
+    {
+        public static readonly Func<Guid, bool> UsesModuleFunc = new Func<Guid, bool>(UsesModule);
+
+        #region Get Module Behavior
+        public static ModuleAssociation GetModuleAssociation(IKBObject obj)
+        {
+            return GetModuleAssociation(obj.TypeDescriptor.Type);
+        }
+
+        public static ModuleAssociation GetModuleAssociation(Guid type)
+        {
+            // Types with no association in their metadata are treated as None.
+            return TryGetModuleAssociation(type).GetValueOrDefault(ModuleAssociation.None);
+        }
+
+        public static ModuleAssociation? TryGetModuleAssociation(Guid type)
+        {
+            // The metadata is cast directly, so a type whose metadata is not an IObjectDescriptor
+            // throws InvalidCastException.
+            IObjectDescriptor descriptor = (IObjectDescriptor)KBObjectMetadata.GetMetadataForType(type);
+            return descriptor.ModuleAssociation;
+        }
+        #endregion
+
+        #region Uses/DoesNotUse, AllowSeparator, IsGlobal, OnlyRootModule queries
+
+        public static bool UsesModule(KBObject obj)
+        {
+            return UsesModule(obj.TypeDescriptor.Type);
+        }
+
+        public static bool UsesModule(Guid type)
+        {
+            return UsesModule(GetModuleAssociation(type));
+        }
+        public static bool UsesModule(ModuleAssociation behavior)
+        {
+            // A type uses modules unless all DoesNotUseModule bits are set, so None counts as
+            // using modules.
+            return !((ModuleAssociation.DoesNotUseModule & behavior) == ModuleAssociation.DoesNotUseModule);
+        }
+
+        public static bool AllowModuleSeparator(Guid type)
+        {
+            return GetModuleAssociation(type).HasFlag(ModuleAssociation.AllowSeparator);
+        }
+
+        public static bool IsGlobal(Guid type)
+        {
+            return IsGlobal(GetModuleAssociation(type));
+        }
+        public static bool IsGlobal(ModuleAssociation behavior)
+        {
+            return (behavior & ModuleAssociation.Global) == ModuleAssociation.Global;
+        }
+
+        public static bool OnlyRootModule(KBObject kbObject)
+        {
+            return OnlyRootModule(kbObject.TypeDescriptor.Type);
+        }
+        public static bool OnlyRootModule(Guid type)
+        {
+            return OnlyRootModule(GetModuleAssociation(type));
+        }
+        public static bool OnlyRootModule(ModuleAssociation behavior)
+        {
+            // Holds only when every OnlyRootModule bit is set.
+            return ((ModuleAssociation.OnlyRootModule & behavior) == ModuleAssociation.OnlyRootModule);
+        }
+
+        public static bool TryUsesModule(Guid type)
+        {
+            ModuleAssociation? behavior = TryGetModuleAssociation(type);
+            // With no association in the metadata this returns true, unlike UsesModule, which goes
+            // through None.
+            return behavior != null ? UsesModule(behavior.Value) : true;
+        }
+
+        public static bool UsesGlobalName(KBObject obj)
+        {
+            return UsesGlobalName(obj.TypeDescriptor.Type);
+        }
+        public static bool UsesGlobalName(Guid type)
+        {
+            return UsesGlobalName(GetModuleAssociation(type));
+        }
+        public static bool UsesGlobalName(ModuleAssociation behavior)
+        {
+            // A global or global-name flag counts only for types that use modules.
+            return IsModuleScoped(behavior) && (behavior.HasFlag(ModuleAssociation.Global) || behavior.HasFlag(ModuleAssociation.GlobalName));
+        }
+
+        private static bool IsModuleScoped(ModuleAssociation behavior)
+        {
+            return UsesModule(behavior);
+        }
+
+        public static string SignificantQualifiedName(KBObject kbObject)
+        {
+            // Types with a global name are identified by their bare name; others by the
+            // module-qualified name.
+            return UsesGlobalName(kbObject) ? kbObject.Name : kbObject.FullyQualifiedName;
+        }
+        #endregion
+
+        #region ObjectVisibility related methods
+        public static bool HasObjectVisibilityProperty(IKBObject obj)
+        {
+            return UsesGlobalName(obj.TypeDescriptor.Type);
+        }
+        public static bool IsObjectVisibilityReadonly(KBObject obj)
+        {
+            return IsGlobal(obj.TypeDescriptor.Type);
+        }
+        public static ObjectVisibility ObjectVisibilityDefault(KBObject obj)
+        {
+            return IsGlobal(obj.TypeDescriptor.Type) ? ObjectVisibility.Global : ObjectVisibility.Module;
+        }
+        #endregion
+
+        #region Parents
+        public static bool IsValidParent(Guid type, Guid parentType)
+        {
+            ModuleAssociation moduleBehavior = ObjectModuleHelper.GetModuleAssociation(parentType);
+            bool onlyRootModule = ObjectModuleHelper.OnlyRootModule(moduleBehavior);
+            // The parent must be a container. A root-only parent accepts only children that use no
+            // module and allow no separator. A global parent accepts only global children.
+            return (moduleBehavior & ModuleAssociation.Container) == ModuleAssociation.Container
+                    && (!onlyRootModule || !ObjectModuleHelper.UsesModule(type))
+                    && (!onlyRootModule || !ObjectModuleHelper.AllowModuleSeparator(type))
+                    && (ObjectModuleHelper.IsGlobal(type) || !ObjectModuleHelper.IsGlobal(parentType));
+        }
+        #endregion
+
+        internal static string FullyQualifiedName(KBObject obj)
+        {
+            // The cast leaves obj unchanged, and the QualifiedName constructor needs obj.Module to
+            // be non-null.
+            return new QualifiedName(obj as KBObject).FullName;
+        }
+
+        public static bool IsRootModule(KBObject obj)
+        {
+            return obj is Module && ((Module)obj).IsRoot;
+        }
+
+        public static bool IsRootInterfaceModule(KBObject obj)
+        {
+            return obj is Module && ((Module)obj).IsRootInterface;
+        }
+
+        public static Module GetBaseModule(Module module)
+        {
+            Guid baseModuleKey = module.BaseModuleKey;
+            // The query asks for keys different from baseModuleKey, yet the loop keeps only an
+            // equal key.
+            foreach (Module m in module.Model.Modules.GetList(new Query(EntityReference.CreateBinary(Module.E.Key, FunctionType.Different, baseModuleKey))))
+                if (m.Key == baseModuleKey)
+                    return m;
+
+            return null;
+        }
+
+        /// <summary>
+        /// Walks up the base modules until a root interface module is reached. A null module, or a
+        /// chain that ends in null, returns null.
+        /// </summary>
+        public static Module GetRootInterfaceModule(Module module)
+        {
+            Module rootModule = module;
+            if (module != null && !module.IsRootInterface)
+                rootModule = GetRootInterfaceModule(GetBaseModule(module));
+            return rootModule;
+        }
+
+        public static bool IsInterfaceObject(KBModel model, EntityKey objKey)
+        {
+            // Module keys are looked up among the modules; other keys among the objects.
+            if (objKey.Type == Module.TypeId)
+                return IsRootInterfaceModule(model.Modules.Get(objKey));
+            else
+                return IsInterfaceObject(model.Objects.Get(objKey));
+        }
+
+        internal static bool InvalidModule(KBObject obj)
+        {
+            // An object is invalid when its type uses no module or its module key is empty.
+            return !UsesModule(obj.TypeDescriptor.Type) || ModuleKey.IsEmpty(obj);
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+using Jalnora.Udm.Framework;
+
+namespace Jalnora.Architecture.Common.Objects
+{
+	/// <summary>
+	/// Identity of an object by entity key only; equality and hashing follow the entity key, so two
+	/// instances for the same key are interchangeable.
+	/// </summary>
+	public class KBObjectKey
+	{
+		private readonly EntityKey entityKey;
+
+		public KBModel Model
+		{
+			get
+			{
+				return (KBModel)entityKey.Model;
+			}
+		}
+
+		public EntityKey Key
+		{
+			get
+			{
+				return entityKey;
+			}
+		}
+
+		public Guid Type
+		{
+			get
+			{
+				return entityKey.TypeGuid;
+			}
+		}
+
+		public int Id
+		{
+			get
+			{
+				return entityKey.Key;
+			}
+		}
+
+		public KBObjectKey(KBObject obj)
+			: this(obj.Model, obj.Key)
+		{
+		}
+
+		/// <summary>
+		/// The model argument is not stored; Model is always read back from the entity key.
+		/// </summary>
+		public KBObjectKey(KBModel model, EntityKey key)
+		{
+			entityKey = key;
+		}
+
+		/// <summary>
+		/// Looks the object up in the key's model, so the result depends on what that model has
+		/// loaded.
+		/// </summary>
+		public KBObject GetObject()
+		{
+			return Model.Objects[entityKey];
+		}
+
+		/// <summary>
+		/// Falls back to the raw key text when the key carries no model.
+		/// </summary>
+		public override string ToString()
+		{
+			if (Model != null)
+			{
+				return KBModel.GetEntityFriendlyName(Key);
+			}
+			return Key.ToString();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (object.ReferenceEquals(this, obj))
+			{
+				return true;
+			}
+			if (obj is KBObjectKey)
+			{
+				KBObjectKey kBObjectKey = (KBObjectKey)obj;
+				return entityKey == kBObjectKey.entityKey;
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			return entityKey.GetHashCode();
+		}
+
+		public static bool operator ==(KBObjectKey left, KBObjectKey right)
+		{
+			return object.Equals(left, right);
+		}
+
+		public static bool operator !=(KBObjectKey left, KBObjectKey right)
+		{
+			return !object.Equals(left, right);
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+
+namespace Jalnora.Architecture.Common.Objects
+{
+	/// <summary>
+	/// Bit flags; composite members are unions of single bits.
+	/// </summary>
+	[Flags]
+	public enum SerializationMode
+	{
+		Default = 0,
+		NoMetadata = 1,
+		ExpandDefault = 2,
+		FullContent = 4,
+		SkipDependencies = 8,
+		SkipMappings = 16,
+		/// <summary>
+		/// 24 is SkipDependencies (8) plus SkipMappings (16).
+		/// </summary>
+		InternalSerialization = 24,
+		/// <summary>
+		/// 48 is SkipMappings (16) plus bit 32, which has no name of its own.
+		/// </summary>
+		IdentifiableInfoOnly = 48,
+		/// <summary>
+		/// 12 is FullContent (4) plus SkipDependencies (8).
+		/// </summary>
+		FullContentWithoutDependencies = 12,
+		OriginalFormat = 64,
+		ReferencesAsGuids = 128,
+		/// <summary>
+		/// 272 is bit 256 plus SkipMappings (16).
+		/// </summary>
+		Interface = 272,
+		NoChildrenInModuleInterface = 512,
+		/// <summary>
+		/// 645 is 512 + 128 + 4 + 1: NoChildrenInModuleInterface, ReferencesAsGuids, FullContent
+		/// and NoMetadata.
+		/// </summary>
+		Checksum = 645
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+
+using Jalnora.Common;
+using Jalnora.Udm.Framework;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Collections;
+
+namespace Jalnora.Architecture.Common.Packages
+{
+	/// <summary>
+	/// Bit flags telling when an output type is copied to the target.
+	/// </summary>
+	[Flags]
+	public enum CopyToTarget
+	{
+		Never = 0,
+		IfDesign = 1,
+		IfPrototype = 2,
+		/// <summary>
+		/// Always is 3, the union of IfDesign (1) and IfPrototype (2).
+		/// </summary>
+		Always = IfDesign | IfPrototype
+	}
+}

@@ -1,0 +1,22 @@
+using Jalnora.Architecture.Common.Descriptors;
+using System.Collections.Generic;
+
+namespace Jalnora.Architecture.Common.Packages
+{
+	/// <summary>
+	/// Supplies the object, entity and category types of a package.
+	/// </summary>
+	public interface IObjectTypeProvider
+	{
+		IEnumerable<KBObjectDescriptor> GetKBObjectDescriptors();
+
+		/// <summary>
+		/// Derived descriptors describe types built on top of other object types.
+		/// </summary>
+		IEnumerable<KBObjectDerivedDescriptor> GetKBObjectDerivedDescriptors();
+
+		IEnumerable<KBEntityDescriptor> GetKBEntityDescriptors();
+
+		IEnumerable<KBObjectCategoryDescriptor> GetCategories();
+	}
+}

@@ -1,0 +1,10 @@
+namespace Jalnora.Architecture.Common.Product
+{
+	/// <summary>
+	/// Called when the product requires authorization.
+	/// </summary>
+	public interface IProductAuthorizer
+	{
+		void OnAuthorizationRequired();
+	}
+}

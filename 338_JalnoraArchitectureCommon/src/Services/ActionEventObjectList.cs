@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Common.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+
+namespace Jalnora.Architecture.Common.Services
+{
+	/// <summary>
+	/// Root element name is fixed so serialized lists read back under the same element.
+	/// </summary>
+	[Serializable]
+    [XmlRoot(ElementName="ActionEventObjectList")]
+	public class ActionEventObjectList : List<ActionEventObject>
+	{
+	}
+}

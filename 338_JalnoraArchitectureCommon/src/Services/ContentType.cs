@@ -1,0 +1,12 @@
+namespace Jalnora.Architecture.Common.Services
+{
+	/// <summary>
+	/// Format of generated content.
+	/// </summary>
+	public enum ContentType
+	{
+		HTML,
+		PlainText,
+		Custom
+	}
+}

@@ -1,0 +1,48 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Services.TeamDevData.Server;
+using System;
+
+namespace Jalnora.Architecture.Common.Services
+{
+	/// <summary>
+	/// Team server operations: commit, update, locks, collaboration model and knowledge base
+	/// creation.
+	/// </summary>
+	public interface IDorveLiaService: IGxService
+	{
+		event EventHandler<KBObjectStatusArgs> OnCommittedObject;
+		/// <summary>
+		/// afterCommitImport runs after the commit; on failure errorMsg carries the reason.
+		/// </summary>
+		bool Commit(ServerCommitData data, Action afterCommitImport, out string errorMsg);
+		/// <summary>
+		/// Returns the path of a file with the update content.
+		/// </summary>
+		string GetUpdateFile(ServerUpdateData data);
+		/// <summary>
+		/// Like GetUpdateFile, but uses the content already present at incomingPath.
+		/// </summary>
+		string GetPartialUpdateFile(ServerUpdateData data, string incomingPath);
+		void GetCommitFile(ServerGetCommitData data);
+		/// <summary>
+		/// The lock calls return the resulting lock data, which may differ from what was requested.
+		/// </summary>
+		ServerLockData Lock(ServerLockData data);
+		bool Unlock(ServerLockData data);
+		/// <summary>
+		/// Takes over a lock held by someone else.
+		/// </summary>
+		ServerLockData StealLock(ServerLockData data);
+		ServerLockData Resynchronize(ServerLockData data);
+		void SetCollaborationModel(KnowledgeBase kb, TeamCollaborationModel collaborationModel);
+		TeamCollaborationModel GetCollaborationModel(KnowledgeBase kb);
+		/// <summary>
+		/// Creates the first revision of the knowledge base for the user, dated initialVersionDate.
+		/// </summary>
+		void CreateInitialRevision(KnowledgeBase kb, string user, DateTime initialVersionDate);
+		/// <summary>
+		/// Returns an id for the new knowledge base; message carries the server's text.
+		/// </summary>
+		int CreateKnowledgeBase(string user, string kbName, string description, string templateId, string imageId, out string message);
+	}
+}

@@ -1,0 +1,14 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Properties;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Architecture.Common.Services
+{
+	/// <summary>
+	/// Resets the handler used to save item headers.
+	/// </summary>
+	public interface IExportItemConfiguration
+	{
+		void ResetSaveHeaderHandler();
+	}
+}

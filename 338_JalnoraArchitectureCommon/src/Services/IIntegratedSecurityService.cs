@@ -1,0 +1,41 @@
+using Jalnora.Architecture.Common.Objects;
+using System;
+
+namespace Jalnora.Architecture.Common.Services
+{
+	/// <summary>
+	/// Integrated security support for environments and datastores.
+	/// </summary>
+	public interface IIntegratedSecurityService
+	{
+		/// <summary>
+		/// force asks for the API to be defined again.
+		/// </summary>
+		bool DefineAPI(KBEnvironment environment, bool force);
+		void RegisterType(Guid objectType);
+		/// <summary>
+		/// Tells whether the named datastore is the one used for integrated security.
+		/// </summary>
+		bool IsIntegratedSecurityDatastore(string datastoreName);
+		/// <summary>
+		/// References to objects used on authentication failure, denied access, password change and
+		/// user data completion, for web and SD.
+		/// </summary>
+		string ObjectOnAuthenticationFailureReferenceForSD { get; }
+		string ObjectOnAuthenticationFailureReferenceForWeb { get; }
+		string NotAuthorizedObjectReferenceForSD { get; }
+		string NotAuthorizedObjectReferenceForWeb { get; }
+		string ChangePasswordObjectReferenceForSD { get; }
+		string CompleteUserDataObjectReferenceForSD { get; }
+		/// <summary>
+		/// Raised before the database is created.
+		/// </summary>
+		event EventHandler<VersionEventArgs> BeforeDBCreation;
+
+		/// <summary>
+		/// Recomputes permissions for the environment.
+		/// </summary>
+		void ReprocessPermissions(KBEnvironment environment);
+	}
+	
+}

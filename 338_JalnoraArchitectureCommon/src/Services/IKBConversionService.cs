@@ -1,0 +1,29 @@
+using System.Diagnostics.CodeAnalysis;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Architecture.Common.Objects;
+
+namespace Jalnora.Architecture.Common.Services
+{
+	/// <summary>
+	/// Detects and runs knowledge-base conversions, with extra converters that can be added.
+	/// </summary>
+	public interface IKBConversionService: IGxService
+	{
+		/// <summary>
+		/// fromVersion reports the version found at location.
+		/// </summary>
+		bool NeedConversion(string location, out SourceKBVersion fromVersion);
+		/// <summary>
+		/// Converts the tables of the knowledge base at kbLocation.
+		/// </summary>
+		bool ConvertKBTablesFromYi(string kbLocation);
+		event KBConversionNewTaskHandler NewTask;
+		event KBConversionTaskStepHandler Step;
+		event KBConversionInteractiveHandler InteractiveRequest;
+
+		/// <summary>
+		/// Adds a converter to the conversions run.
+		/// </summary>
+		void AddConverter(IKBConverter converter);
+	}
+}

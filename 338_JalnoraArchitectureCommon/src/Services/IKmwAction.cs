@@ -1,0 +1,19 @@
+using System;
+using System.Xml;
+
+namespace Jalnora.Architecture.Common.Services
+{
+	/// <summary>
+	/// Custom export action that can be read back from XML and belongs to a package.
+	/// </summary>
+	public interface IKmwAction
+	{
+		ExportAction CreateAction();
+		/// <summary>
+		/// Reads the action's settings from reader into an action made by CreateAction.
+		/// </summary>
+		void ReadFromXML(XmlReader reader, ExportAction action);
+		Guid PackageGuid {get;}
+		string Name { get;}
+	}
+}

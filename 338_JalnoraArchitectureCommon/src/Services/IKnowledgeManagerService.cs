@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+
+using Jalnora.Architecture.Common.Definitions;
+using Jalnora.Architecture.Common.Events;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Properties;
+using Jalnora.Udm.Framework;
+
+namespace Jalnora.Architecture.Common.Services
+{
+	/// <summary>
+	/// This service allows the manipulation of the export/import process.
+	/// </summary>
+	public interface IKnowledgeManagerService : IGxService
+	{
+		/// <summary>
+		/// Creates and returns the lazy enumeration of all the result of exploring the
+		/// given exported document.
+		/// </summary>
+		/// <param name="reader">The XmlReader pointing to the root node.</param>
+		/// <param name="options">The import options.</param>
+		/// <returns>The lazy enumeration of all the Export Items</returns>
+		IEnumerable<IExportItem> ExploreDocument(XmlReader reader, ImportOptions options);
+
+		/// <summary>
+		/// Event raised before a knowledge base Import/Export operation.
+		/// </summary>
+		event EventHandler<ConversionEventArgs> ConversionStart;
+
+		/// <summary>
+		/// Event raised after a knowledge base Import/Export operation.
+		/// </summary>
+		event EventHandler<ConversionEventArgs> ConversionEnd;
+
+		/// <summary>
+		/// Returns if the knowledge manager is importing in the given knowledge base.
+		/// </summary>
+		/// <param name="kb">Target knowledge base where the import operation is executed.</param>
+		bool GetIsImporting(KnowledgeBase kb);
+
+		/// <summary>
+		/// Returns if the knowledge manager is exporting in the given knowledge base.
+		/// </summary>
+		/// <param name="kb">Target knowledge base where the export operation is executed.</param>
+		bool GetIsExporting(KnowledgeBase kb);
+
+		/// <summary>
+		/// Classifies an explored export item as a property item; the three checks below narrow it
+		/// to knowledge base, version or environment properties.
+		/// </summary>
+		bool IsPropertyExportItem(IExportItem item);
+		bool IsKBProperties(IExportItem item);
+		bool IsVersionProperties(IExportItem item);
+		bool IsEnvironmentProperties(IExportItem item);
+
+		/// <summary>
+		/// The item checks below apply to the items yielded by ExploreDocument and say how the
+		/// import should treat each one.
+		/// </summary>
+		bool IsDeleteExportItem(IExportItem item);
+		bool IsExportItem(IExportItem item);
+		bool IsExportItemAlreadyProcessed(IExportItem item);
+		bool IsExportItemNewInKB(IExportItem item);
+		bool ExportItemBehavesAsNew(IExportItem item);
+		/// <summary>
+		/// Returns the server checksum recorded for the given export item.
+		/// </summary>
+		string GetServerChecksum(IExportItem item);
+
+		/// <summary>
+		/// Returns when called during the import process, the current import executed in the given knowledge base.
+		/// </summary>
+		IKnowledgeManagerImport GetCurrentImport(KnowledgeBase kb);
+
+		/// <summary>
+		/// Returns when called during the export process, the current export executed in the given knowledge base.
+		/// </summary>
+		IKnowledgeManagerExport GetCurrentExport(KnowledgeBase kb);
+
+		/// <summary>
+		/// Registers an import task: handleImport decides whether the task applies to the given
+		/// options, and factory receives a virtual import and returns the one to use.
+		/// </summary>
+		void RegisterImportTask(Func<ImportOptions, bool> handleImport,
+			Func<KnowledgeManagerVirtualImport, KnowledgeManagerVirtualImport> factory);
+
+		/// <summary>
+		/// Actions are looked up by name, and may also be looked up by name together with the guid
+		/// of the package that defines them.
+		/// </summary>
+		void RegisterAction(IKmwAction kmwAction);
+		bool IsActionDefined(IKmwAction kmwAction);
+		IKmwAction GetAction(string actionName);
+		IKmwAction GetAction(string actionName, Guid packageGuid);
+
+		/// <summary>
+		/// Builds the export action that records the deletion of an entity; one overload takes an
+		/// explicit deletion date, another identifies the object by type, guid and qualified name.
+		/// </summary>
+		ExportAction GetDeleteAction(Entity entity);
+		ExportAction GetDeleteAction(Entity entity, DateTime deletionDate);
+		ExportAction GetDeleteAction(Guid type, Guid guidObj, QualifiedName qualifiedName);
+		ExportAction GetMetadataAction(Guid objectGuid, string identifier, string metadata);
+
+		/// <summary>
+		/// Registered export setting definitions are listed by ExportSettingsDefinition.
+		/// </summary>
+		void RegisterExportSetting(PropDefinition propDef);
+
+		IEnumerable<PropDefinition> ExportSettingsDefinition { get; }
+	}
+}

@@ -1,0 +1,34 @@
+namespace Jalnora.Architecture.Common.Services
+{
+	/// <summary>
+	/// Source kb version.
+	/// </summary>
+	public enum SourceKBVersion
+	{
+		/// <summary>
+		/// Version of the source knowledge base being merged.
+		/// </summary>
+		Yi,
+
+		/// <summary>
+		/// Alternative source version.
+		/// </summary>
+		RochaCTree
+	}
+
+	/// <summary>
+	/// Team collaboration model the user will use for working on the source tree (with or without locking an object when open for modification).
+	/// </summary>
+	public enum TeamCollaborationModel
+	{
+		/// <summary>
+		/// Will merge with source anything that was saved to the database from a published or committed branch.
+		/// </summary>
+		MergeModel,
+
+		/// <summary>
+		/// Will not merge with source but lock anything that was changed from a published or committed branch.
+		/// </summary>
+		LockModel
+	}
+}

@@ -1,0 +1,11 @@
+namespace Jalnora.Elderen.Debugx.Specifier
+{
+	class ProductObsoleteConstants
+	{
+		/// <summary>
+		/// Const values are compiled into callers; rebuild them after changing.
+		/// </summary>
+		public const bool OBSOLETE_FROM_18 = false;
+		public const bool OBSOLETE_FROM_18_ERROR = true;
+	}
+}

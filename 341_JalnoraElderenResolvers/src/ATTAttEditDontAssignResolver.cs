@@ -1,0 +1,26 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.FactoriesResources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Always read-only and hidden.
+	/// </summary>
+	internal sealed class ATTAttEditDontAssignResolver : ATTResourceResolverBase, IReadOnlyResolver, IResolver, IVisibleResolver
+	{
+		public bool IsReadOnly(IPropertyBag propertyBag)
+		{
+			return true;
+		}
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

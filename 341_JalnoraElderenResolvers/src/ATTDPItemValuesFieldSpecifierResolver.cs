@@ -1,0 +1,55 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Resolver for the data provider field that supplies item values.
+	/// </summary>
+	internal sealed class ATTDPItemValuesFieldSpecifierResolver : ATTResourceResolverBase, IValidResolver, IVisibleResolver, IApplyResolver
+	{
+		#region IVisibleResolver Members
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			if (CompareFromContext(propertyBag, "UserMode", "1") != 0 || CompareFromContext(propertyBag, "FormType", "Text") == 0)
+				return false;
+
+			return true;
+		}
+		#endregion
+
+		#region IValidResolver Members
+		public bool IsValid (IPropertyBag propertyBag, object value)
+		{
+			// Null and empty names are both rejected.
+			if (Compare(propertyBag, value, null) == 0) return false;
+			if (TypedCompare(propertyBag, value, "") == 0) return false;
+			return true;
+		}
+		#endregion
+
+		#region IApplyResolver Members
+		public bool IsApplicable(IPropertyBag propertyBag)
+		{
+			// This condition matches ATTDataProviderResolver, so the field is asked for whenever a
+			// provider is.
+			if (TypedCompare(propertyBag, "DataSourceFrom", "DataProvider") == 0 && (TypedCompare(propertyBag, "IsUserControlWithDynamicValues", true) == 0 ||
+				TypedCompare(propertyBag, "ControlType", BaseType.Decimal) == 0 || TypedCompare(propertyBag, "ControlType", BaseType.Date) == 0)
+				&& CompareFromContext(propertyBag, "UserMode", "1") == 0)
+				return true;
+
+			return false;
+		}
+		#endregion
+
+		#region IResolver Members
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+		#endregion
+		#region Private data
+		private static string[] m_dependencies = new string[] { "DataSourceFrom", "IsUserControlWithDynamicValues", "ControlType" };
+		#endregion
+
+	}
+}

@@ -1,0 +1,15 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// No value list; no dependencies.
+	/// </summary>
+	internal sealed class ActionGroupItemClassThemeStyletext_indentResolver : ActionGroupItemClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

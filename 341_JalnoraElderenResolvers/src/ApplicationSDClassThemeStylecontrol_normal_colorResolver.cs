@@ -1,0 +1,17 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Resolvers;
+using System.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Adds only the shared resource lookup and declares no dependencies.
+	/// </summary>
+	sealed class ApplicationSDClassThemeStylecontrol_normal_colorResolver : ApplicationSDClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

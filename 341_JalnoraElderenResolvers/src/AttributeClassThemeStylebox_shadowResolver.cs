@@ -1,0 +1,21 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Types;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Elderen.Common.Resources;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Shadow property with no sub-properties. GetDependencies returns null rather than an empty
+	/// array, so callers must check for null.
+	/// </summary>
+	internal sealed class AttributeClassThemeStylebox_shadowResolver : AttributeClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

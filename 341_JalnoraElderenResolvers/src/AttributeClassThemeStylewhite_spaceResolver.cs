@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Types;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Elderen.Common.Resources;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Offers fixed white-space choices. The empty first entry leaves the property unset, and names
+	/// equal their values.
+	/// </summary>
+	internal sealed class AttributeClassThemeStylewhite_spaceResolver : AttributeClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		private static ValuesItem[] m_values = new ValuesItem[]
+		{
+			new ValuesItem("", ""),
+			new ValuesItem("normal", "normal"),
+			new ValuesItem("pre", "pre"),
+			new ValuesItem("nowrap", "nowrap"),
+			
+		};
+		#region IValuesResolver Members
+
+		/// <summary>
+		/// The propertyBag is ignored, and the same shared static array is returned on every call.
+		/// </summary>
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		/// <summary>
+		/// False means only one choice can be made at a time.
+		/// </summary>
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+
+		#endregion
+	}
+}

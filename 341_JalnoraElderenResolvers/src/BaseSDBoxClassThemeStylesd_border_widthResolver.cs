@@ -1,0 +1,10 @@
+//#reference_Jalnora.Elderen.Common
+using Jalnora.Elderen.Common;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class BaseSDBoxClassThemeStylesd_border_widthResolver : BaseSDBoxClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies() { return null; }
+	}
+}

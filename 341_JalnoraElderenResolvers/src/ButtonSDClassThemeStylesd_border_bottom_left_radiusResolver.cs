@@ -1,0 +1,15 @@
+namespace Jalnora.Elderen.Resolvers
+{
+   /// <summary>
+   /// Bottom left radius has no rules of its own.
+   /// </summary>
+   internal sealed class ButtonSDClassThemeStylesd_border_bottom_left_radiusResolver : ButtonSDClassThemeStyleResourceResolverBase
+   {
+      #region IResolver Members
+      public string[] GetDependencies()
+      {
+         return null;
+      }
+      #endregion
+   }
+}

@@ -1,0 +1,34 @@
+using Jalnora.Common.Properties;
+using System.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Hidden, read-only property whose default is an empty string.
+	/// </summary>
+	internal sealed class DATASELECTORSignaturesResolver : DATASELECTORResourceResolverBase, 
+		IDefaultResolver, IReadOnlyResolver, IVisibleResolver
+	{
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			value = "";
+			// Returns true to report that a default exists.
+			return true;
+		}
+
+		public bool IsReadOnly(IPropertyBag propertyBag)
+		{
+			return true;
+		}
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

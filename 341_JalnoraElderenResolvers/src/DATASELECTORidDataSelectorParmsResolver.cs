@@ -1,0 +1,16 @@
+using Jalnora.Common.Properties;
+using System.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Declares no dependencies.
+	/// </summary>
+	internal sealed class DATASELECTORidDataSelectorParmsResolver : DATASELECTORResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+
+using Jalnora.Common.Properties;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Helpers.Io;
+using Jalnora.Common.Helpers.Xml;
+using Jalnora.Common.Helpers.Encoding;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Default is connecting at first request. The choice list is fixed and single-valued.
+	/// </summary>
+	internal sealed class DS_DB2400CS_CONNECTResolver : DS_DB2400ResourceResolverBase, IDefaultResolver, IValuesResolver
+	{
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			{
+				value = "First";
+				return true;
+			}
+		}
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			if (TypedCompare(propertyBag, "ACCESS_TECHNO", "AS/400 Native") == 0) return false;
+			if (TypedCompare(propertyBag, "ACCESS_TECHNO", "EMBEDDED_SQL") == 0) return false;
+			return true;
+		}
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+
+		private static string[] m_dependencies = new string[] {"ACCESS_TECHNO"};
+
+		private static ValuesItem[] m_values = new ValuesItem[]
+		{
+			new ValuesItem("First", "At first request"),
+			new ValuesItem("Startup", "At application startup"),
+		};
+	}
+}

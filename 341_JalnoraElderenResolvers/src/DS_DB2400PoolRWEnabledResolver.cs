@@ -1,0 +1,35 @@
+using Jalnora.Common.Properties;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Helpers.Io;
+using Jalnora.Common.Helpers.Xml;
+using Jalnora.Common.Helpers.Encoding;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Pooling is enabled by default; only JDBC sees this.
+	/// </summary>
+	internal sealed class DS_DB2400PoolRWEnabledResolver : DS_DB2400ResourceResolverBase, IDefaultResolver
+	{
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			{
+				value = true;
+				return true;
+			}
+		}
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			if (TypedCompare(propertyBag, "ACCESS_TECHNO", "JDBC") != 0) return false;
+			return true;
+		}
+
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+
+		private static string[] m_dependencies = new string[] {"ACCESS_TECHNO"};
+	}
+}

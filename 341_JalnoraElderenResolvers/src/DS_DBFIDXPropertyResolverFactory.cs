@@ -1,0 +1,13 @@
+using Jalnora.Elderen.Common.Resolvers;
+namespace Jalnora.Elderen.Resolvers
+{
+  public sealed class DS_DBFIDXPropertyResolverFactory: ResolverFactoryBase
+  {
+    public DS_DBFIDXPropertyResolverFactory()
+    {
+      // Only a plain context resolver is set, so this data store gets no store-specific context
+      // rules.
+      m_ContextResolver = new ContextResolverBase();
+    }
+  }
+}

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Resolvers;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class DS_INFORMIXCONNECT_METHODResolver : DS_INFORMIXResourceResolverBase, IDefaultResolver, IResolver, IVisibleResolver, IValuesResolver
+	{
+        #region IDefaultResolver Members
+        public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			value = "OPSYS";
+
+			return true;
+		}
+
+		#endregion
+
+        #region IVisibleResolver Members
+
+        public bool IsVisible(IPropertyBag propertyBag)
+		{
+			// The first check is already covered by the second, which leaves the option visible
+			// only for Embedded SQL.
+			if(TypedCompare(propertyBag, "ACCESS_TECHNO" ,"AS/400 Native") == 0)
+			{
+				return false;
+			}
+
+			if (TypedCompare(propertyBag, "ACCESS_TECHNO", "EMBEDDED_SQL") != 0)
+			{
+				return false;
+			}
+
+			return true;
+		}
+
+		#endregion
+
+        static ValuesItem[] m_values = new ValuesItem[] {
+           new ValuesItem("OPSYS", "Integrated to Operating System"),
+           new ValuesItem("DBMS", "Database Server")
+        };
+
+		#region IValuesResolver Members
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+
+		#endregion
+
+		#region IDependantResolver Members
+
+		static string[] m_dependencies = new string[] {"ACCESS_TECHNO"};
+
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Rules for the referential integrity setting, which offers three choices: No, Yes and Remove.
+	/// </summary>
+	internal sealed class DS_SQLSERVERDCL_REF_INT_DBResolver : DS_SQLSERVERResourceResolverBase, IDefaultResolver, IVisibleResolver, IValuesResolver
+	{
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			// The default "Yes" must stay one of the stored values in m_values.
+			value = "Yes";
+			return true;
+
+		}
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			// The setting is hidden unless MAIN_DS is true, the same visibility rule as the other
+			// store-level settings.
+			if (this.TypedCompare(propertyBag, "MAIN_DS", false) == 0)
+			{
+				return false;
+
+			}
+			return true;
+		}
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+
+		}
+		public object GetValueFromName(string name)
+		{
+			return this.GetValue(m_values, name);
+
+		}
+		public string GetNameFromValue(object value)
+		{
+			return this.GetName(m_values, value);
+
+		}
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+
+		}
+
+		#region IResolver Members
+
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+
+		}
+
+		#endregion
+
+		private static ValuesItem[] m_values = new ValuesItem[]
+		{
+			new ValuesItem("No", "No"),
+			new ValuesItem("Yes", "Yes"),
+			new ValuesItem("Remove", "Remove")
+		};
+
+		// Dependencies of MAIN_DS.
+		private static string[] m_dependencies = new string[] 
+		{ 
+			"MAIN_DS"
+		};
+	}
+}

@@ -1,0 +1,48 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Rules for the password setting. The visibility rules match the user ID setting.
+	/// </summary>
+	internal sealed class DS_SQLSERVERUSER_PASSWORDResolver : DS_SQLSERVERResourceResolverBase, IValidResolver, IVisibleResolver
+	{
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			if(this.TypedCompare(propertyBag, "ACCESS_TECHNO", "AS/400 Native") == 0)
+				return false;
+			if((this.TypedCompare(propertyBag, "ACCESS_TECHNO", "EMBEDDED_SQL") == 0) && (this.TypedCompare(propertyBag, "CONNECT_METHOD", "OPSYS") == 0))
+				return false;
+			if(this.TypedCompare(propertyBag, "TRUSTED_CONNECTION", "Yes") == 0)
+				return false;
+			return true;
+		}
+
+		public bool IsValid(IPropertyBag propertyBag, object value)
+		{
+			if(this.TypedCompare(propertyBag, value, "") == 0)
+			{
+				// Unlike the user ID rule, Ruby needs a password only when the connection is not
+				// trusted; JDBC always needs one.
+				if((this.TypedCompare(propertyBag, "ACCESS_TECHNO", "JDBC") == 0) || (this.TypedCompare(propertyBag, "TRUSTED_CONNECTION", "Yes") != 0 && (this.TypedCompare(propertyBag, "ACCESS_TECHNO", "ADONET") == 0 || this.TypedCompare(propertyBag, "ACCESS_TECHNO", "Ruby") == 0)))
+					return false;
+			}
+
+			// A null value follows the same rule as the empty string.
+			if(this.Compare(propertyBag, value, null) == 0)
+			{
+				if((this.TypedCompare(propertyBag, "ACCESS_TECHNO", "JDBC") == 0) || (this.TypedCompare(propertyBag, "TRUSTED_CONNECTION", "Yes") != 0 && (this.TypedCompare(propertyBag, "ACCESS_TECHNO", "ADONET") == 0 || this.TypedCompare(propertyBag, "ACCESS_TECHNO", "Ruby") == 0)))
+					return false;
+			}
+
+			return true;
+		}
+
+		private static string[] m_dependencies = { "ACCESS_TECHNO", "CONNECT_METHOD", "TRUSTED_CONNECTION" };
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+
+	}
+}

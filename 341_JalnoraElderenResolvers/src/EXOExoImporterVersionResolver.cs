@@ -1,0 +1,28 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Always read-only; the value is never edited here.
+	/// </summary>
+	internal sealed class EXOExoImporterVersionResolver : EXOResourceResolverBase, IReadOnlyResolver
+	{
+		#region IReadOnlyResolver Members
+
+		public bool IsReadOnly(Jalnora.Common.Properties.IPropertyBag propertyBag)
+		{
+			return true;
+		}
+
+		#endregion
+
+		#region IResolver Members
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,20 @@
+namespace Jalnora.Elderen.Resolvers
+{
+	using Jalnora.Common.Properties;
+
+	/// <summary>
+	/// Signed is always hidden; its default comes from a separate resolver.
+	/// </summary>
+	internal sealed class EXOPARAMExoItemSignedResolver : EXOPARAMResourceResolverBase, IVisibleResolver
+	{
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

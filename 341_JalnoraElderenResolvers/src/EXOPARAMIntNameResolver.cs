@@ -1,0 +1,13 @@
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Adds no rules of its own; only the shared resources apply.
+	/// </summary>
+	internal sealed class EXOPARAMIntNameResolver : EXOPARAMResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

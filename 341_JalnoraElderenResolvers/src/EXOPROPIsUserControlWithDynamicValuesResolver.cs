@@ -1,0 +1,44 @@
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	///<summary>
+	/// <c>IsUserControlWithDynamicValues</c> property resolver.
+	///</summary>
+	[DataTypeString(EXOPROPIsUserControlWithDynamicValuesProperty.PROP_TYPE)]
+	internal sealed class EXOPROPIsUserControlWithDynamicValuesResolver: EXOPROPResourceResolverBase,
+		IVisibleResolver
+	{
+		#region IVisibleResolver members ---------------------------------------------
+
+		/// <summary>
+		/// Always returns false, so the property is never shown.
+		/// </summary>
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			if(this.TypedCompare(propertyBag, "UserMode", 1) == 0)
+				this.TypedCompareFromContext(propertyBag, "FormType", "Text");
+			return false;
+		}
+
+		#endregion
+		#region IResolver members ----------------------------------------------------
+		
+		/// <summary>
+		/// Depends on UserMode only.
+		/// </summary>
+		public string[] GetDependencies() { return m_dependencies; }
+		
+		#endregion
+		#region PRIVATE members ------------------------------------------------------
+
+		private static string[] m_dependencies = new string[] 
+			{
+				"UserMode"
+			};
+
+		#endregion
+	}
+}

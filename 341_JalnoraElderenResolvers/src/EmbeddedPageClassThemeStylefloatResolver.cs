@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Restricts float to the listed keywords; the empty entry leaves it unset.
+	/// </summary>
+	internal sealed class EmbeddedPageClassThemeStylefloatResolver : EmbeddedPageClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		/// <summary>
+		/// The name and value of each item are the same keyword, so conversions round-trip
+		/// unchanged.
+		/// </summary>
+		private static ValuesItem[] m_values = new ValuesItem[]
+		{
+			new ValuesItem((object)"", ""),
+			new ValuesItem((object)"none", "none"),
+			new ValuesItem((object)"left", "left"),
+			new ValuesItem((object)"right", "right")
+		};
+
+		public IEnumerable<ValuesItem> GetValues( IPropertyBag propertyBag) 
+		{
+			return m_values;
+		}
+
+		public Object GetValueFromName(string name)
+		{
+			return this.GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return this.GetName(m_values, value);
+		}
+		/// <summary>
+		/// Values are mutually exclusive.
+		/// </summary>
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Declares no dependencies for this property.
+	/// </summary>
+	internal sealed class EmbeddedPageClassThemeStylemargin_topResolver : EmbeddedPageClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

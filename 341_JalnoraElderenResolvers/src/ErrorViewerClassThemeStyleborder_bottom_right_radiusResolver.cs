@@ -1,0 +1,23 @@
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Properties;
+using Jalnora.Common.Helpers;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Util.Interval;
+using Jalnora.Common.Util.Strings;
+using Jalnora.Elderen.Common.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Covers a single corner. It names no dependency, including none on the border_radius
+	/// shorthand.
+	/// </summary>
+	internal sealed class ErrorViewerClassThemeStyleborder_bottom_right_radiusResolver : ErrorViewerClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Properties;
+using Jalnora.Common.Helpers;
+using Jalnora.Elderen.Common.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// The top side names no dependencies. The link to the shorthand is declared only from
+	/// border_color.
+	/// </summary>
+	internal sealed class ErrorViewerClassThemeStyleborder_top_colorResolver : ErrorViewerClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

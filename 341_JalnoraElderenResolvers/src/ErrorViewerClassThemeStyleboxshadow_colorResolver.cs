@@ -1,0 +1,20 @@
+using System.Resources;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Assemblies.Patterns;
+using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Resolvers;
+namespace Jalnora.Elderen.Resolvers
+{
+	#region ThemeStyle.boxshadow_color
+
+	/// <summary>
+	/// Resolver for boxshadow_color; it has no value list, default, validation or dependencies.
+	/// </summary>
+	internal sealed class ErrorViewerClassThemeStyleboxshadow_colorResolver : ErrorViewerClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies() { return null; }
+	}
+	#endregion
+}

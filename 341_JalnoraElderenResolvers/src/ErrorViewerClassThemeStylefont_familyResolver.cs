@@ -1,0 +1,20 @@
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Properties;
+using Jalnora.Common.Helpers;
+using Jalnora.Elderen.Common.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Has no value list, so the family is entered freely. GetDependencies returns null, naming no
+	/// dependencies.
+	/// </summary>
+	internal sealed class ErrorViewerClassThemeStylefont_familyResolver : ErrorViewerClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Properties;
+using Jalnora.Common.Helpers;
+using Jalnora.Elderen.Common.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Names no dependency on height, even though the two settings are related.
+	/// </summary>
+	internal sealed class ErrorViewerClassThemeStylemax_heightResolver : ErrorViewerClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

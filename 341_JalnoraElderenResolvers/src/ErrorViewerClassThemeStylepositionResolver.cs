@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.Resources;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Assemblies.Patterns;
+using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Resolvers;
+namespace Jalnora.Elderen.Resolvers
+{
+	#region ThemeStyle.position
+
+	/// <summary>
+	/// Offers the position keywords as a single choice, with an empty entry for "not set" and
+	/// inherit last.
+	/// </summary>
+	internal sealed class ErrorViewerClassThemeStylepositionResolver : ErrorViewerClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		private static ValuesItem[] m_values = new ValuesItem[]
+		{
+			new ValuesItem("", ""),
+			new ValuesItem("static", "static"),
+			new ValuesItem("relative", "relative"),
+			new ValuesItem("absolute", "absolute"),
+			new ValuesItem("fixed", "fixed"),
+			new ValuesItem("inherit", "inherit")
+		};
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return this.GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return this.GetName(m_values, value);
+		}
+
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+			public string[] GetDependencies() { return null; }
+	}
+	#endregion
+}

@@ -1,0 +1,20 @@
+using System.Resources;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Assemblies.Patterns;
+using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Resolvers;
+namespace Jalnora.Elderen.Resolvers
+{
+	#region ThemeStyle.z-index
+
+	/// <summary>
+	/// Resolver for z-index; free text with no value list, default or validation here.
+	/// </summary>
+	internal sealed class ErrorViewerClassThemeStylez_indexResolver : ErrorViewerClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies() { return null; }
+	}
+	#endregion
+}

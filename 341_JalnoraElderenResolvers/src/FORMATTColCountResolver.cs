@@ -1,0 +1,17 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class FORMATTColCountResolver : FORMATTResourceResolverBase, IVisibleResolver
+	{
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			return false;
+		}
+
+        public string[] GetDependencies()
+        {
+        	return null;
+        }
+	}
+}

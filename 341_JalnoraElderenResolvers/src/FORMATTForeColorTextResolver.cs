@@ -1,0 +1,31 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers;
+/// <summary>
+/// Resolves the foreground color for text forms only. The default is a color name string.
+/// </summary>
+internal sealed class FORMATTForeColorTextResolver : FORMATTResourceResolverBase, IDefaultResolver, IApplyResolver
+{
+    private static string[] m_dependencies = { "FormType" };
+
+    public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+    {
+        value = "Lime";
+        return true;
+    }
+
+    /// <summary>
+    /// Applies only to text forms, which is the inverse of FORMATTForeColorResolver.
+    /// </summary>
+    public bool IsApplicable(IPropertyBag propertyBag)
+    {
+        if (TypedCompare(propertyBag, "FormType", "Text") == 0)
+            return true;
+        return false;
+    }
+
+    public string[] GetDependencies()
+    {
+        return m_dependencies;
+    }
+}

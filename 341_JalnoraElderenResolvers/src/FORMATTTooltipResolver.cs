@@ -1,0 +1,40 @@
+using Jalnora.Common.Properties;
+
+using Jalnora.Common.Enums;
+using Jalnora.Common.Helpers;
+using Jalnora.Common.Services;
+using Jalnora.Common.Properties.Controls;
+using Jalnora.Common.TypeSystem;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Exceptions;
+using Jalnora.Elderen.Common.Parts;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Architecture.Common.Searches;
+using Jalnora.Elderen.Common;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class FORMATTTooltipResolver : FORMATTResourceResolverBase, IApplyResolver
+	{
+		/// <summary>
+		/// Re-evaluated when FormType changes; applies to every form type except "Text".
+		/// </summary>
+		private static string[] m_dependencies = new string[] { "FormType" };
+
+		public bool IsApplicable(IPropertyBag propertyBag)
+		{
+			if (this.TypedCompare(propertyBag, "FormType", "Text") != 0)
+			{
+				return true;
+			}
+			return false;
+		}
+
+        public string[] GetDependencies()
+        {
+        	return m_dependencies;
+        }
+	}
+}

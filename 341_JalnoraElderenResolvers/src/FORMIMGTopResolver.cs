@@ -1,0 +1,21 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+    /// <summary>
+    /// Supplies the default top position of an image control.
+    /// </summary>
+    internal sealed class FORMIMGTopResolver : FORMIMGResourceResolverBase, IDefaultResolver
+    {
+        public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+        {
+            value = 10;
+            return true;
+        }
+
+        public string[] GetDependencies()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+    /// <summary>
+    /// Image width, default 30, read-only while the bag's own AutoResize is on.
+    /// </summary>
+    internal sealed class FORMIMGWidthResolver : FORMIMGResourceResolverBase, IDefaultResolver, IReadOnlyResolver
+    {
+        static private string[] m_dependencies = new string[] { "AutoResize", "Font", "BorderStyle", "BorderWidth", "AttID" };
+        public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+        {
+            value = 30;
+            return true;
+        }
+
+        public bool IsReadOnly(IPropertyBag propertyBag)
+        {
+            // Reads AutoResize from the bag, unlike the group frame width, which reads it from
+            // context.
+            if (TypedCompare<bool>(propertyBag, "AutoResize", true) == 0)
+            {
+                return true;
+            }
+            return false;
+        }
+
+        public string[] GetDependencies()
+        {
+            return m_dependencies;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Column count is always hidden from the grid; no other rule applies to it.
+	/// </summary>
+	internal sealed class FORMSFCColCountResolver : FORMSFCResourceResolverBase, IVisibleResolver
+	{
+		#region IVisibleResolver
+		
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+            return false;
+		}
+		
+		#endregion
+
+		#region IDependencyResolver
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+		
+		#endregion
+	}
+}

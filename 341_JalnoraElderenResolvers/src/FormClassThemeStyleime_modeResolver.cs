@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Defines the property 'ImeMode' used in the ime_mode component.
+	/// </summary>
+	internal sealed class FormClassThemeStyleime_modeResolver : FormClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		/// <summary>
+		/// The empty first entry leaves the input method mode unset; the other four entries are the
+		/// values shown to the user.
+		/// </summary>
+		static ValuesItem[] m_values = new ValuesItem[]
+			{ 
+				new ValuesItem("", ""),
+				new ValuesItem("auto", "auto"),
+				new ValuesItem("active", "active"),
+				new ValuesItem("inactive", "inactive"),
+				new ValuesItem("disabled", "disabled")
+			};
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag) { return m_values; }
+		public object GetValueFromName(string name) { return GetValue(m_values, name); }
+		public string GetNameFromValue(object value) { return GetName(m_values, value); }
+		/// <summary>
+		/// Only one value can be chosen.
+		/// </summary>
+		public bool GetNonExclusiveValuesSupported() { return false; }
+
+		public string[] GetDependencies() { return null; }
+	}
+}

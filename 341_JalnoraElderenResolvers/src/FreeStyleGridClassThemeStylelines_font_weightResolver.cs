@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+
+using Jalnora.Common.Properties;
+
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Offers font-weight keywords and the numeric weights 100 to 900. Numeric entries have display
+	/// names that differ from their values, so "700 (bold)" maps back to the value "700".
+	/// </summary>
+	internal sealed class FreeStyleGridClassThemeStylelines_font_weightResolver : FreeStyleGridClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		private static ValuesItem [] m_values =
+		{
+			new ValuesItem(__NoAccess.Value, ""),
+			new ValuesItem("normal", "normal"),
+			new ValuesItem("bold", "bold"),
+			new ValuesItem("bolder", "bolder"),
+			new ValuesItem("lighter", "lighter"),
+			new ValuesItem("100", "100 (thin)"),
+			new ValuesItem("200", "200 (extraLight)"),
+			new ValuesItem("300", "300 (light)"),
+			new ValuesItem("400", "400 (normal)"),
+			new ValuesItem("500", "500 (medium)"),
+			new ValuesItem("600", "600 (semiBold)"),
+			new ValuesItem("700", "700 (bold)"),
+			new ValuesItem("800", "800 (extraBold)"),
+			new ValuesItem("900", "900 (black)"),
+		};
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Helpers;
+using Jalnora.Common.Properties;
+using System.Collections.Generic;
+
+namespace Jalnora.Elderen.Resolvers {
+	internal sealed class GenericThemeStylefont_styleResolver : GenericThemeStyleResourceResolverBase, IValuesResolver {
+		/// <summary>
+		/// Name and value are the same text in each entry, so a lookup by either returns the same
+		/// string.
+		/// </summary>
+		private static ValuesItem[] m_values = new ValuesItem[] { 
+			new ValuesItem("", ""),
+			new ValuesItem("normal", "normal"),
+			new ValuesItem("italic", "italic"),
+			new ValuesItem("oblique", "oblique"),
+		};
+
+		#region IValuesResolver Members
+
+		/// <summary>
+		/// The property bag is unused; every call returns this shared static array, so callers must
+		/// not change its elements.
+		/// </summary>
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag) {
+			return m_values;
+		}
+
+		public object GetValueFromName(string name) {
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value) {
+			return GetName(m_values, value);
+		}
+
+		/// <summary>
+		/// False means only one font style can be chosen at a time.
+		/// </summary>
+		public bool GetNonExclusiveValuesSupported() {
+			return false;
+		}
+
+		public string[] GetDependencies() {
+			return null;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,15 @@
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Helpers;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers {
+	internal sealed class GenericThemeStyleh_boxshadowResolver : GenericThemeStyleResourceResolverBase {
+		#region IDependenciesResolver Members
+
+		public string[] GetDependencies() {
+			return null;
+		}
+
+		#endregion
+	}
+}

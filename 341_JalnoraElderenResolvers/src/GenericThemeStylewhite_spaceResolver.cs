@@ -1,0 +1,50 @@
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Helpers;
+using Jalnora.Common.Properties;
+using System.Collections.Generic;
+
+namespace Jalnora.Elderen.Resolvers {
+	internal sealed class GenericThemeStylewhite_spaceResolver : GenericThemeStyleResourceResolverBase, IValuesResolver {
+		/// <summary>
+		/// Only "normal", "pre" and "nowrap" are offered, plus the empty pair. Name and value are
+		/// the same text in each.
+		/// </summary>
+		private static ValuesItem[] m_values = new ValuesItem[] { 
+			new ValuesItem("", ""),
+			new ValuesItem("normal", "normal"),
+			new ValuesItem("pre", "pre"),
+			new ValuesItem("nowrap", "nowrap"),
+		};
+
+		#region IValuesResolver Members
+
+		/// <summary>
+		/// The property bag is unused; every call returns this shared static array, so callers must
+		/// not change its elements.
+		/// </summary>
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag) {
+			return m_values;
+		}
+
+		public object GetValueFromName(string name) {
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value) {
+			return GetName(m_values, value);
+		}
+
+		/// <summary>
+		/// False means only one white-space value can be chosen at a time.
+		/// </summary>
+		public bool GetNonExclusiveValuesSupported() {
+			return false;
+		}
+
+		public string[] GetDependencies() {
+			return null;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,18 @@
+using System.Resources;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Properties;
+using Jalnora.Elderen.Common.Resolvers;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Free-form left margin with no dependencies.
+	/// </summary>
+	internal sealed class GridClassThemeStylemargin_leftResolver : GridClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+		/// <summary>
+		/// Free-form property; no dependencies.
+		/// </summary>
+		internal sealed class GridClassThemeStyletitle_font_sizeResolver : GridClassThemeStyleResourceResolverBase
+		{
+				public string[] GetDependencies()
+				{ 
+						return null;
+				}
+
+		}
+}

@@ -1,0 +1,49 @@
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Properties;
+using System.Collections.Generic;
+
+
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Offers the visibility choices as a single-choice list.
+	/// </summary>
+	internal sealed class GridColumnClassThemeStylevisibilityResolver: GridColumnClassThemeStyleResourceResolverBase,IValuesResolver 
+	{
+		/// <summary>
+		/// The empty entry leaves visibility unset, which is different from choosing "visible" or
+		/// "inherit".
+		/// </summary>
+		private static ValuesItem[] m_values = new ValuesItem[] {
+			new ValuesItem("",""),
+			new ValuesItem("inherit","inherit"),
+			new ValuesItem("visible","visible"),
+			new ValuesItem("hidden","hidden"),
+			new ValuesItem("collapse","collapse"),
+		};
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+		public object GetValueFromName(string name)
+		{
+			return base.GetValue(m_values, name);
+		}
+		public string GetNameFromValue(object value)
+		{
+			return base.GetName(m_values, value);
+		}
+		/// <summary>
+		/// Only one visibility state can be chosen at a time.
+		/// </summary>
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

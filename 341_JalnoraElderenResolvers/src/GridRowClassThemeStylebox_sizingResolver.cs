@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Common;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Util;
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Offers the CSS box-sizing keywords as fixed choices, where each name equals its stored
+	/// value.
+	/// </summary>
+	internal sealed class GridRowClassThemeStylebox_sizingResolver : GridRowClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		/// <summary>
+		/// The empty entry means unset; "inherit" takes the value from the parent element.
+		/// </summary>
+		private static ValuesItem[] m_values = new ValuesItem[]
+                {
+                    new ValuesItem("", ""),
+                    new ValuesItem("inherit", "inherit"),
+                    new ValuesItem("border-box", "border-box"),
+                    new ValuesItem("content-box", "content-box"),
+                };
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+		public Object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+		public string GetNameFromValue(Object value)
+		{
+			return GetName(m_values, value);
+		}
+		/// <summary>
+		/// Only one keyword may be chosen at a time.
+		/// </summary>
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Common;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Util;
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Box-shadow blur, free text with no rules.
+	/// </summary>
+	internal sealed class GridRowClassThemeStyleboxblurResolver : GridRowClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	#pragma warning disable 1591
+	
+	internal sealed class GroupClassThemeStyleborder_widthResolver : GroupClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			// Free-form width; no dependencies.
+			return null;
+		}
+	}
+	
+} // end of namespace Jalnora.Elderen.Resolvers
+
+#pragma warning restore 1591

@@ -1,0 +1,49 @@
+using Jalnora.Common.Properties;
+using System.Collections.Generic;
+using Jalnora.Elderen.Common.Resources;
+ 
+namespace Jalnora.Elderen.Resolvers
+{   
+    /// <summary>
+    /// Offers the two list marker positions, plus an empty entry for leaving the property unset.
+    /// </summary>
+    internal sealed class GroupClassThemeStylelist_style_positionResolver : GroupClassThemeStyleResourceResolverBase, IValuesResolver
+   {
+      /// <summary>
+      /// Each value is also its display name, so both lookup directions return the same text.
+      /// </summary>
+      static private ValuesItem[] m_values = new ValuesItem[]
+      {
+          new ValuesItem(string.Empty, "")
+         , new ValuesItem("inside", "inside")
+         , new ValuesItem("outside", "outside")
+      };
+
+      public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+      {
+         return m_values;
+      }
+
+      public object GetValueFromName(string name)
+      {
+         return base.GetValue (m_values, name);
+      }
+
+      public string GetNameFromValue(object value)
+      {
+         return base.GetName (m_values, value);
+      }
+
+      /// <summary>
+      /// The values are exclusive, so only one can be selected.
+      /// </summary>
+      public bool GetNonExclusiveValuesSupported()
+      {
+         return false;
+      }
+      public string[] GetDependencies()
+      {
+          return null;
+      }
+   }
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	#pragma warning disable 1591
+	
+	internal sealed class GroupClassThemeStyletitle_font_variantResolver : GroupClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		/// <summary>
+		/// The empty entry means unset. Values are written as CSS keywords.
+		/// </summary>
+		static ValuesItem[] m_values = new ValuesItem[]
+		{
+			new ValuesItem("", ""),
+			new ValuesItem("normal", "normal"),
+			new ValuesItem("small-caps", "small-caps")
+		};
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		public bool GetNonExclusiveValuesSupported()
+		{
+			// Exclusive choice between the listed variants.
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+	
+} // end of namespace Jalnora.Elderen.Resolvers
+
+#pragma warning restore 1591

@@ -1,0 +1,15 @@
+using Jalnora.Elderen.Common.Resources;
+ 
+namespace Jalnora.Elderen.Resolvers
+{   
+    /// <summary>
+    /// Free-form property: no value list, and no dependencies on other settings.
+    /// </summary>
+    internal sealed class GroupClassThemeStyletopResolver : GroupClassThemeStyleResourceResolverBase
+    {
+      public string[] GetDependencies()
+      {
+          return null;
+      }
+   }
+}

@@ -1,0 +1,50 @@
+using Jalnora.Common.Properties;
+using System.Collections.Generic;
+using Jalnora.Elderen.Common.Resources;
+ 
+namespace Jalnora.Elderen.Resolvers
+{   
+    /// <summary>
+    /// Offers the white-space choices, with the empty entry meaning unset.
+    /// </summary>
+    internal sealed class GroupClassThemeStylewhite_spaceResolver : GroupClassThemeStyleResourceResolverBase, IValuesResolver
+   {
+      /// <summary>
+      /// Each value is also its display name, so name and value lookups return the same text.
+      /// </summary>
+      static private ValuesItem[] m_values = new ValuesItem[]
+      {
+          new ValuesItem(string.Empty, "")
+         , new ValuesItem("normal", "normal")
+         , new ValuesItem("pre", "pre")
+         , new ValuesItem("nowrap", "nowrap")
+      };
+
+      public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+      {
+         return m_values;
+      }
+
+      public object GetValueFromName(string name)
+      {
+         return base.GetValue (m_values, name);
+      }
+
+      public string GetNameFromValue(object value)
+      {
+         return base.GetName (m_values, value);
+      }
+
+      /// <summary>
+      /// The values are exclusive, so only one can be selected.
+      /// </summary>
+      public bool GetNonExclusiveValuesSupported()
+      {
+         return false;
+      }
+      public string[] GetDependencies()
+      {
+          return null;
+      }
+   }
+}

@@ -1,0 +1,18 @@
+using Jalnora.Common.Properties;
+using Jalnora.Common.Resources;
+using Jalnora.Design.Common;
+using Jalnora.Elderen.Common;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// This resolver adds no rules of its own.
+	/// </summary>
+	internal sealed class GroupSDClassThemeStylesd_border_top_right_radiusResolver : GroupSDClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

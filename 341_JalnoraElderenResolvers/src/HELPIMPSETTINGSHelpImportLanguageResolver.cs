@@ -1,0 +1,48 @@
+using Jalnora.Common.Interactivity;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common.Settings;
+using Jalnora.Architecture.Common.Navigation;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Architecture.UI.Helpers;
+using Jalnora.Architecture.Common.Categories;
+using Jalnora.Architecture.UI.Framework.WinForm;
+using Jalnora.Architecture.UI.Framework.Helpers;
+using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Architecture.UI.Framework.Configurations;
+using Jalnora.Architecture.UI.Framework.Dialogs;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Types;
+using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Elderen.Common.Parts;
+using Jalnora.Elderen.Common.Collections;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Entities;
+using Jalnora.Elderen.Common.Wizards;
+using Jalnora.Elderen.Common.Helpers.Integration;
+using Jalnora.Elderen.Common.Wizards.Roles;
+using Jalnora.Common.Framework.IO;
+using Jalnora.Common.Framework.Commands;
+using Jalnora.Elderen.Common.Resolvers;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Resolver for the HelpImportLanguage setting that adds nothing beyond the shared resource
+	/// lookup. Its default comes from the KBLanguageDefaultResolver registered in the factory, not
+	/// from this class.
+	/// </summary>
+	internal sealed class HELPIMPSETTINGSHelpImportLanguageResolver :
+		HELPIMPSETTINGSResourceResolverBase
+	{
+        /// <summary>Gets the dependencies.</summary>
+		public string[] GetDependencies()
+        {
+           // Null means this setting depends on no other property, so no other value change
+           // re-evaluates it.
+           return null;
+        }
+    }
+}

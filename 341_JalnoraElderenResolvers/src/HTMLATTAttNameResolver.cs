@@ -1,0 +1,20 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class HTMLATTAttNameResolver : HTMLATTResourceResolverBase, IVisibleResolver
+	{
+		#region IVisibleResolver Members
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			return false;
+		}
+
+		#endregion
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Properties;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Common;
+using Jalnora.Common.Collections;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Properties.Editor;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Types;
+using Jalnora.Common.Exceptions;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Always hidden; with no inputs, GetDependencies returns null.
+	/// </summary>
+	internal sealed class HTMLATTCaptionPositionResolver : HTMLATTResourceResolverBase, IVisibleResolver
+	{
+		#region IVisibleResolver
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			return false;
+		}
+		public string[] GetDependencies()	{ return null; }
+
+		#endregion
+
+	}
+}

@@ -1,0 +1,31 @@
+using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Parts;
+using Jalnora.Elderen.Common.Resolvers;
+
+namespace Jalnora.Elderen.Resolvers
+{
+   /// <summary>
+   /// Applies for every UserMode except 0, the opposite of the internal name resolver.
+   /// </summary>
+   internal sealed class HTMLSFLSdtColMemberResolver : HTMLSFLResourceResolverBase, IApplyResolver, IResolver
+   {
+	   #region IApplyResolver
+
+      public bool IsApplicable(IPropertyBag propertyBag)
+      {
+	      if (TypedCompareFromContext(propertyBag, "UserMode", 0) != 0)
+	      {
+		      return true;
+	      }
+	      return false;
+      }
+
+      #endregion IApplyResolver
+
+      public string[] GetDependencies() { return null; }
+   }
+}

@@ -1,0 +1,19 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Resolvers;
+using Resources = Jalnora.Elderen.Resolvers.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	#pragma warning disable
+	/// <summary>
+	/// Background position has no choice list or default here, only an empty dependency list.
+	/// </summary>
+	internal sealed class HyperlinkClassThemeStylebackground_positionResolver: HyperlinkClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+	#pragma warning restore
+}

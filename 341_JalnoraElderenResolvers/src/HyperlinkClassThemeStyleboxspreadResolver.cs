@@ -1,0 +1,19 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Resolvers;
+using Resources = Jalnora.Elderen.Resolvers.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	#pragma warning disable
+	/// <summary>
+	/// The shadow spread has no choices or default, and it declares no dependencies.
+	/// </summary>
+	internal sealed class HyperlinkClassThemeStyleboxspreadResolver: HyperlinkClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+	#pragma warning restore
+}

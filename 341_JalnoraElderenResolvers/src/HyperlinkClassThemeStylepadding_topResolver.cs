@@ -1,0 +1,20 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Resolvers;
+using Resources = Jalnora.Elderen.Resolvers.Resources;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	#pragma warning disable
+	/// <summary>
+	/// The top padding is listed by the shorthand padding resolver, and it declares no
+	/// dependencies.
+	/// </summary>
+	internal sealed class HyperlinkClassThemeStylepadding_topResolver: HyperlinkClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+	#pragma warning restore
+}

@@ -1,0 +1,52 @@
+using Jalnora.Common.Interactivity;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common.Settings;
+using Jalnora.Architecture.Common.Navigation;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Architecture.UI.Helpers;
+using Jalnora.Architecture.Common.Categories;
+using Jalnora.Architecture.UI.Framework.WinForm;
+using Jalnora.Architecture.UI.Framework.Helpers;
+using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Architecture.UI.Framework.Configurations;
+using Jalnora.Architecture.UI.Framework.Dialogs;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Types;
+using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Elderen.Common.Parts;
+using Jalnora.Elderen.Common.Collections;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Entities;
+using Jalnora.Elderen.Common.Wizards;
+using Jalnora.Elderen.Common.Helpers.Integration;
+using Jalnora.Elderen.Common.Wizards.Roles;
+using Jalnora.Common.Framework.IO;
+using Jalnora.Common.Framework.Commands;
+using Jalnora.Elderen.Common.Resolvers;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Always read-only, like IsThemeDependant; the value only comes from its default resolver.
+	/// </summary>
+	internal sealed class IMAGEIsLanguageDependantResolver :
+		IMAGEResourceResolverBase, IReadOnlyResolver
+	{
+		#region IReadOnlyResolver Members
+
+		public bool IsReadOnly(IPropertyBag propertyBag)
+		{
+			return true;
+		}
+
+		#endregion
+        /// <summary>Gets the dependencies.</summary>
+		public string[] GetDependencies()
+        {
+           return null;
+        }
+    }
+}

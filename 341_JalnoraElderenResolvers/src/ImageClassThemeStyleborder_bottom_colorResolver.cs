@@ -1,0 +1,17 @@
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Types;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// The bottom side colour declares no dependency of its own.
+	/// </summary>
+	internal sealed class ImageClassThemeStyleborder_bottom_colorResolver : ImageClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

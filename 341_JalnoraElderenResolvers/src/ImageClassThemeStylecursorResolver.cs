@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Types;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Fixed cursor choices, each stored under its own label; the empty first entry leaves the
+	/// cursor unset, and the resize entries cover each edge, corner and axis.
+	/// </summary>
+	internal sealed class ImageClassThemeStylecursorResolver : ImageClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+        //-----------------------------------------------------------------
+        // Implements IValuesResolver
+        //-----------------------------------------------------------------
+
+		private static ValuesItem[] m_values = new ValuesItem[] {
+			new ValuesItem("", ""),
+			new ValuesItem("auto", "auto"),
+			new ValuesItem("default", "default"),
+			new ValuesItem("none", "none"),
+			new ValuesItem("context-menu", "context-menu"),
+			new ValuesItem("help", "help"),
+			new ValuesItem("pointer", "pointer"),
+			new ValuesItem("progress", "progress"),
+			new ValuesItem("wait", "wait"),
+			new ValuesItem("cell", "cell"),
+			new ValuesItem("crosshair", "crosshair"),
+			new ValuesItem("text", "text"),
+			new ValuesItem("vertical-text", "vertical-text"),
+			new ValuesItem("alias", "alias"),
+			new ValuesItem("copy", "copy"),
+			new ValuesItem("move", "move"),
+			new ValuesItem("no-drop", "no-drop"),
+			new ValuesItem("not-allowed", "not-allowed"),
+			new ValuesItem("e-resize", "e-resize"),
+			new ValuesItem("n-resize", "n-resize"),
+			new ValuesItem("ne-resize", "ne-resize"),
+			new ValuesItem("nw-resize", "nw-resize"),
+			new ValuesItem("s-resize", "s-resize"),
+			new ValuesItem("se-resize", "se-resize"),
+			new ValuesItem("sw-resize", "sw-resize"),
+			new ValuesItem("w-resize", "w-resize"),
+			new ValuesItem("ew-resize", "ew-resize"),
+			new ValuesItem("ns-resize", "ns-resize"),
+			new ValuesItem("nesw-resize", "nesw-resize"),
+			new ValuesItem("nwse-resize", "nwse-resize"),
+			new ValuesItem("col-resize", "col-resize"),
+			new ValuesItem("row-resize", "row-resize"),
+			new ValuesItem("all-scroll", "all-scroll"),
+			new ValuesItem("hand", "hand")
+		};
+		
+        /// <summary>
+        /// Returns the same static table whatever the property bag holds.
+        /// </summary>
+        public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+        {
+            return m_values;
+		}
+
+        /// <summary>
+        /// Names outside this table are handled by the base class lookup, not here.
+        /// </summary>
+        public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		/// <summary>
+		/// Only one cursor can be selected.
+		/// </summary>
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Has no value list; bottom left radius declares no dependencies.
+	/// </summary>
+	internal sealed class EmbeddedPageClassThemeStyleborder_bottom_left_radiusResolver : EmbeddedPageClassThemeStyleResourceResolverBase 
+	{		
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+using System.Drawing.Design;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Offers the font-variant keywords. Only one value can be chosen, and the static array
+	/// returned here is shared by all callers.
+	/// </summary>
+	internal sealed class EmbeddedPageClassThemeStylefont_variantResolver : EmbeddedPageClassThemeStyleResourceResolverBase, IValuesResolver, IResolver 
+	{		
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+		public object GetValueFromName(string name)
+		{
+			return base.GetValue(m_values, name);
+		}
+		public string GetNameFromValue(object value)
+		{
+			return base.GetName(m_values, value);
+		}
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+		/// <summary>
+		/// The leading empty entry gives an empty name or value a match.
+		/// </summary>
+		private static ValuesItem[] m_values = new ValuesItem[]
+		{	new ValuesItem(string.Empty,  string.Empty)
+			,new ValuesItem("normal", "normal")
+			,new ValuesItem("small-caps", "small-caps")		
+		}; 
+	}
+}

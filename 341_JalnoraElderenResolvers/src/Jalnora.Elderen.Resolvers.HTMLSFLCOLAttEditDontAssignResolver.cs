@@ -1,0 +1,33 @@
+using Jalnora.Architecture.Common.Attributes;
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Helpers;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Collections.Indexed;
+using Jalnora.Common.Helpers.Patterns;
+using Jalnora.Architecture.Language.Parser;
+using Jalnora.Architecture.Language.Parser.Elements;
+namespace Jalnora.Elderen.Resolvers {
+	/// <summary>
+	/// A fixed, hidden flag. It is always read-only and never visible in the designer.
+	/// </summary>
+	internal sealed class HTMLSFLCOLAttEditDontAssignResolver : HTMLSFLCOLResourceResolverBase, IReadOnlyResolver, IVisibleResolver {
+		public bool IsReadOnly(IPropertyBag propertyBag) {
+			return true;
+		}
+		public bool IsVisible(IPropertyBag propertyBag) {
+			return false;
+		}
+		/// <summary>
+		/// The constant answers take no input, so there are no dependencies.
+		/// </summary>
+		public string[] GetDependencies() {
+			return null;
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using Jalnora.Architecture.Common.Attributes;
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Helpers;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Collections.Indexed;
+using Jalnora.Common.Helpers.Patterns;
+using Jalnora.Architecture.Language.Parser;
+using Jalnora.Architecture.Language.Parser.Elements;
+namespace Jalnora.Elderen.Resolvers {
+	/// <summary>
+	/// The horizontal spacing property uses the same AttType 7 or 14 set as alternate text.
+	/// </summary>
+	internal sealed class HTMLSFLCOLhspaceResolver : HTMLSFLCOLResourceResolverBase, IApplyResolver {
+		public bool IsApplicable(IPropertyBag propertyBag) {
+			if (this.TypedCompare(propertyBag, "AttType", 7) == 0 || this.TypedCompare(propertyBag, "AttType", 14) == 0) {
+				// An applicable AttType also needs UserMode 0 in the context or a column that is
+				// not an abstract layout control.
+				if (this.TypedCompareFromContext(propertyBag, "UserMode", 0) == 0 || this.TypedCompare(propertyBag, "IsAbstractLayoutControl", false) == 0) {
+					return true;
+				}
+			}
+			return false;
+		}
+		private static string[] m_dependencies = new string[]{"AttType",
+		"IsAbstractLayoutControl"};
+		public string[] GetDependencies() {
+			return m_dependencies;
+		}
+	}
+}

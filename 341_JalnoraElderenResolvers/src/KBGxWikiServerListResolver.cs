@@ -1,0 +1,19 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// The wiki server list setting is always hidden and has no dependencies.
+	/// </summary>
+	internal sealed class KBGxWikiServerListResolver : KBResourceResolverBase, IVisibleResolver
+	{
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			return false;
+		}
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

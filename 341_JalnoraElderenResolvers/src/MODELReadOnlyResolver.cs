@@ -1,0 +1,39 @@
+using Jalnora.Common.Properties;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Services;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Parts;
+
+namespace Jalnora.Elderen.Resolvers
+{
+    /// <summary>
+    /// Resolver for the read-only flag. The flag is always hidden.
+    /// </summary>
+    internal sealed class MODELReadOnlyResolver : MODELResourceResolverBase, IDefaultResolver, IVisibleResolver
+    {
+        /// <summary>
+        /// Models are not read-only by default.
+        /// </summary>
+        public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+        {
+            value = false;
+
+            return true;
+        }
+
+        public bool IsVisible(IPropertyBag propertyBag)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Null means no dependencies, since nothing is computed from other settings.
+        /// </summary>
+        public string[] GetDependencies()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using Jalnora.Common.Properties;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Services;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Parts;
+
+namespace Jalnora.Elderen.Resolvers
+{
+    /// <summary>
+    /// Resolver for the idISPROMPT setting. The setting is always hidden.
+    /// </summary>
+    internal sealed class MODELidISPROMPTResolver : MODELResourceResolverBase, IVisibleResolver
+    {
+        public bool IsVisible(IPropertyBag propertyBag)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Null means no dependencies, because visibility never changes.
+        /// </summary>
+        public string[] GetDependencies()
+        {
+            return null;
+        }
+    }
+
+}

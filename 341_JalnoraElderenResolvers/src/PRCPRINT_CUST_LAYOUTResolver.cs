@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// UMPV defers to the environment property value and is the default.
+	/// </summary>
+	internal sealed class PRCPRINT_CUST_LAYOUTResolver : PRCResourceResolverBase, IDefaultResolver, IValuesResolver
+    {
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			value = "UMPV";
+			return true;
+        }
+
+		private static ValuesItem[] m_values = new ValuesItem[]
+		{
+			new ValuesItem("Yes", "Yes"),
+			new ValuesItem("No", "No"),
+			new ValuesItem("UMPV", "Use Environment property value")
+		};
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Framework.Resources;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Util;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Resolver for boxshadow_color, with free input and no dependencies.
+	/// </summary>
+	internal sealed class PopupClassThemeStyleboxshadow_colorResolver : PopupClassThemeStyleResourceResolverBase
+	{
+		#region IPropertyResolver Members
+
+		/// <summary>
+		/// Returns null, not an empty array, so callers must accept null as "no dependencies".
+		/// </summary>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Offers a fixed list of text-align keywords, with names and values identical in every entry.
+	/// </summary>
+	internal sealed class PopupClassThemeStyletext_alignResolver : PopupClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		/// <summary>
+		/// The leading empty entry gives a blank choice before left, right, center and justify.
+		/// </summary>
+		static ValuesItem[] m_values = new ValuesItem[]
+			{
+				new ValuesItem("", ""),
+				new ValuesItem("left", "left"),
+				new ValuesItem("right", "right"),
+				new ValuesItem("center", "center"),
+				new ValuesItem("justify", "justify")
+			};
+
+		#region IValuesResolver Members
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+
+        /// <summary>
+        /// Null means no dependencies are declared.
+        /// </summary>
+        public string[] GetDependencies()
+        {
+            return null;
+		}
+        #endregion
+	}
+}

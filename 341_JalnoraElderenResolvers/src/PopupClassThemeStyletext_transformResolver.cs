@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Offers a fixed list of text-transform keywords, with names and values identical in every
+	/// entry.
+	/// </summary>
+	internal sealed class PopupClassThemeStyletext_transformResolver : PopupClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		/// <summary>
+		/// The leading empty entry gives a blank choice before none and the three case transforms.
+		/// </summary>
+		static ValuesItem[] m_values = new ValuesItem[]
+			{
+				new ValuesItem("", ""),
+				new ValuesItem("none", "none"),
+				new ValuesItem("capitalize", "capitalize"),
+				new ValuesItem("uppercase", "uppercase"),
+				new ValuesItem("lowercase", "lowercase")
+			};
+
+		#region IValuesResolver Members
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+
+        /// <summary>
+        /// Null means no dependencies are declared.
+        /// </summary>
+        public string[] GetDependencies()
+        {
+            return null;
+		}
+        #endregion
+	}
+}

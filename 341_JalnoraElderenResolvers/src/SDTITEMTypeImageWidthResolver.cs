@@ -1,0 +1,37 @@
+using System.Drawing;
+
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Image width is shown only in the AM_ELDEREN user mode.
+	/// </summary>
+	internal sealed class SDTITEMTypeImageWidthResolver : SDTITEMResourceResolverBase, IVisibleResolver, IApplyResolver
+	{
+		private static string[] m_dependencies = {GxPropertyId.ATTTYPE, GxPropertyId.ATTDATATYPE,GxPropertyId.VarAttCollection};
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			if (TypedCompareFromContext (propertyBag, "UserMode", GxObject.AM_ELDEREN ) != 0)
+				return false;
+			return true;
+		}
+
+		public bool IsApplicable (IPropertyBag propertyBag)
+		{
+            // Applies only to non-collection Image members.
+            if ((TypedCompare(propertyBag, GxPropertyId.ATTDATATYPE, GxTypes.Image) == 0) && (TypedCompare(propertyBag, GxPropertyId.VarAttCollection, false) == 0))
+				return true;
+			else 
+				return false;	
+		}
+
+		public string[] GetDependencies ()
+		{
+			return m_dependencies;
+		}
+
+
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common.Objects;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// No dependencies and no default; the height is free text.
+	/// </summary>
+	internal sealed class TabClassThemeStyleheightResolver : TabClassThemeStyleResourceResolverBase
+	{
+		#region IResolver Members
+
+		public String[] GetDependencies()
+		{
+			return null;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,27 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Free-form letter-spacing setting: no list of choices and no dependencies.
+	/// </summary>
+	internal sealed class TabClassThemeStyleletter_spacingResolver : TabClassThemeStyleResourceResolverBase
+	{
+		#region IResolver Members
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+
+		#endregion
+
+		#region Non public methods
+
+		#endregion
+
+		#region Non-public members
+		
+		#endregion
+	}
+}

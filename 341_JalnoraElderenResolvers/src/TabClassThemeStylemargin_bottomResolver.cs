@@ -1,0 +1,20 @@
+using System;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// No dependencies and no default; the editor treats this as free text.
+	/// </summary>
+	internal sealed class TabClassThemeStylemargin_bottomResolver : TabClassThemeStyleResourceResolverBase
+	{
+		#region IResolver Members
+
+		public String[] GetDependencies()
+		{
+			return null;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// No dependencies and no default; a free text value.
+	/// </summary>
+	internal sealed class TabClassThemeStylerightResolver : TabClassThemeStyleResourceResolverBase
+	{
+		#region IResolver Members
+
+		public String[] GetDependencies()
+		{
+			return null;
+		}
+
+		#endregion
+	}
+}

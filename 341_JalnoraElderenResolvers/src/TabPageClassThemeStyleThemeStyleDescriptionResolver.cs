@@ -1,0 +1,18 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Parts.Selectors.ThemeStyle;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class TabPageClassThemeStyleThemeStyleDescriptionResolver : TabPageClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+
+		/// <summary>
+		/// The description is re-evaluated whenever ThemeStyleName changes.
+		/// </summary>
+		static string[] m_dependencies = new string[] { "ThemeStyleName" };
+	}
+}

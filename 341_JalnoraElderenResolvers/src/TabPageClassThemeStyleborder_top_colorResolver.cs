@@ -1,0 +1,16 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Parts.Selectors.TabPageClassThemeStyle;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class TabPageClassThemeStyleborder_top_colorResolver : TabPageClassThemeStyleResourceResolverBase
+	{
+		/// <summary>
+		/// Side color with no dependencies of its own.
+		/// </summary>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Collections;
+using Jalnora.Elderen.Common.Parts.Selectors.TabPageClassThemeStyle;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class TabPageClassThemeStyleclearResolver : TabPageClassThemeStyleResourceResolverBase, IValuesResolver
+	{
+		/// <summary>
+		/// The empty first entry means unset. Names equal values, so both lookups return the same
+		/// text.
+		/// </summary>
+		static ValuesItem[] m_values = new ValuesItem[]{
+			new ValuesItem("", ""),
+			new ValuesItem("none", "none"),
+			new ValuesItem("left", "left"),
+			new ValuesItem("right", "right"),
+			new ValuesItem("both", "both")
+		};
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		/// <summary>
+		/// Only one clear mode may be selected.
+		/// </summary>
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

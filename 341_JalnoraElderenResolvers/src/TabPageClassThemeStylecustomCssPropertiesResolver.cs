@@ -1,0 +1,14 @@
+using Jalnora.Common.Properties;
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Free entry setting with no dependencies.
+	/// </summary>
+	internal sealed class TabPageClassThemeStylecustomCssPropertiesResolver : TabPageClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

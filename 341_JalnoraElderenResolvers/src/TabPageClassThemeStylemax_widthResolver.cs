@@ -1,0 +1,16 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Parts.Selectors.ThemeClass;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class TabPageClassThemeStylemax_widthResolver : TabPageClassThemeStyleResourceResolverBase
+	{
+		/// <summary>
+		/// Free-form size with no dependencies.
+		/// </summary>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

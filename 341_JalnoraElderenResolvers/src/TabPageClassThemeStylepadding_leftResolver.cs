@@ -1,0 +1,16 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Parts.Selectors.TabPageClassThemeStyle;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class TabPageClassThemeStylepadding_leftResolver : TabPageClassThemeStyleResourceResolverBase
+	{
+		/// <summary>
+		/// Side padding with no dependencies.
+		/// </summary>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Parts.Selectors.TabPageClassThemeStyle;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class TabPageClassThemeStylez_indexResolver : TabPageClassThemeStyleResourceResolverBase
+	{
+		/// <summary>
+		/// Free-form stacking value with no dependencies.
+		/// </summary>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

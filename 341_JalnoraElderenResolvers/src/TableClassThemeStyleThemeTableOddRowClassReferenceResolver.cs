@@ -1,0 +1,19 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Resolver for the ThemeTableOddRowClassReference setting; only the dependency list is defined
+	/// here.
+	/// </summary>
+	internal sealed class TableClassThemeStyleThemeTableOddRowClassReferenceResolver : TableClassThemeStyleResourceResolverBase
+	{		
+		/// <summary>
+		/// Returns null, so this setting declares no dependency.
+		/// </summary>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Resolver for the max_width setting; only the dependency list is defined here.
+	/// </summary>
+	internal sealed class TableClassThemeStylemax_widthResolver : TableClassThemeStyleResourceResolverBase
+	{		
+		/// <summary>
+		/// Returns null, so this setting declares no dependency.
+		/// </summary>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Jalnora.Common.Framework.Resource.Generator;
+using Jalnora.Elderen.Common.Resources;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	internal sealed class TableRowClassThemeStyleword_spacingResolver : TableRowClassThemeStyleResourceResolverBase 
+	{
+		public string[] GetDependencies()
+		{
+			// Returns null, so no other setting is listed here as depending on this one.
+			return null;
+		}
+
+	}
+}

@@ -1,0 +1,12 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	sealed class TableSDClassThemeStyleSDDragOverClassReferenceResolver : TableSDClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using Jalnora.Elderen.Common;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Helpers;
+using ThemesMetadata.Common;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Properties;
+using Jalnora.Architecture.Common.Properties.Descriptors;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	#pragma warning disable 1591
+	/// <summary>
+	/// Resolver for this text-block class style property. Unlike the others in this set, it names a
+	/// dependency.
+	/// </summary>
+	internal sealed class TextBlockClassThemeStylefontResolver : TextBlockClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+		/// <summary>
+		/// The single entry is the property name "font". The array is static and shared by all
+		/// instances.
+		/// </summary>
+		static string[] m_dependencies = new string[] { "font" };
+	}
+}

@@ -1,0 +1,24 @@
+using Jalnora.Elderen.Common;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Helpers;
+using ThemesMetadata.Common;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Properties;
+using Jalnora.Architecture.Common.Properties.Descriptors;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	#pragma warning disable 1591
+	/// <summary>
+	/// Resolver for this text-block class style property, with no fixed value list. Returning null
+	/// means no dependencies.
+	/// </summary>
+	internal sealed class TextBlockClassThemeStyleword_spacingResolver : TextBlockClassThemeStyleResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

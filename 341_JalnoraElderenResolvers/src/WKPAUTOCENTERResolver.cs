@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Codes are mixed case Yes/No plus UMPV, which defers to the environment value.
+	/// </summary>
+	internal sealed class WKPAUTOCENTERResolver : WKPResourceResolverBase, IDefaultResolver, IResolver, IValuesResolver
+	{
+		/// <summary>
+		/// The default below must match UMPV exactly as written.
+		/// </summary>
+		static private ValuesItem[] m_values =
+		{
+			new ValuesItem("UMPV", "Use Environment property value"),
+			new ValuesItem("No", "No"),
+			new ValuesItem("Yes", "Yes")
+
+		};
+		#region	IDefaultResolver	Members
+
+		/// <summary>
+		/// Always supplies UMPV and returns true.
+		/// </summary>
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			value = "UMPV";
+			return true;
+		}
+
+		#endregion
+
+		#region IValuesResolver Members
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		public bool GetNonExclusiveValuesSupported() 
+		{
+			return false;
+		}
+
+		#endregion
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Yes/No setting with UMPV deferring to the environment value.
+	/// </summary>
+	internal sealed class WKPBEEPONMSGResolver : WKPResourceResolverBase, IDefaultResolver, IResolver, IValuesResolver
+	{
+		/// <summary>
+		/// Mixed case codes; the default below must match UMPV exactly.
+		/// </summary>
+		static private ValuesItem[] m_values =
+		{
+			new ValuesItem("UMPV", "Use Environment property value"),
+			new ValuesItem("No", "No"),
+			new ValuesItem("Yes", "Yes")
+
+		};
+		#region	IDefaultResolver	Members
+
+		/// <summary>
+		/// Always supplies UMPV and returns true.
+		/// </summary>
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			value = "UMPV";
+			return true;
+		}
+
+		#endregion
+
+		#region IValuesResolver Members
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		public bool GetNonExclusiveValuesSupported() 
+		{
+			return false;
+		}
+
+		#endregion
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Yes joins tables on the server, No on the client; UMPV defers to the environment.
+	/// </summary>
+	internal sealed class WKPDBMS_JOINSResolver : WKPResourceResolverBase, IDefaultResolver, IResolver, IValuesResolver
+	{
+		/// <summary>
+		/// The default below must match UMPV exactly as written.
+		/// </summary>
+		static private ValuesItem[] m_values =
+		{
+			new ValuesItem("UMPV", "Use Environment property value"),
+			new ValuesItem("Yes", "Join tables on the server"),
+			new ValuesItem("No", "Join tables on the client")
+
+		};
+		#region	IDefaultResolver	Members
+
+		/// <summary>
+		/// Always supplies UMPV and returns true.
+		/// </summary>
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			value = "UMPV";
+			return true;
+		}
+
+		#endregion
+
+		#region IValuesResolver Members
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			return m_values;
+		}
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+
+		public bool GetNonExclusiveValuesSupported() 
+		{
+			return false;
+		}
+
+		#endregion
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Declares no values or default of its own, only an empty dependency list.
+	/// </summary>
+	internal sealed class WKPWBCHARResolver : WKPResourceResolverBase
+	{
+		#region IValuesResolver Members
+
+		/// <summary>
+		/// Null means no other setting affects this one.
+		/// </summary>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+		#endregion
+	}
+}

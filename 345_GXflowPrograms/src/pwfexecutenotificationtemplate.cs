@@ -1,0 +1,647 @@
+using GeneXus.Application;
+using GeneXus.Configuration;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Messaging.Common;
+using GeneXus.Metadata;
+using GeneXus.Utils;
+using System;
+using System.Collections.Generic;
+using System.Data.SqlTypes;
+using GeneXus.Serialization;
+using GeneXus.Reorg;
+using Jayrock.Json;
+namespace GXflow.Programs
+{
+   public class pwfexecutenotificationtemplate : GXProcedure
+   {
+      private string GXflowDataStore
+      {
+         get {
+            if ( _GXflowDataStore == null )
+            {
+               if ( ! Config.GetValueOf("GXflowDataStore", out _GXflowDataStore) )
+               {
+                  _GXflowDataStore = "Default";
+               }
+            }
+            return _GXflowDataStore;
+         }
+      }
+
+      private string GXflowDBSchema
+      {
+         get {
+            if ( _GXflowDBSchema == null )
+            {
+               if ( ! Config.GetValueOf("GXflowDBSchema", out _GXflowDBSchema) )
+               {
+                  _GXflowDBSchema = "";
+               }
+            }
+            return _GXflowDBSchema;
+         }
+      }
+
+      private string GXFlowDeclareRI
+      {
+         get {
+            if ( _GXFlowDeclareRI == null )
+            {
+               if ( ! Config.GetValueOf("GXflowDeclareRI", out _GXFlowDeclareRI) )
+               {
+                  _GXFlowDeclareRI = "";
+               }
+            }
+            return _GXFlowDeclareRI;
+         }
+      }
+
+      private string GXflowDBSchemaPrefix
+      {
+         get {
+            if ( GXflowDBSchema != string.Empty )
+            {
+               return GXflowDBSchema + ".";
+            }
+            else
+            {
+               return string.Empty;
+            }
+         }
+      }
+
+      public pwfexecutenotificationtemplate( )
+      {
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("GXflowDS", true);
+      }
+
+      public pwfexecutenotificationtemplate( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( short aP0_WFNotTplId ,
+                           string aP1_objectId ,
+                           short aP2_objectType ,
+                           out string aP3_subject ,
+                           out string aP4_body ,
+                           out GXBaseCollection<SdtWFSDTMailRecipient> aP5_toRecipients ,
+                           out GXBaseCollection<SdtWFSDTMailRecipient> aP6_ccRecipients ,
+                           out GXBaseCollection<SdtWFSDTMailRecipient> aP7_bccRecipients )
+      {
+         this.AV61WFNotTplId = aP0_WFNotTplId;
+         this.AV34objectId = aP1_objectId;
+         this.AV35objectType = aP2_objectType;
+         this.AV47subject = "" ;
+         this.AV10body = "" ;
+         this.AV51toRecipients = new GXBaseCollection<SdtWFSDTMailRecipient>( context, "WFSDTMailRecipient", "GXflow_Stable") ;
+         this.AV11ccRecipients = new GXBaseCollection<SdtWFSDTMailRecipient>( context, "WFSDTMailRecipient", "GXflow_Stable") ;
+         this.AV9bccRecipients = new GXBaseCollection<SdtWFSDTMailRecipient>( context, "WFSDTMailRecipient", "GXflow_Stable") ;
+         initialize();
+         ExecutePrivate();
+         aP3_subject=this.AV47subject;
+         aP4_body=this.AV10body;
+         aP5_toRecipients=this.AV51toRecipients;
+         aP6_ccRecipients=this.AV11ccRecipients;
+         aP7_bccRecipients=this.AV9bccRecipients;
+      }
+
+      public GXBaseCollection<SdtWFSDTMailRecipient> executeUdp( short aP0_WFNotTplId ,
+                                                                 string aP1_objectId ,
+                                                                 short aP2_objectType ,
+                                                                 out string aP3_subject ,
+                                                                 out string aP4_body ,
+                                                                 out GXBaseCollection<SdtWFSDTMailRecipient> aP5_toRecipients ,
+                                                                 out GXBaseCollection<SdtWFSDTMailRecipient> aP6_ccRecipients )
+      {
+         execute(aP0_WFNotTplId, aP1_objectId, aP2_objectType, out aP3_subject, out aP4_body, out aP5_toRecipients, out aP6_ccRecipients, out aP7_bccRecipients);
+         return AV9bccRecipients ;
+      }
+
+      public void executeSubmit( short aP0_WFNotTplId ,
+                                 string aP1_objectId ,
+                                 short aP2_objectType ,
+                                 out string aP3_subject ,
+                                 out string aP4_body ,
+                                 out GXBaseCollection<SdtWFSDTMailRecipient> aP5_toRecipients ,
+                                 out GXBaseCollection<SdtWFSDTMailRecipient> aP6_ccRecipients ,
+                                 out GXBaseCollection<SdtWFSDTMailRecipient> aP7_bccRecipients )
+      {
+         this.AV61WFNotTplId = aP0_WFNotTplId;
+         this.AV34objectId = aP1_objectId;
+         this.AV35objectType = aP2_objectType;
+         this.AV47subject = "" ;
+         this.AV10body = "" ;
+         this.AV51toRecipients = new GXBaseCollection<SdtWFSDTMailRecipient>( context, "WFSDTMailRecipient", "GXflow_Stable") ;
+         this.AV11ccRecipients = new GXBaseCollection<SdtWFSDTMailRecipient>( context, "WFSDTMailRecipient", "GXflow_Stable") ;
+         this.AV9bccRecipients = new GXBaseCollection<SdtWFSDTMailRecipient>( context, "WFSDTMailRecipient", "GXflow_Stable") ;
+         SubmitImpl();
+         aP3_subject=this.AV47subject;
+         aP4_body=this.AV10body;
+         aP5_toRecipients=this.AV51toRecipients;
+         aP6_ccRecipients=this.AV11ccRecipients;
+         aP7_bccRecipients=this.AV9bccRecipients;
+      }
+
+      protected override void ExecutePrivate( )
+      {
+         new GXflow.Programs.pwfloadnotificationtemplate(context ).execute(  AV61WFNotTplId, out  AV48template) ;
+         S131 ();
+         if ( returnInSub )
+         {
+            cleanup();
+            if (true) return;
+         }
+         AV49text = AV48template.gxTpr_Subject;
+         S111 ();
+         if ( returnInSub )
+         {
+            cleanup();
+            if (true) return;
+         }
+         AV47subject = AV44result;
+         AV49text = AV48template.gxTpr_Body;
+         S111 ();
+         if ( returnInSub )
+         {
+            cleanup();
+            if (true) return;
+         }
+         AV10body = AV44result;
+         S161 ();
+         if ( returnInSub )
+         {
+            cleanup();
+            if (true) return;
+         }
+         cleanup();
+      }
+
+      protected void S111( )
+      {
+         /* 'REPLACE_VARIABLES' Routine */
+         returnInSub = false;
+         AV44result = "";
+         AV36pos = 1;
+         AV17index = (long)(StringUtil.StringSearch( AV49text, "%", (int)(AV36pos)));
+         while ( AV17index > 0 )
+         {
+            AV44result += StringUtil.Substring( AV49text, (int)(AV36pos), (int)(AV17index-AV36pos));
+            AV18index2 = (long)(StringUtil.StringSearch( AV49text, "%", (int)(AV17index+1)));
+            if ( AV18index2 == 0 )
+            {
+               returnInSub = true;
+               if (true) return;
+            }
+            AV55variable = StringUtil.Substring( AV49text, (int)(AV17index+1), (int)(AV18index2-(AV17index+1)));
+            S121 ();
+            if ( returnInSub )
+            {
+               returnInSub = true;
+               if (true) return;
+            }
+            AV44result += AV42pvariable;
+            AV36pos = AV18index2+1;
+            AV17index = (long)(StringUtil.StringSearch( AV49text, "%", (int)(AV36pos)));
+         }
+         AV44result += StringUtil.Substring( AV49text, (int)(AV36pos), StringUtil.Len( AV49text));
+      }
+
+      protected void S121( )
+      {
+         /* 'REPLACE_VARIABLE' Routine */
+         returnInSub = false;
+         AV42pvariable = "";
+         AV19indexOf = (short)(StringUtil.StringSearch( AV55variable, ".", 1));
+         if ( AV19indexOf > 0 )
+         {
+            AV13dataType = StringUtil.Substring( AV55variable, 1, AV19indexOf-1);
+            AV41property = StringUtil.Substring( AV55variable, AV19indexOf+1, StringUtil.Len( AV55variable));
+            if ( StringUtil.StrCmp(AV13dataType, "BASE") == 0 )
+            {
+               if ( StringUtil.StrCmp(AV41property, "NOW") == 0 )
+               {
+                  AV42pvariable = context.localUtil.TToC( DateTimeUtil.Now( context), 10, 8, (short)(((StringUtil.StrCmp(context.GetLanguageProperty( "time_fmt"), "12")!=0) ? 0 : 1)), DateTimeUtil.MapDateTimeFormat( context.GetLanguageProperty( "date_fmt")), "/", ":", " ");
+               }
+               else if ( StringUtil.StrCmp(AV41property, "TODAY") == 0 )
+               {
+                  AV42pvariable = context.localUtil.DToC( Gx_date, (int)(DateTimeUtil.MapDateFormat( context.GetLanguageProperty( "date_fmt"))), "/");
+               }
+               else if ( StringUtil.StrCmp(AV41property, "URL") == 0 )
+               {
+                  GXt_char1 = AV42pvariable;
+                  new GXflow.Programs.pwfgetsetting(context).execute( 1170, out  GXt_char1) ;
+                  AV42pvariable = GXt_char1;
+                  AV42pvariable = StringUtil.Trim( AV42pvariable) + "?" + StringUtil.Trim( StringUtil.Str( (decimal)(AV66workitem.gxTpr_Id), 10, 0));
+               }
+               else if ( StringUtil.StrCmp(StringUtil.Substring( AV41property, 1, 10), "TRANSLATE(") == 0 )
+               {
+                  AV41property = StringUtil.Substring( AV41property, 11, StringUtil.Len( AV41property)-11);
+                  AV42pvariable = context.GetMessage( AV41property, "");
+               }
+            }
+            else if ( StringUtil.StrCmp(AV13dataType, "WORKITEM") == 0 && ( AV35objectType == 1 ) )
+            {
+               if ( StringUtil.StrCmp(AV41property, "ID") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( StringUtil.Str( (decimal)(AV66workitem.gxTpr_Id), 10, 0));
+               }
+               else if ( StringUtil.StrCmp(AV41property, "CREATED") == 0 )
+               {
+                  AV42pvariable = context.localUtil.TToC( AV66workitem.gxTpr_Created, 8, 5, (short)(((StringUtil.StrCmp(context.GetLanguageProperty( "time_fmt"), "12")!=0) ? 0 : 1)), DateTimeUtil.MapDateTimeFormat( context.GetLanguageProperty( "date_fmt")), "/", ":", " ");
+               }
+               else if ( StringUtil.StrCmp(AV41property, "ENDED") == 0 )
+               {
+                  AV42pvariable = context.localUtil.TToC( AV66workitem.gxTpr_Ended, 8, 5, (short)(((StringUtil.StrCmp(context.GetLanguageProperty( "time_fmt"), "12")!=0) ? 0 : 1)), DateTimeUtil.MapDateTimeFormat( context.GetLanguageProperty( "date_fmt")), "/", ":", " ");
+               }
+               else if ( StringUtil.StrCmp(AV41property, "STATE") == 0 )
+               {
+                  AV42pvariable = context.GetMessage( AV66workitem.gxTpr_State, "");
+               }
+            }
+            else if ( StringUtil.StrCmp(AV13dataType, "PROCESS_INSTANCE") == 0 && ( ( AV35objectType == 3 ) || ( AV35objectType == 1 ) ) )
+            {
+               if ( StringUtil.StrCmp(AV41property, "ID") == 0 )
+               {
+                  AV42pvariable = StringUtil.Str( (decimal)(AV39processInstance.gxTpr_Id), 10, 0);
+               }
+               else if ( StringUtil.StrCmp(AV41property, "SUBJECT") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( AV39processInstance.gxTpr_Subject);
+               }
+               else if ( StringUtil.StrCmp(AV41property, "CREATED") == 0 )
+               {
+                  AV42pvariable = context.localUtil.TToC( AV39processInstance.gxTpr_Created, 8, 5, (short)(((StringUtil.StrCmp(context.GetLanguageProperty( "time_fmt"), "12")!=0) ? 0 : 1)), DateTimeUtil.MapDateTimeFormat( context.GetLanguageProperty( "date_fmt")), "/", ":", " ");
+               }
+               else if ( StringUtil.StrCmp(AV41property, "ENDED") == 0 )
+               {
+                  AV42pvariable = context.localUtil.TToC( AV39processInstance.gxTpr_Ended, 8, 5, (short)(((StringUtil.StrCmp(context.GetLanguageProperty( "time_fmt"), "12")!=0) ? 0 : 1)), DateTimeUtil.MapDateTimeFormat( context.GetLanguageProperty( "date_fmt")), "/", ":", " ");
+               }
+               else if ( StringUtil.StrCmp(AV41property, "STATE") == 0 )
+               {
+                  AV42pvariable = context.GetMessage( AV39processInstance.gxTpr_State, "");
+               }
+               else if ( StringUtil.StrCmp( StringUtil.Substring( AV41property, 1, 5), "DATA(") == 0 )
+               {
+                  AV41property = StringUtil.Substring( AV41property, 6, StringUtil.Len( AV41property)-6);
+                  new GXflow.Programs.pwfgetchar(context ).execute(  AV39processInstance.gxTpr_Id, AV41property, out  AV42pvariable, out  AV14error) ;
+               }
+            }
+            else if ( StringUtil.StrCmp(AV13dataType, "PROCESS_DEFINITION") == 0 )
+            {
+               if ( StringUtil.StrCmp(AV41property, "ID") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( StringUtil.Str( (decimal)(AV38processDefinition.gxTpr_Id), 6, 0));
+               }
+               else if ( StringUtil.StrCmp(AV41property, "NAME") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( AV38processDefinition.gxTpr_Name);
+               }
+               else if ( StringUtil.StrCmp(AV41property, "DESCRIPTION") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( AV38processDefinition.gxTpr_Description);
+               }
+               else if ( StringUtil.StrCmp(AV41property, "CREATED") == 0 )
+               {
+                  AV42pvariable = context.localUtil.TToC( AV38processDefinition.gxTpr_Created, 8, 5, (short)(((StringUtil.StrCmp(context.GetLanguageProperty( "time_fmt"), "12")!=0) ? 0 : 1)), DateTimeUtil.MapDateTimeFormat( context.GetLanguageProperty( "date_fmt")), "/", ":", " ");
+               }
+               else if ( StringUtil.StrCmp(AV41property, "UPDATED") == 0 )
+               {
+                  AV42pvariable = context.localUtil.TToC( AV38processDefinition.gxTpr_Updated, 8, 5, (short)(((StringUtil.StrCmp(context.GetLanguageProperty( "time_fmt"), "12")!=0) ? 0 : 1)), DateTimeUtil.MapDateTimeFormat( context.GetLanguageProperty( "date_fmt")), "/", ":", " ");
+               }
+               else if ( StringUtil.StrCmp(AV41property, "VERSION") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( StringUtil.Str( (decimal)(AV38processDefinition.gxTpr_Version), 6, 0));
+               }
+            }
+            else if ( StringUtil.StrCmp(AV13dataType, "ACTIVITY") == 0 )
+            {
+               if ( StringUtil.StrCmp(AV41property, "ID") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( StringUtil.Str( (decimal)(AV8activity.gxTpr_Id), 4, 0));
+               }
+               else if ( StringUtil.StrCmp(AV41property, "NAME") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( AV8activity.gxTpr_Name);
+               }
+               else if ( StringUtil.StrCmp(AV41property, "DESCRIPTION") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( AV8activity.gxTpr_Description);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV13dataType, "USER") == 0 )
+            {
+               if ( StringUtil.StrCmp(AV41property, "ID") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( AV53user.gxTpr_Id);
+               }
+               else if ( StringUtil.StrCmp(AV41property, "NAME") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( AV53user.gxTpr_Name);
+               }
+               else if ( StringUtil.StrCmp(AV41property, "PASSWORD") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( AV53user.gxTpr_Password);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV13dataType, "EVENT") == 0 && ( AV35objectType == 8 ) )
+            {
+               if ( StringUtil.StrCmp(AV41property, "ID") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( StringUtil.Str( (decimal)(AV15event.gxTpr_Id), 10, 0));
+               }
+               else if ( StringUtil.StrCmp(AV41property, "TIMESTAMP") == 0 )
+               {
+                  AV42pvariable = StringUtil.Trim( context.localUtil.TToC( AV15event.gxTpr_Timestamp, 8, 5, (short)(((StringUtil.StrCmp(context.GetLanguageProperty( "time_fmt"), "12")!=0) ? 0 : 1)), DateTimeUtil.MapDateTimeFormat( context.GetLanguageProperty( "date_fmt")), "/", ":", " "));
+               }
+            }
+         }
+      }
+
+      protected void S131( )
+      {
+         /* 'LOAD_OBJECT_INFORMATION' Routine */
+         returnInSub = false;
+         if ( AV35objectType == 1 )
+         {
+            AV67workitemId = (long)(NumberUtil.Val( AV34objectId, "."));
+            S141 ();
+            if ( returnInSub )
+            {
+               returnInSub = true;
+               if (true) return;
+            }
+         }
+         else if ( AV35objectType == 3 )
+         {
+            AV40processInstanceId = (long)(NumberUtil.Val( AV34objectId, "."));
+            S151 ();
+            if ( returnInSub )
+            {
+               returnInSub = true;
+               if (true) return;
+            }
+         }
+         else if ( AV35objectType == 2 )
+         {
+            new GXflow.Programs.pwfgetprocessdefinition(context ).execute(  AV71UsrSH,  (int)(NumberUtil.Val( AV34objectId, ".")), out  AV38processDefinition, out  AV14error) ;
+         }
+         else if ( AV35objectType == 8 )
+         {
+            new GXflow.Programs.pwfgeteventbyid(context ).execute(  AV71UsrSH,  (long)(NumberUtil.Val( AV34objectId, ".")), out  AV15event, out  AV14error) ;
+            if ( AV15event.gxTpr_Target == 1 )
+            {
+               AV67workitemId = (long)(NumberUtil.Val( AV15event.gxTpr_Arg, "."));
+               S141 ();
+               if ( returnInSub )
+               {
+                  returnInSub = true;
+                  if (true) return;
+               }
+            }
+            else if ( AV15event.gxTpr_Target == 3 )
+            {
+               AV40processInstanceId = (long)(NumberUtil.Val( AV15event.gxTpr_Arg, "."));
+               S151 ();
+               if ( returnInSub )
+               {
+                  returnInSub = true;
+                  if (true) return;
+               }
+            }
+            else if ( AV15event.gxTpr_Target == 2 )
+            {
+               new GXflow.Programs.pwfgetprocessdefinition(context ).execute(  AV71UsrSH,  (int)(NumberUtil.Val( AV15event.gxTpr_Arg, ".")), out  AV38processDefinition, out  AV14error) ;
+            }
+         }
+         else if ( AV35objectType == 9 )
+         {
+            new GXflow.Programs.pwfgetuser(context ).execute(  AV71UsrSH,  AV34objectId, out  AV53user, out  AV14error) ;
+         }
+      }
+
+      protected void S141( )
+      {
+         /* 'GET_WORKITEM_INFORMATION' Routine */
+         returnInSub = false;
+         new GXflow.Programs.pwfgetworkitem(context ).execute(  AV71UsrSH,  AV67workitemId, out  AV66workitem, out  AV14error) ;
+         new GXflow.Programs.pwfgetprocessinstance(context ).execute(  AV71UsrSH,  AV66workitem.gxTpr_Processinstanceid, out  AV39processInstance, out  AV14error) ;
+         new GXflow.Programs.pwfgetprocessdefinition(context ).execute(  AV71UsrSH,  AV66workitem.gxTpr_Processdefinitionid, out  AV38processDefinition, out  AV14error) ;
+         new GXflow.Programs.pwfgetactivity(context ).execute(  AV71UsrSH,  AV66workitem.gxTpr_Processdefinitionid,  AV66workitem.gxTpr_Taskid, out  AV8activity, out  AV14error) ;
+         new GXflow.Programs.pwfgetuser(context ).execute(  AV71UsrSH,  AV66workitem.gxTpr_Participantid, out  AV53user, out  AV14error) ;
+      }
+
+      protected void S151( )
+      {
+         /* 'GET_PROCESS_INSTANCE_INFORMATION' Routine */
+         returnInSub = false;
+         new GXflow.Programs.pwfgetprocessinstance(context ).execute(  AV71UsrSH,  AV40processInstanceId, out  AV39processInstance, out  AV14error) ;
+         new GXflow.Programs.pwfgetprocessdefinition(context ).execute(  AV71UsrSH,  AV39processInstance.gxTpr_Processdefinitionid, out  AV38processDefinition, out  AV14error) ;
+         new GXflow.Programs.pwfgetuser(context ).execute(  AV71UsrSH,  AV39processInstance.gxTpr_Creator, out  AV53user, out  AV14error) ;
+      }
+
+      protected void S161( )
+      {
+         /* 'PROCESS_RECIPIENTS' Routine */
+         returnInSub = false;
+         AV74GXV1 = 1;
+         while ( AV74GXV1 <= ((System.Collections.Generic.List<SdtWFSDTNotificationTemplate_Recipient>)AV48template.gxTpr_Recipients).Count )
+         {
+            AV43recipient = (SdtWFSDTNotificationTemplate_Recipient)((SdtWFSDTNotificationTemplate_Recipient)AV48template.gxTpr_Recipients.Item(AV74GXV1));
+            if ( StringUtil.StrCmp(AV43recipient.gxTpr_Recipienttype, "U") == 0 )
+            {
+               GXt_int2 = AV14error;
+               new GXflow.Programs.pwfgetuser(context ).execute(  AV71UsrSH,  AV43recipient.gxTpr_Recipientid, out  AV53user, out  GXt_int2) ;
+               AV14error = GXt_int2;
+               S171 ();
+               if ( returnInSub )
+               {
+                  returnInSub = true;
+                  if (true) return;
+               }
+            }
+            else if ( StringUtil.StrCmp(AV43recipient.gxTpr_Recipienttype, "R") == 0 )
+            {
+               AV69roleId = (int)(NumberUtil.Val( AV43recipient.gxTpr_Recipientid, "."));
+               if ( ( 0 == AV40processInstanceId ) || ! new GXflow.Programs.pwfprocessinstancehasorganizationalunits(context).executeUdp(  AV40processInstanceId) )
+               {
+                  AV70filter.gxTpr_Roleid = AV69roleId;
+                  GXt_int2 = AV14error;
+                  new GXflow.Programs.pwflistusers(context ).execute(  AV71UsrSH,  AV70filter,  "NAME_ASC", out  AV54users, out  AV72count, out  GXt_int2) ;
+                  AV14error = GXt_int2;
+                  AV75GXV2 = 1;
+                  while ( AV75GXV2 <= ((System.Collections.Generic.List<SdtWFSDTUsers_WFSDTUser>)AV54users).Count )
+                  {
+                     AV53user = (SdtWFSDTUsers_WFSDTUser)((SdtWFSDTUsers_WFSDTUser)AV54users.Item(AV75GXV2));
+                     S171 ();
+                     if ( returnInSub )
+                     {
+                        returnInSub = true;
+                        if (true) return;
+                     }
+                     AV75GXV2 = (int)(AV75GXV2+1);
+                  }
+               }
+               else
+               {
+                  GXt_int2 = AV14error;
+                  new GXflow.Programs.pwflistroleusersbyprocessinstance(context ).execute(  AV71UsrSH,  AV69roleId,  AV40processInstanceId, out  AV54users, out  GXt_int2) ;
+                  AV14error = GXt_int2;
+                  AV76GXV3 = 1;
+                  while ( AV76GXV3 <= ((System.Collections.Generic.List<SdtWFSDTUsers_WFSDTUser>)AV54users).Count )
+                  {
+                     AV53user = (SdtWFSDTUsers_WFSDTUser)((SdtWFSDTUsers_WFSDTUser)AV54users.Item(AV76GXV3));
+                     S171 ();
+                     if ( returnInSub )
+                     {
+                        returnInSub = true;
+                        if (true) return;
+                     }
+                     AV76GXV3 = (int)(AV76GXV3+1);
+                  }
+               }
+            }
+            else if ( StringUtil.StrCmp(AV43recipient.gxTpr_Recipienttype, "E") == 0 )
+            {
+               AV53user.gxTpr_Name = AV43recipient.gxTpr_Recipientid;
+               AV53user.gxTpr_Email = AV43recipient.gxTpr_Recipientid;
+               S171 ();
+               if ( returnInSub )
+               {
+                  returnInSub = true;
+                  if (true) return;
+               }
+            }
+            AV74GXV1 = (int)(AV74GXV1+1);
+         }
+      }
+
+      protected void S171( )
+      {
+         /* 'GET_RECIPIENT' Routine */
+         returnInSub = false;
+         if ( StringUtil.StrCmp(StringUtil.RTrim( AV53user.gxTpr_Email), "") != 0 )
+         {
+            if ( new GXflow.Programs.pwfgetusersettingboolean(context).executeUdp(  AV53user.gxTpr_Id,  161) )
+            {
+               AV31mailRecipient = new SdtWFSDTMailRecipient(context);
+               AV31mailRecipient.gxTpr_Name = StringUtil.Trim( AV53user.gxTpr_Name);
+               AV31mailRecipient.gxTpr_Address = StringUtil.Trim( AV53user.gxTpr_Email);
+               if ( StringUtil.StrCmp(AV43recipient.gxTpr_Recipientposition, "TO") == 0 )
+               {
+                  AV51toRecipients.Add(AV31mailRecipient, 0);
+               }
+               else if ( StringUtil.StrCmp(AV43recipient.gxTpr_Recipientposition, "CC") == 0 )
+               {
+                  AV11ccRecipients.Add(AV31mailRecipient, 0);
+               }
+               else if ( StringUtil.StrCmp(AV43recipient.gxTpr_Recipientposition, "BC") == 0 )
+               {
+                  AV9bccRecipients.Add(AV31mailRecipient, 0);
+               }
+            }
+         }
+      }
+
+      public override void cleanup( )
+      {
+         CloseCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      public override void initialize( )
+      {
+         AV47subject = "";
+         AV10body = "";
+         AV51toRecipients = new GXBaseCollection<SdtWFSDTMailRecipient>( context, "WFSDTMailRecipient", "GXflow_Stable");
+         AV11ccRecipients = new GXBaseCollection<SdtWFSDTMailRecipient>( context, "WFSDTMailRecipient", "GXflow_Stable");
+         AV9bccRecipients = new GXBaseCollection<SdtWFSDTMailRecipient>( context, "WFSDTMailRecipient", "GXflow_Stable");
+         AV48template = new SdtWFSDTNotificationTemplate(context);
+         AV49text = "";
+         AV44result = "";
+         AV55variable = "";
+         AV42pvariable = "";
+         AV13dataType = "";
+         AV41property = "";
+         GXt_char1 = "";
+         Gx_date = DateTime.MinValue;
+         AV66workitem = new SdtWFSDTWorkitems_WFSDTWorkitem(context);
+         AV39processInstance = new SdtWFSDTProcessInstances_WFSDTProcessInstance(context);
+         AV38processDefinition = new SdtWFSDTProcessDefinitions_WFSDTProcessDefinition(context);
+         AV8activity = new SdtWFSDTTasks_WFSDTTask(context);
+         AV53user = new SdtWFSDTUsers_WFSDTUser(context);
+         AV15event = new SdtWFSDTEvents_WFSDTEvent(context);
+         AV71UsrSH = "";
+         AV43recipient = new SdtWFSDTNotificationTemplate_Recipient(context);
+         AV70filter = new SdtWFSDTFilter(context);
+         AV54users = new GXBaseCollection<SdtWFSDTUsers_WFSDTUser>( context, "WFSDTUser", "GXflow_Stable");
+         AV31mailRecipient = new SdtWFSDTMailRecipient(context);
+         Gx_date = DateTimeUtil.Today( context);
+         /* GeneXus formulas. */
+         Gx_date = DateTimeUtil.Today( context);
+      }
+
+      private short AV61WFNotTplId ;
+      private short AV35objectType ;
+      private short AV19indexOf ;
+      private short AV14error ;
+      private short GXt_int2 ;
+      private int AV74GXV1 ;
+      private int AV69roleId ;
+      private int AV75GXV2 ;
+      private int AV76GXV3 ;
+      private long AV36pos ;
+      private long AV17index ;
+      private long AV18index2 ;
+      private long AV67workitemId ;
+      private long AV40processInstanceId ;
+      private long AV72count ;
+      private string AV34objectId ;
+      private string AV47subject ;
+      private string AV55variable ;
+      private string AV42pvariable ;
+      private string AV13dataType ;
+      private string AV41property ;
+      private string GXt_char1 ;
+      private DateTime Gx_date ;
+      private bool returnInSub ;
+      private string AV10body ;
+      private string AV49text ;
+      private string AV44result ;
+      private string AV71UsrSH ;
+      private GXBaseCollection<SdtWFSDTMailRecipient> AV51toRecipients ;
+      private GXBaseCollection<SdtWFSDTMailRecipient> AV11ccRecipients ;
+      private GXBaseCollection<SdtWFSDTMailRecipient> AV9bccRecipients ;
+      private SdtWFSDTNotificationTemplate AV48template ;
+      private SdtWFSDTWorkitems_WFSDTWorkitem AV66workitem ;
+      private SdtWFSDTProcessInstances_WFSDTProcessInstance AV39processInstance ;
+      private SdtWFSDTProcessDefinitions_WFSDTProcessDefinition AV38processDefinition ;
+      private SdtWFSDTTasks_WFSDTTask AV8activity ;
+      private SdtWFSDTUsers_WFSDTUser AV53user ;
+      private SdtWFSDTEvents_WFSDTEvent AV15event ;
+      private SdtWFSDTNotificationTemplate_Recipient AV43recipient ;
+      private SdtWFSDTFilter AV70filter ;
+      private GXBaseCollection<SdtWFSDTUsers_WFSDTUser> AV54users ;
+      private SdtWFSDTMailRecipient AV31mailRecipient ;
+      private string aP3_subject ;
+      private string aP4_body ;
+      private GXBaseCollection<SdtWFSDTMailRecipient> aP5_toRecipients ;
+      private GXBaseCollection<SdtWFSDTMailRecipient> aP6_ccRecipients ;
+      private GXBaseCollection<SdtWFSDTMailRecipient> aP7_bccRecipients ;
+      private static string _GXflowDataStore = null ;
+      private static string _GXflowDBSchema = null ;
+      private static string _GXFlowDeclareRI = null ;
+   }
+
+}

@@ -1,0 +1,80 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Configuration;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+namespace GXflow.Programs
+{
+   /// <summary>
+   /// Empties the shared GXFLOW_SETTINGS cache. Later reads of workflow settings will then fetch
+   /// them again.
+   /// </summary>
+   public class pwfclearsettingscache : GXProcedure
+   {
+      public pwfclearsettingscache( )
+      {
+         context = new GxContext();
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("GXflowDS", true);
+      }
+
+      public pwfclearsettingscache( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( )
+      {
+         initialize();
+         ExecutePrivate();
+      }
+
+      public void executeSubmit( )
+      {
+         SubmitImpl();
+      }
+
+      protected override void ExecutePrivate( )
+      {
+         // Clear acts on the named cache obtained here, not on the empty instance that initialize
+         // creates.
+         AV8cache = GeneXus.Utils.CacheAPI.GetCache( "GXFLOW_SETTINGS");
+         AV8cache.Clear();
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseCursors();
+         if (IsMain)
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      public override void initialize( )
+      {
+         AV8cache = new GeneXus.Utils.CacheAPI();
+      }
+
+      private static string _GXflowDataStore=null;
+      private static string _GXflowDBSchema=null;
+      private static string _GXFlowDeclareRI=null;
+      private string GXflowDataStore { get {
+         if (_GXflowDataStore == null) { if (!Config.GetValueOf("GXflowDataStore", out _GXflowDataStore)) _GXflowDataStore = "Default";} return _GXflowDataStore; } }
+      private string GXflowDBSchema { get {
+         if (_GXflowDBSchema == null) { if (!Config.GetValueOf("GXflowDBSchema", out _GXflowDBSchema)) _GXflowDBSchema = "";} return _GXflowDBSchema; } }
+      private string GXFlowDeclareRI { get {
+         if (_GXFlowDeclareRI == null) { if (!Config.GetValueOf("GXflowDeclareRI", out _GXFlowDeclareRI)) _GXFlowDeclareRI = "";} return _GXFlowDeclareRI; } }
+      private string GXflowDBSchemaPrefix { get {
+         if (GXflowDBSchema != String.Empty) return GXflowDBSchema + "."; else return String.Empty; } }
+      private GeneXus.Utils.CacheAPI AV8cache ;
+   }
+
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Jalnora.Common.Exceptions
+{
+	public class NotAuthorizedException : Exception
+	{
+		public NotAuthorizedException() : base()
+		{
+		}
+	}
+}

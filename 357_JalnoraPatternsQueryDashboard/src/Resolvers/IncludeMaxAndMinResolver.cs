@@ -1,0 +1,33 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Properties;
+using Jalnora.GXplorer.Common.Objects;
+
+namespace Jalnora.Patterns.QueryDashboard.Resolvers
+{
+    /// <summary>
+    /// Copies the query's default "include max and min" setting; false when no query object is
+    /// selected.
+    /// </summary>
+    class IncludeMaxAndMinResolver : IDefaultResolver
+    {
+        public bool GetDefaultValue(IPropertyBag properties, out object value)
+        {
+
+            KBObject kBObject = properties.GetPropertyValue<KBObject>("Object");
+            if (kBObject is QueryObject)
+            {
+                QueryObject queryObject = kBObject as QueryObject;
+                value = queryObject.QueryStructurePart.DefaultOutputFormat.IncludeMaxAndMin;
+                return true;
+            }
+            value = false;
+            return true;
+        }
+
+        public string[] GetDependencies()
+        {
+            // Recomputed when "Name" or "Type" changes the selected query.
+            return new string[]{"Name", "Type" };
+        }
+    }
+}

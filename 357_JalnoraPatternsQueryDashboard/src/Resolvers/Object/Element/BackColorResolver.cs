@@ -1,0 +1,39 @@
+using Jalnora.Common.Properties;
+using Jalnora.GXplorer.Common.Helpers;
+using Jalnora.GXplorer.Common.Parts;
+using Jalnora.Elderen.Common.Parts.SDT;
+using Jalnora.GXplorer.Common.Parser;
+using Jalnora.GXplorer.Common.Objects;
+
+namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
+{
+    class BackColorResolver : IDefaultResolver
+    {
+        /// <summary>
+        /// Color.Empty means no color is set, both for structured type items and for unknown items.
+        /// </summary>
+        public bool GetDefaultValue(IPropertyBag properties, out object value)
+        {
+			value = System.Drawing.Color.Empty;
+        	var elem = properties.GetKBObjectItem();
+
+			if (elem is QueryElement)
+			{
+				var queryElem = elem as QueryElement;
+				value = queryElem.Format.BackColor;
+			}
+			else if (elem is SDTItem)
+				value = System.Drawing.Color.Empty;
+
+			return true;
+        }
+        
+		#region IPropertyResolver members
+
+        public string[] GetDependencies()
+        {
+            return new string[0] {};
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,40 @@
+using Jalnora.Common.Properties;
+using Jalnora.GXplorer.Common.Helpers;
+using Jalnora.GXplorer.Common.Parts;
+using Jalnora.Elderen.Common.Parts.SDT;
+using Jalnora.GXplorer.Common.Parser;
+using Jalnora.GXplorer.Common.Objects;
+
+namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
+{
+    class ExpandCollapseTypeResolver : IDefaultResolver
+    {
+        /// <summary>
+        /// Structured type items default to "Expand all values"; query elements map their own
+        /// setting; items of no known kind give "".
+        /// </summary>
+        public bool GetDefaultValue(IPropertyBag properties, out object value)
+        {
+        	value = "";
+        	var elem = properties.GetKBObjectItem();
+
+			if (elem is QueryElement)
+			{
+				var queryElem = elem as QueryElement;
+				value = DashboardHelper.QueryElementExpandCollapseTypeToDashboardExpandCollapseType(queryElem.Format.ExpandCollapse);
+			}
+			else if (elem is SDTItem)
+				value = "Expand all values";
+
+			return true;
+        }
+        
+		#region IPropertyResolver members
+
+        public string[] GetDependencies()
+        {
+            return new string[0] {};
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,38 @@
+using Jalnora.Common.Properties;
+using Jalnora.GXplorer.Common.Parts;
+using Jalnora.GXplorer.Common.Objects;
+
+namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object
+{
+	class XAxisTitleResolver : MultipleVariablesStringResolver, IDefaultResolver
+	{
+		public XAxisTitleResolver() : base(Constants.XAxisTitle) {}
+
+		/// <summary>
+		/// The X axis title is copied from the query's output format; non-query objects get an
+		/// empty string.
+		/// </summary>
+		public bool GetDefaultValue(IPropertyBag properties, out object value)
+		{
+			var kbObject = properties.GetKBObject();
+
+			if (kbObject is QueryObject)
+			{
+				QueryObject query = kbObject as QueryObject;
+				value = query.QueryStructurePart.DefaultOutputFormat.XAxisTitle;
+			}
+			else
+				value = "";
+
+			return true;
+		}
+
+		#region IResolverImplementation
+
+		public string[] GetDependencies()
+		{
+			return new string[2] {Constants.Name, Constants.Type};
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,4 @@
+class VersionConstants
+{
+	public const string ComponentsVersion = "15.12-SNAPSHOT";
+}

@@ -1,0 +1,17 @@
+using System;
+using Jalnora.Common.TextEncoding;
+
+namespace Jalnora.Generators
+{
+	/// <summary>
+	/// Turns an action name into an identifier-style key.
+	/// </summary>
+	public class ExtensionHelper
+	{
+		public static string NormalizeActionName(string s)
+		{
+			// "My Action" becomes "_My_Action".
+			return "_" + s.Replace(" ", "_");
+		}
+	}
+}

@@ -1,0 +1,242 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Reflection;
+using GeneXus.Attributes;
+using System.Runtime.Serialization;
+using System.Collections;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using System.Runtime.Serialization.Json;
+using GeneXus.Web.Security;
+
+namespace GeneXus.AI.dravador.zprovider.aws.core.api.rekognition
+{
+   /// <summary>
+   /// XML shape of a single Smile result. Element and type names use the dotted API path, so
+   /// renaming them changes the XML contract that clients read.
+   /// </summary>
+   [XmlRoot(ElementName="DetectFacesResponse.FaceDetailsItem.Smile")]
+   [XmlType(TypeName="DetectFacesResponse.FaceDetailsItem.Smile" , Namespace="DravaDor" )]
+   [Serializable]
+   [XmlSerializerFormat]
+   public class SdtDetectFacesResponse_FaceDetailsItem_Smile : GxUserType
+   {
+      public SdtDetectFacesResponse_FaceDetailsItem_Smile( )
+      {
+      }
+
+      /// <summary>
+      /// Stores the caller's context for the runtime base class, then runs initialize, which sets
+      /// nothing extra here.
+      /// </summary>
+      public SdtDetectFacesResponse_FaceDetailsItem_Smile(  IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      /// <summary>
+      /// The map is lazily created and nothing fills it, so every lookup returns null.
+      /// </summary>
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value]; ;
+      }
+
+      /// <summary>
+      /// Always serializes with state included. The flag does not change the output of
+      /// ToJSON(bool).
+      /// </summary>
+      public override void ToJSON()
+      {
+         ToJSON(true) ;
+         return;
+      }
+
+      /// <summary>
+      /// Properties are added in this order, so JSON output lists Confidence before Value.
+      /// </summary>
+      public override void ToJSON(bool includeState)
+      {
+         AddObjectProperty("Confidence", gxTpr_Confidence, false);
+
+
+         AddObjectProperty("Value", gxTpr_Value, false);
+      }
+
+      /// <summary>
+      /// XML form of Confidence, written with the invariant culture so the separator is a period,
+      /// e.g. 99.1 gives "99.1".
+      /// </summary>
+      [SoapElement(ElementName="Confidence")]
+      [XmlElement(ElementName="Confidence")]
+      public string gxTpr_Confidence_double
+      {
+         get {
+            return  Convert.ToString(gxTv_SdtDetectFacesResponse_FaceDetailsItem_Smile_Confidence, System.Globalization.CultureInfo.InvariantCulture);
+         }
+
+         // The parsed value goes straight into the field, so reading from XML does not call
+         // SetDirty.
+         set {
+            gxTv_SdtDetectFacesResponse_FaceDetailsItem_Smile_Confidence =  NumberUtil.Val(value);
+         }
+
+      }
+
+      [SoapIgnore]
+      [XmlIgnore]
+      public decimal gxTpr_Confidence
+      {
+         get {
+            return gxTv_SdtDetectFacesResponse_FaceDetailsItem_Smile_Confidence ;
+         }
+
+         // Assigning through this property marks Confidence as dirty in the base class.
+         set {
+            gxTv_SdtDetectFacesResponse_FaceDetailsItem_Smile_Confidence = value;
+            SetDirty("Confidence");
+         }
+
+      }
+
+      [SoapElement(ElementName="Value")]
+      [XmlElement(ElementName="Value")]
+      public bool gxTpr_Value
+      {
+         get {
+            return gxTv_SdtDetectFacesResponse_FaceDetailsItem_Smile_Value ;
+         }
+
+         set {
+            gxTv_SdtDetectFacesResponse_FaceDetailsItem_Smile_Value = value;
+            SetDirty("Value");
+         }
+
+      }
+
+      public override bool ShouldSerializeSdtJson( )
+      {
+          return true;
+      }
+
+      #region Dirty
+      #endregion
+
+      /// <summary>
+      /// Backed by a static field shared by all Smile instances.
+      /// </summary>
+      protected override GXTypeInfo TypeInfo
+      {
+         get {
+            return _typeProps ;
+         }
+
+         set {
+            _typeProps = value ;
+         }
+
+      }
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      #region Declaration
+
+      static Hashtable mapper;
+
+      [SoapIgnore]
+      [XmlIgnore]
+      static GXTypeInfo _typeProps;
+
+      protected Decimal gxTv_SdtDetectFacesResponse_FaceDetailsItem_Smile_Confidence ;
+      protected bool gxTv_SdtDetectFacesResponse_FaceDetailsItem_Smile_Value ;
+      #endregion
+   }
+
+   /// <summary>
+   /// REST wrapper exposing the same record through DataContract JSON. Order values fix the member
+   /// order: Confidence, then Value.
+   /// </summary>
+   [DataContract(Name="DetectFacesResponse.FaceDetailsItem.Smile", Namespace="DravaDor")]
+   [GxJsonSerialization("default")]
+   public class SdtDetectFacesResponse_FaceDetailsItem_Smile_RESTInterface : GxGenericCollectionItem<SdtDetectFacesResponse_FaceDetailsItem_Smile>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtDetectFacesResponse_FaceDetailsItem_Smile_RESTInterface() : base()
+      {
+      }
+
+      public SdtDetectFacesResponse_FaceDetailsItem_Smile_RESTInterface( SdtDetectFacesResponse_FaceDetailsItem_Smile psdt ) : base(psdt)
+      {
+      }
+
+      #region IGxJSONSerializable
+
+      [DataMember( Name = "Confidence" , Order = 0 )]
+      public string gxTpr_Confidence
+      {
+         get {
+            // Formats the number with 10 characters and 5 decimals, then trims the left padding,
+            // e.g. 99.1 becomes "99.10000".
+            return StringUtil.LTrim( StringUtil.Str( sdt.gxTpr_Confidence, 10, 5));
+         }
+
+         set {
+            // Parses with "." as the separator to match the string written by the getter.
+            sdt.gxTpr_Confidence = NumberUtil.Val( value, ".");
+         }
+
+      }
+
+      [DataMember( Name = "Value" , Order = 1 )]
+      public bool gxTpr_Value
+      {
+         get {
+            return sdt.gxTpr_Value;
+         }
+
+         set {
+            sdt.gxTpr_Value = value;
+         }
+
+      }
+
+      #endregion
+
+      public SdtDetectFacesResponse_FaceDetailsItem_Smile sdt
+      {
+         get {
+            return (SdtDetectFacesResponse_FaceDetailsItem_Smile)Sdt;
+         }
+
+         set {
+            Sdt = value;
+         }
+
+      }
+
+      /// <summary>
+      /// DataContract deserialization skips constructors. Without this hook, the member setters
+      /// would dereference a null sdt.
+      /// </summary>
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtDetectFacesResponse_FaceDetailsItem_Smile() ;
+         }
+      }
+
+   }
+
+}

@@ -1,0 +1,22 @@
+namespace Jalnora.Udm.Architecture.Common.DataCollections
+{
+	using Jalnora.Common.Collections;
+	using Jalnora.Udm.Architecture.Common.DataObjects;
+	using System;
+
+	/// <summary>
+	/// Serializable so a loaded set of entity property rows can be passed or stored as a whole.
+	/// </summary>
+	[Serializable]
+	public class EntityPropertyDataCollection : BaseCollection<EntityPropertyData>
+	{
+		/// <summary>
+		/// Sorts the items in place in ascending order of Key, as defined by the key type's
+		/// CompareTo.
+		/// </summary>
+		public void SortByKey()
+		{
+			this.Sort((x, y) => x.Key.CompareTo(y.Key));
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using Jalnora.Common.Properties;
+using System.Resources;
+using Jalnora.Common.Localization;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// iOS is a target by default; the iOS settings hide when it is false.
+	/// </summary>
+	internal sealed class SMARTDEVICEIOSResolver : SMARTDEVICEResourceResolverBase, IDefaultResolver
+	{
+		public bool GetDefaultValue (IPropertyBag propertyBag, out object value)
+		{
+			value = true;
+			return true;
+		}
+		public string[] GetDependencies ()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using Jalnora.Common.Properties;
+using System;
+using System.Resources;
+using Jalnora.Common.Localization;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Key alias, shown only for Android in a mode other than development.
+	/// </summary>
+	internal sealed class SMARTDEVICEidKeyAliasResolver : SMARTDEVICEResourceResolverBase, IVisibleResolver
+	{
+		/// <summary>
+		/// Same two-setting rule as the keystore file.
+		/// </summary>
+		public bool IsVisible (IPropertyBag propertyBag)
+		{
+			if (TypedCompare(propertyBag, "ANDROID", false) == 0)
+				return false;
+			if (TypedCompare(propertyBag, "ANDROID", false) == 0 ||
+				TypedCompare(propertyBag, "CompilationMode", "COMPILATION_MODE_DEVELOPMENT") == 0)
+				return false;
+			return true;
+		}
+		private static String[] m_dependencies = new String[] {
+			"ANDROID",
+			"CompilationMode",
+		};
+		public string[] GetDependencies ()
+		{
+			return m_dependencies;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Uses the same IOS switch as the iOS target, so watchOS options hide together with iOS ones.
+	/// </summary>
+	internal sealed class SMARTDEVICEidWATCHOS_MINIMUM_DEPLOYMENT_TARGETResolver : SMARTDEVICEResourceResolverBase, IDefaultResolver, IVisibleResolver
+	{ 
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{	
+			// Default for watchOS, validated by the same resolver as the iOS target.
+			value = "10.0"; 
+			
+			return true; 
+		}
+			
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			if (TypedCompare(propertyBag, "IOS", false) == 0)
+			{
+				return false; 
+			}
+			
+			return true;
+		}
+
+		private static string[] m_dependencies = new string[]{"IOS"};
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+using System.Runtime.CompilerServices;
+
+namespace Jalnora.Layers.UI.Automation
+{
+    internal class ProductObsoleteConstants
+    {
+        public const bool OBSOLETE_FROM_18 = false;
+        public const bool OBSOLETE_FROM_18_ERROR = true;
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Compile-time flags; changing them requires rebuilding every dependent assembly.
+/// </summary>
+internal class ProductObsoleteConstants
+{
+	public const bool OBSOLETE_FROM_18				= false;
+
+	public const bool OBSOLETE_FROM_18_ERROR		= true;
+}

@@ -1,0 +1,5 @@
+internal class ProductObsoleteConstants
+{
+    public const bool OBSOLETE_FROM_18 = false;
+    public const bool OBSOLETE_FROM_18_ERROR = true;
+}

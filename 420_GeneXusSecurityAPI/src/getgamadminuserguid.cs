@@ -1,0 +1,172 @@
+namespace GeneXus.Security.API
+{
+   using GeneXus.Application;
+   using GeneXus.Data;
+   using GeneXus.Data.ADO;
+   using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
+   using System;
+   using GeneXus.Procedure;
+   using GeneXus.Utils;
+   /// <summary>
+   /// Returns the UserGUID of the local gamadmin account in the GAM namespace, skipping deleted
+   /// users.
+   /// </summary>
+   public class getgamadminuserguid : GXProcedure
+   {
+      public getgamadminuserguid( )
+      {
+         context = new Application.GxContext();
+         DataStoreUtil.LoadDataStores( context);
+         dsGAM = this.context.GetDataStore("GAM");
+         dsDefault = this.context.GetDataStore("Gam");
+         IsMain = true ;
+         context.SetDefaultTheme("Modern", false);
+      }
+
+      public getgamadminuserguid( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsGAM = context.GetDataStore("GAM");
+         dsDefault = context.GetDataStore("Gam");
+      }
+
+      /// <summary>
+      /// The output stays an empty string when no such user exists, so callers must check for
+      /// empty.
+      /// </summary>
+      public void execute( out string aP0_UserGUIDgamadmin )
+      {
+         this.AV8UserGUIDgamadmin = "" ;
+         initialize();
+         ExecuteImpl();
+         aP0_UserGUIDgamadmin=this.AV8UserGUIDgamadmin;
+      }
+
+      public string executeUdp( )
+      {
+         execute(out aP0_UserGUIDgamadmin);
+         return AV8UserGUIDgamadmin ;
+      }
+
+      public void executeSubmit( out string aP0_UserGUIDgamadmin )
+      {
+         this.AV8UserGUIDgamadmin = "" ;
+         SubmitImpl();
+         aP0_UserGUIDgamadmin=this.AV8UserGUIDgamadmin;
+      }
+
+      protected override void ExecutePrivate( )
+      {
+         /* Using cursor P00QY2 */
+         pr_default.execute(0);
+         // At most one row comes back, as the query limits itself to rownum 1; the break also
+         // stops after the first row.
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            A39UserIsDlt = P00QY2_A39UserIsDlt[0];
+            A40UserName = P00QY2_A40UserName[0];
+            A358UserAutTypeName = P00QY2_A358UserAutTypeName[0];
+            A437UserNameSpace = P00QY2_A437UserNameSpace[0];
+            A286UserGUID = P00QY2_A286UserGUID[0];
+            // Only the GUID is returned; the other fields are read because the cursor returns
+            // them, and they are not used afterwards.
+            AV8UserGUIDgamadmin = A286UserGUID;
+            if (true) break;
+         }
+         pr_default.close(0);
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      public override void initialize( )
+      {
+         // Reset here as well as in execute so a reused instance does not return the previous GUID
+         // when the user is missing.
+         AV8UserGUIDgamadmin = "" ;
+         P00QY2_A39UserIsDlt = new bool[] {false} ;
+         P00QY2_A40UserName = new string[] {""} ;
+         P00QY2_A358UserAutTypeName = new string[] {""} ;
+         P00QY2_A437UserNameSpace = new string[] {""} ;
+         P00QY2_A286UserGUID = new string[] {""} ;
+         A40UserName = "";
+         A358UserAutTypeName = "";
+         A437UserNameSpace = "";
+         A286UserGUID = "";
+         pr_default = new DataStoreProvider(context, new getgamadminuserguid__default(),
+            new Object[][] {
+                new Object[] {
+               P00QY2_A39UserIsDlt, P00QY2_A40UserName, P00QY2_A358UserAutTypeName, P00QY2_A437UserNameSpace, P00QY2_A286UserGUID
+               }
+            }
+         );
+      }
+
+      private bool A39UserIsDlt ;
+      private string AV8UserGUIDgamadmin ;
+      private string A358UserAutTypeName ;
+      private string A437UserNameSpace ;
+      private string A286UserGUID ;
+      private string A40UserName ;
+      private IDataStoreProvider pr_default ;
+      private bool[] P00QY2_A39UserIsDlt ;
+      private string[] P00QY2_A40UserName ;
+      private string[] P00QY2_A358UserAutTypeName ;
+      private string[] P00QY2_A437UserNameSpace ;
+      private string[] P00QY2_A286UserGUID ;
+      private string aP0_UserGUIDgamadmin ;
+      private IGxDataStore dsGAM ;
+      private IGxDataStore dsDefault ;
+   }
+
+   public class getgamadminuserguid__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      private static CursorDef[] def ;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+             Object[] prmP00QY2;
+             prmP00QY2 = new Object[] {
+             };
+             def= new CursorDef[] {
+                 new CursorDef("P00QY2", "SELECT * FROM (SELECT UserIsDlt, UserName, UserAutTypeName, UserNameSpace, UserGUID FROM \"User\" WHERE (UserNameSpace = N'GAM' and UserAutTypeName = N'local' and UserName = N'gamadmin') AND (UserIsDlt = 0) ORDER BY UserNameSpace, UserAutTypeName, UserName, UserIsDlt) WHERE rownum <= 1 ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKREUSEQUERIES, false, this,prmP00QY2,1, GxCacheFrequency.OFF,false,true )
+             };
+          }
+       }
+
+       public void getResults( int cursor ,
+                               IFieldGetter rslt ,
+                               Object[] buf )
+       {
+          switch ( cursor )
+          {
+                // The lengths passed to getString (60, 60, 40) must match the column sizes, and
+                // the positions must follow the SELECT list.
+                case 0 :
+                   ((bool[]) buf[0])[0] = rslt.getBool(1);
+                   ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                   ((string[]) buf[2])[0] = rslt.getString(3, 60);
+                   ((string[]) buf[3])[0] = rslt.getString(4, 60);
+                   ((string[]) buf[4])[0] = rslt.getString(5, 40);
+                   return;
+          }
+       }
+       public override string getDataStoreName( )
+       {
+          return "GAM";
+       }
+
+   }
+
+}

@@ -1,0 +1,122 @@
+using System;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GXflow.Programs{ 
+   /// <summary>
+   /// Supplies the single cursor that copies WFProjObjects rows into GXA0086.
+   /// </summary>
+   public class wfprojobjectsconversion__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public override string getDataStoreName( )
+      {
+         return GXflowDataStore;
+      }
+
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new UpdateCursor(def[0])
+         };
+      }
+
+      /// <summary>
+      /// Static, so the SQL text is built once per process and later schema changes are not picked
+      /// up.
+      /// </summary>
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmWFPROJOBJE2;
+            prmWFPROJOBJE2 = new Object[] {
+            };
+            // Copies all four columns of every row; an empty source inserts nothing, and a second
+            // run inserts the rows again.
+            def = new CursorDef[] {
+                new CursorDef("WFPROJOBJE2", "INSERT INTO "+GXflowDBSchemaPrefix+"GXA0086 (WFPrjName, WFPrjObjTyp, WFPrjObjName, WFPrjObjGloId) SELECT WFPrjName, WFPrjObjTyp, WFPrjObjName, WFPrjObjGloId  FROM "+GXflowDBSchemaPrefix+"WFProjObjects", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmWFPROJOBJE2)
+            };
+         }
+      }
+
+      private static string _GXflowDataStore=null ;
+      private string GXflowDataStore
+      {
+         get {
+            if ( _GXflowDataStore == null)
+            {
+               if (!GeneXus.Configuration.Config.GetValueOf("GXflowDataStore", out _GXflowDataStore))
+               {
+                  _GXflowDataStore = "Default";
+               }
+            }
+            return _GXflowDataStore;
+         }
+      }
+
+      private static string _GXflowDBSchema=null ;
+      private string GXflowDBSchema
+      {
+         get {
+            if ( _GXflowDBSchema == null)
+            {
+               if (!GeneXus.Configuration.Config.GetValueOf("GXflowDBSchema", out _GXflowDBSchema))
+               {
+                  _GXflowDBSchema = "";
+               }
+            }
+            return _GXflowDBSchema;
+         }
+      }
+
+      private static string _GXFlowDeclareRI=null ;
+      private string GXFlowDeclareRI
+      {
+         get {
+            if ( _GXFlowDeclareRI == null)
+            {
+               if (!GeneXus.Configuration.Config.GetValueOf("GXflowDeclareRI", out _GXFlowDeclareRI))
+               {
+                  _GXFlowDeclareRI = "";
+               }
+            }
+            return _GXFlowDeclareRI;
+         }
+      }
+
+      /// <summary>
+      /// Must match the prefix used by the procedure class, since both read the same GXflowDBSchema
+      /// setting.
+      /// </summary>
+      private string GXflowDBSchemaPrefix
+      {
+         get {
+            if (GXflowDBSchema != string.Empty)
+               return GXflowDBSchema+".";
+            else
+               return string.Empty;
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+      }
+
+      /// <summary>
+      /// The statement has no parameters, so nothing is bound.
+      /// </summary>
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+      }
+
+   }
+
+}

@@ -1,0 +1,4 @@
+using EldeRen.SpecFileReader; 
+namespace EldeRen.Builder
+{
+}

@@ -1,0 +1,9 @@
+internal class ProductObsoleteConstants
+{
+    /// <summary>
+    /// Compile-time constants, so any code that tests them has the branch fixed when it is built.
+    /// </summary>
+    public const bool OBSOLETE_FROM_18 = false;
+
+    public const bool OBSOLETE_FROM_18_ERROR = true;
+}

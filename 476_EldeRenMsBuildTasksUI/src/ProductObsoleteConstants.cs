@@ -1,0 +1,14 @@
+namespace EldeRen.MsBuild.Tasks.UI
+{
+    internal class ProductObsoleteConstants
+    {
+        #region Constants
+
+        /// <summary>
+        /// Const values compile into callers; rebuild dependents after changing these.
+        /// </summary>
+        public const bool OBSOLETE_FROM_18 = false;
+        public const bool OBSOLETE_FROM_18_ERROR = true;
+        #endregion
+    }
+}

@@ -1,0 +1,3 @@
+using System.Runtime.CompilerServices;
+using System.Reflection;
+[assembly: AssemblyKeyName("Jalnora.Common")]  

@@ -1,0 +1,9 @@
+namespace com.elderen.uifactory
+{
+	/// <summary>
+	/// Summary description for GXRectangle.
+	/// </summary>
+	public class IGXRectangleConstants
+	{
+	}
+}

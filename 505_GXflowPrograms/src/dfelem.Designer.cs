@@ -1,0 +1,348 @@
+using System;
+using System.Web.SessionState;
+using GeneXus.Http;
+using GeneXus.Utils;
+
+namespace GXflow.Programs
+{
+    public partial class dfelem : GXDataArea, IRequiresSessionState
+    {
+        protected void InitializeNonKey022()
+        {
+            A30DFElemGuid = Guid.Empty;
+            AssignAttri("", false, "A30DFElemGuid", A30DFElemGuid.ToString());
+            A37DFElemType = "";
+            AssignAttri("", false, "A37DFElemType", A37DFElemType);
+            A14DFElemAllowDlt = false;
+            n14DFElemAllowDlt = false;
+            AssignAttri("", false, "A14DFElemAllowDlt", A14DFElemAllowDlt);
+            n14DFElemAllowDlt = ((false==A14DFElemAllowDlt) ? true : false);
+            A15DFElemAllowIns = false;
+            n15DFElemAllowIns = false;
+            AssignAttri("", false, "A15DFElemAllowIns", A15DFElemAllowIns);
+            n15DFElemAllowIns = ((false==A15DFElemAllowIns) ? true : false);
+            A16DFElemAllowUpd = false;
+            n16DFElemAllowUpd = false;
+            AssignAttri("", false, "A16DFElemAllowUpd", A16DFElemAllowUpd);
+            n16DFElemAllowUpd = ((false==A16DFElemAllowUpd) ? true : false);
+            A19DFElemCmpWth = "";
+            n19DFElemCmpWth = false;
+            AssignAttri("", false, "A19DFElemCmpWth", A19DFElemCmpWth);
+            n19DFElemCmpWth = (String.IsNullOrEmpty(StringUtil.RTrim( A19DFElemCmpWth)) ? true : false);
+            A42DFElemLblWth = "";
+            n42DFElemLblWth = false;
+            AssignAttri("", false, "A42DFElemLblWth", A42DFElemLblWth);
+            n42DFElemLblWth = (String.IsNullOrEmpty(StringUtil.RTrim( A42DFElemLblWth)) ? true : false);
+            A20DFElemCntCols = 0;
+            n20DFElemCntCols = false;
+            AssignAttri("", false, "A20DFElemCntCols", StringUtil.LTrimStr( (decimal)(A20DFElemCntCols), 6, 0));
+            n20DFElemCntCols = ((0==A20DFElemCntCols) ? true : false);
+            A21DFElemCntDec = 0;
+            n21DFElemCntDec = false;
+            AssignAttri("", false, "A21DFElemCntDec", StringUtil.LTrimStr( (decimal)(A21DFElemCntDec), 6, 0));
+            n21DFElemCntDec = ((0==A21DFElemCntDec) ? true : false);
+            A22DFElemCntRows = 0;
+            n22DFElemCntRows = false;
+            AssignAttri("", false, "A22DFElemCntRows", StringUtil.LTrimStr( (decimal)(A22DFElemCntRows), 6, 0));
+            n22DFElemCntRows = ((0==A22DFElemCntRows) ? true : false);
+            A24DFElemDftVal = "";
+            n24DFElemDftVal = false;
+            AssignAttri("", false, "A24DFElemDftVal", A24DFElemDftVal);
+            n24DFElemDftVal = (String.IsNullOrEmpty(StringUtil.RTrim( A24DFElemDftVal)) ? true : false);
+            A25DFElemDsc = "";
+            n25DFElemDsc = false;
+            AssignAttri("", false, "A25DFElemDsc", A25DFElemDsc);
+            n25DFElemDsc = (String.IsNullOrEmpty(StringUtil.RTrim( A25DFElemDsc)) ? true : false);
+            A29DFElemForceSuggSel = false;
+            n29DFElemForceSuggSel = false;
+            AssignAttri("", false, "A29DFElemForceSuggSel", A29DFElemForceSuggSel);
+            n29DFElemForceSuggSel = ((false==A29DFElemForceSuggSel) ? true : false);
+            A34DFElemIsFlt = "";
+            n34DFElemIsFlt = false;
+            AssignAttri("", false, "A34DFElemIsFlt", A34DFElemIsFlt);
+            n34DFElemIsFlt = (String.IsNullOrEmpty(StringUtil.RTrim( A34DFElemIsFlt)) ? true : false);
+            A39DFElemIsOrd = false;
+            n39DFElemIsOrd = false;
+            AssignAttri("", false, "A39DFElemIsOrd", A39DFElemIsOrd);
+            A43DFElemLen = 0;
+            n43DFElemLen = false;
+            AssignAttri("", false, "A43DFElemLen", StringUtil.LTrimStr( (decimal)(A43DFElemLen), 6, 0));
+            n43DFElemLen = ((0==A43DFElemLen) ? true : false);
+            A57DFElemWth = 0;
+            n57DFElemWth = false;
+            AssignAttri("", false, "A57DFElemWth", StringUtil.LTrimStr( (decimal)(A57DFElemWth), 6, 0));
+            n57DFElemWth = ((0==A57DFElemWth) ? true : false);
+            A45DFElemMaxSuggRes = 0;
+            n45DFElemMaxSuggRes = false;
+            AssignAttri("", false, "A45DFElemMaxSuggRes", StringUtil.LTrimStr( (decimal)(A45DFElemMaxSuggRes), 6, 0));
+            n45DFElemMaxSuggRes = ((0==A45DFElemMaxSuggRes) ? true : false);
+            A47DFElemMinCntCharSugg = 0;
+            n47DFElemMinCntCharSugg = false;
+            AssignAttri("", false, "A47DFElemMinCntCharSugg", StringUtil.LTrimStr( (decimal)(A47DFElemMinCntCharSugg), 6, 0));
+            n47DFElemMinCntCharSugg = ((0==A47DFElemMinCntCharSugg) ? true : false);
+            A52DFElemRegexVal = "";
+            n52DFElemRegexVal = false;
+            AssignAttri("", false, "A52DFElemRegexVal", A52DFElemRegexVal);
+            n52DFElemRegexVal = (String.IsNullOrEmpty(StringUtil.RTrim( A52DFElemRegexVal)) ? true : false);
+            A28DFElemFileType = "";
+            n28DFElemFileType = false;
+            AssignAttri("", false, "A28DFElemFileType", A28DFElemFileType);
+            n28DFElemFileType = (String.IsNullOrEmpty(StringUtil.RTrim( A28DFElemFileType)) ? true : false);
+            A55DFElemUseBtns = false;
+            n55DFElemUseBtns = false;
+            AssignAttri("", false, "A55DFElemUseBtns", A55DFElemUseBtns);
+            A35DFElemIsGrid = false;
+            AssignAttri("", false, "A35DFElemIsGrid", A35DFElemIsGrid);
+            A38DFElemIsGrp = false;
+            AssignAttri("", false, "A38DFElemIsGrp", A38DFElemIsGrp);
+            A48DFElemName = "";
+            AssignAttri("", false, "A48DFElemName", A48DFElemName);
+            A18DFElemClsName = "";
+            n18DFElemClsName = false;
+            AssignAttri("", false, "A18DFElemClsName", A18DFElemClsName);
+            n18DFElemClsName = (String.IsNullOrEmpty(StringUtil.RTrim( A18DFElemClsName)) ? true : false);
+            A8DFDomId = 0;
+            n8DFDomId = false;
+            AssignAttri("", false, "A8DFDomId", StringUtil.LTrimStr( (decimal)(A8DFDomId), 6, 0));
+            n8DFDomId = ((0==A8DFDomId) ? true : false);
+            A13DFDomDsp = "";
+            n13DFDomDsp = false;
+            AssignAttri("", false, "A13DFDomDsp", A13DFDomDsp);
+            A31DFElemHasPmpt = false;
+            n31DFElemHasPmpt = false;
+            AssignAttri("", false, "A31DFElemHasPmpt", A31DFElemHasPmpt);
+            n31DFElemHasPmpt = ((false==A31DFElemHasPmpt) ? true : false);
+            A53DFElemShwNbr = false;
+            n53DFElemShwNbr = false;
+            AssignAttri("", false, "A53DFElemShwNbr", A53DFElemShwNbr);
+            n53DFElemShwNbr = ((false==A53DFElemShwNbr) ? true : false);
+            A54DFElemShwNbrLbl = "";
+            n54DFElemShwNbrLbl = false;
+            AssignAttri("", false, "A54DFElemShwNbrLbl", A54DFElemShwNbrLbl);
+            n54DFElemShwNbrLbl = (String.IsNullOrEmpty(StringUtil.RTrim( A54DFElemShwNbrLbl)) ? true : false);
+            A17DFElemBtnPos = "";
+            n17DFElemBtnPos = false;
+            AssignAttri("", false, "A17DFElemBtnPos", A17DFElemBtnPos);
+            n17DFElemBtnPos = (String.IsNullOrEmpty(StringUtil.RTrim( A17DFElemBtnPos)) ? true : false);
+            A44DFElemLoadPrgName = "";
+            n44DFElemLoadPrgName = false;
+            AssignAttri("", false, "A44DFElemLoadPrgName", A44DFElemLoadPrgName);
+            n44DFElemLoadPrgName = (String.IsNullOrEmpty(StringUtil.RTrim( A44DFElemLoadPrgName)) ? true : false);
+            A26DFElemDscPrgName = "";
+            AssignAttri("", false, "A26DFElemDscPrgName", A26DFElemDscPrgName);
+            A40DFElemIsVis = false;
+            AssignAttri("", false, "A40DFElemIsVis", A40DFElemIsVis);
+            A50DFElemPrtName = "";
+            AssignAttri("", false, "A50DFElemPrtName", A50DFElemPrtName);
+            A49DFElemPrtAddRows = false;
+            AssignAttri("", false, "A49DFElemPrtAddRows", A49DFElemPrtAddRows);
+            A33DFElemIsColap = false;
+            AssignAttri("", false, "A33DFElemIsColap", A33DFElemIsColap);
+            A46DFElemMetadata = "";
+            n46DFElemMetadata = false;
+            AssignAttri("", false, "A46DFElemMetadata", A46DFElemMetadata);
+            n46DFElemMetadata = (String.IsNullOrEmpty(StringUtil.RTrim( A46DFElemMetadata)) ? true : false);
+            A36DFDomType = "";
+            AssignAttri("", false, "A36DFDomType", A36DFDomType);
+            A27DFElemDsp = "default";
+            n27DFElemDsp = false;
+            AssignAttri("", false, "A27DFElemDsp", A27DFElemDsp);
+            A23DFElemDateSel = false;
+            n23DFElemDateSel = false;
+            AssignAttri("", false, "A23DFElemDateSel", A23DFElemDateSel);
+            A41DFElemIsVisPrt = true;
+            AssignAttri("", false, "A41DFElemIsVisPrt", A41DFElemIsVisPrt);
+            A51DFElemPrtNumRowSkip = 1;
+            AssignAttri("", false, "A51DFElemPrtNumRowSkip", StringUtil.LTrimStr( (decimal)(A51DFElemPrtNumRowSkip), 6, 0));
+            O37DFElemType = A37DFElemType;
+            AssignAttri("", false, "A37DFElemType", A37DFElemType);
+            O8DFDomId = A8DFDomId;
+            n8DFDomId = false;
+            AssignAttri("", false, "A8DFDomId", StringUtil.LTrimStr( (decimal)(A8DFDomId), 6, 0));
+            Z30DFElemGuid = Guid.Empty;
+            Z27DFElemDsp = "";
+            Z37DFElemType = "";
+            Z14DFElemAllowDlt = false;
+            Z15DFElemAllowIns = false;
+            Z16DFElemAllowUpd = false;
+            Z19DFElemCmpWth = "";
+            Z42DFElemLblWth = "";
+            Z20DFElemCntCols = 0;
+            Z21DFElemCntDec = 0;
+            Z22DFElemCntRows = 0;
+            Z24DFElemDftVal = "";
+            Z25DFElemDsc = "";
+            Z29DFElemForceSuggSel = false;
+            Z34DFElemIsFlt = "";
+            Z39DFElemIsOrd = false;
+            Z43DFElemLen = 0;
+            Z57DFElemWth = 0;
+            Z45DFElemMaxSuggRes = 0;
+            Z47DFElemMinCntCharSugg = 0;
+            Z52DFElemRegexVal = "";
+            Z28DFElemFileType = "";
+            Z55DFElemUseBtns = false;
+            Z48DFElemName = "";
+            Z18DFElemClsName = "";
+            Z31DFElemHasPmpt = false;
+            Z23DFElemDateSel = false;
+            Z53DFElemShwNbr = false;
+            Z54DFElemShwNbrLbl = "";
+            Z17DFElemBtnPos = "";
+            Z44DFElemLoadPrgName = "";
+            Z26DFElemDscPrgName = "";
+            Z40DFElemIsVis = false;
+            Z41DFElemIsVisPrt = false;
+            Z50DFElemPrtName = "";
+            Z49DFElemPrtAddRows = false;
+            Z51DFElemPrtNumRowSkip = 0;
+            Z33DFElemIsColap = false;
+            Z46DFElemMetadata = "";
+            Z8DFDomId = 0;
+        }
+
+        protected void InitAll022()
+        {
+            A32DFElemId = 0;
+            AssignAttri("", false, "A32DFElemId", StringUtil.LTrimStr( (decimal)(A32DFElemId), 6, 0));
+            A56DFElemVer = 0;
+            AssignAttri("", false, "A56DFElemVer", StringUtil.LTrimStr( (decimal)(A56DFElemVer), 6, 0));
+            InitializeNonKey022();
+        }
+
+        protected void StandaloneModalInsert()
+        {
+            A51DFElemPrtNumRowSkip = i51DFElemPrtNumRowSkip;
+            AssignAttri("", false, "A51DFElemPrtNumRowSkip", StringUtil.LTrimStr( (decimal)(A51DFElemPrtNumRowSkip), 6, 0));
+            A23DFElemDateSel = i23DFElemDateSel;
+            n23DFElemDateSel = false;
+            AssignAttri("", false, "A23DFElemDateSel", A23DFElemDateSel);
+            A41DFElemIsVisPrt = i41DFElemIsVisPrt;
+            AssignAttri("", false, "A41DFElemIsVisPrt", A41DFElemIsVisPrt);
+        }
+
+        protected void define_styles()
+        {
+            AddStyleSheetFile("Shared/gxflow_ext/resources/css/ext-all.css", "", false);
+            AddThemeStyleSheetFile("GXflow", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
+            idxLst = 1;
+            while ( idxLst <= Form.Jscriptsrc.Count )
+            {
+                context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?202092110234757", true, true);
+                idxLst = (int)(idxLst+1);
+            }
+        }
+
+        protected void include_jscripts( )
+        {
+            context.AddJavascriptSource("messages."+context.GetLanguageProperty( "code")+".js", "?"+GetCacheInvalidationToken( ), false, true);
+            context.AddJavascriptSource("dfelem.js", "?202092110234757", false, true);
+            context.AddJavascriptSource("Shared/gxflow_ext/adapter/ext/ext-base.js", "", false, true);
+            context.AddJavascriptSource("Shared/gxflow_ext/ext-all.js", "", false, true);
+            context.AddJavascriptSource("gxflowui/gxui-all.js", "", false, true);
+        }
+
+        protected void init_default_properties( )
+        {
+            lblTxbgeneral_Internalname = "TXBGENERAL";
+            lblTxbgeneral3_Internalname = "TXBGENERAL3";
+            lblTextblockdfelemid2_Internalname = "TEXTBLOCKDFELEMID2";
+            edtDFElemId_Internalname = "DFELEMID";
+            lblTextblockdfelemver2_Internalname = "TEXTBLOCKDFELEMVER2";
+            edtDFElemVer_Internalname = "DFELEMVER";
+            lblTextblockdfelemname2_Internalname = "TEXTBLOCKDFELEMNAME2";
+            edtDFElemName_Internalname = "DFELEMNAME";
+            lblTextblockdfelemdsc2_Internalname = "TEXTBLOCKDFELEMDSC2";
+            edtDFElemDsc_Internalname = "DFELEMDSC";
+            lblTextblockdfdomid2_Internalname = "TEXTBLOCKDFDOMID2";
+            dynDFDomId_Internalname = "DFDOMID";
+            lblTextblockdfelemtype2_Internalname = "TEXTBLOCKDFELEMTYPE2";
+            cmbDFElemType_Internalname = "DFELEMTYPE";
+            lblTextblockdfelemlen_Internalname = "TEXTBLOCKDFELEMLEN";
+            edtDFElemLen_Internalname = "DFELEMLEN";
+            tblTablelength_Internalname = "TABLELENGTH";
+            lblTextblockdfelemcntdec_Internalname = "TEXTBLOCKDFELEMCNTDEC";
+            edtDFElemCntDec_Internalname = "DFELEMCNTDEC";
+            tblTabledecimals_Internalname = "TABLEDECIMALS";
+            lblTextblockfiletype_Internalname = "TEXTBLOCKFILETYPE";
+            edtDFElemFileType_Internalname = "DFELEMFILETYPE";
+            tblTablefiletype_Internalname = "TABLEFILETYPE";
+            tblTabletype_Internalname = "TABLETYPE";
+            lblTextblockdfelemdsp2_Internalname = "TEXTBLOCKDFELEMDSP2";
+            cmbDFElemDsp_Internalname = "DFELEMDSP";
+            lblTextblockdfdomcntrows_Internalname = "TEXTBLOCKDFDOMCNTROWS";
+            edtDFElemCntRows_Internalname = "DFELEMCNTROWS";
+            lblTextblockdfdomcntcols_Internalname = "TEXTBLOCKDFDOMCNTCOLS";
+            edtDFElemCntCols_Internalname = "DFELEMCNTCOLS";
+            tblTabletextarea_Internalname = "TABLETEXTAREA";
+            lblTextblockdfdommincntcharsugg_Internalname = "TEXTBLOCKDFDOMMINCNTCHARSUGG";
+            edtDFElemMinCntCharSugg_Internalname = "DFELEMMINCNTCHARSUGG";
+            lblTextblockdfdomforcesuggsel_Internalname = "TEXTBLOCKDFDOMFORCESUGGSEL";
+            chkDFElemForceSuggSel_Internalname = "DFELEMFORCESUGGSEL";
+            lblTextblockdfdommaxsuggres_Internalname = "TEXTBLOCKDFDOMMAXSUGGRES";
+            edtDFElemMaxSuggRes_Internalname = "DFELEMMAXSUGGRES";
+            tblTableautocomplete_Internalname = "TABLEAUTOCOMPLETE";
+            lblTextblockdfdomallowins_Internalname = "TEXTBLOCKDFDOMALLOWINS";
+            chkDFElemAllowDlt_Internalname = "DFELEMALLOWDLT";
+            lblTextblockdfdomallowupd_Internalname = "TEXTBLOCKDFDOMALLOWUPD";
+            chkDFElemAllowUpd_Internalname = "DFELEMALLOWUPD";
+            lblTextblockdfdomallowdlt_Internalname = "TEXTBLOCKDFDOMALLOWDLT";
+            chkDFElemAllowIns_Internalname = "DFELEMALLOWINS";
+            tblTablegrid_Internalname = "TABLEGRID";
+            lblTextblockdatesel_Internalname = "TEXTBLOCKDATESEL";
+            chkDFElemDateSel_Internalname = "DFELEMDATESEL";
+            tblTabledateselectable_Internalname = "TABLEDATESELECTABLE";
+            tblTabledisplay_Internalname = "TABLEDISPLAY";
+            lblTextblockhaspromt_Internalname = "TEXTBLOCKHASPROMT";
+            chkDFElemHasPmpt_Internalname = "DFELEMHASPMPT";
+            lblTextblockloadprgname_Internalname = "TEXTBLOCKLOADPRGNAME";
+            edtDFElemLoadPrgName_Internalname = "DFELEMLOADPRGNAME";
+            lblTextblockdefaultvalue_Internalname = "TEXTBLOCKDEFAULTVALUE";
+            edtDFElemDftVal_Internalname = "DFELEMDFTVAL";
+            lblTextblockregexvalidation_Internalname = "TEXTBLOCKREGEXVALIDATION";
+            edtDFElemRegexVal_Internalname = "DFELEMREGEXVAL";
+            lblTextblockdfelemdscprgname_Internalname = "TEXTBLOCKDFELEMDSCPRGNAME";
+            edtDFElemDscPrgName_Internalname = "DFELEMDSCPRGNAME";
+            lblTextblockdfelemmetadata_Internalname = "TEXTBLOCKDFELEMMETADATA";
+            edtDFElemMetadata_Internalname = "DFELEMMETADATA";
+            tblTable3_Internalname = "TABLE3";
+            lblTextblockelementoclassname_Internalname = "TEXTBLOCKELEMENTOCLASSNAME";
+            edtDFElemClsName_Internalname = "DFELEMCLSNAME";
+            lblTextblockdfelemisflt_Internalname = "TEXTBLOCKDFELEMISFLT";
+            cmbDFElemIsFlt_Internalname = "DFELEMISFLT";
+            lblTextblockwidth_Internalname = "TEXTBLOCKWIDTH";
+            edtDFElemWth_Internalname = "DFELEMWTH";
+            lblTextblockdfelemcmpwth_Internalname = "TEXTBLOCKDFELEMCMPWTH";
+            edtDFElemCmpWth_Internalname = "DFELEMCMPWTH";
+            lblTextblockdfelemlblwth_Internalname = "TEXTBLOCKDFELEMLBLWTH";
+            edtDFElemLblWth_Internalname = "DFELEMLBLWTH";
+            lblTextblockdfelemisvis_Internalname = "TEXTBLOCKDFELEMISVIS";
+            chkDFElemIsVis_Internalname = "DFELEMISVIS";
+            lblTextblockdfelemisvisprt_Internalname = "TEXTBLOCKDFELEMISVISPRT";
+            chkDFElemIsVisPrt_Internalname = "DFELEMISVISPRT";
+            lblTextblockdfelemprtname_Internalname = "TEXTBLOCKDFELEMPRTNAME";
+            edtDFElemPrtName_Internalname = "DFELEMPRTNAME";
+            lblTextblockdfelemprtaddrows_Internalname = "TEXTBLOCKDFELEMPRTADDROWS";
+            chkDFElemPrtAddRows_Internalname = "DFELEMPRTADDROWS";
+            lblTextblockdfelemprtnumrowskip_Internalname = "TEXTBLOCKDFELEMPRTNUMROWSKIP";
+            edtDFElemPrtNumRowSkip_Internalname = "DFELEMPRTNUMROWSKIP";
+            lblTextblockdfelemiscolap_Internalname = "TEXTBLOCKDFELEMISCOLAP";
+            chkDFElemIsColap_Internalname = "DFELEMISCOLAP";
+            lblTextblockdfelemshwnbr_Internalname = "TEXTBLOCKDFELEMSHWNBR";
+            chkDFElemShwNbr_Internalname = "DFELEMSHWNBR";
+            lblTextblockdfelemshwnbrlbl_Internalname = "TEXTBLOCKDFELEMSHWNBRLBL";
+            edtDFElemShwNbrLbl_Internalname = "DFELEMSHWNBRLBL";
+            lblTextblockdfelembtnpos_Internalname = "TEXTBLOCKDFELEMBTNPOS";
+            edtDFElemBtnPos_Internalname = "DFELEMBTNPOS";
+            tblTablegrid2_Internalname = "TABLEGRID2";
+            tblTable2_Internalname = "TABLE2";
+            Gxui_tabpanel1_Internalname = "GXUI_TABPANEL1";
+            bttBtn_enter_Internalname = "BTN_ENTER";
+            bttBtn_cancel_Internalname = "BTN_CANCEL";
+            tblTable1_Internalname = "TABLE1";
+            grpGroupdata_Internalname = "GROUPDATA";
+            tblTablemain_Internalname = "TABLEMAIN";
+            Form.Internalname = "FORM";
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalnora.Core.UI.ToolWindows
+{
+	interface INotifyObjectLoaded
+	{
+		void NotifyObjectsLoaded();
+	}
+}

@@ -1,0 +1,10 @@
+using Infragistics.Win.UltraWinEditors;
+
+namespace Jalnora.Core.UI.ToolWindows
+{
+	public interface IObjectBrowserUI
+	{
+		UltraComboEditor ComboTypes { get; }
+		UltraDateTimeEditor DateTimeEditor { get; }
+	}
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// These are const flags, so any code that reads them is fixed at compile time.
+/// </summary>
+internal class ProductObsoleteConstants
+{
+  public const bool OBSOLETE_FROM_1 = true;
+  public const bool OBSOLETE_FROM_10 = false;
+  public const bool OBSOLETE_FROM_11 = false;
+  public const bool OBSOLETE_FROM_11_ERROR = true;
+}

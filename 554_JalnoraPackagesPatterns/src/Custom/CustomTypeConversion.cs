@@ -1,0 +1,13 @@
+namespace Jalnora.Packages.Patterns.Custom
+{
+	/// <summary>
+	/// Says what a custom type value is converted for, so converters can pick a different text form
+	/// for each purpose.
+	/// </summary>
+	public enum CustomTypeConversion
+	{
+		Storage = 0,
+		ImportExport = 1,
+		UserInterface = 2,
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace Jalnora.Architecture.Datatypes
+{
+    /// <summary>
+    /// Default equals Visible. All combines all three bits, which is 7.
+    /// </summary>
+    [Flags]
+    public enum PEMFlags
+    {
+        Visible = 1,
+        NonVisible = 2,
+        Default = Visible,
+        SupportDuplicateSignature = 4,
+        All = Visible | NonVisible | SupportDuplicateSignature,
+    }
+}

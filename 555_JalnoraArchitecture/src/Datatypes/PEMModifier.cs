@@ -1,0 +1,11 @@
+namespace Jalnora.Architecture.Datatypes
+{
+    /// <summary>
+    /// Not flags. A member is either Common (0) or Static (1).
+    /// </summary>
+    public enum PEMModifier
+    {
+        Common = 0,
+        Static = 1,
+    }
+}

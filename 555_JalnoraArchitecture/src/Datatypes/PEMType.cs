@@ -1,0 +1,14 @@
+namespace Jalnora.Architecture.Datatypes
+{
+    /// <summary>
+    /// Not flags. All is the single value 0, not a combination of the others.
+    /// </summary>
+    public enum PEMType
+    {
+        All = 0,
+        Property = 1,
+        Method = 2,
+        Event = 3,
+        Parameter = 4,
+    }
+}

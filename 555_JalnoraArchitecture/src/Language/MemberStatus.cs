@@ -1,0 +1,15 @@
+using System;
+
+namespace Jalnora.Architecture.Language
+{
+    /// <summary>
+    /// A flags enum. For example, 5 means Portable | Deprecated.
+    /// </summary>
+    [Flags]
+    public enum MemberStatus
+    {
+        Portable = 1,
+        NonPortable = 2,
+        Deprecated = 4,
+    }
+}

@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using Jalnora.Common;
+using Jalnora.Common.Properties;
+
+using Jalnora.Udm.Framework.References;
+using Jalnora.Udm.Framework.Helpers;
+using System.Runtime.InteropServices;
+using Jalnora.Udm.Layers;
+using System.Management;
+using System.Runtime.CompilerServices;
+using System.Diagnostics.CodeAnalysis;
+
+using System.ComponentModel;
+
+namespace Jalnora.Udm.Framework
+{
+	#region Interfaces
+	public interface IInternalObjectProperties
+	{
+		bool GetStoredObjectValue<T>(EntityKey key, string propName, out T storedValue);
+	}
+
+	public interface IModelFactory
+	{
+		Model ConstructModel(string name);
+		Model ConstructModel(int modelId);
+		Model CloneModel(Model source);
+	}
+
+	/// <summary>
+	/// Options combine bitwise, for example IgnoreLocalChanges | Verbose gives 0x03; Default is the
+	/// empty set, so test each flag by masking.
+	/// </summary>
+	[Flags]
+	public enum EntityHistoryOptions
+	{
+		Default = 0,
+		IgnoreLocalChanges = 0x01,
+		Verbose = 0x02,
+	}
+
+	public enum ModelType
+	{
+		Design = 0,
+		/// <summary>
+		/// Prototype, Production and Backup take 1, 2 and 3 implicitly, so reordering them changes
+		/// their numeric values.
+		/// </summary>
+		Prototype,
+		Production,
+		Backup,
+	}
+
+	/// <summary>
+	/// Values are grouped by hundreds: 3xx for saves and copies, 4xx for exports, 5xx for commit
+	/// and sync states.
+	/// </summary>
+	public enum ModelEntityOutputType
+	{
+		ObjectSaved = 301,
+		CopyModel = 302,
+		BulkCopy = 303,
+
+		EntityExportXML = 401,
+		/// <summary>
+		/// These four members take 402 to 405 implicitly, so inserting a member here shifts every
+		/// value after it.
+		/// </summary>
+		EntityExportDependencies,
+		EntityExportMappings,
+		EntityNoPartsExportXML,
+		ReferencedEntities,
+
+		ObjectCommited = 501,
+		ObjectVersionDate = 502,
+		ModelLastUpdateDate = 503,
+		ModelCheckoutDate = 504,
+		IgnoreOnCommit = 505,
+		ObjectLocked = 506,
+		ObjectForceEdit = 507,
+		PendingCommit = 508,
+		UpdateConflict = 509,
+		VersionSyncDates = 510,
+		ModelLastUpdate = 511,
+		ResolvedUpdateConflict = 512,
+		DorveLiaSynchedVersion = 513,
+		IgnoreOnUpdate = 514,
+		PartialCommitted = 515,
+		EntityExport = 516,
+		KBVersionRevisionXml = 517,
+		KBObjectIsTransferable = 518,
+		ObjectChecksum = 551,
+		ServerChecksum = 552,
+
+		ErrorStatus = 1529,
+
+		SynchronizedChatbot = 1711,
+		GeneratedChatbot = 1712,
+	}
+
+	internal interface IStoreCompression
+	{
+		BinaryStream Compress(byte[] data);
+		BinaryStream Decompress(BinaryStream data);
+	}
+
+	public interface IKBModel
+	{
+		EntityKey Key { get; }
+
+		string Name { get; set; }
+
+		string Description { get; set; }
+
+		string TargetPath { get; set; }
+
+		IKBModel ParentModel { get; set; }
+	}
+
+	public interface IEntityDescriptor
+	{
+		Guid Id { get; }
+		string Name { get; }
+		string Description { get; }
+		Guid ProviderId { get; }
+		string ProviderName { get; }
+	}
+
+	#endregion
+
+}
+
+namespace Jalnora.Udm.Framework.Multiuser
+{
+	public interface IStateManager
+	{
+		string GetCurrentLock(string kb, int modelId);
+		bool AcquireState(string mState, Entity entity, Guid guid);
+		void ReleaseState(string mState, Entity entity, Guid guid);
+		bool Enabled { get; set; }
+		bool Multiuser { get; set; }
+		Guid StateGuid { get; set; }
+		bool IsLockedByMyself(string kb);
+		void ReleaseAllLocks(string connection);
+		System.Collections.IEnumerable AllLockedObjects(string kb, int modelId);
+		void LockObject(Entity entity);
+		void UnlockObject(Entity entity);
+		bool IsObjectLocked(Entity entity);
+		bool IsLockActive(string connection, System.Guid stateGuid);
+		void SetActive(string stateName, Entity entity);
+	}
+}
+
+namespace Jalnora.Udm.Framework.Helpers
+{
+	public interface IEntityInternals
+	{
+		void SetId(int entityId);
+		int SpecificVersion { get; set; }
+		void ChangeEntityVersionName(string newName);
+	}
+
+	public interface IUdmTimestampProvider
+	{
+		DateTime? CurrentTimestamp { get; }
+	}
+
+	public interface IEntityDeserializationStatus
+	{
+		bool DeserializedData { get; }
+		bool DeserializedProperties { get; }
+	}
+}
+
+namespace Jalnora.Udm.Framework.References
+{
+	[Flags]
+	internal enum ReferenceSource
+	{
+		Data = 0x01,
+		Categories = 0x02,
+		External = 0x04,
+		/// <summary>
+		/// Internal is Data | Categories (0x03) and All adds External (0x07), so a check for any
+		/// one source should mask with the flag rather than compare for equality.
+		/// </summary>
+		Internal = Data | Categories,
+		All = Data | Categories | External
+	}
+
+	public enum ReferenceDirection
+	{
+		From,
+		To,
+	}
+}

@@ -1,0 +1,75 @@
+namespace Jalnora.Udm.Framework.References
+{
+	/// <summary>
+	/// Describes only the target side of a link. The source entity is supplied separately when an
+	/// EntityReference is built from it.
+	/// </summary>
+	public class EntityReferenceTo
+	{
+		private EntityKey to;
+
+		private int linkType;
+
+		private ReferenceType referenceType;
+
+		private string m_LinkTypeInfo;
+
+		public EntityKey To
+		{
+			get
+			{
+				return this.to;
+			}
+		}
+
+		public int LinkType
+		{
+			get
+			{
+				return this.linkType;
+			}
+		}
+
+		public ReferenceType ReferenceType
+		{
+			get
+			{
+				return this.referenceType;
+			}
+		}
+
+		public string LinkTypeInfo
+		{
+			get
+			{
+				return this.m_LinkTypeInfo;
+			}
+		}
+
+		public EntityReferenceTo(EntityKey to, int linkType, ReferenceType referenceType)
+		{
+		}
+
+		public EntityReferenceTo(EntityKey to, int linkType, ReferenceType referenceType, string linkTypeInfo)
+		{
+		}
+
+		public EntityReferenceTo(EntityReference reference)
+		{
+		}
+
+		public override int GetHashCode()
+		{
+			return 0;
+		}
+
+		/// <summary>
+		/// Lets a target be passed wherever an EntityKey is expected. A null refTo throws
+		/// NullReferenceException rather than converting to a null key.
+		/// </summary>
+		public static implicit operator EntityKey(EntityReferenceTo refTo)
+		{
+			return refTo.To;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace Jalnora.Udm.Framework.References
+{
+	/// <summary>
+	/// Link kinds are plain int constants, so LinkType properties accept any int value.
+	/// </summary>
+	public sealed class LinkType
+	{
+		public const int UsedObject = 1;
+
+		public const int Parent = 2;
+
+		public const int Category = 3;
+
+		public const int UsedEntity = 4;
+	}
+}

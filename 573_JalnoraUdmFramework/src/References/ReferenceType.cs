@@ -1,0 +1,25 @@
+namespace Jalnora.Udm.Framework.References
+{
+    /// <summary>
+    /// Type of the Weak Reference.
+    /// </summary>
+    public enum ReferenceType
+    {
+        /// <summary>
+        /// Weak Reference.
+        /// </summary>
+        Weak,
+        /// <summary>
+        /// Hard Reference.
+        /// </summary>
+        Hard,
+        /// <summary>
+        /// Weak Reference to a KB that is outside user perimeter.
+        /// </summary>
+        WeakExternal,
+        /// <summary>
+        /// No reference.
+        /// </summary>
+        None = -1,
+    }
+}

@@ -1,0 +1,24 @@
+using Jalnora.Common.Collections;
+using Jalnora.Udm.Architecture.Common.CTreeDataObjects;
+using System;
+
+namespace Jalnora.Udm.Architecture.Common.DataCollections
+{
+	/// <summary>
+	/// Sorts in place by key; the order follows the key type's CompareTo.
+	/// </summary>
+	[Serializable]
+	public class EntityTypeDataCollection : BaseCollection<EntityTypeData>
+	{
+		#region Public methods
+
+		public void SortByKey()
+		{
+			base.Sort(delegate (EntityTypeData x, EntityTypeData y)
+			{
+				return x.Key.CompareTo(y.Key);
+			});
+		}
+		#endregion Public methods
+	}
+}

@@ -1,0 +1,89 @@
+using System.Collections.Generic;
+using Jalnora.Core.Layers.Data.MemoryDB;
+using Jalnora.Udm.Architecture.Common.Keys;
+using CoreDB = Jalnora.Core.Layers.Data.MemoryDB.Database;
+
+using Jalnora.Udm.Architecture.Layers.Providers;
+using Jalnora.Udm.Architecture.Common.DataObjects;
+using Jalnora.Common.Helpers;
+
+namespace MemoryDbProviders
+{
+    partial class MemoryDbProviderFactory : IProviderFactory
+    {
+
+		partial class ModelCrossReferenceProvider2 : IModelCrossReferenceProvider
+		{
+			[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations")]
+			public IEnumerable<ModelCrossReferenceData> GetByUdmModel_FromEntity(UdmModelKey udmModel, UdmEntityKey fromEntity)
+			{
+				// Iterator method: nothing is scanned until the caller enumerates, and each
+				// enumeration walks the whole store again, so results reflect the store at
+				// enumeration time.
+				foreach (ModelCrossReferenceData crossRef in CoreDB.ModelCrossReferences.Values)
+				{
+					if (crossRef.UdmModelKey == udmModel && crossRef.FromEntityKey == fromEntity)
+						yield return crossRef;
+				}
+			}
+
+			public IEnumerable<ModelCrossReferenceData> GetByUdmModel_FromEntity_LinkType(UdmModelKey udmModel, UdmEntityKey fromEntity, int linkType)
+			{
+				foreach (ModelCrossReferenceData crossRef in CoreDB.ModelCrossReferences.Values)
+				{
+					// Same scan as GetByUdmModel_FromEntity with an extra link-type filter; every
+					// call is a full linear pass over all cross references.
+					if (crossRef.UdmModelKey == udmModel && crossRef.FromEntityKey == fromEntity && crossRef.LinkType == linkType)
+						yield return crossRef;
+				}
+			}
+
+			public IEnumerable<ModelCrossReferenceData> GetByUdmModel_ToEntity(UdmModelKey udmModel, UdmEntityKey toEntity)
+			{
+				foreach (ModelCrossReferenceData crossRef in CoreDB.ModelCrossReferences.Values)
+				{
+					if (crossRef.UdmModelKey == udmModel && crossRef.ToEntityKey == toEntity)
+						yield return crossRef;
+				}
+			}
+
+			public IEnumerable<ModelCrossReferenceData> GetByUdmModel(UdmModelKey udmModel)
+			{
+				foreach (ModelCrossReferenceData crossRef in CoreDB.ModelCrossReferences.Values)
+				{
+					if (crossRef.UdmModelKey == udmModel)
+						yield return crossRef;
+				}
+			}
+
+			/// <summary>
+			/// Matches the whole KB value exactly, not a prefix of a path.
+			/// </summary>
+			public IEnumerable<ModelCrossReferenceData> GetByKB_RelativePath(string kbFilter)
+			{
+				foreach (ModelCrossReferenceData crossRef in CoreDB.ModelCrossReferences.Values)
+				{
+					// String equality is ordinal and case-sensitive; a null filter matches only
+					// entries whose KB is null.
+					if (crossRef.KB == kbFilter)
+						yield return crossRef;
+				}
+			}
+		}
+
+		partial class EntityPropertyProvider2 : IEntityPropertyProvider
+		{
+			public EntityPropertyData Get(EntityPropertyKey key)
+			{
+				// Two lookups instead of one; a missing key yields null rather than an exception
+				// from the indexer.
+				if(CoreDB.EntityProperties.ContainsKey(key))
+				{
+					return CoreDB.EntityProperties[key];
+				}
+
+				return null;
+			}
+		}
+    }
+}

@@ -1,0 +1,5 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle("GeneXus.uc.DashboardViewer")]
+[assembly: AssemblyFileVersion(VersionConstants.ComponentsVersion)]
+[assembly: AssemblyInformationalVersion("1.0.0.0")]

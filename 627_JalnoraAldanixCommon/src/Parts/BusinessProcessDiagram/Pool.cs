@@ -1,0 +1,67 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Properties;
+using Jalnora.Aldanix.Diagram;
+using Jalnora.Aldanix.Diagram.Interfaces;
+using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
+using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Aldanix.Utils;
+using Jalnora.Aldanix.Utils.Diagram;
+using System.Runtime.Serialization;
+
+namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
+{
+	[Serializable]
+	public class Pool : SwimLane
+	{
+		#region Constructors
+
+		public Pool()
+			: base()
+		{
+			// Default size for a new pool. It is twice the height of a new lane.
+			this.GraphicalProperties.Size = new SizeF(800, 400);
+		}
+
+		public Pool(SerializationInfo information, StreamingContext context)
+			: base(information, context)
+		{ }
+
+		#endregion
+
+		#region INamedDiagramElement Members
+
+		public override string Type
+		{
+			get
+			{
+				return Resources.Messages.Pool;
+			}
+		}
+
+		public override string Description
+		{
+			get
+			{
+				return ElementName;
+			}
+		}
+
+		/// <summary>
+		/// Pools stay editable regardless of the base setting.
+		/// </summary>
+		public override bool IsReadOnly
+		{
+			get
+			{
+				return false;
+			}
+		}
+
+		#endregion
+	}
+
+}

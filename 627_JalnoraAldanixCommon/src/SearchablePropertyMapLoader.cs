@@ -1,0 +1,111 @@
+using System.Collections.Generic;
+
+namespace Jalnora.Aldanix.Common
+{
+	public class SearchablePropertyMapLoader
+	{
+		/// <summary>
+		/// Maps a normalized search key (lowercase, underscores for spaces) to the internal
+		/// property identifier used for lookup.
+		/// </summary>
+		protected internal Dictionary<string, string> GetMapping()
+		{
+			// A new dictionary is returned on each call. The collection initializer calls Add for
+			// each pair, so a repeated key would throw ArgumentException the moment this method
+			// runs.
+			return new Dictionary<string, string>{
+						{ "resolverstrigger", "ResolversTrigger" },
+						{ "create_enabled", "PWFDocCreateEnabled" },
+						{ "create_required", "PWFDocCreateRequired" },
+						{ "delete_enabled", "PWFDocDeleteEnabled" },
+						{ "delete_required", "PWFDocDeleteRequired" },
+						{ "read_enabled", "PWFDocReadEnabled" },
+						{ "read_required", "PWFDocReadRequired" },
+						{ "update_enabled", "PWFDocUpdateEnabled" },
+						{ "update_required", "PWFDocUpdateRequired" },
+						{ "generate_metadata_domains", "PWFGenerateMetadataDomains" },
+						{ "is_ad-hoc", "PWFPrcAdHoc" },
+						{ "application_process", "PWFPrcApp" },
+						{ "available_deadline", "PWFPrcDead" },
+						{ "instance_creation", "PWFPrcEnb" },
+						{ "main", "PWFPrcMain" },
+						{ "needimpact", "PWFPrcNeedImpact" },
+						{ "automatic_process_launch", "PWFPrcPrd" },
+						{ "private", "PWFPrcPriv" },
+						{ "submit_deadline_to_calendar", "PWFPrcSbmCal" },
+						{ "send_notification_on_deploy", "PWFPrcSendNotificationOnDeploy" },
+						{ "send_e-mail_when_deadline", "PWFPrcSndEml" },
+						{ "time_unit", "PWFPrcTimUnt" },
+						{ "shared", "PWFPrcDocPropagate" },
+						{ "condition_type", "PWFSeqConnCndType" },
+						{ "based_on_template", "PWFDocBasedOnTpl" },
+						{ "digital_signature_required", "PWFDocDigSigReq" },
+						{ "enable_full_text_search", "PWFDocFullTextSearch" },
+						{ "type", "PWFDocType" },
+						{ "enable_cloud_storage", "PWFEnableCloudStorage" },
+						{ "interrupts_activity", "PWFEventInterrupts" },
+						{ "is_throw", "PWFEventIsThrow" },
+						{ "submit_to_calendar", "PWFEventSbmCalendar" },
+						{ "timer_expression_type", "PWFEventTimerDefinitionExprType" },
+						{ "lapse_expression_type", "PWFEventTimerLapseExprType" },
+						{ "timer_usage", "PWFEventTimerType" },
+						{ "visible_in_history", "PWFTaskVisible" },
+						{ "security_in_history", "PWFTaskVisType" },
+						{ "include_backoffice", "PWFIncludeBackoffice" },
+						{ "upgradeplatformpreference", "PWFUpgradePlatformOption" },
+						{ "enable_workflow", "EnableWorkflowRuntime" },
+						{ "include_gxflow_client", "IncludeGXflowClient" },
+						{ "is_constant", "PWFAttConst" },
+						{ "dimension", "PWFAttDim" },
+						{ "is_parameter", "PWFAttIsParameter" },
+						{ "parameter_access", "PWFAttParamAccess" },
+						{ "signed", "Signed" },
+						{ "selectable_for_ad-hoc", "PWFTaskAHSel" },
+						{ "continue_after_deadline", "PWFTaskConAftDln" },
+						{ "dimension_type", "PWFTaskDimDiscriminant" },
+						{ "subprocess_location", "PWFTaskLoc" },
+						{ "test_time", "PWFTaskLopTestTime" },
+						{ "loop_type", "PWFTaskLopType" },
+						{ "complex_flow_condition_type", "PWFTaskMICpxExprType" },
+						{ "expression_type", "PWFTaskMIExprType" },
+						{ "flow_condition", "PWFTaskMIFlowCond" },
+						{ "ordering", "PWFTaskMIOrd" },
+						{ "multiple_choice", "PWFTaskMulChoice" },
+						{ "is_transaction", "PWFTaskPrcIsTrn" },
+						{ "processing_mode", "PWFTaskPrcNested" },
+						{ "has_compensation_application", "PWFTaskRev" },
+						{ "when_time_is_expired_role_up", "PWFTaskRolUp" },
+						{ "enable_skip", "PWFTaskSkip" },
+						{ "send_e-mail_when_time_expire", "PWFTaskSndEml" },
+						{ "undoable", "PWFTaskUndo" },
+						{ "symbol_type", "SymbolType" },
+						{ "optional_routing_type", "PWFNetOptType" },
+						{ "assign_to_default_user", "PWFTaskAAOne" },
+						{ "assign_to_process_owner", "PWFTaskAAPO" },
+						{ "assign_to_previous_user", "PWFTaskAAPUsr" },
+						{ "load_balancing", "PWFTaskAAULW" },
+						{ "ad-hoc_ordering", "PWFTaskAHAdHoc" },
+						{ "allow_collaboration", "PWFTaskAloClb" },
+						{ "allow_delegation", "PWFTaskAloDlg" },
+						{ "reassign_when_loop", "PWFTaskAutRsgn" },
+						{ "filter_by_organizational_unit_in_collaboration", "PWFTaskClbPRst" },
+						{ "collaboration_mode", "PWFTaskClbType" },
+						{ "enable_deferred_completion", "PWFTaskCmpAsync" },
+						{ "request_comments", "PWFTaskComm" },
+						{ "disabled_next", "PWFTaskDesNxt" },
+						{ "filter_by_organizational_unit_in_delegation", "PWFTaskDlgPRst" },
+						{ "delegation_mode", "PWFTaskDlgType" },
+						{ "dynamic_forms_declaration_type", "PWFTaskDynFormDeclType" },
+						{ "send_e-mail", "PWFTaskEMail" },
+						{ "automatic_execute", "PWFTaskExeAuto" },
+						{ "skip_predecessors", "PWFTaskLevAsd" },
+						{ "massive_operation_support", "PWFTaskMasOp" },
+						{ "automatic_next", "PWFTaskNxtAuto" },
+						{ "work_with_documents", "PWFTaskObj" },
+						{ "send_html_e-mail", "PWFTaskSndEmlHTML" },
+						{ "strong_synchronization", "PWFTaskWait" },
+						{ "isrouteactivity", "ROUTE_ACTIVITY" }
+						};
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Jalnora.Aldanix.Diagram
+{
+	public interface INamedDiagramElement
+	{
+		string ElementName { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace Jalnora.Aldanix.Diagram.UI
+{
+	public interface IDiagramLinkDesignerValidator
+	{
+		bool IsValidFrom(IDiagramNodeDesigner fromDesigner);
+		bool IsValidTo(IDiagramNodeDesigner toDesigner);
+		bool IsValid(IDiagramNodeDesigner fromDesigner, IDiagramNodeDesigner toDesigner);
+	}
+}

@@ -1,0 +1,9 @@
+using System.Drawing;
+
+namespace Jalnora.Aldanix.Diagram.UI
+{
+	public interface IHollowObject
+	{
+		bool IsInHollowArea(PointF point);
+	}
+}

@@ -1,0 +1,10 @@
+namespace Jalnora.Aldanix.Diagram.UI
+{
+	public enum ObjectSide
+	{
+        Top,
+        Right,
+        Bottom,
+        Left
+	}
+}

@@ -1,0 +1,68 @@
+namespace Jalnora.GXplorer.Runtime
+{
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+	internal class Messages
+	{
+		private static global::System.Resources.ResourceManager resourceMan;
+
+		private static global::System.Globalization.CultureInfo resourceCulture;
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+		internal Messages()
+		{
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Resources.ResourceManager ResourceManager
+		{
+			get
+			{
+				if (object.ReferenceEquals(resourceMan, null))
+				{
+					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Jalnora.GXplorer.Runtime.Messages", typeof(Messages).Assembly);
+					resourceMan = temp;
+				}
+				return resourceMan;
+			}
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Globalization.CultureInfo Culture
+		{
+			get
+			{
+				return resourceCulture;
+			}
+			set
+			{
+				resourceCulture = value;
+			}
+		}
+
+		internal static string ConnectionFailed
+		{
+			get
+			{
+				return ResourceManager.GetString("ConnectionFailed", resourceCulture);
+			}
+		}
+
+		internal static string ParameterHasnotValue
+		{
+			get
+			{
+				return ResourceManager.GetString("ParameterHasnotValue", resourceCulture);
+			}
+		}
+		
+		internal static string SQLStmtExecFailed
+		{
+			get
+			{
+				return ResourceManager.GetString("SQLStmtExecFailed", resourceCulture);
+			}
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Jalnora.Common.Framework;
+using Jalnora.Common.Factory;
+using Jalnora.Common.Exceptions;
+using Jalnora.Common.Framework.Commands;
+using Jalnora.Common.Framework.Context;
+using Jalnora.Common.Framework.Organization;
+using Jalnora.Architecture.Common.Services;
+using Microsoft.Build.Utilities;
+using Microsoft.Build.Framework;
+using Jalnora.MsBuild.Common;
+using Jalnora.GXplorer.Common.Services;
+using Jalnora.GXplorer.Common.Handlers;
+using GXplorer.MsBuild.Tasks.Resources;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.GXplorer.Common.Objects;
+using Jalnora.GXplorer.Common.Parts;
+using Jalnora.GXplorer.Common.Objects.Parameters;
+using Jalnora.GXplorer.Common.Parts.Base;
+
+namespace GXplorer.MsBuild.Tasks
+{
+    /// <summary>
+    /// Variant that takes the SQL from GetSQLSentences, one entry per query in list order.
+    /// </summary>
+    public class GetQuerySQLAllQueries : GetQuerySQLAllQueriesBase
+    {
+        protected override List<string> GetSQLSentences(List<QueryObject> queries)
+        {
+            return QuerySQLSentencePart.GetSQLSentences(queries);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace Jalnora.Common.Language.Datatypes.Serialization
+{
+    /// <summary>
+    /// Raised once for each MethodData after it has been read.
+    /// </summary>
+    public delegate void MethodDataDeserializedHandler(MethodData methodData);
+}

@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace Jalnora.Common.Language.Datatypes.Serialization
+{
+    /// <summary>
+    /// Raised once for each ParameterData after it has been read.
+    /// </summary>
+    public delegate void ParameterDataDeserializedHandler(ParameterData parameterData);
+}

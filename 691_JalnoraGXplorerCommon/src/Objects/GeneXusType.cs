@@ -1,0 +1,20 @@
+using System;
+
+namespace Jalnora.GXplorer.Common.Objects
+{
+	/// <summary>
+	/// Undefined is last, so new types inserted before it shift its numeric value.
+	/// </summary>
+	public enum GeneXusType
+	{
+		Integer,
+		Real,
+		Boolean,
+		Date,
+		DateTime,
+		Character,
+		GUID,
+		GeoPoint,
+		Undefined
+	}
+}

@@ -1,0 +1,119 @@
+namespace GeneXus.Programs.zalvovex.telegram {
+   using System.Xml.Serialization;
+   using GeneXus.Utils;
+   using System.Web.Services.Protocols;
+   using System.ServiceModel;
+   using GeneXus.Application;
+   using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
+   using GeneXus.Data.NTier.Cosmos;
+   using GeneXus.Http.Client;
+   public class getmediaurl : GXProcedure
+   {
+      public getmediaurl( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("Carmine", false);
+      }
+
+      public getmediaurl( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( GeneXus.Programs.zalvovex.message.SdtMessage aP0_Message ,
+                           string aP1_Token ,
+                           string aP2_ChatId ,
+                           out string aP3_URL ,
+                           out GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP4_Messages )
+      {
+         this.AV14Message = aP0_Message;
+         this.AV12Token = aP1_Token;
+         this.AV13ChatId = aP2_ChatId;
+         this.AV9URL = "" ;
+         this.AV8Messages = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus") ;
+         initialize();
+         ExecutePrivate();
+         aP3_URL=this.AV9URL;
+         aP4_Messages=this.AV8Messages;
+      }
+
+      public GXBaseCollection<GeneXus.Utils.SdtMessages_Message> executeUdp( GeneXus.Programs.zalvovex.message.SdtMessage aP0_Message ,
+                                                                             string aP1_Token ,
+                                                                             string aP2_ChatId ,
+                                                                             out string aP3_URL )
+      {
+         execute(aP0_Message, aP1_Token, aP2_ChatId, out aP3_URL, out aP4_Messages);
+         return AV8Messages ;
+      }
+
+      public void executeSubmit( GeneXus.Programs.zalvovex.message.SdtMessage aP0_Message ,
+                                 string aP1_Token ,
+                                 string aP2_ChatId ,
+                                 out string aP3_URL ,
+                                 out GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP4_Messages )
+      {
+         this.AV14Message = aP0_Message;
+         this.AV12Token = aP1_Token;
+         this.AV13ChatId = aP2_ChatId;
+         this.AV9URL = "" ;
+         this.AV8Messages = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus") ;
+         SubmitImpl();
+         aP3_URL=this.AV9URL;
+         aP4_Messages=this.AV8Messages;
+      }
+
+      protected override void ExecutePrivate( )
+      {
+         AV11MediaMessage.FromJSonString(AV14Message.gxTpr_Payload.gxTpr_Body, null);
+         if ( StringUtil.StrCmp(AV11MediaMessage.gxTpr_Type, "Image") == 0 )
+         {
+            AV9URL = StringUtil.Format( "https://api.telegram.org/bot%1/sendPhoto?chat_id=%2&photo=%3&caption=%4", AV12Token, AV13ChatId, EncodeQueryValue( AV11MediaMessage.gxTpr_Url), EncodeQueryValue( AV14Message.gxTpr_Text), "", "", "", "", "");
+         }
+         else if ( StringUtil.StrCmp(AV11MediaMessage.gxTpr_Type, "Video") == 0 )
+         {
+            AV9URL = StringUtil.Format( "https://api.telegram.org/bot%1/sendVideo?chat_id=%2&video=%3&caption=%4", AV12Token, AV13ChatId, EncodeQueryValue( AV11MediaMessage.gxTpr_Url), EncodeQueryValue( AV14Message.gxTpr_Text), "", "", "", "", "");
+         }
+         else if ( StringUtil.StrCmp(AV11MediaMessage.gxTpr_Type, "Document") == 0 )
+         {
+            AV9URL = StringUtil.Format( "https://api.telegram.org/bot%1/sendDocument?chat_id=%2&document=%3&caption=%4", AV12Token, AV13ChatId, EncodeQueryValue( AV11MediaMessage.gxTpr_Url), EncodeQueryValue( AV14Message.gxTpr_Text), "", "", "", "", "");
+         }
+         cleanup();
+      }
+
+      private static string EncodeQueryValue( string value )
+      {
+         return value == null ? "" : System.Uri.EscapeDataString( value);
+      }
+
+      public override void cleanup( )
+      {
+         CloseCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      public override void initialize( )
+      {
+         AV9URL = "";
+         AV8Messages = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         AV11MediaMessage = new GeneXus.Programs.zalvovex.message.SdtMediaMessage(context);
+      }
+
+      private string AV12Token ;
+      private string AV13ChatId ;
+      private string AV9URL ;
+      private GeneXus.Programs.zalvovex.message.SdtMessage AV14Message ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV8Messages ;
+      private GeneXus.Programs.zalvovex.message.SdtMediaMessage AV11MediaMessage ;
+      private string aP3_URL ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP4_Messages ;
+   }
+
+}

@@ -1,0 +1,2 @@
+namespace GeneXus.Community.MSBuild.Tasks.Resources {
+}

@@ -1,0 +1,33 @@
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Resolvers;
+
+namespace Jalnora.Patterns.WorkWithDevices.Resolvers
+{
+	/// <summary>
+	/// Resolver for sharing the session with the web view: off by default and shown only on the
+	/// main object.
+	/// </summary>
+	internal sealed class PATTERNShareSessionToWebviewResolver : ResolverBase, IDefaultResolver, IResolver, IVisibleResolver
+	{
+		static string[] m_dependencies = new string[] { "IsMain" };
+
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			// Defaults to not sharing the session.
+			value = false;
+			return true;
+		}
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			// Hidden when IsMain compares equal to false.
+			if (this.TypedCompare(propertyBag, "IsMain", false) == 0)
+				return false;
+			
+			return true;
+		}
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+	}
+}

@@ -1,0 +1,57 @@
+using Jalnora.Common.Properties;
+using Jalnora.Common.Collections;
+using Jalnora.Common.Helpers.Text;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Parts;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Elderen.Common.Enum;
+using Jalnora.Architecture.Common.Types;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Layout;
+using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Common.Globalization;
+using Jalnora.Elderen.Common.Helpers.GxNames;
+using Jalnora.Common.Helpers;
+using Jalnora.Architecture.Common.Classes;
+
+namespace Jalnora.Patterns.WorkWithDevices.Resolvers
+{
+	/// <summary>
+	/// Key setting that is shown unless IsMain is false.
+	/// </summary>
+	internal sealed class PATTERNidBingMapsKeyResolver : ResolverBase, IDefaultResolver, IVisibleResolver
+	{
+		/// <summary>
+		/// IsMain is the only property read.
+		/// </summary>
+		private static string[] m_dependencies = new string[]{"IsMain"};
+
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			// The default is the literal text YOUR_BING_MAPS_KEY, not an empty string.
+			value = "YOUR_BING_MAPS_KEY";
+			return true;
+		}
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			// Only an IsMain equal to false hides it.
+			if(TypedCompare(propertyBag, "IsMain", false) == 0)
+			{
+				return false;
+			}
+
+			return true;
+		}
+
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+	
+	}
+}

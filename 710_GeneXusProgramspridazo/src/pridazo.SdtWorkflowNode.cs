@@ -1,0 +1,3 @@
+using GeneXus.Utils;
+namespace GeneXus.Programs.pridazo {
+}

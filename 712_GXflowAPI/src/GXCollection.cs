@@ -1,0 +1,13 @@
+using GXflow.Programs;
+
+namespace GXflow.API
+{
+	/// <summary>
+	/// Marks API collection types that are built on the GeneXus object collection.
+	/// </summary>
+	public abstract class GXCollection : GxObjectCollection
+	{
+
+		public GXCollection() : base() {	}
+	}
+}

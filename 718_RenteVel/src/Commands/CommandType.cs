@@ -1,0 +1,9 @@
+namespace RenteVel.Commands
+{
+	public enum CommandType
+	{
+		Unknown,
+		External,
+		OpenKB
+	}
+}

@@ -1,0 +1,9 @@
+namespace RenteVel
+{
+	enum InstanceType
+	{
+		Custom = 0,
+
+		Installed = 1,
+	}
+}

@@ -1,0 +1,77 @@
+#region Name Space Declarations
+using System.IO;
+using Jalnora.Common.Framework;
+using Jalnora.Common.Framework.Help;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common;
+#endregion
+
+namespace Jalnora.Elderen.Resolvers
+{
+///<summary>Directory where the client static resources will be generated</summary>
+internal sealed class JAVACLIENT_STATIC_DIRResolver : JAVAResourceResolverBase, 
+	IReadOnlyResolver, IValidResolver, IVisibleResolver
+{
+	#region Resolver's members
+
+	/// <summary>
+	/// Always read-only, so the user cannot edit this directory.
+	/// </summary>
+	public bool IsReadOnly(IPropertyBag propertyBag)
+	{
+		return true;
+	}
+
+	/// <summary>
+	/// Visible only when web or HTTP generation is on and no Java framework is selected.
+	/// </summary>
+	public bool IsVisible(IPropertyBag propertyBag)
+	{
+		if (TypedCompare(propertyBag, "IS_WEB_GEN", true) != 0 && TypedCompare(propertyBag, "REMOTE_CALLS", "HTTP_STATELESS") != 0 && TypedCompare(propertyBag, "REMOTE_CALLS", "HTTP_STATEFUL") != 0)
+		{
+			return false;
+		}
+		if (TypedCompare(propertyBag, "JAVA_FRAMEWORK", "JAVA_FRAMEWORK_NONE") != 0)
+		{
+			return false;
+		}
+
+		return true;
+	}
+
+	/// <summary>
+	/// The value is rejected when it is null.
+	/// </summary>
+	public bool IsValid(IPropertyBag propertyBag, object value)
+	{
+		if (Compare(propertyBag, value, null) == 0)
+		{
+			return false;
+		}
+		if (Compare(propertyBag, value, null) == 0)
+		{
+			return false;
+		}
+
+		return true;
+	}
+
+	/// <summary>
+	/// IsVisible depends on all three of these options.
+	/// </summary>
+	private static readonly string[] m_dependencies = new string[] 
+	{ 
+		"IS_WEB_GEN", 
+		"REMOTE_CALLS", 
+		"JAVA_FRAMEWORK" 
+	};
+
+	public string[] GetDependencies()
+	{
+		return m_dependencies;
+	}
+
+	#endregion
+}
+}

@@ -1,0 +1,7 @@
+namespace Jalnora.Common
+{
+	internal class VersionConstants
+	{
+        public const string ComponentsVersion = "";
+	}
+}

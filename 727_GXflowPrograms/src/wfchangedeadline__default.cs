@@ -1,0 +1,106 @@
+using System;
+using GeneXus.Configuration;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
+namespace GXflow.Programs {
+	/// <summary>
+	/// Empty data-store helper for the main workflow store; no cursors are defined.
+	/// </summary>
+	public class wfchangedeadline__default : DataStoreHelperBase, IDataStoreHelper
+	{
+ public ICursor[] getCursors()
+ {
+    cursorDefinitions();
+    return new Cursor[] {  };
+ }
+
+ /// <summary>
+ /// Shared by all instances; built once on first use.
+ /// </summary>
+ private static CursorDef[] def;
+ private void cursorDefinitions()
+ {
+    if ( def == null )
+    {
+       def = new CursorDef[] {  };
+    }
+ }
+
+ public void getResults( int cursor ,
+                         IFieldGetter rslt ,
+                         Object[] buf )
+ {
+ }
+
+ /// <summary>
+ /// Cached per process after the first lookup, so configuration changes need a restart to take
+ /// effect.
+ /// </summary>
+ static string _GXflowDataStore = null;
+ private string GXflowDataStore
+ {
+    get {
+          if (_GXflowDataStore == null)
+          {
+             // Falls back to "Default" when the key is not configured.
+             if (!Config.GetValueOf("GXflowDataStore", out _GXflowDataStore))
+                _GXflowDataStore = "Default";
+          }
+          return _GXflowDataStore;
+    }
+ }
+
+ static string _GXflowDBSchema = null;
+ private string GXflowDBSchema
+ {
+    get {
+          if (_GXflowDBSchema == null)
+          {
+             // A missing key becomes an empty string, which GXflowDBSchemaPrefix treats as no
+             // schema.
+             if (!Config.GetValueOf("GXflowDBSchema", out _GXflowDBSchema))
+                _GXflowDBSchema = "";
+          }
+          return _GXflowDBSchema;
+    }
+ }
+
+ static string _GXFlowDeclareRI = null;
+ private string GXFlowDeclareRI
+ {
+    get {
+          if (_GXFlowDeclareRI == null)
+          {
+             if (!Config.GetValueOf("GXflowDeclareRI", out _GXFlowDeclareRI))
+                _GXFlowDeclareRI = "";
+          }
+          return _GXFlowDeclareRI;
+    }
+ }
+
+ /// <summary>
+ /// Gives "schema." for use before table names, or nothing when no schema is set.
+ /// </summary>
+ private string GXflowDBSchemaPrefix
+ {
+    get {
+          if (GXflowDBSchema != string.Empty)
+             return GXflowDBSchema + ".";
+          else
+             return string.Empty;
+    }
+ }
+ /// <summary>
+ /// Store name comes from the "GXflowDataStore" setting, "Default" when it is absent.
+ /// </summary>
+ public override string getDataStoreName()
+ {
+    return GXflowDataStore;
+ }
+
+}
+
+}

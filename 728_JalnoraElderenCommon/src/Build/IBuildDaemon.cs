@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Jalnora.Common.Helpers.Build;
+
+namespace Jalnora.Elderen.Common.Build
+{
+	/// <summary>
+	/// Per-generator hooks into a build daemon. DaemonHandleResponse returns its result through
+	/// retValue.
+	/// </summary>
+	public interface IBuildDaemon
+	{
+		bool DaemonHandleResponse(BuildDaemon daemon, BuildResponse response, BuildParameters daemonParams, out bool retValue);
+		void DaemonPreExecute(BuildDaemon daemon, BuildParameters daemonParams);
+		void SavePerfProps(BuildDaemon daemon);
+		IEnumerable<string> GetOtherSectionNames();
+	}
+}

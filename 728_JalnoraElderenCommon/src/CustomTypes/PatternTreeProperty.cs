@@ -1,0 +1,15 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Interfaces;
+
+
+namespace Jalnora.Elderen.Common.CustomTypes
+{
+	/// <summary>
+	/// Has no members beyond a parameterless constructor.
+	/// </summary>
+	public class PatternTreeProperty
+	{
+		public PatternTreeProperty()
+		{ }
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Elderen.Common.Parts.SDT;
+using Jalnora.Architecture.Common.Collections;
+using Jalnora.Elderen.Common.Parts.SDT.Utils;
+using Jalnora.Architecture.Language;
+using Jalnora.Elderen.Common.Types;
+using Jalnora.Architecture.Language.Services;
+using Jalnora.Architecture.Language.Parser;
+using Jalnora.Architecture.Common.Types;
+using Jalnora.Architecture.Common;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.UI.Framework.Services;
+
+namespace Jalnora.Elderen.Common.CustomTypes
+{
+	/// <summary>
+	/// Called with the custom type after it has been deserialized.
+	/// </summary>
+	public delegate void AttCustomTypeDeserializedHandler(AttCustomType attCustomType);
+
+	/// <summary>
+	/// What a type is based on. None is 0, so default(BasedOnType) is None.
+	/// </summary>
+	public enum BasedOnType
+	{
+			None = 0,
+			Domain = 1,
+			Attribute = 2,
+	}
+}

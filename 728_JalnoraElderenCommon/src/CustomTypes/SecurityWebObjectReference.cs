@@ -1,0 +1,99 @@
+#region Imports
+
+using System.Collections;
+using System.ComponentModel;
+using System.Globalization;
+
+using Jalnora.Udm.Framework;
+using Jalnora.Architecture.Common.Collections;
+using Jalnora.Architecture.Common.Descriptions;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Parts.WebForm;
+using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Elderen.Common.Services;
+
+
+
+#endregion
+
+namespace Jalnora.Elderen.Common.CustomTypes
+{
+	[TypeConverter(typeof(SecurityWebObjectConverter))]
+	public class SecurityWebObjectReference : KBObjectReference
+	{
+		public SecurityWebObjectReference(EntityKey key):base(key)
+		{
+		}
+
+		public SecurityWebObjectReference(KBObject kbObject):base(kbObject)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Offers only security-public web panels, each name at most once.
+	/// </summary>
+	public class SecurityWebObjectConverter : KBObjectReferenceConverter
+	{
+		/// <summary>
+		/// Names already offered; cleared at the start of every listing.
+		/// </summary>
+		private Hashtable m_LastValues = new Hashtable();
+
+		private void Add(IList values, Hashtable lastValues, KBObject obj)
+		{
+			if (!KBObjectHelper.IsSecurityPublic(obj))
+				return;
+
+			// Objects with a repeated name are skipped, keeping the first one enumerated.
+			if (lastValues.ContainsKey(obj.Name))
+				return;
+
+			SecurityWebObjectReference value = new SecurityWebObjectReference(obj);
+
+			values.Add(value);
+			lastValues.Add(obj.Name, obj.Key);
+		}
+
+		public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
+		{
+			KBModel model = ContextWebProp.GetModel(context);
+			Design designDom = model.GetDesignModel();
+
+			m_LastValues.Clear();
+
+			ArrayList values = new ArrayList();
+			foreach (WebPanel item in WebPanel.GetAll(designDom))
+			{			
+				Add(values, m_LastValues, item);
+			}
+			return new System.ComponentModel.TypeConverter.StandardValuesCollection(values);
+		}
+
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+		{
+			KBObjectReference objRef = base.ConvertFrom(context, culture, value) as KBObjectReference;
+
+			if (objRef == null)
+				return null;
+
+			// Rewraps the base result so the property keeps its own reference type.
+			return new SecurityWebObjectReference(objRef.EntityKey);
+		}
+
+		public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, System.Type destinationType)
+		{
+			object result = base.ConvertTo(context, culture, value, destinationType);
+			if (result != null)
+			{
+				if (destinationType == typeof(SpecString))
+				{
+					// Spec strings for this property are tagged with the "object" kind.
+					result = new SpecString(((SpecString)result).Value, "object");
+				}
+			}
+			return result;
+		}
+	}
+}

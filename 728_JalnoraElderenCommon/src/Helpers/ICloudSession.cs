@@ -1,0 +1,10 @@
+namespace Jalnora.Elderen.Common.Helpers
+{
+	/// <summary>
+	/// Only an Id is exposed for a session.
+	/// </summary>
+	internal interface ICloudSession
+	{
+		string Id { get; }
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.ModelParts;
+
+namespace Jalnora.Elderen.Common.Objects
+{
+	/// <summary>
+	/// Data view platform whose property definitions describe the view indexes for a given DBMS.
+	/// </summary>
+	public class DataViewIndexesPlatform : DataViewPlatform
+	{
+        public DataViewIndexesPlatform(KBModel model) : base(model) { }
+
+		#region Implementación de IDescriptive
+
+		public override string Type
+		{
+			get { return "Data View Index"; }
+		}
+		#endregion
+
+		protected override PropDefinitionCollection GetPropDefinitionCollection(int dbms, out string dataStoreDescription, out string friendlyName)
+		{
+			return DataStoreDefinitionFactory.GetDataViewIndexDefinition(dbms, out dataStoreDescription, out friendlyName);
+		}
+    }
+}

@@ -1,0 +1,54 @@
+using System.ComponentModel;
+using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.UI.Framework.Helpers;
+using Jalnora.Common.Helpers;
+using Jalnora.Common.Helpers.Object;
+using Jalnora.Common.Helpers.Types;
+using Jalnora.Common.Lists;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Objects.Layout;
+using Jalnora.Architecture.UI.Framework.Value2Text;
+using Jalnora.Architecture.UI.Framework.Objects;
+using GXLevelDefaults = Jalnora.Elderen.Common.Objects.Layout.LevelDefaults;
+
+namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
+{
+    /// <summary>
+    /// Fill-area insets backed by a PropertiesObject.
+    /// </summary>
+    [TypeConverter(typeof(MultipleFillAreaConverter))]
+    public class MultipleFillAreaType : DimensionCompositeTypeBase
+    {
+        /// <summary>
+        /// Clockwise order top, right, bottom, left, unlike margin and padding, which use top,
+        /// left, bottom, right.
+        /// </summary>
+        private static readonly string[] s_FillAreaProps = new string[]
+        {
+            "FillAreaTop",
+            "FillAreaRight",
+            "FillAreaBottom",
+            "FillAreaLeft"
+        };
+
+        public MultipleFillAreaType(PropertiesObject propObj) :
+            this(propObj, s_FillAreaProps)
+        {
+        }
+
+        public MultipleFillAreaType(PropertiesObject propObj, string[] props) :
+            base(propObj, props)
+        {
+
+        }
+
+        /// <summary>
+        /// Factory for callers without a converter context; a null value stays null.
+        /// </summary>
+        internal static object Create(PropertiesObject propObj, object value)
+        {
+            return new MultipleFillAreaType(propObj) { StringValue = value != null ? value.ToString() : null };
+        }
+    }
+}

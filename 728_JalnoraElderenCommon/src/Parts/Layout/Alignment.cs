@@ -1,0 +1,25 @@
+using System;
+
+
+namespace Jalnora.Elderen.Common.Parts.Layout
+{
+	/// <summary>
+	/// Values are separate bits for each row and column, so they can be tested with masks.
+	/// </summary>
+	[Serializable]
+	public enum Alignment
+	{
+		TopLeft = 1,
+		TopCenter = 2,
+		TopRight = 4,
+		MiddleLeft = 16,
+		MiddleCenter = 32,
+		MiddleRight = 64,
+		BottomLeft = 256,
+		BottomCenter = 512,
+		BottomRight = 1024,
+		TopJustify = 2048,
+		MiddleJustify = 4096,
+		BottomJustify = 8096
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using Jalnora.Architecture.Common.Helpers.Kmw;
+
+namespace Jalnora.Elderen.Common.Parts.Layout
+{
+	/// <summary>
+	/// Footer band; adds nothing to ReportBand.
+	/// </summary>
+	[Serializable]
+	public class ReportFooter : ReportBand
+	{
+		public ReportFooter()
+			: base()
+		{
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using Jalnora.Architecture.Common.Helpers.Kmw;
+
+namespace Jalnora.Elderen.Common.Parts.Layout
+{
+	/// <summary>
+	/// Header band; adds nothing to ReportBand.
+	/// </summary>
+	[Serializable]
+	public class ReportHeader : ReportBand
+	{
+		public ReportHeader()
+			: base()
+		{
+		}
+	}
+}

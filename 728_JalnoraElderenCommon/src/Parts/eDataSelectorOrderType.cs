@@ -1,0 +1,8 @@
+namespace Jalnora.Elderen.Common.Parts
+{
+	public enum eDataSelectorOrderType
+	{
+		Ascending,
+		Descending
+	}
+}

@@ -1,0 +1,6 @@
+namespace Jalnora.Elderen.Common
+{
+	public static partial class Properties
+	{
+	}
+}

@@ -1,0 +1,42 @@
+using Jalnora.Common;
+
+namespace Jalnora.Elderen.Common
+{
+	public static partial class Properties
+	{
+		public static partial class DVI_ORACLE
+		{
+			public const string UseExternalName = "EXTNAM";
+			public static string UseExternalName_DisplayName { get { return "Use external name"; } }
+			public static string GetUseExternalName(Jalnora.Common.Properties.IPropertyBag properties)
+			{
+				return properties.GetPropertyValue<string>(DVI_ORACLE.UseExternalName);
+			}
+			public static void SetUseExternalName(Jalnora.Common.Properties.IPropertyBag properties, string value)
+			{
+				// The value is checked against UseExternalName_Values, "NO" or "YES", before
+				// storing. The getter returns the stored string, not an enum value.
+				Properties.ValueInConstants<string>(value, typeof(Properties.DVI_ORACLE.UseExternalName_Values));
+				properties.SetPropertyValue(Properties.DVI_ORACLE.UseExternalName, value);
+			}
+
+			public enum UseExternalName_Enum
+			{
+				/// <summary>
+				/// Keep these texts equal to the _Values constants. The numbers 0 and 1 are never
+				/// stored.
+				/// </summary>
+				[EnumerationValue("NO")]
+				No = 0,
+				[EnumerationValue("YES")]
+				Yes = 1
+			}
+
+			public static class UseExternalName_Values
+			{
+				public const string No = "NO";
+				public const string Yes = "YES";
+			}
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Elderen.Common.CustomTypes;
+using Jalnora.Elderen.Common.Entities;
+using Jalnora.Elderen.Common.Resolvers.Parent;
+
+namespace Jalnora.Elderen.Common.Resolvers.Default
+{
+	/// <summary>
+	/// An external object attribute inherits its decimals from the owning item.
+	/// </summary>
+	public class ExoItemDecimalsDefaultResolver: IDefaultResolver
+	{
+		readonly IParentResolver m_parentResolver = new ExoItemParentResolver();
+		public bool GetDefaultValue(IPropertyBag properties, out object value)
+		{
+			//Gets the ExternalObjectItem owning the ExternalObjectAttribute
+			PropertiesObject oExoItem = m_parentResolver.GetParent(properties, "ExoItemType") as PropertiesObject;
+			if (oExoItem != null)
+			{
+				value = oExoItem.GetPropertyValue("Decimals");
+				return true;
+			}
+			
+			value = null;
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return new string[] { };
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Common.Resolvers
+{
+	/// <summary>
+	/// Inherits the WS_Update flag from the design model.
+	/// </summary>
+	public class DefaultUpdateUsageDefaultResolver : IDefaultResolver
+	{
+		public bool GetDefaultValue(IPropertyBag properties, out object value)
+		{
+			value = null;
+			KBModel model = ResolverHelper.GetModel(properties);
+			if (model != null)
+			{
+				value = model.GetDesignModel().GetPropertyValue<bool>("WS_Update");
+				return true;
+			}
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

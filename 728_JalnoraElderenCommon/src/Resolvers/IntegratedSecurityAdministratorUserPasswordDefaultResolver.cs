@@ -1,0 +1,36 @@
+using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Udm.Framework;
+
+namespace Jalnora.Elderen.Common.Resolvers
+{
+	/// <summary>
+	/// A non-main model inherits the administrator password from its design model when that model
+	/// differs from it.
+	/// </summary>
+	public class IntegratedSecurityAdministratorUserPasswordDefaultResolver : IDefaultResolver
+	{
+		public bool GetDefaultValue(IPropertyBag properties, out object value)
+		{
+			KBModel model = ResolverHelper.GetModel(properties);
+			if (model.Type != ModelType.Main)
+			{
+				KBModel mainModel = model.GetDesignModel();
+				if (model != null && mainModel != model)
+				{
+					value = mainModel.GetPropertyValue("IntegratedSecurityAdministratorUserPassword");
+					return true;
+				}
+			}
+			value = null;
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

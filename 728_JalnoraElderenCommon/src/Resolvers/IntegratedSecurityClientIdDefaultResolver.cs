@@ -1,0 +1,26 @@
+using Jalnora.Architecture.BL.Framework;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.CustomTypes;
+using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Elderen.Common.Services;
+using Jalnora.Common.Helpers;
+
+namespace Jalnora.Elderen.Common.Resolvers
+{
+	/// <summary>
+	/// Default is the stored entity output with type id 1550 of the object, or an empty string.
+	/// </summary>
+	public class IntegratedSecurityClientIdDefaultResolver : PropertyFromGivenObjKey, IDefaultResolver
+	{
+		public bool GetDefaultValue(IPropertyBag properties, out object value)
+		{
+			return GetModelEntityOutputProperty(properties, 1550, out value);			
+		}
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace Jalnora.Elderen.Common.Resolvers
+{
+	/// <summary>
+	/// Inherits the lines background window color.
+	/// </summary>
+	public class LinesBackWinColorColumnDefaultResolver : TextColorColumnDefaultResolver
+	{
+		protected override string PropertyName => "LinesBackColor";
+	}
+}

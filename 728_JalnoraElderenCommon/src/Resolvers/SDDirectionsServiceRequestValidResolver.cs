@@ -1,0 +1,35 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Common.Resolvers
+{
+	/// <summary>
+	/// This class represents <see cref="Jalnora.Common.Properties.IValidResolver">IValidResolver</see> for the property "GD_DIRECTIONS_SERVICE_REQUEST" in Apple Device Part.
+	/// </summary>
+	public class SDDirectionsServiceRequestValidResolver : IValidResolver
+	{
+		/// <summary>
+		/// Determines if the specified value is valid for the property.
+		/// </summary>
+		/// <param name="propertyBag">The property bag containing the property.</param>
+		/// <param name="value">The value to examine.</param>
+		/// <returns>True or false based on whether or not the object reference is valid</returns>
+		public bool IsValid(IPropertyBag propertyBag, object value)
+		{
+			KBObjectReference objRef = value as KBObjectReference;
+			// Null, non-reference values and None are all invalid, so a procedure must be chosen
+			// explicitly.
+			return objRef != null && !KBObjectReference.IsNone(objRef);
+		}
+
+		/// <summary>
+		/// Gets the dependencies for this resolver as an array of property names in the same context (the
+		/// context of resolver instance registration).
+		/// </summary>
+		/// <returns></returns>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace Jalnora.Elderen.Common.Resolvers
+{
+	/// <summary>
+	/// Inherits the title text foreground color.
+	/// </summary>
+	public class TitleTextColorColumnDefaultResolver : TextColorColumnDefaultResolver
+	{
+		protected override string PropertyName => "TitleForeColorText";
+	}
+}

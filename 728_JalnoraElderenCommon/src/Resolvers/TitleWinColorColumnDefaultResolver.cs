@@ -1,0 +1,10 @@
+namespace Jalnora.Elderen.Common.Resolvers
+{
+	/// <summary>
+	/// Inherits the title window color.
+	/// </summary>
+	public class TitleWinColorColumnDefaultResolver : TextColorColumnDefaultResolver
+	{
+		protected override string PropertyName => "TitleColor";
+	}
+}

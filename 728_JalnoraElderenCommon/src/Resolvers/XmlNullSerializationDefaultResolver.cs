@@ -1,0 +1,33 @@
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Helpers.Strings;
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Common.Resolvers
+{
+	public class XmlNullSerializationDefaultResolver : IDefaultResolver
+	{
+		#region IDefaultResolver Members
+
+		/// <summary>
+		/// Reads the design model's idXmlInclude and reports a default only when it is non-null.
+		/// </summary>
+		public bool GetDefaultValue(IPropertyBag properties, out object value)
+		{
+			value = null;
+			KBModel model = ResolverHelper.GetModel(properties);
+			if (model == null)
+				return false;
+
+			KBModel designModel = model.GetDesignModel();
+			value = designModel.GetPropertyValue("idXmlInclude");
+
+			return value != null;
+		}
+		#endregion
+
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+using Jalnora.Elderen.Common.Objects.Deploy;
+
+namespace Jalnora.Elderen.Common.Services
+{
+	/// <summary>
+	/// A host configuration, identified by its Guid.
+	/// </summary>
+	public interface IHostConfiguration
+	{
+		/// <summary>
+		/// The identifier should stay the same across sessions so the configuration can be found
+		/// again.
+		/// </summary>
+		Guid Id { get; }
+	}
+}

@@ -1,0 +1,13 @@
+using Antlr4.StringTemplate;
+using Jalnora.Elderen.Common.TemplateEngine;
+
+namespace Jalnora.Elderen.Common.Services
+{
+    /// <summary>
+    /// Looks up an Antlr4.StringTemplate Template by name.
+    /// </summary>
+    public interface ITemplateControlRender
+    {
+        Template GetTemplate(string name);
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using Jalnora.Common.TypesLookup;
+
+namespace Jalnora.Elderen.Common.Types
+{
+    /// <summary>
+    /// Each value is a single bit, so values can be combined and tested with bitwise operations.
+    /// </summary>
+    [Flags]
+    public enum ObjectBaseTypeValue
+    {
+        None = 0,
+        Basic = (1 << 0),
+        Extended = (1 << 1),
+        Domain = (1 << 2),
+        Structured = (1 << 3),
+        StructuredLevel = (1 << 4),
+        BusinessComponent = (1 << 5),
+        GenericType = (1 << 6),    // Collection, Array
+        ExternalObject = (1 << 7),
+        NoneType = (1 << 8),
+        /// <summary>
+        /// Equals 511 (0x1FF), all nine bits. None, which is 0, is not part of it.
+        /// </summary>
+        All = (Basic | Extended | Domain | Structured | StructuredLevel | BusinessComponent | GenericType | ExternalObject | NoneType)
+    }
+}

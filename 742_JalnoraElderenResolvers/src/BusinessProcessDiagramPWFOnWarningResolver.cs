@@ -1,0 +1,15 @@
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Objects;
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Base behaviour only, no dependencies.
+	/// </summary>
+	internal sealed class BusinessProcessDiagramPWFOnWarningResolver : BusinessProcessDiagramResourceResolverBase
+	{
+		public string[] GetDependencies()
+		{ 
+			return null;
+		}
+	}
+}

@@ -1,0 +1,73 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// Class representing resource resolvers for property "PWFTaskDsc" 
+	/// </summary>
+	/// <remarks>
+	/// No remarks.
+	/// </remarks>
+	internal sealed class ChoicePWFTaskDscResolver : ChoiceResourceResolverBase, Jalnora.Common.Properties.IDefaultResolver, Jalnora.Common.Properties.IVisibleResolver
+	{
+		#region Public Methods
+		/// <summary>
+		/// Gets the default value that is automatically assigned to a property when 
+		/// adding a new instance of a KBObject Part.
+		/// </summary>
+		/// <param name="propertyBag">
+		/// 	Set of property values (IProeprtyBag) with dependencies.
+		/// </param>
+		/// <param name="value">
+		/// Default value.
+		/// </param>
+		/// <returns>
+		/// Returns true if there is a default value.
+		/// </returns>
+		/// <remarks>
+		/// No remarks.
+		/// </remarks>
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			// Empty string default, matching the loader's DefaultValue for PWFTaskDsc.
+			value = "";
+			return true;
+		}
+
+		/// <summary>
+		/// Checks to see if the property should be visible so that it appears
+		/// in the Properties Window and in the Web Part pages. 
+		/// </summary>
+		/// <param name="propertyBag">
+		/// 	Set of all properties (IPropertyBag).
+		/// </param>
+		/// <returns>
+		/// 	True if the property should be visible.
+		/// </returns>
+		/// <remarks>
+		/// No remarks.
+		/// </remarks>
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			// The description is always hidden for this part, though it still gets a default.
+			return false;
+		}
+
+		/// <summary>
+		/// Gets a list of pairs resolver/property that identify dependencies of the 
+		/// resolver referenced by its argument.
+		/// </summary>
+		/// <returns>
+		/// List of resolver/property pairs that identify dependencies of the 
+		/// resolver.
+		/// </returns>
+		/// <remarks>
+		/// No remarks.
+		/// </remarks>
+		public string[] GetDependencies()
+		{
+			return null;
+		}
+		#endregion
+	}
+}

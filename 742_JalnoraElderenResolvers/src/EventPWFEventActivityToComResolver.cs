@@ -1,0 +1,22 @@
+using Jalnora.Common;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Nodes;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Strings;
+
+using Resources = Jalnora.Elderen.Common.Resources;
+
+
+namespace Jalnora.Elderen.Resolvers
+{
+    /// <summary>
+    /// Only declares that this property depends on no other property.
+    /// </summary>
+    internal sealed class EventPWFEventActivityToComResolver : EventResourceResolverBase
+    {
+        public string[] GetDependencies() {
+        	return null;
+        }
+    }
+}

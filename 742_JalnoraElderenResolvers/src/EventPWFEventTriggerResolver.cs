@@ -1,0 +1,22 @@
+using Jalnora.Common.Properties;
+using Jalnora.Common;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Nodes;
+using Jalnora.Elderen.Common.Strings;
+
+using Resources = Jalnora.Elderen.Common.Resources;
+
+
+namespace Jalnora.Elderen.Resolvers
+{
+    /// <summary>
+    /// Implements only dependencies: no default, visibility or value list is given for this
+    /// property.
+    /// </summary>
+    internal sealed class EventPWFEventTriggerResolver : EventResourceResolverBase
+    {
+        public string[] GetDependencies() {
+        	return null;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Jalnora.Common;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Nodes;
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Strings;
+
+using Resources = Jalnora.Elderen.Common.Resources;
+
+
+namespace Jalnora.Elderen.Resolvers
+{
+    /// <summary>
+    /// Keeps the raw timer duration property hidden; the duration text property depends on it
+    /// instead.
+    /// </summary>
+    internal sealed class EventPWFTimerDurationResolver : EventResourceResolverBase, IVisibleResolver
+    {
+        public bool IsVisible(Jalnora.Common.Properties.IPropertyBag propertyBag)
+        {
+            return false;
+        }
+
+        public string[] GetDependencies() {
+        	return null;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Windows.Forms;
+
+using Jalnora.Common.Framework.Commands;
+using Jalnora.Common.Helpers.Errors;
+using Jalnora.Common.Objects;
+using Jalnora.Common.Properties;
+using Jalnora.Common.Properties.UI;
+using Jalnora.Common.Services.TaskFinder;
+using Jalnora.Udm.Framework;
+using Jalnora.Udm.Framework.Locations;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Helpers.ObjectConverters;
+using Jalnora.Architecture.Common.Search;
+using Jalnora.Elderen.Common.Helpers;
+
+namespace Jalnora.Elderen.Resolvers
+{
+    /// <summary>
+    /// Adds no definitions and does not set the collection's ContextResolver. The collection passed
+    /// in is left unchanged.
+    /// </summary>
+    public sealed class NotificationTemplateDefinitionLoader : IDefinitionLoader
+    {
+        #region IDefinitionLoader Members
+
+        public void Accept(PropDefinitionCollection properties)
+        {
+        }
+
+        #endregion
+    }
+}

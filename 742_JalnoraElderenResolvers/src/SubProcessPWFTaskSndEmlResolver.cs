@@ -1,0 +1,38 @@
+using Jalnora.Common.Properties;
+
+namespace Jalnora.Elderen.Resolvers
+{
+    /// <summary>
+    /// The send-email flag defaults to false and is always hidden. Nothing depends on other
+    /// settings.
+    /// </summary>
+    internal sealed class SubProcessPWFTaskSndEmlResolver : SubProcessResourceResolverBase, 
+            IDefaultResolver, IVisibleResolver
+	{
+        #region IDefaultResolver Members
+
+        public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			value = false;
+			return true;
+		}
+        #endregion
+
+        #region IVisibleResolver Members
+
+        public bool IsVisible(IPropertyBag propertyBag)
+        {
+            return false;
+        }
+        #endregion
+
+        #region IResolver Members
+
+        public string[] GetDependencies()
+        {
+            return null;
+        }
+
+        #endregion
+	}
+}

@@ -1,0 +1,13 @@
+namespace Jalnora.Elderen.Resolvers
+{
+    internal sealed class TaskPWFOnWarningResolver : TaskResourceResolverBase
+    {
+        /// <summary>
+        /// Null means no other property affects this one.
+        /// </summary>
+        public string[] GetDependencies()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace Jalnora.Elderen.Resolvers
+{
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+
+internal sealed class TaskPWFTaskMIExprTypeResolver : TaskResourceResolverBase, IDefaultResolver, IVisibleResolver, IValuesResolver
+{
+	public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+	{
+		value = "R";
+		return true;
+	}
+
+	/// <summary>
+	/// Shown only for multi-instance loops (M). R or P chooses between MIRuleTxt and MIApp.
+	/// </summary>
+	public bool IsVisible(IPropertyBag propertyBag)
+	{
+		if (TypedCompare(propertyBag, "PWFTaskLopType", "M") != 0)
+			return false;
+		return true;
+	}
+
+	public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+	{
+		return m_values;
+	}
+
+	public object GetValueFromName(string name)
+	{
+		return GetValue(m_values, name);
+	}
+
+	public string GetNameFromValue(object value)
+	{
+		return GetName(m_values, value);
+	}
+
+	public bool GetNonExclusiveValuesSupported()
+	{
+		return false;
+	}
+
+	public string[] GetDependencies()
+	{
+		return m_dependencies;
+	}
+
+	/// <summary>
+	/// Default R must remain one of these two codes.
+	/// </summary>
+	private static ValuesItem[] m_values = new ValuesItem[] { new ValuesItem("R","Rule"), new ValuesItem("P","Procedure") };
+	private static string[] m_dependencies = new string[] { "PWFTaskLopType" };
+}
+
+}

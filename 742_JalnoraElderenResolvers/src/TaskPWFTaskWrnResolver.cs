@@ -1,0 +1,44 @@
+namespace Jalnora.Elderen.Resolvers
+{
+	using Jalnora.Common.Properties;
+
+	/// <summary>
+	/// Defaults to "0,0,0"; IsVisible returns false on every path.
+	/// </summary>
+	internal sealed class TaskPWFTaskWrnResolver : TaskResourceResolverBase, IDefaultResolver, IVisibleResolver
+	{
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			// Three comma-separated zeros; the format is kept as this literal and is not parsed
+			// here.
+			value = "0,0,0";
+			return true;
+		}
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			// PWFTaskDead is checked before PWFTaskType, but both branches and the fallthrough all
+			// return false.
+			if (this.TypedCompare(propertyBag,"PWFTaskDead", false) == 0)
+			{
+				return false;
+			}
+			else if (this.TypedCompare(propertyBag,"PWFTaskType", "U") == 0)
+			{
+				return false;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// Lists both settings that IsVisible reads.
+		/// </summary>
+		private static string[] m_dependencies = new string[] {
+			"PWFTaskDead",
+			"PWFTaskType"};
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using System.Drawing.Drawing2D;
+
+using Nevron.GraphicsCore;
+using Nevron.Diagram;
+using Nevron.Diagram.Layout;
+using Nevron.Diagram.WinForm;
+using Nevron.Diagram.WinForm.Shapes;
+using Nevron.Dom;
+using Nevron.UI;
+using Nevron.UI.WinForm.Controls;
+using Nevron.Utility;
+
+namespace Jalnora.Packages.Diagram.Shapes
+{
+    // defines the frame of the header when expanded
+    public class ExpandedHeaderFrameShape : NCompositeShape
+    {
+        public ExpandedHeaderFrameShape()
+            : base()
+        {
+            ShapeUtils.RemoveLabels(this);
+            ShapeUtils.DisableInPlaceEdit(this);
+        }
+    }
+}

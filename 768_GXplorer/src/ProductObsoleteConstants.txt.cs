@@ -1,0 +1,10 @@
+/// <summary>
+/// Compile-time switches that mark features obsolete from a given product line.
+/// </summary>
+internal class ProductObsoleteConstants
+{
+	public const bool OBSOLETE_FROM_1 =  true;
+	public const bool OBSOLETE_FROM_10 = false;
+	public const bool OBSOLETE_FROM_11 = false;
+	public const bool OBSOLETE_FROM_11_ERROR =  true;
+}

@@ -1,0 +1,39 @@
+namespace GeneXus.TeamDevClient.Architecture.BL.Operations
+{
+	using System;
+	using System.Collections.Generic;
+	using Jalnora.Architecture.Common.Descriptors;
+	using GeneXus.TeamDevClient.Architecture.BL.Resources;
+		
+	public static class ServerOperations
+	{
+		#region Operations
+		public static readonly Guid BringChangesOperation = new Guid("7C08185E-8D66-4A51-8812-7E0E6A73216F");
+		public static readonly Guid UpdateOperation = new Guid("F5709D4A-AD01-4C98-98FE-9B6BB4A0701C");
+		public static readonly Guid CommitOperation = new Guid("EC538CE4-BA4B-40e2-A7CF-C92D2493DF8E");
+		public static readonly Guid LockOperation = new Guid("34A39ECF-B540-4678-A9B3-94CEC009FB61");
+		public static readonly Guid UnlockOperation = new Guid("1F05966A-CD88-4fc1-A6E5-FEDBE0D7CDB1");
+		public static readonly Guid StealLockOperation = new Guid("C1D02DD2-9F59-4c9a-9B71-1AF28215568A");
+		/// <summary>
+		/// SendKB has no own id and uses Guid.Empty, so it cannot be told apart from an unset Guid.
+		/// </summary>
+		public static readonly Guid SendKB = Guid.Empty;
+		#endregion
+
+		#region Operation descriptors
+		/// <summary>
+		/// BringChanges, Update and Commit all share the CommitOperation display text.
+		/// </summary>
+		public static IEnumerable<KBOperationDescriptor> GetOperationDescriptors()
+		{
+			yield return new KBOperationDescriptor(BringChangesOperation, "BringChanges", Messages.CommitOperation);
+			yield return new KBOperationDescriptor(UpdateOperation, "Update", Messages.CommitOperation);
+			yield return new KBOperationDescriptor(CommitOperation, "Commit", Messages.CommitOperation);
+			yield return new KBOperationDescriptor(LockOperation, "Lock", Messages.LockOperation);
+			yield return new KBOperationDescriptor(UnlockOperation, "Unlock", Messages.UnlockOperation);
+			yield return new KBOperationDescriptor(StealLockOperation, "StealLock", Messages.StealLockOperation);
+			yield return new KBOperationDescriptor(SendKB, "SendKB", Messages.SendKB);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,4 @@
+internal class VersionConstants
+{
+	public const string ComponentsVersion = "15.12-SNAPSHOT";
+}

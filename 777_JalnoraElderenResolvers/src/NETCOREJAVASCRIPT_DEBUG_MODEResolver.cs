@@ -1,0 +1,60 @@
+using System.Collections;
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Resolvers;
+
+namespace Jalnora.Elderen.Resolvers
+{
+	/// <summary>
+	/// JavaScript debug mode toggle; it is off ("No") unless chosen, and shown only for web output.
+	/// </summary>
+	internal sealed class NETCOREJAVASCRIPT_DEBUG_MODEResolver : NETCOREResourceResolverBase, IDefaultResolver, IResolver, IVisibleResolver, IValuesResolver
+	{		
+		private static ValuesItem[] m_values = new ValuesItem[] { new ValuesItem("Yes", "Yes"), new ValuesItem("No", "No") };
+		private static string[] m_dependencies = new string[] { "IS_WEB_GEN", "REMOTE_CALLS" };
+
+		public bool GetDefaultValue(IPropertyBag propertyBag, out object value)
+		{
+			value = "No";
+			return true;
+		}
+
+		public bool IsVisible(IPropertyBag propertyBag)
+		{
+			// The negated OR hides the setting only when all three web conditions fail.
+			if (!(this.TypedCompare(propertyBag, "IS_WEB_GEN", true) == 0 || 
+				Compare(propertyBag, "REMOTE_CALLS", "HTTP_STATELESS") == 0 || 
+				Compare(propertyBag, "REMOTE_CALLS", "HTTP_STATEFUL") == 0)			)
+				return false;
+
+			return true;
+		}
+
+		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
+		{
+			// Returned as is; both Yes and No are always valid here.
+			return m_values;
+		}
+
+		public object GetValueFromName(string name)
+		{
+			return GetValue(m_values, name);
+		}
+
+		public string GetNameFromValue(object value)
+		{
+			return GetName(m_values, value);
+		}
+		
+		public bool GetNonExclusiveValuesSupported()
+		{
+			return false;
+		}
+
+		public string[] GetDependencies()
+		{
+			return m_dependencies;
+		}
+	}
+}

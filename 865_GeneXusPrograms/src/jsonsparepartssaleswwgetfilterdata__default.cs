@@ -1,0 +1,18 @@
+using Jalnora.Common.Framework.Diagnostics;
+using Jalnora.Common.Handlers;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Programs;
+using GeneXus.Storage;
+namespace GeneXus.Programs {
+	public partial class jsonsparepartssaleswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		/// <summary>
+		/// Cursor definitions are held in one static array shared by every instance of this helper.
+		/// </summary>
+		private static CursorDef[] def;
+		
+	}
+
+}

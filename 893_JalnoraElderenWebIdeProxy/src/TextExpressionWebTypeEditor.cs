@@ -1,0 +1,26 @@
+using Jalnora.Architecture.BL.Framework;
+using Jalnora.Architecture.BL.Framework.PropertyEditing;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Services;
+
+using Jalnora.Elderen.Common.Properties;
+using Jalnora.Elderen.WebIdeProxy.Resources;
+using Jalnora.Elderen.WebIdeProxy.TypeEditors;
+
+namespace Jalnora.Elderen.WebIdeProxy
+{
+	/// <summary>
+	/// Editor de un text expression
+	/// </summary>
+    public class TextExpressionWebTypeEditor : ModalWebTypeEditor
+	{
+		#region Constructors
+		/// <summary>
+		/// Inicializa una nueva instancia de la clase <see cref="TextExpressionWebTypeEditor"/>
+		/// </summary>
+		public TextExpressionWebTypeEditor() : base()
+		{
+		}
+		#endregion //Constructors
+	}
+}

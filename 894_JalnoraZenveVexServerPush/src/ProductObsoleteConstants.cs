@@ -1,0 +1,11 @@
+namespace Jalnora.ZenveVex.ServerPush
+{
+	internal class ProductObsoleteConstants
+	{
+		/// <summary>
+		/// Const values compile into callers, so rebuild them after changing.
+		/// </summary>
+		public const bool OBSOLETE_FROM_18 = false;
+		public const bool OBSOLETE_FROM_18_ERROR = true;
+	}
+}

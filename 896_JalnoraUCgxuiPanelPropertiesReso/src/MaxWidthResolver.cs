@@ -1,0 +1,45 @@
+using System;
+
+using Jalnora.Common.Properties;
+
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Parts.Forms;
+
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Parts.Layout;
+using Jalnora.Elderen.Common;
+
+namespace Jalnora.UC.gxui.Panel.PropertiesResolvers
+{
+    /// <summary>
+    /// MaxWidth is a resize limit, so it is shown only for resizable panels.
+    /// </summary>
+    public class MaxWidthResolver : ResolverBase, IVisibleResolver
+    {
+        #region IVisibleResolver Members
+
+        public bool IsVisible(IPropertyBag properties)
+        {
+            // A nonzero comparison of UserMode with "1" shows it regardless of Resizable.
+            if(CompareFromContext(properties, "UserMode", "1") != 0) 
+			return true;
+
+            string resizable = properties.GetPropertyValue<String>("Resizable");
+
+            // Case-sensitive match: "true" shows the setting, while "True", "false" or null hide
+            // it.
+            return ("true") == resizable; 
+        }
+
+        /// <summary>
+        /// Specify the properties that this properties resolver must refresh when
+        /// its value changes.
+        /// </summary>
+        public string[] GetDependencies()
+        {
+            return new string[] { "Resizable" };
+        }
+
+        #endregion
+    }
+}

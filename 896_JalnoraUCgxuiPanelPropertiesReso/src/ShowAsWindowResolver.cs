@@ -1,0 +1,45 @@
+using System;
+
+using Jalnora.Common.Properties;
+
+using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Parts.Forms;
+
+using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common.Parts.Layout;
+using Jalnora.Elderen.Common;
+
+namespace Jalnora.UC.gxui.Panel.PropertiesResolvers
+{
+    /// <summary>
+    /// ShowAsWindow is hidden when the panel is a viewport, which also hides Modal through
+    /// ModalResolver.
+    /// </summary>
+    public class ShowAsWindowResolver : ResolverBase, IVisibleResolver
+    {
+        #region IVisibleResolver Members
+
+        public bool IsVisible(IPropertyBag properties)
+        {
+		// A nonzero comparison of UserMode with "1" always shows the setting.
+		if(CompareFromContext(properties, "UserMode", "1") != 0) 
+			return true;
+
+            Boolean viewport = properties.GetPropertyValue<Boolean>("Viewport");
+
+            // Visible exactly when the Boolean Viewport flag is false.
+            return !viewport;
+        }
+
+        /// <summary>
+        /// Specify the properties that this properties resolver must refresh when
+        /// its value changes.
+        /// </summary>
+        public string[] GetDependencies()
+        {
+            return new string[] { "Viewport" };
+        }
+
+        #endregion
+    }
+}

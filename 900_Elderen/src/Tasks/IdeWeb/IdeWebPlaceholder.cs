@@ -1,0 +1,12 @@
+namespace Elderen.Tasks.IdeWeb
+{
+	/// <summary>
+	/// Holds no state or behaviour; constructing it has no effect.
+	/// </summary>
+	public class IdeWebPlaceholder
+	{
+		public IdeWebPlaceholder()
+		{
+		}
+	}
+}

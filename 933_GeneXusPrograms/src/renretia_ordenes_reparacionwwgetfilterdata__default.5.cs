@@ -1,0 +1,1748 @@
+using System;
+using System.Text;
+using GeneXus.Application;
+using GeneXus.Builtin;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Reorg;
+using GeneXus.Search;
+using GeneXus.Security;
+using GeneXus.Utils;
+using GeneXus.Web.Security;
+namespace GeneXus.Programs {
+	public partial class renretia_ordenes_reparacionwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	{
+		/// <summary>
+		/// Builds the SELECT for the repair-order filter suggestions from three dynamic filter rows
+		/// plus the per-column filters, and returns the SQL text together with a flag array that
+		/// has one slot for every condition the method knows about.
+		/// </summary>
+		protected object[] conditional_P009E6(IGxContext context, string AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1 ,
+                                              short AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 ,
+                                              string AV232Renretia_ordenes_reparacionwwds_3_tbcountry1 ,
+                                              string AV233Renretia_ordenes_reparacionwwds_4_ccsgrupoid1 ,
+                                              string AV234Renretia_ordenes_reparacionwwds_5_or_codigodealer1 ,
+                                              int AV235Renretia_ordenes_reparacionwwds_6_or_codigotaller1 ,
+                                              string AV236Renretia_ordenes_reparacionwwds_7_or_codigomarca1 ,
+                                              string AV237Renretia_ordenes_reparacionwwds_8_or_codigomodelo1 ,
+                                              string AV238Renretia_ordenes_reparacionwwds_9_or_codigoversion1 ,
+                                              int AV239Renretia_ordenes_reparacionwwds_10_or_norden1 ,
+                                              int AV240Renretia_ordenes_reparacionwwds_11_or_ndocumentoventa1 ,
+                                              string AV241Renretia_ordenes_reparacionwwds_12_or_vin1 ,
+                                              string AV242Renretia_ordenes_reparacionwwds_13_or_tipoot1 ,
+                                              string AV243Renretia_ordenes_reparacionwwds_14_or_tipodocumento1 ,
+                                              string AV244Renretia_ordenes_reparacionwwds_15_or_rutcliente1 ,
+                                              string AV245Renretia_ordenes_reparacionwwds_16_or_autorizaciontdp1 ,
+                                              short AV246Renretia_ordenes_reparacionwwds_17_or_homologado1 ,
+                                              DateTime AV247Renretia_ordenes_reparacionwwds_18_or_fechaingreso1 ,
+                                              DateTime AV248Renretia_ordenes_reparacionwwds_19_or_fechaingreso_to1 ,
+                                              DateTime AV249Renretia_ordenes_reparacionwwds_20_or_fechadocumentoventa1 ,
+                                              DateTime AV250Renretia_ordenes_reparacionwwds_21_or_fechadocumentoventa_to1 ,
+                                              DateTime AV251Renretia_ordenes_reparacionwwds_22_or_cargafecha1 ,
+                                              DateTime AV252Renretia_ordenes_reparacionwwds_23_or_cargafecha_to1 ,
+                                              string AV253Renretia_ordenes_reparacionwwds_24_or_cargahora1 ,
+                                              bool AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 ,
+                                              string AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2 ,
+                                              short AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 ,
+                                              string AV257Renretia_ordenes_reparacionwwds_28_tbcountry2 ,
+                                              string AV258Renretia_ordenes_reparacionwwds_29_ccsgrupoid2 ,
+                                              string AV259Renretia_ordenes_reparacionwwds_30_or_codigodealer2 ,
+                                              int AV260Renretia_ordenes_reparacionwwds_31_or_codigotaller2 ,
+                                              string AV261Renretia_ordenes_reparacionwwds_32_or_codigomarca2 ,
+                                              string AV262Renretia_ordenes_reparacionwwds_33_or_codigomodelo2 ,
+                                              string AV263Renretia_ordenes_reparacionwwds_34_or_codigoversion2 ,
+                                              int AV264Renretia_ordenes_reparacionwwds_35_or_norden2 ,
+                                              int AV265Renretia_ordenes_reparacionwwds_36_or_ndocumentoventa2 ,
+                                              string AV266Renretia_ordenes_reparacionwwds_37_or_vin2 ,
+                                              string AV267Renretia_ordenes_reparacionwwds_38_or_tipoot2 ,
+                                              string AV268Renretia_ordenes_reparacionwwds_39_or_tipodocumento2 ,
+                                              string AV269Renretia_ordenes_reparacionwwds_40_or_rutcliente2 ,
+                                              string AV270Renretia_ordenes_reparacionwwds_41_or_autorizaciontdp2 ,
+                                              short AV271Renretia_ordenes_reparacionwwds_42_or_homologado2 ,
+                                              DateTime AV272Renretia_ordenes_reparacionwwds_43_or_fechaingreso2 ,
+                                              DateTime AV273Renretia_ordenes_reparacionwwds_44_or_fechaingreso_to2 ,
+                                              DateTime AV274Renretia_ordenes_reparacionwwds_45_or_fechadocumentoventa2 ,
+                                              DateTime AV275Renretia_ordenes_reparacionwwds_46_or_fechadocumentoventa_to2 ,
+                                              DateTime AV276Renretia_ordenes_reparacionwwds_47_or_cargafecha2 ,
+                                              DateTime AV277Renretia_ordenes_reparacionwwds_48_or_cargafecha_to2 ,
+                                              string AV278Renretia_ordenes_reparacionwwds_49_or_cargahora2 ,
+                                              bool AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 ,
+                                              string AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3 ,
+                                              short AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 ,
+                                              string AV282Renretia_ordenes_reparacionwwds_53_tbcountry3 ,
+                                              string AV283Renretia_ordenes_reparacionwwds_54_ccsgrupoid3 ,
+                                              string AV284Renretia_ordenes_reparacionwwds_55_or_codigodealer3 ,
+                                              int AV285Renretia_ordenes_reparacionwwds_56_or_codigotaller3 ,
+                                              string AV286Renretia_ordenes_reparacionwwds_57_or_codigomarca3 ,
+                                              string AV287Renretia_ordenes_reparacionwwds_58_or_codigomodelo3 ,
+                                              string AV288Renretia_ordenes_reparacionwwds_59_or_codigoversion3 ,
+                                              int AV289Renretia_ordenes_reparacionwwds_60_or_norden3 ,
+                                              int AV290Renretia_ordenes_reparacionwwds_61_or_ndocumentoventa3 ,
+                                              string AV291Renretia_ordenes_reparacionwwds_62_or_vin3 ,
+                                              string AV292Renretia_ordenes_reparacionwwds_63_or_tipoot3 ,
+                                              string AV293Renretia_ordenes_reparacionwwds_64_or_tipodocumento3 ,
+                                              string AV294Renretia_ordenes_reparacionwwds_65_or_rutcliente3 ,
+                                              string AV295Renretia_ordenes_reparacionwwds_66_or_autorizaciontdp3 ,
+                                              short AV296Renretia_ordenes_reparacionwwds_67_or_homologado3 ,
+                                              DateTime AV297Renretia_ordenes_reparacionwwds_68_or_fechaingreso3 ,
+                                              DateTime AV298Renretia_ordenes_reparacionwwds_69_or_fechaingreso_to3 ,
+                                              DateTime AV299Renretia_ordenes_reparacionwwds_70_or_fechadocumentoventa3 ,
+                                              DateTime AV300Renretia_ordenes_reparacionwwds_71_or_fechadocumentoventa_to3 ,
+                                              DateTime AV301Renretia_ordenes_reparacionwwds_72_or_cargafecha3 ,
+                                              DateTime AV302Renretia_ordenes_reparacionwwds_73_or_cargafecha_to3 ,
+                                              string AV303Renretia_ordenes_reparacionwwds_74_or_cargahora3 ,
+                                              string AV305Renretia_ordenes_reparacionwwds_76_tftbcountry_sel ,
+                                              string AV304Renretia_ordenes_reparacionwwds_75_tftbcountry ,
+                                              string AV307Renretia_ordenes_reparacionwwds_78_tfccsgrupoid_sel ,
+                                              string AV306Renretia_ordenes_reparacionwwds_77_tfccsgrupoid ,
+                                              string AV309Renretia_ordenes_reparacionwwds_80_tfor_codigodealer_sel ,
+                                              string AV308Renretia_ordenes_reparacionwwds_79_tfor_codigodealer ,
+                                              int AV310Renretia_ordenes_reparacionwwds_81_tfor_codigotaller ,
+                                              int AV311Renretia_ordenes_reparacionwwds_82_tfor_codigotaller_to ,
+                                              string AV313Renretia_ordenes_reparacionwwds_84_tfor_codigomarca_sel ,
+                                              string AV312Renretia_ordenes_reparacionwwds_83_tfor_codigomarca ,
+                                              string AV315Renretia_ordenes_reparacionwwds_86_tfor_codigomodelo_sel ,
+                                              string AV314Renretia_ordenes_reparacionwwds_85_tfor_codigomodelo ,
+                                              string AV317Renretia_ordenes_reparacionwwds_88_tfor_codigoversion_sel ,
+                                              string AV316Renretia_ordenes_reparacionwwds_87_tfor_codigoversion ,
+                                              int AV318Renretia_ordenes_reparacionwwds_89_tfor_norden ,
+                                              int AV319Renretia_ordenes_reparacionwwds_90_tfor_norden_to ,
+                                              int AV320Renretia_ordenes_reparacionwwds_91_tfor_ndocumentoventa ,
+                                              int AV321Renretia_ordenes_reparacionwwds_92_tfor_ndocumentoventa_to ,
+                                              string AV323Renretia_ordenes_reparacionwwds_94_tfor_vin_sel ,
+                                              string AV322Renretia_ordenes_reparacionwwds_93_tfor_vin ,
+                                              string AV325Renretia_ordenes_reparacionwwds_96_tfor_tipoot_sel ,
+                                              string AV324Renretia_ordenes_reparacionwwds_95_tfor_tipoot ,
+                                              string AV327Renretia_ordenes_reparacionwwds_98_tfor_tipodocumento_sel ,
+                                              string AV326Renretia_ordenes_reparacionwwds_97_tfor_tipodocumento ,
+                                              string AV329Renretia_ordenes_reparacionwwds_100_tfor_rutcliente_sel ,
+                                              string AV328Renretia_ordenes_reparacionwwds_99_tfor_rutcliente ,
+                                              string AV331Renretia_ordenes_reparacionwwds_102_tfor_autorizaciontdp_sel ,
+                                              string AV330Renretia_ordenes_reparacionwwds_101_tfor_autorizaciontdp ,
+                                              short AV332Renretia_ordenes_reparacionwwds_103_tfor_homologado ,
+                                              short AV333Renretia_ordenes_reparacionwwds_104_tfor_homologado_to ,
+                                              DateTime AV334Renretia_ordenes_reparacionwwds_105_tfor_fechaingreso ,
+                                              DateTime AV335Renretia_ordenes_reparacionwwds_106_tfor_fechaingreso_to ,
+                                              DateTime AV336Renretia_ordenes_reparacionwwds_107_tfor_fechadocumentoventa ,
+                                              DateTime AV337Renretia_ordenes_reparacionwwds_108_tfor_fechadocumentoventa_to ,
+                                              DateTime AV338Renretia_ordenes_reparacionwwds_109_tfor_cargafecha ,
+                                              DateTime AV339Renretia_ordenes_reparacionwwds_110_tfor_cargafecha_to ,
+                                              string AV341Renretia_ordenes_reparacionwwds_112_tfor_cargahora_sel ,
+                                              string AV340Renretia_ordenes_reparacionwwds_111_tfor_cargahora ,
+                                              string A1tbCountry ,
+                                              string A2VELRANEXGrupoID ,
+                                              string A517OR_CodigoDealer ,
+                                              int A361OR_CodigoTaller ,
+                                              string A518OR_CodigoMarca ,
+                                              string A520OR_CodigoModelo ,
+                                              string A367OR_CodigoVersion ,
+                                              int A360OR_NOrden ,
+                                              int A390OR_NDocumentoVenta ,
+                                              string A524OR_VIN ,
+                                              string A374OR_TipoOT ,
+                                              string A391OR_TipoDocumento ,
+                                              string A539OR_RutCliente ,
+                                              string A540OR_AutorizacionTDP ,
+                                              short A980OR_Homologado ,
+                                              DateTime A370OR_FechaIngreso ,
+                                              DateTime A392OR_FechaDocumentoVenta ,
+                                              DateTime A1187OR_CargaFecha ,
+                                              string A1188OR_CargaHora )
+		{
+			// Collects the WHERE conditions. Each condition that passes its test is appended
+			// through AddWhere, in the fixed order of the checks below.
+			StringBuilder sWhereString = new StringBuilder();
+			string scmdbuf;
+			// There is one slot per candidate condition, 191 in all (indexes 0 to 190). A slot is
+			// set to 1 when its condition is left out of the query and stays 0 when it is
+			// included. Adding, removing or reordering a check means renumbering the slots after
+			// it and resizing this array.
+			short[] GXv_int2 = new short[191];
+			// Result pair: element 0 is the SQL text and element 1 is the flag array.
+			Object[] GXv_Object3 = new Object[2];
+			// OR_CodigoModelo comes first because the query is ordered by it at the end. The
+			// column order here fixes the positions from which the row values are read.
+			scmdbuf = "SELECT [OR_CodigoModelo], [OR_CargaHora], [OR_CargaFecha], [OR_FechaDocumentoVenta], [OR_FechaIngreso], [OR_Homologado], [OR_AutorizacionTDP], [OR_RutCliente], [OR_TipoDocumento], [OR_TipoOT], [OR_VIN], [OR_NDocumentoVenta], [OR_NOrden], [OR_CodigoVersion], [OR_CodigoMarca], [OR_CodigoTaller], [OR_CodigoDealer], [VELRANEXGrupoID], [tbCountry] FROM [RENRETIA_ORDENES_REPARACION]";
+			// Dynamic filter row 1 has no enabled flag, so it is always evaluated. Only its
+			// selector, its operator and a non-blank value decide whether a condition is added. A
+			// value made only of trailing spaces counts as blank.
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "TBCOUNTRY") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV232Renretia_ordenes_reparacionwwds_3_tbcountry1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([tbCountry] like @lV232Renretia_ordenes_reparacionwwds_3_tbcountry1)");
+			}
+			else
+			{
+				GXv_int2[0] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "TBCOUNTRY") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV232Renretia_ordenes_reparacionwwds_3_tbcountry1)) > 0 ) )
+			{
+				// Operator 1 on text columns puts a leading '%' in front of the parameter, so the
+				// match can fall anywhere before the given text. With operator 0 the pattern
+				// depends only on the parameter value itself.
+				AddWhere(sWhereString, "([tbCountry] like '%' + @lV232Renretia_ordenes_reparacionwwds_3_tbcountry1)");
+			}
+			else
+			{
+				GXv_int2[1] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "CCSGRUPOID") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV233Renretia_ordenes_reparacionwwds_4_ccsgrupoid1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([VELRANEXGrupoID] like @lV233Renretia_ordenes_reparacionwwds_4_ccsgrupoid1)");
+			}
+			else
+			{
+				GXv_int2[2] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "CCSGRUPOID") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV233Renretia_ordenes_reparacionwwds_4_ccsgrupoid1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([VELRANEXGrupoID] like '%' + @lV233Renretia_ordenes_reparacionwwds_4_ccsgrupoid1)");
+			}
+			else
+			{
+				GXv_int2[3] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGODEALER") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV234Renretia_ordenes_reparacionwwds_5_or_codigodealer1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoDealer] like @lV234Renretia_ordenes_reparacionwwds_5_or_codigodealer1)");
+			}
+			else
+			{
+				GXv_int2[4] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGODEALER") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV234Renretia_ordenes_reparacionwwds_5_or_codigodealer1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoDealer] like '%' + @lV234Renretia_ordenes_reparacionwwds_5_or_codigodealer1)");
+			}
+			else
+			{
+				GXv_int2[5] = 1;
+			}
+			// Numeric filters treat 0 as "not set". Because of this, the user can never filter for
+			// a value of exactly zero. Operators 0, 1 and 2 map to <, = and >.
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGOTALLER") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV235Renretia_ordenes_reparacionwwds_6_or_codigotaller1) ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] < @AV235Renretia_ordenes_reparacionwwds_6_or_codigotaller1)");
+			}
+			else
+			{
+				GXv_int2[6] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGOTALLER") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV235Renretia_ordenes_reparacionwwds_6_or_codigotaller1) ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] = @AV235Renretia_ordenes_reparacionwwds_6_or_codigotaller1)");
+			}
+			else
+			{
+				GXv_int2[7] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGOTALLER") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV235Renretia_ordenes_reparacionwwds_6_or_codigotaller1) ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] > @AV235Renretia_ordenes_reparacionwwds_6_or_codigotaller1)");
+			}
+			else
+			{
+				GXv_int2[8] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGOMARCA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV236Renretia_ordenes_reparacionwwds_7_or_codigomarca1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoMarca] like @lV236Renretia_ordenes_reparacionwwds_7_or_codigomarca1)");
+			}
+			else
+			{
+				GXv_int2[9] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGOMARCA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV236Renretia_ordenes_reparacionwwds_7_or_codigomarca1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoMarca] like '%' + @lV236Renretia_ordenes_reparacionwwds_7_or_codigomarca1)");
+			}
+			else
+			{
+				GXv_int2[10] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGOMODELO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV237Renretia_ordenes_reparacionwwds_8_or_codigomodelo1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoModelo] like @lV237Renretia_ordenes_reparacionwwds_8_or_codigomodelo1)");
+			}
+			else
+			{
+				GXv_int2[11] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGOMODELO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV237Renretia_ordenes_reparacionwwds_8_or_codigomodelo1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoModelo] like '%' + @lV237Renretia_ordenes_reparacionwwds_8_or_codigomodelo1)");
+			}
+			else
+			{
+				GXv_int2[12] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGOVERSION") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV238Renretia_ordenes_reparacionwwds_9_or_codigoversion1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoVersion] like @lV238Renretia_ordenes_reparacionwwds_9_or_codigoversion1)");
+			}
+			else
+			{
+				GXv_int2[13] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CODIGOVERSION") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV238Renretia_ordenes_reparacionwwds_9_or_codigoversion1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoVersion] like '%' + @lV238Renretia_ordenes_reparacionwwds_9_or_codigoversion1)");
+			}
+			else
+			{
+				GXv_int2[14] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_NORDEN") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV239Renretia_ordenes_reparacionwwds_10_or_norden1) ) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] < @AV239Renretia_ordenes_reparacionwwds_10_or_norden1)");
+			}
+			else
+			{
+				GXv_int2[15] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_NORDEN") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV239Renretia_ordenes_reparacionwwds_10_or_norden1) ) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] = @AV239Renretia_ordenes_reparacionwwds_10_or_norden1)");
+			}
+			else
+			{
+				GXv_int2[16] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_NORDEN") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV239Renretia_ordenes_reparacionwwds_10_or_norden1) ) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] > @AV239Renretia_ordenes_reparacionwwds_10_or_norden1)");
+			}
+			else
+			{
+				GXv_int2[17] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_NDOCUMENTOVENTA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV240Renretia_ordenes_reparacionwwds_11_or_ndocumentoventa1) ) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] < @AV240Renretia_ordenes_reparacionwwds_11_or_ndocumentoventa1)");
+			}
+			else
+			{
+				GXv_int2[18] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_NDOCUMENTOVENTA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV240Renretia_ordenes_reparacionwwds_11_or_ndocumentoventa1) ) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] = @AV240Renretia_ordenes_reparacionwwds_11_or_ndocumentoventa1)");
+			}
+			else
+			{
+				GXv_int2[19] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_NDOCUMENTOVENTA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV240Renretia_ordenes_reparacionwwds_11_or_ndocumentoventa1) ) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] > @AV240Renretia_ordenes_reparacionwwds_11_or_ndocumentoventa1)");
+			}
+			else
+			{
+				GXv_int2[20] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_VIN") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV241Renretia_ordenes_reparacionwwds_12_or_vin1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_VIN] like @lV241Renretia_ordenes_reparacionwwds_12_or_vin1)");
+			}
+			else
+			{
+				GXv_int2[21] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_VIN") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV241Renretia_ordenes_reparacionwwds_12_or_vin1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_VIN] like '%' + @lV241Renretia_ordenes_reparacionwwds_12_or_vin1)");
+			}
+			else
+			{
+				GXv_int2[22] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_TIPOOT") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV242Renretia_ordenes_reparacionwwds_13_or_tipoot1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoOT] like @lV242Renretia_ordenes_reparacionwwds_13_or_tipoot1)");
+			}
+			else
+			{
+				GXv_int2[23] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_TIPOOT") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV242Renretia_ordenes_reparacionwwds_13_or_tipoot1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoOT] like '%' + @lV242Renretia_ordenes_reparacionwwds_13_or_tipoot1)");
+			}
+			else
+			{
+				GXv_int2[24] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_TIPODOCUMENTO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV243Renretia_ordenes_reparacionwwds_14_or_tipodocumento1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoDocumento] like @lV243Renretia_ordenes_reparacionwwds_14_or_tipodocumento1)");
+			}
+			else
+			{
+				GXv_int2[25] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_TIPODOCUMENTO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV243Renretia_ordenes_reparacionwwds_14_or_tipodocumento1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoDocumento] like '%' + @lV243Renretia_ordenes_reparacionwwds_14_or_tipodocumento1)");
+			}
+			else
+			{
+				GXv_int2[26] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_RUTCLIENTE") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV244Renretia_ordenes_reparacionwwds_15_or_rutcliente1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_RutCliente] like @lV244Renretia_ordenes_reparacionwwds_15_or_rutcliente1)");
+			}
+			else
+			{
+				GXv_int2[27] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_RUTCLIENTE") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV244Renretia_ordenes_reparacionwwds_15_or_rutcliente1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_RutCliente] like '%' + @lV244Renretia_ordenes_reparacionwwds_15_or_rutcliente1)");
+			}
+			else
+			{
+				GXv_int2[28] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_AUTORIZACIONTDP") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV245Renretia_ordenes_reparacionwwds_16_or_autorizaciontdp1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_AutorizacionTDP] like @lV245Renretia_ordenes_reparacionwwds_16_or_autorizaciontdp1)");
+			}
+			else
+			{
+				GXv_int2[29] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_AUTORIZACIONTDP") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV245Renretia_ordenes_reparacionwwds_16_or_autorizaciontdp1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_AutorizacionTDP] like '%' + @lV245Renretia_ordenes_reparacionwwds_16_or_autorizaciontdp1)");
+			}
+			else
+			{
+				GXv_int2[30] = 1;
+			}
+			// OR_Homologado follows the numeric rule: a value of 0 means "not set", so rows with 0
+			// cannot be selected through this filter.
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_HOMOLOGADO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV246Renretia_ordenes_reparacionwwds_17_or_homologado1) ) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] < @AV246Renretia_ordenes_reparacionwwds_17_or_homologado1)");
+			}
+			else
+			{
+				GXv_int2[31] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_HOMOLOGADO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV246Renretia_ordenes_reparacionwwds_17_or_homologado1) ) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] = @AV246Renretia_ordenes_reparacionwwds_17_or_homologado1)");
+			}
+			else
+			{
+				GXv_int2[32] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_HOMOLOGADO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV246Renretia_ordenes_reparacionwwds_17_or_homologado1) ) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] > @AV246Renretia_ordenes_reparacionwwds_17_or_homologado1)");
+			}
+			else
+			{
+				GXv_int2[33] = 1;
+			}
+			// Date filters treat DateTime.MinValue as "not set". Operators 0, 1 and 2 map to <, =
+			// and >.
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHAINGRESO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV247Renretia_ordenes_reparacionwwds_18_or_fechaingreso1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] < @AV247Renretia_ordenes_reparacionwwds_18_or_fechaingreso1)");
+			}
+			else
+			{
+				GXv_int2[34] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHAINGRESO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV247Renretia_ordenes_reparacionwwds_18_or_fechaingreso1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] = @AV247Renretia_ordenes_reparacionwwds_18_or_fechaingreso1)");
+			}
+			else
+			{
+				GXv_int2[35] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHAINGRESO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV247Renretia_ordenes_reparacionwwds_18_or_fechaingreso1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] > @AV247Renretia_ordenes_reparacionwwds_18_or_fechaingreso1)");
+			}
+			else
+			{
+				GXv_int2[36] = 1;
+			}
+			// Operator 3 is a range. Its lower bound comes from the main date and its upper bound
+			// from the _to date, and each side is added only if that date is set. With only the
+			// from date set, the range is open-ended upward.
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHAINGRESO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV247Renretia_ordenes_reparacionwwds_18_or_fechaingreso1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] >= @AV247Renretia_ordenes_reparacionwwds_18_or_fechaingreso1)");
+			}
+			else
+			{
+				GXv_int2[37] = 1;
+			}
+			// This is the upper end of the operator 3 range. It is checked independently of the
+			// lower end, so setting only the _to date gives an "on or before" filter.
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHAINGRESO") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV248Renretia_ordenes_reparacionwwds_19_or_fechaingreso_to1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] <= @AV248Renretia_ordenes_reparacionwwds_19_or_fechaingreso_to1)");
+			}
+			else
+			{
+				GXv_int2[38] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV249Renretia_ordenes_reparacionwwds_20_or_fechadocumentoventa1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] < @AV249Renretia_ordenes_reparacionwwds_20_or_fechadocumentoventa1)");
+			}
+			else
+			{
+				GXv_int2[39] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV249Renretia_ordenes_reparacionwwds_20_or_fechadocumentoventa1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] = @AV249Renretia_ordenes_reparacionwwds_20_or_fechadocumentoventa1)");
+			}
+			else
+			{
+				GXv_int2[40] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV249Renretia_ordenes_reparacionwwds_20_or_fechadocumentoventa1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] > @AV249Renretia_ordenes_reparacionwwds_20_or_fechadocumentoventa1)");
+			}
+			else
+			{
+				GXv_int2[41] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV249Renretia_ordenes_reparacionwwds_20_or_fechadocumentoventa1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] >= @AV249Renretia_ordenes_reparacionwwds_20_or_fechadocumentoventa1)");
+			}
+			else
+			{
+				GXv_int2[42] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV250Renretia_ordenes_reparacionwwds_21_or_fechadocumentoventa_to1) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] <= @AV250Renretia_ordenes_reparacionwwds_21_or_fechadocumentoventa_to1)");
+			}
+			else
+			{
+				GXv_int2[43] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CARGAFECHA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV251Renretia_ordenes_reparacionwwds_22_or_cargafecha1) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] < @AV251Renretia_ordenes_reparacionwwds_22_or_cargafecha1)");
+			}
+			else
+			{
+				GXv_int2[44] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CARGAFECHA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV251Renretia_ordenes_reparacionwwds_22_or_cargafecha1) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] = @AV251Renretia_ordenes_reparacionwwds_22_or_cargafecha1)");
+			}
+			else
+			{
+				GXv_int2[45] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CARGAFECHA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV251Renretia_ordenes_reparacionwwds_22_or_cargafecha1) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] > @AV251Renretia_ordenes_reparacionwwds_22_or_cargafecha1)");
+			}
+			else
+			{
+				GXv_int2[46] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CARGAFECHA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV251Renretia_ordenes_reparacionwwds_22_or_cargafecha1) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] >= @AV251Renretia_ordenes_reparacionwwds_22_or_cargafecha1)");
+			}
+			else
+			{
+				GXv_int2[47] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CARGAFECHA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV252Renretia_ordenes_reparacionwwds_23_or_cargafecha_to1) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] <= @AV252Renretia_ordenes_reparacionwwds_23_or_cargafecha_to1)");
+			}
+			else
+			{
+				GXv_int2[48] = 1;
+			}
+			// Load time is filtered as text with LIKE, not as a time value, so matching follows
+			// the string form stored in OR_CargaHora.
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CARGAHORA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV253Renretia_ordenes_reparacionwwds_24_or_cargahora1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaHora] like @lV253Renretia_ordenes_reparacionwwds_24_or_cargahora1)");
+			}
+			else
+			{
+				GXv_int2[49] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1, "OR_CARGAHORA") == 0 ) && ( AV231Renretia_ordenes_reparacionwwds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV253Renretia_ordenes_reparacionwwds_24_or_cargahora1)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaHora] like '%' + @lV253Renretia_ordenes_reparacionwwds_24_or_cargahora1)");
+			}
+			else
+			{
+				GXv_int2[50] = 1;
+			}
+			// Row 2 is applied only when its enabled flag is true. When it is false, all of its
+			// slots (51 to 101) are flagged as left out, whatever the selector holds.
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "TBCOUNTRY") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV257Renretia_ordenes_reparacionwwds_28_tbcountry2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([tbCountry] like @lV257Renretia_ordenes_reparacionwwds_28_tbcountry2)");
+			}
+			else
+			{
+				GXv_int2[51] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "TBCOUNTRY") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV257Renretia_ordenes_reparacionwwds_28_tbcountry2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([tbCountry] like '%' + @lV257Renretia_ordenes_reparacionwwds_28_tbcountry2)");
+			}
+			else
+			{
+				GXv_int2[52] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "CCSGRUPOID") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV258Renretia_ordenes_reparacionwwds_29_ccsgrupoid2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([VELRANEXGrupoID] like @lV258Renretia_ordenes_reparacionwwds_29_ccsgrupoid2)");
+			}
+			else
+			{
+				GXv_int2[53] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "CCSGRUPOID") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV258Renretia_ordenes_reparacionwwds_29_ccsgrupoid2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([VELRANEXGrupoID] like '%' + @lV258Renretia_ordenes_reparacionwwds_29_ccsgrupoid2)");
+			}
+			else
+			{
+				GXv_int2[54] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGODEALER") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV259Renretia_ordenes_reparacionwwds_30_or_codigodealer2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoDealer] like @lV259Renretia_ordenes_reparacionwwds_30_or_codigodealer2)");
+			}
+			else
+			{
+				GXv_int2[55] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGODEALER") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV259Renretia_ordenes_reparacionwwds_30_or_codigodealer2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoDealer] like '%' + @lV259Renretia_ordenes_reparacionwwds_30_or_codigodealer2)");
+			}
+			else
+			{
+				GXv_int2[56] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGOTALLER") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV260Renretia_ordenes_reparacionwwds_31_or_codigotaller2) ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] < @AV260Renretia_ordenes_reparacionwwds_31_or_codigotaller2)");
+			}
+			else
+			{
+				GXv_int2[57] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGOTALLER") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV260Renretia_ordenes_reparacionwwds_31_or_codigotaller2) ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] = @AV260Renretia_ordenes_reparacionwwds_31_or_codigotaller2)");
+			}
+			else
+			{
+				GXv_int2[58] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGOTALLER") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV260Renretia_ordenes_reparacionwwds_31_or_codigotaller2) ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] > @AV260Renretia_ordenes_reparacionwwds_31_or_codigotaller2)");
+			}
+			else
+			{
+				GXv_int2[59] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGOMARCA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV261Renretia_ordenes_reparacionwwds_32_or_codigomarca2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoMarca] like @lV261Renretia_ordenes_reparacionwwds_32_or_codigomarca2)");
+			}
+			else
+			{
+				GXv_int2[60] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGOMARCA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV261Renretia_ordenes_reparacionwwds_32_or_codigomarca2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoMarca] like '%' + @lV261Renretia_ordenes_reparacionwwds_32_or_codigomarca2)");
+			}
+			else
+			{
+				GXv_int2[61] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGOMODELO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV262Renretia_ordenes_reparacionwwds_33_or_codigomodelo2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoModelo] like @lV262Renretia_ordenes_reparacionwwds_33_or_codigomodelo2)");
+			}
+			else
+			{
+				GXv_int2[62] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGOMODELO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV262Renretia_ordenes_reparacionwwds_33_or_codigomodelo2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoModelo] like '%' + @lV262Renretia_ordenes_reparacionwwds_33_or_codigomodelo2)");
+			}
+			else
+			{
+				GXv_int2[63] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGOVERSION") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV263Renretia_ordenes_reparacionwwds_34_or_codigoversion2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoVersion] like @lV263Renretia_ordenes_reparacionwwds_34_or_codigoversion2)");
+			}
+			else
+			{
+				GXv_int2[64] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CODIGOVERSION") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV263Renretia_ordenes_reparacionwwds_34_or_codigoversion2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoVersion] like '%' + @lV263Renretia_ordenes_reparacionwwds_34_or_codigoversion2)");
+			}
+			else
+			{
+				GXv_int2[65] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_NORDEN") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV264Renretia_ordenes_reparacionwwds_35_or_norden2) ) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] < @AV264Renretia_ordenes_reparacionwwds_35_or_norden2)");
+			}
+			else
+			{
+				GXv_int2[66] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_NORDEN") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV264Renretia_ordenes_reparacionwwds_35_or_norden2) ) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] = @AV264Renretia_ordenes_reparacionwwds_35_or_norden2)");
+			}
+			else
+			{
+				GXv_int2[67] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_NORDEN") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV264Renretia_ordenes_reparacionwwds_35_or_norden2) ) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] > @AV264Renretia_ordenes_reparacionwwds_35_or_norden2)");
+			}
+			else
+			{
+				GXv_int2[68] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_NDOCUMENTOVENTA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV265Renretia_ordenes_reparacionwwds_36_or_ndocumentoventa2) ) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] < @AV265Renretia_ordenes_reparacionwwds_36_or_ndocumentoventa2)");
+			}
+			else
+			{
+				GXv_int2[69] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_NDOCUMENTOVENTA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV265Renretia_ordenes_reparacionwwds_36_or_ndocumentoventa2) ) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] = @AV265Renretia_ordenes_reparacionwwds_36_or_ndocumentoventa2)");
+			}
+			else
+			{
+				GXv_int2[70] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_NDOCUMENTOVENTA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV265Renretia_ordenes_reparacionwwds_36_or_ndocumentoventa2) ) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] > @AV265Renretia_ordenes_reparacionwwds_36_or_ndocumentoventa2)");
+			}
+			else
+			{
+				GXv_int2[71] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_VIN") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV266Renretia_ordenes_reparacionwwds_37_or_vin2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_VIN] like @lV266Renretia_ordenes_reparacionwwds_37_or_vin2)");
+			}
+			else
+			{
+				GXv_int2[72] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_VIN") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV266Renretia_ordenes_reparacionwwds_37_or_vin2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_VIN] like '%' + @lV266Renretia_ordenes_reparacionwwds_37_or_vin2)");
+			}
+			else
+			{
+				GXv_int2[73] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_TIPOOT") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV267Renretia_ordenes_reparacionwwds_38_or_tipoot2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoOT] like @lV267Renretia_ordenes_reparacionwwds_38_or_tipoot2)");
+			}
+			else
+			{
+				GXv_int2[74] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_TIPOOT") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV267Renretia_ordenes_reparacionwwds_38_or_tipoot2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoOT] like '%' + @lV267Renretia_ordenes_reparacionwwds_38_or_tipoot2)");
+			}
+			else
+			{
+				GXv_int2[75] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_TIPODOCUMENTO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV268Renretia_ordenes_reparacionwwds_39_or_tipodocumento2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoDocumento] like @lV268Renretia_ordenes_reparacionwwds_39_or_tipodocumento2)");
+			}
+			else
+			{
+				GXv_int2[76] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_TIPODOCUMENTO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV268Renretia_ordenes_reparacionwwds_39_or_tipodocumento2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoDocumento] like '%' + @lV268Renretia_ordenes_reparacionwwds_39_or_tipodocumento2)");
+			}
+			else
+			{
+				GXv_int2[77] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_RUTCLIENTE") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV269Renretia_ordenes_reparacionwwds_40_or_rutcliente2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_RutCliente] like @lV269Renretia_ordenes_reparacionwwds_40_or_rutcliente2)");
+			}
+			else
+			{
+				GXv_int2[78] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_RUTCLIENTE") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV269Renretia_ordenes_reparacionwwds_40_or_rutcliente2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_RutCliente] like '%' + @lV269Renretia_ordenes_reparacionwwds_40_or_rutcliente2)");
+			}
+			else
+			{
+				GXv_int2[79] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_AUTORIZACIONTDP") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV270Renretia_ordenes_reparacionwwds_41_or_autorizaciontdp2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_AutorizacionTDP] like @lV270Renretia_ordenes_reparacionwwds_41_or_autorizaciontdp2)");
+			}
+			else
+			{
+				GXv_int2[80] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_AUTORIZACIONTDP") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV270Renretia_ordenes_reparacionwwds_41_or_autorizaciontdp2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_AutorizacionTDP] like '%' + @lV270Renretia_ordenes_reparacionwwds_41_or_autorizaciontdp2)");
+			}
+			else
+			{
+				GXv_int2[81] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_HOMOLOGADO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV271Renretia_ordenes_reparacionwwds_42_or_homologado2) ) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] < @AV271Renretia_ordenes_reparacionwwds_42_or_homologado2)");
+			}
+			else
+			{
+				GXv_int2[82] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_HOMOLOGADO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV271Renretia_ordenes_reparacionwwds_42_or_homologado2) ) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] = @AV271Renretia_ordenes_reparacionwwds_42_or_homologado2)");
+			}
+			else
+			{
+				GXv_int2[83] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_HOMOLOGADO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV271Renretia_ordenes_reparacionwwds_42_or_homologado2) ) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] > @AV271Renretia_ordenes_reparacionwwds_42_or_homologado2)");
+			}
+			else
+			{
+				GXv_int2[84] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHAINGRESO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV272Renretia_ordenes_reparacionwwds_43_or_fechaingreso2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] < @AV272Renretia_ordenes_reparacionwwds_43_or_fechaingreso2)");
+			}
+			else
+			{
+				GXv_int2[85] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHAINGRESO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV272Renretia_ordenes_reparacionwwds_43_or_fechaingreso2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] = @AV272Renretia_ordenes_reparacionwwds_43_or_fechaingreso2)");
+			}
+			else
+			{
+				GXv_int2[86] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHAINGRESO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV272Renretia_ordenes_reparacionwwds_43_or_fechaingreso2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] > @AV272Renretia_ordenes_reparacionwwds_43_or_fechaingreso2)");
+			}
+			else
+			{
+				GXv_int2[87] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHAINGRESO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV272Renretia_ordenes_reparacionwwds_43_or_fechaingreso2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] >= @AV272Renretia_ordenes_reparacionwwds_43_or_fechaingreso2)");
+			}
+			else
+			{
+				GXv_int2[88] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHAINGRESO") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV273Renretia_ordenes_reparacionwwds_44_or_fechaingreso_to2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] <= @AV273Renretia_ordenes_reparacionwwds_44_or_fechaingreso_to2)");
+			}
+			else
+			{
+				GXv_int2[89] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV274Renretia_ordenes_reparacionwwds_45_or_fechadocumentoventa2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] < @AV274Renretia_ordenes_reparacionwwds_45_or_fechadocumentoventa2)");
+			}
+			else
+			{
+				GXv_int2[90] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV274Renretia_ordenes_reparacionwwds_45_or_fechadocumentoventa2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] = @AV274Renretia_ordenes_reparacionwwds_45_or_fechadocumentoventa2)");
+			}
+			else
+			{
+				GXv_int2[91] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV274Renretia_ordenes_reparacionwwds_45_or_fechadocumentoventa2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] > @AV274Renretia_ordenes_reparacionwwds_45_or_fechadocumentoventa2)");
+			}
+			else
+			{
+				GXv_int2[92] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV274Renretia_ordenes_reparacionwwds_45_or_fechadocumentoventa2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] >= @AV274Renretia_ordenes_reparacionwwds_45_or_fechadocumentoventa2)");
+			}
+			else
+			{
+				GXv_int2[93] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV275Renretia_ordenes_reparacionwwds_46_or_fechadocumentoventa_to2) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] <= @AV275Renretia_ordenes_reparacionwwds_46_or_fechadocumentoventa_to2)");
+			}
+			else
+			{
+				GXv_int2[94] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CARGAFECHA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV276Renretia_ordenes_reparacionwwds_47_or_cargafecha2) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] < @AV276Renretia_ordenes_reparacionwwds_47_or_cargafecha2)");
+			}
+			else
+			{
+				GXv_int2[95] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CARGAFECHA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV276Renretia_ordenes_reparacionwwds_47_or_cargafecha2) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] = @AV276Renretia_ordenes_reparacionwwds_47_or_cargafecha2)");
+			}
+			else
+			{
+				GXv_int2[96] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CARGAFECHA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV276Renretia_ordenes_reparacionwwds_47_or_cargafecha2) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] > @AV276Renretia_ordenes_reparacionwwds_47_or_cargafecha2)");
+			}
+			else
+			{
+				GXv_int2[97] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CARGAFECHA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV276Renretia_ordenes_reparacionwwds_47_or_cargafecha2) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] >= @AV276Renretia_ordenes_reparacionwwds_47_or_cargafecha2)");
+			}
+			else
+			{
+				GXv_int2[98] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CARGAFECHA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV277Renretia_ordenes_reparacionwwds_48_or_cargafecha_to2) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] <= @AV277Renretia_ordenes_reparacionwwds_48_or_cargafecha_to2)");
+			}
+			else
+			{
+				GXv_int2[99] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CARGAHORA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV278Renretia_ordenes_reparacionwwds_49_or_cargahora2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaHora] like @lV278Renretia_ordenes_reparacionwwds_49_or_cargahora2)");
+			}
+			else
+			{
+				GXv_int2[100] = 1;
+			}
+			if ( AV254Renretia_ordenes_reparacionwwds_25_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV255Renretia_ordenes_reparacionwwds_26_dynamicfiltersselector2, "OR_CARGAHORA") == 0 ) && ( AV256Renretia_ordenes_reparacionwwds_27_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV278Renretia_ordenes_reparacionwwds_49_or_cargahora2)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaHora] like '%' + @lV278Renretia_ordenes_reparacionwwds_49_or_cargahora2)");
+			}
+			else
+			{
+				GXv_int2[101] = 1;
+			}
+			// Row 3 works like row 2 but has its own enabled flag and uses slots 102 to 152. All
+			// three rows are combined with the same conjunction, so choosing the same column twice
+			// narrows the result further.
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "TBCOUNTRY") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV282Renretia_ordenes_reparacionwwds_53_tbcountry3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([tbCountry] like @lV282Renretia_ordenes_reparacionwwds_53_tbcountry3)");
+			}
+			else
+			{
+				GXv_int2[102] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "TBCOUNTRY") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV282Renretia_ordenes_reparacionwwds_53_tbcountry3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([tbCountry] like '%' + @lV282Renretia_ordenes_reparacionwwds_53_tbcountry3)");
+			}
+			else
+			{
+				GXv_int2[103] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "CCSGRUPOID") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV283Renretia_ordenes_reparacionwwds_54_ccsgrupoid3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([VELRANEXGrupoID] like @lV283Renretia_ordenes_reparacionwwds_54_ccsgrupoid3)");
+			}
+			else
+			{
+				GXv_int2[104] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "CCSGRUPOID") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV283Renretia_ordenes_reparacionwwds_54_ccsgrupoid3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([VELRANEXGrupoID] like '%' + @lV283Renretia_ordenes_reparacionwwds_54_ccsgrupoid3)");
+			}
+			else
+			{
+				GXv_int2[105] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGODEALER") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV284Renretia_ordenes_reparacionwwds_55_or_codigodealer3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoDealer] like @lV284Renretia_ordenes_reparacionwwds_55_or_codigodealer3)");
+			}
+			else
+			{
+				GXv_int2[106] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGODEALER") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV284Renretia_ordenes_reparacionwwds_55_or_codigodealer3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoDealer] like '%' + @lV284Renretia_ordenes_reparacionwwds_55_or_codigodealer3)");
+			}
+			else
+			{
+				GXv_int2[107] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGOTALLER") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV285Renretia_ordenes_reparacionwwds_56_or_codigotaller3) ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] < @AV285Renretia_ordenes_reparacionwwds_56_or_codigotaller3)");
+			}
+			else
+			{
+				GXv_int2[108] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGOTALLER") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV285Renretia_ordenes_reparacionwwds_56_or_codigotaller3) ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] = @AV285Renretia_ordenes_reparacionwwds_56_or_codigotaller3)");
+			}
+			else
+			{
+				GXv_int2[109] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGOTALLER") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV285Renretia_ordenes_reparacionwwds_56_or_codigotaller3) ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] > @AV285Renretia_ordenes_reparacionwwds_56_or_codigotaller3)");
+			}
+			else
+			{
+				GXv_int2[110] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGOMARCA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV286Renretia_ordenes_reparacionwwds_57_or_codigomarca3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoMarca] like @lV286Renretia_ordenes_reparacionwwds_57_or_codigomarca3)");
+			}
+			else
+			{
+				GXv_int2[111] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGOMARCA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV286Renretia_ordenes_reparacionwwds_57_or_codigomarca3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoMarca] like '%' + @lV286Renretia_ordenes_reparacionwwds_57_or_codigomarca3)");
+			}
+			else
+			{
+				GXv_int2[112] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGOMODELO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV287Renretia_ordenes_reparacionwwds_58_or_codigomodelo3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoModelo] like @lV287Renretia_ordenes_reparacionwwds_58_or_codigomodelo3)");
+			}
+			else
+			{
+				GXv_int2[113] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGOMODELO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV287Renretia_ordenes_reparacionwwds_58_or_codigomodelo3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoModelo] like '%' + @lV287Renretia_ordenes_reparacionwwds_58_or_codigomodelo3)");
+			}
+			else
+			{
+				GXv_int2[114] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGOVERSION") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV288Renretia_ordenes_reparacionwwds_59_or_codigoversion3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoVersion] like @lV288Renretia_ordenes_reparacionwwds_59_or_codigoversion3)");
+			}
+			else
+			{
+				GXv_int2[115] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CODIGOVERSION") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV288Renretia_ordenes_reparacionwwds_59_or_codigoversion3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoVersion] like '%' + @lV288Renretia_ordenes_reparacionwwds_59_or_codigoversion3)");
+			}
+			else
+			{
+				GXv_int2[116] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_NORDEN") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV289Renretia_ordenes_reparacionwwds_60_or_norden3) ) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] < @AV289Renretia_ordenes_reparacionwwds_60_or_norden3)");
+			}
+			else
+			{
+				GXv_int2[117] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_NORDEN") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV289Renretia_ordenes_reparacionwwds_60_or_norden3) ) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] = @AV289Renretia_ordenes_reparacionwwds_60_or_norden3)");
+			}
+			else
+			{
+				GXv_int2[118] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_NORDEN") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV289Renretia_ordenes_reparacionwwds_60_or_norden3) ) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] > @AV289Renretia_ordenes_reparacionwwds_60_or_norden3)");
+			}
+			else
+			{
+				GXv_int2[119] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_NDOCUMENTOVENTA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV290Renretia_ordenes_reparacionwwds_61_or_ndocumentoventa3) ) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] < @AV290Renretia_ordenes_reparacionwwds_61_or_ndocumentoventa3)");
+			}
+			else
+			{
+				GXv_int2[120] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_NDOCUMENTOVENTA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV290Renretia_ordenes_reparacionwwds_61_or_ndocumentoventa3) ) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] = @AV290Renretia_ordenes_reparacionwwds_61_or_ndocumentoventa3)");
+			}
+			else
+			{
+				GXv_int2[121] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_NDOCUMENTOVENTA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV290Renretia_ordenes_reparacionwwds_61_or_ndocumentoventa3) ) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] > @AV290Renretia_ordenes_reparacionwwds_61_or_ndocumentoventa3)");
+			}
+			else
+			{
+				GXv_int2[122] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_VIN") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV291Renretia_ordenes_reparacionwwds_62_or_vin3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_VIN] like @lV291Renretia_ordenes_reparacionwwds_62_or_vin3)");
+			}
+			else
+			{
+				GXv_int2[123] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_VIN") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV291Renretia_ordenes_reparacionwwds_62_or_vin3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_VIN] like '%' + @lV291Renretia_ordenes_reparacionwwds_62_or_vin3)");
+			}
+			else
+			{
+				GXv_int2[124] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_TIPOOT") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV292Renretia_ordenes_reparacionwwds_63_or_tipoot3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoOT] like @lV292Renretia_ordenes_reparacionwwds_63_or_tipoot3)");
+			}
+			else
+			{
+				GXv_int2[125] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_TIPOOT") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV292Renretia_ordenes_reparacionwwds_63_or_tipoot3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoOT] like '%' + @lV292Renretia_ordenes_reparacionwwds_63_or_tipoot3)");
+			}
+			else
+			{
+				GXv_int2[126] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_TIPODOCUMENTO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV293Renretia_ordenes_reparacionwwds_64_or_tipodocumento3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoDocumento] like @lV293Renretia_ordenes_reparacionwwds_64_or_tipodocumento3)");
+			}
+			else
+			{
+				GXv_int2[127] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_TIPODOCUMENTO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV293Renretia_ordenes_reparacionwwds_64_or_tipodocumento3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoDocumento] like '%' + @lV293Renretia_ordenes_reparacionwwds_64_or_tipodocumento3)");
+			}
+			else
+			{
+				GXv_int2[128] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_RUTCLIENTE") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV294Renretia_ordenes_reparacionwwds_65_or_rutcliente3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_RutCliente] like @lV294Renretia_ordenes_reparacionwwds_65_or_rutcliente3)");
+			}
+			else
+			{
+				GXv_int2[129] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_RUTCLIENTE") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV294Renretia_ordenes_reparacionwwds_65_or_rutcliente3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_RutCliente] like '%' + @lV294Renretia_ordenes_reparacionwwds_65_or_rutcliente3)");
+			}
+			else
+			{
+				GXv_int2[130] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_AUTORIZACIONTDP") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV295Renretia_ordenes_reparacionwwds_66_or_autorizaciontdp3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_AutorizacionTDP] like @lV295Renretia_ordenes_reparacionwwds_66_or_autorizaciontdp3)");
+			}
+			else
+			{
+				GXv_int2[131] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_AUTORIZACIONTDP") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV295Renretia_ordenes_reparacionwwds_66_or_autorizaciontdp3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_AutorizacionTDP] like '%' + @lV295Renretia_ordenes_reparacionwwds_66_or_autorizaciontdp3)");
+			}
+			else
+			{
+				GXv_int2[132] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_HOMOLOGADO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV296Renretia_ordenes_reparacionwwds_67_or_homologado3) ) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] < @AV296Renretia_ordenes_reparacionwwds_67_or_homologado3)");
+			}
+			else
+			{
+				GXv_int2[133] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_HOMOLOGADO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV296Renretia_ordenes_reparacionwwds_67_or_homologado3) ) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] = @AV296Renretia_ordenes_reparacionwwds_67_or_homologado3)");
+			}
+			else
+			{
+				GXv_int2[134] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_HOMOLOGADO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV296Renretia_ordenes_reparacionwwds_67_or_homologado3) ) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] > @AV296Renretia_ordenes_reparacionwwds_67_or_homologado3)");
+			}
+			else
+			{
+				GXv_int2[135] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHAINGRESO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV297Renretia_ordenes_reparacionwwds_68_or_fechaingreso3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] < @AV297Renretia_ordenes_reparacionwwds_68_or_fechaingreso3)");
+			}
+			else
+			{
+				GXv_int2[136] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHAINGRESO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV297Renretia_ordenes_reparacionwwds_68_or_fechaingreso3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] = @AV297Renretia_ordenes_reparacionwwds_68_or_fechaingreso3)");
+			}
+			else
+			{
+				GXv_int2[137] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHAINGRESO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV297Renretia_ordenes_reparacionwwds_68_or_fechaingreso3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] > @AV297Renretia_ordenes_reparacionwwds_68_or_fechaingreso3)");
+			}
+			else
+			{
+				GXv_int2[138] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHAINGRESO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV297Renretia_ordenes_reparacionwwds_68_or_fechaingreso3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] >= @AV297Renretia_ordenes_reparacionwwds_68_or_fechaingreso3)");
+			}
+			else
+			{
+				GXv_int2[139] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHAINGRESO") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV298Renretia_ordenes_reparacionwwds_69_or_fechaingreso_to3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] <= @AV298Renretia_ordenes_reparacionwwds_69_or_fechaingreso_to3)");
+			}
+			else
+			{
+				GXv_int2[140] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV299Renretia_ordenes_reparacionwwds_70_or_fechadocumentoventa3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] < @AV299Renretia_ordenes_reparacionwwds_70_or_fechadocumentoventa3)");
+			}
+			else
+			{
+				GXv_int2[141] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV299Renretia_ordenes_reparacionwwds_70_or_fechadocumentoventa3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] = @AV299Renretia_ordenes_reparacionwwds_70_or_fechadocumentoventa3)");
+			}
+			else
+			{
+				GXv_int2[142] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV299Renretia_ordenes_reparacionwwds_70_or_fechadocumentoventa3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] > @AV299Renretia_ordenes_reparacionwwds_70_or_fechadocumentoventa3)");
+			}
+			else
+			{
+				GXv_int2[143] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV299Renretia_ordenes_reparacionwwds_70_or_fechadocumentoventa3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] >= @AV299Renretia_ordenes_reparacionwwds_70_or_fechadocumentoventa3)");
+			}
+			else
+			{
+				GXv_int2[144] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_FECHADOCUMENTOVENTA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV300Renretia_ordenes_reparacionwwds_71_or_fechadocumentoventa_to3) ) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] <= @AV300Renretia_ordenes_reparacionwwds_71_or_fechadocumentoventa_to3)");
+			}
+			else
+			{
+				GXv_int2[145] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CARGAFECHA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV301Renretia_ordenes_reparacionwwds_72_or_cargafecha3) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] < @AV301Renretia_ordenes_reparacionwwds_72_or_cargafecha3)");
+			}
+			else
+			{
+				GXv_int2[146] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CARGAFECHA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV301Renretia_ordenes_reparacionwwds_72_or_cargafecha3) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] = @AV301Renretia_ordenes_reparacionwwds_72_or_cargafecha3)");
+			}
+			else
+			{
+				GXv_int2[147] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CARGAFECHA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV301Renretia_ordenes_reparacionwwds_72_or_cargafecha3) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] > @AV301Renretia_ordenes_reparacionwwds_72_or_cargafecha3)");
+			}
+			else
+			{
+				GXv_int2[148] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CARGAFECHA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV301Renretia_ordenes_reparacionwwds_72_or_cargafecha3) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] >= @AV301Renretia_ordenes_reparacionwwds_72_or_cargafecha3)");
+			}
+			else
+			{
+				GXv_int2[149] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CARGAFECHA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV302Renretia_ordenes_reparacionwwds_73_or_cargafecha_to3) ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] <= @AV302Renretia_ordenes_reparacionwwds_73_or_cargafecha_to3)");
+			}
+			else
+			{
+				GXv_int2[150] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CARGAHORA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV303Renretia_ordenes_reparacionwwds_74_or_cargahora3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaHora] like @lV303Renretia_ordenes_reparacionwwds_74_or_cargahora3)");
+			}
+			else
+			{
+				GXv_int2[151] = 1;
+			}
+			if ( AV279Renretia_ordenes_reparacionwwds_50_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV280Renretia_ordenes_reparacionwwds_51_dynamicfiltersselector3, "OR_CARGAHORA") == 0 ) && ( AV281Renretia_ordenes_reparacionwwds_52_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV303Renretia_ordenes_reparacionwwds_74_or_cargahora3)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaHora] like '%' + @lV303Renretia_ordenes_reparacionwwds_74_or_cargahora3)");
+			}
+			else
+			{
+				GXv_int2[152] = 1;
+			}
+			// Column filters come in pairs. When a _sel value is present it takes precedence: the
+			// free-text LIKE is skipped and an exact match on the selected value is used instead.
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV305Renretia_ordenes_reparacionwwds_76_tftbcountry_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV304Renretia_ordenes_reparacionwwds_75_tftbcountry)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([tbCountry] like @lV304Renretia_ordenes_reparacionwwds_75_tftbcountry)");
+			}
+			else
+			{
+				GXv_int2[153] = 1;
+			}
+			// A non-blank _sel value adds an equality test. The free text in the paired field is
+			// then ignored.
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV305Renretia_ordenes_reparacionwwds_76_tftbcountry_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([tbCountry] = @AV305Renretia_ordenes_reparacionwwds_76_tftbcountry_sel)");
+			}
+			else
+			{
+				GXv_int2[154] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV307Renretia_ordenes_reparacionwwds_78_tfccsgrupoid_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV306Renretia_ordenes_reparacionwwds_77_tfccsgrupoid)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([VELRANEXGrupoID] like @lV306Renretia_ordenes_reparacionwwds_77_tfccsgrupoid)");
+			}
+			else
+			{
+				GXv_int2[155] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV307Renretia_ordenes_reparacionwwds_78_tfccsgrupoid_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([VELRANEXGrupoID] = @AV307Renretia_ordenes_reparacionwwds_78_tfccsgrupoid_sel)");
+			}
+			else
+			{
+				GXv_int2[156] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV309Renretia_ordenes_reparacionwwds_80_tfor_codigodealer_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV308Renretia_ordenes_reparacionwwds_79_tfor_codigodealer)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoDealer] like @lV308Renretia_ordenes_reparacionwwds_79_tfor_codigodealer)");
+			}
+			else
+			{
+				GXv_int2[157] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV309Renretia_ordenes_reparacionwwds_80_tfor_codigodealer_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoDealer] = @AV309Renretia_ordenes_reparacionwwds_80_tfor_codigodealer_sel)");
+			}
+			else
+			{
+				GXv_int2[158] = 1;
+			}
+			// Numeric column ranges use inclusive bounds, >= and <=. Each bound is added only when
+			// it is non-zero, so a range ending at 0 or starting at 0 cannot be expressed.
+			// Example: from 5 with to 0 gives just OR_CodigoTaller >= 5.
+			if ( ! (0==AV310Renretia_ordenes_reparacionwwds_81_tfor_codigotaller) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] >= @AV310Renretia_ordenes_reparacionwwds_81_tfor_codigotaller)");
+			}
+			else
+			{
+				GXv_int2[159] = 1;
+			}
+			if ( ! (0==AV311Renretia_ordenes_reparacionwwds_82_tfor_codigotaller_to) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoTaller] <= @AV311Renretia_ordenes_reparacionwwds_82_tfor_codigotaller_to)");
+			}
+			else
+			{
+				GXv_int2[160] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV313Renretia_ordenes_reparacionwwds_84_tfor_codigomarca_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV312Renretia_ordenes_reparacionwwds_83_tfor_codigomarca)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoMarca] like @lV312Renretia_ordenes_reparacionwwds_83_tfor_codigomarca)");
+			}
+			else
+			{
+				GXv_int2[161] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV313Renretia_ordenes_reparacionwwds_84_tfor_codigomarca_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoMarca] = @AV313Renretia_ordenes_reparacionwwds_84_tfor_codigomarca_sel)");
+			}
+			else
+			{
+				GXv_int2[162] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV315Renretia_ordenes_reparacionwwds_86_tfor_codigomodelo_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV314Renretia_ordenes_reparacionwwds_85_tfor_codigomodelo)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoModelo] like @lV314Renretia_ordenes_reparacionwwds_85_tfor_codigomodelo)");
+			}
+			else
+			{
+				GXv_int2[163] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV315Renretia_ordenes_reparacionwwds_86_tfor_codigomodelo_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoModelo] = @AV315Renretia_ordenes_reparacionwwds_86_tfor_codigomodelo_sel)");
+			}
+			else
+			{
+				GXv_int2[164] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV317Renretia_ordenes_reparacionwwds_88_tfor_codigoversion_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV316Renretia_ordenes_reparacionwwds_87_tfor_codigoversion)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoVersion] like @lV316Renretia_ordenes_reparacionwwds_87_tfor_codigoversion)");
+			}
+			else
+			{
+				GXv_int2[165] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV317Renretia_ordenes_reparacionwwds_88_tfor_codigoversion_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CodigoVersion] = @AV317Renretia_ordenes_reparacionwwds_88_tfor_codigoversion_sel)");
+			}
+			else
+			{
+				GXv_int2[166] = 1;
+			}
+			if ( ! (0==AV318Renretia_ordenes_reparacionwwds_89_tfor_norden) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] >= @AV318Renretia_ordenes_reparacionwwds_89_tfor_norden)");
+			}
+			else
+			{
+				GXv_int2[167] = 1;
+			}
+			if ( ! (0==AV319Renretia_ordenes_reparacionwwds_90_tfor_norden_to) )
+			{
+				AddWhere(sWhereString, "([OR_NOrden] <= @AV319Renretia_ordenes_reparacionwwds_90_tfor_norden_to)");
+			}
+			else
+			{
+				GXv_int2[168] = 1;
+			}
+			if ( ! (0==AV320Renretia_ordenes_reparacionwwds_91_tfor_ndocumentoventa) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] >= @AV320Renretia_ordenes_reparacionwwds_91_tfor_ndocumentoventa)");
+			}
+			else
+			{
+				GXv_int2[169] = 1;
+			}
+			if ( ! (0==AV321Renretia_ordenes_reparacionwwds_92_tfor_ndocumentoventa_to) )
+			{
+				AddWhere(sWhereString, "([OR_NDocumentoVenta] <= @AV321Renretia_ordenes_reparacionwwds_92_tfor_ndocumentoventa_to)");
+			}
+			else
+			{
+				GXv_int2[170] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV323Renretia_ordenes_reparacionwwds_94_tfor_vin_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV322Renretia_ordenes_reparacionwwds_93_tfor_vin)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_VIN] like @lV322Renretia_ordenes_reparacionwwds_93_tfor_vin)");
+			}
+			else
+			{
+				GXv_int2[171] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV323Renretia_ordenes_reparacionwwds_94_tfor_vin_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_VIN] = @AV323Renretia_ordenes_reparacionwwds_94_tfor_vin_sel)");
+			}
+			else
+			{
+				GXv_int2[172] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV325Renretia_ordenes_reparacionwwds_96_tfor_tipoot_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV324Renretia_ordenes_reparacionwwds_95_tfor_tipoot)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoOT] like @lV324Renretia_ordenes_reparacionwwds_95_tfor_tipoot)");
+			}
+			else
+			{
+				GXv_int2[173] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV325Renretia_ordenes_reparacionwwds_96_tfor_tipoot_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoOT] = @AV325Renretia_ordenes_reparacionwwds_96_tfor_tipoot_sel)");
+			}
+			else
+			{
+				GXv_int2[174] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV327Renretia_ordenes_reparacionwwds_98_tfor_tipodocumento_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV326Renretia_ordenes_reparacionwwds_97_tfor_tipodocumento)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoDocumento] like @lV326Renretia_ordenes_reparacionwwds_97_tfor_tipodocumento)");
+			}
+			else
+			{
+				GXv_int2[175] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV327Renretia_ordenes_reparacionwwds_98_tfor_tipodocumento_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_TipoDocumento] = @AV327Renretia_ordenes_reparacionwwds_98_tfor_tipodocumento_sel)");
+			}
+			else
+			{
+				GXv_int2[176] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV329Renretia_ordenes_reparacionwwds_100_tfor_rutcliente_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV328Renretia_ordenes_reparacionwwds_99_tfor_rutcliente)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_RutCliente] like @lV328Renretia_ordenes_reparacionwwds_99_tfor_rutcliente)");
+			}
+			else
+			{
+				GXv_int2[177] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV329Renretia_ordenes_reparacionwwds_100_tfor_rutcliente_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_RutCliente] = @AV329Renretia_ordenes_reparacionwwds_100_tfor_rutcliente_sel)");
+			}
+			else
+			{
+				GXv_int2[178] = 1;
+			}
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV331Renretia_ordenes_reparacionwwds_102_tfor_autorizaciontdp_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV330Renretia_ordenes_reparacionwwds_101_tfor_autorizaciontdp)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_AutorizacionTDP] like @lV330Renretia_ordenes_reparacionwwds_101_tfor_autorizaciontdp)");
+			}
+			else
+			{
+				GXv_int2[179] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV331Renretia_ordenes_reparacionwwds_102_tfor_autorizaciontdp_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_AutorizacionTDP] = @AV331Renretia_ordenes_reparacionwwds_102_tfor_autorizaciontdp_sel)");
+			}
+			else
+			{
+				GXv_int2[180] = 1;
+			}
+			// The approval range follows the same zero-means-unset rule, so from 0 to 1 becomes
+			// only "<= 1".
+			if ( ! (0==AV332Renretia_ordenes_reparacionwwds_103_tfor_homologado) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] >= @AV332Renretia_ordenes_reparacionwwds_103_tfor_homologado)");
+			}
+			else
+			{
+				GXv_int2[181] = 1;
+			}
+			if ( ! (0==AV333Renretia_ordenes_reparacionwwds_104_tfor_homologado_to) )
+			{
+				AddWhere(sWhereString, "([OR_Homologado] <= @AV333Renretia_ordenes_reparacionwwds_104_tfor_homologado_to)");
+			}
+			else
+			{
+				GXv_int2[182] = 1;
+			}
+			// Date column ranges are inclusive. Each end is skipped when it is DateTime.MinValue.
+			// If the column also stores a time of day, an equality or <= against a date may
+			// exclude later times on that day.
+			if ( ! (DateTime.MinValue==AV334Renretia_ordenes_reparacionwwds_105_tfor_fechaingreso) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] >= @AV334Renretia_ordenes_reparacionwwds_105_tfor_fechaingreso)");
+			}
+			else
+			{
+				GXv_int2[183] = 1;
+			}
+			if ( ! (DateTime.MinValue==AV335Renretia_ordenes_reparacionwwds_106_tfor_fechaingreso_to) )
+			{
+				AddWhere(sWhereString, "([OR_FechaIngreso] <= @AV335Renretia_ordenes_reparacionwwds_106_tfor_fechaingreso_to)");
+			}
+			else
+			{
+				GXv_int2[184] = 1;
+			}
+			if ( ! (DateTime.MinValue==AV336Renretia_ordenes_reparacionwwds_107_tfor_fechadocumentoventa) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] >= @AV336Renretia_ordenes_reparacionwwds_107_tfor_fechadocumentoventa)");
+			}
+			else
+			{
+				GXv_int2[185] = 1;
+			}
+			if ( ! (DateTime.MinValue==AV337Renretia_ordenes_reparacionwwds_108_tfor_fechadocumentoventa_to) )
+			{
+				AddWhere(sWhereString, "([OR_FechaDocumentoVenta] <= @AV337Renretia_ordenes_reparacionwwds_108_tfor_fechadocumentoventa_to)");
+			}
+			else
+			{
+				GXv_int2[186] = 1;
+			}
+			if ( ! (DateTime.MinValue==AV338Renretia_ordenes_reparacionwwds_109_tfor_cargafecha) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] >= @AV338Renretia_ordenes_reparacionwwds_109_tfor_cargafecha)");
+			}
+			else
+			{
+				GXv_int2[187] = 1;
+			}
+			if ( ! (DateTime.MinValue==AV339Renretia_ordenes_reparacionwwds_110_tfor_cargafecha_to) )
+			{
+				AddWhere(sWhereString, "([OR_CargaFecha] <= @AV339Renretia_ordenes_reparacionwwds_110_tfor_cargafecha_to)");
+			}
+			else
+			{
+				GXv_int2[188] = 1;
+			}
+			// Load time uses the same _sel-over-free-text precedence as the other text columns, in
+			// slots 189 and 190.
+			if ( ( StringUtil.Len(StringUtil.RTrim( AV341Renretia_ordenes_reparacionwwds_112_tfor_cargahora_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV340Renretia_ordenes_reparacionwwds_111_tfor_cargahora)) > 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaHora] like @lV340Renretia_ordenes_reparacionwwds_111_tfor_cargahora)");
+			}
+			else
+			{
+				GXv_int2[189] = 1;
+			}
+			if ( ! ( StringUtil.Len(StringUtil.RTrim( AV341Renretia_ordenes_reparacionwwds_112_tfor_cargahora_sel)) == 0 ) )
+			{
+				AddWhere(sWhereString, "([OR_CargaHora] = @AV341Renretia_ordenes_reparacionwwds_112_tfor_cargahora_sel)");
+			}
+			else
+			{
+				GXv_int2[190] = 1;
+			}
+			// Whatever sWhereString holds is appended to the base SELECT, followed by the sort.
+			// When no condition was added, the query returns every row of RENRETIA_ORDENES_REPARACION
+			// ordered by model.
+			scmdbuf += sWhereString + " ORDER BY [OR_CodigoModelo]";
+			GXv_Object3[0] = scmdbuf;
+			// The flag array is returned as it stands. Its slot positions must stay aligned with
+			// the order of the checks above.
+			GXv_Object3[1] = GXv_int2;
+			return GXv_Object3 ;
+		}
+
+	}
+
+}

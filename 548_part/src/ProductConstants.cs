@@ -20,7 +20,7 @@ class VersionConstants
 /// <summary>
 /// These are compile-time constants, so code branching on them is fixed when it is built.
 /// </summary>
-class ProductObsoleteConstants
+partial class ProductObsoleteConstants
 {
     public const bool OBSOLETE_FROM_1 = true;
     public const bool OBSOLETE_FROM_10 = false;

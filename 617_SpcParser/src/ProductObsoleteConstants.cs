@@ -1,4 +1,4 @@
-internal class ProductObsoleteConstants
+internal partial class ProductObsoleteConstants
 {
     /// <summary>
     /// Compile-time flags; as constants, their values are baked into any code that references them,

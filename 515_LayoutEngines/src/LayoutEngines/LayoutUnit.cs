@@ -15,7 +15,7 @@ namespace LayoutEngines
 		public UnitType UnitType {get; set;}
 
 		/// <summary>
-		/// Percent is derived as value*100/parent with integer division, e.g. 50 of 200 gives 25;
+		/// Percent is resolved as value*parent/100 with integer division, e.g. 50 of 200 gives 100;
 		/// parent zero or below gives 0.
 		/// </summary>
 		public static int GetComputedMagnitude(IUnit value, int parentValue)
@@ -23,7 +23,7 @@ namespace LayoutEngines
 			if (value.UnitType ==  UnitType.Absolute)
 				return value.Value;
 			else if (parentValue > 0)
-				return (value.Value * 100) / parentValue;
+				return (value.Value * parentValue) / 100;
 			else
 				return 0;
 		}

@@ -6,11 +6,7 @@ using Xunit;
 
 namespace Parts.Tests
 {
-    [CollectionDefinition("Console", DisableParallelization = true)]
-    public class ConsoleCollection { }
-
     // 394_EldeRenUtils: Cabs.MakeCab runs cabwiz.exe from a given folder on an .inf file.
-    [Collection("Console")]
     public class CabsTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "cabs-" + Guid.NewGuid().ToString("N"));

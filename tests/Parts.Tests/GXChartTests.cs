@@ -7,14 +7,8 @@ using Xunit;
 
 namespace Parts.Tests
 {
-    // libgdiplus under Mono crashes now and then when two threads draw at once, so the
-    // drawing tests run alone.
-    [CollectionDefinition("GXChart drawing", DisableParallelization = true)]
-    public class GXChartDrawingCollection { }
-
     // 719_GXChartNETLib: a chart is built from XML or from series, drawn with System.Drawing
     // into a bitmap, saved as PNG, and described by an HTML image map.
-    [Collection("GXChart drawing")]
     public class GXChartTests
     {
         const string Xml =

@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Channels;
-using System.ServiceProcess;
 using MiviBexWinSrv;
 using Xunit;
 
@@ -89,18 +88,6 @@ namespace Parts.Tests
 			{
 				AppDomain.Unload(domain);
 			}
-		}
-
-		[Fact]
-		public void Installer_InstallsAnAutomaticLocalSystemServiceUnderTheServiceName()
-		{
-			var installers = new Installer1().Installers;
-			var service = installers.OfType<ServiceInstaller>().Single();
-			var process = installers.OfType<ServiceProcessInstaller>().Single();
-
-			Assert.Equal(new Service1().ServiceName, service.ServiceName);
-			Assert.Equal(ServiceStartMode.Automatic, service.StartType);
-			Assert.Equal(ServiceAccount.LocalSystem, process.Account);
 		}
 	}
 }

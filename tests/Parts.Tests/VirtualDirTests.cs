@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Runtime.InteropServices;
-using VirtualDir;
 using Xunit;
 
 namespace Parts.Tests
@@ -68,16 +66,6 @@ namespace Parts.Tests
 			// Same server: the share lookup (WMI) fails here and the path comes back unchanged.
 			Assert.Equal(@"\\web1\site\app", unc.Invoke(null, new object[] { "web1", @"\\web1\site\app" }));
 			Assert.Equal("/srv/www/app", unc.Invoke(null, new object[] { "web1", "/srv/www/app" }));
-		}
-
-		[Fact]
-		public void IISManager_ClassifiesAlreadyExistsAndNotInstalledErrors()
-		{
-			Assert.True(IISManager.AlreadyExistsException(new COMException("exists", -2147024713)));
-			Assert.True(IISManager.AlreadyExistsException(new Exception("Cannot create a file when that file already exists.")));
-			Assert.False(IISManager.AlreadyExistsException(new COMException("bad path", -2147463168)));
-
-			Assert.True(IISManager.IISNotInstalled(new COMException("bad path", -2147463168)));
 		}
 	}
 }

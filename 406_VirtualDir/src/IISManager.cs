@@ -65,25 +65,13 @@ namespace VirtualDir
 				newVDir = root.Children.Find(nameDirectory, VirDirSchemaName);
 			}
 
-			newVDir.UsePropertyCache = false;
-			newVDir.Properties["Path"][0] = realPath;
-			newVDir.Properties["AccessExecute"][0] = true;
-			newVDir.Properties["AccessRead"][0] = true;
-			newVDir.Properties["AccessWrite"][0] = false;
-			newVDir.Properties["AccessScript"][0] = true;
-			newVDir.Properties["AppIsolated"][0] = 2;
+			SetApplicationProperties(newVDir, realPath);
 
 			DirectoryEntry gxrubyVDir = null;
 			if (httpMode.ToLower() == "ruby")
 			{
 				gxrubyVDir = newVDir.Children.Add("gxruby", VirDirSchemaName);
-				gxrubyVDir.UsePropertyCache = false;
-				gxrubyVDir.Properties["Path"][0] = realPath;
-				gxrubyVDir.Properties["AccessExecute"][0] = true;
-				gxrubyVDir.Properties["AccessRead"][0] = true;
-				gxrubyVDir.Properties["AccessWrite"][0] = false;
-				gxrubyVDir.Properties["AccessScript"][0] = true;
-				gxrubyVDir.Properties["AppIsolated"][0] = 2;
+				SetApplicationProperties(gxrubyVDir, realPath);
 				newVDir.Properties["ScriptMaps"].Add(".cgi,ruby.exe gxruby.cgi,5,GET, POST");
 				newVDir.Properties["ScriptMaps"].Add(".rb,ruby.exe gxruby.cgi,5,GET, POST");
 			}
@@ -97,6 +85,21 @@ namespace VirtualDir
 			}
 			root.CommitChanges();
 			_iisServer.CommitChanges();
+		}
+
+		/// <summary>
+		/// A virtual directory on the given folder that runs scripts and executables in its own
+		/// pooled application, readable and not writable.
+		/// </summary>
+		private static void SetApplicationProperties(DirectoryEntry vdir, string realPath)
+		{
+			vdir.UsePropertyCache = false;
+			vdir.Properties["Path"][0] = realPath;
+			vdir.Properties["AccessExecute"][0] = true;
+			vdir.Properties["AccessRead"][0] = true;
+			vdir.Properties["AccessWrite"][0] = false;
+			vdir.Properties["AccessScript"][0] = true;
+			vdir.Properties["AppIsolated"][0] = 2;
 		}
 
 		public static bool AlreadyExistsException(Exception e)

@@ -14,17 +14,12 @@ namespace GXChartNETLib
         private bool isArea;
         private bool isSpider;
 
-        public Radar()
+        public Radar() : this(false, false, false)
         {
-            // Alpha 130 keeps the filled outlines partly see-through, as in the area charts.
-            alpha = 130;
         }
 
-        public Radar(bool smoth, bool area)
+        public Radar(bool smoth, bool area) : this(smoth, area, false)
         {
-            isSmoth = smoth;
-            isArea = area;
-            alpha = 130;
         }
 
         public Radar(bool smoth, bool area, bool spider)
@@ -32,6 +27,7 @@ namespace GXChartNETLib
             isSmoth = smoth;
             isArea = area;
             isSpider = spider;
+            // Alpha 130 keeps the filled outlines partly see-through, as in the area charts.
             alpha = 130;
         }
 
@@ -54,13 +50,13 @@ namespace GXChartNETLib
             double ang = Math.PI * 2 / cats;
             int centerX = GraphLeftMargin + graphWitdh / 2;
             int centerY = GraphTopMargin + graphHeight / 2;
+            decimal scale = Util.getTopScale(Mayor);
             // Two passes, so every outline is drawn before any marker or label.
             for (int j = 0; j < 2; j++)
             {
                 int i = 0;
                 foreach (GxChart.GXChartSerie serie in Series)
                 {
-                    decimal scale = Util.getTopScale(Mayor);
                     decimal[] nValues = serie.getNormalizedValues(scale);
                     decimal[] vals = serie.getValuesAsF();
                     // Each value sits on its category spoke, at the same half-step angle as the

@@ -1,6 +1,5 @@
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Location;
-using Jalnora.Common.Objects;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 
-using Jalnora.Common.Helpers.Frame;
 using Jalnora.Common.Location;
 
 namespace Jalnora.Common.Diagnostics

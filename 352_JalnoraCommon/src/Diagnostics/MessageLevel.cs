@@ -1,0 +1,17 @@
+namespace Jalnora.Common.Diagnostics
+{
+	/// <summary>
+	/// Severity of an output message. The numbers follow System.Diagnostics.TraceLevel, so
+	/// OutputMessages.Filter can convert one into the other, and a lower number is more severe.
+	/// </summary>
+	public enum MessageLevel
+	{
+		None = 0,
+		Error = 1,
+		Warning = 2,
+		Information = 3,
+		Info = Information,
+		Verbose = 4,
+		Debug = 5
+	}
+}

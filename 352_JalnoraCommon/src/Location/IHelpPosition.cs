@@ -1,0 +1,10 @@
+namespace Jalnora.Common.Location
+{
+	/// <summary>
+	/// A position that opens the help at a keyword.
+	/// </summary>
+	public interface IHelpPosition : IPosition
+	{
+		string HelpKeyword { get; }
+	}
+}

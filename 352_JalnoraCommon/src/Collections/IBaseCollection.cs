@@ -33,5 +33,10 @@ namespace Jalnora.Common.Collections
         TData[] ToArray();
 
         bool Dirty { get; }
+
+        /// <summary>
+        /// Declared again so the Count of IList and that of ICollection are one.
+        /// </summary>
+        new int Count { get; }
     }
 }

@@ -11,7 +11,7 @@ namespace GXIOWrapper
 	/// Wraps the native model-entity history record store; instances hold no state, so the work is
 	/// in the static members.
 	/// </summary>
-	public class GXIOModelEntityHistoryWrapper : IDisposable
+	public partial class GXIOModelEntityHistoryWrapper : IDisposable
 	{
 		public class GXIOModelEntityHistoryWrapperPosition {
 			public ModelEntityHistoryData Data;

@@ -11,7 +11,7 @@ namespace GXIOWrapper
 	/// Wraps the native model-entity output record store; instances hold no state, so the work is
 	/// in the static members.
 	/// </summary>
-	public class GXIOModelEntityOutputWrapper : IDisposable
+	public partial class GXIOModelEntityOutputWrapper : IDisposable
 	{
 		public class GXIOModelEntityOutputWrapperPosition {
 			public ModelEntityOutputData Data;

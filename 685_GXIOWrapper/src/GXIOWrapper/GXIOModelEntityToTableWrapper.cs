@@ -11,7 +11,7 @@ namespace GXIOWrapper
 	/// Wraps the native model-entity-to-table record store; instances hold no state, so the work is
 	/// in the static members.
 	/// </summary>
-	public class GXIOModelEntityToTableWrapper : IDisposable
+	public partial class GXIOModelEntityToTableWrapper : IDisposable
 	{
 		public class GXIOModelEntityToTableWrapperPosition {
 			public ModelEntityToTableData Data;

@@ -11,7 +11,7 @@ namespace GXIOWrapper
 	/// Wraps the native model-entity version record store; instances hold no state, so the work is
 	/// in the static members.
 	/// </summary>
-	public class GXIOModelEntityVersionWrapper : IDisposable
+	public partial class GXIOModelEntityVersionWrapper : IDisposable
 	{
 		public class GXIOModelEntityVersionWrapperPosition {
 			public ModelEntityVersionData Data;

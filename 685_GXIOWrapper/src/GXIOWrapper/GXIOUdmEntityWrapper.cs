@@ -11,7 +11,7 @@ namespace GXIOWrapper
 	/// Wraps the native entity record store; instances hold no state, so the work is in the static
 	/// members.
 	/// </summary>
-	public class GXIOUdmEntityWrapper : IDisposable
+	public partial class GXIOUdmEntityWrapper : IDisposable
 	{
 		public class GXIOUdmEntityWrapperPosition {
 			public UdmEntityData Data;

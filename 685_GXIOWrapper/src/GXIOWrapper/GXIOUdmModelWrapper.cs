@@ -11,7 +11,7 @@ namespace GXIOWrapper
 	/// Wraps the native model record store; instances hold no state, so the work is in the static
 	/// members.
 	/// </summary>
-	public class GXIOUdmModelWrapper : IDisposable
+	public partial class GXIOUdmModelWrapper : IDisposable
 	{
 		public class GXIOUdmModelWrapperPosition {
 			public UdmModelData Data;

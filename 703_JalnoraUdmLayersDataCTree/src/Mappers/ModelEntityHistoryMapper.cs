@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Udm.Architecture.Common.CTreeDataObjects;
-using Jalnora.Udm.Architecture.Common.CTreeHelpers;
 using Jalnora.Udm.Architecture.Common.CTreeKeys;
 using Jalnora.Udm.Layers.Data.CTree.Providers;
 using Jalnora.Common.Diagnostics;
 using GXIOWrapper;
-using UdmGXio.Providers;
 
 
 namespace Jalnora.Udm.Layers.Data.CTree.Mappers

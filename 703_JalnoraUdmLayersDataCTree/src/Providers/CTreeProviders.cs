@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Udm.Layers.Data.CTree.Mappers;
-using Jalnora.Common.Helpers.Collections;
 
 using Jalnora.Udm.Architecture.Common.CTreeKeys;
 

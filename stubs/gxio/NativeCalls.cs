@@ -1,7 +1,8 @@
 // Stand-in for gxio, the native record store over the c-tree ISAM engine. Each store is a folder
 // of data files (<file>.dat); a file holds records, each with one key per index (index 0 the
-// primary key, unique). Records are kept in key order per index, written back to the .dat file
-// after each change outside a transaction and at commit. Error codes are c-tree's.
+// primary key, unique). Each index is kept sorted until the next change. The records are read
+// from the .dat files at open and written back to them at commit and at close, as c-tree writes
+// its cached files. Error codes are c-tree's.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,12 +22,17 @@ namespace CTreeStructures
 			public string Path;
 			public List<Record> Records = new List<Record>();
 			public object[] Cursor;
-			public int CursorIndex;
 			public List<object[]> Saved = new List<object[]>();
+			public Dictionary<int, List<Record>> Indexes = new Dictionary<int, List<Record>>();
 			public List<Record> Sorted(int index)
 			{
-				List<Record> list = new List<Record>(Records);
-				list.Sort((a, b) => Compare(IndexKey(a, index), IndexKey(b, index)));
+				List<Record> list;
+				if (!Indexes.TryGetValue(index, out list))
+				{
+					list = new List<Record>(Records);
+					list.Sort((a, b) => Compare(IndexKey(a, index), IndexKey(b, index)));
+					Indexes[index] = list;
+				}
 				return list;
 			}
 		}
@@ -78,7 +84,6 @@ namespace CTreeStructures
 
 		private static void Flush(IFile f)
 		{
-			if (s_InTransaction != null && s_InTransaction.Files.ContainsValue(f)) return;
 			using (FileStream fs = System.IO.File.Create(f.Path))
 				new BinaryFormatter().Serialize(fs, f.Records);
 		}
@@ -94,6 +99,7 @@ namespace CTreeStructures
 			Store store;
 			if (!s_Stores.TryGetValue(Norm(location), out store)) return;
 			if (s_InTransaction == store) AbortTransaction();
+			foreach (IFile f in store.Files.Values) Flush(f);
 			s_Stores.Remove(Norm(location));
 			if (s_Current == store) s_Current = null;
 		}
@@ -154,7 +160,11 @@ namespace CTreeStructures
 		{
 			Store store = s_InTransaction;
 			if (store == null) return TNON_ERR;
-			foreach (KeyValuePair<string, List<Record>> f in store.Before) store.Files[f.Key].Records = f.Value;
+			foreach (KeyValuePair<string, List<Record>> f in store.Before)
+			{
+				store.Files[f.Key].Records = f.Value;
+				store.Files[f.Key].Indexes.Clear();
+			}
 			s_InTransaction = null;
 			return NO_ERROR;
 		}
@@ -166,7 +176,7 @@ namespace CTreeStructures
 			IFile f = File(file);
 			if (f.Records.Exists(r => Compare(r.Keys[0], keys[0]) == 0)) return KDUP_ERR;
 			f.Records.Add(new Record { Keys = keys, Data = data });
-			Flush(f);
+			f.Indexes.Clear();
 			return NO_ERROR;
 		}
 
@@ -176,7 +186,7 @@ namespace CTreeStructures
 			int i = f.Records.FindIndex(r => Compare(r.Keys[0], keys[0]) == 0);
 			if (i < 0) return INOT_ERR;
 			f.Records[i] = new Record { Keys = keys, Data = data };
-			Flush(f);
+			f.Indexes.Clear();
 			return NO_ERROR;
 		}
 
@@ -184,7 +194,7 @@ namespace CTreeStructures
 		{
 			IFile f = File(file);
 			if (f.Records.RemoveAll(r => Compare(r.Keys[0], key) == 0) == 0) return INOT_ERR;
-			Flush(f);
+			f.Indexes.Clear();
 			return NO_ERROR;
 		}
 
@@ -200,7 +210,6 @@ namespace CTreeStructures
 		{
 			IFile f = File(file);
 			f.Cursor = null;
-			f.CursorIndex = index;
 			return NextInSet(file, index, prefix);
 		}
 
@@ -208,15 +217,18 @@ namespace CTreeStructures
 		public static byte[] NextInSet(string file, int index, object[] prefix)
 		{
 			IFile f = File(file);
-			foreach (Record r in f.Sorted(index))
+			List<Record> sorted = f.Sorted(index);
+			// The first key at or after prefix and after the cursor: both hold from some place on.
+			int lo = 0, hi = sorted.Count;
+			while (lo < hi)
 			{
-				object[] key = IndexKey(r, index);
-				if (!StartsWith(key, prefix) || (f.Cursor != null && Compare(key, f.Cursor) <= 0)) continue;
-				f.Cursor = key;
-				f.CursorIndex = index;
-				return r.Data;
+				int mid = (lo + hi) / 2;
+				object[] key = IndexKey(sorted[mid], index);
+				if (Compare(key, prefix) >= 0 && (f.Cursor == null || Compare(key, f.Cursor) > 0)) hi = mid; else lo = mid + 1;
 			}
-			return null;
+			if (lo == sorted.Count || !StartsWith(IndexKey(sorted[lo], index), prefix)) return null;
+			f.Cursor = IndexKey(sorted[lo], index);
+			return sorted[lo].Data;
 		}
 
 		/// <summary>Remembers the current position in file; RestorePos goes back to it.</summary>

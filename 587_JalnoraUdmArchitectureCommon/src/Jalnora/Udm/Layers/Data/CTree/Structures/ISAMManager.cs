@@ -49,8 +49,8 @@ namespace Jalnora.Udm.Layers.Data.CTree.Structures
 		}
 
 		/// <summary>
-		/// Loads every file of the schema, which builds its indexes again from the records, and closes
-		/// them.
+		/// Reads every file of the schema and writes it back on closing, so that its indexes are built
+		/// again from the records.
 		/// </summary>
 		public static void Rebuild(string kbLocation, string schema)
 		{

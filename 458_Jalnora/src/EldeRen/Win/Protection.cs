@@ -166,7 +166,7 @@ namespace Elderen.Win
 				{
 					hashMethod = new SHA384Managed();
 				}
-				ariTrpHash = Convert.ToBase64String(hashMethod.ComputeHash(fsAriTRP));
+				ariTrpHash = System.Convert.ToBase64String(hashMethod.ComputeHash(fsAriTRP));
 			}
 
 			// This compares the Base64 SHA-384 of the whole file, so any change to the library's

@@ -13,6 +13,10 @@ namespace Jalnora.Common.Security
 
 		private bool persisted;
 
+		internal Credential()
+		{
+		}
+
 		public Credential(string target, string userName, string token)
 		{
 		}
@@ -27,7 +31,7 @@ namespace Jalnora.Common.Security
 			{
 				return null;
 			}
-			private set
+			internal set
 			{
 			}
 		}
@@ -38,7 +42,7 @@ namespace Jalnora.Common.Security
 			{
 				return null;
 			}
-			private set
+			internal set
 			{
 			}
 		}
@@ -51,6 +55,26 @@ namespace Jalnora.Common.Security
 			}
 			private set
 			{
+			}
+		}
+
+		public string Secret
+		{
+			get
+			{
+				return token;
+			}
+			internal set
+			{
+				token = value;
+			}
+		}
+
+		public string SecurePassword
+		{
+			get
+			{
+				return token;
 			}
 		}
 

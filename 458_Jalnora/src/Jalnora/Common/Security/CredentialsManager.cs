@@ -2,7 +2,6 @@ using System;
 using Jalnora.Common.Events;
 using System.Windows.Forms;
 using Jalnora.Common.Security.Credentials;
-using Jalnora.Common.Helpers.ComponentModel;
 using Microsoft.Win32;
 using Jalnora.Common.Helpers.Reflection;
 using System.Runtime.CompilerServices;

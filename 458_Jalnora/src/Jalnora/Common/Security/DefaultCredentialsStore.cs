@@ -35,7 +35,8 @@ namespace Jalnora.Common.Security
             credential = new Credential { Target = target, UserName = userName, Secret = secret };
 
             // A later save for the same target replaces the earlier credential.
-            _credentials.AddOrUpdate(target, credential, (k, v) => credential);
+            Credential saved = credential;
+            _credentials.AddOrUpdate(target, saved, (k, v) => saved);
 
             return true;
         }

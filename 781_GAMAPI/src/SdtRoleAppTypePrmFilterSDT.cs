@@ -7,9 +7,6 @@ using System.Web.Services;
 using System.Xml;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Http.Server;
-using GeneXus.Metadata;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
 

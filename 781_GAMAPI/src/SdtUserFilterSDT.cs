@@ -1,6 +1,4 @@
-using GeneXus.Reorg;
 using GeneXus.Application;
-using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System;

@@ -1,0 +1,19 @@
+using GeneXus.Utils;
+namespace GAM.API
+{
+   /// <summary>
+   /// GAM API program. Gives the users that have a permission, or the one user given; user 0 means any user.
+   /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).
+   /// </summary>
+   public class getalluserbypermissionuser
+   {
+      public void execute( string aP0_PermissionName ,
+                           long aP1_UserId ,
+                           out GXBaseCollection<SdtUserSDT> aP2_Users ,
+                           out SdtErrorSDT aP3_Error )
+      {
+         aP2_Users = new GXBaseCollection<SdtUserSDT>();
+         aP3_Error = GAMRepository.NotAvailable();
+      }
+   }
+}

@@ -1,0 +1,21 @@
+// Stand-in for GeneXus.Utils.GxGenericCollectionItem<T> of GxClasses.dll, the runtime library of
+// the generated programs: the base of the REST views that wrap one structured data type.
+namespace GeneXus.Utils
+{
+	public class GxGenericCollectionItem<T> where T : GxUserType
+	{
+		public GxGenericCollectionItem()
+		{
+		}
+
+		public GxGenericCollectionItem(T sdt)
+		{
+			Sdt = sdt;
+		}
+
+		/// <summary>
+		/// The wrapped structured data type.
+		/// </summary>
+		public T Sdt { get; set; }
+	}
+}

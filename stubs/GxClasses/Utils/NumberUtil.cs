@@ -1,0 +1,20 @@
+// Stand-in for GeneXus.Utils.NumberUtil of GxClasses.dll, the runtime library of the generated
+// programs: the numeric functions of the generated code.
+using System.Globalization;
+
+namespace GeneXus.Utils
+{
+	public static class NumberUtil
+	{
+		/// <summary>
+		/// The number written in the text, with the given decimal separator; text that is no
+		/// number gives 0.
+		/// </summary>
+		public static decimal Val(string text, string decimalSeparator)
+		{
+			NumberFormatInfo format = new NumberFormatInfo { NumberDecimalSeparator = decimalSeparator };
+			decimal value;
+			return decimal.TryParse((text ?? string.Empty).Trim(), NumberStyles.Float, format, out value) ? value : 0;
+		}
+	}
+}

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using GAM.API;
 using GeneXus.Configuration;
+using GeneXus.XML;
 using Jalnora.Common.GAMInterop;
 using Xunit;
 
@@ -73,6 +75,22 @@ namespace Parts.Tests
             Assert.Empty(GAMUserInterop.GetAllUser());
             Assert.Empty(GAMUserInterop.UserGetAllRoles(1));
             Assert.Empty(GAMRoleInterop.GetAllRoles());
+        }
+
+        // The user filter that GetAllUser sends: what its writexml writes, its readxml reads back.
+        [Fact]
+        public void UserFilter_ReadsBackWhatItWrites()
+        {
+            var filter = new SdtUserFilterSDT { gxTpr_Name = "ann", gxTpr_Authenticationtypename = "", gxTpr_Isdeleted = true, gxTpr_Roleid = 42 };
+            var writer = new GXXMLWriter();
+            filter.writexml(writer, "", "");
+
+            var read = new SdtUserFilterSDT();
+            Assert.Equal(1, read.readxml(new GXXMLReader(writer.ResultingString), ""));
+            Assert.Equal("ann", read.gxTpr_Name);
+            Assert.True(read.gxTpr_Isdeleted);
+            Assert.Equal(42, read.gxTpr_Roleid);
+            Assert.Equal("", read.gxTpr_Authenticationtypename);
         }
     }
 }

@@ -11,8 +11,18 @@ namespace Parts.Tests
     // 638_Common: the GAM interop, which brackets each GAM API program with PreConfig/PostConfig
     // and maps the API's records and error back. This build reaches no GAM repository, so the API
     // refuses every call: logins and permission checks must fail, and the interop must say why.
-    public class GAMInteropTests
+    public class GAMInteropTests : IDisposable
     {
+        // PreConfig points the process at the GAM configuration, and some interop paths leave it
+        // so: the other tests get their working directory and configuration file back.
+        readonly string workingDirectory = Environment.CurrentDirectory;
+        readonly string configFileName = Config.ConfigFileName;
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = workingDirectory;
+            Config.ConfigFileName = configFileName;
+        }
+
         [Fact]
         public void Login_ReportsTheApiErrorAndRestoresTheWorkingDirectory()
         {

@@ -17,7 +17,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using System.Diagnostics;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Diagnostics.PolicyInjection;
 using System.ComponentModel;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Strings;
@@ -884,10 +883,10 @@ namespace Jalnora.Common.Controls.Editors
 		protected static bool CanExecute(QueryHandler queryHandler)
 		{
 			// Starting from Disable means a handler that never calls Enable yields false.
-			CommandStatus status = new CommandStatus(CommandState.Disable);
+			CommandStatus status = new CommandStatus(CommandState.Disabled);
 
 			return queryHandler(CommandData.Empty, ref status) && 
-					status.State == CommandState.Enable;
+					status.State == CommandState.Enabled;
 		}
 
         /// <summary>
@@ -2681,7 +2680,7 @@ namespace Jalnora.Common.Controls.Editors
 		/// <returns>True: query was handled and can execute is on, false otherwise.</returns>
 		protected virtual bool QueryExecuteSelectAll(CommandData commandData, ref CommandStatus status)
 		{
-			status.State = CommandState.Enable;
+			status.State = CommandState.Enabled;
 			return true;
 		}
 

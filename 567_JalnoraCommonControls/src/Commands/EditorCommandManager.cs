@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+
+namespace Jalnora.Common.Controls.Commands
+{
+  /// <summary>
+  /// Runs an editor's commands and keeps their undo and redo history. Commands run between
+  /// BeginMacroCommand and EndMacroCommand make one history step.
+  /// </summary>
+  public class EditorCommandManager<TEditor, TItem, TCommand, TMacroCommand>
+    where TCommand : IEditorCommand<TEditor, TItem>
+    where TMacroCommand : EditorMacroCommand<TEditor, TItem>, new()
+  {
+    TEditor m_Editor;
+    Stack<IEditorCommand<TEditor, TItem>> m_Undo = new Stack<IEditorCommand<TEditor, TItem>>();
+    Stack<IEditorCommand<TEditor, TItem>> m_Redo = new Stack<IEditorCommand<TEditor, TItem>>();
+    TMacroCommand m_Macro;
+    int m_MacroDepth;
+    IEditorCommand<TEditor, TItem> m_SavePoint;
+
+    public event EventHandler StatusChanged;
+
+    public EditorCommandManager(TEditor editor)
+    {
+      m_Editor = editor;
+    }
+
+    public IEditorCommand<TEditor, TItem> NextUndo
+    {
+      get { return m_Undo.Count > 0 ? m_Undo.Peek() : null; }
+    }
+
+    public IEditorCommand<TEditor, TItem> NextRedo
+    {
+      get { return m_Redo.Count > 0 ? m_Redo.Peek() : null; }
+    }
+
+    public bool CanUndo()
+    {
+      return m_Undo.Count > 0 && m_MacroDepth == 0;
+    }
+
+    public bool CanRedo()
+    {
+      return m_Redo.Count > 0 && m_MacroDepth == 0;
+    }
+
+    public bool Execute(IEditorCommand<TEditor, TItem> command)
+    {
+      if (!command.Do(m_Editor))
+        return false;
+      PostExecutedCommand(command);
+      return true;
+    }
+
+    /// <summary>
+    /// Records a command whose change was already made.
+    /// </summary>
+    public void PostExecutedCommand(IEditorCommand<TEditor, TItem> command)
+    {
+      if (m_Macro != null)
+      {
+        m_Macro.Add(command);
+        return;
+      }
+      m_Undo.Push(command);
+      m_Redo.Clear();
+      OnStatusChanged();
+    }
+
+    public IList<TItem> Undo()
+    {
+      if (!CanUndo())
+        return null;
+      IEditorCommand<TEditor, TItem> command = m_Undo.Pop();
+      command.Undo(m_Editor);
+      m_Redo.Push(command);
+      OnStatusChanged();
+      return command.ItemsAffected();
+    }
+
+    public IList<TItem> Redo()
+    {
+      if (!CanRedo())
+        return null;
+      IEditorCommand<TEditor, TItem> command = m_Redo.Pop();
+      command.Do(m_Editor);
+      m_Undo.Push(command);
+      OnStatusChanged();
+      return command.ItemsAffected();
+    }
+
+    public void BeginMacroCommand(string description)
+    {
+      if (m_MacroDepth++ == 0)
+      {
+        m_Macro = new TMacroCommand();
+        m_Macro.Description = description;
+      }
+    }
+
+    /// <summary>
+    /// Closes the outermost macro; one that ran no command leaves no history step.
+    /// </summary>
+    public void EndMacroCommand()
+    {
+      if (m_MacroDepth == 0 || --m_MacroDepth > 0)
+        return;
+      TMacroCommand macro = m_Macro;
+      m_Macro = null;
+      if (macro.Count > 0)
+        PostExecutedCommand(macro);
+    }
+
+    public void Clear()
+    {
+      m_Undo.Clear();
+      m_Redo.Clear();
+      m_Macro = null;
+      m_MacroDepth = 0;
+      m_SavePoint = null;
+      OnStatusChanged();
+    }
+
+    public void SetSavePoint()
+    {
+      m_SavePoint = NextUndo;
+      OnStatusChanged();
+    }
+
+    /// <summary>
+    /// True when the history moved away from the last save point.
+    /// </summary>
+    public bool IsDirty()
+    {
+      return NextUndo != m_SavePoint;
+    }
+
+    void OnStatusChanged()
+    {
+      if (StatusChanged != null)
+        StatusChanged(this, EventArgs.Empty);
+    }
+  }
+}

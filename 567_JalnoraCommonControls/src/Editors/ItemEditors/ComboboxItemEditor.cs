@@ -1,0 +1,46 @@
+using System;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace Jalnora.Common.Controls.Editors.ItemEditors
+{
+	/// <summary>
+	/// Item editor for enumerated values: the list holds the values of the cell's enum type.
+	/// </summary>
+	public class ComboboxItemEditor : StructItemEditor
+	{
+		public ComboboxItemEditor(StructEditor editor) : base(editor) { }
+
+		public static string Key
+		{
+			get { return "ComboboxItemEditor"; }
+		}
+
+		protected override RepositoryItem CreateRepositoryItem()
+		{
+			RepositoryItemComboBox combo = new RepositoryItemComboBox();
+			combo.TextEditStyle = TextEditStyles.DisableTextEditor;
+			return combo;
+		}
+
+		public RepositoryItemComboBox RepositoryItem
+		{
+			get { return base.RepositoryItem as RepositoryItemComboBox; }
+		}
+
+		public override void ActivatingEditor(StructCell cell)
+		{
+			base.ActivatingEditor(cell);
+
+			RepositoryItem.Items.Clear();
+			Type valueType = cell.ValueType;
+			if (valueType != null && valueType.IsEnum)
+			{
+				foreach (object value in Enum.GetValues(valueType))
+				{
+					RepositoryItem.Items.Add(value);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Jalnora.Common.Controls.Editors
+{
+	public class StructEditorRightClickArgs : EventArgs
+	{
+		public StructEditorRightClickArgs(Point location, Point screenLocation, StructItem item, StructCell cell, List<StructItem> selectedItems)
+		{
+			Location = location;
+			ScreenLocation = screenLocation;
+			Item = item;
+			Cell = cell;
+			SelectedItems = selectedItems;
+		}
+
+		public Point Location { get; private set; }
+		public Point ScreenLocation { get; private set; }
+		public StructItem Item { get; private set; }
+		public StructCell Cell { get; private set; }
+		public List<StructItem> SelectedItems { get; private set; }
+	}
+}

@@ -1,0 +1,17 @@
+namespace Jalnora.Common.Controls.Editors
+{
+	/// <summary>
+	/// What a <see cref="StructEditor"/> allows; derived editors set them in DefineSettings.
+	/// </summary>
+	public class StructEditorSettings
+	{
+		public bool ImmediateEdit { get; set; }
+		public bool PreserveColumnSettings { get; set; }
+		public bool SupportUndoRedo { get; set; } = true;
+		public bool SupportIndent { get; set; }
+		public bool SupportReorder { get; set; } = true;
+		public bool SupportDrag { get; set; } = true;
+		public bool EditOnEnter { get; set; }
+		public bool InsertAfterLastColumn { get; set; }
+	}
+}

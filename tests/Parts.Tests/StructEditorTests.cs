@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList.Localization;
 using Elderen.Win.UserInterface;
 using Jalnora.Common.Controls.Editors;
+using Jalnora.Common.Controls.Editors.ColorEditor;
 using Jalnora.Common.Controls.Editors.ItemEditors;
 using Jalnora.Common.Controls.Resources;
 using Jalnora.Common.Framework.Commands;
@@ -183,6 +184,23 @@ namespace Parts.Tests
             Assert.Equal(Messages.DevExpress_ColumnChooser,
                 TreeListLocalizer.Active.GetLocalizedString(TreeListStringId.MenuColumnColumnCustomization));
             Assert.NotEqual(typeof(TreeListLocalizer), TreeListLocalizer.Active.GetType());
+        }
+
+        [Fact]
+        public void NamedColorSearch_DropsTheNamesWithoutTheText_AndAnEmptyTextBringsThemBack()
+        {
+            using (var colors = new NamedColorControl())
+            {
+                colors.CreateControl();
+                colors.InitializeNamedList(true, false);
+                colors.Search("BLUE");
+                colors.NamedColor = "Red";
+                Assert.False(colors.IsColorSelected);
+
+                colors.Search("");
+                colors.NamedColor = "Red";
+                Assert.Equal("Red", colors.NamedColor);
+            }
         }
 
         [Fact]

@@ -1,0 +1,91 @@
+using System;
+using System.Drawing;
+
+namespace Jalnora.Common.Helpers.GDI
+{
+	/// <summary>
+	/// Scales sizes designed for 96 DPI to the screen's DPI (Scale*) and back (Normalize*), so that
+	/// stored sizes do not depend on the screen they were taken on.
+	/// </summary>
+	public static class ScreenDPI
+	{
+		const float DesignDpi = 96f;
+		static Size s_Size = Size.Empty;
+
+		/// <summary>
+		/// The screen's horizontal and vertical DPI, read once (96 where no screen can be asked).
+		/// </summary>
+		public static Size Size
+		{
+			get
+			{
+				if (s_Size.IsEmpty)
+				{
+					try
+					{
+						using (Graphics g = Graphics.FromHwnd(IntPtr.Zero))
+						{
+							s_Size = new Size((int)Math.Round(g.DpiX), (int)Math.Round(g.DpiY));
+						}
+					}
+					catch (Exception)
+					{
+						s_Size = new Size((int)DesignDpi, (int)DesignDpi);
+					}
+				}
+				return s_Size;
+			}
+		}
+
+		public static float ScaleWidthF(float width)
+		{
+			return width * Size.Width / DesignDpi;
+		}
+
+		public static float ScaleHeightF(float height)
+		{
+			return height * Size.Height / DesignDpi;
+		}
+
+		public static int ScaleWidth(int width)
+		{
+			return (int)Math.Round(ScaleWidthF(width));
+		}
+
+		public static int ScaleHeight(int height)
+		{
+			return (int)Math.Round(ScaleHeightF(height));
+		}
+
+		public static int NormalizeWidth(int width)
+		{
+			return (int)Math.Round(width * DesignDpi / Size.Width);
+		}
+
+		public static int NormalizeHeight(int height)
+		{
+			return (int)Math.Round(height * DesignDpi / Size.Height);
+		}
+
+		public static Size GetSize(Size size)
+		{
+			return new Size(ScaleWidth(size.Width), ScaleHeight(size.Height));
+		}
+
+		/// <summary>
+		/// The size of a small (16x16) image on this screen.
+		/// </summary>
+		public static Size DefaultImageSize
+		{
+			get { return GetSize(new Size(16, 16)); }
+		}
+
+		/// <summary>
+		/// The size of a tree's expand/collapse indicator (9x9 at 96 DPI) on this screen.
+		/// </summary>
+		public static Size ExpandableIndicatorSize
+		{
+			get { return GetSize(new Size(9, 9)); }
+		}
+	}
+}

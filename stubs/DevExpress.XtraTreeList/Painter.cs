@@ -113,6 +113,9 @@ namespace DevExpress.XtraTreeList.Painter
             };
             tree.RaiseCustomDrawNodeCell(e);
             if (e.Handled) return;
+            CheckEditViewInfo check = view as CheckEditViewInfo;
+            if (check != null && (check.CheckInfo.State & DevExpress.Utils.Drawing.ObjectState.Disabled) != 0)
+                appearance.ForeColor = SystemColors.GrayText;
             if (value is Image)
                 g.DrawImage((Image)value, new Rectangle(cell.Bounds.X + 2, cell.Bounds.Y + 1, System.Math.Min(16, cell.Bounds.Width), System.Math.Min(16, cell.Bounds.Height - 2)));
             else

@@ -3,8 +3,6 @@ using System.Resources;
 using System.Collections;
 using System.Collections.Generic;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Diagnostics.MessageBox;
-using Jalnora.Common.Helpers.Generic;
 using Jalnora.Common.Helpers.Strings;
 
 namespace Jalnora.Udm.Architecture.Common

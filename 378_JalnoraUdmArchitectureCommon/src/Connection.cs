@@ -1,5 +1,3 @@
-using Jalnora.Common.Diagnostics.MessageBox;
-using Jalnora.Common.Helpers.Generic;
 
 namespace Jalnora.Udm.Architecture.Common
 {

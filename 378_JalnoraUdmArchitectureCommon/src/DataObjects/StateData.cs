@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Common;
-using Jalnora.Common.Helpers.Objects;
 using Jalnora.Udm.Architecture.Common.Keys;
 
 namespace Jalnora.Udm.Architecture.Common.DataObjects {

@@ -15,6 +15,10 @@ namespace Jalnora.Udm.Layers.Common.Collections
 		#region IEntityPropertyCollection Members
 		bool IEntityPropertyCollection.Dirty
 		{
+			get
+			{
+				return Dirty;
+			}
 			set
 			{
 				Dirty = value;

@@ -10,6 +10,7 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Identity;
 using System.Collections.Generic;
 using System.Diagnostics;
+using Jalnora.Common.Helpers.Guids;
 using Jalnora.Common;
 
 namespace Jalnora.Udm.Layers.Common

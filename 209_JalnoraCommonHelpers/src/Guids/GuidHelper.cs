@@ -1,0 +1,15 @@
+using System;
+
+namespace Jalnora.Common.Helpers.Guids
+{
+	public static class GuidHelper
+	{
+		/// <summary>
+		/// False, with Guid.Empty, for a null or malformed string; no exception is thrown.
+		/// </summary>
+		public static bool TryParse(string value, out Guid guid)
+		{
+			return Guid.TryParse(value, out guid);
+		}
+	}
+}

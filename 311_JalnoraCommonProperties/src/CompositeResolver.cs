@@ -1,5 +1,3 @@
-using Jalnora.Common.Framework.Properties;
-using Jalnora.Common.Framework.Types;
 using Jalnora.Common.Resources;
 using System;
 using System.Linq;

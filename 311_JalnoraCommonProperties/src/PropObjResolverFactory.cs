@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Resolvers;
 using System.Reflection;
 using System.IO;
 

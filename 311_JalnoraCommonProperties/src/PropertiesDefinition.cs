@@ -12,7 +12,6 @@ using System.Drawing.Design;
 using Jalnora.Common.Properties.Resolvers;
 using System.Globalization;
 using Jalnora.Common.Properties.Resources;
-using Jalnora.Common.Properties.Extensions;
 
 namespace Jalnora.Common.Properties
 {

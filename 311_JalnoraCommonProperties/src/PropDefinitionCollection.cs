@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using Jalnora.Common.Helpers.Strings;
 
 namespace Jalnora.Common.Properties
 {

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.ComponentModel;
 using System.Threading;
+using Jalnora.Common.Helpers.Strings;
 
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Reflection;

@@ -42,7 +42,7 @@ namespace Jalnora.Common.Properties
 			}
 		}
 
-		protected bool UseAlternatePropertiesCacheLayout => Helpers.ConfigurationHelper.GetUserSetting(USE_ALTERNATE_PROPERTIES_CACHE_LAYOUT, false);
+		protected bool UseAlternatePropertiesCacheLayout => ConfigurationHelper.GetUserSetting(USE_ALTERNATE_PROPERTIES_CACHE_LAYOUT, false);
 
 		/// <summary>
 		/// Tries to get the cached default value of a given property.

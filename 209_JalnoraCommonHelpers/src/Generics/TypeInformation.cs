@@ -1,0 +1,20 @@
+using System;
+using System.Reflection;
+
+namespace Jalnora.Common.Helpers.Generics
+{
+	/// <summary>
+	/// Reads custom attributes from an assembly, a type or a member.
+	/// </summary>
+	public static class TypeInformation
+	{
+		/// <summary>
+		/// The first attribute of type T (inherited ones included), or null when there is none.
+		/// </summary>
+		public static T GetAttribute<T>(ICustomAttributeProvider provider) where T : Attribute
+		{
+			object[] attributes = provider.GetCustomAttributes(typeof(T), true);
+			return attributes.Length > 0 ? (T)attributes[0] : null;
+		}
+	}
+}

@@ -169,13 +169,14 @@ namespace Parts.Tests
                 "<Metadata><Value name='FlagOnlyDefault'>IfReadonly</Value><Value name='Resolvers'>" + typeof(AlwaysReadOnly).AssemblyQualifiedName + "</Value></Metadata></Prop></Children></Group>" +
                 "</Children></Group></Object></Content>");
 
+            PropObjResolverFactory.AddResolverFactory("Table", new KindFactory());
             var definition = new PropertiesDefinition(doc, "Table");
             Assert.Equal(new[] { "Rows", "Kind", "Title" }, definition.Select(d => d.Name));
             Assert.Equal(@"\General\Look", definition["Title"].Category);
 
             var props = new PropertiesObject(definition);
             Assert.Equal(5, props["Rows"]);
-            Assert.Equal("b", props["Kind"]);
+            Assert.Equal("a", props["Kind"]);
             Assert.True(props.GetPropertyDescriptor("Title").IsReadOnly);
             props["Title"] = "changed";
             Assert.Equal("t", props["Title"]);
@@ -245,6 +246,31 @@ namespace Parts.Tests
 
             resolvers.Remove((IAfterSetValueHandler)second);
             Assert.Null(resolvers.SilentHandler);
+        }
+
+        // The resolvers that the object class "Table" gives its properties: Kind defaults to "a".
+        private class KindFactory : IResolverFactory
+        {
+            private class KindDefault : IDefaultResolver
+            {
+                public bool GetDefaultValue(IPropertyBag properties, out object value) { value = "a"; return true; }
+                public string[] GetDependencies() => null;
+            }
+            public IDefaultResolver GetDefaultResolver(string propName) => propName == "Kind" ? new KindDefault() : null;
+            public IReadOnlyResolver GetReadOnlyResolver(string propName) => null;
+            public IValidResolver GetValidResolver(string propName) => null;
+            public IVisibleResolver GetVisibleResolver(string propName) => null;
+            public IApplyResolver GetApplyResolver(string propName) => null;
+            public IValuesResolver GetValuesResolver(string propName) => null;
+            public IContextResolver GetContextResolver() => null;
+            public IAfterSetValueHandler GetOnAfterSetValueHandler(string propName) => null;
+            public IDefaultResolver GetCustomDefaultResolver(string propName) => null;
+            public IReadOnlyResolver GetCustomReadOnlyResolver(string propName) => null;
+            public IValidResolver GetCustomValidResolver(string propName) => null;
+            public IVisibleResolver GetCustomVisibleResolver(string propName) => null;
+            public IApplyResolver GetCustomApplyResolver(string propName) => null;
+            public IValuesResolver GetCustomValuesResolver(string propName) => null;
+            public IResourceManagerResolver GetResourceManagerResolver(string propName) => null;
         }
 
         public class AlwaysReadOnly : IReadOnlyResolver

@@ -244,7 +244,7 @@ namespace Jalnora.Common.IPC.Local
 					// first copy the length (8-Bytes) 
 					*(long*)pMsg = len;
 
-					Win32Native.CopyMemory( (int)pMsg + MESSAGE_HEADER_SIZE, (int)pBytes, (int)len );  // then the message bytes
+					Win32Native.CopyMemory( (long)pMsg + MESSAGE_HEADER_SIZE, (long)pBytes, (int)len );  // then the message bytes
 					tail += len + MESSAGE_HEADER_SIZE;
 				}
 			}
@@ -275,12 +275,12 @@ namespace Jalnora.Common.IPC.Local
 					pMsg += MESSAGE_HEADER_SIZE;
 
 					if ( bytesEnd != 0 )
-						Win32Native.CopyMemory( (int)pMsg, (int)pBytes, (int)bytesEnd );
+						Win32Native.CopyMemory( (long)pMsg, (long)pBytes, (int)bytesEnd );
 
 					// some bytes are still outstanding, write them to the
 					// beginning of the queue
 					if ( bytesFront != 0 )
-						Win32Native.CopyMemory( (int)ptr + (int)HEADER_SIZE, (int)pBytes + (int)bytesEnd, (int)bytesFront );
+						Win32Native.CopyMemory( (long)ptr + (int)HEADER_SIZE, (long)pBytes + (int)bytesEnd, (int)bytesFront );
 				}
 				tail = (int)bytesFront;
 			}
@@ -319,7 +319,7 @@ namespace Jalnora.Common.IPC.Local
 				// the message will fit into the remaining buffer
 				fixed ( byte* pShmSeg = arrData )
 				{
-					Win32Native.CopyMemory( (int)pShmSeg, (int)pMsg, (int)projectedHead );
+					Win32Native.CopyMemory( (long)pShmSeg, (long)pMsg, (int)projectedHead );
 				}
 
 				head = head + projectedHead + MESSAGE_HEADER_SIZE;
@@ -337,12 +337,12 @@ namespace Jalnora.Common.IPC.Local
 				fixed ( byte* pShmSeg = arrData )
 				{
 					if ( bytesEnd != 0 )
-						Win32Native.CopyMemory( (int)pShmSeg, (int)pMsg, (int)bytesEnd );
+						Win32Native.CopyMemory( (long)pShmSeg, (long)pMsg, (int)bytesEnd );
 
 					// some bytes are still outstanding, read them from the
 					// beginning of the buffer (not the queue)
 					if ( bytesFront != 0 )
-						Win32Native.CopyMemory( (int)pShmSeg + (int)bytesEnd, (int)ptr + (int)HEADER_SIZE, (int)bytesFront );
+						Win32Native.CopyMemory( (long)pShmSeg + (int)bytesEnd, (long)ptr + (int)HEADER_SIZE, (int)bytesFront );
 				}
 
 				head = (int)bytesFront;

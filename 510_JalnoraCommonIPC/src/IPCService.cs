@@ -1,0 +1,29 @@
+using Jalnora.Common.IPC.Local;
+
+namespace Jalnora.Common.IPC
+{
+	/// <summary>
+	/// The factories of the shared segments, queues and semaphores the IPC classes are built on.
+	/// </summary>
+	public static class IPCService
+	{
+		static readonly ISegmentFactory segmentFactory = new LocalSegmentFactory();
+		static readonly ISharedQueueFactory queueFactory = new LocalSharedQueueFactory();
+		static readonly ISemaphoreFactory semaphoreFactory = new LocalSemaphoreFactory();
+
+		public static ISegmentFactory SegmentFactory
+		{
+			get { return segmentFactory; }
+		}
+
+		public static ISharedQueueFactory QueueFactory
+		{
+			get { return queueFactory; }
+		}
+
+		public static ISemaphoreFactory SemaphoreFactory
+		{
+			get { return semaphoreFactory; }
+		}
+	}
+}

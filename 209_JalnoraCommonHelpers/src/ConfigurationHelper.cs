@@ -12,6 +12,8 @@ using System.Windows.Forms;
 
 namespace Jalnora.Common.Helpers
 {
+        using Configuration = System.Configuration.Configuration;
+
         /// <summary>
         /// Reads and writes user preferences in a per-user Environment.config, falls back to the
         /// application's own config file, and keeps an in-memory cache. Every cache access and

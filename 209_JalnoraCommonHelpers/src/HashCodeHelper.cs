@@ -15,7 +15,7 @@ namespace Jalnora.Common.Helpers
             {
                 // Text is encoded as UTF-8 before hashing, so the 32-byte digest always becomes a
                 // 44-character Base64 string.
-                return Convert.ToBase64String(sha256Hash.ComputeHash(Encoding.UTF8.GetBytes(value)));
+                return System.Convert.ToBase64String(sha256Hash.ComputeHash(Encoding.UTF8.GetBytes(value)));
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Microsoft.Win32;
 using Jalnora.Common;
-using Jalnora.Common.Util;
 
 
 namespace Jalnora.Common.Helpers.Devices

@@ -299,7 +299,7 @@ namespace Jalnora.Common.Helpers.NetFramework
 			{
 				// A null value converts to 0, which is below every threshold. The result is then
 				// "v" followed by the not-detected text, not the fallback.
-				int value = Convert.ToInt32(regValue);
+				int value = System.Convert.ToInt32(regValue);
 				return @"v" + CheckFor45PlusVersion(value);
 			}
 			catch (Exception e)

@@ -12,7 +12,6 @@ using System.Security.Cryptography;
 using System.Configuration;
 using System.Security;
 using ICSharpCode.SharpZipLib.Zip;
-using Jalnora.Common.Helpers.InputOutput;
 using System.Xml.XPath;
 using System.Runtime.InteropServices;
 using System.Linq;

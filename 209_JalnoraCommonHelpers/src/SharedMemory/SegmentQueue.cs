@@ -359,14 +359,14 @@ namespace Jalnora.Common.Helpers.SharedMemory
     /// This class represents client shared memory based bi-directional queue.
     /// Client reads from Q2 queue and writes to Q1 queue.
     /// </summary>
-    public class SHMBidirClient : SHMBidirQueue
+    public class SHMBidirClient : Jalnora.Common.IPC.SHMBidirQueue
     {
         public SHMBidirClient(string QueueName)
             : this(QueueName, null, null)
         {
         }
         public SHMBidirClient(string QueueName, Process waitingProcess, Thread waitingThread)
-            : base(QueueName + ".Q2", QueueName + ".Q1", SharedMemoryCreationFlag.Attach, SharedMemoryCreationFlag.Attach, waitingProcess, waitingThread)
+            : base(QueueName + ".Q2", QueueName + ".Q1", Jalnora.Common.IPC.SharedMemoryCreationFlag.Attach, Jalnora.Common.IPC.SharedMemoryCreationFlag.Attach, waitingProcess, waitingThread)
         {
         }
     }

@@ -86,7 +86,7 @@ namespace Jalnora.Common.Helpers.Xml
             }
             else
             {
-                val = Convert.ToInt32(attr.Value);
+                val = System.Convert.ToInt32(attr.Value);
                 return true;
             }
         }
@@ -125,8 +125,8 @@ namespace Jalnora.Common.Helpers.Xml
                 string[] array = text.Split(',');
                 if (array.Length == 2)
                 {
-                    size.Width = Convert.ToInt32(array[0]);
-                    size.Height = Convert.ToInt32(array[1]);
+                    size.Width = System.Convert.ToInt32(array[0]);
+                    size.Height = System.Convert.ToInt32(array[1]);
                     return true;
                 }                 
             }
@@ -143,7 +143,7 @@ namespace Jalnora.Common.Helpers.Xml
             string val;
             bool result = ReadAttribute(name, out val);
             if (result)
-                b = Convert.ToBoolean(val);
+                b = System.Convert.ToBoolean(val);
 
             return result;
         }

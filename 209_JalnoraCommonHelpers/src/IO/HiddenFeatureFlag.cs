@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace Jalnora.Common.Helpers.IO
+{
+	/// <summary>
+	/// Features that are off unless a flag file is present in StartupPath: a feature named X is
+	/// on when the file "X.flag" exists. Each file is looked for once and the answer kept.
+	/// </summary>
+	public static class HiddenFeatureFlag
+	{
+		private static readonly Dictionary<string, bool> s_Flags = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
+
+		public static bool GetFileFlag(string fileName)
+		{
+			lock (s_Flags)
+			{
+				bool present;
+				if (!s_Flags.TryGetValue(fileName, out present))
+				{
+					present = File.Exists(Path.Combine(PathHelper.StartupPath, fileName));
+					s_Flags[fileName] = present;
+				}
+				return present;
+			}
+		}
+
+		public static bool DisableXmlBookmarking
+		{
+			get { return GetFileFlag("DisableXmlBookmarking.flag"); }
+		}
+
+		public static bool UseSemVersion
+		{
+			get { return GetFileFlag("UseSemVersion.flag"); }
+		}
+
+		public static bool GdiDeveloper
+		{
+			get { return GetFileFlag("GdiDeveloper.flag"); }
+		}
+
+		public static bool ShowPropertyErrors
+		{
+			get { return GetFileFlag("ShowPropertyErrors.flag"); }
+		}
+	}
+}

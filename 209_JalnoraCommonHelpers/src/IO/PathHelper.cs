@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Web;
+using System.Windows.Forms;
+
+namespace Jalnora.Common.Helpers.IO
+{
+	/// <summary>
+	/// The folders the product reads and writes, and the path rules its callers share. The
+	/// install folders are all under StartupPath, the folder the running program started from.
+	/// </summary>
+	public static class PathHelper
+	{
+		public static string StartupPath
+		{
+			get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar); }
+		}
+
+		public static string DefinitionsPath
+		{
+			get { return Path.Combine(StartupPath, "Definitions"); }
+		}
+
+		public static string TemplatesPath
+		{
+			get { return Path.Combine(StartupPath, "Templates"); }
+		}
+
+		public static string PackagesPath
+		{
+			get { return Path.Combine(StartupPath, "Packages"); }
+		}
+
+		/// <summary>
+		/// The bin folder of the web application when the code runs inside one, else StartupPath.
+		/// </summary>
+		public static string WebBinPath
+		{
+			get { return (HttpRuntime.AppDomainAppId != null) ? HttpRuntime.BinDirectory : StartupPath; }
+		}
+
+		/// <summary>
+		/// The per-user folder of the product (company, product and version), created on first use.
+		/// </summary>
+		public static string UserAppDataPath
+		{
+			get { return Application.UserAppDataPath; }
+		}
+
+		/// <summary>
+		/// Makes and returns a new, empty folder under the system temporary folder, named after name.
+		/// </summary>
+		public static string CreateTemporaryPath(string name)
+		{
+			string path = Path.Combine(Path.GetTempPath(), name, Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(path);
+			return path;
+		}
+
+		/// <summary>
+		/// The full path of the folder, with one trailing separator when addSeparator is true and
+		/// none otherwise.
+		/// </summary>
+		public static string NormalizeDirectory(string path, bool addSeparator)
+		{
+			string fullPath = Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+			return addSeparator ? fullPath + Path.DirectorySeparatorChar : fullPath;
+		}
+
+		/// <summary>
+		/// True when path is basePath itself or lies under it, compared on full paths, ignoring case.
+		/// </summary>
+		public static bool IsSubPathOf(string basePath, string path)
+		{
+			string baseDirectory = NormalizeDirectory(basePath, true);
+			string fullPath = NormalizeDirectory(path, true);
+			return fullPath.StartsWith(baseDirectory, StringComparison.OrdinalIgnoreCase);
+		}
+
+		/// <summary>
+		/// The name with every character that a file name cannot hold replaced by '_'.
+		/// </summary>
+		public static string NormalizeFileSystemName(string name)
+		{
+			foreach (char c in Path.GetInvalidFileNameChars())
+				name = name.Replace(c, '_');
+			return name;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Jalnora.Common.Helpers.Kmw
+{
+	using System;
+
+	/// <summary>
+	/// Writes one property value. KmwElementAttribute.CustomSerializerType names a subclass to use
+	/// instead of KmwDefaultSerializer. Returns whether the value was written.
+	/// </summary>
+	public abstract class KmwElementSerializer
+	{
+		public abstract bool Serialize(object container, string property, Type propertyType, object value, IKmwWriter writer, KmwElementAttribute options, SerializationContext context);
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using Jalnora.Common.Helpers.Threading.Internal;
+
+namespace Jalnora.Common.Helpers.Threading
+{
+	/// <summary>
+	/// Runs queued callbacks on pool threads and lets the caller wait until none is left. After
+	/// Shutdown no work item is accepted and those not yet started are canceled.
+	/// </summary>
+	public class SmartThreadPool : IWorkItemsGroup
+	{
+		private readonly object m_Lock = new object();
+		private readonly List<WorkItem> m_Pending = new List<WorkItem>();
+		private readonly ManualResetEvent m_Idle = new ManualResetEvent(true);
+		private bool m_Shutdown;
+
+		public IWorkItemResult QueueWorkItem(WorkItemCallback callback, object state)
+		{
+			WorkItem workItem = new WorkItem(callback, state);
+			workItem.OnWorkItemCompleted += WorkItemCompleted;
+			lock (m_Lock)
+			{
+				if (m_Shutdown)
+					throw new InvalidOperationException("The thread pool has been shut down.");
+				m_Pending.Add(workItem);
+				m_Idle.Reset();
+			}
+			ThreadPool.QueueUserWorkItem(delegate { workItem.Execute(); });
+			return workItem;
+		}
+
+		private void WorkItemCompleted(WorkItem workItem)
+		{
+			lock (m_Lock)
+			{
+				m_Pending.Remove(workItem);
+				if (m_Pending.Count == 0)
+					m_Idle.Set();
+			}
+		}
+
+		public void WaitForIdle()
+		{
+			m_Idle.WaitOne();
+		}
+
+		public void Shutdown()
+		{
+			WorkItem[] pending;
+			lock (m_Lock)
+			{
+				m_Shutdown = true;
+				pending = m_Pending.ToArray();
+			}
+			foreach (WorkItem workItem in pending)
+				workItem.Cancel();
+		}
+	}
+}

@@ -61,6 +61,35 @@ namespace Parts.Tests
             Directory.Delete(root, true);
         }
 
+        // A registered .zip is unpacked by the helpers' Zipper (loaded from the file above the
+        // program; Mono looks for its zip library beside the program) and its files go into
+        // Packages\; the zip itself is removed.
+        [Fact]
+        public void Main_UnpacksARegisteredZipIntoPackages()
+        {
+            string ide, tmp;
+            string root = Layout(out ide, out tmp);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ICSharpCode.SharpZipLib.dll"), Path.Combine(root, "AddIns", "ICSharpCode.SharpZipLib.dll"));
+            string zip = Path.Combine(tmp, "MyExt.zip");
+            using (var archive = new System.IO.Compression.ZipArchive(File.Create(zip), System.IO.Compression.ZipArchiveMode.Create))
+            {
+                foreach (string name in new[] { "MyExt.Package.dll", "readme.txt" })
+                    using (var writer = new StreamWriter(archive.CreateEntry(name).Open()))
+                        writer.Write("content of " + name);
+            }
+            string reg = Path.Combine(tmp, "install.reg");
+            File.WriteAllText(reg, "<extension>:" + zip + "\r\n");
+
+            string output;
+            Assert.Equal(0, Run(root, out output, ProgramRun.GonePid().ToString(), ide, tmp, reg));
+
+            Assert.Contains("1) File MyExt.zip installed correctly.", output);
+            Assert.Equal("content of MyExt.Package.dll", File.ReadAllText(Path.Combine(ide, "Packages", "MyExt.Package.dll")));
+            Assert.Equal("content of readme.txt", File.ReadAllText(Path.Combine(ide, "Packages", "readme.txt")));
+            Assert.False(File.Exists(zip));
+            Directory.Delete(root, true);
+        }
+
         // Bad arguments print the usage and the reason, and install or start nothing.
         [Theory]
         [InlineData("1 IDE TMP", "")]

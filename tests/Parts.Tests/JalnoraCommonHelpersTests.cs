@@ -60,6 +60,39 @@ namespace Parts.Tests
             }
         }
 
+        // A download copies the URL's content block by block with progress up to 100, then
+        // reports completion; a URL that cannot be opened reports an error and a cancel.
+        [Fact]
+        public void HttpDownload_CopiesTheUrlOrReportsTheError()
+        {
+            string root = ProgramRun.TempDir();
+            string source = Path.Combine(root, "source.bin");
+            byte[] content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
+            File.WriteAllBytes(source, content);
+            string destination = Path.Combine(root, "copy.bin");
+            File.WriteAllText(destination, "old content");
+
+            var events = new List<string>();
+            var done = new ManualResetEvent(false);
+            var download = new Jalnora.Common.Helpers.Net.HttpDownload();
+            download.ProgressChanged += (sender, e) => { lock (events) events.Add(e.PercentDone.ToString()); };
+            download.DownloadCompleted += delegate { lock (events) events.Add("completed"); done.Set(); };
+            download.DownloadError += delegate { lock (events) events.Add("error"); };
+            download.DownloadCanceled += delegate { lock (events) events.Add("canceled"); done.Set(); };
+
+            download.StartDownload(new Uri(source).AbsoluteUri, destination);
+            Assert.True(done.WaitOne(10000));
+            Assert.Equal(content, File.ReadAllBytes(destination));
+            Assert.Equal(new[] { "20", "40", "61", "81", "100", "completed" }, events);
+
+            events.Clear();
+            done.Reset();
+            download.StartDownload(new Uri(Path.Combine(root, "missing.bin")).AbsoluteUri, destination);
+            Assert.True(done.WaitOne(10000));
+            Assert.Equal(new[] { "error", "canceled" }, events);
+            Directory.Delete(root, true);
+        }
+
         [Fact]
         public void StringCache_GivesBackTheFirstInstanceOfEqualText()
         {

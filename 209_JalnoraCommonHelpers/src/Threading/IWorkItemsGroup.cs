@@ -1,12 +1,9 @@
 namespace Jalnora.Common.Helpers.Threading
 {
 	/// <summary>
-	/// A group of work items that can be queued and waited on together.
+	/// A group of work items that are queued and waited on together, such as a SmartThreadPool.
 	/// </summary>
 	public interface IWorkItemsGroup
 	{
-		IWorkItemResult QueueWorkItem(WorkItemCallback callback, object state);
-
-		void WaitForIdle();
 	}
 }

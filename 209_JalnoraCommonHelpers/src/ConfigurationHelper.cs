@@ -217,6 +217,21 @@ namespace Jalnora.Common.Helpers
                 }
             }
 
+            /// <summary>
+            /// The typed form of the two above, for any type the stored text converts to.
+            /// </summary>
+            public static T GetUserSetting<T>(string name, T defaultValue)
+            {
+                try
+                {
+                    return (T)System.Convert.ChangeType(GetUserSetting(name, System.Convert.ToString(defaultValue)), typeof(T));
+                }
+                catch
+                {
+                    return defaultValue;
+                }
+            }
+
             public static string GetUserSetting(string name, string defaultValue)
             {
                 string value;

@@ -93,7 +93,7 @@ namespace Jalnora.Udm.Layers.Data.CTree
 				if (UseServer)
 					return "UDMFILES.WIN";
 				else
-					return Path.Combine(Common.Helpers.IO.PathHelper.StartupPath, "UDMFILES.WIN");
+					return Path.Combine(Jalnora.Common.Helpers.IO.PathHelper.StartupPath, "UDMFILES.WIN");
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace Jalnora.Udm.Layers.Data.CTree
 					// Check Version
 					if (defileKB == null || defileKB.SchemaVersion != KBInformation.Current.SchemaVersion)
 					{
-						throw new Common.Diagnostics.GxException(Resources.Messages.FormatIncompatibleKBSchema(KBInformation.Current.ToString(),
+						throw new Jalnora.Common.Diagnostics.GxException(Resources.Messages.FormatIncompatibleKBSchema(KBInformation.Current.ToString(),
 																												   defileKB != null ? defileKB.ToString() : Resources.Messages.Unknown));
 					}
 
@@ -309,7 +309,7 @@ namespace Jalnora.Udm.Layers.Data.CTree
 						m_Current.SchemaVersion = Connection.SchemaVersion;
 						m_Current.SchemaMinorVersion = Connection.SchemaMinorVersion;
 						// Only the revision part of the product version number is stored.
-						m_Current.ProgramVersion = Common.Helpers.Strings.VersionString.Parse(Jalnora.Common.ProductVersionHelper.Info.VersionNumber).Revision;
+						m_Current.ProgramVersion = Jalnora.Common.Helpers.Strings.VersionString.Parse(Jalnora.Common.ProductVersionHelper.Info.VersionNumber).Revision;
 					}
 				}
 				return m_Current;
@@ -327,7 +327,7 @@ namespace Jalnora.Udm.Layers.Data.CTree
 			{
 				try
 				{
-					return Common.Helpers.Generics.XmlSerializer<KBInformation>.Deserialize(path);
+					return Jalnora.Common.Helpers.Generics.XmlSerializer<KBInformation>.Deserialize(path);
 				}
 				catch
 				{
@@ -339,7 +339,7 @@ namespace Jalnora.Udm.Layers.Data.CTree
 		internal static void Save(string kbLocation)
 		{
 			string filename = Path.Combine(kbLocation, k_Filename);
-			Common.Helpers.Generics.XmlSerializer<KBInformation>.Serialize(Current, filename);
+			Jalnora.Common.Helpers.Generics.XmlSerializer<KBInformation>.Serialize(Current, filename);
 		}
 	}
 }

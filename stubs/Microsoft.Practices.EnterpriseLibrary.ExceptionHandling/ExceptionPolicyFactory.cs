@@ -17,6 +17,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling
         /// Reads the application's own configuration file.
         /// </summary>
         public ExceptionPolicyFactory()
+            : this(new FileConfigurationSource(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile))
         {
         }
 
@@ -32,8 +33,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling
         /// </summary>
         internal bool HandleException(Exception exception, string policyName)
         {
-            var settings = (m_Source != null ? m_Source.GetSection(ExceptionHandlingSettings.SectionName)
-                : ConfigurationManager.GetSection(ExceptionHandlingSettings.SectionName)) as ExceptionHandlingSettings;
+            var settings = m_Source.GetSection(ExceptionHandlingSettings.SectionName) as ExceptionHandlingSettings;
             XElement policy = settings?.GetPolicy(policyName);
             if (policy == null)
                 throw new ExceptionHandlingException(string.Format("The policy with name '{0}' cannot be found. Exception handling aborted.", policyName));

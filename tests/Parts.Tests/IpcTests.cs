@@ -3,6 +3,8 @@ using System.Diagnostics;
 using Jalnora.Common.Helpers.SharedMemory;
 using Jalnora.Common.IPC;
 using Xunit;
+using SHMBidirClient = Jalnora.Common.IPC.SHMBidirClient;
+using SharedMemoryCreationFlag = Jalnora.Common.IPC.SharedMemoryCreationFlag;
 
 namespace Parts.Tests
 {
@@ -74,7 +76,7 @@ namespace Parts.Tests
         public void Client_WithoutServer_ThrowsSharedMemoryException()
         {
             using (var client = new SHMBidirClient(NewName(), Process.GetCurrentProcess(), null))
-                Assert.Throws<SharedMemoryException>(() => client.Send("nobody"));
+                Assert.Throws<SharedMemoryException>(() => { client.Send("nobody"); });
         }
 
         [Fact]

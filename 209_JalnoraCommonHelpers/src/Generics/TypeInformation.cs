@@ -11,7 +11,7 @@ namespace Jalnora.Common.Helpers.Generics
 		/// <summary>
 		/// The first attribute of type T (inherited ones included), or null when there is none.
 		/// </summary>
-		public static T GetAttribute<T>(ICustomAttributeProvider provider) where T : Attribute
+		public static T GetAttribute<T>(this ICustomAttributeProvider provider) where T : Attribute
 		{
 			object[] attributes = provider.GetCustomAttributes(typeof(T), true);
 			return attributes.Length > 0 ? (T)attributes[0] : null;

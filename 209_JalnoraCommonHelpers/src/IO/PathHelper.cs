@@ -36,7 +36,7 @@ namespace Jalnora.Common.Helpers.IO
 		/// </summary>
 		public static string WebBinPath
 		{
-			get { return (HttpRuntime.AppDomainAppId != null) ? HttpRuntime.BinDirectory : StartupPath; }
+			get { return System.Web.Hosting.HostingEnvironment.IsHosted ? HttpRuntime.BinDirectory : StartupPath; }
 		}
 
 		/// <summary>

@@ -3,8 +3,29 @@ namespace Jalnora.Common.Helpers.Strings
 	/// <summary>
 	/// Helpers for the text forms the editors accept.
 	/// </summary>
-	public static class Format
+	public static partial class Format
 	{
+		/// <summary>
+		/// The default description of a name: its words apart, e.g. "CustomerName" or
+		/// "Customer_Name" gives "Customer Name".
+		/// </summary>
+		public static string GetDescription(string name)
+		{
+			if (string.IsNullOrEmpty(name))
+				return name;
+			System.Text.StringBuilder description = new System.Text.StringBuilder(name.Length + 8);
+			for (int i = 0; i < name.Length; i++)
+			{
+				char c = name[i];
+				if (c == '_')
+					c = ' ';
+				else if (i > 0 && char.IsUpper(c) && (char.IsLower(name[i - 1]) || (i + 1 < name.Length && char.IsUpper(name[i - 1]) && char.IsLower(name[i + 1]))))
+					description.Append(' ');
+				description.Append(c);
+			}
+			return description.ToString().Trim();
+		}
+
 		/// <summary>
 		/// Splits an inline definition "Name=Definition" (e.g. "CustomerName=Character(20)") into its
 		/// name and definition, both trimmed. Text with no '=' is all name, with an empty definition,

@@ -54,6 +54,11 @@ namespace Jalnora.Common.Controls.Descriptors
 		/// </summary>
 		public object Descriptor { get; set; }
 
+		public void Construct()
+		{
+			Construct(m_Container.Font);
+		}
+
 		public void Construct(Font font)
 		{
 			m_Font = font;

@@ -85,6 +85,27 @@ namespace Jalnora.Common.Controls.Properties
             }
         }
 
+        public string DisplayName
+        {
+            get { return m_descriptor.DisplayName; }
+        }
+
+        public string ValueAsText
+        {
+            get { return GetValueAsText(Value); }
+        }
+
+        /// <summary>
+        /// Whether the editor itself was left shown, whatever its page's state.
+        /// </summary>
+        public bool ControlVisible { get; private set; } = true;
+
+        protected override void SetVisibleCore(bool value)
+        {
+            ControlVisible = value;
+            base.SetVisibleCore(value);
+        }
+
         public string GetValueAsText(object value)
         {
             return m_descriptor == null ? Convert.ToString(value) : Converter.ConvertToString(value);

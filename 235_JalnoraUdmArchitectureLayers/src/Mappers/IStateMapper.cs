@@ -5,7 +5,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Common.Diagnostics;
 
 using Jalnora.Udm.Architecture.Common.DataObjects;
-using Jalnora.Udm.Architecture.Kernel;
 
 namespace Jalnora.Udm.Architecture.Layers.Mappers
 {

@@ -5,7 +5,6 @@ using Jalnora.Udm.Framework;
 
 using Jalnora.Udm.Architecture.Layers.Mappers;
 using Jalnora.Udm.Architecture.Common.Keys;
-using Jalnora.Udm.Architecture.Common.Cache;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 
 namespace Jalnora.Udm.Architecture.Layers.Providers

@@ -1,11 +1,18 @@
 namespace Jalnora.Common
 {
     /// <summary>
-    /// What a data row is to its store: a new row to insert or append.
+    /// What an object is to its store: a new row to insert or append, the state of an entity
+    /// (new, valid, modified, deleted, unknown), or an export of it.
     /// </summary>
     public enum Mode
     {
         Insert,
-        Append
+        Append,
+        Unknown,
+        New,
+        Valid,
+        Modified,
+        Deleted,
+        Export
     }
 }

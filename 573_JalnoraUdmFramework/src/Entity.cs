@@ -12,14 +12,10 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Diagnostics;
 using Jalnora.Udm.Architecture.Common.Objects;
 using Jalnora.Udm.Architecture.Common.Keys;
-using Jalnora.Udm.Framework.EntityProperties;
 using Jalnora.Udm.Framework.Helpers;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Common.Helpers;
-using Jalnora.Udm.Framework.BuiltinTypes;
-using Jalnora.Udm.Framework.SpecificData;
 using Jalnora.Common;
-using Jalnora.Udm.ModelDataProvider;
 
 namespace Jalnora.Udm.Framework
 {
@@ -64,7 +60,7 @@ namespace Jalnora.Udm.Framework
 
 		private List<Entity> CategoryCache { get; set; }
 
-		[KmwElement(Name = KMWGuid, Type = KmwElementType.Field)]
+		[KmwElement(Name = KMWGuid, Type = KmwElementType.Attribute)]
 		public virtual Guid Guid
 		{
 			get
@@ -182,7 +178,7 @@ namespace Jalnora.Udm.Framework
 			return 0;
 		}
 
-		[KmwElement(Name = KMWName, Type = KmwElementType.Field)]
+		[KmwElement(Name = KMWName, Type = KmwElementType.Attribute)]
 		public virtual string Name
 		{
 			get
@@ -200,7 +196,7 @@ namespace Jalnora.Udm.Framework
 			}
 		}
 
-        [KmwElement(Name = KMWType, Type = KmwElementType.Field)]
+        [KmwElement(Name = KMWType, Type = KmwElementType.Attribute)]
         public Guid Type
 		{
 			get
@@ -209,7 +205,7 @@ namespace Jalnora.Udm.Framework
 			}
 		}
 
-		[KmwElement(Name = KMWDescription, Type = KmwElementType.Field)]
+		[KmwElement(Name = KMWDescription, Type = KmwElementType.Attribute)]
 		public virtual string Description { get; set; }
 
 		public DateTime Timestamp =>
@@ -277,7 +273,7 @@ namespace Jalnora.Udm.Framework
 			}
 		}
 
-		[KmwElement(Name = KMWUser, Type = KmwElementType.Field)]
+		[KmwElement(Name = KMWUser, Type = KmwElementType.Attribute)]
 		public string UserName
 		{
 			get

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Udm.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Text;
 using Jalnora.Udm.Framework;
 using System.Security.AccessControl;
 

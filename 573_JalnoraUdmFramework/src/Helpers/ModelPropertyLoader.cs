@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Definitions;
-using Jalnora.Common.Helpers.Text;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Objects;
 

@@ -1,4 +1,3 @@
-using Jalnora.Common.Helpers.Definitions;
 using Jalnora.Udm.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using System;

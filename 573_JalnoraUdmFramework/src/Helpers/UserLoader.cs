@@ -3,7 +3,6 @@ using Jalnora.Common.Configuration;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Udm.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Text;
 using Jalnora.Udm.Framework;
 
 using Jalnora.Udm.Architecture.Common.DataObjects;

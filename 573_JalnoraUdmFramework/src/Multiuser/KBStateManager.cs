@@ -1,7 +1,6 @@
 using Jalnora.Common.Configuration;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Text;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Framework.Exceptions;
 using Jalnora.Udm.Layers;

@@ -1,4 +1,3 @@
-using Jalnora.Common.Helpers.Text;
 using Jalnora.Common.Helpers;
 using System;
 using Jalnora.Udm.Framework;

@@ -1,0 +1,6 @@
+namespace Jalnora.Udm.Framework
+{
+	public class EntityProperties
+	{
+	}
+}

@@ -1,0 +1,4 @@
+namespace Jalnora.Udm.Framework.Multiuser
+{
+	public delegate void LockMessageEventHandler(LockMessageEventArgs e);
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Jalnora.Architecture.Language.Parser.Objects
+{
+	/// <summary>
+	/// Ordered list of parser nodes, as a statement list or a parameter list.
+	/// </summary>
+	public interface IParserObjectBaseCollection : IList<IParserObjectBase>
+	{
+	}
+}

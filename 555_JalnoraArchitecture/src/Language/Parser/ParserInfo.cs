@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Architecture.Common.Objects;
+
+namespace Jalnora.Architecture.Language.Parser
+{
+	/// <summary>
+	/// What a parse works on: the model, the grammar (buffer type), the object and part being
+	/// parsed, its module and environment, and a context dictionary of named settings.
+	/// </summary>
+	public class ParserInfo
+	{
+		private readonly Dictionary<string, object> m_Context = new Dictionary<string, object>();
+		private readonly ParserInfoFlags m_Flags = new ParserInfoFlags();
+
+		public ParserInfo(KBModel model, ParserType type)
+		{
+			Model = model;
+			Type = type;
+		}
+
+		public KBModel Model { get; set; }
+		public ParserType Type { get; set; }
+		public KBObject CurrentObject { get; set; }
+		public Guid PartType { get; set; }
+		public Module CurrentModule { get; set; }
+		public ParserEnvironments Environment { get; set; }
+		public ParserInfoFlags Flags { get { return m_Flags; } }
+
+		/// <summary>
+		/// A null value removes the key, so a later read gets the type's default again.
+		/// </summary>
+		public void SetContextInfo(string key, object value)
+		{
+			if (value == null)
+				m_Context.Remove(key);
+			else
+				m_Context[key] = value;
+		}
+
+		/// <summary>
+		/// A missing key, or a value of another type, reads as the type's default.
+		/// </summary>
+		public T GetContextInfo<T>(string key)
+		{
+			object value;
+			if (m_Context.TryGetValue(key, out value) && value is T)
+				return (T)value;
+			return default(T);
+		}
+	}
+}

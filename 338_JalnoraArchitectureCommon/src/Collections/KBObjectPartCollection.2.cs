@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Defaults;
-using Jalnora.Architecture.Common.Resources;
 using System.Collections.Generic;
 using Jalnora.Common;
 

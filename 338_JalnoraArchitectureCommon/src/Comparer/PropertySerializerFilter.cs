@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Architecture.Common.Comparer

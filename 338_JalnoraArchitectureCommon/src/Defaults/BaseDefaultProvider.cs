@@ -1,5 +1,3 @@
-using Jalnora.Common.Helpers.Templates;
-using Jalnora.Common.Helpers.Templates.Generator;
 
 using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Common.Objects;

@@ -3,11 +3,9 @@ using System.IO;
 using System.Collections.Generic;
 using System.Text;
 
-using Jalnora.Common.Helpers.Templates;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Helpers.Templates.Generator;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Helpers;
 using Jalnora.Udm.Framework.References;

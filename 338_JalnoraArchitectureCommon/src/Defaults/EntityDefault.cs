@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Extensions;
 using Jalnora.Udm.Framework.References;
 using System.Collections.Specialized;
 using System.Collections.Generic;

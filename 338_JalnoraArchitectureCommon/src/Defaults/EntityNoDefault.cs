@@ -3,7 +3,6 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Extensions;
 
 namespace Jalnora.Architecture.Common.Defaults
 {

@@ -108,5 +108,6 @@ namespace Jalnora.Architecture.Common.Defaults
 		/// </summary>
 		/// <param name="streamReader">The stream reader.</param>
 		void Import(XmlReader streamReader);
+		Jalnora.Architecture.Common.Objects.KBObject Object { get; }
 	}
 }

@@ -1,8 +1,5 @@
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Common.Helpers.Templates;
-using Jalnora.Udm.Framework.Extensibility;
-using Jalnora.Common.Helpers.Templates.Generator;
 
 namespace Jalnora.Architecture.Common.Defaults
 {

@@ -1,7 +1,6 @@
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
-using Jalnora.Architecture.Common.Services.Deployment;
 using System.Xml.Serialization;
 
 namespace Jalnora.Architecture.Common.Deployment

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Common.Services;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Architecture.Common.Descriptors

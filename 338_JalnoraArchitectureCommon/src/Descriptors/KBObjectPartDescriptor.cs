@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Common.Helpers;
 
-using Microsoft.Practices.ObjectBuilder;
 
 namespace Jalnora.Architecture.Common.Descriptors
 {

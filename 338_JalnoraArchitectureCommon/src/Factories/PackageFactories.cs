@@ -1,6 +1,4 @@
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Extensions;
-using Jalnora.Common.Factories;
 
 namespace Jalnora.Architecture.Common.Factories
 {

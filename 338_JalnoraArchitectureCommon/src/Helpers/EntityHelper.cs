@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Framework.Help;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Helpers.Invariance;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Execution;
 
 namespace Jalnora.Architecture.Common.Helpers
 {

@@ -7,8 +7,6 @@ using System.Security;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Category;
-using Jalnora.Common.Util;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.KMW;

@@ -1,12 +1,7 @@
-using Jalnora.Architecture.Common.AuditEvents;
-using Jalnora.Architecture.Common.Design;
 using Jalnora.Architecture.Common.Events;
-using Jalnora.Architecture.Common.ExportImport;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Collections;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
-using Microsoft.Practices.ObjectBuilder;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
@@ -14,9 +9,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Policies;
 using Jalnora.Common.Helpers.Strings;
-using Jalnora.Common.Helpers.Containers;
 
 namespace Jalnora.Architecture.Common.Helpers
 {

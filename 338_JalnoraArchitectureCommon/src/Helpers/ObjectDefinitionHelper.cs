@@ -1,8 +1,6 @@
 using Jalnora.Architecture.Common.Services;
 using System;
 using System.Collections.Generic;
-using Jalnora.Common.Helpers.OS;
-using Jalnora.Common.Helpers.Structures;
 using System.Diagnostics.CodeAnalysis;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Diagnostics;

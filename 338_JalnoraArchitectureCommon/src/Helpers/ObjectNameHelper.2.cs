@@ -5,7 +5,7 @@ namespace Jalnora.Architecture.Common.Helpers
 	/// <summary>
 	/// Static holder for object name helpers; as shown it declares no members.
 	/// </summary>
-	public static class ObjectNameHelper
+	public static partial class ObjectNameHelper
 	{
 	}
 }

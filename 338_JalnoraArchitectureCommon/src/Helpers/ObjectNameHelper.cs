@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Architecture.Common.Managers;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Udm.Framework;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

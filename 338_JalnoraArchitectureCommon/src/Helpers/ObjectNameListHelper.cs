@@ -3,21 +3,14 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
-using Jalnora.Common.Helpers.List;
 using Jalnora.Udm.Framework;
 
-using Jalnora.Udm.Framework.Composite;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Helpers.Xml;
 using Antlr4.Runtime;
-using Jalnora.Architecture.Common.Licensing;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers;
-using Jalnora.Architecture.Common.List;
-using Jalnora.Common.Util;
-using Jalnora.Architecture.Common.Helpers.TypeDescriptors;
-using Jalnora.Common.Util.Misc;
 
 namespace Jalnora.Architecture.Common.Helpers
 {

@@ -4,7 +4,6 @@ using Jalnora.Common.Properties;
 
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Util.Misc;
 
 namespace Jalnora.Architecture.Common.Helpers
 {

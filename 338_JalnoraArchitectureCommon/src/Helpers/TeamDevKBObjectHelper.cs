@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Helpers.Security;
-using Jalnora.Common.Services;
-using Jalnora.Common.Helpers.Structures;
 
 namespace Jalnora.Architecture.Common.Helpers
 {

@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using System.Xml.Serialization;
 using Jalnora.Common.Location;
-using Jalnora.Udm.Framework.Conversions;
 
 namespace Jalnora.Architecture.Common.Location
 {

@@ -1,18 +1,13 @@
 using System;
-using Jalnora.Architecture.Common.Areas;
-using Jalnora.Architecture.Common.Localization;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using CommonEvents = Jalnora.Architecture.Common.Events;
 using CommonSR = Jalnora.Common.Properties.Resources;
 using DIKsRes = Jalnora.Architecture.Common.Properties.Resources;
-using Jalnora.Common.Extensibility;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Framework.Commands.Updater;
 
 namespace Jalnora.Architecture.Common.Modules
 {

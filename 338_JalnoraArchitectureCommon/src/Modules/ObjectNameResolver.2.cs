@@ -4,7 +4,7 @@ using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Architecture.Common.Modules
 {
-	public static class ObjectNameResolver
+	public static partial class ObjectNameResolver
 	{
 		public static QualifiedName GetFullName(this Objects.KBModel context, KBObject resolveFor)
 		{

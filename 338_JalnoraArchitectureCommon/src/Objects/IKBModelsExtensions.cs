@@ -1,7 +1,4 @@
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Models;
-using Jalnora.Udm.Framework.Models.KnowledgeBases;
-using Jalnora.Udm.Framework.Extensions;
 using System;
 
 namespace Jalnora.Architecture.Common.Objects

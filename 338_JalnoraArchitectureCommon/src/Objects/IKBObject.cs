@@ -38,5 +38,6 @@ namespace Jalnora.Architecture.Common.Objects
 		/// </summary>
 		IList<EntityKey> ModulePath { get; }
 		bool IsInterface { get; }
+		KBObject Object { get; }
 	}
 }

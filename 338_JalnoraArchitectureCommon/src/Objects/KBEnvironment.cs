@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Models;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Udm.Framework.Models.KnowledgeBases;
 using System.Diagnostics.CodeAnalysis;
-using Jalnora.Common.Framework.IO;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Architecture.Common.Objects

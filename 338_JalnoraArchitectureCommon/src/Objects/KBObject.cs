@@ -4,20 +4,12 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Common.Data;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Udm.Framework.Models.KnowledgeBases;
-using Jalnora.Common.Framework.IO;
-using Jalnora.Udm.Architecture.Common.Services;
 using Kmw = Jalnora.Architecture.Common.Services.Kmw;
-using Jalnora.Common.Log;
-using Jalnora.Udm.Layer.Providers;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Udm.Layer;
-using Jalnora.Common.Framework.Commons;
 
 namespace Jalnora.Architecture.Common.Objects
 {

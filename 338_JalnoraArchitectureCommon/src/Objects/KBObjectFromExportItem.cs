@@ -6,7 +6,6 @@ using Kmw = Jalnora.Architecture.Common.Services.Kmw;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.Reflection;
-using Jalnora.Udm.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Descriptors;
 
 namespace Jalnora.Architecture.Common.Objects

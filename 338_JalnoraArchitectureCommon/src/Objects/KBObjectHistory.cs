@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Common;
-using Jalnora.Common.Framework.HistoryView;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Udm.Framework;
 

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Common.Cache;
 using Jalnora.Architecture.Common.Defaults;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Factories;
 
 using Jalnora.Architecture.Common.Packages;
 
-using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Framework.Clock;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Udm.Framework;

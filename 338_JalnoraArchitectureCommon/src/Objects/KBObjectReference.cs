@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 

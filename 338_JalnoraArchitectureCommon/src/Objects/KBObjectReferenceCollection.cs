@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Collections;
 using Jalnora.Common.Properties;
 using System.Runtime.CompilerServices;
-using Jalnora.Common.Helpers.Attributes;
-using Jalnora.Common.Properties3;
 
 namespace Jalnora.Architecture.Common.Objects
 {

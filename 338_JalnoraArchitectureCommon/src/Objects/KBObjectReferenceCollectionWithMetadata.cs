@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Helpers.Attributes;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using Jalnora.Common.Properties3;
 
 namespace Jalnora.Architecture.Common.Objects
 {

@@ -3,11 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
-using Jalnora.Architecture.Common.Objects.Navigation;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.ModelValidation;
 
 namespace Jalnora.Architecture.Common.Objects
 {

@@ -3,12 +3,9 @@ using Jalnora.Common.Helpers.Reflection;
 using System.ComponentModel;
 using System.Reflection;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Common.Collections;
 using System.Runtime.CompilerServices;
-using Jalnora.Common.Helpers.Attributes;
 using Jalnora.Common.Localization;
-using Jalnora.Common.Properties3;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Framework;
 

@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Interfaces;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
-using Jalnora.Common.CS;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Architecture.Common.Objects

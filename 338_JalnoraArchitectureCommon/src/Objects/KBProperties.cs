@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Jalnora.Architecture.Common.Diagnostics;
-using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Templates.Definition;
 using Jalnora.Common;

@@ -4,12 +4,10 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.Multiuser;
-using Jalnora.Architecture.Common.Helpers.Diagnostics;
 
 namespace Jalnora.Architecture.Common.Objects
 {

@@ -12,13 +12,10 @@ using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Helpers.Xml;
 
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Tasks;
-using Jalnora.Udm.Framework.Navigation;
 
 using Jalnora.Architecture.Common.Helpers;
 using System.ComponentModel;
 using Jalnora.Architecture.Interfaces;
-using Jalnora.Architecture.Common.Framework;
 
 namespace Jalnora.Architecture.Common.Objects
 {

@@ -2,10 +2,8 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common;
-using Jalnora.Common.Helpers.Fx;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Attributes;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Services;
 using System.Linq;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Helpers.Kmw;
 
 namespace Jalnora.Architecture.Common.Objects

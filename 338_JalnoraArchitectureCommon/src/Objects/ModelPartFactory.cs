@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Categories;
 
 namespace Jalnora.Architecture.Common.Objects
 {

@@ -9,21 +9,17 @@ using System.Runtime.InteropServices;
 
 using Jalnora.Common.Collections;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Query;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.Resolvers;
-using Jalnora.Common.Options;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Udm.Framework.Utilities;
 
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Resources;
 
 namespace Jalnora.Architecture.Common.Objects
 {

@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Layers.Common;
-using Jalnora.Architecture.Common.Localization;
 using CommonSR = Jalnora.Common.Properties.Resources;
 using Jalnora.Udm.Architecture.Common;
 

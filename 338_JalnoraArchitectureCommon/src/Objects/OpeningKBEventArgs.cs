@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using Jalnora.Common.Framework.IO;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Common.StringIO;
 
 namespace Jalnora.Architecture.Common.Objects
 {

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Extending;
 using Jalnora.Udm.Architecture.Common;
 
 namespace Jalnora.Architecture.Common.Objects

@@ -3,7 +3,6 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Search;
 using System.Globalization;
 
 namespace Jalnora.Architecture.Common.Objects

@@ -2,8 +2,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Udm.Architecture.Common.Objects;
 using System;
 using System.Collections.Generic;
-using Jalnora.Common.Extensions;
-using Jalnora.Common.Framework.Log;
 
 namespace Jalnora.Architecture.Common.Objects
 {

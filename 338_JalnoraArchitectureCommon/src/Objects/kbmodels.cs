@@ -4,7 +4,6 @@ using Jalnora.Udm.Architecture.Common.Loaders;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Common.Framework.Log;
 using System.Collections;
 
 namespace Jalnora.Architecture.Common.Objects

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Properties;

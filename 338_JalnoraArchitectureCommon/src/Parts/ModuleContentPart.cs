@@ -11,15 +11,12 @@ using Jalnora.Common;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Models;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Kmw;
-using Jalnora.Common.Helpers.Security;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Architecture.Common.Parts

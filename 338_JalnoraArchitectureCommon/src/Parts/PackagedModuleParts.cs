@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Models;
 
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Helpers;

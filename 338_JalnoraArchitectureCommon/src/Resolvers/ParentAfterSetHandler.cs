@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using System;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Udm.Framework;
 

@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Errors;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using System;

@@ -2,9 +2,7 @@ using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers.Check;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Composition;
 using System.Web;
 
 namespace Jalnora.Architecture.Common.Helpers.Check

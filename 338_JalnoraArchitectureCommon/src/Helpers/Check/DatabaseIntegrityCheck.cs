@@ -4,12 +4,8 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Composition;
-using Jalnora.Udm.Framework.Instrumentation;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Objects.Attributes.UI;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Helpers.Structures;
 
 namespace Jalnora.Architecture.Common.Helpers.Check
 {

@@ -1,11 +1,7 @@
-using Jalnora.Common.Logging;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Data;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Packaging.Kbx.Extensibility;
 using Jalnora.Architecture.Common.Deployment;
-using Jalnora.Architecture.Common.References;
 using Jalnora.Architecture.Common.Helpers.Check;
 
 namespace Jalnora.Architecture.Common.Helpers.Check

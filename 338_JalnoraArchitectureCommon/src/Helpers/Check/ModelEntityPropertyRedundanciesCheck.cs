@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Structures;
 
 namespace Jalnora.Architecture.Common.Helpers.Check
 {

@@ -6,7 +6,6 @@ using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Helpers.Structures;
 
 namespace Jalnora.Architecture.Common.Helpers.Check
 {

@@ -4,7 +4,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Common.Helpers.Structures;
 
 namespace Jalnora.Architecture.Common.Helpers.Check
 {

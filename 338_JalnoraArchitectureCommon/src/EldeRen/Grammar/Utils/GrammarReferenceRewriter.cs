@@ -6,7 +6,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.KnowledgeBase;
 using Jalnora.Architecture.Common;
 
 namespace EldeRen.Grammar.Utils

@@ -1,7 +1,5 @@
 using Antlr4.Runtime;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Grammar;
-using Jalnora.Architecture.Common.KnowledgeBase;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
 using System;

@@ -1,0 +1,20 @@
+namespace Jalnora.Architecture.Common.Deployment
+{
+	public static class AzureConstants
+	{
+		public enum DeploymentSlot
+		{
+			Production,
+			Staging
+		}
+
+		public enum VMSize
+		{
+			ExtraSmall,
+			Small,
+			Medium,
+			Large,
+			ExtraLarge
+		}
+	}
+}

@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Attributes;
 
 namespace Jalnora.Architecture.UI.Framework.Services
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Text;
 using Jalnora.Common.Helpers.IO;
 
 namespace Jalnora.Architecture.UI.Framework.Services

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Jalnora.Architecture.Common.Package;
 using Jalnora.Udm.Layers.Common;
 
 namespace Jalnora.Architecture.UI.Framework.Services

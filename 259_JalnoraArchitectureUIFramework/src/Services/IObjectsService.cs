@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Helpers;
 using Microsoft.Win32;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Udm.Framework;
 

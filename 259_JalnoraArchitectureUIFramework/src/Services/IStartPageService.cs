@@ -2,8 +2,6 @@ using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Product;
 using System.ComponentModel;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.UI.Framework.Properties;
 
 namespace Jalnora.Architecture.UI.Framework.Services
 {
@@ -58,7 +56,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
         /// <summary>
         /// Features can be tested by flag value or by category name.
         /// </summary>
-        bool Support(Jalnora.Architecture.UI.Framework.Services.Features features);
+        bool Support(Jalnora.Architecture.UI.Framework.Features features);
         bool Support(string featureCategory);
         string GetDefaultCategoryName();
         bool IsRemote();

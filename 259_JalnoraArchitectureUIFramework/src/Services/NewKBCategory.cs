@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Common.Diagnostics;

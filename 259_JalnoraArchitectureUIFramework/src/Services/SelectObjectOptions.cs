@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Architecture.UI.Framework.Services

@@ -1,12 +1,9 @@
-using Jalnora.Common.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.UI.Framework.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Architecture.UI.Framework.Services

@@ -1,21 +1,12 @@
 using System;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Objects.User;
-using Jalnora.Architecture.UI.Framework.UserInterface;
-using Jalnora.Architecture.Common.Items;
-using Jalnora.Architecture.UI.Framework.Helpers.StringEditor;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.UI.Framework.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Resources;
 using System.Windows.Forms;
-using Jalnora.Common.Helpers.UI;
-using Jalnora.Architecture.UI.Framework.References;
-using Jalnora.Architecture.UI.Framework.Forms;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Structure;
 
@@ -23,7 +14,6 @@ using Jalnora.Common.Helpers.Structure;
 namespace Jalnora.Architecture.UI.Framework.Services
 {
 	using TypedObject = Jalnora.Common.Helpers.Structure.IStructureItem;
-	using StructItemBase = Jalnora.Common.Helpers.Structure.StructItemBase;
 	
 	/// <summary>
 	/// A flags enum: values combine, e.g. Attribute | Variable = 6 and all three = 7. Give new

@@ -1,18 +1,13 @@
 using Jalnora.Architecture.UI.Framework.Resources;
 using Jalnora.Architecture.UI.Framework.Controls;
-using Jalnora.Architecture.UI.Framework.UserInterface;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Packages;
-using Jalnora.Architecture.UI.Framework.Applications;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Objects ;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.UI.Framework.Properties;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Architecture.Common.Properties;
 
 
 namespace Jalnora.Architecture.UI.Framework.Services

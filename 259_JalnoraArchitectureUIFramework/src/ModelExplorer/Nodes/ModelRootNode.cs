@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Projects;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Resources;
 using Jalnora.Architecture.UI.Framework.Commands;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Helpers.KBModel;
+using Jalnora.Architecture.Common.Objects;
 using System.Windows.Forms;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Framework.Commands;

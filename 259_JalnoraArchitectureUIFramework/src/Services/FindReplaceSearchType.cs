@@ -1,0 +1,15 @@
+using System;
+
+namespace Jalnora.Architecture.UI.Framework.Services
+{
+	/// <summary>
+	/// How the text to find is matched; values combine to tell the allowed ones.
+	/// </summary>
+	[Flags]
+	public enum FindReplaceSearchType
+	{
+		Normal = 1,
+		RegularExpression = 2,
+		PlainText = 4
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Architecture.Common.Objects;
+
+namespace Jalnora.Architecture.UI.Framework.Services
+{
+	/// <summary>
+	/// Copies and pastes objects through the clipboard.
+	/// </summary>
+	public interface IClipboardService
+	{
+		void SetData(KBObject obj);
+		void SetData(IEnumerable<KBObject> objects);
+		void AddData(KBObject obj);
+		void AddData(IEnumerable<KBObject> objects);
+		bool HasObjects();
+		bool HasObjects(Guid[] objClasses);
+		IEnumerable<KBObject> GetObjects();
+		IEnumerable<KBObject> GetObjects(Guid[] objClasses);
+		bool HasData<TData>() where TData : class;
+		IEnumerable<TData> GetData<TData>() where TData : class;
+		void Clear();
+	}
+}

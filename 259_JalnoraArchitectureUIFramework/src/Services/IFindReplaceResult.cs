@@ -1,0 +1,15 @@
+using System;
+
+namespace Jalnora.Architecture.UI.Framework.Services
+{
+	/// <summary>
+	/// What a find or replace action found.
+	/// </summary>
+	public interface IFindReplaceResult
+	{
+		int Count { get; }
+		bool PastDocumentEnd { get; }
+		bool PastSearchStartOffset { get; }
+		bool ReplaceOccurred { get; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Jalnora.Architecture.UI.Framework.Services
+{
+	/// <summary>
+	/// Finds and replaces text in the active view.
+	/// </summary>
+	public interface IFindReplaceService
+	{
+		FindForm CreateFindForm(FindReplaceAction actionTarget, IFindReplaceOptions options);
+		IFindReplaceResult Find(FindReplaceAction actionTarget, IFindReplaceOptions options);
+	}
+}

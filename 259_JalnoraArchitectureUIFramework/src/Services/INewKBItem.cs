@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Jalnora.Architecture.UI.Framework.Services
+{
+	/// <summary>
+	/// An item of the new KB dialog.
+	/// </summary>
+	public interface INewKBItem
+	{
+		string Name { get; }
+		Image Image { get; }
+		IEnumerable<NewKBCategory> Categories { get; }
+	}
+}

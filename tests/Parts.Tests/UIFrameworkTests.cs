@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using System.Xml;
+using Jalnora.Architecture.UI.Framework.Helper;
+using Jalnora.Architecture.UI.Framework.Objects;
+using Jalnora.Architecture.UI.Framework.Services;
+using Xunit;
+
+namespace Parts.Tests
+{
+	// 259's jobs: the recent lists (most recent first, one entry a key, trimmed to the maximum)
+	// and the find helper's text match.
+	public class UIFrameworkTests
+	{
+		class Recent : RecentObject
+		{
+			public Recent(string key, int day) : base(key, new DateTime(2020, 1, day)) { }
+			public override bool Exists => true;
+			public override void ReadXml(XmlReader reader) { }
+			public override void WriteXml(XmlWriter writer) { }
+		}
+
+		[Fact]
+		public void RecentListKeepsNewestFirstOneEntryAKeyAndTrims()
+		{
+			var list = new RecentList<Recent>(2);
+			list.Add(new Recent("a", 1));
+			list.Add(new Recent("b", 3));
+			list.Add(new Recent("a", 5));
+			Assert.Equal(new[] { "a", "b" }, list.Select(r => r.Key).ToArray());
+			list.Add(new Recent("c", 4));
+			Assert.Equal(new[] { "a", "c" }, list.Select(r => r.Key).ToArray());
+			list.MaximumItems = 1;
+			Assert.Equal("a", Assert.Single(list).Key);
+		}
+
+		[Theory]
+		[InlineData("Customer", "cust", FindReplaceSearchType.Normal, false, false, true)]
+		[InlineData("Customer", "cust", FindReplaceSearchType.Normal, true, false, false)]
+		[InlineData("Customer", "customer", FindReplaceSearchType.Normal, false, true, true)]
+		[InlineData("Customers", "customer", FindReplaceSearchType.Normal, false, true, false)]
+		[InlineData("Customer", "^cus.*r$", FindReplaceSearchType.RegularExpression, false, false, true)]
+		[InlineData("Customer", "cust", FindReplaceSearchType.PlainText, false, false, false)]
+		public void MatchTextFollowsTheOptions(string text, string find, FindReplaceSearchType type, bool matchCase, bool wholeWord, bool expected)
+		{
+			var options = new FindReplaceOptions { FindText = find, SearchType = type, MatchCase = matchCase, MatchWholeWord = wholeWord };
+			Assert.Equal(expected, FindReplaceHelper.MatchText(text, options));
+		}
+	}
+}

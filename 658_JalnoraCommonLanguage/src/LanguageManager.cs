@@ -129,7 +129,7 @@ namespace Jalnora.Common.Language
 		public IEnumerable<Jalnora.Architecture.Datatypes.IMethodInfo> GetRules(Guid objectClass, Guid objectPart, MemberStatus status)
 		{
 			// Rules exist only in the rules part; any other part yields an empty sequence.
-			if (objectPart == typeof(Genexus.Common.Parts.RulesPart).GUID)
+			if (objectPart == typeof(Jalnora.Elderen.Common.Parts.RulesPart).GUID)
 			{
 				foreach (IOverloadMethodInfo rule in m_LanguageConfig.GetRules(objectClass))
 					for (int i = 0; i < rule.OverloadCount; i++)

@@ -12,7 +12,6 @@ using Jalnora.Common.Language.Parser;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Helpers.Generics;
-using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Language.ComponentModel;
 using Jalnora.Elderen.Common;

@@ -23,7 +23,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Common.Exceptions;
 using Jalnora.Architecture.Common;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common.Types;

@@ -105,7 +105,7 @@ namespace Jalnora.Common.Language.Datatypes
 			}
 		}
 
-        public abstract Genexus.Common.Types.RuntimeControlType Type
+        public abstract Jalnora.Elderen.Common.Types.RuntimeControlType Type
         {
             get;
         }

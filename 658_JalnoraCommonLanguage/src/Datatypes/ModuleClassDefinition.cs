@@ -4,7 +4,6 @@ using System.Linq;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
-using Jalnora.Architecture.Language.Compiler;
 using Jalnora.Architecture.Language.Datatypes;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Common.Properties;

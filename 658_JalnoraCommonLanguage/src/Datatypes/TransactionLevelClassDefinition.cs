@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Language.Datatypes.External;
-using Jalnora.Common.Language.Parser.Generated;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Types;

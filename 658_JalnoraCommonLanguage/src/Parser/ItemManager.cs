@@ -5,7 +5,7 @@ using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
 using Jalnora.Common.Diagnostics;
 
-namespace Jalnora.Common.Language.Parser
+namespace Jalnora.Common.Language.Parser.Helpers
 {
 	internal class ItemManager : IParserManager
 	{

@@ -10,7 +10,6 @@ using Jalnora.Architecture.Language.ComponentModel;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.HashCode;
 using Jalnora.Architecture.Common.Packages;
 
 using Jalnora.Common;

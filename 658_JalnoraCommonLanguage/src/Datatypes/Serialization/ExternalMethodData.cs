@@ -1,16 +1,10 @@
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
-using Jalnora.Architecture.Language.CodeStructure.Entities.Generics;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Language.Helpers.Patterns;
-using Jalnora.Architecture.Language.CodeStructure.Constants;
-using Jalnora.Common.Language.Parser.Helpers.MethodSignatures;
 using Jalnora.Architecture.Language.ComponentModel;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Language.CodeStructure.Helpers.Xml;
-using Jalnora.Architecture.Language.CodeStructure.Helpers;
 using Jalnora.Common.Helpers.IO;
 
 namespace Jalnora.Common.Language.Datatypes.Serialization

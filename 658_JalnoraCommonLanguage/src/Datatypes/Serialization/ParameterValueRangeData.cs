@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Compiler;
 using Jalnora.Common.Helpers.Cache;
 
 namespace Jalnora.Common.Language.Datatypes.Serialization

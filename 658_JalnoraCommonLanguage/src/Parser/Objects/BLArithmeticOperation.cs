@@ -1,6 +1,5 @@
 using Jalnora.Common.Language.Parser.Objects;
 using Jalnora.Architecture.Language.Parser.Factories;
-using Jalnora.Architecture.Language.MetaModel;
 using Jalnora.Common.Language.TypeInfo;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
@@ -8,7 +7,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.TypeInfo;
 
-using Jalnora.Common.Language.Exceptions;
 using Jalnora.Common.Language.Resources;
 
 using Jalnora.Elderen.Common;

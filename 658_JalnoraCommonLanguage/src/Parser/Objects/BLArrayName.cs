@@ -1,6 +1,5 @@
 using System;
 
-using Jalnora.Architecture.Language.MetaModel;
 using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Architecture.Language.Parser.Objects;
 using Jalnora.Common.Language.TypeInfo;
@@ -9,7 +8,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.TypeInfo;
 
-using Jalnora.Common.Language.Exceptions;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Helpers;

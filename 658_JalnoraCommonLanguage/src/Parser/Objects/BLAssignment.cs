@@ -1,15 +1,12 @@
 using System;
 using System.Text;
 
-using Jalnora.Architecture.Common.Diagnostics;
-using Jalnora.Architecture.Common.Objects.KBObject;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Architecture.Language.TypeInfo;
-using Jalnora.Common.Language.Parser.Data;
 using Jalnora.Common.Language.Parser.Helpers;
 using Jalnora.Common.Language.Parser.Validators;
 using Jalnora.Common.Language.Resources;

@@ -3,7 +3,6 @@ using Jalnora.Architecture.Language;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Architecture.Language.Conventions;
 using Jalnora.Architecture.Language.Parser.Objects;
 using Jalnora.Common.Language.Parser.Resolvers;
 using Jalnora.Common.Language.Parser.Helpers;
@@ -18,7 +17,6 @@ using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Language.Parser.Data;
-using Jalnora.Architecture.Language.Parser.Tokens;
 using Jalnora.Udm.Framework;
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 
@@ -462,7 +460,7 @@ namespace Jalnora.Common.Language.Parser.Objects
                 refObjects.Add(ExpressionType.ImageName, validationdata.GetImageByName(Text));
 
             if ((Code & ExpressionType.ExternalObjectName) != ExpressionType.None)
-                refObjects.Add(ExpressionType.ExternalObjectName, Genexus.Common.Objects.ExternalObject.ResolveName(validationdata.Info.CurrentModule, Text));
+                refObjects.Add(ExpressionType.ExternalObjectName, Jalnora.Elderen.Common.Objects.ExternalObject.ResolveName(validationdata.Info.CurrentModule, Text));
 
             if ((Code & ExpressionType.ProcedureName) != ExpressionType.None)
             {

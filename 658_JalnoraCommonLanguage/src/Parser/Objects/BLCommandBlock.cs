@@ -5,7 +5,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Architecture.Language.Parser.Objects;
-using Jalnora.Common.Language.Parser.Atoms;
 
 
 namespace Jalnora.Common.Language.Parser.Objects

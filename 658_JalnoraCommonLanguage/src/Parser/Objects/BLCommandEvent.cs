@@ -7,7 +7,6 @@ using Jalnora.Architecture.Language.Helpers;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Architecture.Language.Parser.Objects;
-using Jalnora.Common.Language.Parser.Atoms;
 using Jalnora.Common.Language.Parser.Helpers;
 using Jalnora.Common.Language.Parser.Validators;
 using Jalnora.Elderen.Common.Types;

@@ -2,7 +2,6 @@ using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
-using Jalnora.Common.Language.Parser.Atoms;
 using Jalnora.Elderen.Common.Types;
 
 

@@ -3,7 +3,6 @@ using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
-using Jalnora.Common.Language.Parser.Atoms;
 namespace Jalnora.Common.Language.Parser.Objects
 {
 	/// <summary>

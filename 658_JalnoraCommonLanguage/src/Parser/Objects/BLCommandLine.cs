@@ -6,7 +6,6 @@ using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Architecture.Language.Parser.Objects;
 using Jalnora.Common.Language.Datatypes.Serialization;
-using Jalnora.Common.Language.Parser.Atoms;
 using Jalnora.Common.Language.Parser.Helpers;
 using Jalnora.Common.Language.Parser.Validators;
 using Jalnora.Common.Tracing;

@@ -8,7 +8,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
 using Jalnora.Architecture.Language.Parser.Factories;
-using Jalnora.Architecture.Language.Parser.Attributes;
 
 namespace Jalnora.Common.Language.Parser.Objects
 {

@@ -4,7 +4,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
 using Jalnora.Architecture.Language.Parser.Factories;
-using Jalnora.Architecture.Language.Parser.Attributes;
 
 using Jalnora.Common.Language.Resources;
 using Jalnora.Elderen.Common.Types;

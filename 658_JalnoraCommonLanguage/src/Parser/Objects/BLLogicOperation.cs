@@ -1,12 +1,10 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Language;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
 using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.TypeInfo;
-using Jalnora.Architecture.Language.Parser.Validators;
 using Jalnora.Architecture.Language.Helpers;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Common.Language.Resources;

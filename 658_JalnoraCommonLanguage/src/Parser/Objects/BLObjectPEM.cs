@@ -23,13 +23,8 @@ using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Language.Parser;
 using Jalnora.Elderen.Language.TypeInfo;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Language.Parser.Attributes;
-using Jalnora.Common.Language.Parser.Consts;
-using Jalnora.Common.Language.Parser.Data;
-using Jalnora.Common.Language.Parser.Getters;
 using Jalnora.Common.Language.Parser.Helpers;
 using Jalnora.Common.Language.Parser.Resolvers;
-using Jalnora.Common.Language.Parser.TypeInfo;
 using Jalnora.Common.Language.Parser.Validators;
 using Jalnora.Common.Language.Resources;
 using ExpressionType = Jalnora.Architecture.Language.ExpressionType;
@@ -566,12 +561,12 @@ namespace Jalnora.Common.Language.Parser.Objects
 				// context. The path is removed afterwards only if this call added it.
 				if (Target is DummyImportModuleObject)
 				{
-					var contextHasPath = !valData.Context.ContainsKey(Genexus.Language.Parser.ParserDataContextItems.Context_Object_Module_Path);
+					var contextHasPath = !valData.Context.ContainsKey(Jalnora.Elderen.Language.Parser.ParserDataContextItems.Context_Object_Module_Path);
 					if (contextHasPath)
-						valData.Context.Add(Genexus.Language.Parser.ParserDataContextItems.Context_Object_Module_Path, ((DummyImportModuleObject)Target).Path);
+						valData.Context.Add(Jalnora.Elderen.Language.Parser.ParserDataContextItems.Context_Object_Module_Path, ((DummyImportModuleObject)Target).Path);
 					_ok &= PEMExpression.Validate(valData);
 					if (contextHasPath)
-						valData.Context.Remove(Genexus.Language.Parser.ParserDataContextItems.Context_Object_Module_Path);
+						valData.Context.Remove(Jalnora.Elderen.Language.Parser.ParserDataContextItems.Context_Object_Module_Path);
 				}
 				else if (_tagInfo == null)
 				{

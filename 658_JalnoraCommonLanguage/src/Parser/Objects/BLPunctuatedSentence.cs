@@ -1,17 +1,11 @@
 using System.Text;
 
-using Jalnora.Architecture.Genexus.Definitions;
 using Jalnora.Architecture.Language;
-using Jalnora.Architecture.Language.Characteristics;
-using Jalnora.Architecture.Language.Exceptions;
-using Jalnora.Architecture.Language.Factories;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Architecture.Language.Parser.Objects;
-using Jalnora.Architecture.Language.Parser.Tokenizers.GX;
 using Jalnora.Architecture.Language.TypeInfo;
-using Jalnora.Common.Language.Parser.Data;
 
 namespace Jalnora.Common.Language.Parser.Objects
 {

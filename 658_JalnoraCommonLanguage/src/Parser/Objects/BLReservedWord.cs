@@ -1,7 +1,4 @@
-using Jalnora.Architecture.Genexus.Definitions;
 using Jalnora.Architecture.Language;
-using Jalnora.Architecture.Language.Characteristics;
-using Jalnora.Architecture.Language.Exceptions;
 using Jalnora.Architecture.Language.Helpers;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Objects;

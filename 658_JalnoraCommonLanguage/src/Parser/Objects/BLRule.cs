@@ -24,9 +24,6 @@ using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Language.Parser.Helpers;
 using Jalnora.Common.Language.Parser.Resolvers;
-using Jalnora.Common.Language.Parser.v2.Extensibility.Expressions;
-using Jalnora.Common.Language.Parser.v2.Extensibility.Expressions.Resolution;
-using Jalnora.Architecture.Language.Parser.Expressions.Resolution;
 
 namespace Jalnora.Common.Language.Parser.Objects
 {

@@ -16,8 +16,6 @@ using Msg = Jalnora.Common.Language.Resources.Messages;
 using Jalnora.Architecture.Language.Datatypes;
 using Jalnora.Architecture.Language.TypeInfo;
 using Jalnora.Architecture.Language.Parser.Factories;
-using Jalnora.Common.Language.Parser.v2.Extensibility.Expressions.Resolution;
-using Jalnora.Architecture.Language.Parser.Expressions.Resolution;
 
 namespace Jalnora.Common.Language.Parser.Objects
 {

@@ -66,7 +66,7 @@ namespace Jalnora.Common.Language.Parser.Objects
 			{
 				// Whether this counts as a failure depends on the helper, which may only warn; the
 				// result is combined with the earlier validity.
-				isvalid = OutputHelper.WriteConversionErrorOrWarning(validationdata, this.Row, this.CharPosition, Genexus.Common.Resources.Messages.FormatVariableInvalidName(this.Text)) && isvalid;
+				isvalid = OutputHelper.WriteConversionErrorOrWarning(validationdata, this.Row, this.CharPosition, Jalnora.Elderen.Common.Resources.Messages.FormatVariableInvalidName(this.Text)) && isvalid;
 			}
 
 			// Tag is cleared first so a stale definition from an earlier validation cannot survive

@@ -16,7 +16,6 @@ using Jalnora.Elderen.Common.Parser.Helpers;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Language.Parser.Resolvers;
 using Jalnora.Common.Language.Parser.Helpers;
-using Jalnora.Common.Language.Parser.Errors;
 using Jalnora.Common.Language.Parser.Validators;
 
 namespace Jalnora.Common.Language.Parser.Objects

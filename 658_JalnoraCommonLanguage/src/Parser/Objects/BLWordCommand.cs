@@ -6,6 +6,7 @@ using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Helpers;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
+using Jalnora.Architecture.Language.TypeInfo;
 using Jalnora.Common.Language.Parser.Helpers;
 
 namespace Jalnora.Common.Language.Parser.Objects

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
 using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Architecture.Language.Helpers;
-using Jalnora.Architecture.Language.Resolvers;
 using Jalnora.Architecture.Language.TypeInfo;
 
 namespace Jalnora.Common.Language.Parser.Objects

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Collections;
-using Jalnora.Architecture.Language.ExpressionType;
+using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Parser.Objects;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Common.Language.Datatypes;
@@ -16,7 +16,6 @@ using Jalnora.Architecture.Language.Helpers;
 using Jalnora.Elderen.Common.Parser.PEMDefinitions;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Controls;
-using Jalnora.Architecture.Language.Diagnostics;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Properties;
 

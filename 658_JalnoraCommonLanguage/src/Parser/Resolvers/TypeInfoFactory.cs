@@ -3,13 +3,11 @@ using System.Collections.Generic;
 
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Language.Datatypes;
-using Jalnora.Common.Language.Parser.Parts;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Parser;
 
-using Jalnora.Architecture.Common.Partitions;
 
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;

@@ -10,11 +10,9 @@ using Jalnora.Architecture.Language.Datatypes.External;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Objects;
-using Jalnora.Architecture.Language.XmlSerialization;
 
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Enums;
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Common.Diagnostics;
 
 using Jalnora.Elderen.Common;

@@ -18,7 +18,7 @@ namespace Jalnora.Common.Language.Datatypes
 	/// built on first use and cached; the data is never reloaded, so later changes to it are not
 	/// seen once a cache is filled.
 	/// </summary>
-	internal class ExternalMethodDefinition : IMethodDefinition
+	internal class ExternalMethodDefinition : IMethodDefinition, IGxControl
     {
 		private ExternalMethodData m_Data;
 		private readonly KBModel m_Model;

@@ -21,7 +21,7 @@ namespace Jalnora.Common.Language.Datatypes
 	/// Parameter described by serialized data. Modifier wrappers and the resolved datatype are
 	/// created lazily on first access and then cached.
 	/// </summary>
-	internal class ExternalParameterDefinition : IParameterDefinition
+	internal class ExternalParameterDefinition : IParameterDefinition, IGxTypedObjectInfo
 	{
 		private readonly KBModel m_Model;
 		private ExternalParameterData m_Data;

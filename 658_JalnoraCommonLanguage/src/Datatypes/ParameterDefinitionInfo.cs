@@ -13,7 +13,7 @@ namespace Jalnora.Common.Language.Datatypes
 	/// <summary>
 	/// Parameter read from ParameterData; it reports no typed object and is never a collection.
 	/// </summary>
-	public class ParameterDefinitionInfo : IParameterInfo
+	public class ParameterDefinitionInfo : IParameterInfo, IGxTypedObjectInfo
 	{
 		private ParameterData m_Data;
 		private ulong m_DataValue;

@@ -271,7 +271,7 @@ namespace Jalnora.Common.Language.Parser.Buffers
 				// The length checked includes the appended NewLine. The line has already been
 				// consumed when the exception is thrown.
 				if (currentLine.Length > MaxLenght)
-					throw new StringBufferException(Resources.Messages.SRC0020_LineTooLong, LineCount);		
+					throw new StringBufferException(string.Format(Resources.Messages.SRC0020_LineTooLong, MaxLenght, currentLine.Length), LineCount);		
 			}
 			return currentLine;
 		}

@@ -1,4 +1,3 @@
-using Jalnora.Udm.Layers.Common.DataAccess;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Jalnora.Udm.Layers.Data.SQL

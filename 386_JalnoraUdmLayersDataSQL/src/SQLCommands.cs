@@ -1749,7 +1749,7 @@ ModelEntityPropertyId > (select EntityTypeLastObjectId from EntityType WITH (nol
 			}
 		}
 
-		IEnumerable<(int modelId, EntityVersionKey key)> IUdmCommandEngine.GetEntitiesWithModelIntegrityIssues()
+		IEnumerable<(int modelId, EntityVersionKey versionKey)> IUdmCommandEngine.GetEntitiesWithModelIntegrityIssues()
 		{
 			// Model rows pointing at an EntityVersion that no longer exists.
 			return ReadValues("\r\n\tselect ModelId, EntityTypeId, EntityId, EntityVersionId from ModelEntityVersion mev\r\n\twhere not exists(select 1 from EntityVersion ev where ev.EntityTypeId = mev.EntityTypeId and ev.EntityId = mev.EntityId and ev.EntityVersionId = mev.EntityVersionId)\r\n",

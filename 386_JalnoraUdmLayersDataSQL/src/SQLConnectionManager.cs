@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Jalnora.Common.Diagnostics.MessageHelper;
+using static Jalnora.Common.Diagnostics.MessageHelper;
 using Jalnora.Common.Events;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers.Status;

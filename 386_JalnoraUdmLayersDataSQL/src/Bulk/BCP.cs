@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
-using Jalnora.Common.Diagnostics.MessageHelper;
+using static Jalnora.Common.Diagnostics.MessageHelper;
 using Jalnora.Common.Helpers.RegistryUtilities;
 using Jalnora.Common.Tracing;
 using Jalnora.Udm.Layers.Common;

@@ -238,7 +238,7 @@ ModelEntityVersion mev where ModelId = @ModelId and EntityTypeId in ({1})
         /// </summary>
         public void Insert(List<ModelEntityOutputData> datas)
         {
-            gxioSQL.SqlGxDataAdapter da = new gxioSQL.SqlGxDataAdapter();
+            SqlGxDataAdapter da = new SqlGxDataAdapter();
             da.TableName = "ModelEntityOutput";
             using (gxioSQL.ModelEntityOutputDataSet da_dataSet = new gxioSQL.ModelEntityOutputDataSet())
             {
@@ -256,7 +256,7 @@ ModelEntityVersion mev where ModelId = @ModelId and EntityTypeId in ({1})
                     try
                     {
                         da.Connection = datas[0].Key.KB;
-                        da.ExecuteInsert(Jalnora.Common.KB.KnowledgeBaseData.GetConnection(datas[0].Key.KB)); //S51836 - optimize insert for performance
+                        da.ExecuteInsert(KnowledgeBaseData.GetConnection(datas[0].Key.KB)); //S51836 - optimize insert for performance
                     }
                     catch
                     {

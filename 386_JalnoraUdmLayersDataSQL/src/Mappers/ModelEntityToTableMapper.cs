@@ -48,7 +48,7 @@ namespace Jalnora.Udm.Layers.Data.SQL.Mappers
         /// </summary>
         public void Insert(List<ModelEntityToTableData> datas)
         {
-            gxioSQL.SqlGxDataAdapter da = new gxioSQL.SqlGxDataAdapter();
+            SqlGxDataAdapter da = new SqlGxDataAdapter();
             da.TableName = "ModelEntityToTable";
             using (gxioSQL.ModelEntityToTableDataSet da_dataSet = new gxioSQL.ModelEntityToTableDataSet())
             {
@@ -63,7 +63,7 @@ namespace Jalnora.Udm.Layers.Data.SQL.Mappers
                     try
                     {
                         da.Connection = datas[0].Key.KB;
-                        da.ExecuteInsert(Jalnora.Common.KB.KnowledgeBaseData.GetConnection(datas[0].Key.KB)); //S51836 - optimize insert for performance
+                        da.ExecuteInsert(KnowledgeBaseData.GetConnection(datas[0].Key.KB)); //S51836 - optimize insert for performance
                     }
                     catch
                     {

@@ -200,7 +200,7 @@ select @ModelIdTarget as ModelId, mcr1.ToEntityTypeId, mcr1.ToEntityId, mcr1.Fro
 		}
 		private void NotifyCopyModelWeakDeletes(int modelIdSource, int modelIdTarget, CopyModelOptions options, DateTime timestamp, int lowerWeakExternalRefType, IEnumerable<int> objectTypesIds)
 		{
-			if ((options & CopyModelOptions.NotifyDeletesWeakReferences) == CopyModelOptions.NotifyDeletesWeakReferences)
+			if ((options & CopyModelOptions.NotifyWeakDeletes) == CopyModelOptions.NotifyWeakDeletes)
 			{
 				// Notify all objects that have weak references to objects that are going to be deleted
 				// Remark: Very important to check objects that don't exist on source -> ToEntityTypeId = In($ObjectTypes) and ToEntityId !In (select EntityId from ModelEntityVersion where ModelId = $IdSource and EntityTypeId = ToEntityTypeId) 
@@ -728,7 +728,7 @@ order by [Count] desc";
 					return GetNotEqualCommandText(filterByType);
 				case KeyStatus.Any:
 					return GetAnyCommandText(filterByType);
-				case KeyStatus.Changed | KeyStatus.Equals:
+				case KeyStatus.Changed | KeyStatus.Equal:
 					return GetChangedOrEqualCommandText(filterByType);
 				default:
 					StringBuilder strCommand = new StringBuilder();
@@ -750,7 +750,7 @@ order by [Count] desc";
 						strCommand.AppendFormat(fmtSep, GetChangedCommandText(filterByType));
 						fmtSep = "\r\nunion\r\n{0}\r\n";
 					}
-					if ((status & KeyStatus.Equals) == KeyStatus.Equals)
+					if ((status & KeyStatus.Equal) == KeyStatus.Equal)
 					{
 						strCommand.AppendFormat(fmtSep, GetEqualCommandText(filterByType));
 					}
@@ -1553,15 +1553,15 @@ select top(1) CompoundEntityTypeId, CompoundEntityId from GetCompoundRoot where 
 		}
 
 		/// <summary>
-		/// Returns a recursive query over parent links. All follows every level. Direct never steps
-		/// through or returns children of the parent's own type. DirectAndSubModules returns those
+		/// Returns a recursive query over parent links. Complete follows every level. UntilSameKindExempt never steps
+		/// through or returns children of the parent's own type. UntilSameKindIncluded returns those
 		/// children but does not descend into them. Any other kind throws.
 		/// </summary>
 		private static string GetAllChildrenCommand(HierarchyKind hierarchyKind)
 		{
 			switch (hierarchyKind)
 			{
-				case HierarchyKind.All:
+				case HierarchyKind.Complete:
 					return string.Format(@"with ObjectsInModule as (
 	select mcr.FromEntityTypeId as EntityTypeId, mcr.FromEntityId as EntityId from ModelCrossReference mcr WITH (nolock)
 	where ModelId = @ModelId
@@ -1575,7 +1575,7 @@ select top(1) CompoundEntityTypeId, CompoundEntityId from GetCompoundRoot where 
 	where mcr.ModelId = @ModelId and mcr.LinkType = {1}
 )
 select EntityTypeId, EntityId from ObjectsInModule;", PARENT_LINK_TYPE, PARENT_LINK_TYPE);
-				case HierarchyKind.Direct:
+				case HierarchyKind.UntilSameKindExempt:
 					return string.Format(@"with ObjectsInModule as (
 	select mcr.FromEntityTypeId as EntityTypeId, mcr.FromEntityId as EntityId from ModelCrossReference mcr WITH (nolock)
 	where ModelId = @ModelId
@@ -1590,7 +1590,7 @@ select EntityTypeId, EntityId from ObjectsInModule;", PARENT_LINK_TYPE, PARENT_L
 	where mcr.ModelId = @ModelId and mcr.FromEntityTypeId <> @ParentTypeId and mcr.LinkType = {1}
 )
 select EntityTypeId, EntityId from ObjectsInModule;", PARENT_LINK_TYPE, PARENT_LINK_TYPE);
-				case HierarchyKind.DirectAndSubModules:
+				case HierarchyKind.UntilSameKindIncluded:
 					return string.Format(@"with ObjectsInModule as (
 	select mcr.FromEntityTypeId as EntityTypeId, mcr.FromEntityId as EntityId from ModelCrossReference mcr WITH (nolock)
 	where ModelId = @ModelId

@@ -86,5 +86,27 @@ namespace Jalnora.Common.Helpers.IO
 				name = name.Replace(c, '_');
 			return name;
 		}
-	}
+	
+		public static string GetAssemblyDirectory(System.Reflection.Assembly assembly)
+		{
+			return Path.GetDirectoryName(assembly.Location);
+		}
+
+		/// <summary>
+		/// The full path of the file as found in the current folder or one of the PATH folders, or
+		/// null when it is in none of them.
+		/// </summary>
+		public static string GetAbsolutePath(string fileName)
+		{
+			if (File.Exists(fileName))
+				return Path.GetFullPath(fileName);
+			foreach (string folder in (Environment.GetEnvironmentVariable("PATH") ?? "").Split(Path.PathSeparator))
+			{
+				string candidate = folder.Length == 0 ? null : Path.Combine(folder.Trim('"'), fileName);
+				if (candidate != null && File.Exists(candidate))
+					return candidate;
+			}
+			return null;
+		}
+}
 }

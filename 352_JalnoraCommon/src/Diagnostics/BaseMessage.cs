@@ -28,5 +28,10 @@ namespace Jalnora.Common.Diagnostics
 	public class MessageHelper
 	{
 		public delegate void MessageHandler(string message, int ErrorLevel);	
+
+		public static class MessageType
+		{
+			public const int Info = (int)MessageLevel.Info;
+		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using Jalnora.Common;
 
 namespace gxioSQL
 {
@@ -40,9 +41,9 @@ namespace gxioSQL
 			return Get(reader, name, DateTimeHelper.MinValue);
 		}
 
-		public static byte[] GetBlob(this IDataReader reader, string name)
+		public static BinaryStream GetBlob(this IDataReader reader, string name)
 		{
-			return Get(reader, name, new byte[0]);
+			return BinaryStream.FromBytes(Get(reader, name, new byte[0]));
 		}
 	}
 }

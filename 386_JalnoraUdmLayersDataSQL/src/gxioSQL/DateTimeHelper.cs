@@ -26,7 +26,7 @@ namespace gxioSQL
 		/// <summary>
 		/// The SQL minimum, which stands for an empty date, becomes DateTime.MinValue again.
 		/// </summary>
-		public static DateTime ToDateTime(DateTime value)
+		public static DateTime ToDateTime(this DateTime value)
 		{
 			return value == MinValue ? DateTime.MinValue : value;
 		}

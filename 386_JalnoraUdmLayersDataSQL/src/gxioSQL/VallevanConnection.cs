@@ -1,35 +1,13 @@
-using System.Data;
 using Vallevan.Data;
 
 namespace gxioSQL
 {
 	/// <summary>
-	/// The library's connection slot: every call goes to the configured connection provider.
+	/// The library's connection slot: the provider, set by the host, that every connection
+	/// request of the library goes to.
 	/// </summary>
-	public class VallevanConnection
+	public static class VallevanConnection
 	{
-		public static readonly VallevanConnection Instance = new VallevanConnection();
-
-		private IVallevanConnectionProvider m_Provider;
-
-		internal IVallevanConnectionProvider Provider
-		{
-			get { return m_Provider ?? (m_Provider = ProviderLoader.Load<IVallevanConnectionProvider>(typeof(VallevanConnection).FullName)); }
-		}
-
-		public IDbConnection GetVallevanConnection()
-		{
-			return Provider.GetVallevanConnection();
-		}
-
-		public IDbConnection NewVallevanConnection()
-		{
-			return Provider.NewVallevanConnection();
-		}
-
-		public void ClearAllConnections()
-		{
-			Provider.ClearAllConnections();
-		}
+		public static IVallevanConnectionProvider Instance { get; set; }
 	}
 }

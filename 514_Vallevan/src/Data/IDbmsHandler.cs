@@ -11,6 +11,8 @@ namespace Vallevan.Data
 
 		IDbCommand NewCommandFromCache(string stmt, IDbConnection connection);
 
+		void RemoveFromCache(string stmt);
+
 		void DisposeReaders();
 	}
 }

@@ -22,7 +22,5 @@ namespace Vallevan.Data
 		string ConnectionSlotName { get; }
 
 		string ConnectionInvariantString { get; }
-
-		gxioSQL.SQLVersion Version { get; }
 	}
 }

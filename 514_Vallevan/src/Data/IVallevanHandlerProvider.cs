@@ -16,5 +16,7 @@ namespace Vallevan.Data
 		void ClearHandlers();
 
 		string HandlerSlotName { get; }
+
+		gxioSQL.SQLVersion Version { get; }
 	}
 }

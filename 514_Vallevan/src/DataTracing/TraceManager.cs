@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using Jalnora.Common.Helpers.IO;
 using log4net;
 using log4net.Core;
 using log4net.Repository;

@@ -18,7 +18,12 @@ namespace Jalnora.Udm.Framework
 			AuthenticationFailed,
 			NoPermisionsOnDB,
 			NoCreateDatabasePermisions,
-			FileSystemPermisionsDenied
+			FileSystemPermisionsDenied,
+			ServerIsNotMsSqlServer,
+			ServerDoesNotExist,
+			InvalidUser,
+			PermissionDeniedToCreateDb,
+			InvalidAttachment
 		}
 
 		#region Error property

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Providers;
-using Jalnora.Udm.Framework.Services;
-using Jalnora.Udm.Framework.OpenOptions;
 using Jalnora.Common;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Udm.Architecture.Common;
@@ -15,7 +12,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework.Exceptions;
 using System.Resources;
 
-using Jalnora.Common.Services;
 using Jalnora.Common.Exceptions;
 using Vallevan;
 using GxConfiguration = gxioSQL.Configuration;

@@ -5,7 +5,6 @@ using gxioSQL;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Udm.Architecture.Common.DataObjects;
-using Jalnora.Udm.Architecture.Common.Exceptions;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Mappers;
 using Jalnora.Udm.Architecture.Layers.Providers;
@@ -17,7 +16,6 @@ using System.Data;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Udm.Architecture.Common.DataObjects;
-using Jalnora.Udm.Architecture.Common.Exceptions;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Mappers;
 	/// <summary>

@@ -4,13 +4,9 @@ using System.Data;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
-using Jalnora.Udm.Architecture.Common.Models;
 using Jalnora.Common.Helpers;
 using Jalnora.Udm.Architecture.Layers.Mappers;
 using gxioSQL;
-using Jalnora.Udm.Architecture.Common.Models.References.Dependencies;
-using Jalnora.Udm.Architecture.Common.Models.History;
-using Jalnora.Common.Helpers.Text;
 
 namespace Jalnora.Udm.Layers.Data.SQL.Mappers
 {

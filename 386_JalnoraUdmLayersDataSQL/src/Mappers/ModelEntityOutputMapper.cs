@@ -8,7 +8,6 @@ using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Mappers;
 using Jalnora.Udm.Architecture.Layers.Providers;
-using Jalnora.Udm.Framework.KbVersioning;
 using CommonModel = Jalnora.Udm.Architecture.Common;
 
 namespace Jalnora.Udm.Layers.Data.SQL.Mappers

@@ -8,8 +8,6 @@ using Jalnora.Udm.Architecture.Common;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Providers;
-using Jalnora.Udm.Architecture.Layers.Rules.Common;
-using Jalnora.Udm.Layers.DataObjects;
 using gxioSQL;
 using Jalnora.Udm.Architecture.Layers.Mappers;
 

@@ -15,7 +15,6 @@ using Jalnora.Udm.Layers.Common;
 using Jalnora.Common.Tracing;
 using System.Data.Common;
 using Jalnora.Common.Helpers.RegistryUtilities;
-using Jalnora.Udm.Framework.Common;
 using Jalnora.Common.Helpers.IO;
 
 namespace Jalnora.Udm.Framework.SQL

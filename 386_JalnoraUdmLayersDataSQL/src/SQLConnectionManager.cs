@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using Jalnora.Common.Diagnostics.MessageHelper;
+using static Jalnora.Common.Diagnostics.MessageHelper;
 using Jalnora.Common.Events;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Helpers.Status;
-using Jalnora.Common.ServerPagesCommon;
-using Jalnora.Common.Structure.OS;
 using Jalnora.Udm.Architecture.Common;
-using Jalnora.Udm.Framework.Common;
 using Jalnora.Udm.Layers.Data.SQL.Bulk;
 using Jalnora.Udm.Framework.SQL;
 using Jalnora.Udm.Layers.Common;

@@ -7,7 +7,6 @@ using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Mappers;
 using Jalnora.Udm.Architecture.Layers.Providers;
-using Jalnora.Udm.Framework.KbVersioning;
 using CommonModel = Jalnora.Udm.Architecture.Common;
 
 namespace Jalnora.Udm.Layers.Data.SQL.Mappers
@@ -48,7 +47,7 @@ namespace Jalnora.Udm.Layers.Data.SQL.Mappers
         /// </summary>
         public void Insert(List<ModelEntityToTableData> datas)
         {
-            gxioSQL.SqlGxDataAdapter da = new gxioSQL.SqlGxDataAdapter();
+            SqlGxDataAdapter da = new SqlGxDataAdapter();
             da.TableName = "ModelEntityToTable";
             using (gxioSQL.ModelEntityToTableDataSet da_dataSet = new gxioSQL.ModelEntityToTableDataSet())
             {
@@ -63,7 +62,7 @@ namespace Jalnora.Udm.Layers.Data.SQL.Mappers
                     try
                     {
                         da.Connection = datas[0].Key.KB;
-                        da.ExecuteInsert(Jalnora.Common.KB.KnowledgeBaseData.GetConnection(datas[0].Key.KB)); //S51836 - optimize insert for performance
+                        da.ExecuteInsert(KnowledgeBaseData.GetConnection(datas[0].Key.KB)); //S51836 - optimize insert for performance
                     }
                     catch
                     {

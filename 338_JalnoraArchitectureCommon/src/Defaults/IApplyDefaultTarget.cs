@@ -43,6 +43,11 @@ namespace Jalnora.Architecture.Common.Defaults
 		object LockObject { get; }
 
 		/// <summary>
+		/// Gets the target part, or null when the target is the object itself.
+		/// </summary>
+		Jalnora.Architecture.Common.Objects.KBObjectPart Part { get; }
+
+		/// <summary>
 		/// Gets or sets the entity mode.
 		/// </summary>
 		/// <value>The entity mode.</value>

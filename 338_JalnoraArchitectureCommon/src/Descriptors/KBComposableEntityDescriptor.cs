@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Jalnora.Architecture.Common.Objects;
+
+namespace Jalnora.Architecture.Common.Descriptors
+{
+	public class KBComposableEntityDescriptor : ComposableEntityDescriptor
+	{
+		/// <summary>
+		/// The objects of the type in the given model. No list of every open model is kept here, so
+		/// with no model nothing is found.
+		/// </summary>
+		protected IEnumerable<IKBObject> Find(Guid type, KBModel model)
+		{
+			if (model == null)
+				return Enumerable.Empty<IKBObject>();
+			return model.Objects.GetAll(type).Cast<IKBObject>();
+		}
+	}
+}

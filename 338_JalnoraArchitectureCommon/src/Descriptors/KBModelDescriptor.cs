@@ -1,0 +1,6 @@
+namespace Jalnora.Architecture.Common.Descriptors
+{
+	public class KBModelDescriptor : KBComposableEntityDescriptor
+	{
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using Jalnora.Architecture.Common.Objects;
+
+namespace Jalnora.Architecture.Common.Descriptors
+{
+	/// <summary>
+	/// Marks a KBObject class with its type id, name, default name and icon ("resource class, icon
+	/// name"); an empty id leaves the class's own Guid attribute to give it.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed class KBObjectDescriptorAttribute : Attribute
+	{
+		public KBObjectDescriptorAttribute(string id, string name, string defaultName, string icon)
+		{
+			Id = id;
+			Name = name;
+			DefaultName = defaultName;
+			Icon = icon;
+		}
+
+		public KBObjectDescriptorAttribute(string id, string name, string defaultName, string icon, ObjectTypeFlags flags) : this(id, name, defaultName, icon)
+		{
+			Flags = flags;
+		}
+
+		public string Id { get; private set; }
+
+		public string Name { get; private set; }
+
+		public string DefaultName { get; private set; }
+
+		public string Icon { get; private set; }
+
+		public ObjectTypeFlags Flags { get; set; }
+
+		public string Namespace { get; set; }
+
+		public string Description { get; set; }
+
+		public ModuleAssociation ModuleAssociation { get; set; }
+	}
+}

@@ -23,6 +23,16 @@ namespace Jalnora.Architecture.Common.Comparer
 		/// <summary>
 		/// A modification in the part.
 		/// </summary>
-		Modified
+		Modified,
+
+		/// <summary>
+		/// Equal part, as the text differs name it.
+		/// </summary>
+		Unchanged = Equal,
+
+		/// <summary>
+		/// New part, as the text differs name it.
+		/// </summary>
+		Inserted = Added
 	}
 }

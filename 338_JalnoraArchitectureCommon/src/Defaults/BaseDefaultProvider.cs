@@ -1,4 +1,5 @@
 
+using static Jalnora.Common.Helpers.Templates.Generator;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;

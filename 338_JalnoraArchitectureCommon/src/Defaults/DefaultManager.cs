@@ -1,3 +1,4 @@
+using static Jalnora.Common.Helpers.Templates.Generator;
 using System;
 using System.IO;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using static Jalnora.Common.Helpers.Templates.Generator;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 

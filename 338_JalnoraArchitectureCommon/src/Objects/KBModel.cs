@@ -743,7 +743,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <summary>
 		/// Return the guid of the model.
 		/// </summary>
-		[KmwElement(Name = "guid", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "guid", Type = KmwElementType.Attribute)]
 		public override Guid Guid
 		{
 			get
@@ -982,7 +982,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "user", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "user", Type = KmwElementType.Attribute)]
 		public string UserName
 		{
 			get
@@ -995,7 +995,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "versionDate", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "versionDate", Type = KmwElementType.Attribute)]
 		public DateTime VersionDate
 		{
 			get
@@ -1024,7 +1024,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "checksum", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "checksum", Type = KmwElementType.Attribute)]
 		internal string Checksum
 		{
 			get
@@ -1033,7 +1033,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "server_checksum", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "server_checksum", Type = KmwElementType.Attribute)]
 		internal string ServerChecksum
 		{
 			get

@@ -142,7 +142,7 @@ namespace Jalnora.Architecture.Common.Objects
 		#endregion
 
 		#region IKBVersion properties
-		[KmwElement(Type = KmwElementType.Parent, Name = "parent")]
+		[KmwElement(Type = KmwElementType.Attribute, Name = "parent")]
 		public KBVersion Parent
 		{
 			get { return GetEntityLink<KBVersion>(ref _parent, this.ParentKey); }

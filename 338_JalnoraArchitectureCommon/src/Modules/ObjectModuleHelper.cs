@@ -6,7 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using CommonEvents = Jalnora.Architecture.Common.Events;
 using CommonSR = Jalnora.Common.Properties.Resources;
-using DIKsRes = Jalnora.Architecture.Common.Properties.Resources;
 using Jalnora.Common.Helpers;
 
 namespace Jalnora.Architecture.Common.Modules

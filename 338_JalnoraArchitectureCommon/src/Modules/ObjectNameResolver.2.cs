@@ -75,7 +75,7 @@ namespace Jalnora.Architecture.Common.Modules
 		/// Unresolved keys are filtered out, and no object is loaded here, unlike the KBObject
 		/// overload.
 		/// </summary>
-		public static IEnumerable<Jalnora.Udm.Framework.EntityKey> Resolve(this Jalnora.Architecture.Common.Objects.KBModel context, string objectType, IEnumerable<Guid> moduleGuids, string objectQualifiedName)
+		public static IEnumerable<Jalnora.Udm.Framework.EntityKey> ResolveKeys(this Jalnora.Architecture.Common.Objects.KBModel context, string objectType, IEnumerable<Guid> moduleGuids, string objectQualifiedName)
 		{
 			List<Jalnora.Udm.Framework.EntityKey> retObjects = new List<Jalnora.Udm.Framework.EntityKey>();
 			foreach (UnResolvedKeyResult result in KBModelArchitecture.Resolve(context, objectType, moduleGuids, objectQualifiedName))

@@ -6,5 +6,8 @@ namespace Jalnora.Architecture.Common.Objects
 	public interface IKBModelObjectsCacheConfiguration
 	{
 		void ResetCaches();
+		void RemoveFromCaches(KBObject obj);
+		void Invalidate(KBObject obj);
+		KBObject GetFromCache(Jalnora.Udm.Framework.EntityKey key);
 	}
 }

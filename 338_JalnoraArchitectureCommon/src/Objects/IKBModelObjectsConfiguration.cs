@@ -12,5 +12,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// </summary>
 		void SetObjectFactoryGuid(Guid guid);
 		void ResetObjectFactoryModel();
+		void SetObjectFactoryModel(KBModel model);
+		IKBModelObjects Clone(KBModel factoryModel);
 	}
 }

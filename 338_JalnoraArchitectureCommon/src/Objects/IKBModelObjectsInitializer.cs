@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Services.KMW;
 
 namespace Jalnora.Architecture.Common.Objects
@@ -9,6 +10,6 @@ namespace Jalnora.Architecture.Common.Objects
 	/// </summary>
 	public interface IKBModelObjectsInitializer
 	{
-		void Initialize(KBMemoryExportModelObjects objects, KBModel baseModel, KBModel baseFactoryModel, KBModel importModel, IEnumerable<IExportItem> importItems, IEnumerable<IdentityMapItem> idMap);
+		void Initialize(KBVirtualModelObjects memoryModel, KBModel baseModel, KBModel baseFactoryModel, KBModel importModel, IEnumerable<IExportItem> importItems, IEnumerable<IdentityMapItem> idMap);
 	}
 }

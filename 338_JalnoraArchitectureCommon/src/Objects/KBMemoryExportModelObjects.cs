@@ -442,7 +442,7 @@ namespace Jalnora.Architecture.Common.Objects
 			((IKBModelObjectsConfiguration)this.m_BaseFactoryModel.Objects).ResetObjectFactoryModel();
 		}
 
-		void IKBModelObjectsConfiguration.ResetCaches()
+		void IKBModelObjectsCacheConfiguration.ResetCaches()
 		{
 			((IKBModelObjectsConfiguration)this.m_BaseFactoryModel.Objects).ResetCaches();
 		}

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Kmw = Jalnora.Architecture.Common.Services.Kmw;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Helpers.IO;
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Framework.Commands;
-using DIKsRes = Jalnora.Architecture.Common.Properties.Resources;
 
 namespace Jalnora.Architecture.Common.Objects
 {

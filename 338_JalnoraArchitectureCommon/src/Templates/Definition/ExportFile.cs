@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace Jalnora.Architecture.Common.Templates.Definition
+{
+	/// <summary>
+	/// A ExportFile entry of a knowledge-base template, read by the template XML serializer; nothing reads its content.
+	/// </summary>
+	[XmlType(AnonymousType = true)]
+	public class ExportFile
+	{
+	}
+}

@@ -1,9 +1,5 @@
 using Jalnora.Common.Helpers.Reflection;
-using Microsoft.Practices.CompositeUI.Configuration;
-using Jalnora.Common.Diagnostics.CodeAnalysis;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Presentation;
 
 namespace Jalnora.Architecture.Common
 {

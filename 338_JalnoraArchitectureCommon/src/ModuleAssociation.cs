@@ -2,7 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Architecture.Common.Packaging;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Diagnostics;

@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Resources;
-using Jalnora.Common.UI.Control.Menus;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Architecture.Common.Events;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Location;

@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Common.Diagnostics.CodeAnalysis;
 using Jalnora.Udm.Framework;
 using System.Xml.Serialization;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Common.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 
 namespace Jalnora.Architecture.Common.Services

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 
 using Jalnora.Udm.Framework; 
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Interfaces;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;

@@ -12,7 +12,6 @@ namespace Jalnora.Architecture.Common.Services
     using Jalnora.Architecture.Common.Services;
 
     using Jalnora.Udm.Layers.Common;
-    using Jalnora.Udm.Layers.Common.ImportExportSqlzLayer;
 
     using Jalnora.Common.Properties;
     using Jalnora.Architecture.Interfaces;

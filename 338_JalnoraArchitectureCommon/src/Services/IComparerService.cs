@@ -6,7 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Comparer;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services.Comparer;
-using Jalnora.Architecture.Common.Properties;
 
 namespace Jalnora.Architecture.Common.Services
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Definitions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;

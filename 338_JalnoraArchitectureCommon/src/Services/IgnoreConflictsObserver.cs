@@ -6,7 +6,6 @@ namespace Jalnora.Architecture.Common.Services
     using Jalnora.Common.Framework;
     
     using Jalnora.Common.Helpers;
-    using Jalnora.Common.Helpers.Files;
     using Jalnora.Common.Helpers.Generics;
     using Jalnora.Common.Helpers.Strings;
 
@@ -15,12 +14,10 @@ namespace Jalnora.Architecture.Common.Services
     using Jalnora.Architecture.Common.Objects;
     using Jalnora.Architecture.Common.Services;
     using Jalnora.Architecture.Common.Parts;
-    using Jalnora.Architecture.Common.Parts.Environments;
 
     using Jalnora.Architecture.Common.Events;
     using Jalnora.Architecture.Common.Events.Merge;
 
-    using Jalnora.Architecture.Common.Events.Model;
     using Jalnora.Common.Diagnostics;
 
 	#endregion

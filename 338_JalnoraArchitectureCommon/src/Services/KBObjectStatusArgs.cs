@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Common.UI.Mvp;
 using Jalnora.Architecture.Common.Objects;
 using System.ComponentModel;
 

@@ -1,5 +1,4 @@
 using Jalnora.Common.Helpers.Kmw;
-using Jalnora.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Architecture.Common.Services

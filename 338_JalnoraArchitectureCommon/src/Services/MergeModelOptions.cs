@@ -23,7 +23,6 @@ namespace Jalnora.Architecture.Common.Services
 
     using Jalnora.Architecture.Common.Events.Merge;
     using Jalnora.Common.Properties;
-    using Jalnora.Architecture.Common.Resources;
     using Jalnora.Architecture.Common.Events;
 
     #endregion 

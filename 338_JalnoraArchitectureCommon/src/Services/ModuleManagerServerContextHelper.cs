@@ -2,29 +2,16 @@ using System.Collections.Generic;
 
 using Jalnora.Common.Framework;
 using Jalnora.Common.Resources;
-using Jalnora.Architecture.Common.Wizards;
 using Jalnora.Common.Helpers;
 
 using Jalnora.Architecture.Common.Parts;
-using Jalnora.Architecture.Common.Parts.Environments;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.UDM;
 
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Diagnostics;
-using Jalnora.Udm.Framework.Xml;
 using Jalnora.Udm.Layers.Common;
-using Jalnora.Udm.Layers.Common.ImportExportSqlzLayer;
 
-using Jalnora.Common.Framework.Diagnostics;
-using Jalnora.Common.Framework.Erm;
-using Jalnora.Common.Framework.Exceptions;
-using Jalnora.Common.Framework.Language;
-using Jalnora.Common.Framework.Reuse;
-using Jalnora.Common.Helpers.Files;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Helpers.Xml;
-using Jalnora.Common.Helpers.Shell;
 using Jalnora.Architecture.Interfaces;
 
 namespace Jalnora.Architecture.Common.Services

@@ -11,31 +11,18 @@ namespace Jalnora.Architecture.Common.Services
     using Jalnora.Common.Resources;
 
     using Jalnora.Architecture.Common.Parts;
-    using Jalnora.Architecture.Common.Parts.Environments;
     using Jalnora.Architecture.Common.Objects;
-    using Jalnora.Architecture.Common.UDM;
-    using Jalnora.Architecture.Common.Resources;
 
     using Jalnora.Udm.Framework;
-    using Jalnora.Udm.Framework.Diagnostics;
-    using Jalnora.Udm.Framework.Xml;
 
     using Jalnora.Common.Framework.Commands;
-    using Jalnora.Common.Framework.Diagnostics;
-    using Jalnora.Common.Framework.Erm;
-    using Jalnora.Common.Framework.Exceptions;
-    using Jalnora.Common.Framework.Language;
-    using Jalnora.Common.Framework.Reuse;
-    using Jalnora.Common.Helpers.Files;
     using Jalnora.Common.Helpers.Strings;
     using Jalnora.Common.Helpers.Xml;
-    using Jalnora.Common.Helpers.Shell;
     using Jalnora.Architecture.Interfaces;
 
     using System.Xml.Serialization;
 
     using Jalnora.Common.Helpers;
-    using Jalnora.Common.Helpers.Serialization;
 
     #endregion
     

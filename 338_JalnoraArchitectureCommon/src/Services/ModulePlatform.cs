@@ -10,7 +10,6 @@ namespace Jalnora.Architecture.Common.Services
     using Jalnora.Common.Framework;
     using Jalnora.Common.Helpers;
     using Jalnora.Common.Helpers.Generics;
-    using Jalnora.Common.Helpers.Serialization;
 
     #endregion
     

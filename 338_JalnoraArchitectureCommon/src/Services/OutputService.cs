@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Properties;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Globalization;
@@ -16,6 +15,7 @@ namespace Jalnora.Architecture.Common.Services
 	internal class OutputService : AbstractService, IOutputService2, IOutputService, IOutputTargetPlus, IOutputTarget
 	{
 		public const string DEFAULTLISTENER = "General";
+		internal static readonly OutputService Default = new OutputService();
 		private readonly List<IMultipleOutputTarget> _globalListeners;
 		/// <summary>
 		/// Keyed by output id; the lists themselves are plain List instances, so adding or removing

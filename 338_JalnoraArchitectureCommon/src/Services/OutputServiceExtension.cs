@@ -1,5 +1,4 @@
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Errors;
 
 namespace Jalnora.Architecture.Common.Services
 {

@@ -8,50 +8,28 @@ namespace Jalnora.Architecture.Common.Services
     using Jalnora.Common.Helpers;
 
     using Jalnora.Architecture.Common.Parts;
-    using Jalnora.Architecture.Common.Parts.Environments;
     using Jalnora.Architecture.Common.Objects;
-    using Jalnora.Architecture.Common.UDM;
 
     using Jalnora.Udm.Framework;
-    using Jalnora.Udm.Framework.Diagnostics;
-    using Jalnora.Udm.Framework.Xml;
 
     using Jalnora.Common.Framework.Commands;
-    using Jalnora.Common.Framework.Diagnostics;
-    using Jalnora.Common.Framework.Erm;
-    using Jalnora.Common.Framework.Exceptions;
-    using Jalnora.Common.Framework.Language;
-    using Jalnora.Common.Framework.Reuse;
-    using Jalnora.Common.Helpers.Files;
     using Jalnora.Common.Helpers.Strings;
     using Jalnora.Common.Helpers.Xml;
-    using Jalnora.Common.Helpers.Shell;
     using Jalnora.Architecture.Interfaces;
     using Jalnora.Architecture.Common.Services;
     using Jalnora.Architecture.Common.Comparer;
-    using Jalnora.Architecture.Common.Services.GarbageCollector;
 
 
 
 	using Jalnora.Common.Diagnostics;
 
-	using Jalnora.Architecture.Common.Services.Merge;
 	using Jalnora.Architecture.Common.Events;
     using Jalnora.Architecture.Common.Events.Merge;
-	using Jalnora.Architecture.Common.Events.Synchronize;
-    using Jalnora.Architecture.Common.Events.Model;
 
     using Jalnora.Udm.Layers.Common;
-    using Jalnora.Udm.Layers.Common.ImportExportSqlzLayer;
-    using Jalnora.Architecture.Common.Properties;
-    using Jalnora.Architecture.Common.Externals;
 
 
-    using Jalnora.Common.Cache.FileSystem;
-    using Jalnora.Architecture.Common.Merge.Conflicts;
     using Jalnora.Common.Helpers.Threading;
-    using Jalnora.Common.Cache;
-    using Jalnora.Common.Cache.FileSystem.Implementations;
 
     #endregion
 

@@ -105,7 +105,7 @@ namespace Jalnora.Architecture.Common.Services
 
 		public static TService GetService<TService>() where TService : class, IGxService
 		{
-			TService service = Provider.GetService(typeof(TService)) as TService;
+			TService service = Provider.GetService(typeof(TService).GUID) as TService;
 			if(service == null)
 				throw new ServiceNotFoundException(typeof(TService));
 			return service;
@@ -122,7 +122,7 @@ namespace Jalnora.Architecture.Common.Services
 
 		public static TSrv TryGetService<TSrv>() where TSrv : class, IGxService
 		{
-			return Provider.GetService(typeof(TSrv)) as TSrv;
+			return Provider.GetService(typeof(TSrv).GUID) as TSrv;
 		}
 	}
 }

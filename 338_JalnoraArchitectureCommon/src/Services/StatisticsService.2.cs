@@ -11,8 +11,7 @@ using Jalnora.Udm.Framework;
 
 namespace Jalnora.Architecture.Common.Services
 {
-	[Guid("E51D97B1-92F6-45ee-AB56-DC014CA4BA67")]
-	public class StatisticsService : AbstractService, IStatisticsService
+	public partial class StatisticsService : AbstractService, IStatisticsService
 	{
 		/// <summary>
 		/// Yields no events. As an iterator, nothing in the body runs until the result is

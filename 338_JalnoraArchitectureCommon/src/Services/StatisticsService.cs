@@ -11,8 +11,10 @@ namespace Jalnora.Architecture.Common.Services
 	/// Registered as a statistics service, but it keeps nothing.
 	/// </summary>
 	[Guid("E51D97B1-92F6-45ee-AB56-DC014CA4BA67")]
-	public class StatisticsService : AbstractService, IStatisticsService
+	public partial class StatisticsService : AbstractService, IStatisticsService
 	{
+		internal static readonly StatisticsService Default = new StatisticsService();
+
 		/// <summary>
 		/// Intentionally empty: events are discarded.
 		/// </summary>

@@ -1,15 +1,10 @@
 using System;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Tasks;
-using Jalnora.Common.Storage;
 using Jalnora.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.Common.XPathTree;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Objects.Persistence;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Common.Helpers.Path;
 
 namespace Jalnora.Architecture.Common.Services.TeamDev
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Architecture.Common.Services.TeamDev

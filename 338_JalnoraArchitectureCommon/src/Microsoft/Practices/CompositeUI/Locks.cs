@@ -31,9 +31,17 @@ namespace Microsoft.Practices.CompositeUI
 
     public class ReaderLock : LockBase
     {
+        public ReaderLock(System.Threading.ReaderWriterLock rwLock, int timeout)
+            : base(rwLock.AcquireReaderLock, rwLock.ReleaseReaderLock, timeout)
+        {
+        }
     }
 
     public class WriterLock : LockBase
     {
+        public WriterLock(System.Threading.ReaderWriterLock rwLock, int timeout)
+            : base(rwLock.AcquireWriterLock, rwLock.ReleaseWriterLock, timeout)
+        {
+        }
     }
 }

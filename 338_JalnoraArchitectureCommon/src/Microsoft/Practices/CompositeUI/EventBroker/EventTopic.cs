@@ -37,7 +37,7 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
 
 		private Delegate Handler(EventInfo eventInfo)
 		{
-			return Delegate.CreateDelegate(eventInfo.EventHandlerType, this, "Fire");
+			return Delegate.CreateDelegate(eventInfo.EventHandlerType, this, typeof(EventTopic).GetMethod("Fire"));
 		}
 
 		public void AddSubscription(object subscriber, MethodInfo method, ThreadOption thread)

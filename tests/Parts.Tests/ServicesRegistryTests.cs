@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Architecture.Common.Services;
+using Xunit;
+
+namespace Parts.Tests
+{
+	/// <summary>
+	/// The services registry of 338: Services.GetService&lt;T&gt; asks the provider for the service
+	/// registered under T's GUID, and throws ServiceNotFoundException where there is none.
+	/// </summary>
+	public class ServicesRegistryTests
+	{
+		private class Provider : IGxServiceProvider
+		{
+			public readonly Dictionary<Guid, IGxService> Registered = new Dictionary<Guid, IGxService>();
+
+			public IGxService GetService(Guid serviceId)
+			{
+				IGxService service;
+				Registered.TryGetValue(serviceId, out service);
+				return service;
+			}
+
+			public TService GetService<TService>() where TService : class, IGxService { return GetService(typeof(TService).GUID) as TService; }
+			public bool TryGetService(Guid serviceId, out IGxService service) { return (service = GetService(serviceId)) != null; }
+			public bool TryGetService<TService>(out TService service) where TService : class, IGxService { return (service = GetService<TService>()) != null; }
+			public void EnableServices() { }
+			public event EventHandler ServicesEnabled { add { } remove { } }
+			public void UnloadServices() { }
+			public void ReplaceServices(IServicesExtension extension) { }
+		}
+
+		[Fact]
+		public void GetServiceFindsTheServiceRegisteredUnderItsInterfaceAndThrowsForAMissingOne()
+		{
+			Provider provider = new Provider();
+			StatisticsService statistics = new StatisticsService();
+			provider.Registered.Add(typeof(IStatisticsService).GUID, statistics);
+			Services.Provider = provider;
+
+			Assert.Same(statistics, Services.GetService<IStatisticsService>());
+			Assert.Null(Services.TryGetService<IOutputService>());
+			Assert.Throws<ServiceNotFoundException>(() => Services.GetService<IOutputService>());
+		}
+	}
+}

@@ -466,27 +466,27 @@ namespace Jalnora.Architecture.Common.Services
 			}
 		}
 		/// <summary>
-		/// DependencyType comes from the packages namespace, while References uses the Udm
-		/// framework's DependenciesTypes. The two are separate enums and are not interchangeable.
+		/// DependencyType and References use the two separate enums DependencyType and
+		/// DependenciesTypes, which are not interchangeable.
 		/// </summary>
-		public Jalnora.Architecture.Common.Packages.DependencyType DependencyType
+		public DependencyType DependencyType
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(Jalnora.Architecture.Common.Packages.DependencyType);
+				return default(DependencyType);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 			}
 		}
-		public Jalnora.Udm.Framework.DependenciesTypes References
+		public DependenciesTypes References
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(Jalnora.Udm.Framework.DependenciesTypes);
+				return default(DependenciesTypes);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set

@@ -25,7 +25,7 @@ namespace Jalnora.Architecture.Common.Services
 		{
 		}
 
-		[KmwElementAttribute(Name = "name", Type = KmwElementType.Property)]
+		[KmwElementAttribute(Name = "name", Type = KmwElementType.Attribute)]
 		public string Name
 		{
 			get
@@ -34,7 +34,7 @@ namespace Jalnora.Architecture.Common.Services
 			}
 		}
 
-		[KmwElementAttribute(Name = "packageGuid", Type = KmwElementType.Property)]
+		[KmwElementAttribute(Name = "packageGuid", Type = KmwElementType.Attribute)]
 		public Guid PackageGuid
 		{
 			get

@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Architecture.Common.Services
 {
@@ -13,6 +14,7 @@ namespace Jalnora.Architecture.Common.Services
 		/// Reads the action's settings from reader into an action made by CreateAction.
 		/// </summary>
 		void ReadFromXML(XmlReader reader, ExportAction action);
+		void Execute(IKnowledgeManagerImport import, KBModel targetModel, ExportAction action);
 		Guid PackageGuid {get;}
 		string Name { get;}
 	}

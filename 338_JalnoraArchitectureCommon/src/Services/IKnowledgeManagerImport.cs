@@ -21,6 +21,7 @@ namespace Jalnora.Architecture.Common.Services
 		/// Time taken just before the import began.
 		/// </summary>
 		DateTime TimestampBeforeImport { get; }
+		KBModel Model { get; }
 		IEnumerable<IExportItem> Items { get; }
 		ImportOptions Options { get; }
 		IOutputTarget Output { get; }

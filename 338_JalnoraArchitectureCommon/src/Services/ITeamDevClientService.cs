@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services.TeamDev;
+using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 
 namespace Jalnora.Architecture.Common.Services
 {

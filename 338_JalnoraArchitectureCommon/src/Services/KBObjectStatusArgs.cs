@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Diagnostics;
 using System.ComponentModel;
 
 namespace Jalnora.Architecture.Common.Services

@@ -10,6 +10,7 @@ namespace Jalnora.Architecture.Common.Services
     using Jalnora.Common.Framework;
     using Jalnora.Common.Helpers;
     using Jalnora.Common.Helpers.Generics;
+    using Jalnora.Common.Helpers.Serialization;
 
     #endregion
     

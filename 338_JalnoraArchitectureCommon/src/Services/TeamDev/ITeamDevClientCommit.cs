@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Architecture.Common.Services.TeamDev

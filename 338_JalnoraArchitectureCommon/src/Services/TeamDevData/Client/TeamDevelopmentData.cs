@@ -1,0 +1,9 @@
+namespace Jalnora.Architecture.Common.Services.TeamDevData.Client
+{
+	/// <summary>
+	/// What the team development client sends to the server for a knowledge base.
+	/// </summary>
+	public class TeamDevelopmentData
+	{
+	}
+}

@@ -17,7 +17,7 @@ namespace Jalnora.Architecture.Common.Events
 		public bool ShouldSaveModel()
 		{
 			// Any option except NoSave means the model is saved.
-			return Options != CopyModelSaveOptions.NoSave;
+			return Options != CopyModelSaveOptions.DoNotSave;
 		}
 
 		/// <summary>

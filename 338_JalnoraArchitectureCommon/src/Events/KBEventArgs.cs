@@ -10,6 +10,10 @@ namespace Jalnora.Architecture.Common.Events
 	{
 		private readonly KnowledgeBase m_KB;
 
+		protected KBEventArgs()
+		{
+		}
+
 		public KBEventArgs(KnowledgeBase kb)
 		{
 			m_KB = kb;

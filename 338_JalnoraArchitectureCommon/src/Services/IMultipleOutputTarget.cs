@@ -21,6 +21,10 @@ namespace Jalnora.Architecture.Common.Services
 		/// <param name="outputId">The output id.</param>
 		IOutputTarget GetOutput(string outputId);
 
+		void SelectOutput(string outputId);
+
+		void UnselectOutput(string outputId);
+
 		/// <summary>
 		/// Available outputs.
 		/// </summary>

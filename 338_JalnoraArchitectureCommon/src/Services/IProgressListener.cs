@@ -54,6 +54,7 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		EndObject = 100,
 		Warning = 101,
-		Error = 102
+		Error = 102,
+		Information = 103
 	}
 }

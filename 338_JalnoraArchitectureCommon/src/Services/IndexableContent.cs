@@ -20,7 +20,7 @@ namespace Jalnora.Architecture.Common.Services
         /// <summary>
         /// The constructor always overwrites this Text default.
         /// </summary>
-        private ContentType _contentType = ContentType.Text;
+        private ContentType _contentType = ContentType.PlainText;
         public ContentType ContentType
         {
             get
@@ -50,7 +50,7 @@ namespace Jalnora.Architecture.Common.Services
         /// A single shared instance with empty Text content. Its setters are public, so changing it
         /// changes what every caller gets from Empty.
         /// </summary>
-        private static readonly IndexableContent _empty = new IndexableContent(string.Empty, ContentType.Text);
+        private static readonly IndexableContent _empty = new IndexableContent(string.Empty, ContentType.PlainText);
         public static IndexableContent Empty
         {
             get

@@ -18,6 +18,7 @@ namespace Jalnora.Architecture.Common.Services
     using Jalnora.Common.Framework.Commands;
     using Jalnora.Common.Helpers.Strings;
     using Jalnora.Common.Helpers.Xml;
+    using Jalnora.Common.Helpers.IO;
     using Jalnora.Architecture.Interfaces;
 
     using System.Xml.Serialization;

@@ -16,6 +16,7 @@ namespace Jalnora.Architecture.Common.Services
 	{
 		public const string DEFAULTLISTENER = "General";
 		internal static readonly OutputService Default = new OutputService();
+		public static readonly string NewLine = Environment.NewLine;
 		private readonly List<IMultipleOutputTarget> _globalListeners;
 		/// <summary>
 		/// Keyed by output id; the lists themselves are plain List instances, so adding or removing
@@ -115,7 +116,7 @@ namespace Jalnora.Architecture.Common.Services
 			{
 				target.StartSection(sectionId, sectionName);
 			}
-			this.Trace(sectionName, TraceImportance.Normal);
+			this.Trace(sectionName, TraceImportance.Medium);
 			// Overwrites the thread's previous section; EndSection does not clear it, so later
 			// traces on this thread keep this prefix until another section starts.
 			_sections.AddOrUpdate(Thread.CurrentThread.ManagedThreadId, sectionName, (i, o) => sectionName);
@@ -209,7 +210,7 @@ namespace Jalnora.Architecture.Common.Services
 			// targets, and EndSection mirrors this by returning early.
 			if(sectionId == this.DefaultOutputId)
 			{
-				this.Trace(sectionName, TraceImportance.Normal);
+				this.Trace(sectionName, TraceImportance.Medium);
 			}
 			else
 				this.StartSection(this.DefaultOutputId, sectionId, sectionName);

@@ -45,6 +45,8 @@ namespace Jalnora.Architecture.Common.Services
                 return this._target;
             }
         }
+
+        public string Message { get; set; }
         #endregion
     }
 }

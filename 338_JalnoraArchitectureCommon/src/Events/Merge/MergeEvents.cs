@@ -31,6 +31,7 @@ namespace Jalnora.Architecture.Common.Events.Merge
 	/// </summary>
 	public class SourceConflictFoundEventArgs : ConflictFoundEventArgs
 	{
+		public SourceConflictFoundEventArgs(IList<string> baseLines, IList<string> left, IList<string> right) : base(baseLines, left, right, ConflictContext.String) { }
 		public new IList<string> Base { get { return default(IList<string>); } }
 		public new IList<string> Left { get { return default(IList<string>); } }
 		public new IList<string> Right { get { return default(IList<string>); } }
@@ -43,6 +44,7 @@ namespace Jalnora.Architecture.Common.Events.Merge
 	/// </summary>
 	public class PropertyConflictFoundEventArgs : ConflictFoundEventArgs
 	{
+		public PropertyConflictFoundEventArgs(Jalnora.Common.Properties.Property baseProp, Jalnora.Common.Properties.Property left, Jalnora.Common.Properties.Property right) : base(baseProp, left, right, ConflictContext.Property) { }
 		public new Jalnora.Common.Properties.Property Base { get { return default(Jalnora.Common.Properties.Property); } }
 		public new Jalnora.Common.Properties.Property Left { get { return default(Jalnora.Common.Properties.Property); } }
 		public new Jalnora.Common.Properties.Property Right { get { return default(Jalnora.Common.Properties.Property); } }

@@ -31,17 +31,25 @@ namespace Parts.Tests
 			public void ReplaceServices(IServicesExtension extension) { }
 		}
 
+		public interface IRegisteredService : IGxService { }
+
+		public interface IMissingService : IGxService { }
+
+		private class RegisteredService : AbstractService, IRegisteredService { }
+
 		[Fact]
 		public void GetServiceFindsTheServiceRegisteredUnderItsInterfaceAndThrowsForAMissingOne()
 		{
 			Provider provider = new Provider();
-			StatisticsService statistics = new StatisticsService();
-			provider.Registered.Add(typeof(IStatisticsService).GUID, statistics);
+			RegisteredService registered = new RegisteredService();
+			provider.Registered.Add(typeof(IRegisteredService).GUID, registered);
 			Services.Provider = provider;
 
-			Assert.Same(statistics, Services.GetService<IStatisticsService>());
-			Assert.Null(Services.TryGetService<IOutputService>());
-			Assert.Throws<ServiceNotFoundException>(() => Services.GetService<IOutputService>());
+			Assert.Same(registered, Services.GetService<IRegisteredService>());
+			Assert.Null(Services.TryGetService<IMissingService>());
+			ServiceNotFoundException ex = Assert.Throws<ServiceNotFoundException>(() => Services.GetService<IMissingService>());
+			Assert.Contains(typeof(IMissingService).FullName, ex.Message);
+			Assert.IsType<IgnorableErrors>(Services.GetService(typeof(IIgnorableErrors).GUID));
 		}
 	}
 }

@@ -6,6 +6,8 @@ namespace Jalnora.Common.Helpers.Kmw
 	[DebuggerDisplay("Count = {Count}")]
 	public class SerializationContext : Dictionary<string, object>
 	{
+		public SerializationEvaluationHint EvaluationHint { get; set; }
+
 		/// <summary>
 		/// Each read builds a new empty context, so values added to one never reach the next
 		/// caller.

@@ -8,7 +8,7 @@ namespace Jalnora.Architecture.Common.Services
 	/// </summary>
 	internal static class OutputServiceExtensions
 	{
-		public static void AddLine(this IOutputService service, string outputId, string sectionId, string value)
+		public static void AddLine(IOutputService service, string outputId, string sectionId, string value)
 		{
 			if (service == null)
 			{
@@ -19,7 +19,7 @@ namespace Jalnora.Architecture.Common.Services
 			service.AddText(outputId, sectionId, value + OutputService.NewLine);
 		}
 
-		public static void AddWarningLine(this IOutputService service, string outputId, string sectionId, string value)
+		public static void AddWarningLine(IOutputService service, string outputId, string sectionId, string value)
 		{
 			if (service == null)
 			{
@@ -30,7 +30,7 @@ namespace Jalnora.Architecture.Common.Services
 			service.AddText(outputId, sectionId, "<WARNING>" + value + OutputService.NewLine);
 		}
 
-		public static void AddErrorLine(this IOutputService service, string outputId, string sectionId, string value)
+		public static void AddErrorLine(IOutputService service, string outputId, string sectionId, string value)
 		{
 			if (service == null)
 			{
@@ -43,7 +43,7 @@ namespace Jalnora.Architecture.Common.Services
 		/// Every line helper here funnels through this overload, which wraps the text in an
 		/// OutputError.
 		/// </summary>
-		public static void AddText(this IOutputService service, string outputId, string sectionId, string value)
+		public static void AddText(IOutputService service, string outputId, string sectionId, string value)
 		{
 			if (service == null)
 			{
@@ -52,7 +52,7 @@ namespace Jalnora.Architecture.Common.Services
 			service.Add(outputId, sectionId, new OutputError(value));
 		}
 
-		public static void Add(this IOutputService service, string outputId, string sectionId, OutputError message)
+		public static void Add(IOutputService service, string outputId, string sectionId, OutputError message)
 		{
 		}
 	}

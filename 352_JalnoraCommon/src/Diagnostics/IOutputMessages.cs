@@ -12,5 +12,6 @@ namespace Jalnora.Common.Diagnostics
 		bool HasErrors { get; }
 		string ErrorText { get; }
 		OutputMessages Filter(MessageLevel level);
+		IList<BaseMessage> InternalList { get; }
 	}
 }

@@ -26,6 +26,11 @@ namespace Jalnora.Common.Diagnostics
 			}
 		}
 
+		public IList<BaseMessage> InternalList
+		{
+			get { return AllMessages; }
+		}
+
 		/// <summary>
 		/// Matches the level exactly and also the type. A plain BaseMessage at Error or Warning
 		/// level is therefore left out of OnlyErrors, OnlyWarnings, HasErrors and HasWarnings.

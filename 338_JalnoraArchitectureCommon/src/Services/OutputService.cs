@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Properties;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Globalization;
@@ -16,6 +15,8 @@ namespace Jalnora.Architecture.Common.Services
 	internal class OutputService : AbstractService, IOutputService2, IOutputService, IOutputTargetPlus, IOutputTarget
 	{
 		public const string DEFAULTLISTENER = "General";
+		internal static readonly OutputService Default = new OutputService();
+		public static readonly string NewLine = Environment.NewLine;
 		private readonly List<IMultipleOutputTarget> _globalListeners;
 		/// <summary>
 		/// Keyed by output id; the lists themselves are plain List instances, so adding or removing
@@ -115,7 +116,7 @@ namespace Jalnora.Architecture.Common.Services
 			{
 				target.StartSection(sectionId, sectionName);
 			}
-			this.Trace(sectionName, TraceImportance.Normal);
+			this.Trace(sectionName, TraceImportance.Medium);
 			// Overwrites the thread's previous section; EndSection does not clear it, so later
 			// traces on this thread keep this prefix until another section starts.
 			_sections.AddOrUpdate(Thread.CurrentThread.ManagedThreadId, sectionName, (i, o) => sectionName);
@@ -209,7 +210,7 @@ namespace Jalnora.Architecture.Common.Services
 			// targets, and EndSection mirrors this by returning early.
 			if(sectionId == this.DefaultOutputId)
 			{
-				this.Trace(sectionName, TraceImportance.Normal);
+				this.Trace(sectionName, TraceImportance.Medium);
 			}
 			else
 				this.StartSection(this.DefaultOutputId, sectionId, sectionName);

@@ -1,0 +1,43 @@
+using Jalnora.Common.Localization;
+using System.Globalization;
+using System.Resources;
+
+namespace Jalnora.Architecture.Common.Resources
+{
+	/// <summary>
+	/// Strings of the architecture layer, read from the embedded Jalnora.Architecture.Common.Resources.Messages.
+	/// </summary>
+	public static class Messages
+	{
+		private static CachingResourceManager resourceMan;
+
+		private static CultureInfo resourceCulture;
+
+		internal static ResourceManager ResourceManager
+		{
+			get
+			{
+				if (object.ReferenceEquals(resourceMan, null))
+				{
+					resourceMan = new CachingResourceManager("Jalnora.Architecture.Common.Resources.Messages", typeof(Messages).Assembly);
+				}
+				return resourceMan;
+			}
+		}
+
+		public static string FormatCannotSaveInReadOnlyModel(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveInReadOnlyModel", resourceCulture), arg0);
+		}
+
+		public static string FormatCannotSaveReadOnlyObject(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveReadOnlyObject", resourceCulture), arg0);
+		}
+
+		public static string FormatCannotDeleteIndividualInterfaceObject(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CannotDeleteIndividualInterfaceObject", resourceCulture), arg0);
+		}
+	}
+}

@@ -632,13 +632,8 @@ namespace Jalnora.Layers.Framework
 						}
 
 						Jalnora.Packages.Definition.Package declarations = package.GetPackageDeclarations();
-						// A package with no declarations, or with null Dependencies, returns here
-						// before result.Add. It is then left out of the list, and
-						// InitializePackages will not initialize it.
-						if (declarations == null) return;
-						Dependency[] dependencies = declarations.Dependencies;
-						if (dependencies == null) return;
-
+						Dependency[] dependencies = declarations != null ? declarations.Dependencies : null;
+						if (dependencies != null)
 						ArrayUtils.ForEach(dependencies, dependency =>
 						{
 							IGxPackage referenced;

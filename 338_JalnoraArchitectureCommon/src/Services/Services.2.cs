@@ -117,7 +117,8 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		public static IGxService TryGetService(Guid serviceId)
 		{
-			return Provider.GetService(serviceId) as IGxService;
+			IGxService service;
+			return Provider.TryGetService(serviceId, out service) ? service : null;
 		}
 
 		public static TSrv TryGetService<TSrv>() where TSrv : class, IGxService

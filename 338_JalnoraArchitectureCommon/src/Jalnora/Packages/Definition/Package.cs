@@ -1,0 +1,21 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Jalnora.Packages.Definition
+{
+	/// <summary>
+	/// The declarations of a package: the packages it depends on and the services it creates.
+	/// </summary>
+	[Serializable]
+	[GeneratedCode("xsd", "4.8.3928.0")]
+	[XmlType(AnonymousType = true, Namespace = "http://schemas.elderen.com/addin/v1.0")]
+	[XmlRoot(Namespace = "http://schemas.elderen.com/addin/v1.0", IsNullable = false)]
+	public class Package
+	{
+		[XmlArrayItem("Dependency", IsNullable = false)]
+		public Dependency[] Dependencies;
+
+		public PackageServices Services;
+	}
+}

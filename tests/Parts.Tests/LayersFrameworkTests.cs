@@ -65,6 +65,17 @@ namespace Parts.Tests
 
 		private class Manager : GxServiceManager { }
 
+		public class EchoService : TestService
+		{
+			public static readonly Guid ServiceId = new Guid("9C1D7E0A-2B44-4F6E-8D15-6A3B0C2E7F48");
+			public EchoService() { Id = ServiceId; }
+		}
+
+		public class OtherService : TestService
+		{
+			public OtherService() { Id = new Guid("1E6F0B3D-8A27-4C59-B7E2-5D40C9A13F86"); }
+		}
+
 		[Guid("0F7D6A1E-3C55-4E8B-A0B4-7B9E2C61D5F3")]
 		private class EditedPart { }
 
@@ -137,6 +148,29 @@ namespace Parts.Tests
 			finally
 			{
 				BLServiceProvider.Provider = null;
+			}
+		}
+
+		[Fact]
+		public void PackageDeclarations_CreatesTheDeclaredServicesFromThePackageAssemblyAndRegistersThem()
+		{
+			GxServiceManager previous = GxServiceManager.Services;
+			var services = new Manager();
+			GxServiceManager.Services = services;
+			try
+			{
+				var definition = new Package { Services = new PackageServices { @namespace = "Parts.Tests", autoTargetFormat = "LayersFrameworkTests+{0}Service",
+					Service = new[] { new Service { name = "Echo" }, new Service { name = "Old", isObsolete = true } } } };
+				var read = PackageDeclarations.ReadServices(new BLPackage("BL"), definition, typeof(EchoService).Assembly);
+				Assert.Equal(new[] { "Echo" }, read.Keys);
+				Assert.IsType<EchoService>(services.GetService(EchoService.ServiceId));
+
+				definition.Services.Service = new[] { new Service { name = "Twice", target = "Parts.Tests.LayersFrameworkTests+OtherService" }, new Service { name = "Twice" } };
+				Assert.Throws<GxException>(() => PackageDeclarations.ReadServices(new BLPackage("BL"), definition, typeof(EchoService).Assembly));
+			}
+			finally
+			{
+				GxServiceManager.Services = previous;
 			}
 		}
 

@@ -23,6 +23,7 @@ namespace Parts.Tests
 				Guid type = Guid.NewGuid();
 				PackageManager.Manager = null;
 				Assert.Null(new KBModelPartFactory().Create(null, type));
+				listener.Flush();
 				Assert.DoesNotContain(type.ToString(), writer.ToString());
 
 				PackageManager.Manager = new GeneralPackageManager();

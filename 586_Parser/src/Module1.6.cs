@@ -12,6 +12,7 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;
 using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Language.Parser;
 using Jalnora.Common.Location;
 
 internal partial class Module1 {
@@ -689,7 +690,7 @@ internal partial class Module1 {
     }
 
     internal static void RegisterModuleUninitializer(EventHandler handler) {
-        d.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     [SecuritySafeCritical]

@@ -51,6 +51,7 @@ namespace Jalnora.Architecture.Language.Parser.Factories
 		IParserLogicOperationFactory GetLogicOperationFactory();
 		IParserMethodFactory GetMethodFactory();
 		IParserNumberFactory GetNumberFactory();
+		IParserObjectBaseFactory GetObjectBaseFactory();
 		IParserObjectCallFactory GetObjectCallFactory();
 		IParserObjectPEMFactory GetObjectPEMFactory();
 		IParserOperationFactory GetOperationFactory();

@@ -15,6 +15,8 @@ namespace Parts.Tests
 {
     // The parser module's callbacks, as the grammar engine calls them: the records they build go
     // back and forth as 4-byte cells holding a GCHandle.
+    // FactoryManager.Factory is process-wide: tests that set it share this collection, so never run at once.
+    [Collection("FactoryManager")]
     public unsafe class ParserModuleTests
     {
         // Each factory of the set hands out new records of the type it is asked for.

@@ -52,7 +52,9 @@ internal struct FlexLexer { }
 [NativeCppClass]
 internal struct gxgFlexLexer { }
 
-[StructLayout(LayoutKind.Sequential, Size = 48)]
+/// <summary>Input file, character buffer at 4, read position at 8, size, characters read at 16,
+/// own-buffer flag at 20, interactive at 24, line start at 28, fill flag at 32, status at 36.</summary>
+[StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
 internal struct yy_buffer_state { }
 

@@ -39,6 +39,49 @@ namespace Jalnora.Architecture.Common.Descriptors
 
 		public string CompatibilityPrefix { get; set; }
 
+		/// <summary>
+		/// The type of the objects described: the descriptor's id.
+		/// </summary>
+		public Guid Type
+		{
+			get { return Id; }
+		}
+
+		/// <summary>
+		/// The type an object of this type may have as its parent.
+		/// </summary>
+		public Guid ParentType { get; set; }
+
+		/// <summary>
+		/// The name of the implementing class without its namespace ("Module"), which stays the same
+		/// whatever the descriptor is shown as.
+		/// </summary>
+		public string CoreName
+		{
+			get { return ClassName == null ? null : ClassName.Substring(ClassName.LastIndexOf('.') + 1); }
+		}
+
+		public static KBObjectDescriptor GetFromType(Guid type)
+		{
+			return Get(type);
+		}
+
+		/// <summary>
+		/// The first object descriptor, in registry order, that the filter accepts; null when none does.
+		/// </summary>
+		public static KBObjectDescriptor GetFromFilter(Func<KBObjectDescriptor, bool> filter)
+		{
+			return ComposableEntityDescriptor.All.Select(pair => pair.Value as KBObjectDescriptor).FirstOrDefault(descriptor => descriptor != null && filter(descriptor));
+		}
+
+		/// <summary>
+		/// The types of every registered object descriptor.
+		/// </summary>
+		public static IEnumerable<Guid> GetDescriptors()
+		{
+			return ComposableEntityDescriptor.All.Where(pair => pair.Value is KBObjectDescriptor).Select(pair => pair.Key);
+		}
+
 		public static new KBObjectDescriptor Get(Guid guid)
 		{
 			return ComposableEntityDescriptor.Get(guid) as KBObjectDescriptor;

@@ -20,7 +20,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
-using ExecutionQueueInfo = Jalnora.Architecture.Common.Packages.ExecutionQueueInfo;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using System.ComponentModel.Design;
 using Jalnora.Udm.Architecture.Common;
@@ -30,10 +29,8 @@ using Jalnora.Udm.Framework.References;
 using Jalnora.Udm.Framework.Helpers;
 using Jalnora.Udm.Layers.Common;
 using System.Runtime.CompilerServices;
-using ExecutionQueue = Jalnora.Architecture.Common.Packages.ExecutionQueue;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Framework;
-using KbUpdate = Jalnora.Architecture.Common.Packages.KbUpdate;
 
 #endregion
 

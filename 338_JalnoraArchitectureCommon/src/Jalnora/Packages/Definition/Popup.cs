@@ -1,0 +1,20 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Jalnora.Packages.Definition
+{
+	/// <summary>
+	/// A popup inside a menu, holding its own commands, groups and popups.
+	/// </summary>
+	[Serializable]
+	[GeneratedCode("xsd", "4.8.3928.0")]
+	[XmlType(AnonymousType = true, Namespace = "http://schemas.elderen.com/addin/v1.0")]
+	public class Popup
+	{
+		[XmlElement("Command", typeof(Command))]
+		[XmlElement("Group", typeof(Group))]
+		[XmlElement("Popup", typeof(Popup))]
+		public object[] Items;
+	}
+}

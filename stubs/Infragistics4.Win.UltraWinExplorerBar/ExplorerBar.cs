@@ -1,0 +1,291 @@
+// Stand-in for Infragistics.Win.UltraWinExplorerBar (Infragistics4.Win.UltraWinExplorerBar.dll): a bar of groups,
+// each a header over its items (or over a container control), shown top to bottom; clicking an item raises
+// ItemClick, clicking a header makes that group the active one.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Shared;
+
+namespace Infragistics.Win.UltraWinExplorerBar
+{
+    public enum GroupStyle { Default, LargeImages, SmallImages, LargeImagesWithText, SmallImagesWithText, ControlContainer, ListView }
+    public enum UltraExplorerBarStyle { Default, ExplorerBar, Listbar, OutlookNavigationPane, Toolbox, VisualStudio2005Toolbox }
+    public enum UltraExplorerBarViewStyle { Default, Standard, XP, Office2003, VisualStudio2005, Office2007 }
+    public enum ItemSortType { Default, None, Ascending, Descending }
+
+    public class ItemSettings
+    {
+        public DefaultableBoolean ShowToolTips { get; set; }
+        public AppearancesHolder AppearancesSmall { get; } = new AppearancesHolder();
+    }
+
+    public class AppearancesHolder
+    {
+        public Appearance Appearance { get; set; } = new Appearance();
+    }
+
+    public class GroupSettings
+    {
+        public GroupStyle Style { get; set; }
+        public ItemSortType ItemSort { get; set; }
+        public DefaultableBoolean AllowDrag { get; set; }
+        public DefaultableBoolean AllowItemDrop { get; set; }
+    }
+
+    public class UltraExplorerBarItem : KeyedSubObjectBase
+    {
+        public UltraExplorerBarItem() { }
+        public UltraExplorerBarItem(string key) { Key = key; }
+        public string Text { get; set; }
+        public string ToolTipText { get; set; }
+        public ItemSettings Settings { get; } = new ItemSettings();
+        public UltraExplorerBarGroup Group { get; internal set; }
+    }
+
+    public class ItemsCollection : List<UltraExplorerBarItem>
+    {
+        readonly UltraExplorerBarGroup m_Group;
+        internal ItemsCollection(UltraExplorerBarGroup group) { m_Group = group; }
+
+        public new void Add(UltraExplorerBarItem item)
+        {
+            item.Group = m_Group;
+            base.Add(item);
+            m_Group.Changed();
+        }
+
+        public UltraExplorerBarItem Add(string key, string text)
+        {
+            UltraExplorerBarItem item = new UltraExplorerBarItem(key) { Text = text };
+            Add(item);
+            return item;
+        }
+
+        public UltraExplorerBarItem this[string key] { get { return Find(i => i.Key == key); } }
+        public UltraExplorerBarItem[] All { get { return ToArray(); } }
+    }
+
+    public class UltraExplorerBarGroup : KeyedSubObjectBase
+    {
+        bool m_Expanded = true;
+
+        public UltraExplorerBarGroup() { Items = new ItemsCollection(this); }
+        public UltraExplorerBarGroup(string key) : this() { Key = key; }
+
+        internal UltraExplorerBar Bar;
+        public ItemsCollection Items { get; private set; }
+        public string Text { get; set; }
+        public GroupSettings Settings { get; } = new GroupSettings();
+        public UltraExplorerBarContainerControl Container { get; set; }
+        public int Index { get { return Bar != null ? Bar.Groups.IndexOf(this) : -1; } }
+        public bool Active { get { return Bar != null && Bar.ActiveGroup == this; } }
+        public bool Selected { get { return Active; } set { if (value && Bar != null) Bar.ActiveGroup = this; } }
+
+        public bool Expanded
+        {
+            get { return m_Expanded; }
+            set { m_Expanded = value; Changed(); }
+        }
+
+        internal void Changed()
+        {
+            if (Bar != null) Bar.Rebuild();
+        }
+    }
+
+    public class GroupsCollection : List<UltraExplorerBarGroup>
+    {
+        readonly UltraExplorerBar m_Bar;
+        internal GroupsCollection(UltraExplorerBar bar) { m_Bar = bar; }
+
+        public UltraExplorerBarGroup this[string key] { get { return Find(g => g.Key == key); } }
+
+        public UltraExplorerBarGroup Add(string key)
+        {
+            return Add(key, key);
+        }
+
+        public UltraExplorerBarGroup Add(string key, string text)
+        {
+            UltraExplorerBarGroup group = new UltraExplorerBarGroup(key) { Text = text };
+            Add(group);
+            return group;
+        }
+
+        public new void Add(UltraExplorerBarGroup group)
+        {
+            group.Bar = m_Bar;
+            base.Add(group);
+            m_Bar.Rebuild();
+        }
+
+        public new void Insert(int index, UltraExplorerBarGroup group)
+        {
+            group.Bar = m_Bar;
+            base.Insert(index, group);
+            m_Bar.Rebuild();
+        }
+
+        public new void Remove(UltraExplorerBarGroup group)
+        {
+            base.Remove(group);
+            m_Bar.Rebuild();
+        }
+
+        public new void Clear()
+        {
+            base.Clear();
+            m_Bar.Rebuild();
+        }
+
+        public bool Exists(string key) { return this[key] != null; }
+        public UltraExplorerBarGroup[] All { get { return ToArray(); } }
+    }
+
+    public class UltraExplorerBarContainerControl : Panel
+    {
+    }
+
+    public class UltraExplorerBarGroupHeaderUIElement : UIElement
+    {
+        public UltraExplorerBarGroupHeaderUIElement(Control bar, Rectangle rect, UltraExplorerBarGroup group) : base(null, rect, bar, group) { Group = group; }
+        public UltraExplorerBarGroup Group { get; private set; }
+    }
+
+    public class ItemEventArgs : EventArgs
+    {
+        public ItemEventArgs(UltraExplorerBarItem item) { Item = item; }
+        public UltraExplorerBarItem Item { get; private set; }
+    }
+
+    public class CancelableItemEventArgs : CancelEventArgs
+    {
+        public CancelableItemEventArgs(UltraExplorerBarItem item) { Item = item; }
+        public UltraExplorerBarItem Item { get; private set; }
+    }
+
+    public class GroupEventArgs : EventArgs
+    {
+        public GroupEventArgs(UltraExplorerBarGroup group) { Group = group; }
+        public UltraExplorerBarGroup Group { get; private set; }
+    }
+
+    public class CancelableGroupEventArgs : CancelEventArgs
+    {
+        public CancelableGroupEventArgs(UltraExplorerBarGroup group) { Group = group; }
+        public UltraExplorerBarGroup Group { get; private set; }
+    }
+
+    public delegate void ItemClickEventHandler(object sender, ItemEventArgs e);
+    public delegate void ItemDraggingEventHandler(object sender, CancelableItemEventArgs e);
+    public delegate void GroupClickEventHandler(object sender, GroupEventArgs e);
+    public delegate void SelectedGroupChangedEventHandler(object sender, GroupEventArgs e);
+    public delegate void SelectedGroupChangingEventHandler(object sender, CancelableGroupEventArgs e);
+
+    /// <summary>Lays out each group as a header button with, below it when expanded, its items or its container.</summary>
+    public class UltraExplorerBar : Panel
+    {
+        UltraExplorerBarGroup m_Active;
+
+        public UltraExplorerBar()
+        {
+            Groups = new GroupsCollection(this);
+            AutoScroll = true;
+        }
+
+        public GroupsCollection Groups { get; private set; }
+        public GroupSettings GroupSettings { get; } = new GroupSettings();
+        public UltraExplorerBarStyle Style { get; set; }
+        public UltraExplorerBarViewStyle ViewStyle { get; set; }
+        public ImageList ImageListSmall { get; set; } = new ImageList();
+        public Size ImageSizeSmall { get; set; }
+        public Size ImageSizeLarge { get; set; }
+        public Color ImageTransparentColor { get; set; }
+        public bool AcceptsFocus { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public bool ShowDefaultContextMenu { get; set; }
+        public string StyleSetName { get; set; }
+        public bool UseLargeGroupHeaderImages { get; set; }
+        public event ItemClickEventHandler ItemClick;
+        public event ItemDraggingEventHandler ItemDragging;
+        public event SelectedGroupChangedEventHandler SelectedGroupChanged;
+        public event SelectedGroupChangingEventHandler SelectedGroupChanging;
+        public event UIElementEventHandler MouseEnterElement;
+        public event UIElementEventHandler MouseLeaveElement;
+
+        public UltraExplorerBarGroup SelectedGroup { get { return ActiveGroup; } }
+
+        public UltraExplorerBarGroup ActiveGroup
+        {
+            get { return m_Active; }
+            set
+            {
+                if (m_Active == value) return;
+                CancelableGroupEventArgs changing = new CancelableGroupEventArgs(value);
+                if (SelectedGroupChanging != null) SelectedGroupChanging(this, changing);
+                if (changing.Cancel) return;
+                m_Active = value;
+                Rebuild();
+                if (SelectedGroupChanged != null) SelectedGroupChanged(this, new GroupEventArgs(value));
+            }
+        }
+
+        public UltraExplorerBarGroup GroupFromPoint(Point point)
+        {
+            Control c = GetChildAtPoint(point);
+            return c != null ? c.Tag as UltraExplorerBarGroup : null;
+        }
+
+        internal void Rebuild()
+        {
+            SuspendLayout();
+            Controls.Clear();
+            bool oneOpen = Style == UltraExplorerBarStyle.OutlookNavigationPane || Style == UltraExplorerBarStyle.Listbar;
+            if (oneOpen && m_Active == null && Groups.Count > 0) m_Active = Groups[0];
+            foreach (UltraExplorerBarGroup group in Groups)
+            {
+                bool open = oneOpen ? group == m_Active : group.Expanded;
+                Button header = new Button { Text = group.Text, Dock = DockStyle.Top, Tag = group, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft };
+                UltraExplorerBarGroup g = group;
+                header.Click += (s, e) => { if (oneOpen) ActiveGroup = g; else g.Expanded = !g.Expanded; };
+                header.MouseEnter += (s, e) => { if (MouseEnterElement != null) MouseEnterElement(this, new UIElementEventArgs(new UltraExplorerBarGroupHeaderUIElement(this, header.Bounds, g))); };
+                header.MouseLeave += (s, e) => { if (MouseLeaveElement != null) MouseLeaveElement(this, new UIElementEventArgs(new UltraExplorerBarGroupHeaderUIElement(this, header.Bounds, g))); };
+                Control body = null;
+                if (open && group.Container != null && (group.Settings.Style == GroupStyle.ControlContainer || GroupSettings.Style == GroupStyle.ControlContainer))
+                {
+                    body = group.Container;
+                    body.Dock = oneOpen ? DockStyle.Fill : DockStyle.Top;
+                }
+                else if (open)
+                {
+                    FlowLayoutPanel list = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Dock = DockStyle.Top, WrapContents = false, Tag = group };
+                    foreach (UltraExplorerBarItem item in group.Items)
+                        list.Controls.Add(ItemLabel(item));
+                    body = list;
+                }
+                // Docked controls stack from the last added: add the body first so the header sits above it.
+                if (body != null) Controls.Add(body);
+                Controls.Add(header);
+                if (body != null) Controls.SetChildIndex(body, 0);
+            }
+            ResumeLayout(true);
+        }
+
+        Control ItemLabel(UltraExplorerBarItem item)
+        {
+            Label label = new Label { Text = item.Text ?? item.Key, AutoSize = true, Tag = item, Cursor = Cursors.Hand, Image = item.Settings.AppearancesSmall.Appearance.Image as Image, ImageAlign = ContentAlignment.MiddleLeft, Padding = new Padding(18, 2, 2, 2) };
+            if (item.Settings.ShowToolTips != DefaultableBoolean.False && !string.IsNullOrEmpty(item.ToolTipText))
+                new ToolTip().SetToolTip(label, item.ToolTipText);
+            label.Click += (s, e) => { if (ItemClick != null) ItemClick(this, new ItemEventArgs(item)); };
+            label.MouseDown += (s, e) =>
+            {
+                if (e.Button != MouseButtons.Left) return;
+                CancelableItemEventArgs drag = new CancelableItemEventArgs(item);
+                if (ItemDragging != null) ItemDragging(this, drag);
+            };
+            return label;
+        }
+    }
+}

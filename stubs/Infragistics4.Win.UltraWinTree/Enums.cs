@@ -1,0 +1,63 @@
+// Stand-in for the enumerations and event argument types of Infragistics.Win.UltraWinTree
+// (Infragistics4.Win.UltraWinTree.dll).
+using System;
+using System.ComponentModel;
+
+namespace Infragistics.Win.UltraWinTree
+{
+    public enum SelectType { Default, None, Single, SingleAutoDrag, Extended, ExtendedAutoDrag }
+    public enum ShowExpansionIndicator { Default, Always, Never, CheckOnExpand, CheckOnDisplay }
+    public enum SortType { Default, None, Ascending, Descending }
+    public enum NodeStyle { Default, Standard, CheckBox, CheckBoxTriState, OptionButton, Synchronized }
+    public enum ScrollBounds { ScrollToLastItem, ScrollToFill }
+    public enum TabNavigation { NextNode, NextControl }
+    public enum SelectionBehavior { Default, AccessibleModifierKeys }
+    public enum NodeConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset }
+    public enum UltraTreeDisplayStyle { Default, Standard, WindowsVista }
+    public enum NodeState { Expanded, Collapsed, Selected, Active }
+
+    public class NodeEventArgs : EventArgs
+    {
+        public NodeEventArgs(UltraTreeNode node) { TreeNode = node; }
+        public UltraTreeNode TreeNode { get; private set; }
+    }
+
+    public class CancelableNodeEventArgs : CancelEventArgs
+    {
+        public CancelableNodeEventArgs(UltraTreeNode node) { TreeNode = node; }
+        public UltraTreeNode TreeNode { get; private set; }
+    }
+
+    public class SelectEventArgs : EventArgs
+    {
+        public SelectEventArgs(SelectedNodesCollection newSelections) { NewSelections = newSelections; }
+        public SelectedNodesCollection NewSelections { get; private set; }
+    }
+
+    public class BeforeSelectEventArgs : CancelEventArgs
+    {
+        public BeforeSelectEventArgs(SelectedNodesCollection newSelections) { NewSelections = newSelections; }
+        public SelectedNodesCollection NewSelections { get; private set; }
+    }
+
+    public class BeforeCheckEventArgs : CancelableNodeEventArgs
+    {
+        public BeforeCheckEventArgs(UltraTreeNode node, System.Windows.Forms.CheckState newValue) : base(node) { NewValue = newValue; }
+        public System.Windows.Forms.CheckState NewValue { get; private set; }
+    }
+
+    public class ValidateLabelEditEventArgs : EventArgs
+    {
+        public ValidateLabelEditEventArgs(UltraTreeNode node, string labelEditText) { Node = node; LabelEditText = labelEditText; }
+        public UltraTreeNode Node { get; private set; }
+        public string LabelEditText { get; set; }
+        public bool StayInEditMode { get; set; }
+    }
+
+    public delegate void AfterNodeChangedEventHandler(object sender, NodeEventArgs e);
+    public delegate void BeforeNodeChangedEventHandler(object sender, CancelableNodeEventArgs e);
+    public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
+    public delegate void BeforeNodeSelectEventHandler(object sender, BeforeSelectEventArgs e);
+    public delegate void BeforeCheckEventHandler(object sender, BeforeCheckEventArgs e);
+    public delegate void ValidateLabelEditEventHandler(object sender, ValidateLabelEditEventArgs e);
+}

@@ -1,0 +1,83 @@
+// Stand-in for Infragistics.Win.Appearance, AppearanceBase and FontData (Infragistics4.Win.dll): the look of an
+// element (colours, image, font, alignment) that a control reads when it shows the element.
+using System.Drawing;
+
+namespace Infragistics.Win
+{
+    public class FontData
+    {
+        public DefaultableBoolean Bold { get; set; }
+        public DefaultableBoolean Italic { get; set; }
+        public DefaultableBoolean Underline { get; set; }
+        public DefaultableBoolean Strikeout { get; set; }
+        public string Name { get; set; }
+        public float SizeInPoints { get; set; }
+
+        /// <summary>The font to show with: base with this data's settings laid on top.</summary>
+        public Font ApplyTo(Font baseFont)
+        {
+            if (baseFont == null) return null;
+            FontStyle style = baseFont.Style;
+            style = Set(style, FontStyle.Bold, Bold);
+            style = Set(style, FontStyle.Italic, Italic);
+            style = Set(style, FontStyle.Underline, Underline);
+            style = Set(style, FontStyle.Strikeout, Strikeout);
+            return new Font(string.IsNullOrEmpty(Name) ? baseFont.FontFamily.Name : Name,
+                SizeInPoints > 0 ? SizeInPoints : baseFont.SizeInPoints, style);
+        }
+
+        static FontStyle Set(FontStyle style, FontStyle flag, DefaultableBoolean value)
+        {
+            if (value == DefaultableBoolean.True) return style | flag;
+            if (value == DefaultableBoolean.False) return style & ~flag;
+            return style;
+        }
+    }
+
+    public abstract class AppearanceBase
+    {
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color ForeColor { get; set; }
+        public Color ForeColorDisabled { get; set; }
+        public Color BorderColor { get; set; }
+        public GradientStyle BackGradientStyle { get; set; }
+        public GradientAlignment BackGradientAlignment { get; set; }
+        public object Image { get; set; }
+        public Image ImageBackground { get; set; }
+        public ImageBackgroundStyle ImageBackgroundStyle { get; set; }
+        public HAlign TextHAlign { get; set; }
+        public VAlign TextVAlign { get; set; }
+        public HAlign ImageHAlign { get; set; }
+        public VAlign ImageVAlign { get; set; }
+        public TextTrimming TextTrimming { get; set; }
+        public Alpha ImageAlpha { get; set; }
+        public Alpha BackColorAlpha { get; set; }
+        public Alpha BorderAlpha { get; set; }
+        public Alpha ForegroundAlpha { get; set; }
+        public short AlphaLevel { get; set; }
+        public FontData FontData { get; } = new FontData();
+        public System.Windows.Forms.Cursor Cursor { get; set; }
+
+        public void ResetAlphaLevel()
+        {
+            AlphaLevel = 0;
+        }
+
+        public void ResetImage()
+        {
+            Image = null;
+        }
+    }
+
+    public class Appearance : AppearanceBase
+    {
+        public Appearance() { }
+        public Appearance(string key) { Key = key; }
+        public string Key { get; set; }
+    }
+
+    public class AppearancesCollection : System.Collections.Generic.List<Appearance>
+    {
+    }
+}

@@ -1,0 +1,164 @@
+// Stand-in for Infragistics.Win.UIElement and its filter interfaces (Infragistics4.Win.dll): the element under a
+// point of a control (a rectangle with the object it shows), and the hooks that draw on or create elements.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    public class UIElement
+    {
+        readonly List<UIElement> m_ChildElements = new List<UIElement>();
+
+        public UIElement(UIElement parent, Rectangle rect, Control control, object context)
+        {
+            Parent = parent;
+            Rect = rect;
+            Control = control;
+            m_Context = context;
+            if (parent != null) parent.m_ChildElements.Add(this);
+        }
+
+        readonly object m_Context;
+        public UIElement Parent { get; private set; }
+        public Rectangle Rect { get; set; }
+        public Control Control { get; private set; }
+        public List<UIElement> ChildElements { get { return m_ChildElements; } }
+
+        /// <summary>The object this element shows (a node, a row, a cell...).</summary>
+        public virtual object GetContext(Type type)
+        {
+            if (type == null || (m_Context != null && type.IsInstanceOfType(m_Context))) return m_Context;
+            return Parent != null ? Parent.GetContext(type) : null;
+        }
+
+        /// <summary>The selectable object this element shows (its own, or its parent's).</summary>
+        public virtual Infragistics.Shared.ISelectableItem SelectableItem
+        {
+            get
+            {
+                Infragistics.Shared.ISelectableItem item = m_Context as Infragistics.Shared.ISelectableItem;
+                return item ?? (Parent != null ? Parent.SelectableItem : null);
+            }
+        }
+
+        public object GetContext()
+        {
+            return m_Context;
+        }
+
+        public T GetAncestor<T>() where T : UIElement
+        {
+            for (UIElement e = Parent; e != null; e = e.Parent)
+                if (e is T) return (T)e;
+            return null;
+        }
+
+        public UIElement GetAncestor(Type type)
+        {
+            for (UIElement e = Parent; e != null; e = e.Parent)
+                if (type.IsInstanceOfType(e)) return e;
+            return null;
+        }
+
+        /// <summary>The deepest element whose rectangle holds the point.</summary>
+        public UIElement ElementFromPoint(Point point)
+        {
+            if (!Rect.Contains(point)) return null;
+            foreach (UIElement child in m_ChildElements)
+            {
+                UIElement hit = child.ElementFromPoint(point);
+                if (hit != null) return hit;
+            }
+            return this;
+        }
+
+        public event UIElementEventHandler ElementClick;
+
+        /// <summary>Raises ElementClick on this element, then on its parents up to the first that handles it.</summary>
+        public void RaiseElementClick()
+        {
+            for (UIElement e = this; e != null; e = e.Parent)
+                if (e.ElementClick != null) { e.ElementClick(e, new UIElementEventArgs(this)); return; }
+        }
+
+        public void Invalidate()
+        {
+            if (Control != null) Control.Invalidate(Rect);
+        }
+    }
+
+    public class TextUIElement : UIElement
+    {
+        public TextUIElement(UIElement parent, string text) : base(parent, parent != null ? parent.Rect : Rectangle.Empty, parent != null ? parent.Control : null, null)
+        {
+            Text = text;
+        }
+
+        public string Text { get; set; }
+    }
+
+    public class UIElementEventArgs : EventArgs
+    {
+        public UIElementEventArgs(UIElement element) { Element = element; }
+        public UIElement Element { get; private set; }
+    }
+
+    public delegate void UIElementEventHandler(object sender, UIElementEventArgs e);
+
+    public class UIElementDrawParams
+    {
+        public UIElementDrawParams(UIElement element, Graphics graphics, AppearanceData appearance)
+        {
+            Element = element;
+            Graphics = graphics;
+            AppearanceData = appearance;
+        }
+
+        public UIElement Element { get; private set; }
+        public Graphics Graphics { get; private set; }
+        public AppearanceData AppearanceData;
+        public Rectangle ElementRectangle { get { return Element.Rect; } }
+
+        public void DrawBorders(UIElementBorderStyle style, Border3DSide sides)
+        {
+            DrawBorders(style, sides, ElementRectangle);
+        }
+
+        public void DrawBorders(UIElementBorderStyle style, Border3DSide sides, Rectangle rect)
+        {
+            using (Pen pen = new Pen(AppearanceData.BorderColor.IsEmpty ? Color.Black : AppearanceData.BorderColor))
+            {
+                if (style == UIElementBorderStyle.Dotted) pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
+                if (style == UIElementBorderStyle.None) return;
+                Rectangle r = new Rectangle(rect.X, rect.Y, rect.Width - 1, rect.Height - 1);
+                if ((sides & Border3DSide.Top) != 0) Graphics.DrawLine(pen, r.Left, r.Top, r.Right, r.Top);
+                if ((sides & Border3DSide.Bottom) != 0) Graphics.DrawLine(pen, r.Left, r.Bottom, r.Right, r.Bottom);
+                if ((sides & Border3DSide.Left) != 0) Graphics.DrawLine(pen, r.Left, r.Top, r.Left, r.Bottom);
+                if ((sides & Border3DSide.Right) != 0) Graphics.DrawLine(pen, r.Right, r.Top, r.Right, r.Bottom);
+            }
+        }
+    }
+
+    public struct AppearanceData
+    {
+        public Color BackColor;
+        public Color BackColor2;
+        public Color ForeColor;
+        public Color BorderColor;
+        public GradientStyle BackGradientStyle;
+    }
+
+    public interface IUIElementDrawFilter
+    {
+        DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams);
+        bool DrawElement(DrawPhase drawPhase, ref UIElementDrawParams drawParams);
+    }
+
+    public interface IUIElementCreationFilter
+    {
+        void AfterCreateChildElements(UIElement parent);
+        bool BeforeCreateChildElements(UIElement parent);
+    }
+}

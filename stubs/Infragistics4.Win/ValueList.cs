@@ -1,0 +1,88 @@
+// Stand-in for Infragistics.Win.ValueList, ValueListItem and ValueListItemsCollection (Infragistics4.Win.dll): the
+// items of a combo, each a data value with the text shown for it.
+using System;
+using System.Collections.Generic;
+
+namespace Infragistics.Win
+{
+    public class ValueListItem
+    {
+        public ValueListItem() { }
+        public ValueListItem(object dataValue) : this(dataValue, null) { }
+        public ValueListItem(object dataValue, string displayText)
+        {
+            DataValue = dataValue;
+            DisplayText = displayText;
+        }
+
+        public object DataValue { get; set; }
+        string m_DisplayText;
+        public string DisplayText
+        {
+            get { return m_DisplayText ?? (DataValue != null ? DataValue.ToString() : string.Empty); }
+            set { m_DisplayText = value; }
+        }
+        public object Tag { get; set; }
+        public Appearance Appearance { get; } = new Appearance();
+        public int Index { get; internal set; } = -1;
+
+        public override string ToString()
+        {
+            return DisplayText;
+        }
+    }
+
+    /// <summary>The items in order; every change is told to the owner (a combo shows them).</summary>
+    public class ValueListItemsCollection : System.Collections.ObjectModel.Collection<ValueListItem>
+    {
+        public event EventHandler Changed;
+
+        public ValueListItem Add(object dataValue, string displayText)
+        {
+            ValueListItem item = new ValueListItem(dataValue, displayText);
+            Add(item);
+            return item;
+        }
+
+        public ValueListItem Add(object dataValue)
+        {
+            return Add(dataValue, null);
+        }
+
+        public ValueListItem Insert(int index, object dataValue, string displayText)
+        {
+            ValueListItem item = new ValueListItem(dataValue, displayText);
+            Insert(index, item);
+            return item;
+        }
+
+        public void AddRange(ValueListItem[] items)
+        {
+            foreach (ValueListItem item in items) Add(item);
+        }
+
+        public ValueListItem[] All
+        {
+            get { ValueListItem[] all = new ValueListItem[Count]; CopyTo(all, 0); return all; }
+        }
+
+        protected override void InsertItem(int index, ValueListItem item) { base.InsertItem(index, item); Renumber(); }
+        protected override void RemoveItem(int index) { Items[index].Index = -1; base.RemoveItem(index); Renumber(); }
+        protected override void SetItem(int index, ValueListItem item) { base.SetItem(index, item); Renumber(); }
+        protected override void ClearItems() { foreach (ValueListItem i in Items) i.Index = -1; base.ClearItems(); Renumber(); }
+
+        void Renumber()
+        {
+            for (int i = 0; i < Count; i++) Items[i].Index = i;
+            if (Changed != null) Changed(this, EventArgs.Empty);
+        }
+    }
+
+    public class ValueList
+    {
+        public ValueList() { }
+        public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
+        public ValueListSortStyle SortStyle { get; set; }
+        public string Key { get; set; }
+    }
+}

@@ -1262,6 +1262,8 @@ namespace Jalnora.Common
 			}
 		}
 
+		public bool Enabled => Locked;
+
 		public override string ToString()
 		{
 			if (this.Locked)

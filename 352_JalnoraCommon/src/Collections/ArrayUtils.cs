@@ -45,6 +45,16 @@ namespace Jalnora.Common.Collections
             return concatData;
         }
 
+        public static T[] Concat<T>(T[] array, T item)
+        {
+            return Concat(array, new T[] { item });
+        }
+
+        public static bool StartsWith<T>(IEnumerable<T> data, T[] prefix)
+        {
+            return data.Take(prefix.Length).SequenceEqual(prefix);
+        }
+
         public static string ContentToString<T>(T[] data)
         {
             return ContentToString(data, 0, data.Length);

@@ -6,5 +6,7 @@ namespace Jalnora.Udm.Architecture.Common.Collections
 	public interface IEntityTypeCollection : IList<IEntityType>, ICollection<IEntityType>, IEnumerable<IEntityType>, System.Collections.IEnumerable
 	{
 		bool Dirty { get; set; }
+
+		IEntityType Get(System.Func<IEntityType, bool> match);
 	}
 }

@@ -6,5 +6,7 @@ namespace Jalnora.Udm.Architecture.Common.Collections
 	public interface IModelEntityToTableCollection : IList<IModelEntityToTable>, ICollection<IModelEntityToTable>, IEnumerable<IModelEntityToTable>, System.Collections.IEnumerable
 	{
 		bool Dirty { get; set; }
+
+		IModelEntityToTable Find(System.Predicate<IModelEntityToTable> match);
 	}
 }

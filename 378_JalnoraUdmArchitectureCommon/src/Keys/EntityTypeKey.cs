@@ -35,6 +35,11 @@ namespace Jalnora.Udm.Architecture.Common.Keys
 			set { m_Id = value; }
 		}
 
+		/// <summary>
+		/// The type's global identifier; it takes no part in equality, which goes by KB and id.
+		/// </summary>
+		public Guid GUID { get; set; }
+
 		public string KB
 		{
 			get { return m_KB; }

@@ -34,6 +34,10 @@ namespace Jalnora.Udm.Architecture.Common.Keys
 		public string KB { get { return UdmEntityKey.TypeKey.KB; } }
 		public int EntityTypeId { get { return UdmEntityKey.TypeKey.Id; } }
 		public int EntityId { get { return UdmEntityKey.Id; } }
+		public UdmEntityKey EntityKey { get { return UdmEntityKey; } }
+		public int Version { get { return Id; } }
+		public System.Guid EntityTypeGuid { get { return UdmEntityKey.TypeKey.GUID; } }
+		public System.Guid EntityGuid { get { return UdmEntityKey.GUID; } }
 		
 		public UdmEntityKey UdmEntityKey
 		{

@@ -55,6 +55,11 @@ namespace Jalnora.Udm.Architecture.Common.Keys
 			set { m_TypeKey = value; }
 		}
 		/// <summary>
+		/// The entity's global identifier; it takes no part in equality, which goes by type and id.
+		/// </summary>
+		public Guid GUID { get; set; }
+
+		/// <summary>
 		/// Represents the unique identifier of the entity.
 		/// </summary>
 		public int Id

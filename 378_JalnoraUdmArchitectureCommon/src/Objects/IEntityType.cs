@@ -8,5 +8,17 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 	public interface IEntityType
 	{
 		EntityTypeKey Key { get; }
+
+		int ID { get; }
+
+		System.Guid GUID { get; }
+
+		EntityTypeKey GetKey();
+
+		IUdmTypeDefinition TypeDefinition { get; }
+
+		bool IsModelable { get; }
+
+		int InternalUniqueId { get; }
 	}
 }

@@ -14,5 +14,15 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 		UdmEntityKey UdmEntityKey { get; }
 
 		IUdmEntity UdmEntity { get; set; }
+
+		System.DateTime VersionTimeStamp { get; }
+
+		int VersionIndex { get; }
+
+		IEntityType Type { get; }
+
+		IUdmTypeDefinition TypeDefinition { get; }
+
+		IUdmUser User { get; }
 	}
 }

@@ -15,6 +15,10 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 
 		IUdmEntity UdmEntity { get; set; }
 
-		int TableId { get; }
+		int TableId { get; set; }
+
+		string TablePK { get; set; }
+
+		void Reload();
 	}
 }

@@ -10,5 +10,11 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 		UdmModelKey UdmModelKey { get; }
 
 		IUdmModel UdmModel { get; set; }
+
+		IUdmEntityVersion UdmEntityVersion { get; }
+
+		int InternalUniqueId { get; }
+
+		Jalnora.Udm.Architecture.Common.Collections.IModelEntityToTableCollection MappedTableEntries { get; }
 	}
 }

@@ -14,5 +14,33 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 		EntityTypeKey TypeKey { get; }
 
 		IEntityType Type { get; set; }
+
+		int ID { get; }
+
+		System.Guid GUID { get; }
+
+		bool IsNew { get; }
+
+		string Name { get; }
+
+		void Rename(string name);
+
+		IUdmModel Model { get; }
+
+		IEntityVersion CurrentVersion { get; }
+
+		IUdmEntityVersion AcceptedVersion { get; }
+
+		IUdmEntityVersion LastVersion { get; }
+
+		System.Collections.Generic.IEnumerable<IUdmModelEntity> ModelEntities { get; }
+
+		int InternalUniqueId { get; }
+
+		void DoChangeParent(GuidKey parentKey);
+
+		void ChangeNameOfCurrentVersion(string name);
+
+		void Delete();
 	}
 }

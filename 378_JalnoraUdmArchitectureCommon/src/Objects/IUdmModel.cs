@@ -12,5 +12,13 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 		int Id { get; }
 
 		UdmModelKey ParentIdKey { get; }
+
+		bool Exists(GuidKey key);
+
+		Jalnora.Udm.Architecture.Common.Collections.IEntityTypeCollection EntityTypes { get; }
+
+		object GetObject(IUdmEntity entity);
+
+		IUdmModel DraftModel { get; }
 	}
 }

@@ -1,0 +1,13 @@
+namespace Jalnora.Udm.Architecture.Common.Objects
+{
+	using System.Collections.Generic;
+	using Jalnora.Udm.Architecture.Common.Keys;
+
+	/// <summary>
+	/// The definition of an entity type, in the version an entity version was saved with.
+	/// </summary>
+	public interface IUdmTypeDefinition
+	{
+		int Version { get; set; }
+	}
+}

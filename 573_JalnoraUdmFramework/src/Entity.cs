@@ -1310,7 +1310,7 @@ namespace Jalnora.Udm.Framework
 		    // Without a key, neither the property set nor the save takes place.
 		    if (key != null)
             {
-                SetProperty(propName, propValue);
+                SetPropertyValue(propName, propValue);
 
                 Save();
             }

@@ -33,6 +33,99 @@ namespace Jalnora.Udm.Framework
         }
 
         /// <summary>
+        /// A key of an entity known by its UDM type id and id, whose type Guid is not known here.
+        /// </summary>
+        public EntityKey(int udmTypeId, int id)
+        {
+            UdmTypeId = udmTypeId;
+            _id = id;
+        }
+
+        /// <summary>
+        /// A key of an entity known by its type Guid and its own Guid, whose id is not known yet.
+        /// </summary>
+        public EntityKey(Guid type, Guid guid)
+        {
+            _type = type;
+            GUID = guid;
+        }
+
+        /// <summary>
+        /// The key of a new entity of the type in the model; the model may be null.
+        /// </summary>
+        internal EntityKey(Guid type, Model model)
+        {
+            _type = type;
+            EntityType entityType = model?.EntityTypes.Get(t => t.Id == type);
+            UdmTypeId = entityType != null ? entityType.GetKey().Id : 0;
+        }
+
+        /// <summary>
+        /// The key of a new entity of the UDM type key.
+        /// </summary>
+        internal EntityKey(EntityTypeKey typeKey, Model model)
+            : this(typeKey, model, 0)
+        {
+        }
+
+        internal EntityKey(EntityTypeKey typeKey, Model model, int id)
+        {
+            _type = typeKey.GUID;
+            UdmTypeId = typeKey.Id;
+            _id = id;
+        }
+
+        /// <summary>
+        /// Gets or sets the entity's global identifier.
+        /// </summary>
+        public Guid GUID { get; set; }
+
+        public Guid Guid
+        {
+            get { return GUID; }
+        }
+
+        /// <summary>
+        /// A key that holds no stored entity yet (no id).
+        /// </summary>
+        public bool IsPlaceholder
+        {
+            get { return _id == 0; }
+        }
+
+        /// <summary>
+        /// Gets the id of the entity's type in the UDM store.
+        /// </summary>
+        public int UdmTypeId { get; internal set; }
+
+        /// <summary>
+        /// Gets the id of the entity in the UDM store.
+        /// </summary>
+        public int UdmEntityId
+        {
+            get { return _id; }
+        }
+
+        internal EntityTypeKey ToUdmTypeKey(Model model)
+        {
+            return ToUdmTypeKey(model.KB);
+        }
+
+        internal EntityTypeKey ToUdmTypeKey(UdmKnowledgeBase kb)
+        {
+            return new EntityTypeKey(kb.Name, UdmTypeId) { GUID = _type };
+        }
+
+        /// <summary>
+        /// The key of the entity's type as the UDM model holds it; null when the model lacks the type.
+        /// </summary>
+        internal EntityTypeKey GetUdmEntityTypeKey(Jalnora.Udm.Architecture.Common.Objects.IUdmModel model)
+        {
+            var entityType = model.EntityTypes.Get(t => t.ID == UdmTypeId);
+            return entityType != null ? entityType.GetKey() : null;
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="EntityKey"/> class by copying the specified instance.
         /// </summary>
         /// <param name="key">The instance to copy.</param>
@@ -107,7 +200,7 @@ namespace Jalnora.Udm.Framework
         {
             // Two overloads exist because the type key can be resolved against either a model or a
             // knowledge base.
-            return new UdmEntityKey(model, key.ToUdmTypeKey(model), key.Id);
+            return new UdmEntityKey(key.ToUdmTypeKey(model), key.Id);
         }
 
         /// <summary>
@@ -118,7 +211,7 @@ namespace Jalnora.Udm.Framework
         /// <returns>An EntityUdmKey that is equivalent to the EntityKey.</returns>
         internal static UdmEntityKey ToUdmKey(UdmKnowledgeBase kb, EntityKey key)
         {
-            return new UdmEntityKey(kb, key.ToUdmTypeKey(kb), key.Id);
+            return new UdmEntityKey(key.ToUdmTypeKey(kb), key.Id);
         }
 
         /// <summary>

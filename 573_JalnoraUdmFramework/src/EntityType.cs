@@ -1,6 +1,47 @@
+using System;
+using System.Collections.Generic;
+using Jalnora.Udm.Architecture.Common.Keys;
+using Jalnora.Udm.Architecture.Common.Objects;
+
 namespace Jalnora.Udm.Framework
 {
+	/// <summary>An entity type of the knowledge base, by the Guid the framework knows it by.</summary>
 	public class EntityType
 	{
+		private readonly IEntityType m_UdmType;
+
+		public EntityType(IEntityType udmType)
+		{
+			m_UdmType = udmType;
+		}
+
+		/// <summary>Gets the type's Guid.</summary>
+		public Guid Id
+		{
+			get { return m_UdmType.GUID; }
+		}
+
+		/// <summary>Gets the UDM type ids this type stands for.</summary>
+		public IEnumerable<int> Types
+		{
+			get { yield return m_UdmType.ID; }
+		}
+
+		public IUdmTypeDefinition TypeDefinition
+		{
+			get { return m_UdmType.TypeDefinition; }
+		}
+
+		public EntityTypeKey GetKey()
+		{
+			return m_UdmType.GetKey();
+		}
+
+		/// <summary>The type with this Guid in the knowledge base; null when it has none.</summary>
+		public static EntityType GetTypeDefinition(Guid typeId, UdmKnowledgeBase kb)
+		{
+			IEntityType udmType = kb.Tools.TypeTable.GetEntityTypeByGuid(typeId);
+			return udmType != null ? new EntityType(udmType) : null;
+		}
 	}
 }

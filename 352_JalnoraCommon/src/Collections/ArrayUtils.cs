@@ -45,9 +45,9 @@ namespace Jalnora.Common.Collections
             return concatData;
         }
 
-        public static T[] Concat<T>(T[] array, T item)
+        public static byte[] Concat(byte[] array, byte item)
         {
-            return Concat(array, new T[] { item });
+            return Concat(array, new byte[] { item });
         }
 
         public static bool StartsWith<T>(IEnumerable<T> data, T[] prefix)

@@ -46,6 +46,21 @@ namespace Jalnora.Udm.Architecture.Common.Keys
 			set { m_KB = value; }
 		}
 
+		/// <summary>
+		/// The Guid of the type with this key in the model's knowledge base; the key's own Guid when
+		/// the knowledge base does not know the type.
+		/// </summary>
+		public static Guid FromUdmKey(Jalnora.Udm.Framework.Model model, EntityTypeKey key)
+		{
+			return FromUdmKey(model.KB, key);
+		}
+
+		public static Guid FromUdmKey(Jalnora.Udm.Framework.UdmKnowledgeBase kb, EntityTypeKey key)
+		{
+			var entityType = kb.Tools.TypeTable.GetEntityTypeById(key.Id);
+			return entityType != null ? entityType.GUID : key.GUID;
+		}
+
 		#region Equality override and operators
 		public override int GetHashCode()
 		{

@@ -19,7 +19,7 @@ using Jalnora.Common;
 
 namespace Jalnora.Udm.Framework
 {
-	public class Entity : 
+	public partial class Entity : 
 		PropertiesObject, 
 		IEntityInternals,
 		IEntityDeserializationStatus

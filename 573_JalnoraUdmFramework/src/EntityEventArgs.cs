@@ -33,6 +33,19 @@ namespace Jalnora.Udm.Framework
         }
 
         /// <summary>
+        /// Gets or sets the loader that takes the saved entity into the model being built.
+        /// </summary>
+        public UdmModelLoader ModelLoader { get; set; }
+
+        /// <summary>
+        /// Gets whether the saved entity goes to a model being built.
+        /// </summary>
+        public bool BuildModelLoader
+        {
+            get { return ModelLoader != null; }
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="EntityEventArgs"/> class.
         /// </summary>
         /// <param name="entity">The entity.</param>

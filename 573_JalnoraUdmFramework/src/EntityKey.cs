@@ -68,6 +68,11 @@ namespace Jalnora.Udm.Framework
         {
         }
 
+        internal EntityKey(EntityTypeKey typeKey, int id)
+            : this(typeKey, null, id)
+        {
+        }
+
         internal EntityKey(EntityTypeKey typeKey, Model model, int id)
         {
             _type = typeKey.GUID;

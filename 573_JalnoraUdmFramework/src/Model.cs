@@ -4,20 +4,35 @@ using Jalnora.Udm.Architecture.Common.Objects;
 namespace Jalnora.Udm.Framework
 {
 	/// <summary>A model of a knowledge base: the entities it holds, their stored data and outputs.</summary>
-	public class Model
+	public class Model : Entity
 	{
 		private readonly ModelStorage m_Storage = new ModelStorage();
 		private readonly EntityCache m_Objects = new EntityCache();
 		private readonly EntityTypeCollection m_EntityTypes;
 
+		private readonly UserManager m_UserManager = new UserManager();
+
 		public Model(UdmKnowledgeBase kb, IUdmModel udmModel)
+			: base(kb)
 		{
-			KB = kb;
 			UdmModel = udmModel;
 			m_EntityTypes = new EntityTypeCollection(kb.Tools.TypeTable);
+			Model = this;
+			kb.UdmEntities.AddModel(udmModel);
 		}
 
-		public UdmKnowledgeBase KB { get; }
+		public UserManager UserManager
+		{
+			get { return m_UserManager; }
+		}
+
+		/// <summary>Gets or sets the comment of the model's most recent change.</summary>
+		public string RecentComment { get; set; }
+
+		public string GetRecentComment()
+		{
+			return RecentComment;
+		}
 
 		public IUdmModel UdmModel { get; }
 

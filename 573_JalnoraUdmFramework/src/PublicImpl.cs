@@ -187,7 +187,8 @@ namespace Jalnora.Udm.Framework.References
 		/// one source should mask with the flag rather than compare for equality.
 		/// </summary>
 		Internal = Data | Categories,
-		All = Data | Categories | External
+		All = Data | Categories | External,
+		ModelStorage = External
 	}
 
 	public enum ReferenceDirection

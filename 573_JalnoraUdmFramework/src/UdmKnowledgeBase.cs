@@ -26,6 +26,9 @@ namespace Jalnora.Udm.Framework
 			get { return m_Tools.TypeTable; }
 		}
 
+		/// <summary>Gets the entities of the knowledge base.</summary>
+		public Jalnora.Udm.Layers.BL.UdmEntityStore UdmEntities { get; } = new Jalnora.Udm.Layers.BL.UdmEntityStore();
+
 		public UdmVersionChanger UdmVersionChanger
 		{
 			get { return m_VersionChanger; }
@@ -41,5 +44,16 @@ namespace Jalnora.Udm.Framework
 
 		/// <summary>Gets or sets whether the knowledge base is being loaded.</summary>
 		public bool Loading { get; set; }
+
+		/// <summary>Gets or sets the transaction the knowledge base is being loaded with.</summary>
+		public ITransaction LoadingTransaction { get; set; }
+
+		/// <summary>Gets or sets the transaction entities are saved and deleted with.</summary>
+		public ITransaction CurrentTransaction { get; set; } = new InMemoryTransaction();
+
+		/// <summary>Gets or sets the undo manager; null when changes are not undone.</summary>
+		public UndoManager UndoManager { get; set; }
+
+		public KeyManager KeyManager { get; } = new KeyManager();
 	}
 }

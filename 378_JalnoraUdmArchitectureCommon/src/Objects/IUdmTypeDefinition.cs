@@ -8,6 +8,8 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 	/// </summary>
 	public interface IUdmTypeDefinition
 	{
+		IEntityType Type { get; }
+
 		int Version { get; set; }
 	}
 }

@@ -70,6 +70,18 @@ namespace Jalnora.Udm.Framework.References
 			}
 		}
 
+		/// <summary>Gets the link type, the kind of the reference.</summary>
+		public int Type
+		{
+			get
+			{
+				return this.linkType;
+			}
+		}
+
+		/// <summary>Gets where the reference comes from: the entity's data unless set otherwise.</summary>
+		internal ReferenceSource Source { get; set; } = ReferenceSource.Data;
+
 		public ReferenceType ReferenceType
 		{
 			get

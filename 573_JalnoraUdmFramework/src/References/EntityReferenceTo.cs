@@ -58,6 +58,24 @@ namespace Jalnora.Udm.Framework.References
 		{
 		}
 
+		/// <summary>A stored reference to the target entity, from the entity the reference starts at.</summary>
+		internal EntityReferenceTo(Entity target, Model model, Jalnora.Udm.Architecture.Common.Objects.IModelCrossReferenceTo reference)
+		{
+			this.to = target.Key;
+			this.linkType = reference.LinkType;
+			this.m_Model = model;
+			this.m_From = new EntityKey(reference.FromEntity.Type.GUID, reference.FromEntity.GUID);
+		}
+
+		private readonly Model m_Model;
+
+		private readonly EntityKey m_From;
+
+		public static implicit operator EntityReference(EntityReferenceTo refTo)
+		{
+			return new EntityReference(refTo.m_Model, refTo.m_From, refTo);
+		}
+
 		public override int GetHashCode()
 		{
 			return 0;

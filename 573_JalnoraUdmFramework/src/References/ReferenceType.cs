@@ -21,5 +21,6 @@ namespace Jalnora.Udm.Framework.References
         /// No reference.
         /// </summary>
         None = -1,
+        All = -2,
     }
 }

@@ -1,0 +1,46 @@
+namespace Jalnora.Udm.Framework
+{
+	/// <summary>Saves entities into their model's storage in memory.</summary>
+	public class InMemoryTransaction : ITransaction
+	{
+		public void SaveEntity(Entity entity, SavePreferences preferences)
+		{
+			entity.Save(preferences);
+			StoreData(entity);
+		}
+
+		public void SaveEntityHeader(Entity entity, SavePreferences preferences)
+		{
+			entity.SaveHeader(preferences);
+		}
+
+		public void SaveCrossReferences(Entity entity)
+		{
+			entity.SaveCrossReferences();
+		}
+
+		/// <summary>The parent is saved first, so the entity is stored under a saved parent.</summary>
+		public void SaveWithParent(Entity entity, Entity parentEntity, SavePreferences preferences)
+		{
+			SaveEntity(parentEntity, preferences);
+			SaveEntity(entity, preferences);
+		}
+
+		public void DeleteEntity(Entity entity, bool deleteComponentEntities)
+		{
+			entity.DeleteEntity(deleteComponentEntities);
+		}
+
+		public void SaveEntityProperties(Entity entity)
+		{
+			StoreData(entity);
+		}
+
+		/// <summary>Writes the entity's data, framed for the store, as its current version.</summary>
+		private static void StoreData(Entity entity)
+		{
+			Model model = entity.Model;
+			model.Storage.SetEntityVersion(entity.Key.UdmTypeId, entity.Key.UdmEntityId, entity.VersionId, model.KB.CompressionStream.Compress(entity.GetSerializedData()));
+		}
+	}
+}

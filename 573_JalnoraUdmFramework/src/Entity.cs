@@ -1529,7 +1529,7 @@ namespace Jalnora.Udm.Framework
 		public bool LoadModelEntityOutput(int outputTypeId, int outputTypeVersion, out DateTime outputTimestamp, out byte[] data)
 		{
 			var model = this.Model;
-            var output = model.Storage.GetVersionDependentOutput(Key.UdmTypeId, Key.UdmEntityId, UdmVersion.TypeDefinition.GetKey().Uuid.ToKey(), outputTypeId);
+            var output = model.Storage.GetVersionDependentOutput(Key.UdmTypeId, Key.UdmEntityId, UdmVersion.TypeDefinition.Version, outputTypeId);
             var r = output;
             // The output for the entity's current type definition is tried first. If there is
             // none, the version-independent output for the same entity is used.

@@ -19,6 +19,21 @@ namespace Jalnora.Udm.Framework
         private DateTime _outputTimestamp;
         private BinaryStream _data;
 
+        public EntityOutput()
+        {
+        }
+
+        /// <summary>
+        /// An output of the entity, of the type and version, stored at the time given.
+        /// </summary>
+        public EntityOutput(Model model, EntityKey key, int outputTypeId, int outputTypeVersion, DateTime outputTimestamp)
+        {
+            _entityKey = key;
+            _outputTypeId = outputTypeId;
+            _outputTypeVersion = outputTypeVersion;
+            _outputTimestamp = outputTimestamp;
+        }
+
         /// <summary>
         /// Gets or sets the key of the output's entity.
         /// </summary>

@@ -1,3 +1,5 @@
+using System;
+
 namespace Jalnora.Udm.Framework
 {
 	/// <summary>Saves entities into their model's storage in memory.</summary>
@@ -40,7 +42,8 @@ namespace Jalnora.Udm.Framework
 		private static void StoreData(Entity entity)
 		{
 			Model model = entity.Model;
-			model.Storage.SetEntityVersion(entity.Key.UdmTypeId, entity.Key.UdmEntityId, entity.VersionId, model.KB.CompressionStream.Compress(entity.GetSerializedData()));
+			model.Storage.SetEntityVersion(entity.Key.UdmTypeId, entity.Key.UdmEntityId, entity.VersionId, entity.TypeVersionId,
+				(uint)new DateTimeOffset(entity.Timestamp).ToUnixTimeSeconds(), model.KB.CompressionStream.Compress(entity.GetSerializedData()));
 		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Jalnora.Udm.Framework
 {
@@ -9,6 +10,7 @@ namespace Jalnora.Udm.Framework
 	/// </summary>
 	public class ModelStorage
 	{
+		private readonly Dictionary<Tuple<int, int>, EntityStorage> m_Entities = new Dictionary<Tuple<int, int>, EntityStorage>();
 		private readonly Dictionary<Tuple<int, int, int>, EntityVersionStorage> m_Versions = new Dictionary<Tuple<int, int, int>, EntityVersionStorage>();
 		private readonly Dictionary<Tuple<int, int, int>, EntityOutputStorage> m_IndependentOutputs = new Dictionary<Tuple<int, int, int>, EntityOutputStorage>();
 		private readonly Dictionary<Tuple<int, int, int, int>, EntityOutputStorage> m_DependentOutputs = new Dictionary<Tuple<int, int, int, int>, EntityOutputStorage>();
@@ -19,9 +21,17 @@ namespace Jalnora.Udm.Framework
 			return m_Versions.TryGetValue(Tuple.Create(typeId, entityId, versionId), out version) ? version : null;
 		}
 
-		public void SetEntityVersion(int typeId, int entityId, int versionId, byte[] compressedData)
+		/// <summary>Stores the data of an entity version, which becomes the entity's last stored version.</summary>
+		public void SetEntityVersion(int typeId, int entityId, int versionId, int typeDefinitionVersion, uint timestamp, byte[] compressedData)
 		{
 			m_Versions[Tuple.Create(typeId, entityId, versionId)] = new EntityVersionStorage { CompressedData = compressedData };
+			m_Entities[Tuple.Create(typeId, entityId)] = new EntityStorage { EntityIdentity = new EntityKey(typeId, entityId), LastVersionTypeDefinition = typeDefinitionVersion, LastVersionTimeStamp = timestamp };
+		}
+
+		/// <summary>The stored entities that match.</summary>
+		public IEnumerable<EntityStorage> this[Func<EntityStorage, bool> match]
+		{
+			get { return m_Entities.Values.Where(match).ToList(); }
 		}
 
 		public EntityOutputStorage GetVersionIndependentOutput(int typeId, int entityId, int outputTypeId)

@@ -42,6 +42,13 @@ namespace Jalnora.Udm.Framework
 		/// <summary>Gets or sets the cross references the knowledge base's data layer keeps.</summary>
 		public IUdmModelCrossReferences CrossReferences { get; set; }
 
+		/// <summary>The framework object for a UDM object id: the entity type with that id; null for any other id.</summary>
+		public object CreateObject(int internalUniqueId)
+		{
+			IEntityType udmType = Tools.TypeTable.GetEntityTypeById(internalUniqueId);
+			return udmType != null ? new EntityType(udmType) : null;
+		}
+
 		/// <summary>Gets or sets whether the knowledge base is being loaded.</summary>
 		public bool Loading { get; set; }
 

@@ -8,5 +8,7 @@ namespace Jalnora.Udm.Architecture.Common.Collections
 		bool Dirty { get; set; }
 
 		IModelEntityToTable Find(System.Predicate<IModelEntityToTable> match);
+
+		IModelEntityToTable CreateNew(Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityToTableData data);
 	}
 }

@@ -5,5 +5,6 @@ namespace Jalnora.Udm.Architecture.Common.Factories
 	/// </summary>
 	public interface IModelEntityToTableFactory
 	{
+		Jalnora.Udm.Architecture.Common.Objects.IModelEntityToTable CreateModelEntityToTable(Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityToTableData data);
 	}
 }

@@ -1,12 +1,18 @@
 using System;
+using Jalnora.Udm.Framework.Helpers;
 
 namespace Jalnora.Udm.Framework
 {
 	/// <summary>Saves entities into their model's storage in memory.</summary>
 	public class InMemoryTransaction : ITransaction
 	{
+		/// <summary>A new entity takes the id of its UDM entity before it is stored.</summary>
 		public void SaveEntity(Entity entity, SavePreferences preferences)
 		{
+			if (entity.Id <= 0)
+			{
+				((IEntityInternals)entity).SetId(entity.UdmEntity.Id);
+			}
 			entity.Save(preferences);
 			StoreData(entity);
 		}

@@ -8,7 +8,7 @@ namespace Jalnora.Udm.Framework
 	{
 		private readonly ModelStorage m_Storage = new ModelStorage();
 		private readonly EntityCache m_Objects = new EntityCache();
-		private readonly EntityTypeCollection m_EntityTypes;
+		private readonly ModelEntityTypes m_EntityTypes;
 
 		private readonly UserManager m_UserManager = new UserManager();
 
@@ -16,7 +16,7 @@ namespace Jalnora.Udm.Framework
 			: base(kb)
 		{
 			UdmModel = udmModel;
-			m_EntityTypes = new EntityTypeCollection(kb.Tools.TypeTable);
+			m_EntityTypes = new ModelEntityTypes(kb.Tools.TypeTable);
 			Model = this;
 			kb.UdmEntities.AddModel(udmModel);
 		}
@@ -41,7 +41,7 @@ namespace Jalnora.Udm.Framework
 			get { return m_Storage; }
 		}
 
-		public EntityTypeCollection EntityTypes
+		public ModelEntityTypes EntityTypes
 		{
 			get { return m_EntityTypes; }
 		}

@@ -39,6 +39,9 @@ namespace Jalnora.Udm.Framework
 			get { return m_CompressionStream; }
 		}
 
+		/// <summary>Gets or sets where the knowledge base's data layer reads type and attribute entities.</summary>
+		public IUdmDataSource DataSource { get; set; }
+
 		/// <summary>Gets or sets the cross references the knowledge base's data layer keeps.</summary>
 		public IUdmModelCrossReferences CrossReferences { get; set; }
 

@@ -5,6 +5,7 @@ using Jalnora.Udm.Architecture.Common.DataCollections;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Common.Objects;
+using Jalnora.Udm.Layers.BL;
 using Jalnora.Udm.Layers.Common;
 using Jalnora.Udm.Layers.Common.OwnedCollections;
 using Xunit;
@@ -19,21 +20,16 @@ namespace Parts.Tests
         public UdmCommonTests() { Directory.CreateDirectory(dir); }
         public void Dispose() { Directory.Delete(dir, true); }
 
-        class Entity : IUdmEntity
+        static readonly UdmEntityType EntityType = new UdmEntityType("kb", 1, Guid.Empty, true);
+
+        class Entity : UdmEntity
         {
-            public EntityTypeKey TypeKey = new EntityTypeKey("kb", 1);
-            public UdmEntityKey Key { get { return new UdmEntityKey(TypeKey, Id); } }
-            public int Id { get; set; }
-            EntityTypeKey IUdmEntity.TypeKey { get { return TypeKey; } }
-            public IEntityType Type { get; set; }
+            public Entity() : base(null, EntityType.TypeDefinition, 0, null) { }
         }
 
-        class Version : IEntityVersion
+        class Version : UdmEntityVersion
         {
-            public EntityVersionKey Key { get { return new EntityVersionKey(UdmEntityKey, Id); } }
-            public int Id { get; set; } = int.MinValue;
-            public UdmEntityKey UdmEntityKey { get { return UdmEntity.Key; } }
-            public IUdmEntity UdmEntity { get; set; }
+            public Version() : base(null, int.MinValue, null, null) { }
         }
 
         class Model : IUdmModel
@@ -41,6 +37,10 @@ namespace Parts.Tests
             public UdmModelKey Key { get; set; }
             public int Id { get { return Key.Id; } }
             public UdmModelKey ParentIdKey { get; set; }
+            public Jalnora.Udm.Architecture.Common.Collections.IEntityTypeCollection EntityTypes { get { return null; } }
+            public IUdmModel DraftModel { get { return null; } }
+            public bool Exists(GuidKey key) { return false; }
+            public object GetObject(IUdmEntity entity) { return null; }
         }
 
         class Reference : IModelCrossReference

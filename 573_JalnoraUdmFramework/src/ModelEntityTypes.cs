@@ -4,11 +4,11 @@ using System.Linq;
 namespace Jalnora.Udm.Framework
 {
 	/// <summary>The entity types a model sees, taken from its knowledge base's type table.</summary>
-	public class EntityTypeCollection
+	public class ModelEntityTypes
 	{
 		private readonly UdmTypeTable m_TypeTable;
 
-		public EntityTypeCollection(UdmTypeTable typeTable)
+		public ModelEntityTypes(UdmTypeTable typeTable)
 		{
 			m_TypeTable = typeTable;
 		}

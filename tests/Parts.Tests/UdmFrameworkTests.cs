@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Text;
+using Jalnora.Common;
+using Jalnora.Udm.Architecture.Common.Keys;
+using Jalnora.Udm.Framework;
+using Jalnora.Udm.Layers.BL;
+using Jalnora.Udm.Layers.Common.Collections;
+using Xunit;
+
+namespace Parts.Tests
+{
+	/// <summary>
+	/// The UDM framework (573) over its knowledge base's own UDM objects (136): an entity is created
+	/// in a model, saved through EntityManager into the model's storage and loaded back.
+	/// </summary>
+	public class UdmFrameworkTests
+	{
+		private static readonly Guid s_NoteType = new Guid("7d1b6c52-3f0e-4a57-9a4e-0c1f9d2b8e61");
+
+		/// <summary>An entity whose data is one text, as plug-in entities keep theirs.</summary>
+		public class Note : Entity
+		{
+			public Note(Model owner) : base(owner, s_NoteType) { }
+
+			public string Text { get; set; }
+
+			protected override byte[] SerializeData()
+			{
+				return Encoding.UTF8.GetBytes(Text);
+			}
+
+			protected override bool DeserializeData(Jalnora.Udm.Framework.BinaryStream data)
+			{
+				Text = Encoding.UTF8.GetString(data.ReadBytes((int)data.Length));
+				return true;
+			}
+		}
+
+		private static Model NewModel()
+		{
+			UdmKnowledgeBase kb = new UdmKnowledgeBase("kb");
+			UdmEntityType noteType = new UdmEntityType(kb.Name, 7, s_NoteType, true);
+			kb.Tools.TypeTable.Add(noteType);
+			EntityTypeCollection types = new EntityTypeCollection { noteType };
+			return new Model(kb, new UdmModel(kb.UdmEntities, new UdmModelKey(kb.Name, 1), types));
+		}
+
+		[Fact]
+		public void EntityCreatedSavedAndLoaded()
+		{
+			Model model = NewModel();
+			Note note = new Note(model) { Name = "Reminder", Text = "call the supplier" };
+			EntityManager.Save(note, SavePreferences.Default);
+
+			Assert.Equal(Mode.Valid, note.Mode);
+			Assert.Equal(1, note.Id);
+			Assert.Equal(7, note.Key.UdmTypeId);
+			Assert.Equal("Reminder", note.Name);
+
+			Note loaded = new Note(model);
+			Entity.Load(loaded, note.Key);
+			Assert.Equal("call the supplier", loaded.Text);
+			Assert.Equal(note.Key.Id, loaded.Id);
+			Assert.Equal(Mode.Valid, loaded.Mode);
+		}
+
+		[Fact]
+		public void LoadOfAnEntityNeverSavedFails()
+		{
+			Model model = NewModel();
+			Note saved = new Note(model) { Name = "Saved", Text = "x" };
+			EntityManager.Save(saved, SavePreferences.Default);
+
+			Note other = new Note(model);
+			Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => Entity.Load(other, new EntityKey(s_NoteType, saved.Id + 1) { UdmTypeId = saved.Key.UdmTypeId }));
+		}
+
+		[Fact]
+		public void StoreFrameKeepsOldFormatDataAsItIs()
+		{
+			byte[] framed = Entity.ToStore(new byte[] { 9, 8, 7 }).ToArray();
+			Assert.Equal(new byte[] { 1, 2, 3, 4, 2, 3, 0, 0, 0, 9, 8, 7 }, framed);
+
+			// Data stored before the frame existed comes back whole, from its first byte.
+			byte[] old = { 5, 6, 7, 8, 9, 10 };
+			Assert.Equal(old, Entity.FromStore(new Jalnora.Udm.Framework.BinaryStream(old)).ToArray());
+		}
+	}
+}

@@ -1129,7 +1129,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <summary>
 		/// Notify the model that the physical model was reloaded
 		/// </summary>
-		protected override void Reload()
+		protected internal override void Reload()
 		{
 			var node = GlobalEvents.Notifier.GetNode("event://KnowledgeBase/AfterReloadKBModel");
 			// The reload event is published only when it has subscribers, so no event args are

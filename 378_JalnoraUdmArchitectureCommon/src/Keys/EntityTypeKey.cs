@@ -35,10 +35,30 @@ namespace Jalnora.Udm.Architecture.Common.Keys
 			set { m_Id = value; }
 		}
 
+		/// <summary>
+		/// The type's global identifier; it takes no part in equality, which goes by KB and id.
+		/// </summary>
+		public Guid GUID { get; set; }
+
 		public string KB
 		{
 			get { return m_KB; }
 			set { m_KB = value; }
+		}
+
+		/// <summary>
+		/// The Guid of the type with this key in the model's knowledge base; the key's own Guid when
+		/// the knowledge base does not know the type.
+		/// </summary>
+		public static Guid FromUdmKey(Jalnora.Udm.Framework.Model model, EntityTypeKey key)
+		{
+			return FromUdmKey(model.KB, key);
+		}
+
+		public static Guid FromUdmKey(Jalnora.Udm.Framework.UdmKnowledgeBase kb, EntityTypeKey key)
+		{
+			var entityType = kb.Tools.TypeTable.GetEntityTypeById(key.Id);
+			return entityType != null ? entityType.GUID : key.GUID;
 		}
 
 		#region Equality override and operators

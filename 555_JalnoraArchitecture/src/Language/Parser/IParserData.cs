@@ -22,9 +22,9 @@ namespace Jalnora.Architecture.Language.Parser
 
 		void WriteError(string message);
 		void WriteError(string message, Exception ex);
-		void WriteError(int rowNumber, int charNumber, string message, Exception ex);
+		void WriteError(int rowNumber, int charNumber, string message, Exception ex = null);
 		void WriteWarning(int rowNumber, int charNumber, string message);
-		void WriteMessage(TraceLevel tlevel, int rowNumber, int charNumber, string message, Exception ex);
+		void WriteMessage(TraceLevel tlevel, int rowNumber, int charNumber, string message, Exception ex = null);
 
 		bool HasErrors { get; }
 		bool OnlyStandards { get; }
@@ -53,6 +53,10 @@ namespace Jalnora.Architecture.Language.Parser
 		bool TryGetObjectClass(KBObject obj, out int objClass);
 		KBObject GetImageByName(string name);
 		KBObject GetThemeClassByName(string name);
+		bool IsStyleClass(string name);
+		Jalnora.Udm.Framework.Entity GetStyleClassByName(string name, bool onlyTheme = false);
+		KBObject GetBusinessProcessDiagram(string name);
+		ObjectFinder ObjectFinder { get; }
 		IEnumerable<KBObject> GetObjectByName(Guid type, string name);
 		/// <summary>
 		/// Returns true if the specified group or array/collection is static

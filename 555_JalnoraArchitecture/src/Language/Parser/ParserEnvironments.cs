@@ -3,7 +3,8 @@ using System;
 namespace Jalnora.Architecture.Language.Parser
 {
 	/// <summary>
-	/// Environments a rule or parameter applies to; combined as flags.
+	/// Environments a rule or parameter applies to; combined as flags. The ENV_ values are the
+	/// environments a directive names for the code of its block.
 	/// </summary>
 	[Flags]
 	public enum ParserEnvironments
@@ -13,6 +14,11 @@ namespace Jalnora.Architecture.Language.Parser
 		Text = 2,
 		Web = 4,
 		Win = 8,
-		All = TransactionBusinessComponent | Text | Web | Win
+		All = TransactionBusinessComponent | Text | Web | Win,
+		ENV_SERVER = 16,
+		ENV_CLIENT = 32,
+		ENV_JAVA = 64,
+		ENV_CSHARP = 128,
+		ENV_ALL = ENV_SERVER | ENV_CLIENT | ENV_JAVA | ENV_CSHARP
 	}
 }

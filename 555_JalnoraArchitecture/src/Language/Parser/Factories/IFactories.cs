@@ -10,7 +10,8 @@ namespace Jalnora.Architecture.Language.Parser.Factories
 	public interface IFactories
 	{
 		IParserObjectBase CreateObject( ObjectBase ob );
-		IParserObjectBase CreateObject( ObjectBaseCollection obc );
+		IParserObjectBaseCollection CreateObject( ObjectBaseCollection obc );
+		IParserObjectBase Clone( IParserObjectBase obj );
 
 		IParserArithmeticOperationFactory GetArithmeticOperationFactory();
 		IParserArrayNameFactory GetArrayNameFactory();

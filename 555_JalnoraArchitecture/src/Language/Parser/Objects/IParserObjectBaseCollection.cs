@@ -5,7 +5,7 @@ namespace Jalnora.Architecture.Language.Parser.Objects
 	/// <summary>
 	/// Ordered list of parser nodes, as a statement list or a parameter list.
 	/// </summary>
-	public interface IParserObjectBaseCollection : IList<IParserObjectBase>
+	public interface IParserObjectBaseCollection : IParserObjectBase, IList<IParserObjectBase>
 	{
 	}
 }

@@ -65,7 +65,7 @@ namespace Jalnora.Architecture.Common
 			{
 				// Ignored ids are matched against the referenced type id regardless of which
 				// DependencyType they were registered under.
-				if (!_dependenciesToIgnore.ContainsValue(typeId, delegate (KBObject c, Guid e) { return c.Descriptor.TypeDescriptor.Id == e; }))
+				if (!_dependenciesToIgnore.ContainsValue(typeId))
 					yield return new KBObjectDependency(typeId, Guid.Empty, null);
 			}
 		}

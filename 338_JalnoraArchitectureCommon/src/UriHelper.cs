@@ -53,7 +53,7 @@ namespace Jalnora.Architecture.Common
 		/// </summary>
 		public static string Append(string uri, params string[] parameters)
 		{
-			Jalnora.Common.Helpers.Uri.ValidateUri(uri);
+			Jalnora.Common.Helpers.Url.UriHelper.ValidateUri(uri);
 
 			string kbPath;
 			if (TryParse(uri, out kbPath, null))
@@ -89,7 +89,7 @@ namespace Jalnora.Architecture.Common
 		/// </summary>
 		public static bool Parse(string uri, out string kbPath, IDictionary<string, string> info)
 		{
-			Jalnora.Common.Helpers.Uri.ValidateUri(uri);
+			Jalnora.Common.Helpers.Url.UriHelper.ValidateUri(uri);
 
 			kbPath = uri;
 

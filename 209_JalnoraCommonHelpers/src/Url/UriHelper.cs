@@ -13,6 +13,14 @@ namespace Jalnora.Common.Helpers.Url
         private const int MAX_PORT_NUMBER = 65535;
 
         /// <summary>
+        /// Throws when the text can't stand for a uri: null or empty.
+        /// </summary>
+        public static void ValidateUri(string uri)
+        {
+            if (string.IsNullOrEmpty(uri)) throw (new ArgumentNullException("uri"));
+        }
+
+        /// <summary>
         /// Compares to uri
         /// </summary>
         public static bool IsEqualTo(Uri u1, Uri u2)

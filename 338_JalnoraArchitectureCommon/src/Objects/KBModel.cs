@@ -18,6 +18,7 @@ using Jalnora.Udm.Framework.References;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Loaders;
 using System.Reflection;
 using Jalnora.Common.Helpers.Kmw;
 using System.IO;

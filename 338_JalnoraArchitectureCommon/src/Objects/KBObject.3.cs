@@ -5,6 +5,7 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Factories;
 using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Architecture.Common.Loaders;
 using Jalnora.Architecture.Common.Modules;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;

@@ -232,7 +232,7 @@ namespace Jalnora.Architecture.Common.Services
             {
                 // The time check runs first; Import.ForceImport is reached only when the
                 // timestamps do not pass, as || short-circuits.
-                return (IsTimeCompatible(c.TimeStamp,e.TimeStamp) || Import.ForceImport(c, e));
+                return (IsTimeCompatible(c.LastUpdate.GetValueOrDefault(),e.LastUpdate) || Import.ForceImport(c, e));
             }
 
             /// <summary>

@@ -123,7 +123,8 @@ namespace Jalnora.Architecture.Common.Services
 
 		public static TSrv TryGetService<TSrv>() where TSrv : class, IGxService
 		{
-			return Provider.GetService(typeof(TSrv).GUID) as TSrv;
+			IGxService service;
+			return Provider.TryGetService(typeof(TSrv).GUID, out service) ? service as TSrv : null;
 		}
 	}
 }

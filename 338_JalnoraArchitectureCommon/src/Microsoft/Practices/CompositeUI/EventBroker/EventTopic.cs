@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
+using Jalnora.Architecture.Common.Events;
 
 namespace Microsoft.Practices.CompositeUI.EventBroker
 {
@@ -63,7 +64,7 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
 			foreach (KeyValuePair<object, MethodInfo> s in current)
 			{
 				object[] args = new object[] { sender, e };
-				if (!s.Value.GetParameters()[1].ParameterType.IsInstanceOfType(e))
+				if (!s.Value.GetParameters()[1].ParameterType.IsInstanceOfType(e) || !EventsService.Delivers(s.Key, e))
 					continue;
 				if (threads[s.Value] == ThreadOption.Background)
 				{

@@ -37,6 +37,8 @@ namespace Parts.Tests
 
 		private class RegisteredService : AbstractService, IRegisteredService { }
 
+		private class Manager : Jalnora.Layers.Framework.GxServiceManager { }
+
 		[Fact]
 		public void GetServiceFindsTheServiceRegisteredUnderItsInterfaceAndThrowsForAMissingOne()
 		{
@@ -50,6 +52,25 @@ namespace Parts.Tests
 			ServiceNotFoundException ex = Assert.Throws<ServiceNotFoundException>(() => Services.GetService<IMissingService>());
 			Assert.Contains(typeof(IMissingService).FullName, ex.Message);
 			Assert.IsType<IgnorableErrors>(Services.GetService(typeof(IIgnorableErrors).GUID));
+		}
+
+		/// <summary>
+		/// The framework's service manager throws for an id it doesn't know; TryGetService&lt;T&gt;
+		/// answers null instead.
+		/// </summary>
+		[Fact]
+		public void TryGetServiceAnswersNullWhereTheManagerThrows()
+		{
+			IGxServiceProvider previous = Services.Provider;
+			Services.Provider = new Manager();
+			try
+			{
+				Assert.Null(Services.TryGetService<IMissingService>());
+			}
+			finally
+			{
+				Services.Provider = previous;
+			}
 		}
 	}
 }

@@ -12,6 +12,10 @@ namespace Jalnora.Architecture.UI.Framework
         /// <summary>
         /// Quick access
         /// </summary>
-        QuickAccess = 1
+        QuickAccess = 1,
+        /// <summary>
+        /// HTML generation through REST services
+        /// </summary>
+        HTMLGenerationRESTSupport = 2
     }
 }

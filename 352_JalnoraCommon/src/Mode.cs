@@ -2,7 +2,7 @@ namespace Jalnora.Common
 {
     /// <summary>
     /// What an object is to its store: a new row to insert or append, the state of an entity
-    /// (new, valid, modified, deleted, unknown), or an export of it.
+    /// (new, valid, modified, deleted, unknown), an export of it, or an object kept in its own version.
     /// </summary>
     public enum Mode
     {
@@ -13,6 +13,7 @@ namespace Jalnora.Common
         Valid,
         Modified,
         Deleted,
-        Export
+        Export,
+        Object
     }
 }

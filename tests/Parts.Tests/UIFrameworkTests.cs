@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Xml;
 using Jalnora.Architecture.UI.Framework.Helper;
+using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Xunit;
@@ -9,7 +10,7 @@ using Xunit;
 namespace Parts.Tests
 {
 	// 259's jobs: the recent lists (most recent first, one entry a key, trimmed to the maximum)
-	// and the find helper's text match.
+	// and the find helper's text match; the model tree's node order.
 	public class UIFrameworkTests
 	{
 		class Recent : RecentObject
@@ -45,6 +46,22 @@ namespace Parts.Tests
 		{
 			var options = new FindReplaceOptions { FindText = find, SearchType = type, MatchCase = matchCase, MatchWholeWord = wholeWord };
 			Assert.Equal(expected, FindReplaceHelper.MatchText(text, options));
+		}
+
+		class Node : AbstractNode
+		{
+			public Node(string text) { Text = text; }
+			public override object Data => null;
+			public override bool GetContextMenu(out Guid package, out string key) { package = Guid.Empty; key = null; return false; }
+		}
+
+		[Fact]
+		public void ModelTreeNodesSortByNumberInNameIgnoringCase()
+		{
+			var nodes = new[] { "Trn10", "trn2", "Trn02b", "Proc", "Trn1" }.Select(t => new Node(t)).ToList();
+			nodes.Sort((x, y) => x.CompareTo(y));
+			Assert.Equal(new[] { "Proc", "Trn1", "trn2", "Trn02b", "Trn10" }, nodes.Select(n => n.Text).ToArray());
+			Assert.Equal(1, nodes[0].CompareTo(null));
 		}
 	}
 }

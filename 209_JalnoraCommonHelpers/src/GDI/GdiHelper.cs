@@ -368,6 +368,14 @@ namespace Jalnora.Common.Helpers.GDI
 			return ResizeIconDPI(icon, false);
 		}
 
+		/// <summary>
+		/// Copy gives a new icon on every call; the other criteria keep one resized icon per source icon.
+		/// </summary>
+		public static Icon ResizeIconDPI(Icon icon, CacheCriteria criteria)
+		{
+			return (criteria == CacheCriteria.Copy) ? ResizeIconDPI(icon) : ResizeSmallIconDPI(icon, criteria);
+		}
+
 		public static bool NeedResize(Icon icon, bool keepAspect)
 		{
 			if ((!keepAspect && icon.Size == ScreenDPI.DefaultImageSize) ||
@@ -784,7 +792,7 @@ namespace Jalnora.Common.Helpers.GDI
 		/// </summary>
 		/// <param name="image">Image to scale</param>
 		/// <param name="size">Target size</param>
-		public static Bitmap ResizeImage(Image image, Size size)
+		public static Bitmap ResizeImage(this Image image, Size size)
 		{
 			return ResizeImage(image, size.Width, size.Height);
 		}
@@ -855,7 +863,7 @@ namespace Jalnora.Common.Helpers.GDI
 
 		public enum CacheCriteria
 		{
-			Copy, NonCopy,
+			Copy, NonCopy, IconSizeCache,
 		}
 	}
 }

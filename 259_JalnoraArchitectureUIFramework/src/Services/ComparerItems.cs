@@ -24,7 +24,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
         }
 
         public ComparerItem(KBObject obj)
-            : this(obj, null)
+            : this(obj, (string)null)
         {
         }
 

@@ -29,6 +29,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		/// </summary>
 		IMenuList AddToolBar(System.Guid packageId, string name, int maxItems);
 		IMenuList RecentsToolbar{get;}
+		void UpdateDynamic(System.Guid packageId, string menuId);
 	}
 
 }

@@ -40,6 +40,11 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		bool Save(Entity obj, SavePreferences preferences); 
 		bool IsVisible(IKBObject kbObject);
 		KBObjectStateInfo GetKBObjectState(IKBObject kbObject);
+		KBObjectStateInfo GetKBObjectState(IKBObject kbObject, IconOverlay baseIcon);
+		/// <summary>
+		/// Null when no thumbnail provider is registered for the object's type.
+		/// </summary>
+		System.Drawing.Image GetThumbnail(KBObject obj, object context);
 		IObjectsServiceCache Cache { get; }
         IObjectsServiceCacheSettings CacheSettings { get; }
 		IEnumerable<KBObjectDescriptor> GetKBObjectDescriptors();

@@ -59,6 +59,10 @@ namespace Jalnora.Architecture.UI.Framework.Services
         bool Support(Jalnora.Architecture.UI.Framework.Features features);
         bool Support(string featureCategory);
         string GetDefaultCategoryName();
+        string TemplatesPath { get; }
+        string DefaultStyle { get; }
+        bool SupportOnlyOneDataStore { get; }
+        void TransformCommand(Jalnora.Packages.Definition.CommandDefinition def);
         bool IsRemote();
     }
 }

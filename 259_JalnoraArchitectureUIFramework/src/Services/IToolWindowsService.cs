@@ -47,5 +47,10 @@ namespace Jalnora.Architecture.UI.Framework.Services
 	/// Resets every tool window.
 	/// </summary>
 	void ResetAll();
+	bool IsActiveToolWindow(Guid toolWindowId);
+	/// <summary>
+	/// Saves the documents that tool windows hold; false when one of them could not be saved.
+	/// </summary>
+	bool SaveDocumentToolWindow();
     }
 }

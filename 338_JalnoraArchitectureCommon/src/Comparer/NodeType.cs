@@ -23,6 +23,11 @@ namespace Jalnora.Architecture.Common.Comparer
 		/// <summary>
 		/// A modification in the part.
 		/// </summary>
-		Modified
+		Modified,
+
+		/// <summary>
+		/// Not compared yet.
+		/// </summary>
+		None
 	}
 }

@@ -77,7 +77,7 @@ namespace Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes
         {
             // Categories appear only when the product supports them and their ShowInModelTree
             // property is set to true; a missing property hides them.
-            if (UIServices.ProductInfo.Support(SoftwareProductSKU.Features.Categories))
+            if (UIServices.ProductInfo.Support(Features.Categories))
             {
                 foreach (KBCategory category in UIServices.KB.WorkingEnvironment.DesignModel.GetCategories())
                 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Linq;
 using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Resources;
@@ -170,7 +171,7 @@ namespace Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes
 
                 // Objects in object mode open their own version; all others open the current
                 // version.
-                OpenDocumentOptions options = (kbObject.Mode == Common.Mode.Object) ? OpenDocumentOptions.ObjectVersion : OpenDocumentOptions.CurrentVersion;
+                OpenDocumentOptions options = (kbObject.Mode == Jalnora.Common.Mode.Object) ? OpenDocumentOptions.ObjectVersion : OpenDocumentOptions.CurrentVersion;
 
                 UIServices.Objects.Open(kbObject, options);
             }

@@ -7,6 +7,7 @@ using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Resources;
 using Jalnora.Architecture.UI.Framework.Commands;
+using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Descriptors;

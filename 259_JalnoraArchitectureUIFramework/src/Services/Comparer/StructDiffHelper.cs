@@ -28,6 +28,11 @@ namespace Jalnora.Architecture.UI.Framework.Services.Comparer
 
 		public abstract StructNodes GetNodes(TKBObjPart part);
 
+		StructNodes IStructDiffHelper.GetNodes(KBObjectPart part)
+		{
+			return GetNodes((TKBObjPart)part);
+		}
+
 		public DiffColumn[] Columns
 		{
 			get
@@ -118,6 +123,19 @@ namespace Jalnora.Architecture.UI.Framework.Services.Comparer
 		{
 			// The filter always returns false, so every property is passed through.
 			return GetInfoFromProperties(propObj, (PropertyDescriptor a) => false);
+		}
+
+		/// <summary>
+		/// Name and text of each property that differs from its default, except those the filter
+		/// returns true for.
+		/// </summary>
+		protected static IEnumerable<KeyValuePair<string, string>> GetInfoFromProperties(PropertiesObject propObj, Func<PropertyDescriptor, bool> filter)
+		{
+			foreach (PropertyDescriptor desc in PropertiesDiffHelper.GetProperties(propObj))
+			{
+				if (!filter(desc))
+					yield return new KeyValuePair<string, string>(desc.DisplayName, desc.Converter.ConvertToString(desc.GetValue(propObj)));
+			}
 		}
 
 		protected virtual void LoadNormalizedIcons()

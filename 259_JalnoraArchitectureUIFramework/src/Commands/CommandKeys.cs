@@ -1,0 +1,82 @@
+using Jalnora.Architecture.UI.Framework.Packages;
+using Jalnora.Common.Framework.Commands;
+
+namespace Jalnora.Architecture.UI.Framework.Commands
+{
+	/// <summary>
+	/// Keys of the commands that the IDE's own packages declare. A key is the declaring package's
+	/// id plus the command name, and the name is the same as the member's.
+	/// </summary>
+	public static class CommandKeys
+	{
+		public static class Core
+		{
+			public static readonly CommandKey CMDEnvironmentDirectory = new CommandKey(UIPackageGuid.Core, "CMDEnvironmentDirectory");
+			public static readonly CommandKey Close = new CommandKey(UIPackageGuid.Core, "Close");
+			public static readonly CommandKey CloseKB = new CommandKey(UIPackageGuid.Core, "CloseKB");
+			public static readonly CommandKey Contents = new CommandKey(UIPackageGuid.Core, "Contents");
+			public static readonly CommandKey ConvertToFolder = new CommandKey(UIPackageGuid.Core, "ConvertToFolder");
+			public static readonly CommandKey ConvertToModule = new CommandKey(UIPackageGuid.Core, "ConvertToModule");
+			public static readonly CommandKey Copy = new CommandKey(UIPackageGuid.Core, "Copy");
+			public static readonly CommandKey CreateDefault = new CommandKey(UIPackageGuid.Core, "CreateDefault");
+			public static readonly CommandKey CreateDefaultAll = new CommandKey(UIPackageGuid.Core, "CreateDefaultAll");
+			public static readonly CommandKey CreateKBFromSample = new CommandKey(UIPackageGuid.Core, "CreateKBFromSample");
+			public static readonly CommandKey Cut = new CommandKey(UIPackageGuid.Core, "Cut");
+			public static readonly CommandKey Delete = new CommandKey(UIPackageGuid.Core, "Delete");
+			public static readonly CommandKey Exit = new CommandKey(UIPackageGuid.Core, "Exit");
+			public static readonly CommandKey ExploreKnowledgeBaseDirectory = new CommandKey(UIPackageGuid.Core, "ExploreKnowledgeBaseDirectory");
+			public static readonly CommandKey ExploreTargetEnvironmentDirectory = new CommandKey(UIPackageGuid.Core, "ExploreTargetEnvironmentDirectory");
+			public static readonly CommandKey ExtensionManager = new CommandKey(UIPackageGuid.Core, "ExtensionManager");
+			public static readonly CommandKey Find = new CommandKey(UIPackageGuid.Core, "Find");
+			public static readonly CommandKey FindNext = new CommandKey(UIPackageGuid.Core, "FindNext");
+			public static readonly CommandKey FindNextSelection = new CommandKey(UIPackageGuid.Core, "FindNextSelection");
+			public static readonly CommandKey FindPrevious = new CommandKey(UIPackageGuid.Core, "FindPrevious");
+			public static readonly CommandKey FindPreviousSelection = new CommandKey(UIPackageGuid.Core, "FindPreviousSelection");
+			public static readonly CommandKey FocusToolWindow = new CommandKey(UIPackageGuid.Core, "FocusToolWindow");
+			public static readonly CommandKey LocateInFolderView = new CommandKey(UIPackageGuid.Core, "LocateInFolderView");
+			public static readonly CommandKey NewCategory = new CommandKey(UIPackageGuid.Core, "NewCategory");
+			public static readonly CommandKey NewFolder = new CommandKey(UIPackageGuid.Core, "NewFolder");
+			public static readonly CommandKey NewKnowledgeBase = new CommandKey(UIPackageGuid.Core, "NewKnowledgeBase");
+			public static readonly CommandKey NewModel = new CommandKey(UIPackageGuid.Core, "NewModel");
+			public static readonly CommandKey NewModule = new CommandKey(UIPackageGuid.Core, "NewModule");
+			public static readonly CommandKey NewObject = new CommandKey(UIPackageGuid.Core, "NewObject");
+			public static readonly CommandKey OpenFile = new CommandKey(UIPackageGuid.Core, "OpenFile");
+			public static readonly CommandKey OpenKnowledgeBase = new CommandKey(UIPackageGuid.Core, "OpenKnowledgeBase");
+			public static readonly CommandKey OpenObject = new CommandKey(UIPackageGuid.Core, "OpenObject");
+			public static readonly CommandKey OpenPath = new CommandKey(UIPackageGuid.Core, "OpenPath");
+			public static readonly CommandKey OpenSelectedObject = new CommandKey(UIPackageGuid.Core, "OpenSelectedObject");
+			public static readonly CommandKey OpenSelectedObjectPart = new CommandKey(UIPackageGuid.Core, "OpenSelectedObjectPart");
+			public static readonly CommandKey Options = new CommandKey(UIPackageGuid.Core, "Options");
+			public static readonly CommandKey Paste = new CommandKey(UIPackageGuid.Core, "Paste");
+			public static readonly CommandKey Print = new CommandKey(UIPackageGuid.Core, "Print");
+			public static readonly CommandKey PrintPreview = new CommandKey(UIPackageGuid.Core, "PrintPreview");
+			public static readonly CommandKey Properties = new CommandKey(UIPackageGuid.Core, "Properties");
+			public static readonly CommandKey Redo = new CommandKey(UIPackageGuid.Core, "Redo");
+			public static readonly CommandKey References = new CommandKey(UIPackageGuid.Core, "References");
+			public static readonly CommandKey Save = new CommandKey(UIPackageGuid.Core, "Save");
+			public static readonly CommandKey SaveAll = new CommandKey(UIPackageGuid.Core, "SaveAll");
+			public static readonly CommandKey SaveAs = new CommandKey(UIPackageGuid.Core, "SaveAs");
+			public static readonly CommandKey SaveToFile = new CommandKey(UIPackageGuid.Core, "SaveToFile");
+			public static readonly CommandKey SelectAll = new CommandKey(UIPackageGuid.Core, "SelectAll");
+			public static readonly CommandKey SetAsActive = new CommandKey(UIPackageGuid.Core, "SetAsActive");
+			public static readonly CommandKey Undo = new CommandKey(UIPackageGuid.Core, "Undo");
+			public static readonly CommandKey UndoCloseDocument = new CommandKey(UIPackageGuid.Core, "UndoCloseDocument");
+			public static readonly CommandKey ViewHistory = new CommandKey(UIPackageGuid.Core, "ViewHistory");
+			public static readonly CommandKey ViewKBInformation = new CommandKey(UIPackageGuid.Core, "ViewKBInformation");
+			public static readonly CommandKey ViewObjects = new CommandKey(UIPackageGuid.Core, "ViewObjects");
+			public static readonly CommandKey WindowCloseAll = new CommandKey(UIPackageGuid.Core, "WindowCloseAll");
+		}
+
+		public static class ComparerUI
+		{
+			public static readonly CommandKey CompareSelectedObjects = new CommandKey(UIPackageGuid.ComparerUI, "CompareSelectedObjects");
+			public static readonly CommandKey CompareWithCurrentRevision = new CommandKey(UIPackageGuid.ComparerUI, "CompareWithCurrentRevision");
+		}
+
+		public static class IxroRen
+		{
+			public static readonly CommandKey InsertToolboxItem = new CommandKey(UIPackageGuid.IxroRen, "InsertToolboxItem");
+			public static readonly CommandKey ViewNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewNavigation");
+		}
+	}
+}

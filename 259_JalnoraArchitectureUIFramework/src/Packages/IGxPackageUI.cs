@@ -1,0 +1,16 @@
+using System;
+using Jalnora.Architecture.Common.Packages;
+using Jalnora.Architecture.UI.Framework.Objects;
+
+namespace Jalnora.Architecture.UI.Framework.Packages
+{
+	/// <summary>
+	/// A package that gives the IDE views and view controllers for part types; a package without
+	/// one for a part returns null.
+	/// </summary>
+	public interface IGxPackageUI : IGxPackage
+	{
+		IGxView GetView(Guid partId);
+		IGxPartController GetViewController(Guid partId);
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Jalnora.Architecture.UI.Framework.Packages
+{
+	/// <summary>
+	/// Ids of the IDE's own UI packages, the same values as the Guid attributes on their package
+	/// classes; menus and command keys are looked up by them.
+	/// </summary>
+	public static class UIPackageGuid
+	{
+		public static readonly Guid Core = new Guid("98121D96-A7D8-468b-9310-B1F468F812AE");
+		public static readonly Guid ComparerUI = new Guid("bbb71e1c-f97e-4902-83ac-dbe707471007");
+		public static readonly Guid IxroRen = new Guid("4703F0A9-2AEB-4469-9466-25E2A56C7B6D");
+	}
+}

@@ -1,16 +1,20 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Xml;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Architecture.UI.Framework.Services.Comparer;
+using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Properties;
 using Xunit;
 
 namespace Parts.Tests
 {
 	// 259's jobs: the recent lists (most recent first, one entry a key, trimmed to the maximum)
-	// and the find helper's text match; the model tree's node order.
+	// and the find helper's text match; the model tree's node order; the comparer's property info.
 	public class UIFrameworkTests
 	{
 		class Recent : RecentObject
@@ -62,6 +66,27 @@ namespace Parts.Tests
 			nodes.Sort((x, y) => x.CompareTo(y));
 			Assert.Equal(new[] { "Proc", "Trn1", "trn2", "Trn02b", "Trn10" }, nodes.Select(n => n.Text).ToArray());
 			Assert.Equal(1, nodes[0].CompareTo(null));
+		}
+	
+		class Diff : StructDiffHelper<KBObjectPart>
+		{
+			public override StructNodes GetNodes(KBObjectPart part) => null;
+			public static void Info(StructNode node, PropertiesObject props, Func<PropertyDescriptor, bool> skip) => SetExtendedInfo(node, props, skip);
+		}
+
+		[Fact]
+		public void ComparerNodeInfoListsChangedPropertiesTheFilterKeeps()
+		{
+			var definitions = new PropDefinitionCollection();
+			definitions.Add(new PropDefinition("Width", typeof(int), "Layout", "Width", 10));
+			definitions.Add(new PropDefinition("Title", typeof(string), "Text", "Title", "untitled"));
+			definitions.Add(new PropDefinition("Height", typeof(int), "Layout", "Height", 1));
+			var props = new PropertiesObject(definitions);
+			props["Width"] = 25;
+			props["Height"] = 7;
+			var node = new StructNode("Customer", "Customer", new string[0]);
+			Diff.Info(node, props, d => d.Name == "Height");
+			Assert.Equal("Width=25", node.ExtendedInfoString);
 		}
 	}
 }

@@ -81,7 +81,11 @@ namespace Jalnora.Architecture.UI.Framework.Controls
 		/// <summary>
 		/// A dragg is desired
 		/// </summary>
-		Drag
+		Drag,
+		/// <summary>
+		/// The same as Drag: the selection starts a drag
+		/// </summary>
+		SelectionStartDragging = Drag
 	}
 
 	/// <summary>

@@ -38,6 +38,15 @@ namespace Jalnora.Architecture.UI.Framework.Helper
 				m_Query.Add(commandKey, onQuery);
 		}
 
+		/// <summary>
+		/// Drops every handler, so the keys can be added again.
+		/// </summary>
+		public void Release()
+		{
+			m_Exec.Clear();
+			m_Query.Clear();
+		}
+
 		#endregion
 
 		#region ICommandTarget Members

@@ -20,6 +20,12 @@ namespace Jalnora.Architecture.UI.Framework.Objects
         /// <summary>Modified and not saved</summary>
         Dirty = 1,
         /// <summary>Saved</summary>
-        Saved = 2
+        Saved = 2,
+        /// <summary>Edited: the same as Dirty</summary>
+        Edited = Dirty,
+        /// <summary>Not changed since it was opened or saved</summary>
+        NotChanged = 3,
+        /// <summary>Not known</summary>
+        Unknown = 4
     }
 }

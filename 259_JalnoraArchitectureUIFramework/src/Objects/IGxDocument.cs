@@ -12,6 +12,7 @@ namespace Jalnora.Architecture.UI.Framework.Objects
 	{
 		KBObject Object { get; }
 		EntityKey Key { get; }
+		int Id { get; }
 		string Name { get; }
 		string Title { get; }
 		bool Dirty { get; }

@@ -50,6 +50,11 @@ namespace Jalnora.Architecture.UI.Framework.Services
 
         private ICategoryLoader loader;
 
+        /// <summary>
+        /// The display name of the category this one is listed after; empty when it has no place.
+        /// </summary>
+        public string PredecessorCategoryName { get; set; }
+
         private object owner;
         public object Owner
         {

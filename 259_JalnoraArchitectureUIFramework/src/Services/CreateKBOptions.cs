@@ -22,6 +22,11 @@ namespace Jalnora.Architecture.UI.Framework.Services
             get;
             set;
         }
+
+        /// <summary>
+        /// Called with the knowledge base once it has been created.
+        /// </summary>
+        public System.Action<Jalnora.Architecture.Common.Objects.KnowledgeBase> AfterCreate { get; set; }
     }
 
     /// <summary>

@@ -3,10 +3,17 @@ using System;
 namespace Jalnora.Architecture.UI.Framework.Services
 {
 	/// <summary>
-	/// The options of a find or replace operation, set by its caller.
+	/// The options of a find or replace operation, set by its caller. The AllowChange ones tell
+	/// whether the user may change that option, which he may unless the caller turns it off.
 	/// </summary>
 	public class FindReplaceOptions : IFindReplaceOptions
 	{
+		public bool MarkWithBookmarks { get; set; }
+		public bool AllowChange_ChangeSelection { get; set; } = true;
+		public bool AllowChange_MarkWithBookmarks { get; set; } = true;
+		public bool AllowChange_ReplaceText { get; set; } = true;
+		public bool AllowChange_SearchHiddenText { get; set; } = true;
+		public bool AllowChange_SearchInSelection { get; set; } = true;
 		public string FindText { get; set; }
 		public string ReplaceText { get; set; }
 		public bool MatchCase { get; set; }

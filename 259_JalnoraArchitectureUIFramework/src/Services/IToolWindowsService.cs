@@ -6,11 +6,12 @@ using Jalnora.Architecture.Common.Services;
 namespace Jalnora.Architecture.UI.Framework.Services
 {
     /// <summary>
-    /// Navigator docks the tool window in the navigator, not along an edge.
+    /// Navigator docks the tool window in the navigator, not along an edge; the Attached ones dock
+    /// it on that edge of the main window rather than in a sidebar, and Mdi opens it among the documents.
     /// </summary>
     public enum ToolWindowDockLocation
     {
-        Left, Right, Top, Bottom, Float, Navigator
+        Left, Right, Top, Bottom, Float, Navigator, AttachedLeft, AttachedRight, AttachedBottom, Mdi
     }
     /// <summary>
     /// Tool windows are managed by Guid once they have been added.

@@ -70,8 +70,16 @@ namespace Jalnora.Architecture.UI.Framework.Services
         /// invoke it.
         /// </summary>
         public EventHandler<NewKBCategoryEventArgs> SelectionChanged;
+
+        /// <summary>
+        /// A delegate field like SelectionChanged; tells whether the selected category can explore
+        /// remote knowledge bases.
+        /// </summary>
+        public EventHandler<bool> SupportsExploreRemoteKb;
        
         public abstract void Initialize();
+
+        public abstract void AddNewCategoryRequest();
     }
 
     public abstract class NewKBSelectionControl : UserControl

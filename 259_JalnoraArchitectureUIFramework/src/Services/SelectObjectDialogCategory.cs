@@ -11,6 +11,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
     public class SelectObjectDialogCategory
     {
         private readonly string m_Name;
+        private readonly string m_DisplayName;
         private readonly BaseCollection<KBObjectDescriptor> m_Types;
         private readonly BaseCollection<string> m_Namespaces;        
 
@@ -19,6 +20,22 @@ namespace Jalnora.Architecture.UI.Framework.Services
             m_Name = name;
             m_Types = new BaseCollection<KBObjectDescriptor>();
             m_Namespaces = new BaseCollection<string>();
+        }
+
+        /// <summary>
+        /// A category shown under another name than its own; a null display name shows the name.
+        /// </summary>
+        public SelectObjectDialogCategory(string name, string displayName) : this(name)
+        {
+            m_DisplayName = displayName;
+        }
+
+        public string DisplayName
+        {
+            get
+            {
+                return m_DisplayName ?? m_Name;
+            }
         }
 
         public string Name

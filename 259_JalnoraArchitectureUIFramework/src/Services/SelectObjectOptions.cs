@@ -7,7 +7,8 @@ namespace Jalnora.Architecture.UI.Framework.Services
 {
     /// <summary>
     /// Options for the object picker dialog. The lists are created once and exposed for in-place
-    /// changes, not replaced. Multiple selection and the create action are on unless turned off.
+    /// changes, not replaced. Multiple selection, the create action and the category and module
+    /// filters are on unless turned off; an empty Location centers the dialog.
     /// </summary>
     public class SelectObjectOptions
     {
@@ -19,6 +20,8 @@ namespace Jalnora.Architecture.UI.Framework.Services
         public SelectObjectOptions()
         {
             this.SupportCreateAction = true;
+            this.ShowCategoryFilter = true;
+            this.ShowModuleFolderFilter = true;
         }
 
         /// <summary>
@@ -63,6 +66,13 @@ namespace Jalnora.Architecture.UI.Framework.Services
         public bool SupportCreateAction { get; set; }
 
         public bool HideInterfaceObjects { get; set; }
+        public string DialogTitle { get; set; }
+        public System.Drawing.Point Location { get; set; }
+        public bool ShowCategoryFilter { get; set; }
+        public bool ShowModuleFolderFilter { get; set; }
+        public bool ShowModuleInterfaces { get; set; }
+        public bool SetCardsLayout { get; set; }
+        public object SelectFrom { get; set; }
 
         /// <summary>
         /// Marked as an error-level obsolete member, so any use fails to compile. It maps inversely

@@ -30,6 +30,11 @@ namespace Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes
 			}
 		}
 
+		public KBCategory Category
+		{
+			get { return m_Category; }
+		}
+
 		public override object Data
 		{
 			get

@@ -35,6 +35,9 @@ namespace Jalnora.Architecture.UI.Framework.Core
 		public const string HelpSearchID = "D77ED0D0-D60C-42c7-B422-D11304A0DE92";
 		public static Guid HelpSearch = new Guid(HelpSearchID);
 
+		public const string SearchID = "FF415C06-9A31-4626-A247-CFD5860D213E";
+		public static Guid Search = new Guid(SearchID);
+
 		public const string CategoryViewID = "77257775-EF4E-4e7a-BC86-314EA4108D89";
 		public static Guid CategoryView = new Guid(CategoryViewID);
 

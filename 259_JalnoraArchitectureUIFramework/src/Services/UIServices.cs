@@ -420,6 +420,12 @@ namespace Jalnora.Architecture.UI.Framework.Services
             get { return Services.TryGetService(UIServicesGuid.SCreateKBDialogService) != null; }
 		}
 
+        /// <summary>Gets the search provider service (ISearchProviderService), or null if it is not available.</summary>
+        public static ISearchProviderService SearchProvider
+        {
+            get { return Services.GetService(UIServicesGuid.SSearchProviderService) as ISearchProviderService; }
+        }
+
         /// <summary>Gets the ProductInfo service provider (IProductInfoService), or null if it is not available.</summary>
         public static IProductInfoService ProductInfo
         {

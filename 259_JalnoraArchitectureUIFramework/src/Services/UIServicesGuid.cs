@@ -121,5 +121,8 @@ namespace Jalnora.Architecture.UI.Framework.Services
 
         /// <summary>Team dev services GUID.</summary>
         public static readonly Guid STeamDevClientService = new Guid(0xfb6ea509, 0x7f7c, 0x4329, 0x99, 0xa0, 0x28, 0x57, 0xf7, 0xa0, 0x36, 0xc9);
+
+        /// <summary>Search provider service GUID.</summary>
+        public static readonly Guid SSearchProviderService = new Guid("7805c5cf-62b7-4dc4-9f80-d00517d8d093");
 	}
 }

@@ -26,6 +26,11 @@ namespace Jalnora.Architecture.Common.Comparer
 		Modified,
 
 		/// <summary>
+		/// Not compared yet.
+		/// </summary>
+		None,
+
+		/// <summary>
 		/// Equal part, as the text differs name it.
 		/// </summary>
 		Unchanged = Equal,

@@ -11,9 +11,15 @@ namespace Jalnora.Common.Helpers.IO
 	/// </summary>
 	public static class PathHelper
 	{
+		private static string startupPath;
+
+		/// <summary>
+		/// The program's own folder until a host sets another install folder.
+		/// </summary>
 		public static string StartupPath
 		{
-			get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar); }
+			get { return startupPath ?? AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar); }
+			set { startupPath = value; }
 		}
 
 		public static string DefinitionsPath

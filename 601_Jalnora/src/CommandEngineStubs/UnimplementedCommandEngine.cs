@@ -6,7 +6,8 @@ using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Common.Statistics;
 using Jalnora.Udm.Architecture.Layers;
 using Jalnora.Common.Collections;
-using Jalnora.Core.Layers.Data.MemoryDB;
+using Jalnora.Common;
+using static Jalnora.Core.Layers.Data.MemoryDB;
 using System.Linq;
 
 namespace CommandEngineStubs
@@ -63,7 +64,7 @@ namespace CommandEngineStubs
             throw new NotImplementedException();
         }
 
-        IEnumerable<EntityValue> IUdmCommandEngine.GetEntitiesTypeCount(int modelId, List<Guid> entityIgnored)
+        IEnumerable<EntityValue> IUdmCommandEngine.GetEntitiesTypeCount(int modelId, IEnumerable<int> typesIds)
         {
             throw new NotImplementedException();
         }
@@ -145,7 +146,7 @@ namespace CommandEngineStubs
             throw new NotImplementedException();
         }
 
-        IEnumerable<UdmEntityKey> IUdmCommandEngine.GetAllChildren(int entityTypeId, int entityVersionId, int nestingLevel, bool filterParent)
+        IEnumerable<UdmEntityKey> IUdmCommandEngine.GetAllChildren(int modelId, int parentTypeId, int parentId, HierarchyKind hierarchyKind)
         {
             throw new NotImplementedException();
         }
@@ -180,7 +181,7 @@ namespace CommandEngineStubs
             throw new NotImplementedException();
         }
 
-        void IUdmCommandEngine.FixCompositionThatFailsIntegrity()
+        int IUdmCommandEngine.FixCompositionThatFailsIntegrity()
         {
             throw new NotImplementedException();
         }
@@ -211,6 +212,76 @@ namespace CommandEngineStubs
         }
 
         void IUdmCommandEngine.FixIndexesFragmentation(int thresholdStartReorganize, int thresholdStartRebuild)
+        {
+            throw new NotImplementedException();
+        }
+
+        void IUdmCommandEngine.DeleteModelEntityOutputsBefore(int modelId, int fromOutputTypeId, int toOutputTypeId, DateTime beforeTimestamp)
+        {
+            throw new NotImplementedException();
+        }
+
+        int IUdmCommandEngine.FixModelVersionThatFailsIntegrity()
+        {
+            throw new NotImplementedException();
+        }
+
+        IEnumerable<(int modelId, EntityVersionKey versionKey)> IUdmCommandEngine.GetEntitiesWithModelIntegrityIssues()
+        {
+            throw new NotImplementedException();
+        }
+
+        IEnumerable<EntityValue> IUdmCommandEngine.GetKeysByName(int entityTypeId, string name)
+        {
+            throw new NotImplementedException();
+        }
+
+        IEnumerable<EntityValue> IUdmCommandEngine.GetKeysByPartialName(int entityTypeId, string partialName, bool isVersionable)
+        {
+            throw new NotImplementedException();
+        }
+
+        IEnumerable<EntityValue> IUdmCommandEngine.GetModelCrossReferenceFrom(int modelId, int fromEntityTypeId, int fromEntityId, IEnumerable<int> toEntityTypeIds)
+        {
+            throw new NotImplementedException();
+        }
+
+        IEnumerable<EntityValue> IUdmCommandEngine.GetModelCrossReferenceTo(int modelId, IEnumerable<int> fromEntityTypeIds, int toEntityTypeId, int toEntityId)
+        {
+            throw new NotImplementedException();
+        }
+
+        IEnumerable<UdmEntityKey> IUdmCommandEngine.GetModelCrossReferenceToAll(int modelId, IEnumerable<UdmEntityKey> toKeys)
+        {
+            throw new NotImplementedException();
+        }
+
+        IEnumerable<EntityValue> IUdmCommandEngine.GetReferences(int modelId, UdmEntityKey key, string direction, int moduleTypeId)
+        {
+            throw new NotImplementedException();
+        }
+
+        bool IUdmCommandEngine.SaveEntityOutput(int modelId, EntityVersionKey versionKey, int outputTypeId, int outputTypeVersion, DateTime? outputTimestamp, byte[] outputData)
+        {
+            throw new NotImplementedException();
+        }
+
+        void IUdmCommandEngine.SaveInComposition(EntityVersionKey component, EntityVersionKey compound)
+        {
+            throw new NotImplementedException();
+        }
+
+        void IUdmCommandEngine.SaveLargeDataInChunks(int entityTypeId, int entityId, int entityVersionId, BinaryStream data, int chunkSize)
+        {
+            throw new NotImplementedException();
+        }
+
+        bool IUdmCommandEngine.UpdateEntityHistory(int modelId, EntityVersionKey versionKey, HistoryOperation operation, string operationSource, int userId, DateTime timestamp)
+        {
+            throw new NotImplementedException();
+        }
+
+        void IUdmCommandEngine.UpdateWeakCrossReferenceTo(int modelId, int oldToTypeId, int oldToId, int newToTypeId, int newToId, int usedObjectLinkType, int weakReferenceType)
         {
             throw new NotImplementedException();
         }

@@ -28,7 +28,7 @@ namespace Connector
 			// opened afterwards uses it.
 			UdmConnectionManager.Connection = SQLConnectionManager.Instance;
 			SQLConnectionManager.Instance.SendMessage += new EventHandler<MessageEventArgs>(
-				delegate(object sender, MessageEventArgs e) { if (Jalnora.Architecture.Common.Services.CommonServices.Output != null) { Jalnora.Architecture.Common.Services.CommonServices.Output.AddLine(e.Message); } });
+				delegate(object sender, MessageEventArgs e) { if (Jalnora.Architecture.Common.CommonServices.Output != null) { Jalnora.Architecture.Common.CommonServices.Output.AddLine(e.Message); } });
 		}
 	}
 }

@@ -1,23 +1,14 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Udm.BL.Data;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Providers;
-using Jalnora.Udm.Architecture.Layers.Providers.Data;
-using Jalnora.Udm.Architecture.Processes.Objects;
 using Jalnora.Udm.Layers;
 using Jalnora.Udm.Layers.Data.SQL;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Jalnora.Udm.BL;
 using Jalnora.Layers.BL;
-using Jalnora.Udm.Framework.BL;
-using Jalnora.Udm.Layers.Common.Services;
-using Jalnora.Core.Common.Layers.Compilers;
-using Jalnora.Udm.Architecture.Common.Rules.Dependency;
 using Jalnora.Common.Helpers;
-using Jalnora.Udm.Layers.Data.SQL.Model;
 
 namespace MemoryDbProviders
 {
@@ -434,45 +425,6 @@ namespace MemoryDbProviders
 				return result;
 			}
 
-			public IEnumerable<ModelCrossReferenceData> GetByUdmModel(UdmModelKey udmModel)
-			{
-				CrossReferenceByModelEnumerator result = new CrossReferenceByModelEnumerator(-2);
-				result.UdmModelFilter = udmModel;
-				return result;
-			}
-
-			public IEnumerable<ModelCrossReferenceData> GetByUdmModel_ToEntity(UdmModelKey udmModel, UdmEntityKey toEntity)
-			{
-				ToEntityCrossReferenceEnumerator result = new ToEntityCrossReferenceEnumerator(-2);
-				result.UdmModelFilter = udmModel;
-				result.ToEntityFilter = toEntity;
-				return result;
-			}
-
-			public IEnumerable<ModelCrossReferenceData> GetByUdmModel_FromEntity(UdmModelKey udmModel, UdmEntityKey fromEntity)
-			{
-				FromEntityCrossReferenceEnumerator result = new FromEntityCrossReferenceEnumerator(-2);
-				result.UdmModelFilter = udmModel;
-				result.FromEntityFilter = fromEntity;
-				return result;
-			}
-
-			public IEnumerable<ModelCrossReferenceData> GetByUdmModel_FromEntity_LinkType(UdmModelKey udmModel, UdmEntityKey fromEntity, int linkType)
-			{
-				LinkTypeCrossReferenceEnumerator result = new LinkTypeCrossReferenceEnumerator(-2);
-				result.UdmModelFilter = udmModel;
-				result.FromEntityFilter = fromEntity;
-				result.LinkTypeFilter = linkType;
-				return result;
-			}
-
-			public IEnumerable<ModelCrossReferenceData> GetByKB(string kbKey)
-			{
-				KbCrossReferenceEnumerator result = new KbCrossReferenceEnumerator(-2);
-				result.KbFilter = kbKey;
-				return result;
-			}
-
 			internal sealed class CrossReferenceByModelAndEntitiesEnumerator : IEnumerable<ModelCrossReferenceData>, IEnumerator<ModelCrossReferenceData>
 			{
 				private int state;
@@ -591,34 +543,6 @@ namespace MemoryDbProviders
 				IEnumerator IEnumerable.GetEnumerator()
 				{
 					return ((IEnumerable<ModelCrossReferenceData>)this).GetEnumerator();
-				}
-			}
-
-			internal sealed partial class CrossReferenceByModelEnumerator : IEnumerable<ModelCrossReferenceData>, IEnumerator<ModelCrossReferenceData>
-			{
-				private int state;
-				private ModelCrossReferenceData current;
-				private int initialThreadId;
-				private UdmModelKey udmModel;
-				public UdmModelKey UdmModelFilter;
-				/// <summary>
-				/// Same state scheme as the other enumerators. This field holds the live dictionary
-				/// enumerator only in states -3 and 1.
-				/// </summary>
-				private Dictionary<ModelCrossReferenceKey, ModelCrossReferenceData>.ValueCollection.Enumerator entries;
-
-				public CrossReferenceByModelEnumerator(int initialState)
-				{
-					state = initialState;
-					initialThreadId = Environment.CurrentManagedThreadId;
-				}
-
-				void IDisposable.Dispose()
-				{
-					if (state == -3 || state == 1)
-					{
-						DisposeEnumerator();
-					}
 				}
 			}
 		}

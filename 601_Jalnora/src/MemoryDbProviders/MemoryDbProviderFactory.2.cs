@@ -2,12 +2,9 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Jalnora.Udm.Architecture.Common.Schema;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
-using Primitives = Jalnora.Udm.Architecture.Common.Schema.Primitives;
-using Jalnora.Udm.Architecture.Layers.Exceptions;
-using Jalnora.Core.Layers.Data.MemoryDB;
+using static Jalnora.Core.Layers.Data.MemoryDB;
 
 namespace MemoryDbProviders
 {
@@ -77,7 +74,7 @@ namespace MemoryDbProviders
 		/// <summary>
 		/// EntityVersion handler
 		/// </summary>
-		private class EntityVersionProvider2: Jalnora.Udm.Architecture.Layers.Providers.IEntityVersionProvider
+		private partial class EntityVersionProvider2: Jalnora.Udm.Architecture.Layers.Providers.IEntityVersionProvider
 		{
 			#region Queryies
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -117,7 +114,7 @@ namespace MemoryDbProviders
 				foreach(var entityVersion in Database.EntityVersions.Values)
 				{
 					// Names are compared ignoring case, so "Main" and "main" both match.
-					if(entityVersion.EntityTypeKey == entityType && string.Compare(entityVersionName, entityVersion.Name, true) == 0)
+					if(entityVersion.UdmEntityKey.TypeKey == entityType && string.Compare(entityVersionName, entityVersion.Name, true) == 0)
 						yield return entityVersion;
 				}
 			}
@@ -128,7 +125,7 @@ namespace MemoryDbProviders
 				{
 					// Unlike the exact-name query, Contains is case-sensitive and ordinal. An
 					// empty search string matches every version of the type.
-					if(entityVersion.EntityTypeKey == entityType && entityVersion.Name.Contains(entityVersionName))
+					if(entityVersion.UdmEntityKey.TypeKey == entityType && entityVersion.Name.Contains(entityVersionName))
 						yield return entityVersion;
 				}
 			}

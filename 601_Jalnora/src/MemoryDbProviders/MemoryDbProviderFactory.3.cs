@@ -11,6 +11,45 @@ namespace MemoryDbProviders
 		{
 			internal sealed partial class EntityVersionByTypeAndNameEnumerable : System.Collections.Generic.IEnumerable<Jalnora.Udm.Architecture.Common.DataObjects.EntityVersionData>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<Jalnora.Udm.Architecture.Common.DataObjects.EntityVersionData>, System.IDisposable, System.Collections.IEnumerator
 			{
+				private int currentState;
+
+				private Jalnora.Udm.Architecture.Common.DataObjects.EntityVersionData currentVersion;
+
+				private int ownerThreadId;
+
+				private Jalnora.Udm.Architecture.Common.Keys.EntityTypeKey entityType;
+
+				public Jalnora.Udm.Architecture.Common.Keys.EntityTypeKey EntityTypeFilter;
+
+				private string entityVersionName;
+
+				public string NameFilter;
+
+				private Dictionary<Jalnora.Udm.Architecture.Common.Keys.EntityVersionKey, Jalnora.Udm.Architecture.Common.DataObjects.EntityVersionData>.ValueCollection.Enumerator versionEnumerator;
+
+				[DebuggerHidden]
+				public EntityVersionByTypeAndNameEnumerable(int state)
+				{
+					this.currentState = state;
+					this.ownerThreadId = Environment.CurrentManagedThreadId;
+				}
+
+				[DebuggerHidden]
+				void System.IDisposable.Dispose()
+				{
+					int num = this.currentState;
+					if (num == -3 || num == 1)
+					{
+						try
+						{
+						}
+						finally
+						{
+							this.ReleaseEnumerator();
+						}
+					}
+				}
+
 				bool System.Collections.IEnumerator.MoveNext()
 				{
 					// Set before each return so the finally block can tell a normal exit from an
@@ -681,6 +720,53 @@ namespace MemoryDbProviders
 				enumerable.UdmModelFilter = udmModel;
 				enumerable.NameFilter = modelEntityVersionName;
 				return enumerable;
+			}
+
+			public IEnumerable<Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData> GetByUdmModel_ModelParentEntityTypeId_ModelParentEntityId(Jalnora.Udm.Architecture.Common.Keys.UdmModelKey udmModel, int modelParentEntityTypeId, int modelParentEntityId)
+			{
+				foreach (Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData current in Jalnora.Core.Layers.Data.MemoryDB.Database.ModelEntityVersions.Values)
+				{
+					if (current.UdmModelKey == udmModel && current.ModelParentEntityTypeId == modelParentEntityTypeId && current.ModelParentEntityId == modelParentEntityId)
+					{
+						yield return current;
+					}
+				}
+			}
+
+			public IEnumerable<Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData> GetByUdmModel_ModelEntityVersionTimestamp(Jalnora.Udm.Architecture.Common.Keys.UdmModelKey udmModel, DateTime modelEntityVersionTimestamp)
+			{
+				foreach (Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData current in Jalnora.Core.Layers.Data.MemoryDB.Database.ModelEntityVersions.Values)
+				{
+					if (current.UdmModelKey == udmModel && current.Timestamp == modelEntityVersionTimestamp)
+					{
+						yield return current;
+					}
+				}
+			}
+
+			public IEnumerable<Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData> GetByKB(string kb)
+			{
+				foreach (Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData current in Jalnora.Core.Layers.Data.MemoryDB.Database.ModelEntityVersions.Values)
+				{
+					if (current.KB == kb)
+					{
+						yield return current;
+					}
+				}
+			}
+
+			public IEnumerable<Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData> GetByUdmModelEntityTypeOrderByName(Jalnora.Udm.Architecture.Common.Keys.UdmModelKey udmModel, Jalnora.Udm.Architecture.Common.Keys.EntityTypeKey entityType)
+			{
+				List<Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData> sorted = new List<Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData>();
+				foreach (Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityVersionData current in Jalnora.Core.Layers.Data.MemoryDB.Database.ModelEntityVersions.Values)
+				{
+					if (current.UdmModelKey == udmModel && current.EntityTypeId == entityType.Id)
+					{
+						sorted.Add(current);
+					}
+				}
+				sorted.Sort((a, b) => string.Compare(a.Name, b.Name, StringComparison.OrdinalIgnoreCase));
+				return sorted;
 			}
 		}
 	}

@@ -7,7 +7,7 @@ using Jalnora.Udm.Architecture.Common;
 using Jalnora.Udm.Architecture.Layers.Providers;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Common.DataObjects;
-using Jalnora.Core.Layers.Data.MemoryDB;
+using static Jalnora.Core.Layers.Data.MemoryDB;
 
 namespace MemoryDbProviders
 {

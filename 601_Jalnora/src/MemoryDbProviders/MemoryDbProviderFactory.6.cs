@@ -1,4 +1,4 @@
-using Jalnora.Core.Layers.Data.MemoryDB;
+using static Jalnora.Core.Layers.Data.MemoryDB;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Providers;
@@ -98,22 +98,6 @@ namespace MemoryDbProviders
 					foreach(ModelEntityHistoryData item in Database.ModelEntityHistory.Values)
 					{
 						yield return item;
-					}
-					break;
-				}
-			}
-			
-			public IEnumerable<ModelEntityHistoryData> GetByKB(string kbGUID)
-			{
-				// The outer loop runs its body at most once, so each record is checked once.
-				foreach(ModelEntityHistoryKey k in Database.ModelEntityHistory.Keys)
-				{
-					foreach(ModelEntityHistoryData item in Database.ModelEntityHistory.Values)
-					{
-						if (item.KBModelKey.KBGUID==kbGUID)
-						{
-							yield return item;
-						}
 					}
 					break;
 				}

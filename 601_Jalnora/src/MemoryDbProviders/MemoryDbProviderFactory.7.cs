@@ -45,6 +45,39 @@ namespace MemoryDbProviders
 				}
 			}
 
+			public IEnumerable<ModelEntityHistoryData> GetByKB_ModelId_OutputTypeId_CheckOutDate(string kb, int modelId, int outputTypeId, DateTime checkOutDate)
+			{
+				return GetByKB_ModelId_OutputTypeId_CheckOutDate_UdmEntity(kb, modelId, outputTypeId, checkOutDate, null);
+			}
+
+			/// <summary>
+			/// History newer than checkOutDate, leaving out an entity's records when an output of
+			/// outputTypeId newer than checkOutDate was made at or after them.
+			/// </summary>
+			public IEnumerable<ModelEntityHistoryData> GetByKB_ModelId_OutputTypeId_CheckOutDate_UdmEntity(string kb, int modelId, int outputTypeId, DateTime checkOutDate, UdmEntityKey udmEntity)
+			{
+				foreach (ModelEntityHistoryData x in Jalnora.Core.Layers.Data.MemoryDB.Database.ModelEntityHistory.Values)
+				{
+					if (x.KB != kb || x.ModelId != modelId || x.Timestamp <= checkOutDate || (udmEntity != null && x.UdmEntityKey != udmEntity))
+					{
+						continue;
+					}
+					bool outputAfter = false;
+					foreach (ModelEntityOutputData output in Jalnora.Core.Layers.Data.MemoryDB.Database.ModelEntityOutputs.Values)
+					{
+						if (output.ModelId == modelId && output.OutputTypeId == outputTypeId && output.EntityTypeId == x.EntityTypeId && output.EntityId == x.EntityId
+							&& output.OutputTimestamp > checkOutDate && output.OutputTimestamp >= x.Timestamp)
+						{
+							outputAfter = true;
+						}
+					}
+					if (!outputAfter)
+					{
+						yield return x;
+					}
+				}
+			}
+
 			/// <summary>
 			/// Filters on entity key and version only; udmModel is accepted but ignored, so matches
 			/// can come from any model.

@@ -4,13 +4,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 
-using Jalnora.Core.Layers.Data.MemoryDB;
-using Jalnora.CommonI.Helpers;
+using static Jalnora.Core.Layers.Data.MemoryDB;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
-using Jalnora.Udm.Architecture.Common.UdmConstants;
-using Jalnora.Udm.Architecture.Common.Exceptions;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Architecture.Layers.Providers;
 
@@ -53,20 +50,6 @@ namespace MemoryDbProviders
         }
       }
 
-      /// <summary>
-      /// Returns every mapping whose key carries this knowledge base. A null kb matches only keys
-      /// whose KB is null.
-      /// </summary>
-      public IEnumerable<ModelEntityToTableData> GetByKB(string kb)
-      {
-        foreach (ModelEntityToTableKey key in Database.ModelEntityToTables.Keys)
-        {
-          if (key.KB == kb)
-          {
-            yield return Database.ModelEntityToTables[key];
-          }
-        }
-      }
       #endregion
     }
 
@@ -99,6 +82,12 @@ namespace MemoryDbProviders
       public StateData GetCurrentModelLock(string kb, int nuancek)
       {
         return null;
+      }
+
+      public bool IsCurrentActive(string kb, int envVerId, bool isVersion, out List<StateData> currentStates)
+      {
+        currentStates = new List<StateData>();
+        return false;
       }
 
       public StateData GetCurrentObjectLock(string kb, string objectGuid, int nuancek)

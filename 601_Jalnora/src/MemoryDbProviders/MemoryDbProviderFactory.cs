@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Udm.Architecture.Layers.Providers;
-using Jalnora.Core.Layers.Data.MemoryDB;
+using static Jalnora.Core.Layers.Data.MemoryDB;
 using Jalnora.Udm.Architecture.Layers;
 using Jalnora.Udm.Architecture.Common.Keys;
-using Jalnora.Udm.Architecture.Common.Data;
 using Jalnora.Udm.Layers.Data.SQL;
-using Jalnora.Architecture.Common.Objects.DataObjects;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Udm.Architecture.Common.Domain;
 
 namespace MemoryDbProviders
 {

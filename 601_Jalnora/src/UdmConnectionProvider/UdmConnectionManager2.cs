@@ -181,6 +181,42 @@ namespace UdmConnectionProvider
 				throw new NotImplementedException();
 			}
 
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool ServerSupportsCollation(IKBConnectionInfo connectionInfo)
+			{
+				throw new NotImplementedException();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool ServerSupportsUtf8Collation(IKBConnectionInfo connectionInfo)
+			{
+				throw new NotImplementedException();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool DatabaseUsesUtf8Collation(IKBConnectionInfo connectionInfo)
+			{
+				throw new NotImplementedException();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public string MinimumSupportedVersionName()
+			{
+				throw new NotImplementedException();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool SupportsAttach(IKBConnectionInfo connectionInfo)
+			{
+				return false;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public void Release()
+			{
+				/* No-op */
+			}
+
 			/// <summary>
 			/// Connection info whose only usable location is a temporary folder. Members that
 			/// describe a server or database throw when read.
@@ -269,6 +305,15 @@ namespace UdmConnectionProvider
 					get
 					{
 						throw new Exception(Dictionary.KBConnection_AttachNotSupported);
+					}
+				}
+
+				public bool DetachOnClose
+				{
+					[MethodImpl(MethodImplOptions.NoInlining)]
+					get
+					{
+						return false;
 					}
 				}
 			}

@@ -3,7 +3,6 @@ using System.IO;
 using System.Reflection;
 
 using Jalnora.Udm.Layers.BL;
-using Jalnora.Udm.Data;
 using Jalnora.Udm.Layers.Data.SQL;
 
 using Jalnora.Architecture.Common;
@@ -12,7 +11,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Helpers.Math;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Layers.BL;
 using Jalnora.Layers.Framework;
@@ -20,17 +18,12 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Framework.Tasks;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Helpers.Math;
-using Jalnora.Common.Helpers.Packages;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Helpers.Protection;
 using Jalnora.Common.Helpers.Assemblies;
-using Jalnora.Common.Helpers.Debug;
 using Jalnora.Common.Helpers.Threading;
-using Jalnora.Common.Helpers.Splash;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -46,8 +39,8 @@ namespace Jalnora.Core
         private static byte product_GXa = 35;
         private static byte product_GXstd = 36;
         private static byte product_GXe = 37;
-        private static byte version = (byte)Elderen.Win.Protection.CURRENT_SERVER_VERSION;
-        private static byte level = (byte)Elderen.Win.Protection.CURRENT_SERVER_LEVEL;
+        private static byte version = (byte)global::Elderen.Win.Protection.CURRENT_SERVER_VERSION;
+        private static byte level = (byte)global::Elderen.Win.Protection.CURRENT_SERVER_LEVEL;
 
         /// <summary>
         /// Overrides the product, version and level used by every later licence check.
@@ -248,7 +241,7 @@ namespace Jalnora.Core
                 // A licence at a different run level yields the level message even if it carries
                 // no error text.
                 if (licInfo.RunLevel != level)
-                    return String.Format("This function requires the Professional or Full version of the {0}.", Elderen.Win.Protection.LevelName((Elderen.Win.Protection.Level)level));
+                    return String.Format("This function requires the Professional or Full version of the {0}.", global::Elderen.Win.Protection.LevelName((global::Elderen.Win.Protection.Level)level));
                 return licInfo.ErrorText;
             }
         }
@@ -265,7 +258,7 @@ namespace Jalnora.Core
                 // With no authorized server licence at the current level, the level message is
                 // returned.
                 if (licInfo == null || licInfo.RunLevel != level)
-                    return String.Format("This function requires the Professional or Full version of the {0}.", Elderen.Win.Protection.LevelName((Elderen.Win.Protection.Level)level));
+                    return String.Format("This function requires the Professional or Full version of the {0}.", global::Elderen.Win.Protection.LevelName((global::Elderen.Win.Protection.Level)level));
                 return licInfo.ErrorText;
             }
         }
@@ -295,7 +288,7 @@ namespace Jalnora.Core
             {
                 // For the patterns chooser the protection config is reset and the licence checked
                 // before start; an unlicensed start returns without starting.
-                Elderen.Win.Protection.SetConfig(0, "");
+                global::Elderen.Win.Protection.SetConfig(0, "");
                 if (CanStartBL==false) {
                     return;
                 }

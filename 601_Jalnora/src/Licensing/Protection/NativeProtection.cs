@@ -175,7 +175,7 @@ namespace Licensing.Protection
                 }
                 // The digest is Base64-encoded so it can be compared as an exact, case-sensitive
                 // string with the stored value.
-                text2 = Convert.ToBase64String(hashAlgorithm.ComputeHash(fileStream));
+                text2 = System.Convert.ToBase64String(hashAlgorithm.ComputeHash(fileStream));
             }
             return text2.Equals(StringResources.StringLookup.VAqIoYKF8E(520));
         }

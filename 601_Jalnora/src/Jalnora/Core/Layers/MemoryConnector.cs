@@ -91,6 +91,14 @@ namespace Jalnora.Core.Layers
 					throw new Exception("Modifying Local Connector DBName not support");
 				}
 			}
+
+			public bool DetachOnClose
+			{
+				get
+				{
+					return false;
+				}
+			}
 		}
 		private IKBConnectionInfo _connectionInfo;
 
@@ -168,7 +176,7 @@ namespace Jalnora.Core.Layers
 			{
 				// Each read returns a new engine, so callers holding two references do not share
 				// engine state.
-				return new Jalnora.Core.Layers.Data.MemoryCommandEngine();
+				return new CommandEngineStubs.UnimplementedCommandEngine();
 			}
 		}
 
@@ -218,6 +226,35 @@ namespace Jalnora.Core.Layers
 		public string GetServerDefaultCollation(IKBConnectionInfo info)
 		{
 			throw new NotSupportedException();
+		}
+
+		public bool ServerSupportsCollation(IKBConnectionInfo info)
+		{
+			throw new NotSupportedException();
+		}
+
+		public bool ServerSupportsUtf8Collation(IKBConnectionInfo info)
+		{
+			throw new NotSupportedException();
+		}
+
+		public bool DatabaseUsesUtf8Collation(IKBConnectionInfo info)
+		{
+			throw new NotSupportedException();
+		}
+
+		public string MinimumSupportedVersionName()
+		{
+			throw new NotSupportedException();
+		}
+
+		public bool SupportsAttach(IKBConnectionInfo info)
+		{
+			return false;
+		}
+
+		public void Release()
+		{
 		}
 
 		public event EventHandler<BeforeCreateKBEventArgs> BeforeCreateKB;

@@ -10,7 +10,7 @@ using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
 using System.Data;
-using Jalnora.Core.Layers.Data.MemoryDB;
+using static Jalnora.Core.Layers.Data.MemoryDB;
 
 namespace Jalnora.Udm.Mappers
 {
@@ -111,7 +111,7 @@ namespace Jalnora.Udm.Mappers
             /// </summary>
             public UdmEntityData Insert(UdmEntityData o)
             {
-                o.Mode = Mode.Inserted;
+                o.Mode = Mode.Insert;
                 // An Id of 0 means none has been assigned yet, so a global id is drawn. Any
                 // non-zero Id is kept as given. A record inserted with Id 5 keeps 5.
                 if (o.Id == 0)
@@ -238,7 +238,7 @@ namespace Jalnora.Udm.Mappers
             public EntityTypeData Insert(EntityTypeData o)
             {
                 o.Id = Database.GetGlobalId();
-                o.Mode = Mode.Inserted;
+                o.Mode = Mode.Insert;
                 Database.EntityTypes[o.Key] = o;
                 return o;
             }
@@ -247,7 +247,7 @@ namespace Jalnora.Udm.Mappers
             {
                 // Update sets Mode to Updated before storing, so a record passed through Update no
                 // longer reads as Inserted.
-                o.Mode = Mode.Updated;
+                o.Mode = Mode.Modified;
                 Database.EntityTypes[o.Key] = o;
 
             }

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Common.Serialization;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Providers;

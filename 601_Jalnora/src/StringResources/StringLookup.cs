@@ -1,0 +1,14 @@
+namespace StringResources
+{
+    /// <summary>
+    /// Looks up the hidden strings by their offset. Their decoder is not in the tree, so every
+    /// lookup gives an empty string.
+    /// </summary>
+    internal static class StringLookup
+    {
+        internal static string VAqIoYKF8E(int offset)
+        {
+            return string.Empty;
+        }
+    }
+}

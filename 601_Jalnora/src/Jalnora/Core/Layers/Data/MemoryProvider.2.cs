@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Jalnora.Architecture.Common.Entities;
+using Jalnora.Common.Serialization;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Providers;

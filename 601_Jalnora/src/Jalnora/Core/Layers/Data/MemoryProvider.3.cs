@@ -1,5 +1,9 @@
+using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Core.Common;
+using Jalnora.Core.Common.Data;
+using Jalnora.Core.Common.Objects;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Providers;

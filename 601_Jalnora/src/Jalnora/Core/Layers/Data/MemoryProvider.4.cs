@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Udm.Architecture.Layers.Providers;
 using Jalnora.Udm.Architecture.Common.DataObjects;
+using Jalnora.Udm.Architecture.Common.DataObjects.Searches;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Common;
+using Jalnora.Udm.Architecture.Layers.Providers.Searches;
+using Connector.Core;
 
 namespace Jalnora.Core.Layers.Data
 {

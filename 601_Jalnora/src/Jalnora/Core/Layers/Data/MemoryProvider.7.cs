@@ -7,9 +7,14 @@ namespace Jalnora.Core.Layers.Data
     using Jalnora.Architecture.Common.Helpers;
     using Jalnora.Architecture.Common.Services;
     using Jalnora.Udm.Architecture.Common.Keys;
+    using Jalnora.Architecture.Common.Entities;
     using Jalnora.Architecture.Common.Objects;
+    using Jalnora.Udm.Architecture.Common.WebServiceReference;
     using Jalnora.Architecture.Common.Events;
+    using Jalnora.Architecture.Common.Exceptions;
     using Jalnora.Udm.Architecture.Layers.Providers;
+    using Jalnora.Udm.Data.MemoryDB;
+    using Jalnora.Udm.Data.MemoryDB.ForkedRepository;
     using Jalnora.Architecture.Common.Collections;
 
     internal partial class MemoryProvider : IProviderFactory

@@ -5,9 +5,11 @@ using Jalnora.Udm.Architecture.Layers;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Common.DataObjects;
 using Jalnora.Udm.Architecture.Layers.Providers;
+using Jalnora.Udm.Data.Keys;
 using System.Collections;
 using Jalnora.Common.Helpers;
 using System.Data;
+using Jalnora.Udm.Architecture.Layers.Providers.Enums;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Core.Layers.Data

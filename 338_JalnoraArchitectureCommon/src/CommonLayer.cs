@@ -1,20 +1,13 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Attributes;
-using Jalnora.Architecture.Common.Categories;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Diagnostics;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Validation;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Versions;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.UI;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Layers.Common;
@@ -72,7 +65,7 @@ namespace Jalnora.Architecture.Common
 			{
 				// Ignored ids are matched against the referenced type id regardless of which
 				// DependencyType they were registered under.
-				if (!_dependenciesToIgnore.ContainsValue(typeId, delegate (KBObject c, Guid e) { return c.Descriptor.TypeDescriptor.Id == e; }))
+				if (!_dependenciesToIgnore.ContainsValue(typeId))
 					yield return new KBObjectDependency(typeId, Guid.Empty, null);
 			}
 		}

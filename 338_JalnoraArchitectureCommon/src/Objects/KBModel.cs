@@ -18,6 +18,7 @@ using Jalnora.Udm.Framework.References;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Loaders;
 using System.Reflection;
 using Jalnora.Common.Helpers.Kmw;
 using System.IO;
@@ -743,7 +744,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <summary>
 		/// Return the guid of the model.
 		/// </summary>
-		[KmwElement(Name = "guid", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "guid", Type = KmwElementType.Attribute)]
 		public override Guid Guid
 		{
 			get
@@ -982,7 +983,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "user", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "user", Type = KmwElementType.Attribute)]
 		public string UserName
 		{
 			get
@@ -995,7 +996,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "versionDate", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "versionDate", Type = KmwElementType.Attribute)]
 		public DateTime VersionDate
 		{
 			get
@@ -1024,7 +1025,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "checksum", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "checksum", Type = KmwElementType.Attribute)]
 		internal string Checksum
 		{
 			get
@@ -1033,7 +1034,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "server_checksum", Type = KmwElementType.Attr)]
+		[KmwElement(Name = "server_checksum", Type = KmwElementType.Attribute)]
 		internal string ServerChecksum
 		{
 			get
@@ -1129,7 +1130,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <summary>
 		/// Notify the model that the physical model was reloaded
 		/// </summary>
-		protected override void Reload()
+		protected internal override void Reload()
 		{
 			var node = GlobalEvents.Notifier.GetNode("event://KnowledgeBase/AfterReloadKBModel");
 			// The reload event is published only when it has subscribers, so no event args are

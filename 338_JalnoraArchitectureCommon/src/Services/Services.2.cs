@@ -105,7 +105,7 @@ namespace Jalnora.Architecture.Common.Services
 
 		public static TService GetService<TService>() where TService : class, IGxService
 		{
-			TService service = Provider.GetService(typeof(TService)) as TService;
+			TService service = Provider.GetService(typeof(TService).GUID) as TService;
 			if(service == null)
 				throw new ServiceNotFoundException(typeof(TService));
 			return service;
@@ -117,12 +117,14 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		public static IGxService TryGetService(Guid serviceId)
 		{
-			return Provider.GetService(serviceId) as IGxService;
+			IGxService service;
+			return Provider.TryGetService(serviceId, out service) ? service : null;
 		}
 
 		public static TSrv TryGetService<TSrv>() where TSrv : class, IGxService
 		{
-			return Provider.GetService(typeof(TSrv)) as TSrv;
+			IGxService service;
+			return Provider.TryGetService(typeof(TSrv).GUID, out service) ? service as TSrv : null;
 		}
 	}
 }

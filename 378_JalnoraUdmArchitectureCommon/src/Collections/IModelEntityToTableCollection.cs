@@ -6,5 +6,9 @@ namespace Jalnora.Udm.Architecture.Common.Collections
 	public interface IModelEntityToTableCollection : IList<IModelEntityToTable>, ICollection<IModelEntityToTable>, IEnumerable<IModelEntityToTable>, System.Collections.IEnumerable
 	{
 		bool Dirty { get; set; }
+
+		IModelEntityToTable Find(System.Predicate<IModelEntityToTable> match);
+
+		IModelEntityToTable CreateNew(Jalnora.Udm.Architecture.Common.DataObjects.ModelEntityToTableData data);
 	}
 }

@@ -10,7 +10,8 @@ namespace Jalnora.Architecture.Language.Parser.Factories
 	public interface IFactories
 	{
 		IParserObjectBase CreateObject( ObjectBase ob );
-		IParserObjectBase CreateObject( ObjectBaseCollection obc );
+		IParserObjectBaseCollection CreateObject( ObjectBaseCollection obc );
+		IParserObjectBase Clone( IParserObjectBase obj );
 
 		IParserArithmeticOperationFactory GetArithmeticOperationFactory();
 		IParserArrayNameFactory GetArrayNameFactory();
@@ -51,6 +52,7 @@ namespace Jalnora.Architecture.Language.Parser.Factories
 		IParserLogicOperationFactory GetLogicOperationFactory();
 		IParserMethodFactory GetMethodFactory();
 		IParserNumberFactory GetNumberFactory();
+		IParserObjectBaseFactory GetObjectBaseFactory();
 		IParserObjectCallFactory GetObjectCallFactory();
 		IParserObjectPEMFactory GetObjectPEMFactory();
 		IParserOperationFactory GetOperationFactory();

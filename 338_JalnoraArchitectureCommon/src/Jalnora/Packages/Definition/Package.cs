@@ -17,5 +17,8 @@ namespace Jalnora.Packages.Definition
 		public Dependency[] Dependencies;
 
 		public PackageServices Services;
+
+		[XmlArrayItem("Menu", IsNullable = false)]
+		public Menu[] Menus;
 	}
 }

@@ -1149,7 +1149,7 @@ namespace Jalnora.Udm.Framework
 			get
 			{
 				// The cache is built once from the underlying categories and wraps each one in a
-				// new base Entity. Load and Reload clear it.
+				// new base Entity, which the model may construct into its own category. Load and Reload clear it.
 				if (CategoryCache == null)
 				{
 					List<Entity> categories = new List<Entity>();
@@ -1158,7 +1158,7 @@ namespace Jalnora.Udm.Framework
 					{
 						foreach (IUdmCategory udmChild in udmCategory.Categories)
 						{
-							categories.Add(new Entity(Model, (IUdmEntity)udmChild));
+							categories.Add(Model.ConstructCategory(new Entity(Model, (IUdmEntity)udmChild)));
 						}
 					}
 					CategoryCache = categories;

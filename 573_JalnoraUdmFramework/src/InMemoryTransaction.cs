@@ -6,14 +6,14 @@ namespace Jalnora.Udm.Framework
 	/// <summary>Saves entities into their model's storage in memory.</summary>
 	public class InMemoryTransaction : ITransaction
 	{
-		/// <summary>A new entity takes the id of its UDM entity before it is stored.</summary>
+		/// <summary>A new entity takes the id of its UDM entity before it is stored; its model saves it.</summary>
 		public void SaveEntity(Entity entity, SavePreferences preferences)
 		{
 			if (entity.Id <= 0)
 			{
 				((IEntityInternals)entity).SetId(entity.UdmEntity.Id);
 			}
-			entity.Save(preferences);
+			entity.Model.InternalSaveEntity(entity, preferences);
 			StoreData(entity);
 		}
 
@@ -36,7 +36,7 @@ namespace Jalnora.Udm.Framework
 
 		public void DeleteEntity(Entity entity, bool deleteComponentEntities)
 		{
-			entity.DeleteEntity(deleteComponentEntities);
+			entity.Model.InternalDeleteEntity(entity, deleteComponentEntities);
 		}
 
 		public void SaveEntityProperties(Entity entity)

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using Jalnora.Udm.Framework.References;
 using Jalnora.Udm.Architecture.Common.Objects;
 
 namespace Jalnora.Udm.Framework
@@ -88,6 +91,81 @@ namespace Jalnora.Udm.Framework
 			bool found = ReadDate(output, outputTypeVersion, out outputTimestamp);
 			data = found && output.CompressedData != null ? KB.CompressionStream.Decompress(output.CompressedData) : null;
 			return found;
+		}
+
+		/// <summary>The object that holds the model above the UDM layer (e.g. its knowledge base).</summary>
+		protected object Context { get; set; }
+
+		internal void InternalSaveEntity(Entity entity, SavePreferences preferences)
+		{
+			SaveEntity(entity, preferences);
+		}
+
+		/// <summary>Deletes the entity through the model; the flag holds for the entity's own Delete while it runs.</summary>
+		internal void InternalDeleteEntity(Entity entity, bool deleteComponentEntities)
+		{
+			bool previous = m_DeleteComponentEntities;
+			m_DeleteComponentEntities = deleteComponentEntities;
+			try
+			{
+				DeleteEntity(entity);
+			}
+			finally
+			{
+				m_DeleteComponentEntities = previous;
+			}
+		}
+
+		private bool m_DeleteComponentEntities = true;
+
+		/// <summary>Saves an entity of the model: its header, data and references.</summary>
+		protected virtual void SaveEntity(Entity entity, SavePreferences preferences)
+		{
+			entity.Save(preferences);
+		}
+
+		/// <summary>Deletes an entity of the model.</summary>
+		protected virtual void DeleteEntity(Entity entity)
+		{
+			entity.DeleteEntity(m_DeleteComponentEntities);
+		}
+
+		/// <summary>Whether the model keeps the former versions of its entities.</summary>
+		protected virtual bool SupportHistory()
+		{
+			return true;
+		}
+
+		/// <summary>Whether saving the entity stores a new version of it: so when the model keeps history.</summary>
+		public virtual bool ShouldCreateNewVersion(Entity entity)
+		{
+			return SupportHistory();
+		}
+
+		/// <summary>The models this model derives from, nearest first; a plain model derives from none.</summary>
+		public virtual IEnumerable<Model> GetAncestorsModels()
+		{
+			return Enumerable.Empty<Model>();
+		}
+
+		/// <summary>The references to the entity of the key, of one link type (ReferenceType.All for every one).</summary>
+		public virtual IEnumerable<EntityReference> GetReferencesTo(EntityKey entityKey, int linkType)
+		{
+			Entity entity = Objects.Get(entityKey);
+			return entity != null ? entity.GetReferencesTo(linkType) : Enumerable.Empty<EntityReference>();
+		}
+
+		/// <summary>The references from the entity of the key, of one link type (ReferenceType.All for every one).</summary>
+		public virtual IEnumerable<EntityReference> GetReferencesFrom(EntityKey entityKey, int linkType)
+		{
+			Entity entity = Objects.Get(entityKey);
+			return entity != null ? entity.GetReferences(linkType) : Enumerable.Empty<EntityReference>();
+		}
+
+		/// <summary>The entity that stands for a category of an entity of the model; a plain model keeps the category entity itself.</summary>
+		public virtual Entity ConstructCategory(Entity innerCategory)
+		{
+			return innerCategory;
 		}
 
 		private static bool ReadDate(EntityOutputStorage output, int outputTypeVersion, out DateTime outputTimestamp)

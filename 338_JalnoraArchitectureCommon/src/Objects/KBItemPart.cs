@@ -18,6 +18,11 @@ namespace Jalnora.Architecture.Common.Objects
 	/// </summary>
 	public class KBModelNone : KBModel
 	{
+		internal KBModelNone(KnowledgeBase kb, Jalnora.Udm.Architecture.Common.Objects.IUdmModel udmModel)
+			: base(kb, udmModel)
+		{
+		}
+
 		protected override void SaveEntity(Entity entity, SavePreferences preferences)
 		{
 		}

@@ -33,6 +33,16 @@ namespace Jalnora.Architecture.Common.Objects
 	[KmwElement(Name = "Environment")]
 	public partial class KBModel : Model, IDescriptive, IDescriptive2, ISerializableToTextWriter, IKBModelInternals
 	{
+		private KBModelPartCollection m_Parts;
+		private Module m_NoneModule;
+
+		/// <summary>A model of the knowledge base over a model of its UDM layer.</summary>
+		internal KBModel(KnowledgeBase kb, Jalnora.Udm.Architecture.Common.Objects.IUdmModel udmModel)
+			: base(kb.UdmKB, udmModel)
+		{
+			KB = kb;
+		}
+
 		internal static IKBModelLoader Loader
 		{
 			get
@@ -326,7 +336,7 @@ namespace Jalnora.Architecture.Common.Objects
 			get
 			{
 				LoadParts();
-				return base.Parts as Jalnora.Architecture.Common.Collections.KBModelPartCollection;
+				return m_Parts;
 			}
 		}
 
@@ -348,7 +358,7 @@ namespace Jalnora.Architecture.Common.Objects
 		protected void CopyParts(KBModel fromModel)
 		{
 			this.ResetParts();
-			m_Parts = new KBModelPartCollection(this);
+			m_Parts = new KBModelPartCollection();
 			fromModel.ReadParts();
 			foreach (KnowledgeBasePart part in fromModel.Parts)
 			{
@@ -560,7 +570,7 @@ namespace Jalnora.Architecture.Common.Objects
 			this.CopyParts(fromModel);
 			// Objects from the source are copied only when this model has no object with the same
 			// key and type, so objects that already exist keep their own content.
-			foreach (KBObject obj in fromModel.GetObjects())
+			foreach (KBObject obj in fromModel.GetObjects<KBObject>())
 			{
 				if (this.Get(obj.Key, obj.Type, LockType.Read) == null)
 				{
@@ -572,7 +582,7 @@ namespace Jalnora.Architecture.Common.Objects
 			//borro del destino
 			ArrayList toRemove;
 			toRemove = new ArrayList();
-			foreach (KBObject obj in this.GetObjects())
+			foreach (KBObject obj in this.GetObjects<KBObject>())
 			{
 				if (obj.ParentKRef != null)
 				{
@@ -647,7 +657,7 @@ namespace Jalnora.Architecture.Common.Objects
 			// are deleted; base.Delete comes last, so children go before their model.
 			try
 			{
-				foreach (KBObject obj in this.GetObjects())
+				foreach (KBObject obj in this.GetObjects<KBObject>())
 				{
 					if (obj.IsPersistent)
 					{
@@ -920,7 +930,7 @@ namespace Jalnora.Architecture.Common.Objects
 				// Setting the version stamps the model info and every object of the model with the
 				// same value.
 				Info.Version = value;
-				foreach (KBObject obj in GetObjects())
+				foreach (KBObject obj in GetObjects<KBObject>())
 				{
 					obj.Info.Version = value;
 				}
@@ -1240,7 +1250,7 @@ namespace Jalnora.Architecture.Common.Objects
 						replace.ParentType = ModelResolver.rootModuleEntityType;
 						module.WriteDataFields(child, replace);
 						module.WriteReferences(child, replace);
-						foreach (KBObject obj in GetObjects())
+						foreach (KBObject obj in GetObjects<KBObject>())
 						{
 							obj.WriteDataFields(child, replace);
 							obj.WriteReferences(child, replace);

@@ -15,6 +15,11 @@ namespace Jalnora.Architecture.Common.Objects
     /// </summary>
     public abstract class KBModelPart : KBPart<KBModel>, IKBModelPart, ISerializableToTextWriter
     {
+        /// <summary>Model parts are stored in ModelNone and owned by their model.</summary>
+        protected KBModelPart(Guid partType, KBModel kbModel)
+            : base(kbModel.KB.ModelNone, partType, kbModel)
+        { }
+
         public KBModel Model
         {
             get

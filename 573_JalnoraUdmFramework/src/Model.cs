@@ -22,6 +22,7 @@ namespace Jalnora.Udm.Framework
 			m_EntityTypes = new ModelEntityTypes(kb.Tools.TypeTable);
 			Model = this;
 			kb.UdmEntities.AddModel(udmModel);
+			kb.AddModel(this);
 		}
 
 		public UserManager UserManager
@@ -142,10 +143,16 @@ namespace Jalnora.Udm.Framework
 			return SupportHistory();
 		}
 
-		/// <summary>The models this model derives from, nearest first; a plain model derives from none.</summary>
+		/// <summary>Gets or sets the model this model derives from; null for none.</summary>
+		public Model ParentModel { get; set; }
+
+		/// <summary>The models this model derives from, nearest first.</summary>
 		public virtual IEnumerable<Model> GetAncestorsModels()
 		{
-			return Enumerable.Empty<Model>();
+			for (Model parent = ParentModel; parent != null; parent = parent.ParentModel)
+			{
+				yield return parent;
+			}
 		}
 
 		/// <summary>The references to the entity of the key, of one link type (ReferenceType.All for every one).</summary>

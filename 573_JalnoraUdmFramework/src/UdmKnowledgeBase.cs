@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using Jalnora.Udm.Architecture.Common.Objects;
 
 namespace Jalnora.Udm.Framework
@@ -50,6 +53,43 @@ namespace Jalnora.Udm.Framework
 		{
 			IEntityType udmType = Tools.TypeTable.GetEntityTypeById(internalUniqueId);
 			return udmType != null ? new EntityType(udmType) : null;
+		}
+
+		private readonly List<Model> m_Models = new List<Model>();
+
+		/// <summary>Gets the models of the knowledge base, in the order they were made.</summary>
+		public IEnumerable<Model> Models
+		{
+			get { return m_Models; }
+		}
+
+		internal void AddModel(Model model)
+		{
+			m_Models.Add(model);
+		}
+
+		/// <summary>The model of the key; null when the knowledge base has none.</summary>
+		public Model GetModel(EntityKey key)
+		{
+			return m_Models.FirstOrDefault(model => model.Key == key);
+		}
+
+		/// <summary>The model of the name; null when the knowledge base has none.</summary>
+		public Model GetModel(string name)
+		{
+			return m_Models.FirstOrDefault(model => model.Name == name);
+		}
+
+		/// <summary>The entity of the guid among the ones the knowledge base itself holds, its models; null when none has it.</summary>
+		public Entity GetEntity(Guid guid)
+		{
+			return m_Models.FirstOrDefault(model => model.Guid == guid);
+		}
+
+		/// <summary>Points the model at its newest stored version again.</summary>
+		public void ReloadModel(Model model)
+		{
+			model.Reload();
 		}
 
 		/// <summary>Gets or sets whether the knowledge base is being loaded.</summary>

@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using Jalnora.Common;
 using Jalnora.Udm.Architecture.Common.Keys;
+using Jalnora.Udm.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Layers.BL;
 using Jalnora.Udm.Layers.Common.Collections;
@@ -37,13 +38,21 @@ namespace Parts.Tests
 			}
 		}
 
-		private static Model NewModel()
+		/// <summary>A model whose deletes reach no entity, as a model with no storage.</summary>
+		private class KeepingModel : Model
+		{
+			public KeepingModel(UdmKnowledgeBase kb, IUdmModel udmModel) : base(kb, udmModel) { }
+
+			protected override void DeleteEntity(Entity entity) { }
+		}
+
+		private static Model NewModel(Func<UdmKnowledgeBase, IUdmModel, Model> create = null)
 		{
 			UdmKnowledgeBase kb = new UdmKnowledgeBase("kb");
 			UdmEntityType noteType = new UdmEntityType(kb.Name, 7, s_NoteType, true);
 			kb.Tools.TypeTable.Add(noteType);
 			EntityTypeCollection types = new EntityTypeCollection { noteType };
-			return new Model(kb, new UdmModel(kb.UdmEntities, new UdmModelKey(kb.Name, 1), types));
+			return (create ?? ((k, m) => new Model(k, m)))(kb, new UdmModel(kb.UdmEntities, new UdmModelKey(kb.Name, 1), types));
 		}
 
 		[Fact]
@@ -74,6 +83,22 @@ namespace Parts.Tests
 
 			Note other = new Note(model);
 			Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => Entity.Load(other, new EntityKey(s_NoteType, saved.Id + 1) { UdmTypeId = saved.Key.UdmTypeId }));
+		}
+
+		[Fact]
+		public void DeleteGoesThroughTheEntitysModel()
+		{
+			Model model = NewModel();
+			Note note = new Note(model) { Name = "Gone", Text = "x" };
+			EntityManager.Save(note, SavePreferences.Default);
+			EntityManager.Delete(note);
+			Assert.Equal(Mode.Deleted, note.Mode);
+
+			Model keeping = NewModel((kb, udmModel) => new KeepingModel(kb, udmModel));
+			Note kept = new Note(keeping) { Name = "Kept", Text = "x" };
+			EntityManager.Save(kept, SavePreferences.Default);
+			EntityManager.Delete(kept);
+			Assert.Equal(Mode.Valid, kept.Mode);
 		}
 
 		[Fact]

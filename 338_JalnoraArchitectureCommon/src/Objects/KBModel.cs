@@ -35,6 +35,18 @@ namespace Jalnora.Architecture.Common.Objects
 	{
 		private KBModelPartCollection m_Parts;
 		private Module m_NoneModule;
+		private readonly KBModelInfo m_Info = new KBModelInfo();
+
+		/// <summary>
+		/// The header of this model.
+		/// </summary>
+		internal KBModelInfo Info
+		{
+			get
+			{
+				return m_Info;
+			}
+		}
 
 		/// <summary>A model of the knowledge base over a model of its UDM layer.</summary>
 		internal KBModel(KnowledgeBase kb, Jalnora.Udm.Architecture.Common.Objects.IUdmModel udmModel)

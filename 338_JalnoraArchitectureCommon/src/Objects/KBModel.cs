@@ -103,7 +103,7 @@ namespace Jalnora.Architecture.Common.Objects
 				if (this.KB.IsStale(module_key))
 				{
 					//Si el kb es "viejito" (no tiene definido el modulo que es necesario) lo adivinamos
-					module_key = KB.GetNextKey(EntityKey.Null, RootModulePredictedOffset, RootModulePredictedMetadataId);
+					module_key = KB.GetNextKey(EntityKey.Empty, RootModulePredictedOffset, RootModulePredictedMetadataId);
 				}
 				//get definition part of module
 				m_NoneModule = (Module)KBObject.Get(KB, module_key, loadedVersion, LockType.Read, false);
@@ -1447,7 +1447,7 @@ namespace Jalnora.Architecture.Common.Objects
 			if (kbObject.IsCategoryAssigned)
 			{
 				EntityKey categoryKey;
-				categoryKey = EntityKey.Null;
+				categoryKey = EntityKey.Empty;
 				CrossReferences crossReference;
 				crossReference = new CrossReferences(KB);
 				KBModel toModel;

@@ -185,7 +185,7 @@ namespace Jalnora.Architecture.Common.Objects
 
 		public override IEnumerable<KBObject> GetAllChildren(IKBObject parent, bool stopOnObjectsOfParentType)
 		{
-			return GetAllChildren(parent, stopOnObjectsOfParentType ? HierarchyKind.UntilSameKind : HierarchyKind.All);
+			return GetAllChildren(parent, stopOnObjectsOfParentType ? HierarchyKind.UntilSameKindIncluded : HierarchyKind.Complete);
 		}
 
 		public override IEnumerable<KBObject> GetAllChildren(IKBObject parent, HierarchyKind hierarchyKind)
@@ -200,9 +200,9 @@ namespace Jalnora.Architecture.Common.Objects
 				foreach (var kbObject in children)
 				{
 					// Children are always compared with the starting parent's type, not the type
-					// of the parent being expanded. With UntilSameKind or UntilSameKindExempt,
+					// of the parent being expanded. With UntilSameKindIncluded or UntilSameKindExempt,
 					// children of that type are not descended into.
-					if (hierarchyKind == HierarchyKind.All || kbObject.Type != parent.Type)
+					if (hierarchyKind == HierarchyKind.Complete || kbObject.Type != parent.Type)
 						parentQueue.Enqueue(kbObject);
 
 					// UntilSameKindExempt also leaves those same-type children out of the results;

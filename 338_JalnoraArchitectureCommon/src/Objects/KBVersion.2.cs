@@ -513,16 +513,16 @@ namespace Jalnora.Architecture.Common.Objects
 			if (kBModel == null)
 			{
 				// Normal models take the version's name; other types keep the source model's name.
-				kBModel = this.KB.CreateModel((modelType == ModelType.Normal) ? this.Name : copyConfigFrom.Name);
+				kBModel = this.KB.CreateModel((modelType == ModelType.Design) ? this.Name : copyConfigFrom.Name);
 				kBModel.Description = ((copyConfigFrom != null) ? copyConfigFrom.Description : this.Description);
 				kBModel.Type = modelType;
 				kBModel.Guid = newModelGuid;
 			}
 			// Development models hang under this version's model as children and leave Model
 			// unchanged; any other type becomes this version's own model.
-			if (modelType == ModelType.DevelopmentVersion)
+			if (modelType == ModelType.Prototype)
 			{
-				kBModel.ParentModel = this.Model;
+				kBModel.ParentModelRef = this.Model;
 			}
 			else
 			{
@@ -583,11 +583,11 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 			if (this.Model == null)
 			{
-				this.CreateModelForVersion(model, backup ? ModelType.Backup : ModelType.Normal, false);
+				this.CreateModelForVersion(model, backup ? ModelType.Backup : ModelType.Design, false);
 			}
 			else
 			{
-				this.Model.Type = (backup ? ModelType.Backup : ModelType.Normal);
+				this.Model.Type = (backup ? ModelType.Backup : ModelType.Design);
 			}
 			this.KB.CopyModel(model, this.Model);
 			this.Model.CopyConfiguration(model);
@@ -623,7 +623,7 @@ namespace Jalnora.Architecture.Common.Objects
 		internal void MakeBranch(KBModel fromModel, bool includeEnvironments)
 		{
 			// Only a Normal model can be branched; MoveToBranch takes the other types.
-			if (fromModel.Type != ModelType.Normal)
+			if (fromModel.Type != ModelType.Design)
 			{
 				throw new GxException(Messages.FormatInvalidModelType(fromModel.Type));
 			}
@@ -636,7 +636,7 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				this.Description = "Version for " + fromModel.Description;
 			}
-			this.CreateModelForVersion(fromModel, ModelType.Normal, false);
+			this.CreateModelForVersion(fromModel, ModelType.Design, false);
 			this.KB.FullCopyModel(fromModel, this.Model);
 			if (includeEnvironments)
 			{
@@ -652,7 +652,7 @@ namespace Jalnora.Architecture.Common.Objects
 
 		internal void MoveToBranch(KBModel sourceModel)
 		{
-			if (sourceModel.Type == ModelType.Normal || sourceModel.Type == ModelType.Backup)
+			if (sourceModel.Type == ModelType.Design || sourceModel.Type == ModelType.Backup)
 			{
 				throw new GxException(Messages.FormatInvalidModelType(sourceModel.Type));
 			}
@@ -672,7 +672,7 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				kBModel = sourceModel;
 			}
-			this.Model = this.CreateModelForVersion(sourceModel, ModelType.Normal, false);
+			this.Model = this.CreateModelForVersion(sourceModel, ModelType.Design, false);
 			this.KB.FullCopyModel(sourceModel, this.Model);
 			KBModel model;
 			if (kBModel != null)
@@ -687,7 +687,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 			try
 			{
-				model.ParentModel = this.Model;
+				model.ParentModelRef = this.Model;
 				model.Save();
 			}
 			catch (Exception ex)
@@ -706,7 +706,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			// Checked before switching, so a failing check leaves the active design model
 			// unchanged.
-			GeneXus.ProductConstraints.CheckRequirements(this.Model);
+			EldeRen.ProductConstraints.CheckRequirements(this.Model);
 			this.KB.DesignModel = this.Model;
 			KBStateManager.SetActive("CurrentVersion", this);
 		}

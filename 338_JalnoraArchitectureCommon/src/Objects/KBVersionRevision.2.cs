@@ -1,10 +1,7 @@
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.Common.Utilities;
 using Jalnora.Architecture.Interfaces;
 using Jalnora.Common;
-using Jalnora.Common.Date;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Xml;

@@ -3,19 +3,14 @@ namespace Jalnora.Architecture.Common.Objects
 	using System.Diagnostics.CodeAnalysis;
 
 	using Jalnora.Common.Diagnostics;
-	using Jalnora.Architecture.Common.Properties;
-	using Jalnora.Architecture.Common.Types;
 	using Jalnora.Architecture.Common.Packages;
 	using Jalnora.Common.Framework.Commands;
-	using Jalnora.Common.Framework.Tasks;
 	using Jalnora.Common.Helpers;
 	using Jalnora.Common.Helpers.IO;
 	using Jalnora.Common.Helpers.Reflection;
 	using Jalnora.Common.Helpers.Structure;
 	using Jalnora.Common.Properties;
 	using Jalnora.Udm.Framework;
-	using Jalnora.Udm.Framework.Bindings;
-	using Jalnora.Udm.Framework.Expressions;
 	using Jalnora.Common;
 
 	/// <summary>

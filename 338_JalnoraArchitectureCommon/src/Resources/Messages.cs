@@ -35,6 +35,41 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveReadOnlyObject", resourceCulture), arg0);
 		}
 
+		public static string VersionBranch
+		{
+			get { return ResourceManager.GetString("VersionBranch", resourceCulture); }
+		}
+
+		public static string CouldNotCreateNewModel
+		{
+			get { return ResourceManager.GetString("CouldNotCreateNewModel", resourceCulture); }
+		}
+
+		public static string CouldNotDeleteModels
+		{
+			get { return ResourceManager.GetString("CouldNotDeleteModels", resourceCulture); }
+		}
+
+		public static string CouldNotCreateNewTargetModel
+		{
+			get { return ResourceManager.GetString("CouldNotCreateNewTargetModel", resourceCulture); }
+		}
+
+		public static string FrozenVersionWithFrozenParent
+		{
+			get { return ResourceManager.GetString("FrozenVersionWithFrozenParent", resourceCulture); }
+		}
+
+		public static string DevelopmentVersionWithDevelopmentParent
+		{
+			get { return ResourceManager.GetString("DevelopmentVersionWithDevelopmentParent", resourceCulture); }
+		}
+
+		public static string FormatInvalidModelType(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("InvalidModelType", resourceCulture), arg0);
+		}
+
 		public static string FormatCannotDeleteIndividualInterfaceObject(object arg0)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotDeleteIndividualInterfaceObject", resourceCulture), arg0);

@@ -167,6 +167,7 @@ namespace Jalnora.Architecture.Common.Services
 		/// Per-knowledge-base link queries and operations.
 		/// </summary>
 		void DisconnectKB(KnowledgeBase kb);
+		void DisconnectModel(KBModel model);
 		/// <summary>
 		/// Reports whether the server checksum is used for this knowledge base.
 		/// </summary>

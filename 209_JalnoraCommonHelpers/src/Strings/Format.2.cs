@@ -16,6 +16,14 @@ namespace Jalnora.Common.Helpers.Strings
 		}
 
 		/// <summary>
+		/// Whether the text holds anything other than white space.
+		/// </summary>
+		public static bool HasText(this string text)
+		{
+			return !string.IsNullOrWhiteSpace(text);
+		}
+
+		/// <summary>
 		/// string.Format with the invariant culture, so the text does not depend on the user's
 		/// settings.
 		/// </summary>

@@ -30,6 +30,11 @@ namespace Jalnora.Architecture.Common.Helpers
 		/// </summary>
 		private static Regex versionNameRegex = new Regex("(?<increment>^((v\\d+(\\.\\d+)?)_)+)(?<name>.*)$", RegexOptions.CultureInvariant);
 
+		/// <summary>
+		/// The name a frozen version of the trunk (or of a version with no prefix) starts from.
+		/// </summary>
+		private const string DefaultFreezeName = "Version";
+
 		#region Public Methods
 
 		/// <summary>
@@ -161,14 +166,14 @@ namespace Jalnora.Architecture.Common.Helpers
 			// rather than a null reference.
 			CheckPrecondition(kbVersion != null, "A non-null reference to a specific version was expected to set as active version");
 
-			IKBVersion active = kbVersion.KB.ActiveVersion;
+			KBVersion active = KBVersion.GetActive(kbVersion.KB);
 			// Switching only happens when there is no active version or the active version's last
 			// model differs. Setting the same model again raises no audit or manager callbacks.
-			if (active == null || (active.LastModel.Guid != kbVersion.LastModel.Guid))
+			if (active == null || (active.Model.Guid != kbVersion.Model.Guid))
 			{
 				// The active version is assigned before the audit manager and version manager are
 				// notified, so both observe the new active version.
-				kbVersion.KB.ActiveVersion = kbVersion;
+				kbVersion.SetAsActive();
 
 				// Either add-in may be absent. Each notification is skipped independently when its
 				// add-in is not present.
@@ -177,7 +182,7 @@ namespace Jalnora.Architecture.Common.Helpers
 				{
 					am.AfterSetActiveVersion(kbVersion, autoUpdate);
 				}
-				KBVersionManager mgr = kbVersion.KB.AddIns.Get<KBVersionManager>();
+				KBVersionManager mgr = kbVersion.KB.VersionManager;
 				if (mgr != null)
 				{
 					mgr.OnAfterSetActiveVersion(kbVersion, autoUpdate);
@@ -215,6 +220,36 @@ namespace Jalnora.Architecture.Common.Helpers
 			return FreezeOrBranch(kbVersionName, kbVersionDescription, parentKBVersion, backupModel, true);
 		}
 
+		/// <summary>
+		/// A new version under parentKBVersion from its model: frozen (a read-only copy), a branch
+		/// (a writable copy), or else a plain copy of the model (a mirror).
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static KBVersion FreezeOrBranch(string kbVersionName, string kbVersionDescription, KBVersion parentKBVersion, bool backupModel, bool freeze, bool branch = false, bool includeModels = true)
+		{
+			CheckPrecondition(parentKBVersion != null, "A non-null reference to the parent version was expected");
+
+			KBVersion version = KBVersion.Create(parentKBVersion.KB, kbVersionName);
+			version.Description = kbVersionDescription;
+			version.Parent = parentKBVersion;
+
+			if (freeze)
+				version.Freeze(parentKBVersion.Model, backupModel, includeModels);
+			else if (branch)
+				version.MakeBranch(parentKBVersion.Model, includeModels);
+			else
+				version.CopyDesignModelContent(parentKBVersion.Model, backupModel, false);
+
+			version.Save();
+			return version;
+		}
+
+		private static void CheckPrecondition(bool condition, string message)
+		{
+			if (!condition)
+				throw new InvalidOperationException(message);
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static KBVersion CreateEmptyVersionImpl(string name, string description, KnowledgeBase kb, KBVersion parent)
 		{
@@ -243,7 +278,7 @@ namespace Jalnora.Architecture.Common.Helpers
 
 				// The same two rules that RemoveVersion enforces: the active version and the only
 				// remaining version cannot be removed.
-				return version.KB.ActiveVersion != version && version.KB.Versions.Count > 1;
+				return KBVersion.GetActive(version.KB) != version && KBVersion.GetAll(version.KB, true).Count() > 1;
 			}
 			catch
 			{
@@ -265,8 +300,8 @@ namespace Jalnora.Architecture.Common.Helpers
 			#region Preconditions
 			// Throws before any deletion, so a rejected removal leaves the knowledge base
 			// untouched.
-			CheckPrecondition(version.KB.ActiveVersion != version, StructureResources.RemoveActiveVersionIsntAllowed);
-			CheckPrecondition(version.KB.Versions.Count > 1, StructureResources.RemoveSingleVersionIsNotAllowed);
+			CheckPrecondition(KBVersion.GetActive(version.KB) != version, StructureResources.RemoveActiveVersionIsntAllowed);
+			CheckPrecondition(KBVersion.GetAll(version.KB, true).Count() > 1, StructureResources.RemoveSingleVersionIsNotAllowed);
 			#endregion Preconditions
 
 			KnowledgeBase kb = version.KB;
@@ -275,9 +310,10 @@ namespace Jalnora.Architecture.Common.Helpers
 			{
 				// The manager is notified only after DeleteVersion succeeds. If the deletion
 				// throws, no AfterRemove notification is raised.
-				kb.DeleteVersion(version);
+				version.RemoveModels();
+				version.Delete();
 
-				KBVersionManager kbvm = kb.AddIns.Get<KBVersionManager>();
+				KBVersionManager kbvm = kb.VersionManager;
 				if (kbvm != null)
 				{
 					kbvm.OnAfterRemoveKBVersion(version);
@@ -309,7 +345,7 @@ namespace Jalnora.Architecture.Common.Helpers
 		{
 			// The new version always takes the KB's active version as its parent. baseModel is not
 			// read here.
-			return CreateVersionImpl(name, description, kb, kb.ActiveVersion, guid, false);
+			return CreateVersionImpl(name, description, kb, KBVersion.GetActive(kb), guid, false);
 		}
 
 		/// <summary>
@@ -358,7 +394,7 @@ namespace Jalnora.Architecture.Common.Helpers
 			#endregion CanExecute
 
 			KnowledgeBase kb = version.KB;
-			Guid modelGuid = version.LastModel.Guid;
+			Guid modelGuid = version.Model.Guid;
 			// The backup takes the source version as its parent and reuses its last model Guid,
 			// with isBackup set. The name is passed through as given.
 			KBVersion backupVersion = CreateVersionImpl(backupNameHint, backupDescription, kb, version, modelGuid, true);
@@ -424,9 +460,9 @@ namespace Jalnora.Architecture.Common.Helpers
 			// model is not the KB's active model. This keeps mirrors of different models of the
 			// same version apart.
 			builder.Append(version.Guid.ToString());
-			if (version.LastModel.Guid != version.KB.ActiveModel.Guid)
+			if (version.Model.Guid != version.KB.DesignModel.Guid)
 			{
-				builder.Append("_" + version.LastModel.Guid);
+				builder.Append("_" + version.Model.Guid);
 			}
 			// Reuses an existing mirror when the suggested mirror is the active model and its last
 			// version is the active version. No new version is created or saved in that case.

@@ -1148,6 +1148,14 @@ namespace Jalnora.Architecture.Common.Objects
 		internal KBModel ParentModelRef { get; set; }
 
 		/// <summary>
+		/// The entities of this model that are of the given type.
+		/// </summary>
+		public IEnumerable<Entity> GetEntitiesByType(Guid type)
+		{
+			return KB.GetEntitiesByModelType(this, type);
+		}
+
+		/// <summary>
 		/// Get the design model that this model represents. This could be the same node or the model where this
 		/// node belongs (for example the deployed modules in a Environment model).
 		/// </summary>

@@ -97,7 +97,7 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				// An unknown operation Guid makes GetOperationDescriptor's result null here, and
 				// reading Name throws.
-				IOperationDescriptor opDesc = PackageManager.Manager.GetOperationDescriptor(Operation);
+				KBOperationDescriptor opDesc = PackageManager.Manager.GetOperationDescriptor(Operation);
 				return opDesc.Name;
 			}
 		}
@@ -106,7 +106,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			get
 			{
-				IOperationDescriptor opDesc = PackageManager.Manager.GetOperationDescriptor(Operation);
+				KBOperationDescriptor opDesc = PackageManager.Manager.GetOperationDescriptor(Operation);
 				return opDesc.Description;
 			}
 		}

@@ -379,6 +379,26 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
+		/// <summary>
+		/// A new version under parent: its model is a copy of the model with modelGuid, or an empty
+		/// model when the knowledge base has none with that Guid.
+		/// </summary>
+		internal KBVersion CreateVersion(string name, string description, KBVersion parent, Guid modelGuid, bool isBackup)
+		{
+			KBVersion version = KBVersion.Create(this, name);
+			version.Description = description;
+			version.Parent = parent;
+
+			KBModel baseModel = (modelGuid != Guid.Empty) ? this.Models.Get(modelGuid) : null;
+			if (baseModel != null)
+				version.CopyDesignModelContent(baseModel, isBackup, false);
+			else
+				version.CreateModelForVersion(isBackup ? ModelType.Backup : ModelType.Design, Guid.NewGuid(), name);
+
+			version.Save();
+			return version;
+		}
+
 		public bool IsOpen
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

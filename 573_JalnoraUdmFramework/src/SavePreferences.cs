@@ -30,6 +30,7 @@ namespace Jalnora.Udm.Framework
 				UpdateCrossReference = source.UpdateCrossReference;
 				SaveReferences = source.SaveReferences;
 				HeaderId = source.HeaderId;
+				SaveComments = source.SaveComments;
 			}
 		}
 
@@ -46,6 +47,9 @@ namespace Jalnora.Udm.Framework
 		public bool UpdateCrossReference { get; set; }
 		public bool SaveReferences { get; set; }
 		public int HeaderId { get; set; }
+
+		/// <summary>The comment the save is recorded with.</summary>
+		public string SaveComments { get; set; }
 
 		public bool HasFlag(SaveFlags flag)
 		{

@@ -466,7 +466,7 @@ namespace Jalnora.Architecture.Common.Helpers
 			}
 			// Reuses an existing mirror when the suggested mirror is the active model and its last
 			// version is the active version. No new version is created or saved in that case.
-			if (version.SuggestedMirror != null && version.SuggestedMirror.Guid == KB.ActiveModel.Guid && version.SuggestedMirror.LastVersion == KB.ActiveVersion)
+			if (version.SuggestedMirror != null && version.SuggestedMirror.Guid == KB.DesignModel.Guid && version.SuggestedMirror.LastVersion == KBVersion.GetActive(KB))
 			{
 				KB.MirrorManager.GetMirrorVersion(version);
 				return version.SuggestedMirror.LastVersion;

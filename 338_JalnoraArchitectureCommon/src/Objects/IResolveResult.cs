@@ -18,5 +18,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// Explains the failure when no single match was found.
 		/// </summary>
 		string ErrorMessage { get;}
+		string SplitModuleName(string name, out string moduleName);
+		void AddObject(T obj);
 	}
 }

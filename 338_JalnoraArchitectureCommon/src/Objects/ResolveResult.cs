@@ -11,6 +11,11 @@ namespace Jalnora.Architecture.Common.Objects
         {
         }
 
+        public ResolveResult(string name)
+            : this(null, name, Array.Empty<KBObject>())
+        {
+        }
+
         protected override Guid GetItemType(KBObject obj)
         {
             return obj.Type;

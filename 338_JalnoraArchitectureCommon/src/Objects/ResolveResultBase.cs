@@ -81,6 +81,21 @@ namespace Jalnora.Architecture.Common.Objects
             }
         }
 
+        /// <summary>
+        /// Splits "Module.Name" into the module prefix and the bare name, which it returns.
+        /// </summary>
+        public string SplitModuleName(string name, out string moduleName)
+        {
+            string objectName;
+            QualifiedName.Partition(name, out moduleName, out objectName);
+            return objectName;
+        }
+
+        public void AddObject(T obj)
+        {
+            m_Matches.Add(obj);
+        }
+
         private string GetReferenceAsText(T obj)
         {
             return string.Format(CultureInfo.CurrentCulture, "{0} ({1})", GetItemName(obj), GetItemType(obj));

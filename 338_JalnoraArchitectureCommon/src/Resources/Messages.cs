@@ -25,6 +25,11 @@ namespace Jalnora.Architecture.Common.Resources
 			}
 		}
 
+		public static string Unknown
+		{
+			get { return ResourceManager.GetString("Unknown", resourceCulture); }
+		}
+
 		public static string FormatCannotSaveInReadOnlyModel(object arg0)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveInReadOnlyModel", resourceCulture), arg0);

@@ -43,6 +43,16 @@ namespace Jalnora.Architecture.Common
 		/// <summary>
 		/// Allows module separator (.) in name parts.
 		/// </summary>
-		AllowModuleSeparatorInName = 0x10
+		AllowModuleSeparatorInName = 0x10,
+
+		/// <summary>
+		/// The object is seen from every module.
+		/// </summary>
+		Global = 0x20,
+
+		/// <summary>
+		/// The object can hold other objects.
+		/// </summary>
+		Container = 0x40
 	}
 }

@@ -22,16 +22,14 @@ namespace Jalnora.Architecture.Common.Modules
 
         public static ModuleAssociation GetModuleAssociation(Guid type)
         {
-            // Types with no association in their metadata are treated as None.
-            return TryGetModuleAssociation(type).GetValueOrDefault(ModuleAssociation.None);
+            // Types with no association in their metadata are treated as Standard.
+            return TryGetModuleAssociation(type).GetValueOrDefault(ModuleAssociation.Standard);
         }
 
         public static ModuleAssociation? TryGetModuleAssociation(Guid type)
         {
-            // The metadata is cast directly, so a type whose metadata is not an IObjectDescriptor
-            // throws InvalidCastException.
-            IObjectDescriptor descriptor = (IObjectDescriptor)KBObjectMetadata.GetMetadataForType(type);
-            return descriptor.ModuleAssociation;
+            // A type with no descriptor has no association.
+            return Descriptors.KBObjectDescriptor.Get(type)?.ModuleAssociation;
         }
         #endregion
 
@@ -48,14 +46,14 @@ namespace Jalnora.Architecture.Common.Modules
         }
         public static bool UsesModule(ModuleAssociation behavior)
         {
-            // A type uses modules unless all DoesNotUseModule bits are set, so None counts as
+            // A type uses modules unless all NoModule bits are set, so Standard counts as
             // using modules.
-            return !((ModuleAssociation.DoesNotUseModule & behavior) == ModuleAssociation.DoesNotUseModule);
+            return !((ModuleAssociation.NoModule & behavior) == ModuleAssociation.NoModule);
         }
 
         public static bool AllowModuleSeparator(Guid type)
         {
-            return GetModuleAssociation(type).HasFlag(ModuleAssociation.AllowSeparator);
+            return GetModuleAssociation(type).HasFlag(ModuleAssociation.AllowModuleSeparatorInName);
         }
 
         public static bool IsGlobal(Guid type)
@@ -85,7 +83,7 @@ namespace Jalnora.Architecture.Common.Modules
         {
             ModuleAssociation? behavior = TryGetModuleAssociation(type);
             // With no association in the metadata this returns true, unlike UsesModule, which goes
-            // through None.
+            // through Standard.
             return behavior != null ? UsesModule(behavior.Value) : true;
         }
 
@@ -112,7 +110,7 @@ namespace Jalnora.Architecture.Common.Modules
         {
             // Types with a global name are identified by their bare name; others by the
             // module-qualified name.
-            return UsesGlobalName(kbObject) ? kbObject.Name : kbObject.FullyQualifiedName;
+            return UsesGlobalName(kbObject) ? kbObject.Name : FullyQualifiedName(kbObject);
         }
         #endregion
 
@@ -127,7 +125,7 @@ namespace Jalnora.Architecture.Common.Modules
         }
         public static ObjectVisibility ObjectVisibilityDefault(KBObject obj)
         {
-            return IsGlobal(obj.TypeDescriptor.Type) ? ObjectVisibility.Global : ObjectVisibility.Module;
+            return IsGlobal(obj.TypeDescriptor.Type) ? ObjectVisibility.Public : ObjectVisibility.Private;
         }
         #endregion
 

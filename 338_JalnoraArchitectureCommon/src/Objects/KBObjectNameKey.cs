@@ -18,7 +18,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			get
 			{
-				return (KBModel)objectQualifiedName.Model;
+				return objectQualifiedName.Model;
 			}
 		}
 
@@ -34,7 +34,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			get
 			{
-				return Model.ObjectTypesRepository.GetDescriptor<KBObjectDescriptor>(Type);
+				return KBObjectDescriptor.Get(Type);
 			}
 		}
 
@@ -50,12 +50,12 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			get
 			{
-				return objectQualifiedName.Name;
+				return objectQualifiedName.ObjectName;
 			}
 		}
 
 		public KBObjectNameKey(IKBObject kbObject)
-			: this(kbObject.Model, kbObject.TypeDescriptor.Id, kbObject.QualifiedName)
+			: this((kbObject as KBObject)?.Model, kbObject.TypeDescriptor.Id, kbObject.QualifiedName)
 		{
 		}
 

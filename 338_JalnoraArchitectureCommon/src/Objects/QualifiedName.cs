@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Udm.Framework;
 using System.Globalization;
+using Jalnora.Architecture.Common.Modules;
 
 namespace Jalnora.Architecture.Common.Objects
 {
@@ -28,6 +29,16 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				return QualifiedName.BuildFullName(ModuleName, ObjectName);
 			}
+		}
+
+		/// <summary>
+		/// The model the name was built against, when it was built against one.
+		/// </summary>
+		public KBModel Model { get; private set; }
+
+		internal static string BuildFullName(string moduleName, string objectName)
+		{
+			return string.IsNullOrEmpty(moduleName) ? objectName : moduleName + SEPARATOR + objectName;
 		}
 
         internal EntityKey ModuleKey
@@ -85,6 +96,17 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
+		public QualifiedName(KBModel model, string fullName) : this(fullName)
+		{
+			Model = model;
+		}
+
+		public QualifiedName(KBModel model, QualifiedName name) : this(name.ModuleName, name.ObjectName)
+		{
+			Model = model;
+			m_moduleKey = name.m_moduleKey;
+		}
+
 		public QualifiedName(string moduleName, string objectName)
 		{
 			m_moduleName = moduleName;
@@ -102,7 +124,7 @@ namespace Jalnora.Architecture.Common.Objects
         /// </summary>
         internal bool ParseModule(KBModel model)
         {
-            if (!ModuleKey.IsEmpty)
+            if (!EntityKey.IsNullOrEmpty(ModuleKey))
                 return false;
 
             Module module = model.Modules.GetItemByName(ModuleName);
@@ -118,10 +140,10 @@ namespace Jalnora.Architecture.Common.Objects
             // The key is tried first; the name is used only when the key is empty or no longer
             // found.
             Module module = null;
-            if (!ModuleKey.IsEmpty)
+            if (!EntityKey.IsNullOrEmpty(ModuleKey))
                 module = model.Modules.Get(ModuleKey);
 
-            if (module == null && !ModuleName.IsNullOrEmpty())
+            if (module == null && !string.IsNullOrEmpty(ModuleName))
                 module = model.Modules.GetItemByName(ModuleName);
 
             return module;
@@ -173,7 +195,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			// Comparison ignores case, so "Mod.Obj" equals "mod.obj". other must not be null, or
 			// this throws.
-			return FullName.StringEqualsOrdinalIgnoreCase(other.FullName);
+			return string.Equals(FullName, other.FullName, StringComparison.OrdinalIgnoreCase);
 		}
 
 		public override int GetHashCode()

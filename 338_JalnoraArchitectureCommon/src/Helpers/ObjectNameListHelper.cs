@@ -28,11 +28,14 @@ namespace Jalnora.Architecture.Common.Helpers
 			// enumerator, so an abandoned foreach still releases it.
 			using (GxlDocumentHelper gxlDocument = new GxlDocumentHelper(gxlFileName))
 			{
-				foreach (XmlNode node in gxlDocument.GetSelectedObject())
+				foreach (XmlNode node in gxlDocument.GetObjects())
 				{
-					// Each pair is name then type, in the document's selection order; nothing here
-					// removes duplicates.
-					yield return new KeyValuePair<string, string>(gxlDocument.GetObjectName(node), gxlDocument.GetObjectType(node));
+					// Each pair is name then type, in the document's order; nothing here removes
+					// duplicates.
+					Guid type;
+					string name;
+					gxlDocument.GetObjectTypeName(node, out type, out name);
+					yield return new KeyValuePair<string, string>(name, type.ToString());
 				}
 			}
 			
@@ -61,14 +64,14 @@ namespace Jalnora.Architecture.Common.Helpers
 		
 		/// <summary>
 		/// Splits a separator list and strips one leading and one trailing quote from each trimmed
-		/// item; empty input yields nothing useful only as far as the extension split allows.
+		/// item; empty input yields one empty item.
 		/// </summary>
 		public static IEnumerable<string> SafeSplitBy(string list, char separator)
 		{
 			// Holds the separator when the previous item ended with it, so the next item drops
 			// that separator from its start.
 			char? c = null;
-			foreach (string text in list.SafeSplitBy(separator, AppLicenseChecker.GetUdmOptions()))
+			foreach (string text in list.Split(separator))
 			{
 				string text2 = text.Trim();
 				string text3;

@@ -231,25 +231,25 @@ namespace Jalnora.Architecture.Common.Modules
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static String Qualify(KBModel model, Module fromModule, KBObject obj)
         {
-            return Qualify(model, fromModule, new EntityKey(obj.Key), obj.QualifiedName);
+            return Qualify(model, fromModule, new EntityKey(obj.Key), new KBObjectNameKey(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static String Qualify(KBModel model, Module fromModule, EntityKey objKey, KBObjectNameKey name)
         {
-            return QualifyResultHelper(model, fromModule, objKey, name.Qualifier);
+            return QualifyResultHelper(model, fromModule, objKey, name.QualifiedName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static String QualifyResultHelper(KBModel model, Module fromModule, EntityKey objKey, QualifiedName name)
         {
-            string objModule = objKey.Module;
+            string objModule = name.ModuleName;
             // No module on the key, or the same module as the caller, leaves the name unqualified;
             // otherwise it reads "Module.Name".
-            if (objModule == null || objModule == fromModule.Name)
-                return name.ToString();
+            if (String.IsNullOrEmpty(objModule) || objModule == fromModule.Name)
+                return name.ObjectName;
 
-            return objModule + "." + name;
+            return objModule + "." + name.ObjectName;
         }
     }
 }

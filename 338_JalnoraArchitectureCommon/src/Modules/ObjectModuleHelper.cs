@@ -187,8 +187,8 @@ namespace Jalnora.Architecture.Common.Modules
         public static bool IsInterfaceObject(KBModel model, EntityKey objKey)
         {
             // Module keys are looked up among the modules; other keys among the objects.
-            if (objKey.Type == Module.TypeId)
-                return IsRootInterfaceModule(model.Modules.Get(objKey));
+            if (objKey.Type == Module.ModuleType)
+                return IsRootInterfaceModule(model.Modules.Get(objKey.UdmEntityId));
             else
                 return IsInterfaceObject(model.Objects.Get(objKey));
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common.Descriptors;
 
 namespace Jalnora.Architecture.Common.Modules
 {

@@ -275,6 +275,14 @@ namespace Jalnora.Architecture.Common.Objects
 		}
 
 		/// <summary>
+		/// The modules of this model.
+		/// </summary>
+		public IKBModelObjects<Module> Modules
+		{
+			get { return GetObjects<Module>(); }
+		}
+
+		/// <summary>
 		/// The objects of this model.
 		/// </summary>
 		public IKBModelObjects Objects { get; set; }

@@ -93,6 +93,7 @@ namespace Jalnora.Architecture.Common.Objects
 			return new ModuleNone() { Model = model, Id = Module.ModuleNoneId };
 		}
 		public const string RootModuleName = "Root Module";
+		public static readonly Guid ModuleType = typeof(Module).GUID;
 		private static readonly Guid ROOT_GUID = new Guid("00000000-0000-0000-0000-000000000019");
 		/// <summary>
 		/// Deletion is refused while the module still has accessible members.

@@ -127,7 +127,7 @@ namespace Jalnora.Architecture.Common.Objects
             if (!EntityKey.IsNullOrEmpty(ModuleKey))
                 return false;
 
-            Module module = model.Modules.GetItemByName(ModuleName);
+            Module module = model.Modules.Get(new QualifiedName(ModuleName));
             if (module == null)
                 return false;
 
@@ -141,10 +141,10 @@ namespace Jalnora.Architecture.Common.Objects
             // found.
             Module module = null;
             if (!EntityKey.IsNullOrEmpty(ModuleKey))
-                module = model.Modules.Get(ModuleKey);
+                module = model.Modules.Get(ModuleKey.UdmEntityId);
 
             if (module == null && !string.IsNullOrEmpty(ModuleName))
-                module = model.Modules.GetItemByName(ModuleName);
+                module = model.Modules.Get(new QualifiedName(ModuleName));
 
             return module;
         }

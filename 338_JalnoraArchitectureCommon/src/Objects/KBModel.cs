@@ -33,6 +33,28 @@ namespace Jalnora.Architecture.Common.Objects
 	[KmwElement(Name = "Environment")]
 	public partial class KBModel : Model, IDescriptive, IDescriptive2, ISerializableToTextWriter, IKBModelInternals
 	{
+		private KBModelPartCollection m_Parts;
+		private Module m_NoneModule;
+		private readonly KBModelInfo m_Info = new KBModelInfo();
+
+		/// <summary>
+		/// The header of this model.
+		/// </summary>
+		internal KBModelInfo Info
+		{
+			get
+			{
+				return m_Info;
+			}
+		}
+
+		/// <summary>A model of the knowledge base over a model of its UDM layer.</summary>
+		internal KBModel(KnowledgeBase kb, Jalnora.Udm.Architecture.Common.Objects.IUdmModel udmModel)
+			: base(kb.UdmKB, udmModel)
+		{
+			KB = kb;
+		}
+
 		internal static IKBModelLoader Loader
 		{
 			get
@@ -81,7 +103,7 @@ namespace Jalnora.Architecture.Common.Objects
 				if (this.KB.IsStale(module_key))
 				{
 					//Si el kb es "viejito" (no tiene definido el modulo que es necesario) lo adivinamos
-					module_key = KB.GetNextKey(EntityKey.Null, RootModulePredictedOffset, RootModulePredictedMetadataId);
+					module_key = KB.GetNextKey(EntityKey.Empty, RootModulePredictedOffset, RootModulePredictedMetadataId);
 				}
 				//get definition part of module
 				m_NoneModule = (Module)KBObject.Get(KB, module_key, loadedVersion, LockType.Read, false);
@@ -275,6 +297,14 @@ namespace Jalnora.Architecture.Common.Objects
 		}
 
 		/// <summary>
+		/// The modules of this model.
+		/// </summary>
+		public IKBModelObjects<Module> Modules
+		{
+			get { return GetObjects<Module>(); }
+		}
+
+		/// <summary>
 		/// The objects of this model.
 		/// </summary>
 		public IKBModelObjects Objects { get; set; }
@@ -326,7 +356,7 @@ namespace Jalnora.Architecture.Common.Objects
 			get
 			{
 				LoadParts();
-				return base.Parts as Jalnora.Architecture.Common.Collections.KBModelPartCollection;
+				return m_Parts;
 			}
 		}
 
@@ -348,7 +378,7 @@ namespace Jalnora.Architecture.Common.Objects
 		protected void CopyParts(KBModel fromModel)
 		{
 			this.ResetParts();
-			m_Parts = new KBModelPartCollection(this);
+			m_Parts = new KBModelPartCollection();
 			fromModel.ReadParts();
 			foreach (KnowledgeBasePart part in fromModel.Parts)
 			{
@@ -560,7 +590,7 @@ namespace Jalnora.Architecture.Common.Objects
 			this.CopyParts(fromModel);
 			// Objects from the source are copied only when this model has no object with the same
 			// key and type, so objects that already exist keep their own content.
-			foreach (KBObject obj in fromModel.GetObjects())
+			foreach (KBObject obj in fromModel.GetObjects<KBObject>())
 			{
 				if (this.Get(obj.Key, obj.Type, LockType.Read) == null)
 				{
@@ -572,7 +602,7 @@ namespace Jalnora.Architecture.Common.Objects
 			//borro del destino
 			ArrayList toRemove;
 			toRemove = new ArrayList();
-			foreach (KBObject obj in this.GetObjects())
+			foreach (KBObject obj in this.GetObjects<KBObject>())
 			{
 				if (obj.ParentKRef != null)
 				{
@@ -647,7 +677,7 @@ namespace Jalnora.Architecture.Common.Objects
 			// are deleted; base.Delete comes last, so children go before their model.
 			try
 			{
-				foreach (KBObject obj in this.GetObjects())
+				foreach (KBObject obj in this.GetObjects<KBObject>())
 				{
 					if (obj.IsPersistent)
 					{
@@ -920,7 +950,7 @@ namespace Jalnora.Architecture.Common.Objects
 				// Setting the version stamps the model info and every object of the model with the
 				// same value.
 				Info.Version = value;
-				foreach (KBObject obj in GetObjects())
+				foreach (KBObject obj in GetObjects<KBObject>())
 				{
 					obj.Info.Version = value;
 				}
@@ -1148,6 +1178,14 @@ namespace Jalnora.Architecture.Common.Objects
 		internal KBModel ParentModelRef { get; set; }
 
 		/// <summary>
+		/// The entities of this model that are of the given type.
+		/// </summary>
+		public IEnumerable<Entity> GetEntitiesByType(Guid type)
+		{
+			return KB.GetEntitiesByModelType(this, type);
+		}
+
+		/// <summary>
 		/// Get the design model that this model represents. This could be the same node or the model where this
 		/// node belongs (for example the deployed modules in a Environment model).
 		/// </summary>
@@ -1240,7 +1278,7 @@ namespace Jalnora.Architecture.Common.Objects
 						replace.ParentType = ModelResolver.rootModuleEntityType;
 						module.WriteDataFields(child, replace);
 						module.WriteReferences(child, replace);
-						foreach (KBObject obj in GetObjects())
+						foreach (KBObject obj in GetObjects<KBObject>())
 						{
 							obj.WriteDataFields(child, replace);
 							obj.WriteReferences(child, replace);
@@ -1425,7 +1463,7 @@ namespace Jalnora.Architecture.Common.Objects
 			if (kbObject.IsCategoryAssigned)
 			{
 				EntityKey categoryKey;
-				categoryKey = EntityKey.Null;
+				categoryKey = EntityKey.Empty;
 				CrossReferences crossReference;
 				crossReference = new CrossReferences(KB);
 				KBModel toModel;

@@ -1,10 +1,7 @@
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.Common.Utilities;
 using Jalnora.Architecture.Interfaces;
 using Jalnora.Common;
-using Jalnora.Common.Date;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Xml;
@@ -100,7 +97,7 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				// An unknown operation Guid makes GetOperationDescriptor's result null here, and
 				// reading Name throws.
-				IOperationDescriptor opDesc = PackageManager.Manager.GetOperationDescriptor(Operation);
+				KBOperationDescriptor opDesc = PackageManager.Manager.GetOperationDescriptor(Operation);
 				return opDesc.Name;
 			}
 		}
@@ -109,7 +106,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			get
 			{
-				IOperationDescriptor opDesc = PackageManager.Manager.GetOperationDescriptor(Operation);
+				KBOperationDescriptor opDesc = PackageManager.Manager.GetOperationDescriptor(Operation);
 				return opDesc.Description;
 			}
 		}

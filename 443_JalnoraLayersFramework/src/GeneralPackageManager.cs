@@ -443,8 +443,8 @@ namespace Jalnora.Layers.Framework
 			if (GetKBObjectPartDescriptor(entityType) != null)
 				return DescriptorType.Part;
 			if ((m_KBEntityDescriptors.ContainsKey(entityType)) || (m_KBModelDescriptors.ContainsKey(entityType)))
-				return DescriptorType.Other;
-			return DescriptorType.NotFound;
+				return DescriptorType.Entity;
+			return DescriptorType.Unknown;
 		}
 		public void AddMissingTypeDescriptor(string kbLocation, IEntityDescriptor descriptor)
 		{
@@ -749,6 +749,30 @@ namespace Jalnora.Layers.Framework
 		{
 			return type == EntityType.BuiltInType.Model ? GetDescriptor<KBModelDescriptor, KBModelDerivedDescriptor>(m_KBModelDescriptors[EntityType.BuiltInType.Model], type, properties) :
 				GetDescriptor<KBObjectDescriptor, KBObjectDerivedDescriptor>(m_KBObjectDescriptors[type], type, properties);
+		}
+
+		/// <summary>
+		/// As GetKBObjectDescriptor(KBObject), for an entity not built yet: the first derived descriptor
+		/// whose type and properties match, else the base descriptor at index 0.
+		/// </summary>
+		private static KBComposableEntityDescriptor GetDescriptor<TDescriptor, TDerived>(IBaseCollection<TDescriptor> descriptors, Guid type, IPropertyBag properties)
+			where TDescriptor : KBComposableEntityDescriptor where TDerived : class, TDescriptor
+		{
+			int count = descriptors.Count;
+			if (count > 0)
+			{
+				using (count > 2 ? new ScopedValuesCache() : null)
+				{
+					for (int i = 1; i < count; i++)
+					{
+						var derived = descriptors[i] as TDerived;
+						if (derived != null && derived.IsInstance(type, properties))
+							return derived;
+					}
+				}
+				return descriptors[0];
+			}
+			return null;
 		}
 
 		public KBObjectDescriptor GetKBObjectDescriptor(KBObject kbObject)

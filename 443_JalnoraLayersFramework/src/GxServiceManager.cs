@@ -7,6 +7,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.BL.Framework.Packages;
 using Jalnora.Layers.Framework.Resources;
+using Microsoft.Practices.CompositeUI.EventBroker;
 
 namespace Jalnora.Layers.Framework
 {
@@ -193,6 +194,7 @@ namespace Jalnora.Layers.Framework
             foreach (IGxService service in m_Services.Values)
             {
                 service.Initialize();
+                EventInspector.Register(service);
             }
             if (this.ServicesEnabled != null)
                 this.ServicesEnabled(this, new EventArgs());
@@ -209,6 +211,7 @@ namespace Jalnora.Layers.Framework
             foreach (IGxService service in m_Services.Values)
             {
                 service.UnloadService();
+                EventInspector.Unregister(service);
             }
         }
     }

@@ -37,6 +37,15 @@ namespace Jalnora.Udm.Framework
 			return m_UdmType.GetKey();
 		}
 
+		/// <summary>The Guids of the framework's own entity types: a model, the knowledge base (whose entity is its properties), a category and a folder.</summary>
+		public static class BuiltInType
+		{
+			public static readonly Guid Model = new Guid("00000000-0000-0000-0000-000000000002");
+			public static readonly Guid KnowledgeBase = new Guid("00000000-0000-0000-0000-000000000009");
+			public static readonly Guid Category = new Guid("00000000-0000-0000-0000-000000000006");
+			public static readonly Guid Folder = new Guid("00000000-0000-0000-0000-000000000008");
+		}
+
 		/// <summary>The type with this Guid in the knowledge base; null when it has none.</summary>
 		public static EntityType GetTypeDefinition(Guid typeId, UdmKnowledgeBase kb)
 		{

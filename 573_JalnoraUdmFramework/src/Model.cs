@@ -7,7 +7,7 @@ using Jalnora.Udm.Architecture.Common.Objects;
 namespace Jalnora.Udm.Framework
 {
 	/// <summary>A model of a knowledge base: the entities it holds, their stored data and outputs.</summary>
-	public class Model : Entity
+	public class Model : Entity, IInternalObjectProperties
 	{
 		private readonly ModelStorage m_Storage = new ModelStorage();
 		private readonly EntityCache m_Objects = new EntityCache();
@@ -58,6 +58,27 @@ namespace Jalnora.Udm.Framework
 		public EntityCache Entities
 		{
 			get { return m_Objects; }
+		}
+
+		/// <summary>Reads stored property values of the model's objects without building them anew.</summary>
+		public IInternalObjectProperties InternalObjectProperties
+		{
+			get { return this; }
+		}
+
+		/// <summary>The value of a property of an object the model holds; false when the model holds no such object or the value is no T.</summary>
+		bool IInternalObjectProperties.GetStoredObjectValue<T>(EntityKey key, string propName, out T storedValue)
+		{
+			object value = Objects.Get(key)?.GetPropertyValue(propName);
+			storedValue = value is T ? (T)value : default(T);
+			return value is T;
+		}
+
+		/// <summary>The references from one entity to another that the model holds (none when it holds no target entity).</summary>
+		public IEnumerable<EntityReference> GetReferencesFromTo(EntityKey from, EntityKey to)
+		{
+			Entity target = Objects.Get(to);
+			return target != null ? target.GetReferencesTo().Where(reference => reference.From == from) : Enumerable.Empty<EntityReference>();
 		}
 
 		/// <summary>The UDM object the model holds for the entity.</summary>

@@ -45,6 +45,9 @@ namespace Jalnora.Udm.Framework
 		/// <summary>Gets or sets where the knowledge base's data layer reads type and attribute entities.</summary>
 		public IUdmDataSource DataSource { get; set; }
 
+		/// <summary>Gets or sets what gives the timestamp of the save in progress (the object manager).</summary>
+		public Helpers.IUdmTimestampProvider TimestampProvider { get; set; }
+
 		/// <summary>Gets or sets the cross references the knowledge base's data layer keeps.</summary>
 		public IUdmModelCrossReferences CrossReferences { get; set; }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Services;
+using Microsoft.Practices.CompositeUI.EventBroker;
 using Xunit;
 
 namespace Parts.Tests
@@ -39,6 +40,22 @@ namespace Parts.Tests
 
 		private class Manager : Jalnora.Layers.Framework.GxServiceManager { }
 
+		private class Publisher
+		{
+			[EventPublication("event://Test/ServiceManager")]
+			public event EventHandler<EventArgs> Raised;
+
+			public void Raise() { Raised?.Invoke(this, EventArgs.Empty); }
+		}
+
+		private class ListeningService : AbstractService
+		{
+			public int Heard;
+
+			[EventSubscription("event://Test/ServiceManager")]
+			public void OnRaised(object sender, EventArgs e) { Heard++; }
+		}
+
 		[Fact]
 		public void GetServiceFindsTheServiceRegisteredUnderItsInterfaceAndThrowsForAMissingOne()
 		{
@@ -52,6 +69,28 @@ namespace Parts.Tests
 			ServiceNotFoundException ex = Assert.Throws<ServiceNotFoundException>(() => Services.GetService<IMissingService>());
 			Assert.Contains(typeof(IMissingService).FullName, ex.Message);
 			Assert.IsType<IgnorableErrors>(Services.GetService(typeof(IIgnorableErrors).GUID));
+		}
+
+		/// <summary>
+		/// The framework's service manager joins its services to the event broker when it enables
+		/// them (as a package joins on Initialize) and parts them when it unloads them.
+		/// </summary>
+		[Fact]
+		public void EnabledServicesHearTheirTopicsUntilUnloaded()
+		{
+			Manager manager = new Manager();
+			ListeningService service = new ListeningService();
+			Publisher publisher = new Publisher();
+			EventInspector.Register(publisher);
+			manager.AddService(null, service);
+
+			publisher.Raise();
+			manager.EnableServices();
+			publisher.Raise();
+			manager.UnloadServices();
+			publisher.Raise();
+
+			Assert.Equal(1, service.Heard);
 		}
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Jalnora.Common.Helpers.Threading
 	/// Runs queued callbacks on pool threads and lets the caller wait until none is left. After
 	/// Shutdown no work item is accepted and those not yet started are canceled.
 	/// </summary>
-	public class SmartThreadPool : IWorkItemsGroup
+	public class SmartThreadPool : IWorkItemsGroup, IDisposable
 	{
 		private readonly object m_Lock = new object();
 		private readonly List<WorkItem> m_Pending = new List<WorkItem>();
@@ -56,6 +56,12 @@ namespace Jalnora.Common.Helpers.Threading
 			}
 			foreach (WorkItem workItem in pending)
 				workItem.Cancel();
+		}
+
+		/// <summary>Shuts the pool down, as leaving a using block over it does.</summary>
+		public void Dispose()
+		{
+			Shutdown();
 		}
 	}
 }

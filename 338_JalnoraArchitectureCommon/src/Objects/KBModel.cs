@@ -1186,6 +1186,46 @@ namespace Jalnora.Architecture.Common.Objects
 		}
 
 		/// <summary>
+		/// The keys of the entities the model stores, of every type or of one type.
+		/// </summary>
+		public IEnumerable<EntityKey> GetKeys()
+		{
+			return GetStoredKeys(Storage[stored => true]);
+		}
+
+		public IEnumerable<EntityKey> GetKeys(Guid type)
+		{
+			return GetKeys().Where(key => key.Type == type);
+		}
+
+		/// <summary>
+		/// The keys of the entities last stored at or after the timestamp, oldest first; at most count of them.
+		/// </summary>
+		public IEnumerable<EntityKey> GetKeysStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
+		{
+			long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
+			return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp >= from].OrderBy(stored => stored.LastVersionTimeStamp).Take(count));
+		}
+
+		/// <summary>
+		/// The key of fromKey's type with the lowest id at or after fromKey's id; null when there is none.
+		/// </summary>
+		public EntityKey GetKeyStartingAt(EntityKey fromKey)
+		{
+			return GetKeys(fromKey.Type).Where(key => key.Id >= fromKey.Id).OrderBy(key => key.Id).FirstOrDefault();
+		}
+
+		public EntityKey GetCompoundKey(EntityKey key)
+		{
+			return KB.GetCompoundKey(Key, key);
+		}
+
+		private IEnumerable<EntityKey> GetStoredKeys(IEnumerable<EntityStorage> stored)
+		{
+			return stored.Select(entity => new EntityKey(EntityTypes.Get(entity.EntityIdentity.UdmTypeId)?.Id ?? Guid.Empty, entity.EntityIdentity.Id)).ToList();
+		}
+
+		/// <summary>
 		/// Get the design model that this model represents. This could be the same node or the model where this
 		/// node belongs (for example the deployed modules in a Environment model).
 		/// </summary>

@@ -38,6 +38,8 @@ namespace Jalnora.Architecture.Common.Objects
 
         #region Static members
 
+        internal static Factories.IKBModelPartFactory Factory;
+
         /// <summary>
         /// Both factories return null for every input, so callers must null-check the result before
         /// use.

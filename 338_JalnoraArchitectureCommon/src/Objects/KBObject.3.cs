@@ -342,6 +342,19 @@ namespace Jalnora.Architecture.Common.Objects
             }
         }
 
+        public bool IsRootInterfaceModule()
+        {
+            return ObjectModuleHelper.IsRootInterfaceModule(this);
+        }
+
+        /// <summary>
+        /// The root interface module above this object, starting at the object itself when it is a module; null outside interface modules.
+        /// </summary>
+        public Module GetRootInterfaceModule()
+        {
+            return ObjectModuleHelper.GetRootInterfaceModule(this as Module ?? Module);
+        }
+
         public bool IsInterface
         {
             get

@@ -18,5 +18,10 @@ namespace Jalnora.Architecture.Common.Packages
 		IEnumerable<KBEntityDescriptor> GetKBEntityDescriptors();
 
 		IEnumerable<KBObjectCategoryDescriptor> GetCategories();
+
+		/// <summary>
+		/// Text that describes one end (mode) of a reference to or from an object of the package's types.
+		/// </summary>
+		string GetEntityReferenceDescription(Objects.KBModel model, Jalnora.Udm.Framework.References.EntityReference entityReference, EntityDescriptionMode mode);
 	}
 }

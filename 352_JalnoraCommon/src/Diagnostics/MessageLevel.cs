@@ -8,6 +8,7 @@ namespace Jalnora.Common.Diagnostics
 	{
 		None = 0,
 		Error = 1,
+		Blocking = Error,
 		Warning = 2,
 		Information = 3,
 		Info = Information,

@@ -53,7 +53,7 @@ namespace Jalnora.Layers.BL.Loaders
 
 			this.Model = model;
 
-			m_SingleInstanceCache = new SingleInstanceModelObjectCache(CacheOptions.Default, true);
+			m_SingleInstanceCache = new SingleInstanceModelObjectCache(CacheOptions.Default);
 			m_ScopedCache = new ScopedModelObjectCacheManager();
 			m_WeakCache = IsRecentlyAccessedCacheEnabled() ? new RecentlyAccessedObjectCache(MAX_WEAK_ITEMS) : null;
 			KB.Events.Participate(this);
@@ -381,7 +381,7 @@ namespace Jalnora.Layers.BL.Loaders
 
 		public IEnumerable<KBObject> GetAllChildren(IKBObject parent, bool stopOnObjectsOfParentType)
 		{
-			return GetAllChildren(parent, stopOnObjectsOfParentType ? HierarchyKind.SharedParentOnly : HierarchyKind.AllHierarchy);
+			return GetAllChildren(parent, stopOnObjectsOfParentType ? HierarchyKind.UntilSameKindIncluded : HierarchyKind.Complete);
 		}
 
 		public IEnumerable<KBObject> GetAllChildren(IKBObject parent, HierarchyKind hierarchyKind)

@@ -308,7 +308,7 @@ namespace Jalnora.Layers.BL.Managers
 
 		bool PrepareSave(KBObject obj, KBObjectSavePreferences preferences, out KBObject.SaveType saveType)
 		{
-			saveType = KBObject.SaveType.Full;
+			saveType = KBObject.SaveType.Normal;
 
 			// An unmodified object is skipped unless ForceSave or ForceSaveDefaultParts asks for a
 			// save anyway. saveType stays Full in that case.
@@ -326,7 +326,7 @@ namespace Jalnora.Layers.BL.Managers
 			{
 				// Full validation runs only for Full saves. Parent-only and category-only saves
 				// skip it.
-				if (saveType == KBObject.SaveType.Full && !Validate(obj, messages))
+				if (saveType == KBObject.SaveType.Normal && !Validate(obj, messages))
 				{
 					throw new ValidationException(Messages.FormatValidationFailed(obj.GetFullName()), messages);
 				}
@@ -340,7 +340,7 @@ namespace Jalnora.Layers.BL.Managers
 
 					foreach (KBObject childObj in obj.Model.Objects.GetAllChildren(obj, false))
 					{
-						if (childObj.Type.UsesModule())
+						if (ObjectModuleHelper.UsesModule(childObj.Type))
 						{
 							if (obj.Type != KBObjectClasses.Module)
 							{
@@ -366,11 +366,11 @@ namespace Jalnora.Layers.BL.Managers
 
 		static bool IsModuleChanged(KBObject obj)
 		{
-			if (!obj.Type.UsesModule())
+			if (!ObjectModuleHelper.UsesModule(obj.Type))
 				return false;
 
 			// Only some modifications can cause moving the object to a different Module.
-			if ((obj.Modifications & UDM.Entity.Modification.Properties) != UDM.Entity.Modification.Properties ||
+			if ((obj.Modifications & UDM.Entity.Modification.Property) != UDM.Entity.Modification.Property ||
 				obj.DirtyProperties.Count > m_ParentPropNames.Count)
 				return false;
 
@@ -399,24 +399,24 @@ namespace Jalnora.Layers.BL.Managers
 		static KBObject.SaveType GetSaveType(KBObject obj)
 		{
 			// The lightweight save types apply only to updated objects whose parts are unchanged.
-			// Everything else is a Full save.
+			// Everything else is a Normal save.
 			if (obj.Mode == Mode.Updated && obj.PartsMode == Mode.None)
 			{
 				// Only update parent reference?
-				if (obj.Modifications == UDM.Entity.Modification.Properties &&
+				if (obj.Modifications == UDM.Entity.Modification.Property &&
 					obj.DirtyProperties.Count <= m_ParentPropNames.Count &&
 					obj.DirtyProperties.Select(dirtyProp => dirtyProp.Name).All(m_ParentPropNames.Contains))
-					return KBObject.SaveType.OnlyParentReference;
-				else if (obj.Modifications == UDM.Entity.Modification.Categories)
-					return KBObject.SaveType.OnlyCategoryReferences;
+					return KBObject.SaveType.SetParent;
+				else if (obj.Modifications == UDM.Entity.Modification.Category)
+					return KBObject.SaveType.SetCategories;
 			}
 
-			return KBObject.SaveType.Full;
+			return KBObject.SaveType.Normal;
 		}
 
 		protected virtual void PerformSave(KBObject obj, KBObject.SaveType saveType, KBObjectSavePreferences preferences)
 		{
-			if (saveType == KBObject.SaveType.Full)
+			if (saveType == KBObject.SaveType.Normal)
 			{
 				// References to missing objects are captured before saving, because saving may
 				// drop them. Placeholders left without any reference are deleted afterwards.
@@ -451,7 +451,7 @@ namespace Jalnora.Layers.BL.Managers
 
 				CheckForReferencesChanges(obj, missingObjRefs);
 			}
-			else if (saveType == KBObject.SaveType.OnlyParentReference || saveType == KBObject.SaveType.OnlyCategoryReferences)
+			else if (saveType == KBObject.SaveType.SetParent || saveType == KBObject.SaveType.SetCategories)
 			{
 				SavePreferences updatePreferences = new SavePreferences(preferences);
 				// CreateNewVersion is on and cross references are not recomputed, since only the
@@ -462,7 +462,7 @@ namespace Jalnora.Layers.BL.Managers
 				//We only want to update the parent reference if there is no other modification.							
 				UDM.EntityManager.UpdateParent(obj, updatePreferences);
 
-				if (saveType == KBObject.SaveType.OnlyParentReference)
+				if (saveType == KBObject.SaveType.SetParent)
 					obj.Model.SaveParentReference(obj);
 				else
 					obj.Model.SaveCategoryReferences(obj);

@@ -37,13 +37,14 @@ namespace Jalnora.Udm.Framework
 			return m_UdmType.GetKey();
 		}
 
-		/// <summary>The Guids of the framework's own entity types: a model, the knowledge base (whose entity is its properties), a category and a folder.</summary>
+		/// <summary>The Guids of the framework's own entity types: a model, the knowledge base (whose entity is its properties), a category, a folder and a knowledge base version (the Guids of their classes).</summary>
 		public static class BuiltInType
 		{
 			public static readonly Guid Model = new Guid("00000000-0000-0000-0000-000000000002");
 			public static readonly Guid KnowledgeBase = new Guid("00000000-0000-0000-0000-000000000009");
 			public static readonly Guid Category = new Guid("00000000-0000-0000-0000-000000000006");
 			public static readonly Guid Folder = new Guid("00000000-0000-0000-0000-000000000008");
+			public static readonly Guid KnowledgeBaseVersion = new Guid("00000000-0000-0000-0000-000000000010");
 		}
 
 		/// <summary>The type with this Guid in the knowledge base; null when it has none.</summary>

@@ -28,6 +28,9 @@ namespace Jalnora.Architecture.Common
 		/// </summary>
 		VirtualShow = 0x020,
 
+		/// <summary>Object has no parent folder.</summary>
+		NoParent = 0x040,
+
 		/// <summary>Default values for objects.</summary>
 		Default = 0,
 

@@ -154,7 +154,7 @@ namespace Jalnora.Architecture.Common.Cache
 			if ( !IsCachingEnabled ) return;
 
 			var simpleObjectCache = GetCache( );
-			simpleObjectCache.InternalDelete( obj );
+			simpleObjectCache.Delete( obj );
 		}
 
 		[MethodImpl( MethodImplOptions.NoInlining )]
@@ -172,7 +172,7 @@ namespace Jalnora.Architecture.Common.Cache
 			if ( !IsCachingEnabled ) return;
 
 			var simpleObjectCache = GetCache( );
-			simpleObjectCache.InternalInvalidate( obj );
+			simpleObjectCache.Invalidate( obj );
 		}
 
 		[MethodImpl( MethodImplOptions.NoInlining )]
@@ -418,7 +418,7 @@ namespace Jalnora.Architecture.Common.Cache
 			get
 			{
 				// Returns the live list when one exists, so callers see later additions.
-				return (m_excludeObjects == null) ? Enumerable.Empty<EntityKey>( ) : m_excludeObjects;
+				return (m_excludeObjects == null) ? System.Linq.Enumerable.Empty<EntityKey>( ) : m_excludeObjects;
 			}
 		}
 
@@ -427,7 +427,7 @@ namespace Jalnora.Architecture.Common.Cache
 			[MethodImpl( MethodImplOptions.NoInlining )]
 			get
 			{
-				return (m_keepCachedObjects == null) ? Enumerable.Empty<EntityKey>( ) : m_keepCachedObjects;
+				return (m_keepCachedObjects == null) ? System.Linq.Enumerable.Empty<EntityKey>( ) : m_keepCachedObjects;
 			}
 		}
 

@@ -58,6 +58,16 @@ namespace Jalnora.Architecture.Common.Cache
 			m_NoConstraint = EnsureMaximumSizeConstraint;
 			m_ActionConstraint = EnqueueOnCache;
 		}
+
+		/// <summary>
+		/// A cache held within maximumSize objects, whose options keep the given keys cached.
+		/// </summary>
+		internal SingleInstanceModelObjectCache(IEnumerable<EntityKey> keepCachedObjects, int maximumSize)
+			: this(CacheOptions.LimitSize(maximumSize))
+		{
+			m_Tracker.Capacity = maximumSize;
+			AddKeepCachedObjects(keepCachedObjects);
+		}
 		#endregion
 
 		#region Methods
@@ -115,6 +125,29 @@ namespace Jalnora.Architecture.Common.Cache
 			return cKBObject.Object;
 		}
 		#endregion
+
+		internal int MaximumSize
+		{
+			get { return m_Tracker.Capacity; }
+			set
+			{
+				m_Tracker.Capacity = value;
+				EnsureMaximumSize();
+			}
+		}
+
+		internal void AddKeepCachedObjects(IEnumerable<EntityKey> keepCachedObjects)
+		{
+			m_Options.AddKeepCachedObjects(keepCachedObjects);
+		}
+
+		/// <summary>
+		/// A new context starts within the current size limit.
+		/// </summary>
+		internal void PushContext()
+		{
+			EnsureMaximumSize();
+		}
 
 		internal void SetOptions(CacheOptions options)
 		{
@@ -393,7 +426,7 @@ namespace Jalnora.Architecture.Common.Cache
 		/// </summary>
 		internal sealed class TypeIdKey
 		{
-			readonly Guid m_ModelId;
+			readonly int m_ModelId;
 			[SuppressMessage("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields", Justification = "Used for equality comparer")]
 			readonly Guid m_TypeId;
 			readonly int m_Id;
@@ -406,7 +439,7 @@ namespace Jalnora.Architecture.Common.Cache
 			/// <param name="model">The identifier of the Model.</param>
 			/// <param name="type">The identifier of the type.</param>
 			/// <param name="id">The identifier of the instance.</param>
-			public TypeIdKey(Guid model, Guid type, int id)
+			public TypeIdKey(int model, Guid type, int id)
 			{
 				m_ModelId = model;
 				m_TypeId = type;
@@ -443,7 +476,7 @@ namespace Jalnora.Architecture.Common.Cache
 			/// <returns>The key for the given 'KBObject'.</returns>
 			public static TypeIdKey GetKey(KBObject obj)
 			{
-				return new TypeIdKey(obj.Model.Id, obj.TypeDescriptor.EntityType, obj.Id);
+				return new TypeIdKey(obj.Model.Id, obj.TypeDescriptor.Type, obj.Id);
 			}
 
 			/// <summary>
@@ -454,7 +487,7 @@ namespace Jalnora.Architecture.Common.Cache
 			/// <returns>The key for the 'KBObject'.</returns>
 			public static TypeIdKey GetKey(KBModel model, EntityKey key)
 			{
-				return new TypeIdKey(model.Id, key.TypeId, key.Id);
+				return new TypeIdKey(model.Id, key.Type, key.Id);
 			}
 
 			/// <summary>
@@ -473,7 +506,7 @@ namespace Jalnora.Architecture.Common.Cache
 		sealed class ModelNameKey
 		{
 			#region Fields
-			readonly Guid m_ModelId;
+			readonly int m_ModelId;
 			readonly string m_Namespace;
 			[SuppressMessage("Microsoft.Design", "CA1051:DoNotDeclareVisibleInstanceFields")]
 			public readonly string Name;
@@ -481,7 +514,7 @@ namespace Jalnora.Architecture.Common.Cache
 			#endregion
 
 			#region Constructor
-			public ModelNameKey(Guid modelId, string @namespace, string name)
+			public ModelNameKey(int modelId, string @namespace, string name)
 			{
 				m_ModelId = modelId;
 				m_Namespace = @namespace;
@@ -527,11 +560,11 @@ namespace Jalnora.Architecture.Common.Cache
 
 		sealed class ModelGuidKey
 		{
-			readonly Guid m_ModelId;
+			readonly int m_ModelId;
 			readonly Guid m_Guid;
 			readonly int m_HashCode;
 
-			public ModelGuidKey(Guid modelId, Guid guid)
+			public ModelGuidKey(int modelId, Guid guid)
 			{
 				m_ModelId = modelId;
 				m_Guid = guid;
@@ -627,7 +660,7 @@ namespace Jalnora.Architecture.Common.Cache
 
 			public ModelNameCache(IEnumerable<EntityKey> keys)
 			{
-				m_KeysByType = keys.GroupBy(key => key.TypeId).ToDictionary(grp => grp.Key, grp => grp.ToList());
+				m_KeysByType = keys.GroupBy(key => key.Type).ToDictionary(grp => grp.Key, grp => grp.ToList());
 				Complete = true;
 			}
 
@@ -645,7 +678,7 @@ namespace Jalnora.Architecture.Common.Cache
 
 			public void Update(IEnumerable<EntityKey> keys)
 			{
-				Dictionary<Guid, List<EntityKey>> keysByType = keys.GroupBy(key => key.TypeId).ToDictionary(grp => grp.Key, grp => grp.ToList());
+				Dictionary<Guid, List<EntityKey>> keysByType = keys.GroupBy(key => key.Type).ToDictionary(grp => grp.Key, grp => grp.ToList());
 
 				// A full update replaces the whole set. Types absent from the new keys are removed
 				// so that GetKeys() does not return stale entries.
@@ -674,7 +707,7 @@ namespace Jalnora.Architecture.Common.Cache
 			public void Remove(EntityKey key)
 			{
 				List<EntityKey> keys;
-				if (m_KeysByType.TryGetValue(key.TypeId, out keys))
+				if (m_KeysByType.TryGetValue(key.Type, out keys))
 				{
 					keys.Remove(key);
 				}

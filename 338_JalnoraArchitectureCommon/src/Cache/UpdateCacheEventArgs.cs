@@ -2,6 +2,7 @@ using System;
 using Jalnora.Common.Collections;
 using Jalnora.Udm.Framework;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Jalnora.Architecture.Common.Cache
 {
@@ -57,17 +58,15 @@ namespace Jalnora.Architecture.Common.Cache
 			// Other operations are ignored, and this method does not check for duplicate keys.
 			switch (historyEntry.Operation)
 			{
-				case EntityHistory.HistoryOperation.Added:
+				case Jalnora.Common.Mode.Insert:
 					this.added.Add(historyEntry.Key);
 					break;
 
-				case EntityHistory.HistoryOperation.Deleted:
+				case Jalnora.Common.Mode.Deleted:
 					this.removed.Add(historyEntry.Key);
 					break;
 
-				// A restored entity counts as an update, not an addition.
-				case EntityHistory.HistoryOperation.Restored:
-				case EntityHistory.HistoryOperation.Modified:
+				case Jalnora.Common.Mode.Modified:
 					this.updated.Add(historyEntry.Key);
 					break;
 			}
@@ -82,9 +81,9 @@ namespace Jalnora.Architecture.Common.Cache
 
 		public bool ContainsType(Guid type)
 		{
-			return this.Added.ContainsEntityType(type) ||
-				   this.Removed.ContainsEntityType(type) ||
-				   this.Updated.ContainsEntityType(type);
+			return this.Added.Any(key => key.Type == type) ||
+				   this.Removed.Any(key => key.Type == type) ||
+				   this.Updated.Any(key => key.Type == type);
 		}
 	}
 }

@@ -89,7 +89,7 @@ namespace Jalnora.Architecture.Common.Collections
 
 		public bool ContainsType(Guid type)
 		{
-			return this.Any(kbObject => kbObject.TypeDescriptor != null && kbObject.TypeDescriptor.Key == type);
+			return this.Any(kbObject => kbObject.TypeDescriptor != null && kbObject.TypeDescriptor.Id == type);
 		}
 
 		public IBaseCollection<Guid> Types
@@ -98,7 +98,7 @@ namespace Jalnora.Architecture.Common.Collections
 			{
 				// Objects without a type descriptor contribute Guid.Empty, and duplicates are
 				// removed.
-				return new BaseCollection<Guid>(Select(kbObject => kbObject.TypeDescriptor != null ? kbObject.TypeDescriptor.Key : Guid.Empty).Distinct());
+				return new BaseCollection<Guid>(Select(kbObject => kbObject.TypeDescriptor != null ? kbObject.TypeDescriptor.Id : Guid.Empty).Distinct());
 			}
 		}
 	}

@@ -7,6 +7,7 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Defaults;
 using System.Collections.Generic;
 using Jalnora.Common;
+using Jalnora.Architecture.Common.Resources;
 
 namespace Jalnora.Architecture.Common.Collections
 {

@@ -22,10 +22,22 @@ namespace Jalnora.Architecture.Common.Comparer
         private NodeType lineType;
         private int number;
         private string text;
+        private readonly ExtendedInfo info;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DiffViewLine(DiffViewLines parent, string text, int number, NodeType lineType)
         {
+        }
+
+        public DiffViewLine(NodeType lineType, int number, ExtendedInfo info, DiffViewPart viewPart)
+            : this(null, info.ToString(), number, lineType)
+        {
+            this.info = info;
+        }
+
+        public ExtendedInfo Info
+        {
+            get { return info; }
         }
 
         public int Number
@@ -104,6 +116,12 @@ namespace Jalnora.Architecture.Common.Comparer
         /// Extra information attached to the object name line. It is readonly.
         /// </summary>
         private readonly ExtendedInfo extendedInfo;
+
+        public DiffInfoViewLine(DiffViewLines parent, string text, int number, NodeType lineType, ExtendedInfo extendedInfo)
+            : base(parent, text, number, lineType)
+        {
+            this.extendedInfo = extendedInfo;
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override IEnumerable<Token> Tokens()

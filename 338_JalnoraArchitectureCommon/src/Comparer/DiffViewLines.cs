@@ -291,7 +291,7 @@ namespace Jalnora.Architecture.Common.Comparer
         {
             // Joins with the same ", " that TokenSeparatorLength reports, so character positions
             // worked out from token lengths line up with this string.
-            return string.Join(", ", Tokens().Select(t => t.Text).ToArray());
+            return string.Join(", ", Tokens().Select(t => t.Value).ToArray());
         }
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace Jalnora.Architecture.Common.Comparer
         public override System.Collections.Generic.IEnumerable<Token> Tokens()
         {
             return pairs
-                .Select(pair => new Token(pair.Key + "=" + pair.Value));
+                .Select(pair => (Token)new KeyValueToken(pair));
         }
         #endregion
 
@@ -362,7 +362,7 @@ namespace Jalnora.Architecture.Common.Comparer
             // Splits on single spaces, so two spaces in a row produce an empty token and the
             // separator between tokens counts as one character.
             return from word in info.Split(' ')
-                select new Token(word);
+                select (Token)new WordToken(word);
         }
         #endregion
     }

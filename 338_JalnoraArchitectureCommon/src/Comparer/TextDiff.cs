@@ -58,7 +58,7 @@ namespace Jalnora.Architecture.Common.Comparer
 
             // Tokens are compared case-sensitively by Text, unlike the character path, which
             // ignores case.
-            EditScript tokenScript = Execute(leftTokens, rightTokens, token => token.Text.GetHashCode());
+            EditScript tokenScript = Execute(leftTokens, rightTokens, token => token.Value.GetHashCode());
 
             EditScript script = new EditScript();
             int positionA = 0;
@@ -69,7 +69,7 @@ namespace Jalnora.Architecture.Common.Comparer
                 {
                     case NodeType.Unchanged:
                         AddUnchangedTokens(script, leftTokens, rightTokens, ref positionA, ref positionB,
-                            edit.StartA, edit.StartB, (i, j) => leftTokens[i].Text == rightTokens[j].Text,
+                            edit.StartA, edit.StartB, (i, j) => leftTokens[i].Value == rightTokens[j].Value,
                             edit.Length, separatorA);
                         break;
                     case NodeType.Deleted:

@@ -110,7 +110,7 @@ namespace Jalnora.Architecture.Common.Converters
 			{
 				KBModel Model = ConverterHelper.GetModelFromContext(context);
 
-				requestedObject = Model.Objects.Get(typeof(TKBObject).GUID, name);
+				requestedObject = Model.Objects.Get(typeof(TKBObject).GUID, new QualifiedName(name));
 			}
 
 			// Returns the key, not the object, so the property stores an EntityKey; an unknown id

@@ -13,7 +13,7 @@ namespace Jalnora.Architecture.Common.Deployment
 		{
 			get
 			{
-				return ItemKind.DirectoryDefinition;
+				return ItemKind.Directory;
 			}
 		}
 		public DeploymentDirectory()

@@ -13,7 +13,7 @@ namespace Jalnora.Architecture.Common.Deployment
 		{
 			get
 			{
-				return ItemKind.FileDefinition;
+				return ItemKind.File;
 			}
 		}
 		public DeploymentFile()

@@ -124,17 +124,17 @@ namespace Jalnora.Architecture.Common.Descriptors
 			if (!Object.ReferenceEquals(model, KBModel.All))
 			{
 				objects = from o in objects
-				where o.Model == model
+				where o.Object.Model == model
 				select o;
 			}
 			return from o in objects
-			select o.Convert<KBObject>();
+			select o.Object;
 		}
 
 		public virtual bool IsObject(IKBObject obj)
 		{
 			// Checks the object's type with no property bag.
-			return this.IsInstance(obj.TypeDescriptor, null);
+			return this.IsInstance(obj.Type, null);
 		}
 
 		public IObjectTypeProvider Provider

@@ -43,10 +43,10 @@ namespace Jalnora.Architecture.Common.Location
 		{
 			// The key comes from the part's apartment reference target, so the position names the
 			// object that owns the part.
-			m_Key = part.ApartmentReference.Target.Key;
+			m_Key = part.KBObject.Key;
 			// Only the part type's Guid is kept, so positions on two parts of the same type on one
 			// object compare by object and type alone.
-			m_Part = part.TypeDescriptor.Type.Guid;
+			m_Part = part.TypeDescriptor.Id;
 		}
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace Jalnora.Architecture.Common.Location
 				// The string is built on first read and cached, so later changes to ObjectId,
 				// ObjectType or Part do not change it once it has been read or set.
 				if (String.IsNullOrEmpty(m_PositionString))
-					m_PositionString = String.Format("{0}::{1}", Object.ToString(), Part.Format());
+					m_PositionString = String.Format("{0}::{1}", Object.ToString(), Part.ToString());
 
 				return m_PositionString;
 			}
@@ -83,9 +83,8 @@ namespace Jalnora.Architecture.Common.Location
 		public Guid ObjectType
 		{
 			get { return Object.Type; }
-			// The id is carried over only when the current key holds it boxed as an int; a missing
-			// key or any other component type gives id 0.
-			set { m_Key = new EntityKey(value, m_Key?.GetComponent(EntityKeyNames.ObjectId) as int? ?? 0); }
+			// The id is carried over from the current key; a missing key gives id 0.
+			set { m_Key = new EntityKey(value, m_Key?.Id ?? 0); }
 		}
 
 		/// <summary>
@@ -93,8 +92,7 @@ namespace Jalnora.Architecture.Common.Location
 		/// </summary>
 		public int ObjectId
 		{
-			// ToInt(0) gives 0 when the key has no object id component.
-			get { return Object.GetComponent(EntityKeyNames.ObjectId).ToInt(0); }
+			get { return Object.Id; }
 			// This reads Object.Type, so ObjectType must be set first when the key is still null,
 			// as the KBObjectAnyPosition constructor does.
 			set { m_Key = new EntityKey(Object.Type, value); }
@@ -135,11 +133,11 @@ namespace Jalnora.Architecture.Common.Location
 		public KBObjectAnyPosition(KBObject obj)
 		{
 			// The type name is used only by ToString to prefix the key.
-			m_TypeName = obj.TypeDescriptor.TypeAttribute.Name;
+			m_TypeName = obj.TypeDescriptor.Name;
 			// ObjectType goes before ObjectId because the ObjectId setter needs a key to read the
 			// type from.
 			ObjectType = obj.Key.Type;
-			ObjectId = obj.Key.GetComponent(EntityKeyNames.ObjectId).ToInt(0);
+			ObjectId = obj.Key.Id;
 		}
 
 		/// <summary>
@@ -194,7 +192,7 @@ namespace Jalnora.Architecture.Common.Location
 		/// <returns>The type string</returns>
 		private string GetTypeDescription(KBObject c)
 		{
-			return c.TypeDescriptor.TypeAttribute.Name;
+			return c.TypeDescriptor.Name;
 		}
 
 		/// <summary>
@@ -261,7 +259,7 @@ namespace Jalnora.Architecture.Common.Location
 		/// <param name="line">Line</param>
 		/// <param name="column">Column</param>
 		public SourcePosition(KBObjectPart part, int line, int column)
-			: this(part.ApartmentReference.Model, part.KBObject.Key, part.TypeDescriptor.Type.Guid, line, column)
+			: this(part.KBObject.Model, part.KBObject.Key, part.TypeDescriptor.Id, line, column)
 		{ }
 
 		/// <summary>
@@ -271,7 +269,7 @@ namespace Jalnora.Architecture.Common.Location
 		/// <param name="part">The part.</param>
 		/// <param name="position">The position.</param>
 		public SourcePosition(KBObject kbObject, Guid part, TextPosition position)
-			: this(kbObject, part, position.Line, position.Column)
+			: this(kbObject, part, position.Line, position.Char)
 		{ }
 
 		/// <summary>
@@ -345,9 +343,8 @@ namespace Jalnora.Architecture.Common.Location
 		public Guid ObjectType
 		{
 			get { return m_Object.Type; }
-			// As in KBObjectPosition, the id survives only when stored as a boxed int, else it
-			// becomes 0; unlike there, a null key throws here.
-			set { Object = new EntityKey(value, m_Object.GetComponent(EntityKeyNames.ObjectId) as int? ?? 0); }
+			// As in KBObjectPosition, the id is carried over; unlike there, a null key throws here.
+			set { Object = new EntityKey(value, m_Object.Id); }
 		}
 
 		/// <summary>
@@ -355,7 +352,7 @@ namespace Jalnora.Architecture.Common.Location
 		/// </summary>
 		public int ObjectId
 		{
-			get { return m_Object.GetComponent(EntityKeyNames.ObjectId).ToInt(0); }
+			get { return m_Object.Id; }
 			// Needs a non-null key to take the type from, so a position made by the parameterless
 			// constructor must get Object or ObjectType first.
 			set { Object = new EntityKey(m_Object.Type, value); }
@@ -378,7 +375,7 @@ namespace Jalnora.Architecture.Common.Location
 		{
 			// The line and column text comes from TextPosition, giving "FullName::part
 			// [position]".
-			return String.Format("{0}::{1} [{2}]", FullName, m_Part.Format(), base.ToString());
+			return String.Format("{0}::{1} [{2}]", FullName, m_Part.ToString(), base.ToString());
 		}
 	}
 }

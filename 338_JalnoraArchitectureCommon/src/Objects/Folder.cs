@@ -48,6 +48,20 @@ namespace Jalnora.Architecture.Common.Objects
 			return model.GetObjects<Folder>();
 		}
 
+		/// <summary>
+		/// The folder at the top of the folder tree, the one with no parent; null when the model
+		/// holds none.
+		/// </summary>
+		public static Folder GetRoot(KBModel model)
+		{
+			foreach (Folder folder in GetAll(model))
+			{
+				if (EntityKey.IsNullOrEmpty(folder.ParentKey))
+					return folder;
+			}
+			return null;
+		}
+
 		public bool HasObjects
 		{
 			// Any reference to this folder counts, not only child objects.

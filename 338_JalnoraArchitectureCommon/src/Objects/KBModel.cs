@@ -33,6 +33,12 @@ namespace Jalnora.Architecture.Common.Objects
 	[KmwElement(Name = "Environment")]
 	public partial class KBModel : Model, IDescriptive, IDescriptive2, ISerializableToTextWriter, IKBModelInternals
 	{
+		/// <summary>
+		/// Stands for every model where a model filter is asked for: null, the model that the
+		/// descriptors' Find takes for no filter.
+		/// </summary>
+		public static readonly KBModel All = null;
+
 		internal static IKBModelLoader Loader
 		{
 			get

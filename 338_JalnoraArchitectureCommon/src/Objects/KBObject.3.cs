@@ -1928,6 +1928,20 @@ namespace Jalnora.Architecture.Common.Objects
             return base.GetFullName();
         }
 
+        /// <summary>
+        /// The full name of an object known by key and name, in the form GetFullName gives; the
+        /// descriptor is taken from the key's type when none is given.
+        /// </summary>
+        public static string GetFullName(EntityKey key, string name, KBObjectDescriptor typeDescriptor)
+        {
+            typeDescriptor = typeDescriptor ?? KBObjectDescriptor.Get(key.Type);
+            if (typeDescriptor != null)
+            {
+                return $"{typeDescriptor.Description} '{name}'";
+            }
+            return name;
+        }
+
         public bool HasChildren()
         {
             return Model.Objects.HasChildren(this);

@@ -14,7 +14,7 @@ namespace Jalnora.Architecture.Common.Resolvers
         /// <summary>
         /// Type identifiers of the module and packaged module object kinds, kept as strings.
         /// </summary>
-        static string[] parentTypes = new string[]{Module.MODULE_TYPE_GUID.ToString(), PackagedModule.PACKAGEDMODULE_GUID.ToString()};
+        static string[] parentTypes = new string[]{typeof(Module).GUID.ToString(), PackagedModule.PACKAGEDMODULE_GUID.ToString()};
 
         static readonly Lazy<ParentDefaultResolver> _instance = new Lazy<ParentDefaultResolver>(() => null);
 

@@ -74,7 +74,7 @@ namespace Jalnora.Architecture.Common.Resolvers
 
 		internal static T GetObject<T>(IPropertyBag properties) where T : class
         {
-            return properties.OwnerObject as T;
+            return (properties as PropertyManager)?.Owner as T;
         }
     }
 }

@@ -39,5 +39,10 @@ namespace Jalnora.Architecture.Common.Resources
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotDeleteIndividualInterfaceObject", resourceCulture), arg0);
 		}
+
+		public static string FormatPartAddedWithWrongObject(object arg0, object arg1, object arg2)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("PartAddedWithWrongObject", resourceCulture), arg0, arg1, arg2);
+		}
 	}
 }

@@ -11,6 +11,18 @@ namespace Jalnora.Common.Collections
     /// </summary>
     public static class Enumerable
     {
+        /// <summary>
+        /// Adds the items that the list does not hold yet and that skip does not turn away.
+        /// </summary>
+        public static void AddRangeIfDoesntExist<T>(this List<T> list, IEnumerable<T> items, Func<T, bool> skip)
+        {
+            foreach (T item in items)
+            {
+                if (!list.Contains(item) && !skip(item))
+                    list.Add(item);
+            }
+        }
+
         public static IEnumerable<TDestiny> Convert<TSource, TDestiny>(this IEnumerable<TSource> items) where TDestiny : class
         {
             // Items not of type TDestiny become null rather than being filtered out.

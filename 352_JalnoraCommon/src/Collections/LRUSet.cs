@@ -17,6 +17,26 @@ namespace Jalnora.Common.Collections
 			get { return m_Nodes.Count; }
 		}
 
+		/// <summary>
+		/// The size the owner keeps the set within; the set itself does not evict by it.
+		/// </summary>
+		public int Capacity { get; set; } = int.MaxValue;
+
+		public bool Remove(T item)
+		{
+			LinkedListNode<T> node;
+			if (!m_Nodes.TryGetValue(item, out node))
+				return false;
+			m_Order.Remove(node);
+			return m_Nodes.Remove(item);
+		}
+
+		public void Clear()
+		{
+			m_Order.Clear();
+			m_Nodes.Clear();
+		}
+
 		public void Add(T item)
 		{
 			LinkedListNode<T> node;

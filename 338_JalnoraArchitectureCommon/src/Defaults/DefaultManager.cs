@@ -79,18 +79,18 @@ namespace Jalnora.Architecture.Common.Defaults
 
 			// Keeps the entry source so the finally block can restore it whatever happens during
 			// the swap.
-			content = target.EntryPart.Source;
+			content = target.Part.Source;
 			try
 			{
 				// Rotates three sources: entry takes source-entry, source-entry takes update,
 				// update takes the original entry.
-				target.EntryPart.Source = target.SourceEntryPart.Source;
+				target.Part.Source = target.SourceEntryPart.Source;
 				target.SourceEntryPart.Source = updatePart.Source;
 				updatePart.Source = content;
 				foreach (Jalnora.Udm.Framework.References.EntityReference reference in target.UpdateTemplatePart.References)
 				{
 					target.SourceEntryPart.UpdateReference(reference);
-					target.EntryPart.UpdateReference(reference);
+					target.Part.UpdateReference(reference);
 				}
 			}
 			finally
@@ -99,14 +99,14 @@ namespace Jalnora.Architecture.Common.Defaults
 				{
 					// The data type is copied only when the entry part has one, so an empty value
 					// never overwrites the update part's type.
-					if (!String.IsNullOrEmpty(target.EntryPart.DataType))
+					if (!String.IsNullOrEmpty(target.Part.DataType))
 					{
-						target.UpdateTemplatePart.DataType = target.EntryPart.DataType;
+						target.UpdateTemplatePart.DataType = target.Part.DataType;
 					}
 					// Restores the entry source and leaves source-entry holding the swapped text,
 					// even when the rotation or a reference update throws.
-					target.SourceEntryPart.Source = target.EntryPart.Source;
-					target.EntryPart.Source = content;
+					target.SourceEntryPart.Source = target.Part.Source;
+					target.Part.Source = content;
 				}
 			}
 		}
@@ -142,7 +142,7 @@ namespace Jalnora.Architecture.Common.Defaults
 						continue;
 					}
 
-					if (ApplyProvider(target, provider, target.EntryPart.Source.GetContent(), canDecline))
+					if (ApplyProvider(target, provider, target.Part.Source.GetContent(), canDecline))
 					{
 						hasApplied = true;
 						break;
@@ -162,7 +162,7 @@ namespace Jalnora.Architecture.Common.Defaults
 		/// </summary>
 		IEnumerable<IDefaultProvider> GetProviders(IApplyDefaultTarget target)
 		{
-			foreach (string provider in target.EntryPart.GetProviders())
+			foreach (string provider in target.Part.GetProviders())
 			{
 				IDefaultProvider value;
 				// Lookup order is a registered provider, then the native provider for the KB
@@ -177,10 +177,10 @@ namespace Jalnora.Architecture.Common.Defaults
 				}
 				// The native provider applies only when the object type is a defined HostedIn
 				// value and is not an OTel object.
-				if (provider.Equals(KBManager.DefaultProvider, StringComparison.OrdinalIgnoreCase) && Enum.IsDefined(typeof(HostedIn), target.KBObject.Type))
+				if (provider.Equals(KBManager.DefaultProvider, StringComparison.OrdinalIgnoreCase) && Enum.IsDefined(typeof(HostedIn), target.Object.Type))
 				{
 					//Only Native objects
-					if (!KBObjectHelper.IsOTelObject(target.UpdateTemplatePart.KBVersion, target.KBObject.Type))
+					if (!KBObjectHelper.IsOTelObject(target.UpdateTemplatePart.KBVersion, target.Object.Type))
 					{
 						DefaultNativeProvider np = new DefaultNativeProvider((HostedIn)Enum.Parse(typeof(HostedIn), KBObject.KBSource));
 						InitializeTemplate(target);
@@ -188,9 +188,9 @@ namespace Jalnora.Architecture.Common.Defaults
 						continue;
 					}
 				}
-				if (target.KBObject.TypeDescriptor.DefaultPartType != null)
+				if (target.Object.TypeDescriptor.DefaultPartType != null)
 				{
-					KBObjectPart defaultProviderPart = target.KBObject.Parts.Get(target.KBObject.TypeDescriptor.DefaultPartType.Guid);
+					KBObjectPart defaultProviderPart = target.Object.Parts.Get(target.Object.TypeDescriptor.DefaultPartType.Guid);
 					if (defaultProviderPart != null)
 					{
 						String defaultProviderSource = defaultProviderPart.Source.ToString();
@@ -211,7 +211,7 @@ namespace Jalnora.Architecture.Common.Defaults
 
 				KBManager.Manager.Notifications.Warning(KBManager.DefaultProvider, String.Format(Resources.MissingDefaultProvider
 					, KBManager.DefaultProvider
-					, target.KBObject.Name
+					, target.Object.Name
 					, KBModel.Model.KnowledgeBase.Connection.ConnectionName));
 			}
 			// Runs after the last provider, or once even when there are none.
@@ -315,7 +315,7 @@ namespace Jalnora.Architecture.Common.Defaults
 			{
 				// The mode is UpdateTemplate whenever the update part is a different part from the
 				// entry part.
-				if (c.UpdateTemplatePart != c.EntryPart)
+				if (c.UpdateTemplatePart != c.Part)
 				{
 					c.Mode = ApplyDefaultMode.UpdateTemplate;
 					return;
@@ -332,20 +332,20 @@ namespace Jalnora.Architecture.Common.Defaults
 				}
 				if (c.UpdateTemplatePart == null)
 				{
-					if ((!(c.KBObject.TypeDescriptor.DefaultPartType == c.EntryPart.ObjectPartType) || !(c.KBObject.TypeDescriptor.SourcePartType != c.EntryPart.ObjectPartType)) && !(c.KBObject.TypeDescriptor.DefaultPartType == c.EntryPart.ObjectPartType))
+					if ((!(c.Object.TypeDescriptor.DefaultPartType == c.Part.ObjectPartType) || !(c.Object.TypeDescriptor.SourcePartType != c.Part.ObjectPartType)) && !(c.Object.TypeDescriptor.DefaultPartType == c.Part.ObjectPartType))
 					{
-						c.UpdateTemplatePart = c.KBObject.Parts.Get(c.KBObject.TypeDescriptor.DefaultPartType);
+						c.UpdateTemplatePart = c.Object.Parts.Get(c.Object.TypeDescriptor.DefaultPartType);
 						return;
 					}
-					c.UpdateTemplatePart = c.EntryPart;
+					c.UpdateTemplatePart = c.Part;
 				}
 			}
 
 			public void SetSourceEntryPart(IApplyDefaultTarget c)
 			{
 				// The source entry part also receives the entry part's references.
-				c.SourceEntryPart = c.EntryPart.KBObject.Parts.Get(c.EntryPart.ObjectPartType.SourcePartType);
-				c.SourceEntryPart.AddReferences(c.EntryPart.References);
+				c.SourceEntryPart = c.Part.KBObject.Parts.Get(c.Part.ObjectPartType.SourcePartType);
+				c.SourceEntryPart.AddReferences(c.Part.References);
 			}
 
 			private void OnAfterRefresh(object sender, KBActionEventArgs e)
@@ -373,7 +373,7 @@ namespace Jalnora.Architecture.Common.Defaults
 		{
 			if (reference != null)
 			{
-				target.EntryPart.UpdateReference(reference);
+				target.Part.UpdateReference(reference);
 				target.UpdateTemplatePart.UpdateReference(reference);
 			}
 			foreach (IDefaultProvider provider in GetProviders(target))

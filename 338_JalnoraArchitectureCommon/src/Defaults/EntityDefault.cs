@@ -48,9 +48,9 @@ namespace Jalnora.Architecture.Common.Defaults
             : this(entity, null)
         { }
 
-        private EntityDefault(KBObject obj) : this(obj, obj.GetApplyDefaultTarget()) { }
+        private EntityDefault(KBObject obj) : this(obj, obj) { }
 
-        private EntityDefault(KBObjectPart part) : this(part, part.GetApplyDefaultTarget()) { }
+        private EntityDefault(KBObjectPart part) : this(part, part) { }
 
         internal static EntityDefault CreateEntityDefault(KBObject obj)
         {
@@ -66,13 +66,13 @@ namespace Jalnora.Architecture.Common.Defaults
 
         public static EntityDefault CreateEntityDefault(PropertiesObject objSubPart)
         {
-            EntityDefault e = new EntityDefault(objSubPart.GetEntity());
+            EntityDefault e = new EntityDefault(objSubPart, null);
             return e;
         }
 
         public static void AddPropertyDefinition(PropertiesObject obj)
         {
-            obj.PropertyDefValues.AddRange(EntityDefault.GetPropertyDefinitions());
+            obj.AddDefinitions(EntityDefault.GetPropertyDefinitions());
         }
 
         static readonly object m_syncRoot = new object();
@@ -86,9 +86,9 @@ namespace Jalnora.Architecture.Common.Defaults
                     if (m_propDefin == null)
                     {
                         PropDefinitionCollection propDefin = new PropDefinitionCollection();
-                        propDefin.Add(new PropDefinition(EntityDefault.Properties.IsDefault, "", KBModel.MetadataTypes.Boolean, PropAttributes.Service, PropField.None));
-                        propDefin.Add(new PropDefinition(EntityDefault.Properties.Defaults, "", typeof(NameValueCollection), PropAttributes.Service, PropField.None));
-                        propDefin.Add(new PropDefinition(EntityDefault.Properties.Appends, "", typeof(NameValueCollection), PropAttributes.Service, PropField.None));
+                        propDefin.Add(new PropDefinition(EntityDefault.Properties.IsDefault, typeof(bool), ""));
+                        propDefin.Add(new PropDefinition(EntityDefault.Properties.Defaults, typeof(NameValueCollection), ""));
+                        propDefin.Add(new PropDefinition(EntityDefault.Properties.Appends, typeof(NameValueCollection), ""));
                         m_propDefin = propDefin;
                     }
                 }
@@ -98,11 +98,11 @@ namespace Jalnora.Architecture.Common.Defaults
 
         public static bool GetStoredIsDefault(Entity entity)
         {
-            PropertiesObject temp = new PropertiesObject(entity);
+            PropertiesObject temp = entity;
 
             // If IsDefault was never stored, a KBObject has its defaults loaded from itself; the
             // result of loading is returned as the flag.
-            if (temp.GetPropertyToString(Properties.IsDefault) == null)
+            if (temp.GetPropertyAsString(Properties.IsDefault) == null)
             {
                 KBObject obj = entity as KBObject;
 
@@ -113,7 +113,7 @@ namespace Jalnora.Architecture.Common.Defaults
                     return def.LoadDefaults(obj, false);
                 }
             }
-            return Convert.ToBoolean(temp.GetPropertyToString(Properties.IsDefault));
+            return Convert.ToBoolean(temp.GetPropertyAsString(Properties.IsDefault));
         }
 
         public static bool ReadDefault(KBObjectPart part, XPathNavigator kmwPart)
@@ -127,7 +127,7 @@ namespace Jalnora.Architecture.Common.Defaults
 
             if (ed.LoadDefaults(part, resetDefaultsIfMissing))
             {
-                ed.SilentSetIsDefault(part.Source.GetBoolean("IsDefault"));
+                ed.SilentSetIsDefault(Convert.ToBoolean(part.GetPropertyValue(Properties.IsDefault)));
                 return true;
             }
             return false;

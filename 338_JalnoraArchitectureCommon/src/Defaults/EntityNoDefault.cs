@@ -8,6 +8,11 @@ namespace Jalnora.Architecture.Common.Defaults
 {
     internal partial class EntityNoDefault : EntityDefault
     {
+        public EntityNoDefault(Entity entity)
+            : base(entity)
+        {
+        }
+
         /// <summary>
         /// Stubs out default handling: key changes are ignored, keys read as empty and every flag
         /// reads false.
@@ -67,14 +72,14 @@ namespace Jalnora.Architecture.Common.Defaults
         /// </summary>
         private void RemoveDefaultProperties()
         {
-            if (m_Object.GetPropertyToString(EntityNoDefault.Properties.Defaults) != null)
+            if (m_Object.GetPropertyAsString(EntityNoDefault.Properties.Defaults) != null)
             {
-                m_Object.RemoveProperty(EntityNoDefault.Properties.Defaults);
+                m_Object.SetPropertyValue(EntityNoDefault.Properties.Defaults, null);
             }
 
-            if (m_Object.GetPropertyToString(EntityNoDefault.Properties.Appends) != null)
+            if (m_Object.GetPropertyAsString(EntityNoDefault.Properties.Appends) != null)
             {
-                m_Object.RemoveProperty(EntityNoDefault.Properties.Appends);
+                m_Object.SetPropertyValue(EntityNoDefault.Properties.Appends, null);
             }
 
         }

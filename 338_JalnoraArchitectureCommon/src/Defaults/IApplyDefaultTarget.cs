@@ -114,5 +114,25 @@ namespace Jalnora.Architecture.Common.Defaults
 		/// <param name="streamReader">The stream reader.</param>
 		void Import(XmlReader streamReader);
 		Jalnora.Architecture.Common.Objects.KBObject Object { get; }
+
+		/// <summary>
+		/// Gets or sets why the default is being applied.
+		/// </summary>
+		ApplyDefaultMode Mode { get; set; }
+
+		/// <summary>
+		/// Gets or sets the part that receives the template.
+		/// </summary>
+		Jalnora.Architecture.Common.Objects.KBObjectPart UpdateTemplatePart { get; set; }
+
+		/// <summary>
+		/// Gets or sets the part whose source is swapped with the entry part's while a template is applied.
+		/// </summary>
+		Jalnora.Architecture.Common.Objects.KBObjectPart SourceEntryPart { get; set; }
+
+		/// <summary>
+		/// Gets the parameters the template is processed with.
+		/// </summary>
+		Jalnora.Common.Helpers.Templates.Generator.GeneratorParameters TemplateParameters { get; }
 	}
 }

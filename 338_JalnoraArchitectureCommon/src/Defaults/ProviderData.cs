@@ -88,7 +88,7 @@ namespace Jalnora.Architecture.Common.Defaults
 		{
 			m_Providers = new OrderedDictionary(StringComparer.OrdinalIgnoreCase);
 			string data;
-			if (!propObj.TryGetPropertyAsString(m_Name, out data) || String.IsNullOrEmpty(data))
+			if (!propObj.TryGetProperty(m_Name, out data) || String.IsNullOrEmpty(data))
 				return;
 
 			// Each entry must contain ':'. Keys containing ':' or ';' would break parsing, and a

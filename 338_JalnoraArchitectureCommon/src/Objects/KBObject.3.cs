@@ -661,6 +661,14 @@ namespace Jalnora.Architecture.Common.Objects
 
         KBObjectPart IApplyDefaultTarget.Part => null;
 
+        ApplyDefaultMode IApplyDefaultTarget.Mode { get; set; }
+
+        KBObjectPart IApplyDefaultTarget.UpdateTemplatePart { get; set; }
+
+        KBObjectPart IApplyDefaultTarget.SourceEntryPart { get; set; }
+
+        Jalnora.Common.Helpers.Templates.Generator.GeneratorParameters IApplyDefaultTarget.TemplateParameters { get; } = new Jalnora.Common.Helpers.Templates.Generator.GeneratorParameters();
+
         object IApplyDefaultTarget.LockObject { get; } = new object();
 
         [KmwElement(Name = "user", Type = KmwElementType.Text)]

@@ -237,6 +237,14 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <summary>Part of the target object, needed by the DefaultManager to identify the target</summary>
 		KBObjectPart IApplyDefaultTarget.Part => this;
 
+		ApplyDefaultMode IApplyDefaultTarget.Mode { get; set; }
+
+		KBObjectPart IApplyDefaultTarget.UpdateTemplatePart { get; set; }
+
+		KBObjectPart IApplyDefaultTarget.SourceEntryPart { get; set; }
+
+		Jalnora.Common.Helpers.Templates.Generator.GeneratorParameters IApplyDefaultTarget.TemplateParameters { get; } = new Jalnora.Common.Helpers.Templates.Generator.GeneratorParameters();
+
 		/// <summary>Property that provides an identificator value to lock the object.</summary>
 		object IApplyDefaultTarget.LockObject { get; }
 

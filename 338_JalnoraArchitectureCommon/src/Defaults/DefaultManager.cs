@@ -162,7 +162,7 @@ namespace Jalnora.Architecture.Common.Defaults
 		/// </summary>
 		IEnumerable<IDefaultProvider> GetProviders(IApplyDefaultTarget target)
 		{
-			foreach (string provider in target.Part.GetProviders())
+			foreach (string provider in target.GetProviders())
 			{
 				IDefaultProvider value;
 				// Lookup order is a registered provider, then the native provider for the KB

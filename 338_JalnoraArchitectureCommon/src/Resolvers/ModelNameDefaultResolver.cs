@@ -12,8 +12,8 @@ namespace Jalnora.Architecture.Common.Resolvers
         /// </summary>
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
-            // Depends on KBService having that service registered when defaults are resolved.
-            value = KBService.GetService<IBackgroundInformationManager>().ModelName;
+            // Depends on the service provider having that service registered when defaults are resolved.
+            value = Services.Services.GetService<IBackgroundInformationManager>().ModelName;
             return true;
         }
 

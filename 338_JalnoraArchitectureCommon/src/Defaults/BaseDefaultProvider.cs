@@ -19,6 +19,14 @@ namespace Jalnora.Architecture.Common.Defaults
 		public abstract string Id { get; }
 
 		/// <summary>
+		/// Gets how the provider takes part in applying defaults: as listed, unless overridden.
+		/// </summary>
+		public virtual DefaultProviderOptions Options
+		{
+			get { return DefaultProviderOptions.None; }
+		}
+
+		/// <summary>
 		/// Gets the base path of the provider templates
 		/// </summary>
 		protected abstract string BaseTemplatePath { get; }

@@ -15,6 +15,11 @@ namespace Jalnora.Architecture.Common.Defaults
 		string Id { get; }
 
 		/// <summary>
+		/// Gets how the provider takes part in applying defaults.
+		/// </summary>
+		DefaultProviderOptions Options { get; }
+
+		/// <summary>
 		/// Initializes the provider data for a new part. Returns false when the initialization url
 		/// is not available.
 		/// </summary>

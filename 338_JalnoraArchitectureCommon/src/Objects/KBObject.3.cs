@@ -674,6 +674,14 @@ namespace Jalnora.Architecture.Common.Objects
 
         KBObjectPart IApplyDefaultTarget.Part => null;
 
+        ApplyDefaultMode IApplyDefaultTarget.Mode { get; set; }
+
+        KBObjectPart IApplyDefaultTarget.UpdateTemplatePart { get; set; }
+
+        KBObjectPart IApplyDefaultTarget.SourceEntryPart { get; set; }
+
+        Jalnora.Common.Helpers.Templates.Generator.GeneratorParameters IApplyDefaultTarget.TemplateParameters { get; } = new Jalnora.Common.Helpers.Templates.Generator.GeneratorParameters();
+
         object IApplyDefaultTarget.LockObject { get; } = new object();
 
         [KmwElement(Name = "user", Type = KmwElementType.Text)]
@@ -1939,6 +1947,20 @@ namespace Jalnora.Architecture.Common.Objects
                 return $"{typeDescriptor.Description} '{QualifiedName}'";
             }
             return base.GetFullName();
+        }
+
+        /// <summary>
+        /// The full name of an object known by key and name, in the form GetFullName gives; the
+        /// descriptor is taken from the key's type when none is given.
+        /// </summary>
+        public static string GetFullName(EntityKey key, string name, KBObjectDescriptor typeDescriptor)
+        {
+            typeDescriptor = typeDescriptor ?? KBObjectDescriptor.Get(key.Type);
+            if (typeDescriptor != null)
+            {
+                return $"{typeDescriptor.Description} '{name}'";
+            }
+            return name;
         }
 
         public bool HasChildren()

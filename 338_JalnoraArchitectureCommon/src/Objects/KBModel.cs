@@ -55,6 +55,12 @@ namespace Jalnora.Architecture.Common.Objects
 			KB = kb;
 		}
 
+		/// <summary>
+		/// Stands for every model where a model filter is asked for: null, the model that the
+		/// descriptors' Find takes for no filter.
+		/// </summary>
+		public static readonly KBModel All = null;
+
 		internal static IKBModelLoader Loader
 		{
 			get
@@ -1183,6 +1189,46 @@ namespace Jalnora.Architecture.Common.Objects
 		public IEnumerable<Entity> GetEntitiesByType(Guid type)
 		{
 			return KB.GetEntitiesByModelType(this, type);
+		}
+
+		/// <summary>
+		/// The keys of the entities the model stores, of every type or of one type.
+		/// </summary>
+		public IEnumerable<EntityKey> GetKeys()
+		{
+			return GetStoredKeys(Storage[stored => true]);
+		}
+
+		public IEnumerable<EntityKey> GetKeys(Guid type)
+		{
+			return GetKeys().Where(key => key.Type == type);
+		}
+
+		/// <summary>
+		/// The keys of the entities last stored at or after the timestamp, oldest first; at most count of them.
+		/// </summary>
+		public IEnumerable<EntityKey> GetKeysStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
+		{
+			long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
+			return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp >= from].OrderBy(stored => stored.LastVersionTimeStamp).Take(count));
+		}
+
+		/// <summary>
+		/// The key of fromKey's type with the lowest id at or after fromKey's id; null when there is none.
+		/// </summary>
+		public EntityKey GetKeyStartingAt(EntityKey fromKey)
+		{
+			return GetKeys(fromKey.Type).Where(key => key.Id >= fromKey.Id).OrderBy(key => key.Id).FirstOrDefault();
+		}
+
+		public EntityKey GetCompoundKey(EntityKey key)
+		{
+			return KB.GetCompoundKey(Key, key);
+		}
+
+		private IEnumerable<EntityKey> GetStoredKeys(IEnumerable<EntityStorage> stored)
+		{
+			return stored.Select(entity => new EntityKey(EntityTypes.Get(entity.EntityIdentity.UdmTypeId)?.Id ?? Guid.Empty, entity.EntityIdentity.Id)).ToList();
 		}
 
 		/// <summary>

@@ -342,6 +342,19 @@ namespace Jalnora.Architecture.Common.Objects
             }
         }
 
+        public bool IsRootInterfaceModule()
+        {
+            return ObjectModuleHelper.IsRootInterfaceModule(this);
+        }
+
+        /// <summary>
+        /// The root interface module above this object, starting at the object itself when it is a module; null outside interface modules.
+        /// </summary>
+        public Module GetRootInterfaceModule()
+        {
+            return ObjectModuleHelper.GetRootInterfaceModule(this as Module ?? Module);
+        }
+
         public bool IsInterface
         {
             get
@@ -660,6 +673,14 @@ namespace Jalnora.Architecture.Common.Objects
         KBObject IApplyDefaultTarget.Object => this;
 
         KBObjectPart IApplyDefaultTarget.Part => null;
+
+        ApplyDefaultMode IApplyDefaultTarget.Mode { get; set; }
+
+        KBObjectPart IApplyDefaultTarget.UpdateTemplatePart { get; set; }
+
+        KBObjectPart IApplyDefaultTarget.SourceEntryPart { get; set; }
+
+        Jalnora.Common.Helpers.Templates.Generator.GeneratorParameters IApplyDefaultTarget.TemplateParameters { get; } = new Jalnora.Common.Helpers.Templates.Generator.GeneratorParameters();
 
         object IApplyDefaultTarget.LockObject { get; } = new object();
 
@@ -1926,6 +1947,20 @@ namespace Jalnora.Architecture.Common.Objects
                 return $"{typeDescriptor.Description} '{QualifiedName}'";
             }
             return base.GetFullName();
+        }
+
+        /// <summary>
+        /// The full name of an object known by key and name, in the form GetFullName gives; the
+        /// descriptor is taken from the key's type when none is given.
+        /// </summary>
+        public static string GetFullName(EntityKey key, string name, KBObjectDescriptor typeDescriptor)
+        {
+            typeDescriptor = typeDescriptor ?? KBObjectDescriptor.Get(key.Type);
+            if (typeDescriptor != null)
+            {
+                return $"{typeDescriptor.Description} '{name}'";
+            }
+            return name;
         }
 
         public bool HasChildren()

@@ -18,6 +18,7 @@ namespace Jalnora.Common
         Modified,
         Deleted,
         Export,
-        Object
+        Object,
+        Design
     }
 }

@@ -25,6 +25,15 @@ namespace Jalnora.Udm.Framework
 			kb.AddModel(this);
 		}
 
+		/// <summary>A model that stands for another over the same UDM model; it is not registered again.</summary>
+		internal Model(Model model)
+			: base(model.KB)
+		{
+			UdmModel = model.UdmModel;
+			m_EntityTypes = model.m_EntityTypes;
+			Model = this;
+		}
+
 		public UserManager UserManager
 		{
 			get { return m_UserManager; }

@@ -53,7 +53,19 @@ namespace Jalnora.Architecture.Common.Objects
 			: base(kb.UdmKB, udmModel)
 		{
 			KB = kb;
+			ActiveModelBase = new Model(this);
 		}
+
+		/// <summary>A model of the knowledge base that wraps a model of the UDM layer.</summary>
+		internal KBModel(Model model)
+			: base(model)
+		{
+			KB = (model as KBModel)?.KB;
+			ActiveModelBase = model;
+		}
+
+		/// <summary>The wrapped model that holds this model's guid and mode, and that saves it.</summary>
+		internal Model ActiveModelBase { get; private set; }
 
 		/// <summary>
 		/// Stands for every model where a model filter is asked for: null, the model that the
@@ -322,7 +334,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <returns>The objects of the given type.</returns>
 		public IKBModelObjects<TKBObject> GetObjects<TKBObject>() where TKBObject : KBObject
 		{
-			return Objects.GetObjects<TKBObject>();
+			return new KBModelObjects<TKBObject>(this);
 		}
 
 		/// <summary>
@@ -366,6 +378,38 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
+		/// <summary>Loads the parts of this model once: a new model has none stored; the parts added by InitializeParts follow the loaded ones.</summary>
+		private void LoadParts()
+		{
+			if (m_Parts == null)
+			{
+				KBModelPartCollection parts = new KBModelPartCollection();
+				if (Mode != Mode.New)
+				{
+					foreach (KBModelPart part in Loader.GetParts(this))
+					{
+						parts.Add(part);
+					}
+					parts.Dirty = false;
+				}
+				m_Parts = parts;
+				InitializeParts(m_Parts);
+			}
+		}
+
+		/// <summary>Drops the loaded parts, telling them first so they can sync their state; they load again on the next access to Parts.</summary>
+		private void ResetParts()
+		{
+			if (m_Parts != null)
+			{
+				foreach (KBModelPart part in m_Parts)
+				{
+					part.BeforeResetModel();
+				}
+				m_Parts = null;
+			}
+		}
+
 		/// <summary>
 		/// This property represents if the Parts in this model Are loaded
 		/// </summary>
@@ -385,11 +429,11 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			this.ResetParts();
 			m_Parts = new KBModelPartCollection();
-			fromModel.ReadParts();
-			foreach (KnowledgeBasePart part in fromModel.Parts)
+			fromModel.LoadParts();
+			foreach (KBModelPart part in fromModel.Parts)
 			{
-				KnowledgeBasePart thisPart;
-				thisPart = KnowledgeBasePart.CreatePart(this, part.Type);
+				KBModelPart thisPart;
+				thisPart = KBModelPart.Create(this, part.Type);
 				if (thisPart != null)
 				{
 					//The cached parts will be attached when the part is created
@@ -413,7 +457,7 @@ namespace Jalnora.Architecture.Common.Objects
 			if (IsMetadataModel)
 			{
 				returnValue = from r in base.GetReferencesTo(entityKey, linkType)
-												let currentPart = KnowledgeBasePart.CreatePart(this, r.From.Type)
+												let currentPart = KBModelPart.Create(this, r.From.Type)
 												where currentPart != null
 												select r;
 			}
@@ -460,7 +504,7 @@ namespace Jalnora.Architecture.Common.Objects
 			if (IsMetadataModel)
 			{
 				returnValue = from r in base.GetReferencesFrom(entityKey, linkType)
-												let currentPart = KnowledgeBasePart.CreatePart(this, r.To.Type)
+												let currentPart = KBModelPart.Create(this, r.To.Type)
 												where currentPart != null
 												select r;
 			}
@@ -690,7 +734,7 @@ namespace Jalnora.Architecture.Common.Objects
 						obj.Delete();
 					}
 				}
-				foreach (KnowledgeBasePart part in this.GetParts())
+				foreach (KBModelPart part in this.Parts)
 				{
 					if (part.IsPersistent)
 					{
@@ -815,6 +859,12 @@ namespace Jalnora.Architecture.Common.Objects
 				returnValue = left.Equals2(right);
 			}
 			return returnValue;
+		}
+
+		/// <summary>True if the other model is this same model, whatever its version: both have one guid.</summary>
+		private bool Equals2(KBModel other)
+		{
+			return (System.Object)other != (System.Object)null && Guid == other.Guid;
 		}
 
 		/// <summary>
@@ -1173,7 +1223,7 @@ namespace Jalnora.Architecture.Common.Objects
 			// built otherwise.
 			if (node.Subscribers.Count > 0)
 			{
-				KBModelEventArgs eventArgs = new KBModelEventArgs(this.Guid);
+				KBModelEventArgs eventArgs = new KBModelEventArgs(this);
 				node.Publish(eventArgs);
 			}
 		}

@@ -50,6 +50,12 @@ namespace Jalnora.Udm.Framework.References
 			}
 		}
 
+		/// <summary>True when the reference has both of its ends.</summary>
+		public bool IsValid
+		{
+			get { return !EntityKey.IsNullOrEmpty(from) && !EntityKey.IsNullOrEmpty(to); }
+		}
+
 		public int LinkType
 		{
 			get

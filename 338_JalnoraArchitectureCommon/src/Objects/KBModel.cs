@@ -1278,6 +1278,30 @@ namespace Jalnora.Architecture.Common.Objects
 			return model.Guid == Guid.Empty;
 		}
 
+		/// <summary>
+		/// Holds back the event broker's deliveries until the returned scope is disposed, which puts
+		/// the earlier state back, so a nested scope leaves events off until the outer one ends.
+		/// </summary>
+		public static IDisposable DisableEntityEvents()
+		{
+			return new EntityEventsScope();
+		}
+
+		private class EntityEventsScope : IDisposable
+		{
+			private readonly bool m_WasSuspended = EventsService.Events.EventsSuspended;
+
+			public EntityEventsScope()
+			{
+				EventsService.Events.EventsSuspended = true;
+			}
+
+			public void Dispose()
+			{
+				EventsService.Events.EventsSuspended = m_WasSuspended;
+			}
+		}
+
 		private TFacade ConstructFacade<TFacade>(IModelFacadeProvider provider) where TFacade : class
 		{
 			TFacade returnValue = provider.Construct(this) as TFacade;

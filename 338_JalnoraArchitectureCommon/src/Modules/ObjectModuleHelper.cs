@@ -162,10 +162,8 @@ namespace Jalnora.Architecture.Common.Modules
 
         public static Module GetBaseModule(Module module)
         {
-            Guid baseModuleKey = module.BaseModuleKey;
-            // The query asks for keys different from baseModuleKey, yet the loop keeps only an
-            // equal key.
-            foreach (Module m in module.Model.Modules.GetList(new Query(EntityReference.CreateBinary(Module.E.Key, FunctionType.Different, baseModuleKey))))
+            EntityKey baseModuleKey = module.ParentKey;
+            foreach (Module m in module.Model.Modules)
                 if (m.Key == baseModuleKey)
                     return m;
 
@@ -184,6 +182,11 @@ namespace Jalnora.Architecture.Common.Modules
             return rootModule;
         }
 
+        public static bool IsInterfaceObject(KBObject obj)
+        {
+            return obj != null && obj.IsInterface;
+        }
+
         public static bool IsInterfaceObject(KBModel model, EntityKey objKey)
         {
             // Module keys are looked up among the modules; other keys among the objects.
@@ -196,7 +199,7 @@ namespace Jalnora.Architecture.Common.Modules
         internal static bool InvalidModule(KBObject obj)
         {
             // An object is invalid when its type uses no module or its module key is empty.
-            return !UsesModule(obj.TypeDescriptor.Type) || ModuleKey.IsEmpty(obj);
+            return !UsesModule(obj.TypeDescriptor.Type) || EntityKey.IsNullOrEmpty(((IKBObject)obj).ModuleKey);
         }
     }
 }

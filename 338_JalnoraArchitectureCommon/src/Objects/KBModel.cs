@@ -1278,6 +1278,16 @@ namespace Jalnora.Architecture.Common.Objects
 			return model.Guid == Guid.Empty;
 		}
 
+		/// <summary>
+		/// A name built from the key alone, for an entity whose own name is not known: the type's
+		/// description (its Guid when no descriptor is registered) and the id.
+		/// </summary>
+		public static string GetEntityFriendlyName(EntityKey key)
+		{
+			KBObjectDescriptor descriptor = KBObjectDescriptor.Get(key.Type);
+			return (descriptor != null ? descriptor.Description : key.Type.ToString()) + " " + key.Id;
+		}
+
 		private TFacade ConstructFacade<TFacade>(IModelFacadeProvider provider) where TFacade : class
 		{
 			TFacade returnValue = provider.Construct(this) as TFacade;

@@ -201,6 +201,12 @@ namespace Jalnora.Architecture.Common.Objects
 
         private static readonly List<ICacheManager> m_CacheManagers = new List<ICacheManager>();
 
+        public KBObject(KBModel model, Guid type)
+            : base(model, type)
+        {
+            m_Default = EntityDefault.CreateEntityDefault(this);
+        }
+
         /// <summary>
         /// Adds the base properties every object type has. Hidden folder properties are not
         /// exported, and each optional property is added only when a subclass has not already

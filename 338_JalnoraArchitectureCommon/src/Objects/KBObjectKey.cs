@@ -10,12 +10,13 @@ namespace Jalnora.Architecture.Common.Objects
 	public class KBObjectKey
 	{
 		private readonly EntityKey entityKey;
+		private readonly KBModel model;
 
 		public KBModel Model
 		{
 			get
 			{
-				return (KBModel)entityKey.Model;
+				return model;
 			}
 		}
 
@@ -31,7 +32,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			get
 			{
-				return entityKey.TypeGuid;
+				return entityKey.Type;
 			}
 		}
 
@@ -39,7 +40,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			get
 			{
-				return entityKey.Key;
+				return entityKey.Id;
 			}
 		}
 
@@ -48,11 +49,9 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 		}
 
-		/// <summary>
-		/// The model argument is not stored; Model is always read back from the entity key.
-		/// </summary>
 		public KBObjectKey(KBModel model, EntityKey key)
 		{
+			this.model = model;
 			entityKey = key;
 		}
 
@@ -62,11 +61,11 @@ namespace Jalnora.Architecture.Common.Objects
 		/// </summary>
 		public KBObject GetObject()
 		{
-			return Model.Objects[entityKey];
+			return Model.Objects.Get(entityKey);
 		}
 
 		/// <summary>
-		/// Falls back to the raw key text when the key carries no model.
+		/// Falls back to the raw key text when no model was given.
 		/// </summary>
 		public override string ToString()
 		{

@@ -260,6 +260,14 @@ namespace Jalnora.Architecture.Common.Objects
             get { return Guid.Equals(ROOT_GUID); }
         }
 
+        /// <summary>
+        /// An interface module whose parent is no interface module: the head of its interface tree.
+        /// </summary>
+        public bool IsRootInterface
+        {
+            get { return IsInterface && !(ParentKey != null && Model.Objects.Get(ParentKey) is Module parent && parent.IsInterface); }
+        }
+
         internal virtual bool IsNone
         {
             get

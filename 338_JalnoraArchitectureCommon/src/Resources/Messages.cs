@@ -35,6 +35,16 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveInReadOnlyModel", resourceCulture), arg0);
 		}
 
+		public static string Object
+		{
+			get { return ResourceManager.GetString("Object", resourceCulture); }
+		}
+
+		public static string FormatObjectFullName(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectFullName", resourceCulture), arg0, arg1);
+		}
+
 		public static string FormatCannotSaveReadOnlyObject(object arg0)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveReadOnlyObject", resourceCulture), arg0);

@@ -31,6 +31,9 @@ namespace Jalnora.Architecture.Common
 		/// <summary>Object has no parent folder.</summary>
 		NoParent = 0x040,
 
+		/// <summary>Object is not listed as a child node of its parent in the objects explorer.</summary>
+		Sticky = 0x080,
+
 		/// <summary>Default values for objects.</summary>
 		Default = 0,
 

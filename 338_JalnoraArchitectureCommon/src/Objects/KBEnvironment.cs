@@ -98,6 +98,14 @@ namespace Jalnora.Architecture.Common.Objects
 		}
 		
 		/// <summary>
+		/// Gets the name of the environment: the name of its design model.
+		/// </summary>
+		public string Name
+		{
+			get { return this.DesignModel.Name; }
+		}
+
+		/// <summary>
 		/// Gets the Target Name of the Current KB Model (if model is not trunk).
 		/// </summary>
 		public string TargetName

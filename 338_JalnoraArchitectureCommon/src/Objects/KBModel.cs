@@ -1192,6 +1192,14 @@ namespace Jalnora.Architecture.Common.Objects
 		}
 
 		/// <summary>
+		/// The categories defined in this model.
+		/// </summary>
+		public IEnumerable<KBCategory> GetCategories()
+		{
+			return KBCategory.GetAll(this);
+		}
+
+		/// <summary>
 		/// The keys of the entities the model stores, of every type or of one type.
 		/// </summary>
 		public IEnumerable<EntityKey> GetKeys()
@@ -1211,6 +1219,15 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
 			return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp >= from].OrderBy(stored => stored.LastVersionTimeStamp).Take(count));
+		}
+
+		/// <summary>
+		/// The keys of the entities last stored at or before the timestamp, newest first; at most count of them.
+		/// </summary>
+		public IEnumerable<EntityKey> GetKeysDescendingStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
+		{
+			long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
+			return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp <= from].OrderByDescending(stored => stored.LastVersionTimeStamp).Take(count));
 		}
 
 		/// <summary>

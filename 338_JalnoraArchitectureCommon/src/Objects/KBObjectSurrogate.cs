@@ -18,7 +18,8 @@ namespace Jalnora.Architecture.Common.Objects
         {
             Strong,
             Weak,
-            Auto
+            Auto,
+            BySurrogateKey
         }
 
         /// <summary>

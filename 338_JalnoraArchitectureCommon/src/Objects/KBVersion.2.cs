@@ -494,7 +494,7 @@ namespace Jalnora.Architecture.Common.Objects
 
 		public KBModel CreateModelForVersion(ModelType modelType, Guid newModelGuid, string newModelName)
 		{
-			KBModel copyConfigFrom = new KBModel(this.KB, newModelName);
+			KBModel copyConfigFrom = this.KB.CreateModel(newModelName);
 			return this.CreateModelForVersion(copyConfigFrom, modelType, newModelGuid, false);
 		}
 

@@ -1,10 +1,49 @@
+using System;
+using System.Drawing;
+
 namespace Jalnora.Architecture.Common.Resources
 {
 	/// <summary>
 	/// The resource class that the descriptors' icon strings ("Jalnora.Architecture.Common.Resources.Icons, Name")
-	/// name; its images are not part of the source tree.
+	/// name; its images are not part of the source tree, so the ones the model tree shows are drawn.
 	/// </summary>
 	public static class Icons
 	{
+		public static Icon Category
+		{
+			get { return Draw(g => g.FillPolygon(Brushes.SeaGreen, new[] { new Point(1, 4), new Point(9, 4), new Point(14, 8), new Point(9, 12), new Point(1, 12) })); }
+		}
+
+		public static Icon Folder
+		{
+			get { return Draw(g => { g.FillRectangle(Brushes.Goldenrod, 1, 3, 6, 2); g.FillRectangle(Brushes.Goldenrod, 1, 5, 14, 9); }); }
+		}
+
+		public static Icon FolderOpen
+		{
+			get { return Draw(g => { g.FillRectangle(Brushes.Goldenrod, 1, 3, 6, 11); g.FillPolygon(Brushes.Gold, new[] { new Point(4, 7), new Point(15, 7), new Point(12, 14), new Point(1, 14) }); }); }
+		}
+
+		public static Icon Version
+		{
+			get { return Draw(g => g.FillEllipse(Brushes.SteelBlue, 2, 2, 12, 12)); }
+		}
+
+		public static Icon FrozenVersion
+		{
+			get { return Draw(g => { g.FillEllipse(Brushes.SteelBlue, 2, 2, 12, 12); g.FillRectangle(Brushes.White, 5, 7, 6, 2); }); }
+		}
+
+		private static Icon Draw(Action<Graphics> paint)
+		{
+			using (Bitmap bitmap = new Bitmap(16, 16))
+			{
+				using (Graphics g = Graphics.FromImage(bitmap))
+				{
+					paint(g);
+				}
+				return Icon.FromHandle(bitmap.GetHicon());
+			}
+		}
 	}
 }

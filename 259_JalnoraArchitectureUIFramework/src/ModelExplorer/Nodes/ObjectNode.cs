@@ -222,7 +222,7 @@ namespace Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes
                 if (childDescriptor != null)
                 {
                     // Sticky object types are never listed as child nodes.
-                    if ((childDescriptor.Flags & KBObjectDescriptorFlags.Sticky) != KBObjectDescriptorFlags.Sticky)
+                    if ((childDescriptor.Flags & ObjectTypeFlags.Sticky) != ObjectTypeFlags.Sticky)
                     {
                         nodes.Add(Create(child, m_ShowInterface));
                     }
@@ -406,7 +406,7 @@ namespace Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes
 
             if (cmdKey == CommandKeys.Core.Delete)
             {
-                status.Text = Messages.MMDelete;
+                status.Text = Jalnora.Architecture.UI.Framework.Resources.Messages.MMDelete;
                 // Interface objects other than the root interface module hide Delete entirely;
                 // others allow it only when they have a parent.
                 if (Object != null && Object.IsInterface && !ObjectModuleHelper.IsRootInterfaceModule(Object))

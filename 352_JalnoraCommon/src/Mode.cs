@@ -8,6 +8,7 @@ namespace Jalnora.Common
     {
         Insert,
         Append,
+        NoDesign,
         Unknown,
         None,
         Updated,

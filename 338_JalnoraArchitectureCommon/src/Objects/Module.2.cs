@@ -30,6 +30,8 @@ namespace Jalnora.Architecture.Common.Objects
     {
         internal const string NAMESPACE = "Objects";
         internal const string ROOT_NAME = "Root Module";
+        public const string RootModuleName = ROOT_NAME;
+        public static readonly System.Guid ModuleType = typeof(Module).GUID;
 
         public Module(KBModel model)
             : base(model, KBObjectClasses.Module)
@@ -215,7 +217,7 @@ namespace Jalnora.Architecture.Common.Objects
         {
 			get
 			{
-                return GetReferencesTo(ModuleReferenceTypes.Parent).Where(r => (r.From.Type == KBObjectClasses.Module)).Select(r => Module.Get(Model, r.From.Id));
+                return GetReferencesTo(LinkType.Parent).Where(r => (r.From.Type == KBObjectClasses.Module)).Select(r => Module.Get(Model, r.From.Id));
 			}
 		}
 

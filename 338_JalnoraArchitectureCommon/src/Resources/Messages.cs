@@ -80,6 +80,26 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotDeleteIndividualInterfaceObject", resourceCulture), arg0);
 		}
 
+		public static string ModuleRoot
+		{
+			get { return ResourceManager.GetString("ModuleRoot", resourceCulture); }
+		}
+
+		public static string FormatModuleRootCannotBeDeleted(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ModuleRootCannotBeDeleted", resourceCulture), arg0);
+		}
+
+		public static string FormatModuleRootCannotHaveParent(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ModuleRootCannotHaveParent", resourceCulture), arg0);
+		}
+
+		public static string FormatModuleParentMustBeModule(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ModuleParentMustBeModule", resourceCulture), arg0, arg1);
+		}
+
 		public static string FormatPartAddedWithWrongObject(object arg0, object arg1, object arg2)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("PartAddedWithWrongObject", resourceCulture), arg0, arg1, arg2);

@@ -66,7 +66,7 @@ namespace Jalnora.Architecture.Common
 				// Ignored ids are matched against the referenced type id regardless of which
 				// DependencyType they were registered under.
 				if (!_dependenciesToIgnore.ContainsValue(typeId))
-					yield return new KBObjectDependency(typeId, Guid.Empty, null);
+					yield return new KBObjectDependency(typeId.ToString(), Guid.Empty.ToString());
 			}
 		}
 

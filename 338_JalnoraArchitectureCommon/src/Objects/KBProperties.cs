@@ -35,7 +35,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// Constructor.
 		/// </summary>
 		public KBProperties(KnowledgeBase kb)
-			: base(kb.UdmKB.ModelNone, EntityType.BuiltInType.KnowledgeBase)
+			: base(kb.ModelNone, EntityType.BuiltInType.KnowledgeBase)
 		{
 			m_KB = new WeakReference<KnowledgeBase>(kb);
 		}
@@ -148,7 +148,7 @@ namespace Jalnora.Architecture.Common.Objects
 					// A property that fails with GxException is only logged; the remaining
 					// properties are still applied.
 					this.SetPropertyValueString(property.Name, property.Value);
-					this.SetModeModified(Modification.PropertyModified);
+					this.SetModeModified(Modification.Property, null);
 				}
 
 				catch (GxException e)
@@ -169,8 +169,8 @@ namespace Jalnora.Architecture.Common.Objects
 			set
 			{
 				base.Guid = value;
-				// A changed guid is marked as a relations change so the next save writes it.
-				this.SetModeModified(Modification.RelationsAdded);
+				// A changed guid is marked as a data change so the next save writes it.
+				this.SetModeModified(Modification.Data, null);
 			}
 		}
 

@@ -168,7 +168,7 @@ namespace Jalnora.Architecture.Common.Helpers
                 // block is computed.
                 using (HashAlgorithmStream stream = new HashAlgorithmStream(hash))
                 using (StreamWriter writer = new StreamWriter(stream, Encoding.Unicode))
-                    entity.ToText(writer, null, serializeEvenIsDefault);
+                    entity.Serialize(writer, serializeEvenIsDefault ? SerializationMode.ExpandDefault : SerializationMode.Default);
 
                 // Hash is only valid after TransformFinalBlock; the empty block adds no data.
                 hash.TransformFinalBlock(new byte[0], 0, 0);

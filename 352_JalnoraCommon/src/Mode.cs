@@ -13,6 +13,12 @@ namespace Jalnora.Common
         Valid,
         Modified,
         Deleted,
-        Export
+        Export,
+        // The names the knowledge base objects use: an object as loaded (or just saved) is
+        // unchanged, the same state the store calls valid; an edit is a modification.
+        Unchanged = Valid,
+        Default = Valid,
+        View = Valid,
+        Update = Modified
     }
 }

@@ -1,4 +1,5 @@
 using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Interfaces;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;

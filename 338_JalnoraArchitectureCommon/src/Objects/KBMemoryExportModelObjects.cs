@@ -67,7 +67,7 @@ namespace Jalnora.Architecture.Common.Objects
 					((IExportItemConfiguration)item).SetSaveHeaderHandler(new SaveHeaderHandler(SaveHeader));
 					// Unnamed items can't be found by type and name, so they are left out of both
 					// lookup tables.
-					if (!string.IsNullOrEmpty(item.Name))
+					if (!string.IsNullOrEmpty(item.ObjectName))
 					{
 						m_TypeNameExportItems[GetCacheEntryTypeName(item)] = item;
 						m_GuidExportItems[item.Guid] = item;
@@ -223,7 +223,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			IExportItem item;
 			if (m_KeyExportItems.TryGetValue(key, out item))
-				return new KBObjectNameKey(m_ImportModel, item.Type, item.Name);
+				return new KBObjectNameKey(m_ImportModel, item.Type, item.QualifiedName);
 
 			return base.GetName(key);
 		}
@@ -339,7 +339,7 @@ namespace Jalnora.Architecture.Common.Objects
 		}
 		private static string GetCacheEntryTypeName(IExportItem item)
 		{
-			return GetCacheEntryTypeName(item.Type, item.Name);
+			return GetCacheEntryTypeName(item.Type, item.ObjectName);
 		}
 		private static string GetCacheEntryTypeName(Guid type, string name)
 		{

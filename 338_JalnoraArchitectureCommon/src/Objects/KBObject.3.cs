@@ -10,6 +10,7 @@ using Jalnora.Architecture.Common.Modules;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Resolvers;
+using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Interfaces;
 using Jalnora.Common;
@@ -435,7 +436,7 @@ namespace Jalnora.Architecture.Common.Objects
             {
                 return false;
             }
-            if (!allowNotUnchanged && base.Mode != 0)
+            if (!allowNotUnchanged && base.Mode != Mode.Unchanged)
             {
                 return false;
             }

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Templates.Definition;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;

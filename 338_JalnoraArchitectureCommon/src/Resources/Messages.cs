@@ -39,5 +39,96 @@ namespace Jalnora.Architecture.Common.Resources
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotDeleteIndividualInterfaceObject", resourceCulture), arg0);
 		}
+
+		public static string QualifiedName
+		{
+			get { return ResourceManager.GetString("QualifiedName", resourceCulture); }
+		}
+
+		public static string ObjectVisibility
+		{
+			get { return ResourceManager.GetString("ObjectVisibility", resourceCulture); }
+		}
+
+		public static string ObjectVisibilityDescription
+		{
+			get { return ResourceManager.GetString("ObjectVisibilityDescription", resourceCulture); }
+		}
+
+		public static string Module
+		{
+			get { return ResourceManager.GetString("Module", resourceCulture); }
+		}
+
+		public static string InvalidConversionRootModule
+		{
+			get { return ResourceManager.GetString("InvalidConversionRootModule", resourceCulture); }
+		}
+
+		public static string ErrorNonWindowsObjects
+		{
+			get { return ResourceManager.GetString("ErrorNonWindowsObjects", resourceCulture); }
+		}
+
+		public static string ShowThisCategoryintheModelTree
+		{
+			get { return ResourceManager.GetString("ShowThisCategoryintheModelTree", resourceCulture); }
+		}
+
+		public static string KnowledgeBaseType
+		{
+			get { return ResourceManager.GetString("KnowledgeBaseType", resourceCulture); }
+		}
+
+		public static string KBProperties
+		{
+			get { return ResourceManager.GetString("KBProperties", resourceCulture); }
+		}
+
+		public static string ModelPropertyNotAvailable
+		{
+			get { return ResourceManager.GetString("ModelPropertyNotAvailable", resourceCulture); }
+		}
+
+		public static string FormatObjectTypeWithNoModuleCannotHaveParent(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectTypeWithNoModuleCannotHaveParent", resourceCulture), arg0);
+		}
+
+		public static string FormatObjectParentCycle(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectParentCycle", resourceCulture), arg0, arg1);
+		}
+
+		public static string FormatCannotSaveObjectLimitReached(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveObjectLimitReached", resourceCulture), arg0, arg1);
+		}
+
+		public static string FormatCannotSaveInNonDesignModel(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveInNonDesignModel", resourceCulture), arg0, arg1);
+		}
+
+		public static string FormatObjectTypeNeedsModule(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectTypeNeedsModule", resourceCulture), arg0);
+		}
+
+		public static string FormatObjectTypeIsOnlyAllowedInRootModule(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectTypeIsOnlyAllowedInRootModule", resourceCulture), arg0);
+		}
+
+		public static string FormatInvalidConversionModuleToFolder(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("InvalidConversionModuleToFolder", resourceCulture), arg0);
+		}
+
+		public static string FormatCategoryCannotAddDynamic(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CategoryCannotAddDynamic", resourceCulture), arg0, arg1);
+		}
+
 	}
 }

@@ -45,6 +45,13 @@ namespace Jalnora.Architecture.Common.Services
 		}
 		string ObjectDescription { get;}
 		EntityKey Key { get; }
+		int Id { get; }
+		IPropertyBag Properties { get; }
+		/// <summary>
+		/// The object the item stands for, built from the item on first use.
+		/// </summary>
+		KBObject Object { get; }
+		void PrepareImport(KBModel model, KBModel baseModel, IKnowledgeManagerImport import);
 		void Save();
 		/// <summary>
 		/// Save writes the item; Restore brings back its stored state.

@@ -8,6 +8,7 @@ namespace Jalnora.Architecture.Common.Services
 	/// </summary>
 	public interface IExportItemConfiguration
 	{
+		void SetSaveHeaderHandler(SaveHeaderHandler handler);
 		void ResetSaveHeaderHandler();
 	}
 }

@@ -6,6 +6,11 @@ namespace Jalnora.Architecture.Common.Services.KMW
 {
 	public sealed class DefaultIdentityMap : IdentityMapItem
 	{
+		public DefaultIdentityMap(Guid guid, Guid type, string name) : base(type, name)
+		{
+			Guid = guid;
+		}
+
 		public override Guid Guid { get; set; }
 
 		/// <summary>

@@ -9,6 +9,20 @@ namespace Jalnora.Architecture.Common.Services.KMW
 	/// </summary>
 	public abstract class IdentityMapItem
 	{
+		protected IdentityMapItem(Guid type, string name)
+		{
+			Type = type;
+			FullName = name;
+		}
+
+		public Guid Type { get; }
+
+		/// <summary>The qualified name the item was exported with.</summary>
+		public string FullName { get; }
+
+		/// <summary>The object's own name, without its module.</summary>
+		public string Name => new QualifiedName(FullName).ObjectName;
+
 		public abstract Guid Guid { get; set; }
 
 		public abstract KBObject Get(IKBModelObjects objects);

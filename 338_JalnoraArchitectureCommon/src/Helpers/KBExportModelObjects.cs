@@ -10,6 +10,7 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;
 using KMW = Jalnora.Architecture.Common.Services.KMW;
+using Enumerable = System.Linq.Enumerable;
 
 namespace Jalnora.Architecture.Common.Helpers
 {

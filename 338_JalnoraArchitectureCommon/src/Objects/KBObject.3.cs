@@ -1742,7 +1742,7 @@ namespace Jalnora.Architecture.Common.Objects
             SerializationContext serializationContext = new SerializationContext();
             serializationContext.Add("KBObjectSerializationMode", mode);
             SerializationContext serializationContext2 = serializationContext;
-            Services.TryGetService<IKnowledgeManagerService>()?.Serialize(Model, this, writer, serializationContext2);
+            Services.Services.TryGetService<IKnowledgeManagerService>()?.Serialize(Model, this, writer, serializationContext2);
         }
 
         /// <summary>
@@ -1995,7 +1995,7 @@ namespace Jalnora.Architecture.Common.Objects
 
         void IApplyDefaultTarget.Import(System.Xml.XmlReader streamReader)
         {
-            Services.GetService<IKnowledgeManagerService>().ImportInObject(streamReader, this);
+            Services.Services.GetService<IKnowledgeManagerService>().ImportInObject(streamReader, this);
         }
 
         string IDescriptive.Type => TypeDescriptor?.Description ?? GetType().Name;

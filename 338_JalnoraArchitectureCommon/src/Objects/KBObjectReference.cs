@@ -263,7 +263,7 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				// Only the name part is returned here, while a resolved object gives its full
 				// qualified name.
-				return missingObjectKey.QualifiedName.Name;
+				return missingObjectKey.QualifiedName.ObjectName;
 			}
 			return string.Empty;
 		}

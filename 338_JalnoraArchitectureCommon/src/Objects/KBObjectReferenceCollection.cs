@@ -20,8 +20,8 @@ namespace Jalnora.Architecture.Common.Objects
 			EntityKey exclude = KBObjectReferenceHelper.GetExclude(context);
 			foreach (KBObjectReference objReference in KBObjectReferences)
 			{
-				if (!objReference.Key.Equals(exclude))
-					yield return new EntityReferenceTo(objReference.Key);
+				if (!objReference.EntityKey.Equals(exclude))
+					yield return new EntityReferenceTo(objReference.EntityKey);
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace Jalnora.Architecture.Common.Objects
 					// Without a design-model module the reference is dropped, not kept unchecked.
 					if (module != null)
 					{
-						KBObject obj = KBObject.Get(module.Model, reference.Key);
+						KBObject obj = KBObject.Get(module.Model, reference.EntityKey);
 						// Inaccessible references are silently filtered, so the returned
 						// collection can be shorter than the input.
 						if (module.IsAccesibleFromModule(obj, targetModule))

@@ -22,6 +22,20 @@ namespace Jalnora.Common.Helpers.Xml
             m_Writer = writer;
         }
 
+        /// <summary>
+        /// A helper writing UTF-8 into memory; GetBytes gives what was written.
+        /// </summary>
+        public static XmlWriterHelper New()
+        {
+            return new XmlWriterHelper(new XmlTextWriter(new MemoryStream(), Encoding.UTF8));
+        }
+
+        public byte[] GetBytes()
+        {
+            m_Writer.Flush();
+            return ((MemoryStream)m_Writer.BaseStream).ToArray();
+        }
+
         public void BeginNode(string nodeName)
         {
             m_Writer.WriteStartElement(nodeName);

@@ -42,6 +42,17 @@ namespace Jalnora.Architecture.Common.Objects
 
 		#endregion
 
+		#region Constructors
+
+		/// <summary>Builds the part of the given type for the object, in the object's model.</summary>
+		public KBObjectPart(Guid partType, KBObject kbObject)
+			: base(kbObject.Model, partType, kbObject)
+		{
+			m_Default = EntityDefault.CreateEntityDefault(this);
+		}
+
+		#endregion
+
 		#region Properties
 
 		/// <summary>The Model that contains the object this part is attached to</summary>

@@ -34,9 +34,9 @@ namespace Jalnora.Architecture.Common.Objects
 		protected override byte[] SerializeData()
 		{
 			XmlWriterHelper helper = XmlWriterHelper.New();
-			helper.WriteStartElement("OperationEvent");
+			helper.BeginNode("OperationEvent");
 			WriteAttributes(helper);
-			helper.WriteEndElement();
+			helper.EndNode();
 
 			return helper.GetBytes();
 		}
@@ -50,9 +50,9 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			// Invariant culture keeps the stored date and number readable on machines with other
 			// regional settings.
-			helper.WriteAttributeString("Dt", this.Date.ToString(System.Globalization.CultureInfo.InvariantCulture));
-			helper.WriteAttributeString("Val", this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
-			helper.WriteAttributeString("AdInfo", this.AdditionalInfo);
+			helper.Writer.WriteAttributeString("Dt", this.Date.ToString(System.Globalization.CultureInfo.InvariantCulture));
+			helper.Writer.WriteAttributeString("Val", this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
+			helper.Writer.WriteAttributeString("AdInfo", this.AdditionalInfo);
 		}
 		private void ReadAttributes(XmlNode node)
 		{

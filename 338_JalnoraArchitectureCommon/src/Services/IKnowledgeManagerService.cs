@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Xml;
 
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 
@@ -109,5 +112,23 @@ namespace Jalnora.Architecture.Common.Services
 		void RegisterExportSetting(PropDefinition propDef);
 
 		IEnumerable<PropDefinition> ExportSettingsDefinition { get; }
+
+		/// <summary>
+		/// Reads the exported content of an object or of one of its parts into it.
+		/// </summary>
+		void ImportInObject(XmlReader streamReader, KBObject obj);
+		void ImportInPart(XmlReader streamReader, KBObjectPart part);
+
+		/// <summary>
+		/// Writes an entity, a part or any serializable object of the model in export format.
+		/// </summary>
+		void Serialize(KBModel model, Entity obj, TextWriter textWriter, SerializationContext context);
+		void Serialize(KBObjectPart part, TextWriter textWriter, SerializationContext context);
+		void Serialize(KBModel model, object serializableObject, TextWriter textWriter, SerializationContext context);
+
+		/// <summary>
+		/// The object of the model that the item stands for; null when the model has none.
+		/// </summary>
+		KBObject TryGetObjectFromKB(KBModel model, IKnowledgeManagerImport import, IExportItem item, OutputMessages output);
 	}
 }

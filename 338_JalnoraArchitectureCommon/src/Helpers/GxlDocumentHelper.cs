@@ -257,6 +257,19 @@ namespace Jalnora.Architecture.Common.Helpers
             return true;
         }
 
+        /// <summary>
+        /// The name and the type (as written) of the object stored in a node, read like GetObjectTypeName.
+        /// </summary>
+        public string GetObjectName(XmlNode objNode)
+        {
+            return objNode.SelectSingleNode("property[@id='name']").InnerText;
+        }
+
+        public string GetObjectType(XmlNode objNode)
+        {
+            return objNode.SelectSingleNode("property[@id='udmtype']").InnerText;
+        }
+
         public string GetHelpFileName(XmlNode node, string kbPath)
         {
             string filename = GetTopicFileName(node, kbPath);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Services.ImportOptions;
+using static Jalnora.Architecture.Common.Services.ImportOptions;
 using Jalnora.Architecture.Common.Services.KMW;
 using Jalnora.Common.Collections;
 using Jalnora.Udm.Framework;

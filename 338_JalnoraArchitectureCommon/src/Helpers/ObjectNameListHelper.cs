@@ -28,7 +28,7 @@ namespace Jalnora.Architecture.Common.Helpers
 			// enumerator, so an abandoned foreach still releases it.
 			using (GxlDocumentHelper gxlDocument = new GxlDocumentHelper(gxlFileName))
 			{
-				foreach (XmlNode node in gxlDocument.GetSelectedObject())
+				foreach (XmlNode node in gxlDocument.GetObjects())
 				{
 					// Each pair is name then type, in the document's selection order; nothing here
 					// removes duplicates.

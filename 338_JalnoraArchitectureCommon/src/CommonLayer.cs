@@ -60,7 +60,7 @@ namespace Jalnora.Architecture.Common
 		/// </summary>
 		IEnumerable<KBObjectDependency> IDependencyAnalyzer.GetDependencies(KBObject kbObject)
 		{
-			KBObjectDescriptor descriptor = kbObject.Descriptor;
+			KBObjectDescriptor descriptor = kbObject.TypeDescriptor;
 			foreach (Guid typeId in descriptor.ReferencedTypes)
 			{
 				// Ignored ids are matched against the referenced type id regardless of which

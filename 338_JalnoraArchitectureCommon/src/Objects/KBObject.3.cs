@@ -631,7 +631,7 @@ namespace Jalnora.Architecture.Common.Objects
         void IApplyDefaultTarget.CalculateDefault()
         {
             ((IApplyDefaultTarget)this).IsDefaultCalculated = false;
-            DefaultManager.Manager.ApplyDefault(this, updateReferences: false);
+            DefaultManager.Manager.ApplyDefault(this, canDecline: false);
         }
 
         bool IApplyDefaultTarget.IsDefaultCalculated

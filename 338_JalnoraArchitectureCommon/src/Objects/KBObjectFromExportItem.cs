@@ -25,7 +25,7 @@ namespace Jalnora.Architecture.Common.Objects
 			// guid, type, module, folder, interface flag and last-update values.
 			this.Guid = (Guid)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyGuid);
 			this.Type = (Guid)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyType);
-			this.TypeDescriptor = DescriptorsUtil.GetDescriptor(this.Type);
+			this.TypeDescriptor = KBObjectDescriptor.Get(this.Type);
 			// The name is read with "as", so a missing or non-string name gives null instead of
 			// throwing. User and description use direct casts, which also accept null.
 			this.Name = item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyName) as string;

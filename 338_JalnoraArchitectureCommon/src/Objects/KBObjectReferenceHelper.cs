@@ -47,7 +47,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			KBObject obj = model.Objects.Get(entityKey);
 			if (obj != null)
-				return obj.FullyQualifiedName.ToString();
+				return obj.QualifiedName.ToString();
 			else
 				return string.Empty;
 		}

@@ -35,6 +35,7 @@ namespace Jalnora.Architecture.Common.Packages
 		KBObjectDescriptor GetKBObjectDescriptor(string objectClassName);
 		KBObjectDescriptor GetKBObjectDescriptor(Guid objectClass, string objectClassName);
 		KBObjectDescriptor GetKBObjectDescriptor(Guid objectClass);
+		KBObjectDescriptor GetKBObjectDescriptor(KBObject kbObject);
 
 		KBComposableEntityDescriptor GetKBComposableEntityDescriptor(Guid type);
 		KBComposableEntityDescriptor GetKBComposableEntityDescriptor(Guid type, string objectClassName);

@@ -42,7 +42,7 @@ namespace Jalnora.Common.Tracing
 			log = LogManager.GetLogger(loggerName, loggerName);
 		}
 
-		private static bool DebugEnabled => log != null && log.IsDebugEnabled;
+		internal static bool DebugEnabled => log != null && log.IsDebugEnabled;
 		private static bool ErrorEnabled => log != null && log.IsErrorEnabled;
 		private static bool WarnEnabled => log != null && log.IsWarnEnabled;
 		private static bool InfoEnabled => log != null && log.IsInfoEnabled;

@@ -203,6 +203,27 @@ namespace Jalnora.Architecture.Common.Objects
         private static readonly List<ICacheManager> m_CacheManagers = new List<ICacheManager>();
 
         /// <summary>
+        /// An object not yet bound to a model, for the types that bind it later.
+        /// </summary>
+        protected KBObject()
+        {
+            Flags = new KBObjectFlags();
+            m_Default = EntityDefault.CreateEntityDefault(this);
+            m_EnablePropertyAccess = true;
+        }
+
+        /// <summary>
+        /// A new object of the given type in the model, holding its defaults and flags.
+        /// </summary>
+        public KBObject(KBModel model, Guid type)
+            : base(model, type)
+        {
+            Flags = new KBObjectFlags();
+            m_Default = EntityDefault.CreateEntityDefault(this);
+            m_EnablePropertyAccess = true;
+        }
+
+        /// <summary>
         /// Adds the base properties every object type has. Hidden folder properties are not
         /// exported, and each optional property is added only when a subclass has not already
         /// defined it.

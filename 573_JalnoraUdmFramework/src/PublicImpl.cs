@@ -51,6 +51,8 @@ namespace Jalnora.Udm.Framework
 		Prototype,
 		Production,
 		Backup,
+		Target,
+		LogixModel,
 	}
 
 	/// <summary>

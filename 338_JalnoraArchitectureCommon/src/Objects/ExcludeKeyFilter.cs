@@ -19,7 +19,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			if (key != excludedKey)
 			{
-				return !key.TypeGuid.Equals(excludedKey.TypeGuid);
+				return !key.Type.Equals(excludedKey.Type);
 			}
 			return false;
 		}

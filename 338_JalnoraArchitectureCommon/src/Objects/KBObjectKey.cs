@@ -31,7 +31,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			get
 			{
-				return entityKey.TypeGuid;
+				return entityKey.Type;
 			}
 		}
 
@@ -39,7 +39,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			get
 			{
-				return entityKey.Key;
+				return entityKey.Id;
 			}
 		}
 

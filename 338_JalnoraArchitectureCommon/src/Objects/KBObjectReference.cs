@@ -114,7 +114,7 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				if (entityKey != null)
 				{
-					return entityKey.TypeGuid;
+					return entityKey.Type;
 				}
 				return KBObjectReferenceConverter.UnknownType;
 			}

@@ -145,6 +145,7 @@ namespace Jalnora.Architecture.Common.Objects
         public bool ShowOnlyRootModule { get; set; } = true;
         public string NoneText { get; set; }
         public bool HideInterfaces { get; set; }=true;
+        public EntityKey Exclude { get; set; }
 
         #endregion
 

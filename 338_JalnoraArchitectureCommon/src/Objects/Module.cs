@@ -92,7 +92,7 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			return new ModuleNone() { Model = model, Id = Module.ModuleNoneId };
 		}
-		private static readonly Guid ROOT_GUID = new Guid("00000000-0000-0000-0000-000000000019");
+		internal static readonly Guid ROOT_GUID = new Guid("00000000-0000-0000-0000-000000000019");
 		/// <summary>
 		/// Deletion is refused while the module still has accessible members.
 		/// </summary>

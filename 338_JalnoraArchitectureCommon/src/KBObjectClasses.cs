@@ -7,7 +7,7 @@ namespace Jalnora.Architecture.Common
 	/// </summary>
 	public class KBObjectClasses
 	{
-		private static readonly Guid CategoryGuid = typeof(Jalnora.Architecture.Common.Categories.Category).GUID;
+		private static readonly Guid CategoryGuid = typeof(Jalnora.Architecture.Common.Objects.KBCategory).GUID;
 		private static readonly Guid ModuleGuid = typeof(Jalnora.Architecture.Common.Objects.Module).GUID;
 		private static readonly Guid FolderGuid = typeof(Jalnora.Architecture.Common.Objects.Folder).GUID;
 		private static readonly Guid MissingKBObjectGuid = typeof(Jalnora.Architecture.Common.Objects.MissingKBObject).GUID;

@@ -1339,6 +1339,14 @@ namespace Jalnora.Architecture.Common.Objects
 			return DiffVersionsHelper.ModelsAreDifferent(fromModel, toModel);
 		}
 
+		/// <summary>
+		/// Whether the model belongs to the trunk version of the knowledge base.
+		/// </summary>
+		public bool IsModelTrunk(KBModel model)
+		{
+			return model.KBVersion.IsTrunk;
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void CopyModel(KBModel fromModel, KBModel toModel)
 		{

@@ -40,6 +40,23 @@ namespace Jalnora.Common.Diagnostics
 			: base(message, innerException)
 		{
 		}
+
+		/// <summary>
+		/// These keep an object that tells where the error happened (e.g. a connection), read back
+		/// through Info.
+		/// </summary>
+		public GxException(object info)
+		{
+			Info = info;
+		}
+
+		public GxException(string message, System.Exception innerException, object info)
+			: base(message, innerException)
+		{
+			Info = info;
+		}
+
+		public object Info { get; }
 	}
 
 	/// <summary>

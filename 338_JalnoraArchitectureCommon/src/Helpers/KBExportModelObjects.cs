@@ -1149,7 +1149,7 @@ namespace Jalnora.Architecture.Common.Helpers
 		/// </summary>
 		protected virtual bool GetObjectExportVersion(EntityKey key, out IExportItem exportItem, ref KBObject obj)
 		{
-			if (m_ItemByKey.TryGetValue(key, out exportItem) && exportItem.Status == ExportItemStatus.Succeeded)
+			if (m_ItemByKey.TryGetValue(key, out exportItem) && exportItem.Status == KBObjectStatus.Successful)
 			{
 				if (MustImport(exportItem))
 				{

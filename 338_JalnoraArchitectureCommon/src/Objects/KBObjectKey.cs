@@ -62,7 +62,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// </summary>
 		public KBObject GetObject()
 		{
-			return Model.Objects[entityKey];
+			return Model.Objects.Get(entityKey);
 		}
 
 		/// <summary>

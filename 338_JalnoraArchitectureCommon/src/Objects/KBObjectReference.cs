@@ -285,7 +285,7 @@ namespace Jalnora.Architecture.Common.Objects
 				{
 					return null;
 				}
-				return model.Objects[entityKey];
+				return model.Objects.Get(entityKey);
 			}
 			KBObject kBObject = null;
 			if (missingObjectKey != null)

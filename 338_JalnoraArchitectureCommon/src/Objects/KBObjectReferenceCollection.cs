@@ -69,7 +69,7 @@ namespace Jalnora.Architecture.Common.Objects
 		protected virtual object ConvertToValidObjReferenceCollection(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, Type destinationType, KBObjectReferenceCollection objRef)
 		{
 			Module targetModule = KBObjectReferenceHelper.GetModule(context, KBObjectReferenceHelper.UseDesignModel.No);
-			List<object> refList = new List<object>();
+			List<KBObjectReference> refList = new List<KBObjectReference>();
 			foreach (KBObjectReference reference in objRef.KBObjectReferences)
 			{
 				// Module entries are matched by model ID, not by accessibility, because the target

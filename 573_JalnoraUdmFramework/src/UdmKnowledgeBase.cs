@@ -14,6 +14,10 @@ namespace Jalnora.Udm.Framework
 			Name = name;
 		}
 
+		/// <summary>Raised before any knowledge base is created or opened.</summary>
+		public static event System.EventHandler<Jalnora.Udm.Architecture.Common.BeforeCreateKBEventArgs> BeforeCreateKB;
+		public static event System.EventHandler<Jalnora.Udm.Architecture.Common.BeforeOpenKBEventArgs> BeforeOpenKB;
+
 		public string Name { get; }
 
 		public UdmTools Tools

@@ -20,6 +20,12 @@ namespace Jalnora.Common
         Deleted,
         Export,
         Object,
-        Design
+        Design,
+        // The names the knowledge base objects use: an object as loaded (or just saved) is
+        // unchanged, the same state the store calls valid; an edit is a modification.
+        Unchanged = Valid,
+        Default = Valid,
+        View = Valid,
+        Update = Modified
     }
 }

@@ -53,6 +53,8 @@ namespace Jalnora.Udm.Framework
 		Backup,
 		/// <summary>A model of another knowledge base, read in under the model it derives from.</summary>
 		External,
+		Target,
+		LogixModel,
 	}
 
 	/// <summary>

@@ -10,6 +10,7 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;
 using KMW = Jalnora.Architecture.Common.Services.KMW;
+using Enumerable = System.Linq.Enumerable;
 
 namespace Jalnora.Architecture.Common.Helpers
 {
@@ -1148,7 +1149,7 @@ namespace Jalnora.Architecture.Common.Helpers
 		/// </summary>
 		protected virtual bool GetObjectExportVersion(EntityKey key, out IExportItem exportItem, ref KBObject obj)
 		{
-			if (m_ItemByKey.TryGetValue(key, out exportItem) && exportItem.Status == ExportItemStatus.Succeeded)
+			if (m_ItemByKey.TryGetValue(key, out exportItem) && exportItem.Status == KBObjectStatus.Successful)
 			{
 				if (MustImport(exportItem))
 				{

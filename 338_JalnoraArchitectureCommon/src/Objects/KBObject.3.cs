@@ -10,6 +10,7 @@ using Jalnora.Architecture.Common.Modules;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Resolvers;
+using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Interfaces;
 using Jalnora.Common;
@@ -205,6 +206,27 @@ namespace Jalnora.Architecture.Common.Objects
             : base(model, type)
         {
             m_Default = EntityDefault.CreateEntityDefault(this);
+        }
+
+        /// <summary>
+        /// An object not yet bound to a model, for the types that bind it later.
+        /// </summary>
+        protected KBObject()
+        {
+            Flags = new KBObjectFlags();
+            m_Default = EntityDefault.CreateEntityDefault(this);
+            m_EnablePropertyAccess = true;
+        }
+
+        /// <summary>
+        /// A new object of the given type in the model, holding its defaults and flags.
+        /// </summary>
+        public KBObject(KBModel model, Guid type)
+            : base(model, type)
+        {
+            Flags = new KBObjectFlags();
+            m_Default = EntityDefault.CreateEntityDefault(this);
+            m_EnablePropertyAccess = true;
         }
 
         /// <summary>
@@ -454,7 +476,7 @@ namespace Jalnora.Architecture.Common.Objects
             {
                 return false;
             }
-            if (!allowNotUnchanged && base.Mode != 0)
+            if (!allowNotUnchanged && base.Mode != Mode.Unchanged)
             {
                 return false;
             }
@@ -649,7 +671,7 @@ namespace Jalnora.Architecture.Common.Objects
         void IApplyDefaultTarget.CalculateDefault()
         {
             ((IApplyDefaultTarget)this).IsDefaultCalculated = false;
-            DefaultManager.Manager.ApplyDefault(this, updateReferences: false);
+            DefaultManager.Manager.ApplyDefault(this, canDecline: false);
         }
 
         bool IApplyDefaultTarget.IsDefaultCalculated
@@ -1768,7 +1790,7 @@ namespace Jalnora.Architecture.Common.Objects
             SerializationContext serializationContext = new SerializationContext();
             serializationContext.Add("KBObjectSerializationMode", mode);
             SerializationContext serializationContext2 = serializationContext;
-            Services.TryGetService<IKnowledgeManagerService>()?.Serialize(Model, this, writer, serializationContext2);
+            Services.Services.TryGetService<IKnowledgeManagerService>()?.Serialize(Model, this, writer, serializationContext2);
         }
 
         /// <summary>
@@ -2035,7 +2057,7 @@ namespace Jalnora.Architecture.Common.Objects
 
         void IApplyDefaultTarget.Import(System.Xml.XmlReader streamReader)
         {
-            Services.GetService<IKnowledgeManagerService>().ImportInObject(streamReader, this);
+            Services.Services.GetService<IKnowledgeManagerService>().ImportInObject(streamReader, this);
         }
 
         string IDescriptive.Type => TypeDescriptor?.Description ?? GetType().Name;

@@ -202,12 +202,6 @@ namespace Jalnora.Architecture.Common.Objects
 
         private static readonly List<ICacheManager> m_CacheManagers = new List<ICacheManager>();
 
-        public KBObject(KBModel model, Guid type)
-            : base(model, type)
-        {
-            m_Default = EntityDefault.CreateEntityDefault(this);
-        }
-
         /// <summary>
         /// An object not yet bound to a model, for the types that bind it later.
         /// </summary>

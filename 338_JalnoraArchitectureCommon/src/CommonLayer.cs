@@ -60,13 +60,13 @@ namespace Jalnora.Architecture.Common
 		/// </summary>
 		IEnumerable<KBObjectDependency> IDependencyAnalyzer.GetDependencies(KBObject kbObject)
 		{
-			KBObjectDescriptor descriptor = kbObject.Descriptor;
+			KBObjectDescriptor descriptor = kbObject.TypeDescriptor;
 			foreach (Guid typeId in descriptor.ReferencedTypes)
 			{
 				// Ignored ids are matched against the referenced type id regardless of which
 				// DependencyType they were registered under.
 				if (!_dependenciesToIgnore.ContainsValue(typeId))
-					yield return new KBObjectDependency(typeId, Guid.Empty, null);
+					yield return new KBObjectDependency(typeId.ToString(), Guid.Empty.ToString());
 			}
 		}
 

@@ -8,6 +8,7 @@ namespace Jalnora.Common
     {
         Insert,
         Append,
+        NoDesign,
         Unknown,
         None,
         Updated,
@@ -18,6 +19,13 @@ namespace Jalnora.Common
         Modified,
         Deleted,
         Export,
-        Object
+        Object,
+        Design,
+        // The names the knowledge base objects use: an object as loaded (or just saved) is
+        // unchanged, the same state the store calls valid; an edit is a modification.
+        Unchanged = Valid,
+        Default = Valid,
+        View = Valid,
+        Update = Modified
     }
 }

@@ -53,7 +53,19 @@ namespace Jalnora.Architecture.Common.Objects
 			: base(kb.UdmKB, udmModel)
 		{
 			KB = kb;
+			ActiveModelBase = new Model(this);
 		}
+
+		/// <summary>A model of the knowledge base that wraps a model of the UDM layer.</summary>
+		internal KBModel(Model model)
+			: base(model)
+		{
+			KB = (model as KBModel)?.KB;
+			ActiveModelBase = model;
+		}
+
+		/// <summary>The wrapped model that holds this model's guid and mode, and that saves it.</summary>
+		internal Model ActiveModelBase { get; private set; }
 
 		/// <summary>
 		/// Stands for every model where a model filter is asked for: null, the model that the
@@ -322,7 +334,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <returns>The objects of the given type.</returns>
 		public IKBModelObjects<TKBObject> GetObjects<TKBObject>() where TKBObject : KBObject
 		{
-			return Objects.GetObjects<TKBObject>();
+			return new KBModelObjects<TKBObject>(this);
 		}
 
 		/// <summary>
@@ -366,6 +378,38 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
+		/// <summary>Loads the parts of this model once: a new model has none stored; the parts added by InitializeParts follow the loaded ones.</summary>
+		private void LoadParts()
+		{
+			if (m_Parts == null)
+			{
+				KBModelPartCollection parts = new KBModelPartCollection();
+				if (Mode != Mode.New)
+				{
+					foreach (KBModelPart part in Loader.GetParts(this))
+					{
+						parts.Add(part);
+					}
+					parts.Dirty = false;
+				}
+				m_Parts = parts;
+				InitializeParts(m_Parts);
+			}
+		}
+
+		/// <summary>Drops the loaded parts, telling them first so they can sync their state; they load again on the next access to Parts.</summary>
+		private void ResetParts()
+		{
+			if (m_Parts != null)
+			{
+				foreach (KBModelPart part in m_Parts)
+				{
+					part.BeforeResetModel();
+				}
+				m_Parts = null;
+			}
+		}
+
 		/// <summary>
 		/// This property represents if the Parts in this model Are loaded
 		/// </summary>
@@ -385,11 +429,11 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			this.ResetParts();
 			m_Parts = new KBModelPartCollection();
-			fromModel.ReadParts();
-			foreach (KnowledgeBasePart part in fromModel.Parts)
+			fromModel.LoadParts();
+			foreach (KBModelPart part in fromModel.Parts)
 			{
-				KnowledgeBasePart thisPart;
-				thisPart = KnowledgeBasePart.CreatePart(this, part.Type);
+				KBModelPart thisPart;
+				thisPart = KBModelPart.Create(this, part.Type);
 				if (thisPart != null)
 				{
 					//The cached parts will be attached when the part is created
@@ -413,7 +457,7 @@ namespace Jalnora.Architecture.Common.Objects
 			if (IsMetadataModel)
 			{
 				returnValue = from r in base.GetReferencesTo(entityKey, linkType)
-												let currentPart = KnowledgeBasePart.CreatePart(this, r.From.Type)
+												let currentPart = KBModelPart.Create(this, r.From.Type)
 												where currentPart != null
 												select r;
 			}
@@ -460,7 +504,7 @@ namespace Jalnora.Architecture.Common.Objects
 			if (IsMetadataModel)
 			{
 				returnValue = from r in base.GetReferencesFrom(entityKey, linkType)
-												let currentPart = KnowledgeBasePart.CreatePart(this, r.To.Type)
+												let currentPart = KBModelPart.Create(this, r.To.Type)
 												where currentPart != null
 												select r;
 			}
@@ -690,7 +734,7 @@ namespace Jalnora.Architecture.Common.Objects
 						obj.Delete();
 					}
 				}
-				foreach (KnowledgeBasePart part in this.GetParts())
+				foreach (KBModelPart part in this.Parts)
 				{
 					if (part.IsPersistent)
 					{
@@ -815,6 +859,12 @@ namespace Jalnora.Architecture.Common.Objects
 				returnValue = left.Equals2(right);
 			}
 			return returnValue;
+		}
+
+		/// <summary>True if the other model is this same model, whatever its version: both have one guid.</summary>
+		private bool Equals2(KBModel other)
+		{
+			return (System.Object)other != (System.Object)null && Guid == other.Guid;
 		}
 
 		/// <summary>
@@ -1173,7 +1223,7 @@ namespace Jalnora.Architecture.Common.Objects
 			// built otherwise.
 			if (node.Subscribers.Count > 0)
 			{
-				KBModelEventArgs eventArgs = new KBModelEventArgs(this.Guid);
+				KBModelEventArgs eventArgs = new KBModelEventArgs(this);
 				node.Publish(eventArgs);
 			}
 		}
@@ -1189,6 +1239,14 @@ namespace Jalnora.Architecture.Common.Objects
 		public IEnumerable<Entity> GetEntitiesByType(Guid type)
 		{
 			return KB.GetEntitiesByModelType(this, type);
+		}
+
+		/// <summary>
+		/// The categories defined in this model.
+		/// </summary>
+		public IEnumerable<KBCategory> GetCategories()
+		{
+			return KBCategory.GetAll(this);
 		}
 
 		/// <summary>
@@ -1211,6 +1269,15 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
 			return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp >= from].OrderBy(stored => stored.LastVersionTimeStamp).Take(count));
+		}
+
+		/// <summary>
+		/// The keys of the entities last stored at or before the timestamp, newest first; at most count of them.
+		/// </summary>
+		public IEnumerable<EntityKey> GetKeysDescendingStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
+		{
+			long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
+			return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp <= from].OrderByDescending(stored => stored.LastVersionTimeStamp).Take(count));
 		}
 
 		/// <summary>
@@ -1276,6 +1343,40 @@ namespace Jalnora.Architecture.Common.Objects
 		public static bool IsBaseModel(KBModel model)
 		{
 			return model.Guid == Guid.Empty;
+		}
+
+		/// <summary>
+		/// Holds back the event broker's deliveries until the returned scope is disposed, which puts
+		/// the earlier state back, so a nested scope leaves events off until the outer one ends.
+		/// </summary>
+		public static IDisposable DisableEntityEvents()
+		{
+			return new EntityEventsScope();
+		}
+
+		private class EntityEventsScope : IDisposable
+		{
+			private readonly bool m_WasSuspended = EventsService.Events.EventsSuspended;
+
+			public EntityEventsScope()
+			{
+				EventsService.Events.EventsSuspended = true;
+			}
+
+			public void Dispose()
+			{
+				EventsService.Events.EventsSuspended = m_WasSuspended;
+			}
+		}
+
+		/// <summary>
+		/// A name built from the key alone, for an entity whose own name is not known: the type's
+		/// description (its Guid when no descriptor is registered) and the id.
+		/// </summary>
+		public static string GetEntityFriendlyName(EntityKey key)
+		{
+			KBObjectDescriptor descriptor = KBObjectDescriptor.Get(key.Type);
+			return (descriptor != null ? descriptor.Description : key.Type.ToString()) + " " + key.Id;
 		}
 
 		private TFacade ConstructFacade<TFacade>(IModelFacadeProvider provider) where TFacade : class

@@ -10,6 +10,7 @@ using Jalnora.Architecture.Common.Modules;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Resolvers;
+using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Interfaces;
 using Jalnora.Common;
@@ -200,6 +201,27 @@ namespace Jalnora.Architecture.Common.Objects
         private readonly ConcurrentDictionary<Guid, byte> m_LockedParts = new ConcurrentDictionary<Guid, byte>();
 
         private static readonly List<ICacheManager> m_CacheManagers = new List<ICacheManager>();
+
+        /// <summary>
+        /// An object not yet bound to a model, for the types that bind it later.
+        /// </summary>
+        protected KBObject()
+        {
+            Flags = new KBObjectFlags();
+            m_Default = EntityDefault.CreateEntityDefault(this);
+            m_EnablePropertyAccess = true;
+        }
+
+        /// <summary>
+        /// A new object of the given type in the model, holding its defaults and flags.
+        /// </summary>
+        public KBObject(KBModel model, Guid type)
+            : base(model, type)
+        {
+            Flags = new KBObjectFlags();
+            m_Default = EntityDefault.CreateEntityDefault(this);
+            m_EnablePropertyAccess = true;
+        }
 
         /// <summary>
         /// Adds the base properties every object type has. Hidden folder properties are not
@@ -448,7 +470,7 @@ namespace Jalnora.Architecture.Common.Objects
             {
                 return false;
             }
-            if (!allowNotUnchanged && base.Mode != 0)
+            if (!allowNotUnchanged && base.Mode != Mode.Unchanged)
             {
                 return false;
             }
@@ -643,7 +665,7 @@ namespace Jalnora.Architecture.Common.Objects
         void IApplyDefaultTarget.CalculateDefault()
         {
             ((IApplyDefaultTarget)this).IsDefaultCalculated = false;
-            DefaultManager.Manager.ApplyDefault(this, updateReferences: false);
+            DefaultManager.Manager.ApplyDefault(this, canDecline: false);
         }
 
         bool IApplyDefaultTarget.IsDefaultCalculated
@@ -1762,7 +1784,7 @@ namespace Jalnora.Architecture.Common.Objects
             SerializationContext serializationContext = new SerializationContext();
             serializationContext.Add("KBObjectSerializationMode", mode);
             SerializationContext serializationContext2 = serializationContext;
-            Services.TryGetService<IKnowledgeManagerService>()?.Serialize(Model, this, writer, serializationContext2);
+            Services.Services.TryGetService<IKnowledgeManagerService>()?.Serialize(Model, this, writer, serializationContext2);
         }
 
         /// <summary>
@@ -2029,7 +2051,7 @@ namespace Jalnora.Architecture.Common.Objects
 
         void IApplyDefaultTarget.Import(System.Xml.XmlReader streamReader)
         {
-            Services.GetService<IKnowledgeManagerService>().ImportInObject(streamReader, this);
+            Services.Services.GetService<IKnowledgeManagerService>().ImportInObject(streamReader, this);
         }
 
         string IDescriptive.Type => TypeDescriptor?.Description ?? GetType().Name;

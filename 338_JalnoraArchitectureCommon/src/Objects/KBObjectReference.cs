@@ -114,7 +114,7 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				if (entityKey != null)
 				{
-					return entityKey.TypeGuid;
+					return entityKey.Type;
 				}
 				return KBObjectReferenceConverter.UnknownType;
 			}
@@ -263,7 +263,7 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				// Only the name part is returned here, while a resolved object gives its full
 				// qualified name.
-				return missingObjectKey.QualifiedName.Name;
+				return missingObjectKey.QualifiedName.ObjectName;
 			}
 			return string.Empty;
 		}
@@ -285,7 +285,7 @@ namespace Jalnora.Architecture.Common.Objects
 				{
 					return null;
 				}
-				return model.Objects[entityKey];
+				return model.Objects.Get(entityKey);
 			}
 			KBObject kBObject = null;
 			if (missingObjectKey != null)

@@ -20,8 +20,8 @@ namespace Jalnora.Architecture.Common.Objects
 			EntityKey exclude = KBObjectReferenceHelper.GetExclude(context);
 			foreach (KBObjectReference objReference in KBObjectReferences)
 			{
-				if (!objReference.Key.Equals(exclude))
-					yield return new EntityReferenceTo(objReference.Key);
+				if (!objReference.EntityKey.Equals(exclude))
+					yield return new EntityReferenceTo(objReference.EntityKey);
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace Jalnora.Architecture.Common.Objects
 		protected virtual object ConvertToValidObjReferenceCollection(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, Type destinationType, KBObjectReferenceCollection objRef)
 		{
 			Module targetModule = KBObjectReferenceHelper.GetModule(context, KBObjectReferenceHelper.UseDesignModel.No);
-			List<object> refList = new List<object>();
+			List<KBObjectReference> refList = new List<KBObjectReference>();
 			foreach (KBObjectReference reference in objRef.KBObjectReferences)
 			{
 				// Module entries are matched by model ID, not by accessibility, because the target
@@ -88,7 +88,7 @@ namespace Jalnora.Architecture.Common.Objects
 					// Without a design-model module the reference is dropped, not kept unchecked.
 					if (module != null)
 					{
-						KBObject obj = KBObject.Get(module.Model, reference.Key);
+						KBObject obj = KBObject.Get(module.Model, reference.EntityKey);
 						// Inaccessible references are silently filtered, so the returned
 						// collection can be shorter than the input.
 						if (module.IsAccesibleFromModule(obj, targetModule))

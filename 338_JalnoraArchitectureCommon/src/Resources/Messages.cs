@@ -35,6 +35,16 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveInReadOnlyModel", resourceCulture), arg0);
 		}
 
+		public static string Object
+		{
+			get { return ResourceManager.GetString("Object", resourceCulture); }
+		}
+
+		public static string FormatObjectFullName(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectFullName", resourceCulture), arg0, arg1);
+		}
+
 		public static string FormatCannotSaveReadOnlyObject(object arg0)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveReadOnlyObject", resourceCulture), arg0);
@@ -80,9 +90,120 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotDeleteIndividualInterfaceObject", resourceCulture), arg0);
 		}
 
+		public static string ModuleRoot
+		{
+			get { return ResourceManager.GetString("ModuleRoot", resourceCulture); }
+		}
+
+		public static string FormatModuleRootCannotBeDeleted(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ModuleRootCannotBeDeleted", resourceCulture), arg0);
+		}
+
+		public static string FormatModuleRootCannotHaveParent(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ModuleRootCannotHaveParent", resourceCulture), arg0);
+		}
+
+		public static string FormatModuleParentMustBeModule(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ModuleParentMustBeModule", resourceCulture), arg0, arg1);
+		}
+
 		public static string FormatPartAddedWithWrongObject(object arg0, object arg1, object arg2)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("PartAddedWithWrongObject", resourceCulture), arg0, arg1, arg2);
 		}
+
+		public static string QualifiedName
+		{
+			get { return ResourceManager.GetString("QualifiedName", resourceCulture); }
+		}
+
+		public static string ObjectVisibility
+		{
+			get { return ResourceManager.GetString("ObjectVisibility", resourceCulture); }
+		}
+
+		public static string ObjectVisibilityDescription
+		{
+			get { return ResourceManager.GetString("ObjectVisibilityDescription", resourceCulture); }
+		}
+
+		public static string Module
+		{
+			get { return ResourceManager.GetString("Module", resourceCulture); }
+		}
+
+		public static string InvalidConversionRootModule
+		{
+			get { return ResourceManager.GetString("InvalidConversionRootModule", resourceCulture); }
+		}
+
+		public static string ErrorNonWindowsObjects
+		{
+			get { return ResourceManager.GetString("ErrorNonWindowsObjects", resourceCulture); }
+		}
+
+		public static string ShowThisCategoryintheModelTree
+		{
+			get { return ResourceManager.GetString("ShowThisCategoryintheModelTree", resourceCulture); }
+		}
+
+		public static string KnowledgeBaseType
+		{
+			get { return ResourceManager.GetString("KnowledgeBaseType", resourceCulture); }
+		}
+
+		public static string KBProperties
+		{
+			get { return ResourceManager.GetString("KBProperties", resourceCulture); }
+		}
+
+		public static string ModelPropertyNotAvailable
+		{
+			get { return ResourceManager.GetString("ModelPropertyNotAvailable", resourceCulture); }
+		}
+
+		public static string FormatObjectTypeWithNoModuleCannotHaveParent(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectTypeWithNoModuleCannotHaveParent", resourceCulture), arg0);
+		}
+
+		public static string FormatObjectParentCycle(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectParentCycle", resourceCulture), arg0, arg1);
+		}
+
+		public static string FormatCannotSaveObjectLimitReached(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveObjectLimitReached", resourceCulture), arg0, arg1);
+		}
+
+		public static string FormatCannotSaveInNonDesignModel(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveInNonDesignModel", resourceCulture), arg0, arg1);
+		}
+
+		public static string FormatObjectTypeNeedsModule(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectTypeNeedsModule", resourceCulture), arg0);
+		}
+
+		public static string FormatObjectTypeIsOnlyAllowedInRootModule(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectTypeIsOnlyAllowedInRootModule", resourceCulture), arg0);
+		}
+
+		public static string FormatInvalidConversionModuleToFolder(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("InvalidConversionModuleToFolder", resourceCulture), arg0);
+		}
+
+		public static string FormatCategoryCannotAddDynamic(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CategoryCannotAddDynamic", resourceCulture), arg0, arg1);
+		}
+
 	}
 }

@@ -15,6 +15,12 @@ namespace Jalnora.Udm.Layers.BL
 		/// <summary>Gets or sets the user new versions are saved by.</summary>
 		public IUdmUser CurrentUser { get; set; } = new UdmUser(0, Environment.UserName);
 
+		/// <summary>Gets the entities of the knowledge base, of every model.</summary>
+		public IEnumerable<IUdmEntity> Entities
+		{
+			get { return m_Entities; }
+		}
+
 		public void AddModel(IUdmModel udmModel)
 		{
 			m_Models.Add(udmModel);

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using Jalnora.Udm.Architecture.Common.Collections;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Common.Objects;
@@ -28,6 +31,60 @@ namespace Jalnora.Udm.Layers.BL
 		public IEntityTypeCollection EntityTypes { get; }
 
 		public IUdmModel DraftModel { get; set; }
+
+		/// <summary>Gets or sets the framework model over this one, which the entities found are read through.</summary>
+		public Jalnora.Udm.Framework.Model Owner { get; set; }
+
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByType(Guid type, string name = null)
+		{
+			return Find(e => e.Type.GUID == type && (name == null || e.Name == name));
+		}
+
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByTypeOrderByName(Guid type)
+		{
+			return GetEntitiesByType(type).OrderBy(e => e.Name, StringComparer.OrdinalIgnoreCase).ToList();
+		}
+
+		public Jalnora.Udm.Framework.Entity GetEntityByKey(Guid type, int id)
+		{
+			return Find(e => e.Type.GUID == type && e.Id == id).FirstOrDefault();
+		}
+
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByName(string name)
+		{
+			return Find(e => e.Name == name);
+		}
+
+		public Jalnora.Udm.Framework.Entity GetEntityByGuid(Guid guid)
+		{
+			return Find(e => e.GUID == guid).FirstOrDefault();
+		}
+
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByTypePartialName(Guid type, string partialName)
+		{
+			return Find(e => e.Type.GUID == type && e.Name != null && e.Name.StartsWith(partialName, StringComparison.OrdinalIgnoreCase));
+		}
+
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByPropertyValue(string name, object value)
+		{
+			return Find(e => true).Where(e => Equals(e.GetPropertyValue(name), value)).ToList();
+		}
+
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByParentEntityKey(Jalnora.Udm.Framework.EntityKey parent)
+		{
+			return Find(e => true).Where(e => e.ParentKey == parent).ToList();
+		}
+
+		public IEnumerable<Jalnora.Udm.Framework.EntityKey> GetKeysByParentKey(Jalnora.Udm.Framework.EntityKey parent)
+		{
+			return GetEntitiesByParentEntityKey(parent).Select(e => e.Key).ToList();
+		}
+
+		/// <summary>The entities of the store that this model holds and that match, read through the owner model.</summary>
+		private IEnumerable<Jalnora.Udm.Framework.Entity> Find(Func<IUdmEntity, bool> match)
+		{
+			return m_Store.Entities.Where(e => GetObject(e) != null && match(e)).Select(e => new Jalnora.Udm.Framework.Entity(Owner, e)).ToList();
+		}
 
 		public bool Exists(GuidKey key)
 		{

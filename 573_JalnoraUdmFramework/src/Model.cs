@@ -21,6 +21,8 @@ namespace Jalnora.Udm.Framework
 			UdmModel = udmModel;
 			m_EntityTypes = new ModelEntityTypes(kb.Tools.TypeTable);
 			Model = this;
+			if (udmModel is Jalnora.Udm.Layers.BL.UdmModel)
+				((Jalnora.Udm.Layers.BL.UdmModel)udmModel).Owner = this;
 			kb.UdmEntities.AddModel(udmModel);
 			kb.AddModel(this);
 		}

@@ -102,6 +102,18 @@ namespace Parts.Tests
 		}
 
 		[Fact]
+		public void ModelFindsEntitiesByTypeKeyAndPartialName()
+		{
+			Model model = NewModel();
+			EntityManager.Save(new Note(model) { Name = "Invoice", Text = "a" }, SavePreferences.Default);
+			EntityManager.Save(new Note(model) { Name = "Receipt", Text = "b" }, SavePreferences.Default);
+
+			Assert.Equal(new[] { "Invoice" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(model.UdmModel.GetEntitiesByTypePartialName(s_NoteType, "inv"), e => e.Name)));
+			Assert.Equal("Receipt", model.UdmModel.GetEntityByKey(s_NoteType, 2).Name);
+			Assert.Null(model.UdmModel.GetEntityByKey(s_NoteType, 3));
+		}
+
+		[Fact]
 		public void StoreFrameKeepsOldFormatDataAsItIs()
 		{
 			byte[] framed = Entity.ToStore(new byte[] { 9, 8, 7 }).ToArray();

@@ -209,7 +209,7 @@ namespace Jalnora.Architecture.Common.Defaults
 					}
 				}
 
-				KBManager.Manager.Notifications.Warning(KBManager.DefaultProvider, String.Format(Resources.MissingDefaultProvider
+				KBManager.Manager.Notifications.Warning(KBManager.DefaultProvider, String.Format(Resources.Messages.MissingDefaultProvider
 					, KBManager.DefaultProvider
 					, target.Object.Name
 					, KBModel.Model.KnowledgeBase.Connection.ConnectionName));
@@ -284,7 +284,7 @@ namespace Jalnora.Architecture.Common.Defaults
 				// is rethrown with `throw ex`, which resets the stack trace.
 				if (canDecline)
 				{
-					throw new BaseException(Resources.DefaultProviderException, ex.Message, ex);
+					throw new BaseException(Resources.Messages.DefaultProviderException, ex.Message, ex);
 				}
 				else
 				{

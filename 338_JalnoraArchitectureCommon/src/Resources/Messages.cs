@@ -205,5 +205,15 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("CategoryCannotAddDynamic", resourceCulture), arg0, arg1);
 		}
 
+		public static string MissingDefaultProvider
+		{
+			get { return ResourceManager.GetString("MissingDefaultProvider", resourceCulture); }
+		}
+
+		public static string DefaultProviderException
+		{
+			get { return ResourceManager.GetString("DefaultProviderException", resourceCulture); }
+		}
+
 	}
 }

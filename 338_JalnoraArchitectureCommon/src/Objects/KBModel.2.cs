@@ -83,6 +83,26 @@ namespace Jalnora.Architecture.Common.Objects
 			KB = kb;
 		}
         
+		/// <summary>A model of the knowledge base over a model of its UDM layer.</summary>
+		internal KBModel(KnowledgeBase kb, Jalnora.Udm.Architecture.Common.Objects.IUdmModel udmModel)
+			: base(kb.UdmKB, udmModel)
+		{
+			KB = kb;
+		}
+
+		/// <summary>A model of the knowledge base that wraps a model of the UDM layer.</summary>
+		internal KBModel(Jalnora.Udm.Framework.Model model)
+			: base(model)
+		{
+			KB = (model as KBModel)?.KB;
+		}
+		
+		/// <summary>
+		/// Stands for every model where a model filter is asked for: null, the model that the
+		/// descriptors' Find takes for no filter.
+		/// </summary>
+		public static readonly KBModel All = null;
+        
         public KBModel Clone()
         {
             return KB.CloneModel(this);
@@ -208,6 +228,14 @@ namespace Jalnora.Architecture.Common.Objects
             return new KBModelObjects<TKBObject>(this);
         }
         
+        /// <summary>
+        /// The modules of this model.
+        /// </summary>
+        public IKBModelObjects<Module> Modules
+        {
+            get { return GetObjects<Module>(); }
+        }
+
         /// <summary>
         /// Adds one instance for each registered part descriptor not already present, keyed by
         /// descriptor Id, so calling this again adds no duplicates.
@@ -1063,7 +1091,7 @@ namespace Jalnora.Architecture.Common.Objects
         /// Parts are told before they are dropped, so they can sync their state. They are then
         /// reloaded lazily on the next access to Parts.
         /// </summary>
-        protected override void Reload()
+        protected internal override void Reload()
         {
             base.Reload();
             
@@ -1097,6 +1125,71 @@ namespace Jalnora.Architecture.Common.Objects
             set { m_ParentRef = new WeakReference<KBModel>(value); }
         }
         
+        /// <summary>
+        /// The entities of this model that are of the given type.
+        /// </summary>
+        public IEnumerable<Entity> GetEntitiesByType(Guid type)
+        {
+            return KB.GetEntitiesByModelType(this, type);
+        }
+
+        /// <summary>
+        /// The categories defined in this model.
+        /// </summary>
+        public IEnumerable<KBCategory> GetCategories()
+        {
+            return KBCategory.GetAll(this);
+        }
+
+        /// <summary>
+        /// The keys of the entities the model stores, of every type or of one type.
+        /// </summary>
+        public IEnumerable<EntityKey> GetKeys()
+        {
+            return GetStoredKeys(Storage[stored => true]);
+        }
+
+        public IEnumerable<EntityKey> GetKeys(Guid type)
+        {
+            return GetKeys().Where(key => key.Type == type);
+        }
+
+        /// <summary>
+        /// The keys of the entities last stored at or after the timestamp, oldest first; at most count of them.
+        /// </summary>
+        public IEnumerable<EntityKey> GetKeysStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
+        {
+            long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
+            return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp >= from].OrderBy(stored => stored.LastVersionTimeStamp).Take(count));
+        }
+
+        /// <summary>
+        /// The keys of the entities last stored at or before the timestamp, newest first; at most count of them.
+        /// </summary>
+        public IEnumerable<EntityKey> GetKeysDescendingStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
+        {
+            long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
+            return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp <= from].OrderByDescending(stored => stored.LastVersionTimeStamp).Take(count));
+        }
+
+        /// <summary>
+        /// The key of fromKey's type with the lowest id at or after fromKey's id; null when there is none.
+        /// </summary>
+        public EntityKey GetKeyStartingAt(EntityKey fromKey)
+        {
+            return GetKeys(fromKey.Type).Where(key => key.Id >= fromKey.Id).OrderBy(key => key.Id).FirstOrDefault();
+        }
+
+        public EntityKey GetCompoundKey(EntityKey key)
+        {
+            return KB.GetCompoundKey(Key, key);
+        }
+
+        private IEnumerable<EntityKey> GetStoredKeys(IEnumerable<EntityStorage> stored)
+        {
+            return stored.Select(entity => new EntityKey(EntityTypes.Get(entity.EntityIdentity.UdmTypeId)?.Id ?? Guid.Empty, entity.EntityIdentity.Id)).ToList();
+        }
+
         /// <summary>
         /// The cached parent is used only when it qualifies as the design model itself. Otherwise
         /// the code walks up ParentModel and stops at a model treated as design, or at a parent
@@ -1135,6 +1228,40 @@ namespace Jalnora.Architecture.Common.Objects
             return KBModel.TreatAsDesignModel(model);
         }
         
+        /// <summary>
+        /// Holds back the event broker's deliveries until the returned scope is disposed, which puts
+        /// the earlier state back, so a nested scope leaves events off until the outer one ends.
+        /// </summary>
+        public static IDisposable DisableEntityEvents()
+        {
+            return new EntityEventsScope();
+        }
+
+        private class EntityEventsScope : IDisposable
+        {
+            private readonly bool m_WasSuspended = EventsService.Events.EventsSuspended;
+
+            public EntityEventsScope()
+            {
+                EventsService.Events.EventsSuspended = true;
+            }
+
+            public void Dispose()
+            {
+                EventsService.Events.EventsSuspended = m_WasSuspended;
+            }
+        }
+
+        /// <summary>
+        /// A name built from the key alone, for an entity whose own name is not known: the type's
+        /// description (its Guid when no descriptor is registered) and the id.
+        /// </summary>
+        public static string GetEntityFriendlyName(EntityKey key)
+        {
+            KBObjectDescriptor descriptor = KBObjectDescriptor.Get(key.Type);
+            return (descriptor != null ? descriptor.Description : key.Type.ToString()) + " " + key.Id;
+        }
+
         internal void SaveEntityRedundancy(Entity entity)
         {
             this.SaveEntity(entity, new SavePreferences());

@@ -48,30 +48,8 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		/// <summary>A model of the knowledge base over a model of its UDM layer.</summary>
-		internal KBModel(KnowledgeBase kb, Jalnora.Udm.Architecture.Common.Objects.IUdmModel udmModel)
-			: base(kb.UdmKB, udmModel)
-		{
-			KB = kb;
-			ActiveModelBase = new Model(this);
-		}
-
-		/// <summary>A model of the knowledge base that wraps a model of the UDM layer.</summary>
-		internal KBModel(Model model)
-			: base(model)
-		{
-			KB = (model as KBModel)?.KB;
-			ActiveModelBase = model;
-		}
-
 		/// <summary>The wrapped model that holds this model's guid and mode, and that saves it.</summary>
 		internal Model ActiveModelBase { get; private set; }
-
-		/// <summary>
-		/// Stands for every model where a model filter is asked for: null, the model that the
-		/// descriptors' Find takes for no filter.
-		/// </summary>
-		public static readonly KBModel All = null;
 
 		internal static IKBModelLoader Loader
 		{
@@ -312,14 +290,6 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				return GetNoneModule();
 			}
-		}
-
-		/// <summary>
-		/// The modules of this model.
-		/// </summary>
-		public IKBModelObjects<Module> Modules
-		{
-			get { return GetObjects<Module>(); }
 		}
 
 		/// <summary>
@@ -1234,71 +1204,6 @@ namespace Jalnora.Architecture.Common.Objects
 		internal KBModel ParentModelRef { get; set; }
 
 		/// <summary>
-		/// The entities of this model that are of the given type.
-		/// </summary>
-		public IEnumerable<Entity> GetEntitiesByType(Guid type)
-		{
-			return KB.GetEntitiesByModelType(this, type);
-		}
-
-		/// <summary>
-		/// The categories defined in this model.
-		/// </summary>
-		public IEnumerable<KBCategory> GetCategories()
-		{
-			return KBCategory.GetAll(this);
-		}
-
-		/// <summary>
-		/// The keys of the entities the model stores, of every type or of one type.
-		/// </summary>
-		public IEnumerable<EntityKey> GetKeys()
-		{
-			return GetStoredKeys(Storage[stored => true]);
-		}
-
-		public IEnumerable<EntityKey> GetKeys(Guid type)
-		{
-			return GetKeys().Where(key => key.Type == type);
-		}
-
-		/// <summary>
-		/// The keys of the entities last stored at or after the timestamp, oldest first; at most count of them.
-		/// </summary>
-		public IEnumerable<EntityKey> GetKeysStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
-		{
-			long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
-			return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp >= from].OrderBy(stored => stored.LastVersionTimeStamp).Take(count));
-		}
-
-		/// <summary>
-		/// The keys of the entities last stored at or before the timestamp, newest first; at most count of them.
-		/// </summary>
-		public IEnumerable<EntityKey> GetKeysDescendingStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
-		{
-			long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
-			return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp <= from].OrderByDescending(stored => stored.LastVersionTimeStamp).Take(count));
-		}
-
-		/// <summary>
-		/// The key of fromKey's type with the lowest id at or after fromKey's id; null when there is none.
-		/// </summary>
-		public EntityKey GetKeyStartingAt(EntityKey fromKey)
-		{
-			return GetKeys(fromKey.Type).Where(key => key.Id >= fromKey.Id).OrderBy(key => key.Id).FirstOrDefault();
-		}
-
-		public EntityKey GetCompoundKey(EntityKey key)
-		{
-			return KB.GetCompoundKey(Key, key);
-		}
-
-		private IEnumerable<EntityKey> GetStoredKeys(IEnumerable<EntityStorage> stored)
-		{
-			return stored.Select(entity => new EntityKey(EntityTypes.Get(entity.EntityIdentity.UdmTypeId)?.Id ?? Guid.Empty, entity.EntityIdentity.Id)).ToList();
-		}
-
-		/// <summary>
 		/// Get the design model that this model represents. This could be the same node or the model where this
 		/// node belongs (for example the deployed modules in a Environment model).
 		/// </summary>
@@ -1343,40 +1248,6 @@ namespace Jalnora.Architecture.Common.Objects
 		public static bool IsBaseModel(KBModel model)
 		{
 			return model.Guid == Guid.Empty;
-		}
-
-		/// <summary>
-		/// Holds back the event broker's deliveries until the returned scope is disposed, which puts
-		/// the earlier state back, so a nested scope leaves events off until the outer one ends.
-		/// </summary>
-		public static IDisposable DisableEntityEvents()
-		{
-			return new EntityEventsScope();
-		}
-
-		private class EntityEventsScope : IDisposable
-		{
-			private readonly bool m_WasSuspended = EventsService.Events.EventsSuspended;
-
-			public EntityEventsScope()
-			{
-				EventsService.Events.EventsSuspended = true;
-			}
-
-			public void Dispose()
-			{
-				EventsService.Events.EventsSuspended = m_WasSuspended;
-			}
-		}
-
-		/// <summary>
-		/// A name built from the key alone, for an entity whose own name is not known: the type's
-		/// description (its Guid when no descriptor is registered) and the id.
-		/// </summary>
-		public static string GetEntityFriendlyName(EntityKey key)
-		{
-			KBObjectDescriptor descriptor = KBObjectDescriptor.Get(key.Type);
-			return (descriptor != null ? descriptor.Description : key.Type.ToString()) + " " + key.Id;
 		}
 
 		private TFacade ConstructFacade<TFacade>(IModelFacadeProvider provider) where TFacade : class

@@ -55,6 +55,8 @@ namespace Jalnora.Udm.Framework
 		External,
 		Target,
 		LogixModel,
+		/// <summary>The design model of a version of the knowledge base.</summary>
+		Version,
 	}
 
 	/// <summary>

@@ -12,12 +12,10 @@ using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Framework.Events;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Common.Tracing;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Udm.Framework;
@@ -628,13 +626,13 @@ namespace Jalnora.Architecture.Common.Objects
         {
             get
             {
-                if (base.Mode == Mode.Unmodified && IsPartsLoaded)
+                if (base.Mode == Mode.Unchanged && IsPartsLoaded)
                 {
                     if (this.Parts.Dirty)
                         return Mode.Modified;
 
                     foreach (KBModelPart part in this.Parts)
-                        if (part.Mode != (part.ShouldIgnorePart() ? Mode.New : Mode.Unmodified))
+                        if (part.Mode != (part.ShouldIgnorePart() ? Mode.New : Mode.Unchanged))
                             return Mode.Modified;
                 }
                 return base.Mode;
@@ -643,11 +641,11 @@ namespace Jalnora.Architecture.Common.Objects
             {
                 // Marking the model unmodified also cleans the loaded parts, so the getter reports
                 // Unmodified afterwards.
-                if (value == Mode.Unmodified && IsPartsLoaded)
+                if (value == Mode.Unchanged && IsPartsLoaded)
                 {
                     this.Parts.Dirty = false;
                     foreach (KBModelPart part in this.Parts)
-                        part.Mode = Mode.Unmodified;
+                        part.Mode = Mode.Unchanged;
                 }
                 base.Mode = value;
             }
@@ -763,7 +761,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.CopyModelDate, 0, out value))
+                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.CopyModel, 0, out value))
                 {
                     return DateTime.MinValue;
                 }
@@ -921,7 +919,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!this.GetDesignModel().LoadVersionIndependentEntityDate(this.Key, (int)ModelEntityOutputType.VersionDate, 0, out value))
+                if (!this.GetDesignModel().LoadVersionIndependentEntityDate(this.Key, (int)ModelEntityOutputType.ObjectVersionDate, 0, out value))
                 {
                     return DateTime.MinValue;
                 }
@@ -937,7 +935,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!Entity.LoadEntityIndependentDate(this.Model, this.Key, (int)ModelEntityOutputType.LastUpdateDate, 0, out value))
+                if (!Entity.LoadEntityIndependentDate(this.Model, this.Key, (int)ModelEntityOutputType.ModelLastUpdateDate, 0, out value))
                 {
                     var teamDev = Services.Services.TryGetService<ITeamDevClientService>();
                     value = this.CheckoutDate;
@@ -951,7 +949,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.LastCommitDate, 0, out value))
+                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.ObjectCommited, 0, out value))
                 {
                     return this.CheckoutDate;
                 }
@@ -960,9 +958,9 @@ namespace Jalnora.Architecture.Common.Objects
             // MinValue is saved as null, which clears the stored date.
             set
             {
-                TraceManager.DebugF(FormattableStringFactory.Create("Saving LastCommitDate({0}):{1} for model {2}", ModelEntityOutputType.LastCommitDate, value, Name));
-                // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.LastCommitDate
-                SaveVersionIndependentDate((int)ModelEntityOutputType.LastCommitDate, date: 0, value == DateTime.MinValue ? null : new DateTime?(value));
+                TraceManager.DebugF(FormattableStringFactory.Create("Saving LastCommitDate({0}):{1} for model {2}", ModelEntityOutputType.ObjectCommited, value, Name));
+                // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.ObjectCommited
+                SaveVersionIndependentDate((int)ModelEntityOutputType.ObjectCommited, date: 0, value == DateTime.MinValue ? null : new DateTime?(value));
             }
         }
         
@@ -994,7 +992,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.VersionDate, 0, out value))
+                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.ObjectVersionDate, 0, out value))
                 {
                     return CheckoutDate;
                 }
@@ -1002,8 +1000,8 @@ namespace Jalnora.Architecture.Common.Objects
             }
             set
             {
-                TraceManager.DebugF(FormattableStringFactory.Create("Saving LastObjectsVersionDate({0}):{1} for model {2}", ModelEntityOutputType.VersionDate, value, Name));
-                SaveVersionIndependentDate((int)ModelEntityOutputType.VersionDate, date: 0, value);
+                TraceManager.DebugF(FormattableStringFactory.Create("Saving LastObjectsVersionDate({0}):{1} for model {2}", ModelEntityOutputType.ObjectVersionDate, value, Name));
+                SaveVersionIndependentDate((int)ModelEntityOutputType.ObjectVersionDate, date: 0, value);
             }
         }
         
@@ -1017,7 +1015,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.CheckoutDate, 0, out value))
+                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.ModelCheckoutDate, 0, out value))
                 {
                     value = DateTime.MinValue;
                     string kbdataPath = Path.Combine(this.KB.Location, "kb.data");
@@ -1036,15 +1034,21 @@ namespace Jalnora.Architecture.Common.Objects
             }
             set
             {
-                TraceManager.DebugF($"Saving {nameof(CheckoutDate)}({ModelEntityOutputType.CheckoutDate}):{value} for model {Name}");
-                // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.CheckoutDate
-                SaveVersionIndependentDate((int)ModelEntityOutputType.CheckoutDate, date: 0, value == DateTime.MinValue ? null : new DateTime?(value));
+                TraceManager.DebugF($"Saving {nameof(CheckoutDate)}({ModelEntityOutputType.ModelCheckoutDate}):{value} for model {Name}");
+                // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.ModelCheckoutDate
+                SaveVersionIndependentDate((int)ModelEntityOutputType.ModelCheckoutDate, date: 0, value == DateTime.MinValue ? null : new DateTime?(value));
             }
         }
         
         public bool IsValid
         {
             get { return !GetPropertyValue<bool>("InvalidState"); }
+        }
+        
+        public string TargetPath
+        {
+            get { return GetPropertyValue<string>("TargetPath"); }
+            set { SetPropertyValue("TargetPath", value); }
         }
         
         public bool IsReadOnly
@@ -1377,7 +1381,7 @@ namespace Jalnora.Architecture.Common.Objects
 			public override IEnumerable<object> GetItems(object container, object collection, SerializationContext context)
 			{
 				if(TreatAsDesignModel((KBModel)container))
-					return Enumerable.Empty<object>();
+					return System.Linq.Enumerable.Empty<object>();
 
 				KBModelPartCollection parts = (KBModelPartCollection)collection;
 				List<KBModelPart> partsToExport = new List<KBModelPart>();

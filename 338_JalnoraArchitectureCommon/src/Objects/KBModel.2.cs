@@ -919,7 +919,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!this.GetDesignModel().LoadVersionIndependentEntityDate(this.Key, (int)ModelEntityOutputType.ObjectVersionDate, 0, out value))
+                if (!this.GetDesignModel().LoadEntityDate(this.Key, (int)ModelEntityOutputType.ObjectVersionDate, 0, out value))
                 {
                     return DateTime.MinValue;
                 }
@@ -960,7 +960,7 @@ namespace Jalnora.Architecture.Common.Objects
             {
                 TraceManager.DebugF(FormattableStringFactory.Create("Saving LastCommitDate({0}):{1} for model {2}", ModelEntityOutputType.ObjectCommited, value, Name));
                 // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.ObjectCommited
-                SaveVersionIndependentDate((int)ModelEntityOutputType.ObjectCommited, date: 0, value == DateTime.MinValue ? null : new DateTime?(value));
+                SaveVersionIndependentDate((int)ModelEntityOutputType.ObjectCommited, outputTypeVersion: 0, value == DateTime.MinValue ? null : new DateTime?(value));
             }
         }
         
@@ -1001,7 +1001,7 @@ namespace Jalnora.Architecture.Common.Objects
             set
             {
                 TraceManager.DebugF(FormattableStringFactory.Create("Saving LastObjectsVersionDate({0}):{1} for model {2}", ModelEntityOutputType.ObjectVersionDate, value, Name));
-                SaveVersionIndependentDate((int)ModelEntityOutputType.ObjectVersionDate, date: 0, value);
+                SaveVersionIndependentDate((int)ModelEntityOutputType.ObjectVersionDate, outputTypeVersion: 0, value);
             }
         }
         
@@ -1036,7 +1036,7 @@ namespace Jalnora.Architecture.Common.Objects
             {
                 TraceManager.DebugF($"Saving {nameof(CheckoutDate)}({ModelEntityOutputType.ModelCheckoutDate}):{value} for model {Name}");
                 // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.ModelCheckoutDate
-                SaveVersionIndependentDate((int)ModelEntityOutputType.ModelCheckoutDate, date: 0, value == DateTime.MinValue ? null : new DateTime?(value));
+                SaveVersionIndependentDate((int)ModelEntityOutputType.ModelCheckoutDate, outputTypeVersion: 0, value == DateTime.MinValue ? null : new DateTime?(value));
             }
         }
         
@@ -1293,7 +1293,7 @@ namespace Jalnora.Architecture.Common.Objects
         public void SaveParentReference(KBObject obj)
         {
             var parentReference = obj.GetParentReference();
-            var existingReference = this.GetReferencesFrom(obj.Key, (int)ReferenceType.Parent).FirstOrDefault();
+            var existingReference = this.GetReferencesFrom(obj.Key, LinkType.Parent).FirstOrDefault();
             if (existingReference != null)
                 Model.DeleteReference(existingReference);
             if (parentReference != null)
@@ -1317,7 +1317,7 @@ namespace Jalnora.Architecture.Common.Objects
         internal void SaveCategoryReferences(KBObject kbObject)
         {
             var newCategoryReferences = new List<EntityReference>(kbObject.GetCategoryReferences());
-            var currentReference = new List<EntityReference>(GetReferencesFrom(kbObject.Key, (int)(ReferenceType.Category)));
+            var currentReference = new List<EntityReference>(GetReferencesFrom(kbObject.Key, LinkType.Category));
             foreach (EntityReference reference in currentReference)
                 Model.DeleteReference(reference);
             foreach (EntityReference reference in newCategoryReferences)

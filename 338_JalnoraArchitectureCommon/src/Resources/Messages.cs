@@ -45,6 +45,16 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("ObjectFullName", resourceCulture), arg0, arg1);
 		}
 
+		public static string FormatDesignModelName(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("DesignModelName", resourceCulture), arg0);
+		}
+
+		public static string FormatPrototypeModelName(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("PrototypeModelName", resourceCulture), arg0);
+		}
+
 		public static string FormatCannotSaveReadOnlyObject(object arg0)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveReadOnlyObject", resourceCulture), arg0);

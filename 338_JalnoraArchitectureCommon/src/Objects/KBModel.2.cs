@@ -12,12 +12,10 @@ using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Framework.Events;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Common.Tracing;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Udm.Framework;
@@ -82,6 +80,26 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			KB = kb;
 		}
+        
+		/// <summary>A model of the knowledge base over a model of its UDM layer.</summary>
+		internal KBModel(KnowledgeBase kb, Jalnora.Udm.Architecture.Common.Objects.IUdmModel udmModel)
+			: base(kb.UdmKB, udmModel)
+		{
+			KB = kb;
+		}
+
+		/// <summary>A model of the knowledge base that wraps a model of the UDM layer.</summary>
+		internal KBModel(Jalnora.Udm.Framework.Model model)
+			: base(model)
+		{
+			KB = (model as KBModel)?.KB;
+		}
+		
+		/// <summary>
+		/// Stands for every model where a model filter is asked for: null, the model that the
+		/// descriptors' Find takes for no filter.
+		/// </summary>
+		public static readonly KBModel All = null;
         
         public KBModel Clone()
         {
@@ -208,6 +226,14 @@ namespace Jalnora.Architecture.Common.Objects
             return new KBModelObjects<TKBObject>(this);
         }
         
+        /// <summary>
+        /// The modules of this model.
+        /// </summary>
+        public IKBModelObjects<Module> Modules
+        {
+            get { return GetObjects<Module>(); }
+        }
+
         /// <summary>
         /// Adds one instance for each registered part descriptor not already present, keyed by
         /// descriptor Id, so calling this again adds no duplicates.
@@ -600,13 +626,13 @@ namespace Jalnora.Architecture.Common.Objects
         {
             get
             {
-                if (base.Mode == Mode.Unmodified && IsPartsLoaded)
+                if (base.Mode == Mode.Unchanged && IsPartsLoaded)
                 {
                     if (this.Parts.Dirty)
                         return Mode.Modified;
 
                     foreach (KBModelPart part in this.Parts)
-                        if (part.Mode != (part.ShouldIgnorePart() ? Mode.New : Mode.Unmodified))
+                        if (part.Mode != (part.ShouldIgnorePart() ? Mode.New : Mode.Unchanged))
                             return Mode.Modified;
                 }
                 return base.Mode;
@@ -615,11 +641,11 @@ namespace Jalnora.Architecture.Common.Objects
             {
                 // Marking the model unmodified also cleans the loaded parts, so the getter reports
                 // Unmodified afterwards.
-                if (value == Mode.Unmodified && IsPartsLoaded)
+                if (value == Mode.Unchanged && IsPartsLoaded)
                 {
                     this.Parts.Dirty = false;
                     foreach (KBModelPart part in this.Parts)
-                        part.Mode = Mode.Unmodified;
+                        part.Mode = Mode.Unchanged;
                 }
                 base.Mode = value;
             }
@@ -735,7 +761,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.CopyModelDate, 0, out value))
+                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.CopyModel, 0, out value))
                 {
                     return DateTime.MinValue;
                 }
@@ -893,7 +919,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!this.GetDesignModel().LoadVersionIndependentEntityDate(this.Key, (int)ModelEntityOutputType.VersionDate, 0, out value))
+                if (!this.GetDesignModel().LoadEntityDate(this.Key, (int)ModelEntityOutputType.ObjectVersionDate, 0, out value))
                 {
                     return DateTime.MinValue;
                 }
@@ -909,7 +935,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!Entity.LoadEntityIndependentDate(this.Model, this.Key, (int)ModelEntityOutputType.LastUpdateDate, 0, out value))
+                if (!Entity.LoadEntityIndependentDate(this.Model, this.Key, (int)ModelEntityOutputType.ModelLastUpdateDate, 0, out value))
                 {
                     var teamDev = Services.Services.TryGetService<ITeamDevClientService>();
                     value = this.CheckoutDate;
@@ -923,7 +949,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.LastCommitDate, 0, out value))
+                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.ObjectCommited, 0, out value))
                 {
                     return this.CheckoutDate;
                 }
@@ -932,9 +958,9 @@ namespace Jalnora.Architecture.Common.Objects
             // MinValue is saved as null, which clears the stored date.
             set
             {
-                TraceManager.DebugF(FormattableStringFactory.Create("Saving LastCommitDate({0}):{1} for model {2}", ModelEntityOutputType.LastCommitDate, value, Name));
-                // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.LastCommitDate
-                SaveVersionIndependentDate((int)ModelEntityOutputType.LastCommitDate, date: 0, value == DateTime.MinValue ? null : new DateTime?(value));
+                TraceManager.DebugF(FormattableStringFactory.Create("Saving LastCommitDate({0}):{1} for model {2}", ModelEntityOutputType.ObjectCommited, value, Name));
+                // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.ObjectCommited
+                SaveVersionIndependentDate((int)ModelEntityOutputType.ObjectCommited, outputTypeVersion: 0, value == DateTime.MinValue ? null : new DateTime?(value));
             }
         }
         
@@ -966,7 +992,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.VersionDate, 0, out value))
+                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.ObjectVersionDate, 0, out value))
                 {
                     return CheckoutDate;
                 }
@@ -974,8 +1000,8 @@ namespace Jalnora.Architecture.Common.Objects
             }
             set
             {
-                TraceManager.DebugF(FormattableStringFactory.Create("Saving LastObjectsVersionDate({0}):{1} for model {2}", ModelEntityOutputType.VersionDate, value, Name));
-                SaveVersionIndependentDate((int)ModelEntityOutputType.VersionDate, date: 0, value);
+                TraceManager.DebugF(FormattableStringFactory.Create("Saving LastObjectsVersionDate({0}):{1} for model {2}", ModelEntityOutputType.ObjectVersionDate, value, Name));
+                SaveVersionIndependentDate((int)ModelEntityOutputType.ObjectVersionDate, outputTypeVersion: 0, value);
             }
         }
         
@@ -989,7 +1015,7 @@ namespace Jalnora.Architecture.Common.Objects
             get
             {
                 DateTime value;
-                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.CheckoutDate, 0, out value))
+                if (!LoadVersionIndependentDate((int)ModelEntityOutputType.ModelCheckoutDate, 0, out value))
                 {
                     value = DateTime.MinValue;
                     string kbdataPath = Path.Combine(this.KB.Location, "kb.data");
@@ -1008,15 +1034,21 @@ namespace Jalnora.Architecture.Common.Objects
             }
             set
             {
-                TraceManager.DebugF($"Saving {nameof(CheckoutDate)}({ModelEntityOutputType.CheckoutDate}):{value} for model {Name}");
-                // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.CheckoutDate
-                SaveVersionIndependentDate((int)ModelEntityOutputType.CheckoutDate, date: 0, value == DateTime.MinValue ? null : new DateTime?(value));
+                TraceManager.DebugF($"Saving {nameof(CheckoutDate)}({ModelEntityOutputType.ModelCheckoutDate}):{value} for model {Name}");
+                // date=0 is to be independent from any other dates that are saved with ModelEntityOutputType.ModelCheckoutDate
+                SaveVersionIndependentDate((int)ModelEntityOutputType.ModelCheckoutDate, outputTypeVersion: 0, value == DateTime.MinValue ? null : new DateTime?(value));
             }
         }
         
         public bool IsValid
         {
             get { return !GetPropertyValue<bool>("InvalidState"); }
+        }
+        
+        public string TargetPath
+        {
+            get { return GetPropertyValue<string>("TargetPath"); }
+            set { SetPropertyValue("TargetPath", value); }
         }
         
         public bool IsReadOnly
@@ -1063,7 +1095,7 @@ namespace Jalnora.Architecture.Common.Objects
         /// Parts are told before they are dropped, so they can sync their state. They are then
         /// reloaded lazily on the next access to Parts.
         /// </summary>
-        protected override void Reload()
+        protected internal override void Reload()
         {
             base.Reload();
             
@@ -1097,6 +1129,71 @@ namespace Jalnora.Architecture.Common.Objects
             set { m_ParentRef = new WeakReference<KBModel>(value); }
         }
         
+        /// <summary>
+        /// The entities of this model that are of the given type.
+        /// </summary>
+        public IEnumerable<Entity> GetEntitiesByType(Guid type)
+        {
+            return KB.GetEntitiesByModelType(this, type);
+        }
+
+        /// <summary>
+        /// The categories defined in this model.
+        /// </summary>
+        public IEnumerable<KBCategory> GetCategories()
+        {
+            return KBCategory.GetAll(this);
+        }
+
+        /// <summary>
+        /// The keys of the entities the model stores, of every type or of one type.
+        /// </summary>
+        public IEnumerable<EntityKey> GetKeys()
+        {
+            return GetStoredKeys(Storage[stored => true]);
+        }
+
+        public IEnumerable<EntityKey> GetKeys(Guid type)
+        {
+            return GetKeys().Where(key => key.Type == type);
+        }
+
+        /// <summary>
+        /// The keys of the entities last stored at or after the timestamp, oldest first; at most count of them.
+        /// </summary>
+        public IEnumerable<EntityKey> GetKeysStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
+        {
+            long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
+            return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp >= from].OrderBy(stored => stored.LastVersionTimeStamp).Take(count));
+        }
+
+        /// <summary>
+        /// The keys of the entities last stored at or before the timestamp, newest first; at most count of them.
+        /// </summary>
+        public IEnumerable<EntityKey> GetKeysDescendingStartingAt(DateTime fromTimestamp, int count = int.MaxValue)
+        {
+            long from = new DateTimeOffset(fromTimestamp).ToUnixTimeSeconds();
+            return GetStoredKeys(Storage[stored => stored.LastVersionTimeStamp <= from].OrderByDescending(stored => stored.LastVersionTimeStamp).Take(count));
+        }
+
+        /// <summary>
+        /// The key of fromKey's type with the lowest id at or after fromKey's id; null when there is none.
+        /// </summary>
+        public EntityKey GetKeyStartingAt(EntityKey fromKey)
+        {
+            return GetKeys(fromKey.Type).Where(key => key.Id >= fromKey.Id).OrderBy(key => key.Id).FirstOrDefault();
+        }
+
+        public EntityKey GetCompoundKey(EntityKey key)
+        {
+            return KB.GetCompoundKey(Key, key);
+        }
+
+        private IEnumerable<EntityKey> GetStoredKeys(IEnumerable<EntityStorage> stored)
+        {
+            return stored.Select(entity => new EntityKey(EntityTypes.Get(entity.EntityIdentity.UdmTypeId)?.Id ?? Guid.Empty, entity.EntityIdentity.Id)).ToList();
+        }
+
         /// <summary>
         /// The cached parent is used only when it qualifies as the design model itself. Otherwise
         /// the code walks up ParentModel and stops at a model treated as design, or at a parent
@@ -1135,6 +1232,40 @@ namespace Jalnora.Architecture.Common.Objects
             return KBModel.TreatAsDesignModel(model);
         }
         
+        /// <summary>
+        /// Holds back the event broker's deliveries until the returned scope is disposed, which puts
+        /// the earlier state back, so a nested scope leaves events off until the outer one ends.
+        /// </summary>
+        public static IDisposable DisableEntityEvents()
+        {
+            return new EntityEventsScope();
+        }
+
+        private class EntityEventsScope : IDisposable
+        {
+            private readonly bool m_WasSuspended = EventsService.Events.EventsSuspended;
+
+            public EntityEventsScope()
+            {
+                EventsService.Events.EventsSuspended = true;
+            }
+
+            public void Dispose()
+            {
+                EventsService.Events.EventsSuspended = m_WasSuspended;
+            }
+        }
+
+        /// <summary>
+        /// A name built from the key alone, for an entity whose own name is not known: the type's
+        /// description (its Guid when no descriptor is registered) and the id.
+        /// </summary>
+        public static string GetEntityFriendlyName(EntityKey key)
+        {
+            KBObjectDescriptor descriptor = KBObjectDescriptor.Get(key.Type);
+            return (descriptor != null ? descriptor.Description : key.Type.ToString()) + " " + key.Id;
+        }
+
         internal void SaveEntityRedundancy(Entity entity)
         {
             this.SaveEntity(entity, new SavePreferences());
@@ -1162,7 +1293,7 @@ namespace Jalnora.Architecture.Common.Objects
         public void SaveParentReference(KBObject obj)
         {
             var parentReference = obj.GetParentReference();
-            var existingReference = this.GetReferencesFrom(obj.Key, (int)ReferenceType.Parent).FirstOrDefault();
+            var existingReference = this.GetReferencesFrom(obj.Key, LinkType.Parent).FirstOrDefault();
             if (existingReference != null)
                 Model.DeleteReference(existingReference);
             if (parentReference != null)
@@ -1186,7 +1317,7 @@ namespace Jalnora.Architecture.Common.Objects
         internal void SaveCategoryReferences(KBObject kbObject)
         {
             var newCategoryReferences = new List<EntityReference>(kbObject.GetCategoryReferences());
-            var currentReference = new List<EntityReference>(GetReferencesFrom(kbObject.Key, (int)(ReferenceType.Category)));
+            var currentReference = new List<EntityReference>(GetReferencesFrom(kbObject.Key, LinkType.Category));
             foreach (EntityReference reference in currentReference)
                 Model.DeleteReference(reference);
             foreach (EntityReference reference in newCategoryReferences)
@@ -1250,7 +1381,7 @@ namespace Jalnora.Architecture.Common.Objects
 			public override IEnumerable<object> GetItems(object container, object collection, SerializationContext context)
 			{
 				if(TreatAsDesignModel((KBModel)container))
-					return Enumerable.Empty<object>();
+					return System.Linq.Enumerable.Empty<object>();
 
 				KBModelPartCollection parts = (KBModelPartCollection)collection;
 				List<KBModelPart> partsToExport = new List<KBModelPart>();

@@ -4,21 +4,30 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml;
 using Jalnora.Architecture.Common.Collections;
+using Jalnora.Architecture.Common.Diagnostics;
+using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Events;
+using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Architecture.Common.Helpers.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Utilities;
 using Jalnora.Udm.Framework;
 using System.Collections.Generic;
+using Jalnora.Udm.Framework.Providers;
 using System.ComponentModel;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Templates.Definition;
 using System.ComponentModel.Design;
+using Jalnora.Udm.Framework.Handlers;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Udm.Architecture.Common;
+using Jalnora.Common.Helpers.Logging;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Loaders;
+using Jalnora.Architecture.Common.Helpers.Entities;
 using System.Reflection;
 using Jalnora.Common.Helpers.Kmw;
 using System.IO;
@@ -33,24 +42,6 @@ namespace Jalnora.Architecture.Common.Objects
 	[KmwElement(Name = "Environment")]
 	public partial class KBModel : Model, IDescriptive, IDescriptive2, ISerializableToTextWriter, IKBModelInternals
 	{
-		private KBModelPartCollection m_Parts;
-		private Module m_NoneModule;
-		private readonly KBModelInfo m_Info = new KBModelInfo();
-
-		/// <summary>
-		/// The header of this model.
-		/// </summary>
-		internal KBModelInfo Info
-		{
-			get
-			{
-				return m_Info;
-			}
-		}
-
-		/// <summary>The wrapped model that holds this model's guid and mode, and that saves it.</summary>
-		internal Model ActiveModelBase { get; private set; }
-
 		internal static IKBModelLoader Loader
 		{
 			get
@@ -99,7 +90,7 @@ namespace Jalnora.Architecture.Common.Objects
 				if (this.KB.IsStale(module_key))
 				{
 					//Si el kb es "viejito" (no tiene definido el modulo que es necesario) lo adivinamos
-					module_key = KB.GetNextKey(EntityKey.Empty, RootModulePredictedOffset, RootModulePredictedMetadataId);
+					module_key = KB.GetNextKey(EntityKey.Null, RootModulePredictedOffset, RootModulePredictedMetadataId);
 				}
 				//get definition part of module
 				m_NoneModule = (Module)KBObject.Get(KB, module_key, loadedVersion, LockType.Read, false);
@@ -304,7 +295,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <returns>The objects of the given type.</returns>
 		public IKBModelObjects<TKBObject> GetObjects<TKBObject>() where TKBObject : KBObject
 		{
-			return new KBModelObjects<TKBObject>(this);
+			return Objects.GetObjects<TKBObject>();
 		}
 
 		/// <summary>
@@ -344,39 +335,7 @@ namespace Jalnora.Architecture.Common.Objects
 			get
 			{
 				LoadParts();
-				return m_Parts;
-			}
-		}
-
-		/// <summary>Loads the parts of this model once: a new model has none stored; the parts added by InitializeParts follow the loaded ones.</summary>
-		private void LoadParts()
-		{
-			if (m_Parts == null)
-			{
-				KBModelPartCollection parts = new KBModelPartCollection();
-				if (Mode != Mode.New)
-				{
-					foreach (KBModelPart part in Loader.GetParts(this))
-					{
-						parts.Add(part);
-					}
-					parts.Dirty = false;
-				}
-				m_Parts = parts;
-				InitializeParts(m_Parts);
-			}
-		}
-
-		/// <summary>Drops the loaded parts, telling them first so they can sync their state; they load again on the next access to Parts.</summary>
-		private void ResetParts()
-		{
-			if (m_Parts != null)
-			{
-				foreach (KBModelPart part in m_Parts)
-				{
-					part.BeforeResetModel();
-				}
-				m_Parts = null;
+				return base.Parts as Jalnora.Architecture.Common.Collections.KBModelPartCollection;
 			}
 		}
 
@@ -398,12 +357,12 @@ namespace Jalnora.Architecture.Common.Objects
 		protected void CopyParts(KBModel fromModel)
 		{
 			this.ResetParts();
-			m_Parts = new KBModelPartCollection();
-			fromModel.LoadParts();
-			foreach (KBModelPart part in fromModel.Parts)
+			m_Parts = new KBModelPartCollection(this);
+			fromModel.ReadParts();
+			foreach (KnowledgeBasePart part in fromModel.Parts)
 			{
-				KBModelPart thisPart;
-				thisPart = KBModelPart.Create(this, part.Type);
+				KnowledgeBasePart thisPart;
+				thisPart = KnowledgeBasePart.CreatePart(this, part.Type);
 				if (thisPart != null)
 				{
 					//The cached parts will be attached when the part is created
@@ -427,7 +386,7 @@ namespace Jalnora.Architecture.Common.Objects
 			if (IsMetadataModel)
 			{
 				returnValue = from r in base.GetReferencesTo(entityKey, linkType)
-												let currentPart = KBModelPart.Create(this, r.From.Type)
+												let currentPart = KnowledgeBasePart.CreatePart(this, r.From.Type)
 												where currentPart != null
 												select r;
 			}
@@ -474,7 +433,7 @@ namespace Jalnora.Architecture.Common.Objects
 			if (IsMetadataModel)
 			{
 				returnValue = from r in base.GetReferencesFrom(entityKey, linkType)
-												let currentPart = KBModelPart.Create(this, r.To.Type)
+												let currentPart = KnowledgeBasePart.CreatePart(this, r.To.Type)
 												where currentPart != null
 												select r;
 			}
@@ -610,7 +569,7 @@ namespace Jalnora.Architecture.Common.Objects
 			this.CopyParts(fromModel);
 			// Objects from the source are copied only when this model has no object with the same
 			// key and type, so objects that already exist keep their own content.
-			foreach (KBObject obj in fromModel.GetObjects<KBObject>())
+			foreach (KBObject obj in fromModel.GetObjects())
 			{
 				if (this.Get(obj.Key, obj.Type, LockType.Read) == null)
 				{
@@ -622,7 +581,7 @@ namespace Jalnora.Architecture.Common.Objects
 			//borro del destino
 			ArrayList toRemove;
 			toRemove = new ArrayList();
-			foreach (KBObject obj in this.GetObjects<KBObject>())
+			foreach (KBObject obj in this.GetObjects())
 			{
 				if (obj.ParentKRef != null)
 				{
@@ -697,14 +656,14 @@ namespace Jalnora.Architecture.Common.Objects
 			// are deleted; base.Delete comes last, so children go before their model.
 			try
 			{
-				foreach (KBObject obj in this.GetObjects<KBObject>())
+				foreach (KBObject obj in this.GetObjects())
 				{
 					if (obj.IsPersistent)
 					{
 						obj.Delete();
 					}
 				}
-				foreach (KBModelPart part in this.Parts)
+				foreach (KnowledgeBasePart part in this.GetParts())
 				{
 					if (part.IsPersistent)
 					{
@@ -794,7 +753,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <summary>
 		/// Return the guid of the model.
 		/// </summary>
-		[KmwElement(Name = "guid", Type = KmwElementType.Attribute)]
+		[KmwElement(Name = "guid", Type = KmwElementType.Attr)]
 		public override Guid Guid
 		{
 			get
@@ -829,12 +788,6 @@ namespace Jalnora.Architecture.Common.Objects
 				returnValue = left.Equals2(right);
 			}
 			return returnValue;
-		}
-
-		/// <summary>True if the other model is this same model, whatever its version: both have one guid.</summary>
-		private bool Equals2(KBModel other)
-		{
-			return (System.Object)other != (System.Object)null && Guid == other.Guid;
 		}
 
 		/// <summary>
@@ -976,7 +929,7 @@ namespace Jalnora.Architecture.Common.Objects
 				// Setting the version stamps the model info and every object of the model with the
 				// same value.
 				Info.Version = value;
-				foreach (KBObject obj in GetObjects<KBObject>())
+				foreach (KBObject obj in GetObjects())
 				{
 					obj.Info.Version = value;
 				}
@@ -1039,7 +992,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "user", Type = KmwElementType.Attribute)]
+		[KmwElement(Name = "user", Type = KmwElementType.Attr)]
 		public string UserName
 		{
 			get
@@ -1052,7 +1005,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "versionDate", Type = KmwElementType.Attribute)]
+		[KmwElement(Name = "versionDate", Type = KmwElementType.Attr)]
 		public DateTime VersionDate
 		{
 			get
@@ -1081,7 +1034,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "checksum", Type = KmwElementType.Attribute)]
+		[KmwElement(Name = "checksum", Type = KmwElementType.Attr)]
 		internal string Checksum
 		{
 			get
@@ -1090,7 +1043,7 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
-		[KmwElement(Name = "server_checksum", Type = KmwElementType.Attribute)]
+		[KmwElement(Name = "server_checksum", Type = KmwElementType.Attr)]
 		internal string ServerChecksum
 		{
 			get
@@ -1186,14 +1139,14 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <summary>
 		/// Notify the model that the physical model was reloaded
 		/// </summary>
-		protected internal override void Reload()
+		protected override void Reload()
 		{
 			var node = GlobalEvents.Notifier.GetNode("event://KnowledgeBase/AfterReloadKBModel");
 			// The reload event is published only when it has subscribers, so no event args are
 			// built otherwise.
 			if (node.Subscribers.Count > 0)
 			{
-				KBModelEventArgs eventArgs = new KBModelEventArgs(this);
+				KBModelEventArgs eventArgs = new KBModelEventArgs(this.Guid);
 				node.Publish(eventArgs);
 			}
 		}
@@ -1296,7 +1249,7 @@ namespace Jalnora.Architecture.Common.Objects
 						replace.ParentType = ModelResolver.rootModuleEntityType;
 						module.WriteDataFields(child, replace);
 						module.WriteReferences(child, replace);
-						foreach (KBObject obj in GetObjects<KBObject>())
+						foreach (KBObject obj in GetObjects())
 						{
 							obj.WriteDataFields(child, replace);
 							obj.WriteReferences(child, replace);
@@ -1481,7 +1434,7 @@ namespace Jalnora.Architecture.Common.Objects
 			if (kbObject.IsCategoryAssigned)
 			{
 				EntityKey categoryKey;
-				categoryKey = EntityKey.Empty;
+				categoryKey = EntityKey.Null;
 				CrossReferences crossReference;
 				crossReference = new CrossReferences(KB);
 				KBModel toModel;

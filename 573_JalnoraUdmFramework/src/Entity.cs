@@ -1316,6 +1316,21 @@ namespace Jalnora.Udm.Framework
             }
 		}
 
+		private Dictionary<int, string> m_CustomProperties;
+
+		/// <summary>Reads the text kept under a custom property id; false when none is kept.</summary>
+		public bool TryGetCustomProperty(int propId, out string value)
+		{
+			value = null;
+			return m_CustomProperties != null && m_CustomProperties.TryGetValue(propId, out value);
+		}
+
+		/// <summary>Keeps a text under a custom property id, replacing any earlier one.</summary>
+		public void SetCustomProperty(int propId, string value)
+		{
+			(m_CustomProperties = m_CustomProperties ?? new Dictionary<int, string>())[propId] = value;
+		}
+
 		/// <summary>Retrieves a property value stored in the database.</summary>
 		public static object GetStoredPropertyValue(Model model, EntityKey key, string propName)
 		{
@@ -1728,6 +1743,12 @@ namespace Jalnora.Udm.Framework
 
 	    public class ParentAccessibleEntity : Entity
 		{
+			/// <summary>A view of the given entity, over the same stored entity, that shows its parent key.</summary>
+			public ParentAccessibleEntity(Entity entity)
+				: base(entity.Model, entity.UdmEntity)
+			{
+			}
+
 			public EntityKey ParentKey
 			{
 				get { return EntityParentKey; }

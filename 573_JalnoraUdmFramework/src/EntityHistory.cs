@@ -61,6 +61,31 @@ namespace Jalnora.Udm.Framework
         }
 
         /// <summary>
+        /// A copy of another entry: its key, date, operation, version, user, knowledge base and attributes.
+        /// </summary>
+        protected EntityHistory(EntityHistory history)
+        {
+            _key = history._key;
+            mLastChange = history.mLastChange;
+            mOperation = history.mOperation;
+            Version = history.Version;
+            mUserName = history.mUserName;
+            EntryId = history.EntryId;
+            _currentKB = history._currentKB;
+            if (history.m_Attributes != null)
+                Attributes.CopyFrom(history.m_Attributes);
+        }
+
+        private EntityHistoryAttributes m_Attributes;
+        /// <summary>
+        /// Gets the further named values of this entry; they are not part of its serialized text.
+        /// </summary>
+        public EntityHistoryAttributes Attributes
+        {
+            get { return m_Attributes ?? (m_Attributes = new EntityHistoryAttributes()); }
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="EntityHistory"/> class.
         /// </summary>
         /// <param name="key">The entity's key.</param>

@@ -185,6 +185,14 @@ namespace Jalnora.Udm.Framework
 			}
 		}
 
+		/// <summary>Reads a custom property of the entity of the key; false when the entity or the property is missing.</summary>
+		public bool LoadCustomProperty(EntityKey key, int propId, out string value)
+		{
+			Entity entity = Entities.Get(key);
+			value = null;
+			return entity != null && entity.TryGetCustomProperty(propId, out value);
+		}
+
 		/// <summary>The references to the entity of the key, of one link type (ReferenceType.All for every one).</summary>
 		public virtual IEnumerable<EntityReference> GetReferencesTo(EntityKey entityKey, int linkType)
 		{

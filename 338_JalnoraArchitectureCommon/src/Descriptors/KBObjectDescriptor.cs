@@ -40,6 +40,11 @@ namespace Jalnora.Architecture.Common.Descriptors
 		public string CompatibilityPrefix { get; set; }
 
 		/// <summary>
+		/// The object types this type depends on; the common layer reports one dependency for each.
+		/// </summary>
+		public List<Guid> ReferencedTypes { get; } = new List<Guid>();
+
+		/// <summary>
 		/// The type of the objects described: the descriptor's id.
 		/// </summary>
 		public Guid Type

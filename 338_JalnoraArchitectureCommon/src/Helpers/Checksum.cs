@@ -145,7 +145,8 @@ namespace Jalnora.Architecture.Common.Helpers
         public static string LoadSourceString(KBModel model, EntityKey key)
         {
             // An unknown key gives null, the same as an entity without a stored source checksum.
-            if (!model.AllEntities.TryGet(key, out var entity))
+            Entity entity = model.Entities.Get(key);
+            if (entity == null)
 				return null;
 
             return LoadSourceString(entity);

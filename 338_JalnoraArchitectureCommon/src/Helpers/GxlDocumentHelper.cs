@@ -110,9 +110,9 @@ namespace Jalnora.Architecture.Common.Helpers
             // Only the name is escaped. The type id uses the "d" Guid format, which has just hex
             // digits and hyphens.
             doc.LoadXml(string.Format("<object type=\"{0}\" name=\"{1}\" guid=\"{2}\" />"
-                , c.TypeDescriptor.GetTypeId().ToString("d")
+                , c.TypeDescriptor.Type.ToString("d")
                 , SecurityElement.Escape(c.Name)
-                , c.Key.Id.Get(ObjectKeyId.NativeFormat)));
+                , c.Guid));
             return doc.DocumentElement;
         }
 
@@ -121,7 +121,7 @@ namespace Jalnora.Architecture.Common.Helpers
             XmlNode root = _document.DocumentElement.SelectSingleNode("objects");
             // The guid goes into the XPath literal as it stands, so a value holding a single quote
             // would break the query.
-            string xpath = string.Format("object[@guid='{0}']", obj.Key.Id.Get(ObjectKeyId.NativeFormat));
+            string xpath = string.Format("object[@guid='{0}']", obj.Guid);
             XmlNode nodeToRemove = root.SelectSingleNode(xpath);
             if (nodeToRemove != null)
             {
@@ -311,7 +311,7 @@ namespace Jalnora.Architecture.Common.Helpers
         {
             // The help file is named after the topic number. For example topic_number "42" gives
             // "42.htm" under helpDir.
-            return FileHelper.GetValidPath(helpDir, GetAttribute(node, "topic_number") + ".htm");
+            return Path.Combine(helpDir, GetAttribute(node, "topic_number") + ".htm");
         }
 
         private void SetHasTopicsAttribute(bool value)

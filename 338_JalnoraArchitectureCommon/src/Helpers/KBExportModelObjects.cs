@@ -642,7 +642,7 @@ namespace Jalnora.Architecture.Common.Helpers
 			// With name identification, base objects matching a mapped object by qualified name,
 			// or by type and module, are left out; otherwise only base objects whose mapped guid
 			// differs are left out.
-			if (m_Import.Options.IdentityType == IdentityTypes.ImportObjectNameIdentification)
+			if (m_Import.Options.IdentityType == ImportOptions.ObjectIdentityType.OverwriteIdentityByName)
 			{
 				itemsToAdd = FromIdentityMapOnly(foundByKB, foundByIdentityMap);
 			}
@@ -886,7 +886,7 @@ namespace Jalnora.Architecture.Common.Helpers
 			{
 				KBObject obj = Objects.ReturnObjectFrom(item);
 				result = obj != null
-					? new ResolveResult(item.Type, item.ObjectName, obj)
+					? new ResolveResult(item.Type, item.ObjectName, new[] { obj })
 					: null;
 				return result != null;
 			}
@@ -895,7 +895,7 @@ namespace Jalnora.Architecture.Common.Helpers
 			{
 				KBObject obj = map.Get(Objects);
 				result = obj != null
-					? new ResolveResult(map.Type, map.Name, obj)
+					? new ResolveResult(map.Type, map.Name, new[] { obj })
 					: null;
 				return result != null;
 			}
@@ -916,7 +916,7 @@ namespace Jalnora.Architecture.Common.Helpers
 			{
 				EntityKey key = Objects.ReturnKeyFrom(item);
 				result = !EntityKey.IsNullOrEmpty(key)
-					? new ResolveKeyResult(Objects.ImportModel, item.Type, item.ObjectName, key)
+					? new ResolveKeyResult(Objects.ImportModel, item.Type, item.ObjectName, new[] { key })
 					: null;
 				return result != null;
 			}
@@ -925,7 +925,7 @@ namespace Jalnora.Architecture.Common.Helpers
 			{
 				EntityKey key = map.GetKey(Objects);
 				result = !EntityKey.IsNullOrEmpty(key)
-					? new ResolveKeyResult(Objects.ImportModel, map.Type, map.Name, key)
+					? new ResolveKeyResult(Objects.ImportModel, map.Type, map.Name, new[] { key })
 					: null;
 				return result != null;
 			}

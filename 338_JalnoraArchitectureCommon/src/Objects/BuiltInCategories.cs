@@ -24,7 +24,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// </summary>
 		public static KBCategory TobeDefined(KBModel model)
 		{
-			return (KBCategory)model.Objects.Get(ISpcCategory.GUID, BuiltInCategories.TO_BE_DEFINED_GUID);
+			return (KBCategory)model.Objects.Get(new EntityKey(typeof(KBCategory).GUID, BuiltInCategories.TO_BE_DEFINED_GUID));
 		}
 	}
 }

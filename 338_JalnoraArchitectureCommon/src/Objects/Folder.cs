@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
@@ -65,7 +66,7 @@ namespace Jalnora.Architecture.Common.Objects
 		public bool HasObjects
 		{
 			// Any reference to this folder counts, not only child objects.
-			get { return (Model.HasReferencesTo(Key)); }
+			get { return (Model.GetReferencesTo(Key, (int)Jalnora.Udm.Framework.References.ReferenceType.All).Any()); }
 		}
 
 		public IEnumerable<Folder> SubFolders

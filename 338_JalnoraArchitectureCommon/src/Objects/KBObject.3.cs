@@ -1835,15 +1835,15 @@ namespace Jalnora.Architecture.Common.Objects
 
         internal IEnumerable<EntityReference> GetCategoryReferences()
         {
-            // Each category becomes a reference with link type 3.
-            return base.Categories.Cast<KBCategory>().Select((KBCategory category) => new EntityReference(Model, base.Key, category.Key, 3));
+            // Each category becomes a weak reference with link type 3.
+            return base.Categories.Cast<KBCategory>().Select((KBCategory category) => new EntityReference(Model, base.Key, category.Key, 3, ReferenceType.Weak));
         }
 
         protected EntityReference CreateParentReference(EntityKey parentKey, EntityKey childKey)
         {
             // Parent links use link type 2 and the kind the parent's type declares for children,
-            // Contains when it declares none.
-            return new EntityReference(Model, childKey, parentKey, 2, KBObjectDescriptor.Get(parentKey.Type)?.ReferenceTypeWithChild ?? ReferenceType.Contains);
+            // a hard reference when it declares none.
+            return new EntityReference(Model, childKey, parentKey, 2, KBObjectDescriptor.Get(parentKey.Type)?.ReferenceTypeWithChild ?? ReferenceType.Hard);
         }
 
         public static IEnumerable<EntityKey> GetReferences(KBModel model, EntityKey rootObjKey, int linkType)
@@ -1988,6 +1988,22 @@ namespace Jalnora.Architecture.Common.Objects
         public bool HasChildren()
         {
             return Model.Objects.HasChildren(this);
+        }
+
+        private Dictionary<Type, object> m_UserData;
+
+        /// <summary>
+        /// Keeps one value per type on this instance; a second value of the same type replaces the first.
+        /// </summary>
+        public void SetUserData<T>(T data)
+        {
+            (m_UserData = m_UserData ?? new Dictionary<Type, object>())[typeof(T)] = data;
+        }
+
+        public T GetUserData<T>()
+        {
+            object data;
+            return m_UserData != null && m_UserData.TryGetValue(typeof(T), out data) ? (T)data : default(T);
         }
 
         public static bool operator ==(KBObject left, KBObject right)

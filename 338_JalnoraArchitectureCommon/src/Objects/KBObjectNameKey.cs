@@ -85,11 +85,12 @@ namespace Jalnora.Architecture.Common.Objects
 		}
 
 		/// <summary>
-		/// Uses the part type, not the descriptor name, so this text differs from GetFullName.
+		/// Uses the type guid, not the descriptor name, so this text differs from GetFullName and
+		/// TryParse reads it back.
 		/// </summary>
 		public override string ToString()
 		{
-			return TypeDescriptor.PartType.ToString() + ":" + objectQualifiedName.ToString();
+			return TypeDescriptor.Type.ToString() + ":" + objectQualifiedName.ToString();
 		}
 
 		public string GetFullName()

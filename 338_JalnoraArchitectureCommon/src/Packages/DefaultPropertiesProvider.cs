@@ -31,9 +31,9 @@ namespace Jalnora.Architecture.Common.Packages
 		}
 		public void AddDefinition(string type, PropertiesDefinition definition)
 		{
-			// The key comes from the definition's metadata type, not the type argument; a second
-			// definition with the same metadata type replaces the first.
-			m_Definitions[definition.Metadata.Type] = definition;
+			// The key comes from the definition's object class, not the type argument; a second
+			// definition with the same object class replaces the first.
+			m_Definitions[definition.ObjectClass] = definition;
 		}
 		public bool HasDefinitions()
 		{

@@ -29,6 +29,11 @@ namespace Jalnora.Architecture.Common.Parts
 	[Guid("ED1B7B1C-2AAF-46EB-9EC5-DB348F6FA3FC")]
 	public class ModuleContentPart : KBObjectPart
 	{
+		public ModuleContentPart(KBObject kbObject)
+			: base(typeof(ModuleContentPart).GUID, kbObject)
+		{
+		}
+
 		/// <summary>
 		/// Only this class can assign Content, so outside code sees whatever the part itself sets.
 		/// </summary>

@@ -16,9 +16,9 @@ namespace Jalnora.Architecture.Common.Services
 		}
 		public const string CONTEXT_KEY = "KnowledgeManagerContext";
 		/// <summary>
-		/// Casts the root of Model, so it needs a non-null Model whose root is a KnowledgeBase.
+		/// The knowledge base that owns Model, so it needs a non-null Model.
 		/// </summary>
-		public KnowledgeBase KB { get { return (KnowledgeBase)Model.GetRoot(); } }
+		public KnowledgeBase KB { get { return Model.KB; } }
 		public KBModel Model { get; private set; }
 		public ExportOptions Options { get; private set; }
 

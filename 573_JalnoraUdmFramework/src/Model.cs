@@ -21,6 +21,8 @@ namespace Jalnora.Udm.Framework
 			UdmModel = udmModel;
 			m_EntityTypes = new ModelEntityTypes(kb.Tools.TypeTable);
 			Model = this;
+			if (udmModel is Jalnora.Udm.Layers.BL.UdmModel)
+				((Jalnora.Udm.Layers.BL.UdmModel)udmModel).Owner = this;
 			kb.UdmEntities.AddModel(udmModel);
 			kb.AddModel(this);
 		}
@@ -183,6 +185,14 @@ namespace Jalnora.Udm.Framework
 			{
 				yield return parent;
 			}
+		}
+
+		/// <summary>Reads a custom property of the entity of the key; false when the entity or the property is missing.</summary>
+		public bool LoadCustomProperty(EntityKey key, int propId, out string value)
+		{
+			Entity entity = Entities.Get(key);
+			value = null;
+			return entity != null && entity.TryGetCustomProperty(propId, out value);
 		}
 
 		/// <summary>The references to the entity of the key, of one link type (ReferenceType.All for every one).</summary>

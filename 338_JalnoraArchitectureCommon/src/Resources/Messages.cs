@@ -45,6 +45,16 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("ObjectFullName", resourceCulture), arg0, arg1);
 		}
 
+		public static string FormatDesignModelName(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("DesignModelName", resourceCulture), arg0);
+		}
+
+		public static string FormatPrototypeModelName(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("PrototypeModelName", resourceCulture), arg0);
+		}
+
 		public static string FormatCannotSaveReadOnlyObject(object arg0)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveReadOnlyObject", resourceCulture), arg0);
@@ -203,6 +213,16 @@ namespace Jalnora.Architecture.Common.Resources
 		public static string FormatCategoryCannotAddDynamic(object arg0, object arg1)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CategoryCannotAddDynamic", resourceCulture), arg0, arg1);
+		}
+
+		public static string MissingDefaultProvider
+		{
+			get { return ResourceManager.GetString("MissingDefaultProvider", resourceCulture); }
+		}
+
+		public static string DefaultProviderException
+		{
+			get { return ResourceManager.GetString("DefaultProviderException", resourceCulture); }
 		}
 
 	}

@@ -32,15 +32,9 @@ namespace Parts.Tests
             public Version() : base(null, int.MinValue, null, null) { }
         }
 
-        class Model : IUdmModel
+        class Model : UdmModel
         {
-            public UdmModelKey Key { get; set; }
-            public int Id { get { return Key.Id; } }
-            public UdmModelKey ParentIdKey { get; set; }
-            public Jalnora.Udm.Architecture.Common.Collections.IEntityTypeCollection EntityTypes { get { return null; } }
-            public IUdmModel DraftModel { get { return null; } }
-            public bool Exists(GuidKey key) { return false; }
-            public object GetObject(IUdmEntity entity) { return null; }
+            public Model(UdmModelKey key) : base(null, key, null) { }
         }
 
         class Reference : IModelCrossReference
@@ -80,12 +74,12 @@ namespace Parts.Tests
         [Fact]
         public void OwnedCrossReferences_RepointAReferenceWhenAnyOfItsThreeKeysDiffers()
         {
-            var model = new Model { Key = new UdmModelKey("kb", 1) };
+            var model = new Model(new UdmModelKey("kb", 1));
             var from = new Entity { Id = 1 };
             var to = new Entity { Id = 2 };
             var refs = new OwnedModelCrossReferenceCollection(model, to, from);
             var other = new Reference { UdmModel = model, FromEntity = from, ToEntity = new Entity { Id = 3 } };
-            var same = new Reference { UdmModel = new Model { Key = new UdmModelKey("kb", 1) }, FromEntity = new Entity { Id = 1 }, ToEntity = new Entity { Id = 2 } };
+            var same = new Reference { UdmModel = new Model(new UdmModelKey("kb", 1)), FromEntity = new Entity { Id = 1 }, ToEntity = new Entity { Id = 2 } };
             IUdmModel sameModel = same.UdmModel;
 
             refs.Add(other);

@@ -290,7 +290,7 @@ namespace Jalnora.Architecture.Common.Objects
 			KBObject kBObject = null;
 			if (missingObjectKey != null)
 			{
-				kBObject = model.Objects.Get(missingObjectKey.TypeDescriptor.PartType, missingObjectKey.QualifiedName);
+				kBObject = model.Objects.Get(missingObjectKey.TypeDescriptor.Type, missingObjectKey.QualifiedName);
 				if (kBObject != null && keepCached)
 				{
 					EntityKey = kBObject.Key;

@@ -141,7 +141,7 @@ namespace Jalnora.Architecture.Common.Objects
 				if (ConnectionService.IsConnected && context != null && context.Instance != null && (currentModel = DevService.CurrentModel) != null)
 				{
 					KBObjectNameKey kBObjectNameKey = result.MissingObjectKey;
-					if (currentModel.Objects.Get(kBObjectNameKey.TypeDescriptor.PartType, kBObjectNameKey.QualifiedName) is KBObject kBObject)
+					if (currentModel.Objects.Get(kBObjectNameKey.TypeDescriptor.Type, kBObjectNameKey.QualifiedName) is KBObject kBObject)
 					{
 						return new KBObjectReference(kBObject);
 					}
@@ -272,7 +272,8 @@ namespace Jalnora.Architecture.Common.Objects
 		{
 			if (propertyValues.Contains("EntityKey"))
 			{
-				return new KBObjectReference(new EntityKey((string)propertyValues["EntityKey"]));
+				EntityKey.TryParse((string)propertyValues["EntityKey"], out var entityKey);
+				return new KBObjectReference(entityKey);
 			}
 			if (propertyValues.Contains("Name") && propertyValues.Contains("Type"))
 			{

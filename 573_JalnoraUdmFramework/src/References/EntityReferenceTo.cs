@@ -46,6 +46,11 @@ namespace Jalnora.Udm.Framework.References
 			}
 		}
 
+		public EntityReferenceTo(EntityKey to)
+			: this(to, References.LinkType.UsedObject, ReferenceType.Hard)
+		{
+		}
+
 		public EntityReferenceTo(EntityKey to, int linkType, ReferenceType referenceType)
 		{
 		}

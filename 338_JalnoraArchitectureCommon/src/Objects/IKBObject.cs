@@ -24,6 +24,7 @@ namespace Jalnora.Architecture.Common.Objects
 		QualifiedName QualifiedName { get; }
 		string Description { get; }
 		KBObjectDescriptor TypeDescriptor { get; }
+		KBModel Model { get; }
 		DateTime LastUpdate { get; }
 		string UserName { get; }
 		/// <summary>

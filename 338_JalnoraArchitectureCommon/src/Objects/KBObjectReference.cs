@@ -94,7 +94,7 @@ namespace Jalnora.Architecture.Common.Objects
 				}
 				// Resolves through the current data manager's model, not the model the key belongs
 				// to; null when no data manager is active.
-				KBObject kBObject = (KBObject)currentDataManager.CurrentModel.Objects[entityKey];
+				KBObject kBObject = (KBObject)currentDataManager.CurrentModel.Objects.Get(entityKey);
 				if (kBObject != null)
 				{
 					return kBObject;

@@ -122,6 +122,33 @@ namespace Jalnora.Architecture.Common.Objects
 		/// </summary>
 		internal EntityDefault PartDefault => m_Default;
 
+		/// <summary>The part's text, as the defaults swap and store it.</summary>
+		public Jalnora.Common.Properties.FormattedContent Source { get; set; }
+
+		/// <summary>The data type the entry part gives the template part; empty when it has none.</summary>
+		public string DataType { get; set; }
+
+		private readonly List<Jalnora.Udm.Framework.References.EntityReference> m_References = new List<Jalnora.Udm.Framework.References.EntityReference>();
+
+		/// <summary>The references this part holds, one for each target and link type.</summary>
+		public IEnumerable<Jalnora.Udm.Framework.References.EntityReference> References => m_References;
+
+		/// <summary>The references a default provider is offered to copy; the providers do the filtering.</summary>
+		public IEnumerable<Jalnora.Udm.Framework.References.EntityReference> FilteredReferences => m_References.ToArray();
+
+		/// <summary>Adds the reference, replacing one to the same target with the same link type.</summary>
+		public void UpdateReference(Jalnora.Udm.Framework.References.EntityReference reference)
+		{
+			m_References.RemoveAll(r => r.To == reference.To && r.LinkType == reference.LinkType);
+			m_References.Add(reference);
+		}
+
+		public void AddReferences(IEnumerable<Jalnora.Udm.Framework.References.EntityReference> references)
+		{
+			foreach (var reference in new List<Jalnora.Udm.Framework.References.EntityReference>(references))
+				UpdateReference(reference);
+		}
+
 		/// <summary>
 		/// Clears the IsDefault flag unless it is preserved, then marks the part as modified.
 		/// </summary>

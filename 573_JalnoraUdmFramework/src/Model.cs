@@ -36,6 +36,27 @@ namespace Jalnora.Udm.Framework
 			Model = this;
 		}
 
+		/// <summary>A model that stands for the knowledge base's model of the name (the none model when the knowledge base lists none), held as an entity of the none model.</summary>
+		public Model(UdmKnowledgeBase kb, Model modelNone, string name)
+			: this(kb.GetModel(name) ?? modelNone)
+		{
+			Model = modelNone ?? this;
+		}
+
+		/// <summary>A model that stands for the knowledge base's model of the id, held as an entity of the none model.</summary>
+		public Model(UdmKnowledgeBase kb, Model modelNone, int modelId)
+			: this(kb.Models.First(model => model.UdmModel.Id == modelId))
+		{
+			Model = modelNone ?? this;
+		}
+
+		/// <summary>A model that stands for another model of the knowledge base, held as an entity of the none model.</summary>
+		public Model(UdmKnowledgeBase kb, Model modelNone, Model model)
+			: this(model)
+		{
+			Model = modelNone ?? this;
+		}
+
 		public UserManager UserManager
 		{
 			get { return m_UserManager; }

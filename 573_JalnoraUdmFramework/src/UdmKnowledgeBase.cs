@@ -62,6 +62,9 @@ namespace Jalnora.Udm.Framework
 			return udmType != null ? new EntityType(udmType) : null;
 		}
 
+		/// <summary>Gets or sets the model that holds the entities of no model (the models themselves, their parts, users); it is not one of Models.</summary>
+		public Model ModelNone { get; set; }
+
 		private readonly List<Model> m_Models = new List<Model>();
 
 		/// <summary>Gets the models of the knowledge base, in the order they were made.</summary>

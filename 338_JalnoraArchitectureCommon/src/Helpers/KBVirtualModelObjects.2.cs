@@ -203,12 +203,12 @@ namespace Jalnora.Architecture.Common.Helpers
 
 		/// <summary>
 		/// Maps the flag onto a HierarchyKind and calls this class's virtual overload, so a
-		/// subclass overriding that overload also changes this one: true gives WithinModel, false
-		/// gives BaseOnTopOfReferencedModels.
+		/// subclass overriding that overload also changes this one: true gives UntilSameKindIncluded,
+		/// false gives Complete.
 		/// </summary>
 		public virtual IEnumerable<KBObject> GetAllChildren(IKBObject parent, bool stopOnObjectsOfParentType)
 		{
-			return GetAllChildren(parent, stopOnObjectsOfParentType ? HierarchyKind.WithinModel : HierarchyKind.BaseOnTopOfReferencedModels);
+			return GetAllChildren(parent, stopOnObjectsOfParentType ? HierarchyKind.UntilSameKindIncluded : HierarchyKind.Complete);
 		}
 
 		public virtual IEnumerable<KBObject> GetAllChildren(IKBObject parent, HierarchyKind hierarchyKind)

@@ -100,6 +100,27 @@ namespace Jalnora.Architecture.Common.Objects
 		/// descriptors' Find takes for no filter.
 		/// </summary>
 		public static readonly KBModel All = null;
+
+		/// <summary>Gets or sets the model of the entities of no model, that every knowledge base shares as its ModelNone.</summary>
+		public static KBModel NoneModel { get; set; }
+
+		/// <summary>Whether this is the main (design) model of its knowledge base.</summary>
+		public bool IsMain
+		{
+			get { return Type == ModelType.Design; }
+		}
+
+		/// <summary>The instance of the model that development works on: the model itself.</summary>
+		public static KBModel GetDevelopmentInstance(KBModel model)
+		{
+			return model;
+		}
+
+		/// <summary>The instance that development ends in: the design model the model stands for.</summary>
+		public static KBModel GetFinalInstance(KBModel model)
+		{
+			return model.GetDesignModel();
+		}
         
         public KBModel Clone()
         {

@@ -15,9 +15,7 @@ namespace Jalnora.Architecture.Common.Objects
 
 		public static KBObject GetVersion(this IKBModelObjects objects, EntityKey key, DateTime timestamp)
 		{
-			Entity obj = objects.GetEntityVersion(key, timestamp);		
-			// A missing version gives null rather than an exception.
-			return obj == null ? null : (KBObject) obj.InstanceObject;
+			return objects.GetVersion(key, timestamp, false);
 		}
 
 		public static Entity GetEntity(this IKBModelObjects objects, EntityKey key)

@@ -30,7 +30,7 @@ namespace Jalnora.Architecture.Common.Objects
 		/// Deletion goes to ModelNone itself rather than to any design model.
 		/// </summary>
 		protected override void DeleteEntity(Entity entity) {
-			KB.UdmKB.ModelNone.InternalDeleteEntity(entity);
+			KB.UdmKB.ModelNone.InternalDeleteEntity(entity, true);
 		}
 
 		protected override bool SupportHistory() {

@@ -514,7 +514,10 @@ namespace Jalnora.Layers.Framework
 		{
 			if (package.GetModelPartTypeProvider() != null)
 				foreach (KBModelPartDescriptor descriptor in package.GetModelPartTypeProvider().GetKBModelPartDescriptors())
+				{
+					descriptor.Provider = package.GetModelPartTypeProvider();
 					m_KBModelPartDescriptors.Add(descriptor.Id, descriptor);
+				}
 		}
 
 		private void LoadKBObjectTypes(IGxPackage package)

@@ -178,6 +178,12 @@ namespace Jalnora.Udm.Framework
 			entity.Save(preferences);
 		}
 
+		/// <summary>Saves the references of the entity that are set from it (to other entities), in place of the ones stored.</summary>
+		protected void SaveCrossReferences(Entity entity, IEnumerable<EntityReference> references)
+		{
+			entity.SaveExternalReferences(references.OfType<EntityReferenceTo>());
+		}
+
 		/// <summary>Deletes an entity of the model.</summary>
 		protected virtual void DeleteEntity(Entity entity)
 		{

@@ -5,6 +5,9 @@ namespace Jalnora.Architecture.Common.Descriptors
 {
 	public class KBModelPartDescriptor : BaseDescriptor
 	{
+		/// <summary>Gets or sets the provider of the package that gave this descriptor.</summary>
+		public Jalnora.Architecture.Common.Packages.IModelPartTypeProvider Provider { get; set; }
+
 		/// <summary>
 		/// Builds the part of the class this descriptor names (ClassName) for the model.
 		/// </summary>

@@ -12,5 +12,6 @@ namespace Jalnora.Architecture.Common.Objects
 	 	/// Returns true when this provider handles the facade with the given GUID.
 	 	/// </summary>
 	 	bool Support(Guid facade);
+		TFacade Get<TFacade>(KBModel model) where TFacade : class;
 	}
 }

@@ -63,6 +63,8 @@ namespace Jalnora.Architecture.Common.Objects
         public virtual void Initialize(ModelTemplate template)
         {
         }
+
+        public abstract void CloneTo(KBModelPart kbModelPart);
         #endregion //Virtual methods
 
         #region ISerializableToTextWriter Members

@@ -68,6 +68,7 @@ namespace Jalnora.Architecture.Common.Packages
 		KBObjectPartDescriptor GetKBObjectPartDescriptor(string partTypeName);
 		KBObjectPartDescriptor GetKBObjectPartDescriptor(Guid partType);
 		KBModelPartDescriptor GetKBModelPartDescriptor(Guid partType);
+		KBModelDescriptor GetKBModelDescriptor(KBModel model);
 
 		IEnumerable<KBObjectDescriptor> GetKBObjectDescriptors();
 		IEnumerable<KBModelDescriptor> GetKBModelDescriptors();

@@ -168,6 +168,10 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		void DisconnectKB(KnowledgeBase kb);
 		void DisconnectModel(KBModel model);
+		bool IsLinkedVersion(KBModel model);
+		int RemoteVersionId(KBModel model);
+		string RemoteVersionName(KBModel model);
+		void SetLinkedModelProperties(KBModel model, string remoteVersion, int remoteVersionId);
 		/// <summary>
 		/// Reports whether the server checksum is used for this knowledge base.
 		/// </summary>

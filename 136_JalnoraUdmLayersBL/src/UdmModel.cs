@@ -80,6 +80,50 @@ namespace Jalnora.Udm.Layers.BL
 			return GetEntitiesByParentEntityKey(parent).Select(e => e.Key).ToList();
 		}
 
+		public Jalnora.Udm.Framework.EntityKey GetParentRoot(Jalnora.Udm.Framework.EntityKey key)
+		{
+			Jalnora.Udm.Framework.Entity entity = GetEntityByKey(key.Type, key.Id);
+			return entity != null && entity.ParentKey != (object)null ? entity.ParentKey : Jalnora.Udm.Framework.EntityKey.Empty;
+		}
+
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByTimestamp(DateTime timestamp)
+		{
+			return Find(e => e.CurrentVersion.VersionTimeStamp <= timestamp);
+		}
+
+		/// <summary>The store keeps no deleted entities, so evenIfDeleted finds no more; the fallback to a newer version is the caller's.</summary>
+		public Jalnora.Udm.Framework.Entity GetEntityByKeyTimestamp(Guid type, int id, DateTime timestamp, bool evenIfDeleted, bool performFallbackIfNotFound)
+		{
+			return Find(e => e.Type.GUID == type && e.Id == id && e.CurrentVersion.VersionTimeStamp <= timestamp).FirstOrDefault();
+		}
+
+		public Jalnora.Udm.Framework.Entity GetEntityByKeyNewerTo(Guid type, int id, DateTime timestamp)
+		{
+			return Find(e => e.Type.GUID == type && e.Id == id && e.CurrentVersion.VersionTimeStamp > timestamp).FirstOrDefault();
+		}
+
+		public Jalnora.Udm.Framework.Entity GetEntityByGuidTimestamp(Guid guid, DateTime timestamp, bool evenIfDeleted)
+		{
+			return Find(e => e.GUID == guid && e.CurrentVersion.VersionTimeStamp <= timestamp).FirstOrDefault();
+		}
+
+		/// <summary>The store keeps only an entity's current version, so there is at most one.</summary>
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntityVersionsByKeyTimestamp(Jalnora.Udm.Framework.EntityKey key, DateTime timestamp)
+		{
+			return Find(e => e.Type.GUID == key.Type && e.Id == key.Id && e.CurrentVersion.VersionTimeStamp <= timestamp);
+		}
+
+		public void RemoveModelEntityOutput(int outputTypeId)
+		{
+			Owner.Storage.RemoveOutputs((outputType, timestamp) => outputType == outputTypeId);
+		}
+
+		public void RemoveModelEntityOutputsBefore(int fromOutputTypeId, int toOutputTypeId, DateTime beforeTimestamp)
+		{
+			uint before = (uint)new DateTimeOffset(beforeTimestamp).ToUnixTimeSeconds();
+			Owner.Storage.RemoveOutputs((outputType, timestamp) => outputType >= fromOutputTypeId && outputType <= toOutputTypeId && timestamp < before);
+		}
+
 		/// <summary>The entities of the store that this model holds and that match, read through the owner model.</summary>
 		private IEnumerable<Jalnora.Udm.Framework.Entity> Find(Func<IUdmEntity, bool> match)
 		{

@@ -24,6 +24,17 @@ namespace Jalnora.Udm.Framework
 			return CurrentlyDeleted;
 		}
 
+		public bool IsDeleted
+		{
+			get { return IsCurrenltyDeleted(); }
+		}
+
+		/// <summary>When the version of the entity that the model holds was made; null when the model holds none.</summary>
+		public DateTime? GetHistoryTimestamp(Model model)
+		{
+			return model.UdmModel.GetObject(UdmEntity) != null ? UdmEntity.CurrentVersion.VersionTimeStamp : (DateTime?)null;
+		}
+
 		/// <summary>True when the property that the attribute Guid names has no value.</summary>
 		internal bool IsPropertyEmpty(Guid attribute)
 		{

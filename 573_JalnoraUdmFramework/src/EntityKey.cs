@@ -390,5 +390,13 @@ namespace Jalnora.Udm.Framework
         {
             return key == (object)null || key == BLANK_KEY;
         }
+
+        /// <summary>
+        /// Gets whether this key is the empty key.
+        /// </summary>
+        public bool IsNull
+        {
+            get { return this == BLANK_KEY; }
+        }
     }
 }

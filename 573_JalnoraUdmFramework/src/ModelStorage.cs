@@ -55,5 +55,14 @@ namespace Jalnora.Udm.Framework
 		{
 			m_DependentOutputs[Tuple.Create(typeId, entityId, versionId, outputTypeId)] = new EntityOutputStorage { TypeVersion = outputTypeVersion, Timestamp = timestamp, CompressedData = compressedData };
 		}
+
+		/// <summary>Drops the outputs, of a version or of all of them, whose output type id and timestamp match.</summary>
+		public void RemoveOutputs(Func<int, uint, bool> match)
+		{
+			foreach (Tuple<int, int, int> key in m_IndependentOutputs.Where(o => match(o.Key.Item3, o.Value.Timestamp)).Select(o => o.Key).ToList())
+				m_IndependentOutputs.Remove(key);
+			foreach (Tuple<int, int, int, int> key in m_DependentOutputs.Where(o => match(o.Key.Item4, o.Value.Timestamp)).Select(o => o.Key).ToList())
+				m_DependentOutputs.Remove(key);
+		}
 	}
 }

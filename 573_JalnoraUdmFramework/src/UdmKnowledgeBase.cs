@@ -75,6 +75,16 @@ namespace Jalnora.Udm.Framework
 			m_Models.Add(model);
 		}
 
+		/// <summary>A new, empty model of the name, numbered after the last model; it has the entity types of the knowledge base's first model.</summary>
+		public Model CreateModel(string name)
+		{
+			int id = m_Models.Select(model => model.UdmModel.Id).DefaultIfEmpty(0).Max() + 1;
+			Jalnora.Udm.Architecture.Common.Collections.IEntityTypeCollection entityTypes = m_Models.Select(model => model.UdmModel.EntityTypes).FirstOrDefault();
+			Model created = new Model(this, new Jalnora.Udm.Layers.BL.UdmModel(UdmEntities, new Jalnora.Udm.Architecture.Common.Keys.UdmModelKey(Name, id), entityTypes));
+			created.Name = name;
+			return created;
+		}
+
 		/// <summary>The model of the key; null when the knowledge base has none.</summary>
 		public Model GetModel(EntityKey key)
 		{
@@ -91,6 +101,52 @@ namespace Jalnora.Udm.Framework
 		public Entity GetEntity(Guid guid)
 		{
 			return m_Models.FirstOrDefault(model => model.Guid == guid);
+		}
+
+		/// <summary>The entity of the type and id in the model when the version is its own; null otherwise, as the store keeps only an entity's current version.</summary>
+		public Entity GetEntityByTypeIdVersionId(Model model, Guid type, int id, int versionId)
+		{
+			Entity entity = model.UdmModel.GetEntityByKey(type, id);
+			return entity != null && entity.UdmEntity.CurrentVersion.Id == versionId ? entity : null;
+		}
+
+		/// <summary>The entities of the type in the model whose name starts with the partial name, at most count of them.</summary>
+		public IEnumerable<Entity> GetEntitiesByTypePartialName(Model model, Guid type, string partialName, int count)
+		{
+			return model.UdmModel.GetEntitiesByTypePartialName(type, partialName).Take(count).ToList();
+		}
+
+		/// <summary>
+		/// The keys of the entities under the parent in the model, at every depth. Unless the kind is
+		/// Complete, an entity of the parent's own type is not gone into, and it is listed only when
+		/// the kind is UntilSameKindIncluded.
+		/// </summary>
+		public IEnumerable<EntityKey> GetAllChildren(IUdmModel model, EntityKey parentKey, Jalnora.Udm.Architecture.Common.HierarchyKind hierarchyKind)
+		{
+			List<EntityKey> children = new List<EntityKey>();
+			AddAllChildren(model, parentKey, parentKey.Type, hierarchyKind, children);
+			return children;
+		}
+
+		private static void AddAllChildren(IUdmModel model, EntityKey parentKey, Guid parentType, Jalnora.Udm.Architecture.Common.HierarchyKind hierarchyKind, List<EntityKey> children)
+		{
+			foreach (EntityKey child in model.GetKeysByParentKey(parentKey))
+			{
+				bool sameKind = hierarchyKind != Jalnora.Udm.Architecture.Common.HierarchyKind.Complete && child.Type == parentType;
+				if (!sameKind || hierarchyKind == Jalnora.Udm.Architecture.Common.HierarchyKind.UntilSameKindIncluded)
+					children.Add(child);
+				if (!sameKind)
+					AddAllChildren(model, child, parentType, hierarchyKind, children);
+			}
+		}
+
+		private readonly Dictionary<string, object> m_Members = new Dictionary<string, object>();
+
+		/// <summary>The value kept under the name; null when none is.</summary>
+		public object GetMember(string name)
+		{
+			object member;
+			return m_Members.TryGetValue(name, out member) ? member : null;
 		}
 
 		/// <summary>Points the model at its newest stored version again.</summary>

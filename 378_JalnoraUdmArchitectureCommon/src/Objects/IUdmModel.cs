@@ -43,5 +43,29 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByParentEntityKey(Jalnora.Udm.Framework.EntityKey parent);
 
 		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.EntityKey> GetKeysByParentKey(Jalnora.Udm.Framework.EntityKey parent);
+
+		/// <summary>The key of the parent of the entity of the key that the model holds; the empty key when it has none.</summary>
+		Jalnora.Udm.Framework.EntityKey GetParentRoot(Jalnora.Udm.Framework.EntityKey key);
+
+		/// <summary>The entities that the model holds whose version was made at or before the timestamp.</summary>
+		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByTimestamp(System.DateTime timestamp);
+
+		/// <summary>The entity of the type and id as it was at the timestamp; null when it was made later or the model holds none.</summary>
+		Jalnora.Udm.Framework.Entity GetEntityByKeyTimestamp(System.Guid type, int id, System.DateTime timestamp, bool evenIfDeleted, bool performFallbackIfNotFound);
+
+		/// <summary>The entity of the type and id when its version was made after the timestamp; null otherwise.</summary>
+		Jalnora.Udm.Framework.Entity GetEntityByKeyNewerTo(System.Guid type, int id, System.DateTime timestamp);
+
+		/// <summary>The entity of the guid as it was at the timestamp; null when it was made later or the model holds none.</summary>
+		Jalnora.Udm.Framework.Entity GetEntityByGuidTimestamp(System.Guid guid, System.DateTime timestamp, bool evenIfDeleted);
+
+		/// <summary>The versions of the entity of the key that the model holds, made at or before the timestamp.</summary>
+		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Entity> GetEntityVersionsByKeyTimestamp(Jalnora.Udm.Framework.EntityKey key, System.DateTime timestamp);
+
+		/// <summary>Drops the model's stored outputs of the output type.</summary>
+		void RemoveModelEntityOutput(int outputTypeId);
+
+		/// <summary>Drops the model's stored outputs whose output type lies between the two ids (both included) and that were stored before the timestamp.</summary>
+		void RemoveModelEntityOutputsBefore(int fromOutputTypeId, int toOutputTypeId, System.DateTime beforeTimestamp);
 	}
 }

@@ -72,7 +72,9 @@ namespace Jalnora.Udm.Layers.BL
 
 		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByParentEntityKey(Jalnora.Udm.Framework.EntityKey parent)
 		{
-			return Find(e => true).Where(e => e.ParentKey == parent).ToList();
+			// Parent keys carry the parent's Guid and no id, so the parent is matched by its Guid.
+			Guid parentGuid = parent.GUID != Guid.Empty ? parent.GUID : GetEntityByKey(parent.Type, parent.Id)?.UdmEntity.GUID ?? Guid.Empty;
+			return Find(e => true).Where(e => e.ParentKey != (object)null && e.ParentKey.GUID == parentGuid).ToList();
 		}
 
 		public IEnumerable<Jalnora.Udm.Framework.EntityKey> GetKeysByParentKey(Jalnora.Udm.Framework.EntityKey parent)
@@ -82,7 +84,7 @@ namespace Jalnora.Udm.Layers.BL
 
 		public Jalnora.Udm.Framework.EntityKey GetParentRoot(Jalnora.Udm.Framework.EntityKey key)
 		{
-			Jalnora.Udm.Framework.Entity entity = GetEntityByKey(key.Type, key.Id);
+			Jalnora.Udm.Framework.Entity entity = key.GUID != Guid.Empty ? GetEntityByGuid(key.GUID) : GetEntityByKey(key.Type, key.Id);
 			return entity != null && entity.ParentKey != (object)null ? entity.ParentKey : Jalnora.Udm.Framework.EntityKey.Empty;
 		}
 

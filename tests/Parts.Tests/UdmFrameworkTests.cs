@@ -113,6 +113,72 @@ namespace Parts.Tests
 			Assert.Null(model.UdmModel.GetEntityByKey(s_NoteType, 3));
 		}
 
+		private static Note SavedNote(Model model, string name, Note parent = null)
+		{
+			Note note = new Note(model) { Name = name, Text = name };
+			EntityManager.Save(note, SavePreferences.Default);
+			if (parent != null)
+				note.UdmEntity.DoChangeParent(new GuidKey(parent.UdmEntity.TypeKey, parent.UdmEntity.GUID));
+			return note;
+		}
+
+		[Fact]
+		public void TreeWalksFindParentsAndChildrenByTheirGuid()
+		{
+			Model model = NewModel();
+			Note folder = SavedNote(model, "Folder");
+			Note page = SavedNote(model, "Page", folder);
+			Note line = SavedNote(model, "Line", page);
+			UdmKnowledgeBase kb = model.KB;
+
+			EntityKey root = model.UdmModel.GetParentRoot(line.Key);
+			Assert.Equal(page.Guid, root.GUID);
+			Assert.Equal(folder.Guid, model.UdmModel.GetParentRoot(root).GUID);
+			Assert.True(model.UdmModel.GetParentRoot(folder.Key).IsNull);
+
+			Func<Jalnora.Udm.Architecture.Common.HierarchyKind, Guid[]> children = kind => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(kb.GetAllChildren(model.UdmModel, folder.Key, kind), k => k.GUID));
+			Assert.Equal(new[] { page.Guid, line.Guid }, children(Jalnora.Udm.Architecture.Common.HierarchyKind.Complete));
+			Assert.Equal(new[] { page.Guid }, children(Jalnora.Udm.Architecture.Common.HierarchyKind.UntilSameKindIncluded));
+			Assert.Empty(children(Jalnora.Udm.Architecture.Common.HierarchyKind.UntilSameKindExempt));
+		}
+
+		[Fact]
+		public void LookupsByTimeSeeOnlyEntitiesMadeByThen()
+		{
+			Model model = NewModel();
+			DateTime before = DateTime.UtcNow.AddMinutes(-1);
+			Note note = SavedNote(model, "Late");
+
+			Assert.Null(model.UdmModel.GetEntityByKeyTimestamp(s_NoteType, note.Id, before, false, true));
+			Assert.Equal("Late", model.UdmModel.GetEntityByKeyNewerTo(s_NoteType, note.Id, before).Name);
+			Assert.Equal("Late", model.UdmModel.GetEntityByKeyTimestamp(s_NoteType, note.Id, DateTime.UtcNow.AddMinutes(1), false, true).Name);
+			Assert.Null(model.UdmModel.GetEntityByKeyNewerTo(s_NoteType, note.Id, DateTime.UtcNow.AddMinutes(1)));
+		}
+
+		[Fact]
+		public void OutputsAreRemovedOnlyInTheTypeRangeAndBeforeTheTime()
+		{
+			Model model = NewModel();
+			model.Storage.SetVersionIndependentOutput(7, 1, 5, 1, 100, new byte[] { 1 });
+			model.Storage.SetVersionIndependentOutput(7, 1, 6, 1, 300, new byte[] { 2 });
+			model.Storage.SetVersionDependentOutput(7, 1, 1, 9, 1, 100, new byte[] { 3 });
+
+			model.UdmModel.RemoveModelEntityOutputsBefore(5, 6, DateTimeOffset.FromUnixTimeSeconds(200).UtcDateTime);
+			Assert.Null(model.Storage.GetVersionIndependentOutput(7, 1, 5));
+			Assert.NotNull(model.Storage.GetVersionIndependentOutput(7, 1, 6));
+			Assert.NotNull(model.Storage.GetVersionDependentOutput(7, 1, 1, 9));
+		}
+
+		[Fact]
+		public void CreatedModelKeepsItsNameAndTakesTheNextId()
+		{
+			Model model = NewModel();
+			UdmKnowledgeBase kb = model.KB;
+			Model branch = kb.CreateModel("Branch");
+			Assert.Same(branch, kb.GetModel("Branch"));
+			Assert.Equal(2, branch.UdmModel.Id);
+		}
+
 		[Fact]
 		public void StoreFrameKeepsOldFormatDataAsItIs()
 		{

@@ -115,6 +115,18 @@ namespace Jalnora.Udm.Layers.BL
 			return Find(e => e.Type.GUID == key.Type && e.Id == key.Id && e.CurrentVersion.VersionTimeStamp <= timestamp);
 		}
 
+		/// <summary>The store keeps only an entity's current version, so each model that holds it has one entry.</summary>
+		public IEnumerable<IModelEntityHistory> GetEntityHistoryByEntityKey(Jalnora.Udm.Framework.EntityKey key)
+		{
+			Jalnora.Udm.Framework.Entity entity = key.GUID != Guid.Empty ? GetEntityByGuid(key.GUID) : GetEntityByKey(key.Type, key.Id);
+			return entity == null ? Enumerable.Empty<IModelEntityHistory>() : entity.UdmEntity.ModelEntities.Select(modelEntity => (IModelEntityHistory)new UdmModelEntityHistory(((UdmModelEntity)modelEntity).UdmModel, entity.UdmEntity, entity.UdmEntity.CurrentVersion)).ToList();
+		}
+
+		public IEnumerable<IModelEntityHistory> GetModelEntityHistoryByModelEntityKey(Jalnora.Udm.Framework.EntityKey key)
+		{
+			return GetEntityHistoryByEntityKey(key).Where(history => history.UdmModel == this).ToList();
+		}
+
 		public void RemoveModelEntityOutput(int outputTypeId)
 		{
 			Owner.Storage.RemoveOutputs((outputType, timestamp) => outputType == outputTypeId);

@@ -156,6 +156,19 @@ namespace Parts.Tests
 		}
 
 		[Fact]
+		public void EntityHistorySpansEveryModelAndModelHistoryOnlyItsOwn()
+		{
+			Model model = NewModel();
+			model.KB.CreateModel("Second");
+			Note note = SavedNote(model, "Shared");
+
+			Assert.Equal(2, System.Linq.Enumerable.Count(model.UdmModel.GetEntityHistoryByEntityKey(note.Key)));
+			IModelEntityHistory own = Assert.Single(model.UdmModel.GetModelEntityHistoryByModelEntityKey(note.Key));
+			Assert.Same(model.UdmModel, own.UdmModel);
+			Assert.Equal(1, own.EntityVersionId);
+		}
+
+		[Fact]
 		public void OutputsAreRemovedOnlyInTheTypeRangeAndBeforeTheTime()
 		{
 			Model model = NewModel();

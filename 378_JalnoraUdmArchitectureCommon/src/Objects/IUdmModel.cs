@@ -62,6 +62,12 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 		/// <summary>The versions of the entity of the key that the model holds, made at or before the timestamp.</summary>
 		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Entity> GetEntityVersionsByKeyTimestamp(Jalnora.Udm.Framework.EntityKey key, System.DateTime timestamp);
 
+		/// <summary>The history of the entity of the key that the model holds, in every model that holds it.</summary>
+		System.Collections.Generic.IEnumerable<IModelEntityHistory> GetEntityHistoryByEntityKey(Jalnora.Udm.Framework.EntityKey key);
+
+		/// <summary>The history of the entity of the key in this model only.</summary>
+		System.Collections.Generic.IEnumerable<IModelEntityHistory> GetModelEntityHistoryByModelEntityKey(Jalnora.Udm.Framework.EntityKey key);
+
 		/// <summary>Drops the model's stored outputs of the output type.</summary>
 		void RemoveModelEntityOutput(int outputTypeId);
 

@@ -36,21 +36,6 @@ namespace Jalnora.Udm.Framework
 			Model = this;
 		}
 
-		private string m_Name;
-
-		/// <summary>Gets or sets the model's name; a model that is no entity of the store keeps the name itself.</summary>
-		public override string Name
-		{
-			get { return UdmEntity != null ? base.Name : m_Name; }
-			set
-			{
-				if (UdmEntity != null)
-					base.Name = value;
-				else if (value != null)
-					m_Name = value;
-			}
-		}
-
 		public UserManager UserManager
 		{
 			get { return m_UserManager; }
@@ -65,6 +50,21 @@ namespace Jalnora.Udm.Framework
 		}
 
 		public IUdmModel UdmModel { get; }
+
+		private string m_Name;
+
+		/// <summary>Gets or sets the model's name; a model that is no entity of the store keeps the name itself.</summary>
+		public override string Name
+		{
+			get { return UdmEntity != null ? base.Name : m_Name; }
+			set
+			{
+				if (UdmEntity != null)
+					base.Name = value;
+				else if (value != null)
+					m_Name = value;
+			}
+		}
 
 		public ModelStorage Storage
 		{

@@ -1278,6 +1278,40 @@ namespace Jalnora.Architecture.Common.Objects
         }
 
         /// <summary>
+        /// The model the environment is working on, whose knowledge base transaction the nested
+        /// calls share.
+        /// </summary>
+        public static KBModel DataRepository
+        {
+            get { return DevService.CurrentModel; }
+        }
+
+        private int m_NestedTransactions;
+        private KnowledgeBase.Transaction m_NestedTransaction;
+
+        /// <summary>
+        /// The outermost call opens the knowledge base transaction; inner calls only count.
+        /// </summary>
+        public void StartNestedTransaction()
+        {
+            if (m_NestedTransactions++ == 0)
+                m_NestedTransaction = KB.BeginTransaction();
+        }
+
+        /// <summary>
+        /// The call matching the outermost start commits the transaction.
+        /// </summary>
+        public void EndNestedTransaction()
+        {
+            if (--m_NestedTransactions == 0 && m_NestedTransaction != null)
+            {
+                m_NestedTransaction.Commit();
+                ((IDisposable)m_NestedTransaction).Dispose();
+                m_NestedTransaction = null;
+            }
+        }
+
+        /// <summary>
         /// A name built from the key alone, for an entity whose own name is not known: the type's
         /// description (its Guid when no descriptor is registered) and the id.
         /// </summary>

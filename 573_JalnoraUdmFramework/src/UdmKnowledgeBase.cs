@@ -113,6 +113,18 @@ namespace Jalnora.Udm.Framework
 			return entity != null && entity.UdmEntity.CurrentVersion.Id == versionId ? entity : null;
 		}
 
+		/// <summary>The keys of the entities of the model that reference every one of the keys.</summary>
+		public IEnumerable<EntityKey> GetReferencesToAll(Model model, IEnumerable<EntityKey> toKeys)
+		{
+			IEnumerable<EntityKey> from = null;
+			foreach (EntityKey to in toKeys)
+			{
+				IEnumerable<EntityKey> referencing = model.GetReferencesTo(to, (int)References.ReferenceType.All).Select(reference => reference.From);
+				from = from == null ? referencing : from.Intersect(referencing);
+			}
+			return from?.Distinct().ToList() ?? new List<EntityKey>();
+		}
+
 		/// <summary>The entities of the type in the model whose name starts with the partial name, at most count of them.</summary>
 		public IEnumerable<Entity> GetEntitiesByTypePartialName(Model model, Guid type, string partialName, int count)
 		{

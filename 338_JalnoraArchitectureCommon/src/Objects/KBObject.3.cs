@@ -493,6 +493,16 @@ namespace Jalnora.Architecture.Common.Objects
             return true;
         }
 
+        KBObjectChildren m_Children;
+
+        /// <summary>
+        /// The objects whose parent is this one.
+        /// </summary>
+        public KBObjectChildren Children
+        {
+            get { return m_Children ?? (m_Children = new KBObjectChildren(this)); }
+        }
+
         public KBObject Parent
         {
             get

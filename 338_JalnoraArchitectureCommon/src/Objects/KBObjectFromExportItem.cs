@@ -29,11 +29,9 @@ namespace Jalnora.Architecture.Common.Objects
 			// The name is read with "as", so a missing or non-string name gives null instead of
 			// throwing. User and description use direct casts, which also accept null.
 			this.Name = item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyName) as string;
-			// The module and folder keys always use the public partition, whatever partition the
-			// exported object came from.
-			this.ModuleKey = new EntityKey(PartitionId.PublicPartitionId, (Guid)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyModuleGuid));
+			this.ModuleKey = new EntityKey(Module.ModuleType, (Guid)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyModuleGuid));
 			this.IsInterface = (bool)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyIsInterface);
-			this.ParentKey = new EntityKey(PartitionId.PublicPartitionId, (Guid)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyFolderGuid));
+			this.ParentKey = new EntityKey(typeof(Folder).GUID, (Guid)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyFolderGuid));
 			this.UserName = (string)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyUser);
 			this.LastUpdate = (DateTime)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyLastUpdate);
 			this.Description = (string)item.Properties.GetPropertyValue(Kmw.ExportFormat.PropertyDescription);

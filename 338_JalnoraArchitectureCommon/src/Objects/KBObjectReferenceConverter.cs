@@ -279,7 +279,7 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				return new KBObjectReference(new KBObjectNameKey(DevService.CurrentModel, new Guid((byte[])propertyValues["Type"]), new QualifiedName(DevService.CurrentModel, (string)propertyValues["Name"])));
 			}
-			return new KBObjectReference(new EntityKey(DevService.CurrentPartition, Guid.Empty));
+			return new KBObjectReference(EntityKey.Empty);
 		}
 
 		protected virtual KBObjectReference CreateInstance(EntityKey key)

@@ -168,6 +168,14 @@ namespace Jalnora.Architecture.Common.Objects
             return module.CanAccess(obj);
         }
 
+        /// <summary>
+        /// Whether obj is visible from fromModule, by the same rules as CanAccess.
+        /// </summary>
+        public bool IsAccesibleFromModule(KBObject obj, Module fromModule)
+        {
+            return fromModule.CanAccess(obj);
+        }
+
         public IEnumerable<IKBObject> Members
         {
             get

@@ -230,7 +230,7 @@ namespace Jalnora.Architecture.Common.Helpers
             // created by this helper lack them, and the call then throws NullReferenceException.
             XmlNode nodeGuid = objNode.SelectSingleNode("property[@id='guid']");
             Guid guid = new Guid(nodeGuid.InnerText);
-            return new EntityKey(Entity.GetTypeFromGuid(typeof(KBObject), guid));
+            return new EntityKey(typeof(KBObject).GUID, guid);
         }
 
         public Guid GetObjectGuid(XmlNode objNode)

@@ -7,11 +7,11 @@ namespace Jalnora.Architecture.Common.Helpers
     using Jalnora.Architecture.Common.Objects;
     using Jalnora.Architecture.Common.Services;
 
-    public class KBObjectParentHelper
+    public static class KBObjectParentHelper
     {
         #region Public Methods and Operators
 
-        public static void LoadModuleAndFolderChildren(ICollection<KBObject> objects)
+        public static void LoadModuleAndFolderChildren(this ICollection<KBObject> objects)
         {
             // Only modules and folders have their children loaded. Other objects in the collection
             // are left as they are.

@@ -241,7 +241,7 @@ namespace Jalnora.Architecture.Common.Objects
                     // A target that cannot be found comes back null and makes the whole object
                     // invalid; the walk has no visited set, so it terminates only while no other
                     // loop exists in the chain.
-                    if (!IsValid(kbObject.Model.Objects.Get<IKBObject>(relationship.TargetKey)))
+                    if (!IsValid(kbObject.Model.Objects.Get(relationship.TargetKey)))
                         return false;
                 }
                 return true;

@@ -34,6 +34,14 @@ namespace Jalnora.Architecture.Common.Collections
 				return null;
 		}
 
+		public TBasePart Get(Guid partType)
+		{
+			TBasePart part;
+			// Null when no part of that type is held.
+			TryGetValue(partType, out part);
+			return part;
+		}
+
         #region IEnumerator<TBasePart> methods
 
         public IEnumerator<TBasePart> GetEnumerator()

@@ -212,7 +212,7 @@ namespace Jalnora.Architecture.Common.Defaults
 				KBManager.Manager.Notifications.Warning(KBManager.DefaultProvider, String.Format(Resources.Messages.MissingDefaultProvider
 					, KBManager.DefaultProvider
 					, target.Object.Name
-					, KBModel.Model.KnowledgeBase.Connection.ConnectionName));
+					, KBModel.DataRepository.KB.Connection.ConnectionName));
 			}
 			// Runs after the last provider, or once even when there are none.
 			InitializeTemplate(target);
@@ -334,7 +334,7 @@ namespace Jalnora.Architecture.Common.Defaults
 				{
 					if ((!(c.Object.TypeDescriptor.DefaultPartType == c.Part.ObjectPartType) || !(c.Object.TypeDescriptor.SourcePartType != c.Part.ObjectPartType)) && !(c.Object.TypeDescriptor.DefaultPartType == c.Part.ObjectPartType))
 					{
-						c.UpdateTemplatePart = c.Object.Parts.Get(c.Object.TypeDescriptor.DefaultPartType);
+						c.UpdateTemplatePart = c.Object.Parts.Get(c.Object.TypeDescriptor.DefaultPartType.Guid);
 						return;
 					}
 					c.UpdateTemplatePart = c.Part;
@@ -344,7 +344,7 @@ namespace Jalnora.Architecture.Common.Defaults
 			public void SetSourceEntryPart(IApplyDefaultTarget c)
 			{
 				// The source entry part also receives the entry part's references.
-				c.SourceEntryPart = c.Part.KBObject.Parts.Get(c.Part.ObjectPartType.SourcePartType);
+				c.SourceEntryPart = c.Part.KBObject.Parts.Get(c.Part.ObjectPartType.SourcePartType.Guid);
 				c.SourceEntryPart.AddReferences(c.Part.References);
 			}
 

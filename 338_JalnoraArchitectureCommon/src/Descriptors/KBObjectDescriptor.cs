@@ -31,6 +31,10 @@ namespace Jalnora.Architecture.Common.Descriptors
 
 		public bool SupportDefault { get; set; } = true;
 
+		public KBObjectPartDescriptor DefaultPartType { get; set; }
+
+		public KBObjectPartDescriptor SourcePartType { get; set; }
+
 		public ObjectCacheType CacheType { get; set; }
 
 		public ReferenceType ReferenceTypeWithChild { get; set; }

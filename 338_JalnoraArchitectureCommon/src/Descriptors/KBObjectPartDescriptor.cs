@@ -102,6 +102,10 @@ namespace Jalnora.Architecture.Common.Descriptors
 			}
 		}
 
+		public Guid Guid => Id;
+
+		public KBObjectPartDescriptor SourcePartType { get; set; }
+
 		public IObjectPartTypeProvider Provider
 		{
 			get

@@ -73,6 +73,12 @@ namespace Jalnora.Architecture.Common.Objects
 		/// <summary>Descriptor associated with the current part</summary>
 		public KBObjectPartDescriptor TypeDescriptor => PackageManager.Manager.GetKBObjectPartDescriptor(Type);
 
+		/// <summary>Part type of the current part</summary>
+		public KBObjectPartDescriptor ObjectPartType => TypeDescriptor;
+
+		/// <summary>Version of the model the part's object is in</summary>
+		public KBVersion KBVersion => Model.KBVersion;
+
 		/// <summary>
 		/// Gets the edit mode of the part
 		/// </summary>

@@ -14,6 +14,7 @@ namespace Jalnora.Udm.Framework
 		private readonly ModelEntityTypes m_EntityTypes;
 
 		private readonly UserManager m_UserManager = new UserManager();
+		private readonly List<EntityReference> m_References = new List<EntityReference>();
 
 		public Model(UdmKnowledgeBase kb, IUdmModel udmModel)
 			: base(kb)
@@ -241,14 +242,55 @@ namespace Jalnora.Udm.Framework
 		public virtual IEnumerable<EntityReference> GetReferencesTo(EntityKey entityKey, int linkType)
 		{
 			Entity entity = Objects.Get(entityKey);
-			return entity != null ? entity.GetReferencesTo(linkType) : Enumerable.Empty<EntityReference>();
+			return (entity != null ? entity.GetReferencesTo(linkType) : Enumerable.Empty<EntityReference>()).Concat(GetAddedReferences(reference => reference.To == entityKey, linkType));
 		}
 
 		/// <summary>The references from the entity of the key, of one link type (ReferenceType.All for every one).</summary>
 		public virtual IEnumerable<EntityReference> GetReferencesFrom(EntityKey entityKey, int linkType)
 		{
 			Entity entity = Objects.Get(entityKey);
-			return entity != null ? entity.GetReferences(linkType) : Enumerable.Empty<EntityReference>();
+			return (entity != null ? entity.GetReferences(linkType) : Enumerable.Empty<EntityReference>()).Concat(GetAddedReferences(reference => reference.From == entityKey, linkType));
+		}
+
+		/// <summary>Keeps a reference between entities of the model; GetReferencesFrom and GetReferencesTo give it until it is deleted.</summary>
+		public void AddReference(EntityReference reference)
+		{
+			m_References.Add(reference);
+		}
+
+		/// <summary>Drops a reference that AddReference kept.</summary>
+		public void DeleteReference(EntityReference reference)
+		{
+			m_References.Remove(reference);
+		}
+
+		/// <summary>The used-object references into (To) or out of (From) the entity of the key, each with the other end's name and the dotted names of the modules (entities of the module type) that hold it.</summary>
+		public IEnumerable<Jalnora.Architecture.Common.Objects.EntityReferenceHeader> GetReferences(EntityKey key, ReferenceDirection direction, Guid moduleType)
+		{
+			bool to = direction == ReferenceDirection.To;
+			return (to ? GetReferencesTo(key, LinkType.UsedObject) : GetReferencesFrom(key, LinkType.UsedObject)).Select(reference =>
+			{
+				EntityKey other = to ? reference.From : reference.To;
+				bool hasMoreRefs = (to ? GetReferencesTo(other, LinkType.UsedObject) : GetReferencesFrom(other, LinkType.UsedObject)).Any();
+				var details = new Dictionary<Guid, string> { [moduleType] = GetModulePath(other, moduleType), [other.Type] = Objects.Get(other)?.Name ?? string.Empty };
+				return new Jalnora.Architecture.Common.Objects.EntityReferenceHeader(other, reference.LinkType, reference.LinkTypeInfo, reference.ReferenceType, hasMoreRefs, details);
+			}).ToList();
+		}
+
+		/// <summary>The names of the modules over the entity of the key, outermost first, joined by dots.</summary>
+		private string GetModulePath(EntityKey key, Guid moduleType)
+		{
+			List<string> names = new List<string>();
+			for (EntityReference parent = GetReferencesFrom(key, LinkType.Parent).FirstOrDefault(); parent != null; parent = GetReferencesFrom(parent.To, LinkType.Parent).FirstOrDefault())
+				if (parent.To.Type == moduleType)
+					names.Insert(0, Objects.Get(parent.To)?.Name);
+			return string.Join(".", names);
+		}
+
+		/// <summary>The kept references that match, of one link type (ReferenceType.All for every one).</summary>
+		private IEnumerable<EntityReference> GetAddedReferences(Func<EntityReference, bool> match, int linkType)
+		{
+			return m_References.Where(reference => match(reference) && (reference.Type == linkType || linkType == (int)ReferenceType.All)).ToList();
 		}
 
 		/// <summary>The entity that stands for a category of an entity of the model; a plain model keeps the category entity itself.</summary>

@@ -113,6 +113,24 @@ namespace Jalnora.Udm.Framework
 			return entity != null && entity.UdmEntity.CurrentVersion.Id == versionId ? entity : null;
 		}
 
+		/// <summary>The keys of the entities revised in the model between the dates; no store here holds revisions, so none.</summary>
+		public IEnumerable<EntityKey> GetRevisionKeysBy(Model model, DateTime? after, DateTime? before, int pageSize, int pageNumber, IEnumerable<Jalnora.Udm.Architecture.Common.RevisionsQuery> queries)
+		{
+			return new List<EntityKey>();
+		}
+
+		/// <summary>The revisions of the model between the dates; no store here holds revisions, so none.</summary>
+		public IEnumerable<Entity> GetRevisionsBy(Model model, DateTime? after, DateTime? before, int pageSize, int pageNumber, IEnumerable<Jalnora.Udm.Architecture.Common.RevisionsQuery> queries)
+		{
+			return new List<Entity>();
+		}
+
+		/// <summary>The revisions of the entity of the key in the model; no store here holds revisions, so none.</summary>
+		public IEnumerable<Entity> GetRevisionsBy(Model model, EntityKey key, int pageSize, int pageNumber, IEnumerable<Guid> operations)
+		{
+			return new List<Entity>();
+		}
+
 		/// <summary>The keys of the entities of the model that reference every one of the keys.</summary>
 		public IEnumerable<EntityKey> GetReferencesToAll(Model model, IEnumerable<EntityKey> toKeys)
 		{

@@ -75,6 +75,7 @@ namespace Jalnora.Architecture.Common.Objects
 		private readonly PropertiesObject m_KbProperties = new PropertiesObject();
 		private KBVersionManager m_VersionManager;
 		private RemoteChangesAgent m_remoteAgent;
+		private KBAgent m_KBAgent;
 
 		/// <summary>
 		/// Descriptors and UDM types are keyed by type Guid, so one entry is kept per type id.
@@ -490,6 +491,8 @@ namespace Jalnora.Architecture.Common.Objects
 			Model umodel = this.UdmKB.CreateModel(model.Name);
 			return new KBModel(umodel);
 		}
+
+		private KBAgent KBAgent => m_KBAgent ?? (m_KBAgent = new KBAgent(this));
 
 		public IKBModels Models
 		{

@@ -40,6 +40,9 @@ namespace Jalnora.Udm.Layers.BL
 
 		public bool IsModelable { get; }
 
+		/// <summary>Gets or sets the namespace the type's names are unique in; null for none.</summary>
+		public string Namespace { get; set; }
+
 		public int InternalUniqueId
 		{
 			get { return m_Key.Id; }

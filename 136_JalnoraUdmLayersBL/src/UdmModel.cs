@@ -55,6 +55,33 @@ namespace Jalnora.Udm.Layers.BL
 			return Find(e => e.Name == name);
 		}
 
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByName(string entityNamespace, string name)
+		{
+			return Find(e => e.Name == name && NamespaceOf(e) == (entityNamespace ?? string.Empty));
+		}
+
+		public IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByPartialName(IEnumerable<string> namespaces, string partialName)
+		{
+			List<string> names = namespaces.Select(ns => ns ?? string.Empty).ToList();
+			return Find(e => names.Contains(NamespaceOf(e)) && e.Name != null && e.Name.StartsWith(partialName, StringComparison.OrdinalIgnoreCase));
+		}
+
+		/// <summary>The namespace of the entity's type; empty when the type has none.</summary>
+		private static string NamespaceOf(IUdmEntity entity)
+		{
+			return (entity.Type as UdmEntityType)?.Namespace ?? string.Empty;
+		}
+
+		public Guid ModelClass
+		{
+			get { return Jalnora.Udm.Framework.EntityType.BuiltInType.Model; }
+		}
+
+		public Guid GetKeyType(Guid type)
+		{
+			return EntityTypes.Get(t => t.GUID == type)?.GUID ?? Guid.Empty;
+		}
+
 		public Jalnora.Udm.Framework.Entity GetEntityByGuid(Guid guid)
 		{
 			return Find(e => e.GUID == guid).FirstOrDefault();

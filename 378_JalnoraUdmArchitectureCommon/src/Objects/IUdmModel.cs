@@ -31,6 +31,18 @@ namespace Jalnora.Udm.Architecture.Common.Objects
 
 		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByName(string name);
 
+		/// <summary>The entities of the name that the model holds whose type lies in the namespace (no namespace and the empty one are the same).</summary>
+		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByName(string entityNamespace, string name);
+
+		/// <summary>The entities that the model holds whose type lies in one of the namespaces and whose name starts with the partial name (case ignored).</summary>
+		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Entity> GetEntitiesByPartialName(System.Collections.Generic.IEnumerable<string> namespaces, string partialName);
+
+		/// <summary>The Guid of the type of the model's own entity (the entity that describes a model).</summary>
+		System.Guid ModelClass { get; }
+
+		/// <summary>The Guid of the model's entity type that entities of the type are keyed by; Guid.Empty when the model has no such type.</summary>
+		System.Guid GetKeyType(System.Guid type);
+
 		Jalnora.Udm.Framework.Entity GetEntityByGuid(System.Guid guid);
 
 		/// <summary>The entities of the type that the model holds whose name starts with the partial name (case ignored).</summary>

@@ -101,11 +101,18 @@ namespace Jalnora.Udm.Framework.References
 		}
 
 		public EntityReference(Model model, EntityKey from, EntityKey to, int linkType, ReferenceType referenceType)
+			: this(model, from, to, linkType, null, referenceType)
 		{
 		}
 
 		public EntityReference(Model model, EntityKey from, EntityKey to, int linkType, string linkTypeInfo, ReferenceType referenceType)
 		{
+			this.model = model;
+			this.from = from;
+			this.to = to;
+			this.linkType = linkType;
+			m_LinkTypeInfo = linkTypeInfo;
+			m_ReferenceType = referenceType;
 		}
 
 		public EntityReference(Model model, EntityKey from, EntityReferenceTo to)

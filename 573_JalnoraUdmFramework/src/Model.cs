@@ -265,7 +265,7 @@ namespace Jalnora.Udm.Framework
 		}
 
 		/// <summary>The used-object references into (To) or out of (From) the entity of the key, each with the other end's name and the dotted names of the modules (entities of the module type) that hold it.</summary>
-		public IEnumerable<Jalnora.Architecture.Common.Objects.EntityReferenceHeader> GetReferences(EntityKey key, ReferenceDirection direction, Guid moduleType)
+		public IEnumerable<EntityReferenceHeader> GetReferences(EntityKey key, ReferenceDirection direction, Guid moduleType)
 		{
 			bool to = direction == ReferenceDirection.To;
 			return (to ? GetReferencesTo(key, LinkType.UsedObject) : GetReferencesFrom(key, LinkType.UsedObject)).Select(reference =>
@@ -273,7 +273,7 @@ namespace Jalnora.Udm.Framework
 				EntityKey other = to ? reference.From : reference.To;
 				bool hasMoreRefs = (to ? GetReferencesTo(other, LinkType.UsedObject) : GetReferencesFrom(other, LinkType.UsedObject)).Any();
 				var details = new Dictionary<Guid, string> { [moduleType] = GetModulePath(other, moduleType), [other.Type] = Objects.Get(other)?.Name ?? string.Empty };
-				return new Jalnora.Architecture.Common.Objects.EntityReferenceHeader(other, reference.LinkType, reference.LinkTypeInfo, reference.ReferenceType, hasMoreRefs, details);
+				return new EntityReferenceHeader(other, reference.LinkType, reference.LinkTypeInfo, reference.ReferenceType, hasMoreRefs, details);
 			}).ToList();
 		}
 

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.References;
 
-namespace Jalnora.Architecture.Common.Objects
+namespace Jalnora.Udm.Framework.References
 {
 	/// <summary>
 	/// One reference of an entity as the model's references query gives it: the other end's key,

@@ -41,7 +41,7 @@ namespace Parts.Tests
 		{
 			Model model = NewModel(null);
 			EntityKey from = new EntityKey(s_NoteType, 1), to = new EntityKey(s_NoteType, 2);
-			EntityReference reference = new EntityReference(model, from, to, LinkType.Parent, ReferenceType.Strong);
+			EntityReference reference = new EntityReference(model, from, to, LinkType.Parent, ReferenceType.Hard);
 			model.AddReference(reference);
 
 			Assert.Same(reference, model.GetReferencesFrom(from, LinkType.Parent).Single());

@@ -14,7 +14,7 @@ namespace Parts.Tests
 	/// </summary>
 	public class ModelReferencesTests
 	{
-		private static readonly Guid s_NoteType = new Guid("4f0c2a9e-8b1d-4e3a-9c67-2d5b8e1f0a34");
+		private static readonly Guid s_NoteType = new Guid("7d1b6c52-3f0e-4a57-9a4e-0c1f9d2b8e61"); // the type of UdmFrameworkTests.Note
 
 		private static Model NewModel(string typeNamespace)
 		{

@@ -11,8 +11,6 @@ namespace Jalnora.Common
         NoDesign,
         Unknown,
         None,
-        Updated,
-        Delete,
         Inactive,
         New,
         Valid,
@@ -21,11 +19,14 @@ namespace Jalnora.Common
         Export,
         Object,
         Design,
-        // The names the knowledge base objects use: an object as loaded (or just saved) is
-        // unchanged, the same state the store calls valid; an edit is a modification.
+        // The names the knowledge base objects and their history use: an object as loaded (or
+        // just saved) is unchanged, the same state the store calls valid; an edit is a
+        // modification; a removal is the store's deletion.
         Unchanged = Valid,
         Default = Valid,
         View = Valid,
-        Update = Modified
+        Update = Modified,
+        Updated = Modified,
+        Delete = Deleted
     }
 }

@@ -128,6 +128,14 @@ namespace Jalnora.Common.Properties
 			this.ObjectClass = objectClass;
 		}
 
+		/// <summary>
+		/// The definitions known by an id Guid, added through this collection.
+		/// </summary>
+		public PropertyDefinitionCollection Property
+		{
+			get { return new PropertyDefinitionCollection(this); }
+		}
+
 		public PropertiesDefinition(Type baseType, string objectClass, string loaderClassName)
 		{
 			Type loaderType = TypeLoader.GetType(loaderClassName);

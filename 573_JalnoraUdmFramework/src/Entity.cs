@@ -1214,6 +1214,12 @@ namespace Jalnora.Udm.Framework
 		}
 
 		/// <summary>
+		/// The version-control record of this entity version when version control brought it in;
+		/// null for a version made in this knowledge base.
+		/// </summary>
+		public object VersionControl { get; set; }
+
+		/// <summary>
 		/// Gets the UDM entity references of a specific type.
 		/// </summary>
 		/// <param name="linkType">The kind of reference to retrieve.</param>

@@ -45,6 +45,8 @@ namespace Jalnora.Udm.Framework
 			public static readonly Guid Category = new Guid("00000000-0000-0000-0000-000000000006");
 			public static readonly Guid Folder = new Guid("00000000-0000-0000-0000-000000000008");
 			public static readonly Guid KnowledgeBaseVersion = new Guid("00000000-0000-0000-0000-000000000010");
+			// The user entity type (KBUser); made for this build, nothing in the tree gives it.
+			public static readonly Guid User = new Guid("8116ac4b-9165-4d46-8e04-801d38453694");
 		}
 
 		/// <summary>The type with this Guid in the knowledge base; null when it has none.</summary>

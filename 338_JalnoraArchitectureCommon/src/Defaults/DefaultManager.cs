@@ -212,7 +212,7 @@ namespace Jalnora.Architecture.Common.Defaults
 				KBManager.Manager.Notifications.Warning(KBManager.DefaultProvider, String.Format(Resources.Messages.MissingDefaultProvider
 					, KBManager.DefaultProvider
 					, target.Object.Name
-					, KBModel.DataRepository.KB.Connection.ConnectionName));
+					, KBModel.DataRepository.KB.ConnectionInfo.DBName));
 			}
 			// Runs after the last provider, or once even when there are none.
 			InitializeTemplate(target);

@@ -79,6 +79,16 @@ namespace Jalnora.Architecture.Common.Descriptors
 		{
 		}
 
+		/// <summary>
+		/// The output ids of this range, first to last.
+		/// </summary>
+		public IEnumerable<int> Range => ReservedRange();
+
+		/// <summary>
+		/// Whether the range's outputs are kept per model, i.e. not across versions.
+		/// </summary>
+		public bool IsModelRange(Objects.KBModel model) => model != null && !VersionIndependent;
+
 		public bool IsReserved(int outputType)
 		{
 			return true;

@@ -114,7 +114,7 @@ namespace Jalnora.Architecture.Common.Modules
             {
                 // Under module-based versioning this step is skipped and null is returned to
                 // signal the caller's fallback path.
-                if (model.Environment.Source.VersioningMethod == ObjectsVersioningMethod.ModuleBased)
+                if (model.Environment.KB.VersioningMethod == ObjectsVersioningMethod.ModuleBased)
                     return null;
 
                 List<TObject> possibles = new List<TObject>(c);

@@ -332,7 +332,7 @@ namespace Jalnora.Architecture.Common.Objects
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static IEnumerable<int> Range(KBModel c)
 			=>
-			from range in Jalnora.Architecture.Common.Services.Services.Descriptors.GetDescriptorsByType<ReservedOutputType>()
+			from range in PackageManager.Manager.ReservedOutputTypes()
 			where range.IsModelRange(c)
 			from outputId in range.Range
 			select outputId;
@@ -408,6 +408,11 @@ namespace Jalnora.Architecture.Common.Objects
 				return true;
 			}
 		}
+
+		/// <summary>
+		/// How the objects of this knowledge base are versioned; object-based unless set.
+		/// </summary>
+		public ObjectsVersioningMethod VersioningMethod { get; set; }
 
 		public KBProperties Properties
 		{

@@ -278,6 +278,14 @@ namespace Jalnora.Architecture.Common.Objects
             get { return IsInterface && !(ParentKey != null && Model.Objects.Get(ParentKey) is Module parent && parent.IsInterface); }
         }
 
+        /// <summary>
+        /// A module installed from a package (an add-in) is an interface module.
+        /// </summary>
+        public bool IsAddInModule
+        {
+            get { return IsInterface; }
+        }
+
         internal virtual bool IsNone
         {
             get

@@ -56,6 +56,7 @@ namespace Jalnora.Udm.Framework
         internal EntityKey(Guid type, Model model)
         {
             _type = type;
+            m_Model = model;
             EntityType entityType = model?.EntityTypes.Get(t => t.Id == type);
             UdmTypeId = entityType != null ? entityType.GetKey().Id : 0;
         }
@@ -76,6 +77,7 @@ namespace Jalnora.Udm.Framework
         internal EntityKey(EntityTypeKey typeKey, Model model, int id)
         {
             _type = typeKey.GUID;
+            m_Model = model;
             UdmTypeId = typeKey.Id;
             _id = id;
         }
@@ -84,6 +86,22 @@ namespace Jalnora.Udm.Framework
         /// Gets or sets the entity's global identifier.
         /// </summary>
         public Guid GUID { get; set; }
+
+        [NonSerialized]
+        private Model m_Model;
+
+        /// <summary>
+        /// Gets the model the key was made in; null for a key made from its values alone.
+        /// </summary>
+        public Model Model
+        {
+            get { return m_Model; }
+        }
+
+        /// <summary>
+        /// Gets or sets the schema (the knowledge base partition) the key was read from; null for none.
+        /// </summary>
+        public string SchemaUri { get; set; }
 
         public Guid Guid
         {

@@ -9,7 +9,7 @@ namespace Jalnora.Architecture.Common.Helpers
 	/// Base for model sets that forward every call to another knowledge base's models; subclasses
 	/// override only what they change.
 	/// </summary>
-	public abstract class KBVirtualModels : IKBModels
+	public abstract class KBVirtualModels : IKBModels, IModels
 	{
 		/// <summary>
 		/// Shares the source's inner model set instead of reading it from a knowledge base.
@@ -84,6 +84,25 @@ namespace Jalnora.Architecture.Common.Helpers
 		public virtual IEnumerable<KBModel> GetVersionsDesc(int modelId)
 		{
 			return Base.GetVersionsDesc(modelId);
+		}
+
+		public virtual IKBModels ToPhysical(DateTime timestamp)
+		{
+			return Base.ToPhysical(timestamp);
+		}
+
+		public virtual IKBModels ToPhysical(int versionId)
+		{
+			return Base.ToPhysical(versionId);
+		}
+
+		/// <summary>
+		/// The model of the id in the base set, looked up again through this set's own Get.
+		/// </summary>
+		Model IModels.Get(int modelId)
+		{
+			KBModel model = ((IModels)Base).Get(modelId) as KBModel;
+			return model != null ? Get(model.Key) : null;
 		}
 
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()

@@ -25,5 +25,10 @@ namespace Jalnora.Architecture.Common.Objects
 		/// Same versions as GetVersions, listed in descending order.
 		/// </summary>
 		IEnumerable<KBModel> GetVersionsDesc(int modelId);
+		/// <summary>
+		/// The same models as they were stored at the timestamp, or at the version id.
+		/// </summary>
+		IKBModels ToPhysical(DateTime timestamp);
+		IKBModels ToPhysical(int versionId);
 	}
 }

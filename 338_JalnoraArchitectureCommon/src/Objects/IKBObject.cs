@@ -40,5 +40,13 @@ namespace Jalnora.Architecture.Common.Objects
 		IList<EntityKey> ModulePath { get; }
 		bool IsInterface { get; }
 		KBObject Object { get; }
+		/// <summary>
+		/// True while the object has not been saved, so it has no stored relationships yet.
+		/// </summary>
+		bool IsNew { get; }
+		/// <summary>
+		/// The relationships the named property gives the object.
+		/// </summary>
+		IEnumerable<DetailedEntityRelationship> GetRelationships(string propertyName);
 	}
 }

@@ -1456,6 +1456,22 @@ namespace Jalnora.Architecture.Common.Objects
             }
         }
 
+        public bool IsNew
+        {
+            get { return Mode == Mode.New; }
+        }
+
+        /// <summary>
+        /// One relationship to each object that the named property refers to by key, whether the
+        /// property holds one reference or a collection of them.
+        /// </summary>
+        public IEnumerable<DetailedEntityRelationship> GetRelationships(string propertyName)
+        {
+            object value = GetPropertyValue(propertyName);
+            IEnumerable<KBObjectReference> references = value is KBObjectReferenceCollection collection ? collection.KBObjectReferences : new[] { value as KBObjectReference };
+            return references.Where(reference => reference != null && reference.EntityKey != null).Select(reference => new DetailedEntityRelationship(reference.EntityKey)).ToList();
+        }
+
         public override Mode Mode
         {
             get

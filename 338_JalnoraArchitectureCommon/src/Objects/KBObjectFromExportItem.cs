@@ -42,6 +42,12 @@ namespace Jalnora.Architecture.Common.Objects
 		public Guid Guid { get; }
 		public int Id { get; }
 		public bool IsInterface { get; }
+		/// <summary>
+		/// An exported item is not an object of the knowledge base yet, so it has no stored
+		/// relationships either.
+		/// </summary>
+		public bool IsNew => true;
+		public IEnumerable<DetailedEntityRelationship> GetRelationships(string propertyName) => new DetailedEntityRelationship[0];
 		public EntityKey Key => null;
 		public DateTime LastUpdate { get; }
 		public KBModel Model => null;

@@ -74,10 +74,10 @@ namespace Jalnora.Architecture.Common.Objects
 			{
 				// Module entries are matched by model ID, not by accessibility, because the target
 				// module's own model is compared directly.
-				if (reference.Key.Type == ModuleEntryDefinition.ENTRY_TYPE_NAME)
+				if (reference.EntityKey.Type == ModuleEntryDefinition.ENTRY_TYPE_NAME)
 				{
 					// Throws if the context is null, since targetModule is then null.
-					if (reference.Key.ContextModule.ID == targetModule.Model.ID)
+					if (reference.EntityKey.Model.Id == targetModule.Model.Id)
 						refList.Add(reference);
 				}
 				else

@@ -103,7 +103,7 @@ namespace Jalnora.Architecture.Common.Objects
 			switch (option)
 			{
 				case UseDesignModel.No:
-					module = GetModule(model);
+					module = Helpers.PropertyContextHelper.GetModule(context);
 					break;
 				case UseDesignModel.Yes:
 					module = GetModuleFromDesignModel(model, context);

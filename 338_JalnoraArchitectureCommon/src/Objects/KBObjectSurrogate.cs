@@ -271,6 +271,19 @@ namespace Jalnora.Architecture.Common.Objects
             }
         }
 
+        /// <summary>
+        /// The surrogate answers for the object it stands for, as far as that object is loaded.
+        /// </summary>
+        public bool IsNew
+        {
+            get { return Object != null && Object.IsNew; }
+        }
+
+        public IEnumerable<DetailedEntityRelationship> GetRelationships(string propertyName)
+        {
+            return Object != null ? Object.GetRelationships(propertyName) : new DetailedEntityRelationship[0];
+        }
+
         public string TooltipAppendedText
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

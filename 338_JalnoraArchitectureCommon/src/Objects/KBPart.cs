@@ -18,6 +18,19 @@ namespace Jalnora.Architecture.Common.Objects
 
 		internal TParent KBParent { get { return m_Parent; } }
 
+		/// <summary>
+		/// The services of the object being generated; null outside generation.
+		/// </summary>
+		public IObjectServices ObjectServices { get; set; }
+
+		/// <summary>
+		/// The conditional compilation variables of the part's DssMacros property.
+		/// </summary>
+		public IEnumerable<string> DssMacros
+		{
+			get { return GetPropertyValue<IEnumerable<string>>("DssMacros") ?? new string[0]; }
+		}
+
 		public virtual IEnumerable<EntityReference> GetPartReferences()
 		{
 			yield break;

@@ -558,6 +558,12 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
+		/// <summary>
+		/// The schema (partition) whose history entries belong to this knowledge base; null when it
+		/// is not partitioned, matching keys that name no schema.
+		/// </summary>
+		public string Partition { get; set; }
+
 		public IKBConnectionInfo ConnectionInfo
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

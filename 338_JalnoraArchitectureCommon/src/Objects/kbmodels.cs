@@ -8,7 +8,7 @@ using System.Collections;
 
 namespace Jalnora.Architecture.Common.Objects
 {
-	public class KBModels : IKBModels
+	public class KBModels : IKBModels, IModels
 	{
 		private KnowledgeBase m_KB;
 
@@ -110,6 +110,18 @@ namespace Jalnora.Architecture.Common.Objects
 
 		public IEnumerable<KBModel> GetVersionsDesc(int modelId) {
 			return LoadKBModels(m_KB.GetEntitiesByTypeIdOrderByVersionDesc(EntityType.BuiltInType.Model, modelId), LoadKBModelVersion);
+		}
+
+		public IKBModels ToPhysical(DateTime timestamp) {
+			return new Helpers.KBVersionModels(m_KB, timestamp);
+		}
+
+		public IKBModels ToPhysical(int versionId) {
+			return new Helpers.KBVersionIdModels(m_KB, versionId);
+		}
+
+		Model IModels.Get(int modelId) {
+			return m_KB.UdmKB.Models.FirstOrDefault(model => model.Id == modelId);
 		}
 
 		public IEnumerator<KBModel> GetEnumerator() {

@@ -101,6 +101,21 @@ namespace Parts.Tests
             Directory.Delete(folder);
         }
 
+        // Once the in-memory storage is set up, the business layer's loader reads the models of a
+        // knowledge base from the store with their parent (what KBModels.GetChildren walks).
+        [Fact]
+        public void MemoryStorage_BusinessLayerLoadsTheModelsOfAKnowledgeBase()
+        {
+            new Connector.KBFactoryStorageMemory().Initialize();
+            var parent = Jalnora.Udm.Architecture.Data.Mappers.DataMappers.UdmModelMapper.Insert(UdmModelData.CreateUdmModelData("kb"));
+            var child = UdmModelData.CreateUdmModelData("kb");
+            child.ParentIdKey = parent.Key;
+            Jalnora.Udm.Architecture.Data.Mappers.DataMappers.UdmModelMapper.Insert(child);
+
+            var models = Jalnora.Udm.Architecture.Common.Loaders.Loaders.UdmModelLoader.GetByKB("kb");
+            Assert.Equal(parent.Id, models.Single(m => m.Id == child.Id).ParentIdKey.Id);
+        }
+
         // Without a licence (the protection library's stand-in holds none) no run starts, no key
         // is given, and the library is not taken for the genuine one.
         [Fact]

@@ -147,25 +147,13 @@ namespace Jalnora.Udm.Framework
         /// </remarks>
         public virtual string GetName()
         {
-            // The model is disposed when the method returns, so the loaded state and entity must
-            // not be kept past this call.
-            using (KBModel oModel = KBModel.Create(_currentKB))
-            {
-                State oState = State.LoadFromDatabase(oModel, Version);
-                // Export entries are named by version, comments and operation only, without
-                // loading the entity, for example "12. comments (Export)".
-                if (mOperation == Jalnora.Common.Mode.Export)
-                    return Version + ". " + (oState != null ? oState.Comments : "") + " (" + mOperation + ")";
-
-                // Other operations use the root entity of the last version reached from the loaded
-                // state.
-                Entity oEntity = State.LastVersionOf(oState).Root;
-                if (oEntity is Object)
-                    return Jalnora.Common.Helpers.Object.ObjectToString((Object)oEntity, mOperation, Version, oState != null ? oState.Comments : "");
-
-                else
-                    return (oState != null ? oState.Comments : "") + " " + oEntity.ToQualifiedString() + " (" + mOperation + ")";
-            }
+            // The saved states that named an item by its version's comments and root entity are
+            // not kept by this framework's store (its State records locks), so the item is named
+            // from what it holds: its version, its entity's key (type and id) and its operation.
+            // Export entries are named by version and operation only, for example "12. (Export)".
+            if (mOperation == Jalnora.Common.Mode.Export)
+                return Version + ". (" + mOperation + ")";
+            return Version + ". " + Key + " (" + mOperation + ")";
         }
 
         /// <summary>

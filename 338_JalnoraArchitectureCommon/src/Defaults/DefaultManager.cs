@@ -10,6 +10,8 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Helpers;
 using Jalnora.Udm.Framework.References;
+using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Elderen.Common.Parts;
 
 namespace Jalnora.Architecture.Common.Defaults
 {
@@ -355,7 +357,7 @@ namespace Jalnora.Architecture.Common.Defaults
 					IEntityReference item = reference as IEntityReference;
 					if (item != null && item.Resolve())
 					{
-						KBObject reference2 = item.GetReference(e.KBObject.KnowledgeBase) as KBObject;
+						KBObject reference2 = item.GetReference(e.KBObject.KB) as KBObject;
 						if (reference2 != null)
 						{
 							reference2.UpdateReferenceReferrenced(e.KBObject);

@@ -21,6 +21,21 @@ namespace Jalnora.Architecture.Common.Helpers
         /// 
         /// Can handle all simple collection types: object[], Array, IList, and individual objects as well.
         /// </remarks>
+        /// <summary>
+        /// Object types that the OpenTelemetry module adds to a knowledge base; they are not
+        /// native objects. The module registers its types here when it is loaded.
+        /// </summary>
+        public static readonly HashSet<Guid> OTelObjectTypes = new HashSet<Guid>();
+
+        /// <summary>
+        /// Whether objects of <paramref name="type"/> come from the OpenTelemetry module rather
+        /// than being native objects of <paramref name="version"/>.
+        /// </summary>
+        public static bool IsOTelObject(KBVersion version, Guid type)
+        {
+            return OTelObjectTypes.Contains(type);
+        }
+
         public static IEnumerable<KBObject> TryGetKBObjectsFrom(object obj)
         {
             // Never returns null; a single object gives one element and an empty input gives an

@@ -331,6 +331,12 @@ namespace Jalnora.Architecture.Common.Objects
 
         public KnowledgeBase KB => Model?.KB;
 
+        /// <summary>
+        /// Where the knowledge base's native objects are hosted, as a <see cref="Jalnora.Architecture.Common.Defaults.HostedIn"/>
+        /// name; null until the host sets it.
+        /// </summary>
+        public static string KBSource { get; set; }
+
         public KBModel Model => base.Model as KBModel;
 
         /// <summary>
@@ -1389,6 +1395,15 @@ namespace Jalnora.Architecture.Common.Objects
             {
                 KB.ObjectManager.SaveCrossReferences(this);
             }
+        }
+
+        /// <summary>
+        /// Called on an object that <paramref name="referrer"/> references once the referrer was
+        /// refreshed: the defaults of this object's parts that depend on other objects are checked again.
+        /// </summary>
+        public void UpdateReferenceReferrenced(KBObject referrer)
+        {
+            RefreshDefaultDependentParts();
         }
 
         /// <summary>

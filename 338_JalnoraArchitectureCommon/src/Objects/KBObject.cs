@@ -224,6 +224,11 @@ namespace Jalnora.Architecture.Common.Objects
 		}
 
 		/// <summary>
+		/// The object the action was done on, for handlers that need it.
+		/// </summary>
+		public KBObject KBObject { get; set; }
+
+		/// <summary>
 		/// Initializes a new instance of the <see cref="KBActionEventArgs"/> class.
 		/// </summary>
 		/// <param name="action">The action.</param>

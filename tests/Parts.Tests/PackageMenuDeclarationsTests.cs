@@ -32,7 +32,7 @@ namespace Parts.Tests
 			Package package = (Package)new XmlSerializer(typeof(Package)).Deserialize(new StringReader(xml));
 
 			var found = new List<Guid>();
-			MethodInfo updateGuids = typeof(Jalnora.Core.Connector).GetMethod("UpdateGuids", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IList<Guid>), typeof(object[]) }, null);
+			MethodInfo updateGuids = typeof(Jalnora.Core.PackageDeclarationLoader).GetMethod("UpdateGuids", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IList<Guid>), typeof(object[]) }, null);
 			updateGuids.Invoke(null, new object[] { found, package.Menus[0].Items });
 
 			// The referring group's own items (D) are not walked; each package is listed once.

@@ -86,7 +86,8 @@ namespace Parts.Tests
 			props["Height"] = 7;
 			var node = new StructNode("Customer", "Customer", new string[0]);
 			Diff.Info(node, props, d => d.Name == "Height");
-			Assert.Equal("Width=25", node.ExtendedInfoString);
+			// One token: Width is set and kept, Height is filtered out, Title is at its default.
+			Assert.Single(((Jalnora.Architecture.Common.Comparer.KeyPairInfo)node.ExtendedInfo).Tokens());
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace Jalnora.Architecture.Common.Packages
 		/// <summary>
 		/// Installed packages.
 		/// </summary>
-		public Collection<InstalledPackage> Packages;
+		public Collection<InstalledPackage> Packages = new Collection<InstalledPackage>();
 		/// <summary>
 		/// Loads saved data from the Packages Database XML or generates a new one.
 		/// </summary>

@@ -363,7 +363,7 @@ namespace Jalnora.Common.Helpers.GDI
 		/// </summary>
 		/// <param name="icon">The icon to resize</param>
 		/// <returns>A value.</returns>
-		public static Icon ResizeIconDPI(Icon icon)
+		public static Icon ResizeIconDPI(this Icon icon)
 		{
 			return ResizeIconDPI(icon, false);
 		}

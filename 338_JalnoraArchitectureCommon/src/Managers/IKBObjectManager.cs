@@ -26,5 +26,9 @@ namespace Jalnora.Architecture.Common.Managers
 		void Delete(KBObject obj);
 		void Delete(ICollection<KBObject> kbObjects);
 		bool Validate(KBObject obj, OutputMessages output);
+		/// <summary>
+		/// Whether the object may only be viewed, not edited.
+		/// </summary>
+		bool IsObjectReadonly(KBObject obj);
 	}
 }

@@ -956,7 +956,7 @@ namespace Jalnora.FrameworkDE.Controls
 				{
 					PropertyManager pm = null;
 					if (pmo != null)
-						pm = pmo.GetPropertyOwner(null) as PropertyManager;
+						pm = ((ICustomTypeDescriptor)pmo).GetPropertyOwner(null) as PropertyManager;
 					else if (SelectedObject is ICustomTypeDescriptor)
 						pm = ((ICustomTypeDescriptor)SelectedObject).GetPropertyOwner(null) as PropertyManager;
 
@@ -1170,7 +1170,7 @@ namespace Jalnora.FrameworkDE.Controls
 
 								if (place != null)
 								{
-									if (suggestAttrib != null && suggestAttrib.PropertyFeel == CustomPropertyFeelAttribute.Feel.Hyperlink)
+									if (suggestAttrib != null && suggestAttrib.PropertyFeel == CustomPropertyFeelAttribute.Feel.Link)
 									{
 										if (this.IsBrowsable(prop))
 										{
@@ -1193,7 +1193,7 @@ namespace Jalnora.FrameworkDE.Controls
 								}
 								else
 								{
-									if (suggestAttrib != null && suggestAttrib.PropertyFeel == CustomPropertyFeelAttribute.Feel.Hyperlink)
+									if (suggestAttrib != null && suggestAttrib.PropertyFeel == CustomPropertyFeelAttribute.Feel.Link)
 									{
 										if (this.IsBrowsable(prop))
 										{
@@ -1475,7 +1475,7 @@ namespace Jalnora.FrameworkDE.Controls
 										var suggestAttrib = this.GetCustomFeel(prop.PropertyType);
 										if (parent != null)
 										{
-											if (suggestAttrib != null && suggestAttrib.PropertyFeel == CustomPropertyFeelAttribute.Feel.Hyperlink)
+											if (suggestAttrib != null && suggestAttrib.PropertyFeel == CustomPropertyFeelAttribute.Feel.Link)
 											{
 
 												if (IsBrowsable(prop))
@@ -1501,7 +1501,7 @@ namespace Jalnora.FrameworkDE.Controls
 										}
 										else
 										{
-											if (suggestAttrib != null && suggestAttrib.PropertyFeel == CustomPropertyFeelAttribute.Feel.Hyperlink)
+											if (suggestAttrib != null && suggestAttrib.PropertyFeel == CustomPropertyFeelAttribute.Feel.Link)
 											{
 												if (IsBrowsable(prop))
 												{
@@ -1727,7 +1727,7 @@ namespace Jalnora.FrameworkDE.Controls
 			if (pDesc != null)
 				return pDesc.FormattedDisplayName;
 
-			return Strings.Format.GetDescription(prop.DisplayName);
+			return Jalnora.Common.Helpers.Strings.Format.GetDescription(prop.DisplayName);
 		}
 
 		bool IsCommonProperty(PropertyDescriptor property)
@@ -1853,7 +1853,7 @@ namespace Jalnora.FrameworkDE.Controls
 					{
 						try
 						{
-							validator = new UIValidatorAttribute(TypeLoader.GetType(typeAttribute));
+							validator = new UIValidatorAttribute(Jalnora.Common.Properties.TypeLoader.GetType(typeAttribute));
 						}
 						catch(Exception ex)
 						{
@@ -1884,7 +1884,7 @@ namespace Jalnora.FrameworkDE.Controls
 			{
 				Type type = m_properties[prop.Property.Name].PropertyType;
 				CustomPropertyFeelAttribute suggestCustomFeel = this.GetCustomFeel(type);
-				if (suggestCustomFeel != null && suggestCustomFeel.PropertyFeel == CustomPropertyFeelAttribute.Feel.Suggest)
+				if (suggestCustomFeel != null && suggestCustomFeel.PropertyFeel == CustomPropertyFeelAttribute.Feel.Default)
 				{
 					// Suggest is applied first, and the password attribute below replaces it when
 					// both are present.
@@ -2146,7 +2146,7 @@ namespace Jalnora.FrameworkDE.Controls
             button = new ToolStripButton { ToolTipText = Messages.ClearFilter };
 			button.Click += OnClearFilter;
 			this.Toolbar.Items.Add(button);
-			button.Image = new Bitmap(((System.Drawing.Image)(Jalnora.FrameworkDE.Resources.Images.ActionDelete)).ToBitmap(), ScreenDPI.DefaultImageSize);
+			button.Image = new Bitmap(((Jalnora.FrameworkDE.Resources.Images.ActionDelete)).ToBitmap(), ScreenDPI.DefaultImageSize);
 			
 			this.Toolbar.ResumeLayout();
 			this.Toolbar.PerformLayout();

@@ -10,6 +10,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Controls;
 using System.IO;
 using ActiproSoftware.SyntaxEditor;
+using FindReplaceOptions = ActiproSoftware.SyntaxEditor.FindReplaceOptions;
 using Jalnora.Common.Controls.DiffViewer.SyntaxEditor;
 using Jalnora.Core.UI.Controls.Monaco;
 using Jalnora.Udm.Framework;

@@ -24,6 +24,9 @@ using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.FrameworkDE.Commands;
 using Jalnora.Udm.Framework;
+using FindReplaceOptions = ActiproSoftware.SyntaxEditor.FindReplaceOptions;
+using FindReplaceResult = ActiproSoftware.SyntaxEditor.FindReplaceResult;
+using FindReplaceSearchType = ActiproSoftware.SyntaxEditor.FindReplaceSearchType;
 
 namespace Jalnora.Core.UI.Controls
 {

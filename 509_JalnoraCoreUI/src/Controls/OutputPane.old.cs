@@ -29,6 +29,9 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Location;
 using Jalnora.Udm.Framework;
 using TextRange = ActiproSoftware.SyntaxEditor.TextRange;
+using FindReplaceOptions = ActiproSoftware.SyntaxEditor.FindReplaceOptions;
+using FindReplaceResult = ActiproSoftware.SyntaxEditor.FindReplaceResult;
+using FindReplaceSearchType = ActiproSoftware.SyntaxEditor.FindReplaceSearchType;
 
 namespace Jalnora.Core.UI.Controls
 {

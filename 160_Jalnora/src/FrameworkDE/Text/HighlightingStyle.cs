@@ -45,17 +45,17 @@ namespace Jalnora.FrameworkDE.Text
         {
             switch (lineStyle)
             {
-                case LineStyle.Dashed:
+                case LineStyle.Dash:
                     return HighlightingStyleLineStyle.Dashed;
-                case LineStyle.DashedDotted:
+                case LineStyle.DashDot:
                     return HighlightingStyleLineStyle.DashedDotted;
-                case LineStyle.Dotted:
+                case LineStyle.Dot:
                     return HighlightingStyleLineStyle.Dotted;
-                case LineStyle.Hidden:
+                case LineStyle.None:
                     return HighlightingStyleLineStyle.Hidden;
                 case LineStyle.Solid:
                     return HighlightingStyleLineStyle.Solid;
-                case LineStyle.Squiggle:
+                case LineStyle.Wave:
                     return HighlightingStyleLineStyle.Squiggle;
                 default:
                     return HighlightingStyleLineStyle.Default;
@@ -70,19 +70,19 @@ namespace Jalnora.FrameworkDE.Text
             switch (lineStyle)
             {
                 case HighlightingStyleLineStyle.Dashed:
-                    return LineStyle.Dashed;
+                    return LineStyle.Dash;
                 case HighlightingStyleLineStyle.DashedDotted:
-                    return LineStyle.DashedDotted;
+                    return LineStyle.DashDot;
                 case HighlightingStyleLineStyle.Dotted:
-                    return LineStyle.Dotted;
+                    return LineStyle.Dot;
                 case HighlightingStyleLineStyle.Hidden:
-                    return LineStyle.Hidden;
+                    return LineStyle.None;
                 case HighlightingStyleLineStyle.Solid:
                     return LineStyle.Solid;
                 case HighlightingStyleLineStyle.Squiggle:
-                    return LineStyle.Squiggle;
+                    return LineStyle.Wave;
                 default:
-                    return LineStyle.DocumentDefault;
+                    return LineStyle.Default;
             }
         }
 
@@ -91,18 +91,18 @@ namespace Jalnora.FrameworkDE.Text
         /// </summary>
         public static HighlightingStyleBorderCornerStyle ConvertFromCornerStyle(CornerStyle cornerStyle)
         {
-            if (cornerStyle == CornerStyle.Squared)
-                return HighlightingStyleBorderCornerStyle.Squared;
+            if (cornerStyle == CornerStyle.Square)
+                return HighlightingStyleBorderCornerStyle.Square;
 
             return HighlightingStyleBorderCornerStyle.Rounded;
         }
 
         public static CornerStyle ConvertToCornerStyle(HighlightingStyleBorderCornerStyle cornerStyle)
         {
-            if (cornerStyle == HighlightingStyleBorderCornerStyle.Squared)
-                return CornerStyle.Squared;
+            if (cornerStyle == HighlightingStyleBorderCornerStyle.Square)
+                return CornerStyle.Square;
 
-            return CornerStyle.Rounded;
+            return CornerStyle.SinglePixelRounded;
         }
 
         #endregion
@@ -377,8 +377,8 @@ namespace Jalnora.FrameworkDE.Text
                 HighlightingStyle style = new HighlightingStyle(StylesKeys.BracketHighlightingStyle, "Bracket Highlighted Text", Color.Black, Color.FromKnownColor(KnownColor.Window));
                 style.Bold = true;
                 style.BorderColor = Color.Silver;
-                style.BorderStyle = LineStyle.Dashed;
-                style.BorderCornerStyle = CornerStyle.Squared;
+                style.BorderStyle = LineStyle.Dash;
+                style.BorderCornerStyle = CornerStyle.Square;
                 return style;
             }
         }
@@ -390,7 +390,7 @@ namespace Jalnora.FrameworkDE.Text
                 HighlightingStyle style = new HighlightingStyle(StylesKeys.CollapsibleTextStyle, "Collapsible Text", Color.Gray, Color.FromKnownColor(KnownColor.Window));
                 style.BorderColor = Color.Gray;
                 style.BorderStyle = LineStyle.Solid;
-                style.BorderCornerStyle = CornerStyle.Squared;
+                style.BorderCornerStyle = CornerStyle.Square;
                 return style;
             }
         }
@@ -410,7 +410,7 @@ namespace Jalnora.FrameworkDE.Text
             get
             {
                 HighlightingStyle style = new HighlightingStyle(StylesKeys.CodeSnippetDependentFieldStyle, "Code Snippet Dependent Field", Color.Black, Color.FromKnownColor(KnownColor.Window));
-                style.BorderStyle = LineStyle.Dotted;
+                style.BorderStyle = LineStyle.Dot;
                 return style;
             }
         }

@@ -65,14 +65,14 @@ namespace Jalnora.FrameworkDE.Text
             // others as "#RRGGBB" without alpha.
             string selectedStyle = comboBoxHighLigthingStyles.SelectedIndex == 0 ? "Error" : "Warning";
             ConfigurationHelper.SetUserSetting("Output", selectedStyle + "ForeColor", ColorTranslator.ToHtml(colorEditForeColor.Color));
-            highLigthingStylePreview.HighlightingStyle = new HighlightingStyle(selectedStyle, "ForeColor", colorEditForeColor.Color, colorEditBackColor.Color);
+            highLigthingStylePreview.HighlightingStyle = new ActiproSoftware.SyntaxEditor.HighlightingStyle(selectedStyle, "ForeColor", colorEditForeColor.Color, colorEditBackColor.Color);
         }
 
         private void colorEditBackColor_ColorChanged(object sender, EventArgs e)
         {
             string selectedStyle = comboBoxHighLigthingStyles.SelectedIndex == 0 ? "Error" : "Warning";
             ConfigurationHelper.SetUserSetting("Output", selectedStyle + "BackColor", ColorTranslator.ToHtml(colorEditBackColor.Color));
-            highLigthingStylePreview.HighlightingStyle = new HighlightingStyle(selectedStyle, "BackColor", colorEditForeColor.Color, colorEditBackColor.Color);
+            highLigthingStylePreview.HighlightingStyle = new ActiproSoftware.SyntaxEditor.HighlightingStyle(selectedStyle, "BackColor", colorEditForeColor.Color, colorEditBackColor.Color);
         }
 
         #region Methods
@@ -126,7 +126,7 @@ namespace Jalnora.FrameworkDE.Text
                 colorEditForeColor.Color = selectedStyle == "Error" ? Color.Red : Color.Blue;
             }
 
-            highLigthingStylePreview.HighlightingStyle = new HighlightingStyle(selectedStyle, "ForeColor", colorEditForeColor.Color, colorEditBackColor.Color);
+            highLigthingStylePreview.HighlightingStyle = new ActiproSoftware.SyntaxEditor.HighlightingStyle(selectedStyle, "ForeColor", colorEditForeColor.Color, colorEditBackColor.Color);
         }
 
         private void buttonResetStyle_Click(object sender, EventArgs e)

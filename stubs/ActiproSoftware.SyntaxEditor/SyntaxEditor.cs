@@ -45,6 +45,8 @@ namespace ActiproSoftware.SyntaxEditor
             m_TextBox.MouseHover += TextBoxMouseHover;
             m_TextBox.MouseWheel += (s, e) => OnMouseWheel(e);
             m_TextBox.VScroll += (s, e) => OnViewVerticalScroll(new EditorViewEventArgs(SelectedView));
+            // The box may drop the colours given before it was shown.
+            m_TextBox.VisibleChanged += (s, e) => { m_HighlightDirty = true; RefreshView(); };
             m_TextBox.KeyDown += (s, e) => OnKeyDown(e);
             m_TextBox.KeyPress += (s, e) => OnKeyPress(e);
             m_TextBox.KeyUp += (s, e) => OnKeyUp(e);
@@ -172,7 +174,10 @@ namespace ActiproSoftware.SyntaxEditor
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
+            // A new font clears the box's colours, so they are given again.
             m_TextBox.Font = Font;
+            m_HighlightDirty = true;
+            RefreshView();
         }
 
         protected override void OnGotFocus(EventArgs e)

@@ -54,11 +54,6 @@ namespace ActiproSoftware.SyntaxEditor
             ApplyHighlightingStyleAdornments(resolver);
             return resolver;
         }
-
-        internal void PaintMarks(PaintEventArgs e, EditorView view, Rectangle bounds, int displayLineIndex, TextRange textRange)
-        {
-            DrawMarks(e, view, bounds, displayLineIndex, textRange);
-        }
     }
 
     /// <summary>Colours its text with a highlighting style.</summary>
@@ -173,7 +168,6 @@ namespace ActiproSoftware.SyntaxEditor
 
         public string Name { get; set; }
         public object Tag { get; set; }
-        public int LineIndex { get; set; }
 
         public virtual void DrawGlyph(PaintEventArgs e, Rectangle bounds)
         {

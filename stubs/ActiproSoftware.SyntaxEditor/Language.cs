@@ -45,7 +45,6 @@ namespace ActiproSoftware.SyntaxEditor
         public HighlightingStyleBorderCornerStyle BorderCornerStyle { get; set; }
         public DefaultableBoolean Bold { get; set; }
         public DefaultableBoolean Italic { get; set; }
-        public DefaultableBoolean Underline { get; set; }
         public Color UnderlineColor { get; set; }
         public HighlightingStyleLineStyle UnderlineStyle { get; set; }
         public Cursor Cursor { get; set; }
@@ -134,6 +133,5 @@ namespace ActiproSoftware.SyntaxEditor
         public int EndOffset { get; }
         public string Text => Document.GetSubstring(new TextRange(StartOffset, EndOffset));
         public string CollapsedText { get; set; } = "...";
-        public bool Expanded { get; set; } = true;
     }
 }

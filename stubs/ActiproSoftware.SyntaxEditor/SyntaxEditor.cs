@@ -60,7 +60,6 @@ namespace ActiproSoftware.SyntaxEditor
         public event EditorViewMouseEventHandler ViewMouseDown;
         public event EditorViewMouseEventHandler ViewMouseHover;
         public event EventHandler DocumentModifiedChanged;
-        public event EventHandler DocumentTextChanged;
 
         public Document Document
         {
@@ -205,7 +204,6 @@ namespace ActiproSoftware.SyntaxEditor
                     SelectedView.Selection.Clamp();
             }
             m_HighlightDirty = true;
-            DocumentTextChanged?.Invoke(this, EventArgs.Empty);
             RefreshView();
         }
 

@@ -118,14 +118,6 @@ namespace ActiproSoftware.SyntaxEditor
             return true;
         }
 
-        public bool GoToPreviousToken()
-        {
-            if (m_Index == 0)
-                return false;
-            m_Index--;
-            return true;
-        }
-
         /// <summary>Moves to the next token with the key; when there is none the stream stays where it was.</summary>
         public bool GoToNextTokenWithKey(string key)
         {
@@ -166,11 +158,6 @@ namespace ActiproSoftware.SyntaxEditor
             m_Index = index;
         }
 
-        public int Position => m_Index;
-        public bool IsDone => m_Index >= m_Tokens.Count;
-
-        public IToken Peek() => IsDone ? null : m_Tokens[m_Index];
-
-        public IToken Read() => IsDone ? null : m_Tokens[m_Index++];
+        public IToken Peek() => m_Index < m_Tokens.Count ? m_Tokens[m_Index] : null;
     }
 }

@@ -223,6 +223,13 @@ namespace ActiproSoftware.SyntaxEditor
         {
             if (m_PaintSuspended > 0 || m_Document == null)
                 return;
+            // Indicators may be added from a worker thread (the output pane highlights its matches so); the box is
+            // brought up to date on its own thread.
+            if (IsHandleCreated && InvokeRequired)
+            {
+                BeginInvoke((Action)RefreshView);
+                return;
+            }
             m_Updating = true;
             try
             {

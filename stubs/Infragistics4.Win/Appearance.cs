@@ -56,6 +56,9 @@ namespace Infragistics.Win
         public Alpha BorderAlpha { get; set; }
         public Alpha ForegroundAlpha { get; set; }
         public short AlphaLevel { get; set; }
+        public Alpha ThemedElementAlpha { get; set; }
+        /// <summary>Which of the application's style settings this appearance takes even where it sets its own (e.g. "FontData|").</summary>
+        public string ForceApplyResources { get; set; }
         public FontData FontData { get; } = new FontData();
         public System.Windows.Forms.Cursor Cursor { get; set; }
 

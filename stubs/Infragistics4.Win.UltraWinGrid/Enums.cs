@@ -23,5 +23,6 @@ namespace Infragistics.Win.UltraWinGrid
     public enum CardStyle { MergedLabels, StandardLabels, VariableHeight, Compact }
     public enum LabelPosition { Default, None, Left, Top, Right, Bottom, LabelOnly }
     public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
+    public enum SiblingRow { First, Last, Next, Previous }
     public enum SortIndicator { None, Ascending, Descending, Disabled }
 }

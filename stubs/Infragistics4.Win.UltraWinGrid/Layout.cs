@@ -279,7 +279,7 @@ namespace Infragistics.Win.UltraWinGrid
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
-    public class ColumnHeader
+    public class HeaderBase
     {
         public string Caption { get; set; }
         public int VisiblePosition { get; set; } = -1;
@@ -307,7 +307,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand Band { get; internal set; }
         internal PropertyDescriptor Property { get; set; }
         public Type DataType { get { return Property != null ? Property.PropertyType : typeof(object); } }
-        public ColumnHeader Header { get; } = new ColumnHeader();
+        public HeaderBase Header { get; } = new HeaderBase();
         public int Width { get; set; } = 100;
         public int MinWidth { get; set; }
         /// <summary>0 means no limit.</summary>

@@ -26,6 +26,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index { get { return Grid.Rows.IndexOf(this); } }
         /// <summary>The row's place among the rows shown (the grid shows all its rows, in order).</summary>
         public int VisibleIndex { get { return Index; } }
+        /// <summary>This grid groups no rows: every row holds a list item.</summary>
+        public bool IsGroupByRow { get { return false; } }
 
         public bool Selected
         {
@@ -41,6 +43,22 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get { return Grid.ActiveRow == this; }
             set { if (value) Grid.ActiveRow = this; else if (Activated) Grid.ActiveRow = null; }
+        }
+
+        public void Refresh() { Grid.Invalidate(); }
+
+        /// <summary>The row beside this one among the grid's rows; null past either end.</summary>
+        public UltraGridRow GetSibling(SiblingRow sibling)
+        {
+            RowsCollection rows = Grid.Rows;
+            int index = Index;
+            switch (sibling)
+            {
+                case SiblingRow.First: return rows.Count > 0 ? rows[0] : null;
+                case SiblingRow.Last: return rows.Count > 0 ? rows[rows.Count - 1] : null;
+                case SiblingRow.Previous: return index > 0 ? rows[index - 1] : null;
+                default: return index >= 0 && index + 1 < rows.Count ? rows[index + 1] : null;
+            }
         }
 
         public bool Activate()

@@ -143,6 +143,14 @@ namespace Infragistics.Win.UltraWinTree
         public bool Contains(UltraTreeNode node) { return m_Nodes.Contains(node); }
         public void Clear() { m_Nodes.Clear(); }
 
+        /// <summary>A new collection holding the same nodes.</summary>
+        public object Clone()
+        {
+            SelectedNodesCollection copy = new SelectedNodesCollection();
+            copy.m_Nodes.AddRange(m_Nodes);
+            return copy;
+        }
+
         /// <summary>Orders the nodes as they stand in the tree, top to bottom.</summary>
         public void SortByPosition()
         {

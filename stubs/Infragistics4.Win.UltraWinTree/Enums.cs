@@ -15,6 +15,8 @@ namespace Infragistics.Win.UltraWinTree
     public enum NodeConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset }
     public enum UltraTreeDisplayStyle { Default, Standard, WindowsVista }
     public enum NodeState { Expanded, Collapsed, Selected, Active }
+    public enum NodePosition { First, Last, Next, Previous }
+    public enum AllowCellEdit { Default, Disabled, ReadOnly, Full, OneClick, Inherited }
 
     public class NodeEventArgs : EventArgs
     {
@@ -48,7 +50,11 @@ namespace Infragistics.Win.UltraWinTree
 
     public class ValidateLabelEditEventArgs : EventArgs
     {
-        public ValidateLabelEditEventArgs(UltraTreeNode node, string labelEditText) { Node = node; LabelEditText = labelEditText; }
+        public ValidateLabelEditEventArgs(UltraTreeNode node, string labelEditText) { Node = node; LabelEditText = labelEditText; OriginalText = node.Text; }
+        /// <summary>The node's text before the edit.</summary>
+        public string OriginalText { get; private set; }
+        /// <summary>Set to drop the edit: the node keeps its original text.</summary>
+        public bool Cancel { get; set; }
         public UltraTreeNode Node { get; private set; }
         public string LabelEditText { get; set; }
         public bool StayInEditMode { get; set; }

@@ -235,7 +235,8 @@ namespace Infragistics.Win.UltraWinTree
         {
             base.OnBeforeLabelEdit(e);
             CancelableNodeEventArgs args = new CancelableNodeEventArgs((UltraTreeNode)e.Node);
-            if (BeforeLabelEdit != null) BeforeLabelEdit(this, args);
+            if (((UltraTreeNode)e.Node).AllowCellEdit == AllowCellEdit.Disabled) args.Cancel = true;
+            else if (BeforeLabelEdit != null) BeforeLabelEdit(this, args);
             e.CancelEdit = args.Cancel;
         }
 
@@ -253,6 +254,7 @@ namespace Infragistics.Win.UltraWinTree
                 node.BeginEdit();
                 return;
             }
+            if (validate.Cancel) return;
             node.Text = validate.LabelEditText;
             if (AfterLabelEdit != null) AfterLabelEdit(this, new NodeEventArgs(node));
         }

@@ -23,6 +23,8 @@ namespace Infragistics.Win.UltraWinTree
         public DefaultableBoolean HotTracking { get; set; }
         public Size ImageSize { get; set; }
         public int ItemHeight { get; set; }
+        /// <summary>Pixels left below each node.</summary>
+        public int NodeSpacingAfter { get; set; }
 
         public void ResetShowExpansionIndicator()
         {
@@ -79,6 +81,74 @@ namespace Infragistics.Win.UltraWinTree
         bool Infragistics.Shared.ISelectableItem.IsSelectable { get { return Enabled; } }
         bool Infragistics.Shared.ISelectableItem.IsSelected { get { return Selected; } }
         bool Infragistics.Shared.ISelectableItem.IsTabStop { get { return true; } }
+
+        /// <summary>Whether the node's text can be edited (Disabled refuses the edit).</summary>
+        public AllowCellEdit AllowCellEdit { get; set; }
+
+        public UltraTreeNode GetSibling(NodePosition position)
+        {
+            TreeNode sibling;
+            switch (position)
+            {
+                case NodePosition.First: sibling = FirstSibling(); break;
+                case NodePosition.Last: sibling = LastSibling(); break;
+                case NodePosition.Previous: sibling = PrevNode; break;
+                default: sibling = NextNode; break;
+            }
+            return sibling as UltraTreeNode;
+        }
+
+        public bool HasSibling(NodePosition position)
+        {
+            UltraTreeNode sibling = GetSibling(position);
+            return sibling != null && sibling != this;
+        }
+
+        TreeNode FirstSibling()
+        {
+            TreeNodeCollection nodes = base.Parent != null ? base.Parent.Nodes : TreeView != null ? TreeView.Nodes : null;
+            return nodes != null && nodes.Count > 0 ? nodes[0] : null;
+        }
+
+        TreeNode LastSibling()
+        {
+            TreeNodeCollection nodes = base.Parent != null ? base.Parent.Nodes : TreeView != null ? TreeView.Nodes : null;
+            return nodes != null && nodes.Count > 0 ? nodes[nodes.Count - 1] : null;
+        }
+
+        /// <summary>Moves the node next to the sibling: before it (Previous), after it (Next), or first or last among its siblings.</summary>
+        public void Reposition(UltraTreeNode sibling, NodePosition position)
+        {
+            if (sibling == null || sibling == this) return;
+            Remove();
+            TreeNodeCollection nodes = sibling.ParentNodes();
+            int index = sibling.Index;
+            switch (position)
+            {
+                case NodePosition.First: nodes.Insert(0, this); break;
+                case NodePosition.Last: nodes.Add(this); break;
+                case NodePosition.Previous: nodes.Insert(index, this); break;
+                default: nodes.Insert(index + 1, this); break;
+            }
+        }
+
+        /// <summary>Moves the node to the end of the collection.</summary>
+        public void Reposition(TreeNodesCollection nodes)
+        {
+            Remove();
+            nodes.Add(this);
+        }
+
+        TreeNodeCollection ParentNodes()
+        {
+            return base.Parent != null ? base.Parent.Nodes : TreeView.Nodes;
+        }
+
+        /// <summary>Takes the node (and its children) out of its tree.</summary>
+        public void Dispose()
+        {
+            if (base.Parent != null || TreeView != null) Remove();
+        }
 
         public void BringIntoView()
         {

@@ -159,7 +159,7 @@ namespace Jalnora.Core.UI.InfragisticsHelpers
             };
             // The single-band view combined with OutlookGroupBy keeps grouping available through
             // the group-by box while child bands stay hidden.
-            grid.DisplayLayout.ViewStyle = ViewStyle.SingleBand;
+            grid.DisplayLayout.ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle.SingleBand;
             grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
 
             grid.DisplayLayout.GroupByBox.Style = GroupByBoxStyle.Compact;

@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Helpers;
+using Jalnora.Core.UI.InfragisticsHelpers;
 
 namespace Jalnora.FrameworkDE.Controls
 {
@@ -268,6 +269,21 @@ namespace Jalnora.FrameworkDE.Controls
         /// <summary>
         /// Each call subscribes another handler, and earlier ones stay attached.
         /// </summary>
+        /// <summary>
+        /// Restores a column's saved width and header position (first band).
+        /// </summary>
+        public void SetColumnParameters(string key, int width, int position)
+        {
+            UltraGridColumn column = this.DisplayLayout.Bands[0].Columns[key];
+            column.Width = width;
+            column.Header.VisiblePosition = position;
+        }
+
+        public void SelectAll()
+        {
+            this.Selected.Rows.AddRange((UltraGridRow[])this.Rows.All);
+        }
+
         public void DisableSortInColumns(params string[] columns)
         {
             var handler = new DisableSortingHandler(columns);

@@ -34,6 +34,7 @@ namespace Infragistics.Win.Misc
         public Panel ClientArea { get { return m_ClientArea; } }
         public Appearance Appearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
+        public bool UseAppStyling { get; set; } = true;
     }
 
     public class UltraDropDownButton : Button
@@ -42,12 +43,20 @@ namespace Infragistics.Win.Misc
         public SplitButtonDisplayStyle Style { get; set; }
         public string PopupItemKey { get; set; }
         public IPopupItemProvider PopupItemProvider { get; set; }
+        /// <summary>A control dropped down below the button on a click (when no provider gives a popup).</summary>
+        public object PopupItem { get; set; }
 
         /// <summary>Drops down the popup its provider gives for PopupItemKey.</summary>
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
             ToolStripDropDown popup = PopupItemProvider != null ? PopupItemProvider.GetPopup(PopupItemKey) : null;
+            Control item = PopupItem as Control;
+            if (popup == null && item != null)
+            {
+                popup = new ToolStripDropDown();
+                popup.Items.Add(new ToolStripControlHost(item));
+            }
             if (popup != null) popup.Show(this, new Point(0, Height));
         }
     }
@@ -71,6 +80,10 @@ namespace Infragistics.Win.Misc
         public Size ExpandedSize { get; set; }
         public Appearance HeaderAppearance { get; set; } = new Appearance();
         public Appearance ContentAreaAppearance { get; set; } = new Appearance();
+        /// <summary>The images the header shows for the two states.</summary>
+        public Image ExpansionIndicatorExpanded { get; set; }
+        public Image ExpansionIndicatorCollapsed { get; set; }
+        public IUIElementCreationFilter CreationFilter { get; set; }
 
         public bool Expanded
         {

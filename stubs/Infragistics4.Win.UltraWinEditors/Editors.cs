@@ -159,5 +159,29 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public DateTime DateTime { get { return base.Value; } set { base.Value = value; } }
+
+        /// <summary>The date pattern the value is shown with.</summary>
+        public string FormatString
+        {
+            get { return CustomFormat; }
+            set { CustomFormat = value; Format = string.IsNullOrEmpty(value) ? DateTimePickerFormat.Long : DateTimePickerFormat.Custom; }
+        }
+
+        /// <summary>The input mask ("{date}", "{time}", "{date} {time}"): shows the time too where it names it.</summary>
+        public string MaskInput
+        {
+            get { return m_MaskInput; }
+            set
+            {
+                m_MaskInput = value;
+                if (string.IsNullOrEmpty(FormatString) && value != null && value.Contains("{time}"))
+                {
+                    CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
+                    Format = DateTimePickerFormat.Custom;
+                }
+            }
+        }
+
+        string m_MaskInput;
     }
 }

@@ -19,11 +19,15 @@ namespace Infragistics.Win.UltraWinExplorerBar
     {
         public DefaultableBoolean ShowToolTips { get; set; }
         public AppearancesHolder AppearancesSmall { get; } = new AppearancesHolder();
+        public AppearancesHolder AppearancesLarge { get; } = new AppearancesHolder();
+        /// <summary>False: the item shows no image unless its own appearance gives one.</summary>
+        public DefaultableBoolean UseDefaultImage { get; set; }
     }
 
     public class AppearancesHolder
     {
         public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
     }
 
     public class GroupSettings
@@ -32,6 +36,9 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public ItemSortType ItemSort { get; set; }
         public DefaultableBoolean AllowDrag { get; set; }
         public DefaultableBoolean AllowItemDrop { get; set; }
+        public AppearancesHolder AppearancesSmall { get; } = new AppearancesHolder();
+        /// <summary>Height of the group's container control; 0 keeps the control's own.</summary>
+        public int ContainerHeight { get; set; }
     }
 
     public class UltraExplorerBarItem : KeyedSubObjectBase
@@ -42,6 +49,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public string ToolTipText { get; set; }
         public ItemSettings Settings { get; } = new ItemSettings();
         public UltraExplorerBarGroup Group { get; internal set; }
+        public bool Checked { get; set; }
     }
 
     public class ItemsCollection : List<UltraExplorerBarItem>
@@ -88,6 +96,15 @@ namespace Infragistics.Win.UltraWinExplorerBar
             get { return m_Expanded; }
             set { m_Expanded = value; Changed(); }
         }
+
+        /// <summary>A hidden group is not shown in the bar.</summary>
+        public bool Visible
+        {
+            get { return m_Visible; }
+            set { m_Visible = value; Changed(); }
+        }
+
+        bool m_Visible = true;
 
         internal void Changed()
         {
@@ -178,6 +195,22 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public UltraExplorerBarGroup Group { get; private set; }
     }
 
+    public class OpenInNewWindowEventArgs : EventArgs
+    {
+        public OpenInNewWindowEventArgs(UltraExplorerBarGroup group) { Group = group; }
+        public UltraExplorerBarGroup Group { get; private set; }
+    }
+
+    public class CancelableContextMenuInitializingEventArgs : CancelEventArgs
+    {
+        public CancelableContextMenuInitializingEventArgs(ContextMenuStrip menu, UltraExplorerBarGroup group) { ContextMenu = menu; Group = group; }
+        public ContextMenuStrip ContextMenu { get; private set; }
+        public UltraExplorerBarGroup Group { get; private set; }
+    }
+
+    public delegate void GroupEventHandler(object sender, GroupEventArgs e);
+    public delegate void OpenInNewWindowEventHandler(object sender, OpenInNewWindowEventArgs e);
+    public delegate void CancelableContextMenuInitializingEventHandler(object sender, CancelableContextMenuInitializingEventArgs e);
     public delegate void ItemClickEventHandler(object sender, ItemEventArgs e);
     public delegate void ItemDraggingEventHandler(object sender, CancelableItemEventArgs e);
     public delegate void GroupClickEventHandler(object sender, GroupEventArgs e);
@@ -214,6 +247,31 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public event SelectedGroupChangingEventHandler SelectedGroupChanging;
         public event UIElementEventHandler MouseEnterElement;
         public event UIElementEventHandler MouseLeaveElement;
+        public event GroupEventHandler ActiveGroupChanged;
+        public event OpenInNewWindowEventHandler OpenInNewWindow;
+        public event CancelableContextMenuInitializingEventHandler ContextMenuInitializing;
+        /// <summary>How many group headers the navigation pane shows at most; the other groups are reached from its menu.</summary>
+        public int NavigationMaxGroupHeaders { get; set; } = -1;
+
+        /// <summary>Saves each group's key, visibility and the active group, as XML.</summary>
+        public void SaveAsXml(string fileName)
+        {
+            System.Xml.Linq.XElement root = new System.Xml.Linq.XElement("UltraExplorerBar");
+            foreach (UltraExplorerBarGroup group in Groups)
+                root.Add(new System.Xml.Linq.XElement("Group", new System.Xml.Linq.XAttribute("Key", group.Key ?? string.Empty),
+                    new System.Xml.Linq.XAttribute("Visible", group.Visible), new System.Xml.Linq.XAttribute("Active", group.Active)));
+            root.Save(fileName);
+        }
+
+        /// <summary>A right click on a group header offers it in a new window, unless ContextMenuInitializing cancels the menu.</summary>
+        void ShowGroupMenu(UltraExplorerBarGroup group, Control header, Point at)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add("Open in New Window", null, (s, e) => { if (OpenInNewWindow != null) OpenInNewWindow(this, new OpenInNewWindowEventArgs(group)); });
+            CancelableContextMenuInitializingEventArgs args = new CancelableContextMenuInitializingEventArgs(menu, group);
+            if (ContextMenuInitializing != null) ContextMenuInitializing(this, args);
+            if (!args.Cancel && ShowDefaultContextMenu) menu.Show(header, at);
+        }
 
         public UltraExplorerBarGroup SelectedGroup { get { return ActiveGroup; } }
 
@@ -229,6 +287,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
                 m_Active = value;
                 Rebuild();
                 if (SelectedGroupChanged != null) SelectedGroupChanged(this, new GroupEventArgs(value));
+                if (ActiveGroupChanged != null) ActiveGroupChanged(this, new GroupEventArgs(value));
             }
         }
 
@@ -244,12 +303,15 @@ namespace Infragistics.Win.UltraWinExplorerBar
             Controls.Clear();
             bool oneOpen = Style == UltraExplorerBarStyle.OutlookNavigationPane || Style == UltraExplorerBarStyle.Listbar;
             if (oneOpen && m_Active == null && Groups.Count > 0) m_Active = Groups[0];
+            int headers = 0;
             foreach (UltraExplorerBarGroup group in Groups)
             {
+                if (!group.Visible || (oneOpen && NavigationMaxGroupHeaders >= 0 && headers++ >= NavigationMaxGroupHeaders && group != m_Active)) continue;
                 bool open = oneOpen ? group == m_Active : group.Expanded;
                 Button header = new Button { Text = group.Text, Dock = DockStyle.Top, Tag = group, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft };
                 UltraExplorerBarGroup g = group;
                 header.Click += (s, e) => { if (oneOpen) ActiveGroup = g; else g.Expanded = !g.Expanded; };
+                header.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) ShowGroupMenu(g, header, e.Location); };
                 header.MouseEnter += (s, e) => { if (MouseEnterElement != null) MouseEnterElement(this, new UIElementEventArgs(new UltraExplorerBarGroupHeaderUIElement(this, header.Bounds, g))); };
                 header.MouseLeave += (s, e) => { if (MouseLeaveElement != null) MouseLeaveElement(this, new UIElementEventArgs(new UltraExplorerBarGroupHeaderUIElement(this, header.Bounds, g))); };
                 Control body = null;
@@ -257,6 +319,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
                 {
                     body = group.Container;
                     body.Dock = oneOpen ? DockStyle.Fill : DockStyle.Top;
+                    if (!oneOpen && group.Settings.ContainerHeight > 0) body.Height = group.Settings.ContainerHeight;
                 }
                 else if (open)
                 {

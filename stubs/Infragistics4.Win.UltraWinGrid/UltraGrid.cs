@@ -361,6 +361,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             UIElementDrawParams drawParams = new UIElementDrawParams(element, g, new AppearanceData { ForeColor = fore, BorderColor = Color.Silver });
             DrawPhase phases = DrawFilter != null ? DrawFilter.GetPhasesToFilter(ref drawParams) : DrawPhase.None;
+            drawParams.DrawPhase = DrawPhase.BeforeDrawElement;
             if ((phases & DrawPhase.BeforeDrawElement) != 0 && DrawFilter.DrawElement(DrawPhase.BeforeDrawElement, ref drawParams))
                 return;
             UltraGridColumn column = element.Cell.Column;
@@ -383,6 +384,7 @@ namespace Infragistics.Win.UltraWinGrid
                 g.DrawIcon((Icon)value, new Rectangle(r.X, r.Y, Math.Min(r.Width, r.Height), r.Height));
             else
                 TextRenderer.DrawText(g, element.Cell.Text, Font, r, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            drawParams.DrawPhase = DrawPhase.AfterDrawElement;
             if ((phases & DrawPhase.AfterDrawElement) != 0)
                 DrawFilter.DrawElement(DrawPhase.AfterDrawElement, ref drawParams);
         }

@@ -78,6 +78,12 @@ namespace Infragistics.Win.UltraWinTabControl
         public DefaultableBoolean ShowTabListButton { get; set; }
         public ViewStyle ViewStyle { get; set; }
         public UltraTabControlStyle Style { get; set; }
+        /// <summary>Pixels between tabs (widens each tab's padding).</summary>
+        public int InterTabSpacing
+        {
+            get { return Padding.X; }
+            set { Padding = new System.Drawing.Point(value, Padding.Y); }
+        }
         public TabOrientation TabOrientation { get; set; }
         public event TabClosedEventHandler TabClosed;
 

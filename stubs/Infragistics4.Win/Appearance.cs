@@ -13,6 +13,8 @@ namespace Infragistics.Win
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
 
+        public void ResetItalic() { Italic = DefaultableBoolean.Default; }
+
         /// <summary>The font to show with: base with this data's settings laid on top.</summary>
         public Font ApplyTo(Font baseFont)
         {

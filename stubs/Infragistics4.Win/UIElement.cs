@@ -62,6 +62,21 @@ namespace Infragistics.Win
             return null;
         }
 
+        /// <summary>The element's rectangle less its one-pixel border.</summary>
+        public virtual Rectangle RectInsideBorders { get { return Rectangle.Inflate(Rect, -1, -1); } }
+
+        /// <summary>The first element of the type below this one (depth first), or null.</summary>
+        public UIElement GetDescendant(Type type)
+        {
+            foreach (UIElement child in m_ChildElements)
+            {
+                if (type.IsInstanceOfType(child)) return child;
+                UIElement found = child.GetDescendant(type);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
         /// <summary>The deepest element whose rectangle holds the point.</summary>
         public UIElement ElementFromPoint(Point point)
         {
@@ -120,6 +135,16 @@ namespace Infragistics.Win
         public Graphics Graphics { get; private set; }
         public AppearanceData AppearanceData;
         public Rectangle ElementRectangle { get { return Element.Rect; } }
+        /// <summary>The phase being drawn when a draw filter is called.</summary>
+        public DrawPhase DrawPhase { get; set; }
+
+        /// <summary>Fills the rectangle with the appearance's back colour (the control's where it has none).</summary>
+        public void DrawBackColor(Rectangle rect)
+        {
+            Color color = !AppearanceData.BackColor.IsEmpty ? AppearanceData.BackColor
+                : Element.Control != null ? Element.Control.BackColor : SystemColors.Window;
+            using (Brush brush = new SolidBrush(color)) Graphics.FillRectangle(brush, rect);
+        }
 
         public void DrawBorders(UIElementBorderStyle style, Border3DSide sides)
         {

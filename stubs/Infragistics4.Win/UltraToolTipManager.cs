@@ -32,6 +32,13 @@ namespace Infragistics.Win.UltraWinToolTip
         readonly ToolTip m_ToolTip = new ToolTip();
         Control m_Shown;
 
+        public UltraToolTipManager() { }
+        public UltraToolTipManager(System.ComponentModel.IContainer container) { if (container != null) container.Add(this); }
+
+        /// <summary>While false no tooltip is shown.</summary>
+        public bool Enabled { get; set; } = true;
+        /// <summary>The form or control whose controls' tooltips this manager shows.</summary>
+        public ContainerControl ContainingControl { get; set; }
         public ToolTipDisplayStyle DisplayStyle { get; set; }
         public int InitialDelay { get { return m_ToolTip.InitialDelay; } set { m_ToolTip.InitialDelay = value; } }
         public int AutoPopDelay { get { return m_ToolTip.AutoPopDelay; } set { m_ToolTip.AutoPopDelay = value; } }
@@ -53,7 +60,7 @@ namespace Infragistics.Win.UltraWinToolTip
         public void ShowToolTip(Control control)
         {
             UltraToolTipInfo info;
-            if (control == null || !m_Infos.TryGetValue(control, out info) || info.Enabled == DefaultableBoolean.False)
+            if (!Enabled || control == null || !m_Infos.TryGetValue(control, out info) || info.Enabled == DefaultableBoolean.False)
                 return;
             HideToolTip();
             m_ToolTip.ToolTipTitle = info.ToolTipTitle ?? string.Empty;

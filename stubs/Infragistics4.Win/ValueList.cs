@@ -7,6 +7,9 @@ namespace Infragistics.Win
 {
     public class ValueListItem
     {
+        /// <summary>Which of the application's style settings the item takes even where it sets its own.</summary>
+        public string ForceApplyResources { get; set; }
+
         public ValueListItem() { }
         public ValueListItem(object dataValue) : this(dataValue, null) { }
         public ValueListItem(object dataValue, string displayText)

@@ -24,12 +24,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public DefaultableBoolean UseDefaultImage { get; set; }
     }
 
-    public class AppearancesHolder
-    {
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance HeaderAppearance { get; set; } = new Appearance();
-    }
-
     public class GroupSettings
     {
         public GroupStyle Style { get; set; }

@@ -85,3 +85,12 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         }
     }
 }
+
+namespace Infragistics.Win.UltraWinTabbedMdi
+{
+    /// <summary>Stand-in for Infragistics.Win.UltraWinTabbedMdi.Resources: the tabbed MDI manager's customizable strings.</summary>
+    public static class Resources
+    {
+        public static Infragistics.Shared.ResourceCustomizer Customizer { get; } = new Infragistics.Shared.ResourceCustomizer();
+    }
+}

@@ -1,4 +1,4 @@
-// Stand-in for Infragistics.Win.Appearance, AppearanceBase and FontData (Infragistics4.Win.dll): the look of an
+// Stand-in for Infragistics.Win.Appearance, AppearanceBase, AppearancesHolder and FontData (Infragistics4.Win.dll): the look of an
 // element (colours, image, font, alignment) that a control reads when it shows the element.
 using System.Drawing;
 
@@ -43,6 +43,8 @@ namespace Infragistics.Win
         public Color ForeColor { get; set; }
         public Color ForeColorDisabled { get; set; }
         public Color BorderColor { get; set; }
+        public Color BorderColor2 { get; set; }
+        public Color BorderColor3DBase { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
         public GradientAlignment BackGradientAlignment { get; set; }
         public object Image { get; set; }
@@ -75,11 +77,33 @@ namespace Infragistics.Win
         }
     }
 
-    public class Appearance : AppearanceBase
+    public class Appearance : AppearanceBase, System.IDisposable
     {
         public Appearance() { }
         public Appearance(string key) { Key = key; }
         public string Key { get; set; }
+        public object Tag { get; set; }
+        public bool Disposed { get; private set; }
+
+        /// <summary>Back to no settings of its own.</summary>
+        public void Reset()
+        {
+            Appearance empty = new Appearance();
+            foreach (System.Reflection.PropertyInfo p in typeof(AppearanceBase).GetProperties())
+                if (p.CanWrite) p.SetValue(this, p.GetValue(empty, null), null);
+            FontData.Bold = FontData.Italic = FontData.Underline = FontData.Strikeout = DefaultableBoolean.Default;
+            FontData.Name = null;
+            FontData.SizeInPoints = 0;
+        }
+
+        public void Dispose() { Disposed = true; }
+    }
+
+    /// <summary>The appearances an item (a tool, a group, an explorer bar item) is shown with.</summary>
+    public class AppearancesHolder
+    {
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
     }
 
     public class AppearancesCollection : System.Collections.Generic.List<Appearance>

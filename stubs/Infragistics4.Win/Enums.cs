@@ -10,7 +10,12 @@ namespace Infragistics.Win
     public enum DropDownStyle { Default, DropDown, DropDownList }
     public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     [System.Flags]
-    public enum DrawPhase { None = 0, BeforeDrawElement = 1, BeforeDrawBackColor = 2, AfterDrawElement = 0x1000 }
+    public enum DrawPhase
+    {
+        None = 0, BeforeDrawElement = 1, BeforeDrawBackColor = 2, AfterDrawBackColor = 4, BeforeDrawBorders = 0x20, AfterDrawBorders = 0x40,
+        BeforeDrawTheme = 0x80, AfterDrawTheme = 0x100, BeforeDrawForeground = 0x200, AfterDrawForeground = 0x400, AfterDrawElement = 0x1000,
+        BeforeDrawImage = 0x2000, AfterDrawImage = 0x4000
+    }
     public enum HAlign { Default, Left, Center, Right }
     public enum VAlign { Default, Top, Middle, Bottom }
     public enum ValueListSortStyle { None, Ascending, Descending }

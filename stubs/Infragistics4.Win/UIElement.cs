@@ -181,6 +181,19 @@ namespace Infragistics.Win
         bool DrawElement(DrawPhase drawPhase, ref UIElementDrawParams drawParams);
     }
 
+    /// <summary>Lets the control's owner choose the cursor shown over an element; null keeps the element's own.</summary>
+    public interface IUIElementCursorFilter
+    {
+        System.Windows.Forms.Cursor BeforeSetCursor(UIElement element);
+    }
+
+    /// <summary>The role an element plays in its control's look (e.g. "DockPaneCaptionHorizontal").</summary>
+    public class UIRole
+    {
+        public UIRole(string name) { Name = name; }
+        public string Name { get; private set; }
+    }
+
     public interface IUIElementCreationFilter
     {
         void AfterCreateChildElements(UIElement parent);

@@ -1,6 +1,33 @@
-// Stand-in for the tab enumerations of Infragistics.Win.UltraWinTabs (Infragistics4.Win.dll).
+// Stand-in for the tab enumerations and UI elements of Infragistics.Win.UltraWinTabs (Infragistics4.Win.dll): a tab
+// item, its close button, and the tab area's scroll and list buttons.
+using System.Drawing;
+
 namespace Infragistics.Win.UltraWinTabs
 {
+    public class TabItemUIElement : UIElement
+    {
+        public TabItemUIElement(UIElement parent, Rectangle rect, object tabItem)
+            : base(parent, rect, parent != null ? parent.Control : null, tabItem) { TabItem = tabItem; }
+
+        /// <summary>The tab this element shows (an MdiTab, a pane's tab...).</summary>
+        public object TabItem { get; private set; }
+    }
+
+    public class TabCloseButtonUIElement : UIElement
+    {
+        public TabCloseButtonUIElement(UIElement parent, Rectangle rect) : base(parent, rect, parent != null ? parent.Control : null, null) { }
+    }
+
+    public class TabScrollButtonUIElement : UIElement
+    {
+        public TabScrollButtonUIElement(UIElement parent, Rectangle rect) : base(parent, rect, parent != null ? parent.Control : null, null) { }
+    }
+
+    public class TabListButtonUIElement : UIElement
+    {
+        public TabListButtonUIElement(UIElement parent, Rectangle rect) : base(parent, rect, parent != null ? parent.Control : null, null) { }
+    }
+
     public enum TabCloseButtonLocation { Default, None, HeaderArea, Tab }
     public enum TabCloseButtonVisibility { Default, Always, WhenSelected, WhenSelectedOrHotTracked, Never }
     public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }

@@ -367,7 +367,13 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridColumn column = element.Cell.Column;
             object value = element.Cell.Value;
             Rectangle r = Rectangle.Inflate(element.Rect, -2, -1);
-            if (value is bool && (column.Style == ColumnStyle.Default || column.Style == ColumnStyle.CheckBox))
+            CheckBoxImageGlyphInfo glyphs = UIElementDrawParams.CheckBoxGlyphInfo as CheckBoxImageGlyphInfo;
+            if (value is bool && glyphs != null && (column.Style == ColumnStyle.Default || column.Style == ColumnStyle.CheckBox))
+            {
+                Image glyph = glyphs.GetImage(column.CellActivation != Activation.Disabled, (bool)value ? CheckState.Checked : CheckState.Unchecked);
+                if (glyph != null) g.DrawImage(glyph, r.X + (r.Width - glyph.Width) / 2, r.Y + (r.Height - glyph.Height) / 2, glyph.Width, glyph.Height);
+            }
+            else if (value is bool && (column.Style == ColumnStyle.Default || column.Style == ColumnStyle.CheckBox))
             {
                 Size glyph = CheckBoxRenderer.GetGlyphSize(g, System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
                 Point at = new Point(r.X + (r.Width - glyph.Width) / 2, r.Y + (r.Height - glyph.Height) / 2);

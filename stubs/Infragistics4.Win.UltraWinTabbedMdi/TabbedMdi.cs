@@ -39,6 +39,21 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public UltraTabbedMdiManager() { }
         public UltraTabbedMdiManager(IContainer container) { if (container != null) container.Add(this); }
 
+        public IUIElementCreationFilter CreationFilter { get; set; }
+        public IUIElementDrawFilter DrawFilter { get; set; }
+        public event UIElementEventHandler MouseEnterElement;
+        public event UIElementEventHandler MouseLeaveElement;
+
+        protected virtual void OnMouseEnterElement(UIElementEventArgs e)
+        {
+            if (MouseEnterElement != null) MouseEnterElement(this, e);
+        }
+
+        protected virtual void OnMouseLeaveElement(UIElementEventArgs e)
+        {
+            if (MouseLeaveElement != null) MouseLeaveElement(this, e);
+        }
+
         public event MdiTabEventHandler TabSelected;
         public event CancelableMdiTabEventHandler TabClosing;
         public event MdiTabEventHandler TabClosed;

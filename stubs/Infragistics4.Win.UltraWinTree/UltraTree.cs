@@ -56,7 +56,13 @@ namespace Infragistics.Win.UltraWinTree
                 for (TreeNode n = TopNode; n != null && n.Bounds.Top < ClientSize.Height; n = n.NextVisibleNode)
                 {
                     Rectangle row = new Rectangle(0, n.Bounds.Top, ClientSize.Width, n.Bounds.Height);
-                    UIElement nodeElement = new UIElement(root, row, this, n);
+                    UIElement nodeElement = new TreeNodeUIElement(root, row, (UltraTreeNode)n);
+                    if (CheckBoxes)
+                    {
+                        Size check;
+                        using (Graphics g = CreateGraphics()) check = CheckBoxRenderer.GetGlyphSize(g, System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+                        new NodeCheckBoxUIElement(nodeElement, new Rectangle(n.Bounds.X - check.Width - 3, n.Bounds.Y + (n.Bounds.Height - check.Height) / 2, check.Width, check.Height), check);
+                    }
                     new NodeTextUIElement(nodeElement, n.Bounds, (UltraTreeNode)n);
                 }
                 return root;
@@ -276,6 +282,28 @@ namespace Infragistics.Win.UltraWinTree
             base.OnItemDrag(e);
             if (SelectionDragStart != null) SelectionDragStart(this, EventArgs.Empty);
         }
+    }
+
+    /// <summary>The row that shows a node.</summary>
+    public class TreeNodeUIElement : UIElement
+    {
+        public TreeNodeUIElement(UIElement parent, Rectangle rect, UltraTreeNode node) : base(parent, rect, node != null ? node.TreeView : null, node)
+        {
+            Node = node;
+        }
+
+        public UltraTreeNode Node { get; private set; }
+    }
+
+    /// <summary>A node's check box, with the size of its check glyph.</summary>
+    public class NodeCheckBoxUIElement : UIElement
+    {
+        public NodeCheckBoxUIElement(UIElement parent, Rectangle rect, Size checkSize) : base(parent, rect, parent != null ? parent.Control : null, null)
+        {
+            CheckSize = checkSize;
+        }
+
+        public Size CheckSize { get; set; }
     }
 
     public class NodeTextUIElement : UIElement

@@ -135,6 +135,10 @@ namespace Infragistics.Win
         public Graphics Graphics { get; private set; }
         public AppearanceData AppearanceData;
         public Rectangle ElementRectangle { get { return Element.Rect; } }
+        /// <summary>The images every control draws check boxes and radio buttons with; null draws the system's.</summary>
+        public static GlyphInfoBase CheckBoxGlyphInfo { get; set; }
+        public static GlyphInfoBase RadioButtonGlyphInfo { get; set; }
+
         /// <summary>The phase being drawn when a draw filter is called.</summary>
         public DrawPhase DrawPhase { get; set; }
 

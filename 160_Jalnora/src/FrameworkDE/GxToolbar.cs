@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using Jalnora.Architecture.UI.Framework.Controls;
+using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 

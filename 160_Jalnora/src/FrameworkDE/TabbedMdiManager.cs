@@ -2,7 +2,7 @@ using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.FrameworkDE.Resources;
 using Infragistics.Win;
-using Infragistics.Win.ImageAndTextUIElement;
+using static Infragistics.Win.ImageAndTextUIElement;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinTabs;

@@ -61,6 +61,11 @@ namespace Infragistics.Win.Misc
         }
     }
 
+    public class GroupBoxHeaderUIElement : UIElement
+    {
+        public GroupBoxHeaderUIElement(UIElement parent, Rectangle rect) : base(parent, rect, parent != null ? parent.Control : null, null) { }
+    }
+
     public class UltraExpandableGroupBoxPanel : Panel
     {
     }

@@ -16,6 +16,8 @@ namespace Infragistics.Win.UltraWinEditors
         readonly TextBox m_TextBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, Dock = DockStyle.Fill };
         readonly ButtonsCollection m_ButtonsRight;
 
+        public void Clear() { m_TextBox.Clear(); }
+
         public UltraTextEditor()
         {
             m_ButtonsRight = new ButtonsCollection(this);

@@ -13,7 +13,9 @@ namespace Infragistics.Win.UltraWinExplorerBar
     public enum GroupStyle { Default, LargeImages, SmallImages, LargeImagesWithText, SmallImagesWithText, ControlContainer, ListView }
     public enum UltraExplorerBarStyle { Default, ExplorerBar, Listbar, OutlookNavigationPane, Toolbox, VisualStudio2005Toolbox }
     public enum UltraExplorerBarViewStyle { Default, Standard, XP, Office2003, VisualStudio2005, Office2007 }
-    public enum ItemSortType { Default, None, Ascending, Descending }
+    public enum ItemSortType { Default, Nothing, Alphabetically }
+    [Flags]
+    public enum UltraExplorerBarState { None = 0, GroupsExist = 1, ActiveGroupExists = 2, ItemsExist = 4 }
 
     public class ItemSettings
     {
@@ -230,11 +232,24 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public Size ImageSizeSmall { get; set; }
         public Size ImageSizeLarge { get; set; }
         public Color ImageTransparentColor { get; set; }
-        public bool AcceptsFocus { get; set; }
+        public DefaultableBoolean AcceptsFocus { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public bool ShowDefaultContextMenu { get; set; }
         public string StyleSetName { get; set; }
-        public bool UseLargeGroupHeaderImages { get; set; }
+        public DefaultableBoolean UseLargeGroupHeaderImages { get; set; }
+
+        /// <summary>What the bar holds now: groups, an active group, items.</summary>
+        public UltraExplorerBarState CurrentState
+        {
+            get
+            {
+                UltraExplorerBarState state = UltraExplorerBarState.None;
+                if (Groups.Count > 0) state |= UltraExplorerBarState.GroupsExist;
+                if (m_Active != null) state |= UltraExplorerBarState.ActiveGroupExists;
+                if (Groups.Exists(g => g.Items.Count > 0)) state |= UltraExplorerBarState.ItemsExist;
+                return state;
+            }
+        }
         public event ItemClickEventHandler ItemClick;
         public event ItemDraggingEventHandler ItemDragging;
         public event SelectedGroupChangedEventHandler SelectedGroupChanged;
@@ -318,7 +333,10 @@ namespace Infragistics.Win.UltraWinExplorerBar
                 else if (open)
                 {
                     FlowLayoutPanel list = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Dock = DockStyle.Top, WrapContents = false, Tag = group };
-                    foreach (UltraExplorerBarItem item in group.Items)
+                    List<UltraExplorerBarItem> items = new List<UltraExplorerBarItem>(group.Items);
+                    if ((group.Settings.ItemSort == ItemSortType.Default ? GroupSettings.ItemSort : group.Settings.ItemSort) == ItemSortType.Alphabetically)
+                        items.Sort((a, b) => string.Compare(a.Text ?? a.Key, b.Text ?? b.Key, StringComparison.CurrentCultureIgnoreCase));
+                    foreach (UltraExplorerBarItem item in items)
                         list.Controls.Add(ItemLabel(item));
                     body = list;
                 }

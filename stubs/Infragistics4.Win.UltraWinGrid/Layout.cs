@@ -283,6 +283,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public string Caption { get; set; }
         public int VisiblePosition { get; set; } = -1;
+        public AppearanceBase Appearance { get; set; } = new Appearance();
     }
 
     public class RowLayoutColumnInfo

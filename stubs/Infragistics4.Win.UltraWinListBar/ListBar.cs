@@ -31,6 +31,8 @@ namespace Infragistics.Win.UltraWinListBar
         public Group(string key, string text) { Key = key; Text = text; }
         internal UltraListBar Owner;
         public string Text { get; set; }
+        /// <summary>The group's own style; Default takes the bar's.</summary>
+        public Style Style { get; set; }
         public ItemsCollection Items { get; } = new ItemsCollection();
         public bool Selected
         {
@@ -97,7 +99,7 @@ namespace Infragistics.Win.UltraWinListBar
             Group group = SelectedGroup;
             if (group == null) return root;
             int top = GroupHeadersVisible ? Font.Height + 6 : 0;
-            int height = (DefaultStyle == Style.LargeIcons ? 40 : Font.Height + 6);
+            int height = ((group.Style == Style.Default ? DefaultStyle : group.Style) == Style.LargeIcons ? 40 : Font.Height + 6);
             foreach (Item item in group.Items)
             {
                 GroupItemAreaUIElement area = new GroupItemAreaUIElement(root, new Rectangle(0, top, ClientSize.Width, height), group);

@@ -77,6 +77,12 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public event ToolClickEventHandler ToolClick;
+        public event ToolDropdownEventHandler AfterToolCloseup;
+
+        protected internal void OnAfterToolCloseup()
+        {
+            if (AfterToolCloseup != null) AfterToolCloseup(this, new ToolDropdownEventArgs(this));
+        }
 
         /// <summary>A new tool of this type and key that shares this one's SharedProps (and keeps its InstanceProps unless it is a new instance).</summary>
         protected internal virtual ToolBase Clone(bool cloneNewInstance)
@@ -169,7 +175,6 @@ namespace Infragistics.Win.UltraWinToolbars
         protected DropDownToolBase(string key) : base(key) { }
 
         public event BeforeToolDropdownEventHandler BeforeToolDropdown;
-        public event ToolDropdownEventHandler AfterToolCloseup;
 
         /// <summary>False when a handler cancels the drop-down.</summary>
         protected internal bool OnBeforeToolDropdown()
@@ -179,10 +184,6 @@ namespace Infragistics.Win.UltraWinToolbars
             return !e.Cancel;
         }
 
-        protected internal void OnAfterToolCloseup()
-        {
-            if (AfterToolCloseup != null) AfterToolCloseup(this, new ToolDropdownEventArgs(this));
-        }
     }
 
     public class PopupColorPickerTool : DropDownToolBase
@@ -295,7 +296,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public PopupMenuTool(string key) : base(key) { Tools = new ToolsCollection(this); }
 
         public ToolsCollection Tools { get; private set; }
-        public event ToolDropdownEventHandler AfterToolCloseup;
 
         /// <summary>Copies the menu's instances too (each as a new instance of the same root tool).</summary>
         protected internal override void InitializeFrom(ToolBase sourceTool, bool cloneNewInstance)
@@ -316,10 +316,7 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             ClosePopup();
             m_Shown = UltraToolbarsManager.BuildMenu(Tools);
-            m_Shown.Closed += (s, e) =>
-            {
-                if (AfterToolCloseup != null) AfterToolCloseup(this, new ToolDropdownEventArgs(this));
-            };
+            m_Shown.Closed += (s, e) => OnAfterToolCloseup();
             m_Shown.Show(screenPoint);
         }
 

@@ -63,7 +63,10 @@ namespace Infragistics.Win.UltraWinTree
                         using (Graphics g = CreateGraphics()) check = CheckBoxRenderer.GetGlyphSize(g, System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
                         new NodeCheckBoxUIElement(nodeElement, new Rectangle(n.Bounds.X - check.Width - 3, n.Bounds.Y + (n.Bounds.Height - check.Height) / 2, check.Width, check.Height), check);
                     }
-                    new NodeTextUIElement(nodeElement, n.Bounds, (UltraTreeNode)n);
+                    if (n.Nodes.Count > 0 && ShowPlusMinus)
+                        new ExpansionIndicatorUIElement(nodeElement, new Rectangle(n.Bounds.X - Indent, n.Bounds.Y, Indent, n.Bounds.Height), (UltraTreeNode)n);
+                    UIElement clientArea = new NodeClientAreaUIElement(nodeElement, n.Bounds, (UltraTreeNode)n);
+                    new NodeTextUIElement(clientArea, n.Bounds, (UltraTreeNode)n);
                 }
                 return root;
             }
@@ -293,6 +296,18 @@ namespace Infragistics.Win.UltraWinTree
         }
 
         public UltraTreeNode Node { get; private set; }
+    }
+
+    /// <summary>The area of a node's image and text.</summary>
+    public class NodeClientAreaUIElement : UIElement
+    {
+        public NodeClientAreaUIElement(UIElement parent, Rectangle rect, UltraTreeNode node) : base(parent, rect, node != null ? node.TreeView : null, node) { }
+    }
+
+    /// <summary>The plus or minus sign that expands or collapses a node.</summary>
+    public class ExpansionIndicatorUIElement : UIElement
+    {
+        public ExpansionIndicatorUIElement(UIElement parent, Rectangle rect, UltraTreeNode node) : base(parent, rect, node != null ? node.TreeView : null, node) { }
     }
 
     /// <summary>A node's check box, with the size of its check glyph.</summary>

@@ -25,7 +25,29 @@ namespace Infragistics.Win.UltraWinTabs
 
     public class TabListButtonUIElement : UIElement
     {
-        public TabListButtonUIElement(UIElement parent, Rectangle rect) : base(parent, rect, parent != null ? parent.Control : null, null) { }
+        public TabListButtonUIElement(UIElement parent, Rectangle rect, TabManager tabManager) : base(parent, rect, parent != null ? parent.Control : null, null) { TabManager = tabManager; }
+
+        public TabManager TabManager { get; private set; }
+    }
+
+    /// <summary>Lays out a control's tabs: the size left for the scroll buttons is empty when every tab fits.</summary>
+    public class TabManager
+    {
+        public Size ScrollButtonAreaSize { get; set; }
+    }
+
+    public class TabButtonSeparatorUIElement : UIElement
+    {
+        public TabButtonSeparatorUIElement(UIElement parent, Rectangle rect) : base(parent, rect, parent != null ? parent.Control : null, null) { }
+    }
+
+    public enum ScrollButton { Left, Right, Up, Down, First, Last }
+
+    public class SpinScrollButtonUIElement : UIElement
+    {
+        public SpinScrollButtonUIElement(UIElement parent, Rectangle rect, ScrollButton direction) : base(parent, rect, parent != null ? parent.Control : null, null) { Direction = direction; }
+
+        public ScrollButton Direction { get; private set; }
     }
 
     public enum TabCloseButtonLocation { Default, None, HeaderArea, Tab }

@@ -284,6 +284,21 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
         public UltraExplorerBarGroup SelectedGroup { get { return ActiveGroup; } }
 
+        /// <summary>The element of the whole bar: one child element per group header shown, holding its group.</summary>
+        public ControlUIElementBase ControlUIElement
+        {
+            get
+            {
+                ControlUIElementBase root = new ControlUIElementBase(this, this);
+                foreach (Control c in Controls)
+                {
+                    UltraExplorerBarGroup group = c.Tag as UltraExplorerBarGroup;
+                    if (group != null && c is Button) new UIElement(root, c.Bounds, this, group);
+                }
+                return root;
+            }
+        }
+
         public UltraExplorerBarGroup ActiveGroup
         {
             get { return m_Active; }

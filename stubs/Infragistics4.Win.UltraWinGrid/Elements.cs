@@ -4,12 +4,9 @@ using System.Drawing;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGridUIElement : UIElement
+    public class UltraGridUIElement : ControlUIElementBase
     {
-        internal UltraGridUIElement(UltraGrid grid)
-            : base(null, grid != null ? grid.ClientRectangle : Rectangle.Empty, grid, grid) { }
-
-        public UIElement LastElementEntered { get; internal set; }
+        internal UltraGridUIElement(UltraGrid grid) : base(grid, grid) { }
     }
 
     public class HeaderUIElement : UIElement

@@ -251,6 +251,13 @@ namespace Infragistics.Win.UltraWinToolbars
             if (tool.ToolbarsManager == null) tool.ToolbarsManager = Manager;
             if (!(Owner is UltraToolbarsManager)) tool.SharedProps.Instances.Add(tool);
             List.Insert(index, tool);
+            ToolbarChanged(ToolbarChangeType.ToolAdded);
+        }
+
+        void ToolbarChanged(ToolbarChangeType changeType)
+        {
+            UltraToolbar toolbar = Owner as UltraToolbar;
+            if (toolbar != null && toolbar.ToolbarsManager != null) toolbar.ToolbarsManager.OnToolbarModified(toolbar, changeType);
         }
 
         /// <summary>Places a new instance of the manager's root tool of that key.</summary>
@@ -271,6 +278,7 @@ namespace Infragistics.Win.UltraWinToolbars
             if (!List.Remove(tool)) return;
             tool.SharedProps.Instances.Remove(tool);
             tool.OwnerCollection = null;
+            ToolbarChanged(ToolbarChangeType.ToolRemoved);
         }
 
         public void RemoveAt(int index) { Remove(this[index]); }
@@ -395,6 +403,16 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolBase Tool { get; private set; }
     }
 
+    public enum ToolbarChangeType { ToolAdded, ToolRemoved, ToolMoved, Docked, Floated, Maximized, Minimized, Reset }
+
+    public class ToolbarModifiedEventArgs : EventArgs
+    {
+        public ToolbarModifiedEventArgs(UltraToolbar toolbar, ToolbarChangeType changeType) { Toolbar = toolbar; ToolbarChangeType = changeType; }
+        public UltraToolbar Toolbar { get; private set; }
+        public ToolbarChangeType ToolbarChangeType { get; private set; }
+    }
+
+    public delegate void ToolbarModifiedEventHandler(object sender, ToolbarModifiedEventArgs e);
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
     public delegate void ToolEventHandler(object sender, ToolEventArgs e);
 
@@ -414,6 +432,13 @@ namespace Infragistics.Win.UltraWinToolbars
         public event ToolClickEventHandler ToolClick;
         public event ToolEventHandler AfterToolActivate;
         public event ToolEventHandler AfterToolDeactivate;
+        /// <summary>Raised when a tool is added to or removed from one of the manager's toolbars.</summary>
+        public event ToolbarModifiedEventHandler ToolbarModified;
+
+        internal void OnToolbarModified(UltraToolbar toolbar, ToolbarChangeType changeType)
+        {
+            if (ToolbarModified != null) ToolbarModified(this, new ToolbarModifiedEventArgs(toolbar, changeType));
+        }
 
         public void BeginInit() { }
         public void EndInit() { }

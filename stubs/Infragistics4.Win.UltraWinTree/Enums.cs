@@ -15,6 +15,12 @@ namespace Infragistics.Win.UltraWinTree
     public enum NodeConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset }
     public enum UltraTreeDisplayStyle { Default, Standard, WindowsVista }
     public enum NodeState { Expanded, Collapsed, Selected, Active }
+    [System.Flags]
+    public enum UltraTreeState { None = 0, Editing = 1 }
+    public class ColumnSettings
+    {
+        public TabNavigation TabNavigation { get; set; }
+    }
     public enum NodePosition { First, Last, Next, Previous }
     public enum AllowCellEdit { Default, Disabled, ReadOnly, Full, OneClick, Inherited }
 

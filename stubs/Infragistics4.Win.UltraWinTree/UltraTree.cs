@@ -46,6 +46,16 @@ namespace Infragistics.Win.UltraWinTree
         public Color ImageTransparentColor { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
+        public DefaultableBoolean DrawsFocusRect { get; set; }
+        public string StyleSetName { get; set; }
+        /// <summary>The key the tree's saved settings are stored under.</summary>
+        public string SettingsKey { get; set; }
+        public ColumnSettings ColumnSettings { get; } = new ColumnSettings();
+
+        bool m_Editing;
+
+        /// <summary>What the tree is doing now (e.g. editing a node's text).</summary>
+        public UltraTreeState CurrentState { get { return m_Editing ? UltraTreeState.Editing : UltraTreeState.None; } }
 
         /// <summary>The element tree of what is shown: one element per visible node, holding that node.</summary>
         public UIElement UIElement
@@ -247,12 +257,14 @@ namespace Infragistics.Win.UltraWinTree
             if (((UltraTreeNode)e.Node).AllowCellEdit == AllowCellEdit.Disabled) args.Cancel = true;
             else if (BeforeLabelEdit != null) BeforeLabelEdit(this, args);
             e.CancelEdit = args.Cancel;
+            m_Editing = !args.Cancel;
         }
 
         /// <summary>The new text is validated first; a handler may change it or keep the node in edit.</summary>
         protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e)
         {
             base.OnAfterLabelEdit(e);
+            m_Editing = false;
             if (e.Label == null) return;
             UltraTreeNode node = (UltraTreeNode)e.Node;
             ValidateLabelEditEventArgs validate = new ValidateLabelEditEventArgs(node, e.Label);

@@ -16,6 +16,8 @@ namespace Infragistics.Win
         BeforeDrawTheme = 0x80, AfterDrawTheme = 0x100, BeforeDrawForeground = 0x200, AfterDrawForeground = 0x400, AfterDrawElement = 0x1000,
         BeforeDrawImage = 0x2000, AfterDrawImage = 0x4000
     }
+    [System.Flags]
+    public enum UIElementButtonState { None = 0, MouseDown = 1, MouseOver = 2, Selected = 4, StateButtonDown = 8 }
     public enum HAlign { Default, Left, Center, Right }
     public enum VAlign { Default, Top, Middle, Bottom }
     public enum ValueListSortStyle { None, Ascending, Descending }

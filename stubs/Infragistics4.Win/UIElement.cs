@@ -104,6 +104,21 @@ namespace Infragistics.Win
         }
     }
 
+    /// <summary>The element of a whole control, which tracks the element the mouse last entered.</summary>
+    public class ControlUIElementBase : UIElement
+    {
+        public ControlUIElementBase(Control control, object context) : base(null, control != null ? control.ClientRectangle : Rectangle.Empty, control, context) { }
+
+        public UIElement LastElementEntered { get; set; }
+
+        /// <summary>Makes LastElementEntered the element now under the mouse (content may have moved under it).</summary>
+        public void ValidateLastElementEntered()
+        {
+            if (Control == null) return;
+            LastElementEntered = ElementFromPoint(Control.PointToClient(Cursor.Position));
+        }
+    }
+
     public class TextUIElement : UIElement
     {
         public TextUIElement(UIElement parent, string text) : base(parent, parent != null ? parent.Rect : Rectangle.Empty, parent != null ? parent.Control : null, null)

@@ -48,6 +48,7 @@ namespace Infragistics.Win.UltraWinTabs
         public SpinScrollButtonUIElement(UIElement parent, Rectangle rect, ScrollButton direction) : base(parent, rect, parent != null ? parent.Control : null, null) { Direction = direction; }
 
         public ScrollButton Direction { get; private set; }
+        public UIElementButtonState ButtonState { get; set; }
     }
 
     public enum TabCloseButtonLocation { Default, None, HeaderArea, Tab }

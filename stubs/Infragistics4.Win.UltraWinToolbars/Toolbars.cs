@@ -200,6 +200,24 @@ namespace Infragistics.Win.UltraWinToolbars
         public string Text { get; set; }
         public int SelectedIndex { get; set; } = -1;
         public DropDownStyle DropDownStyle { get; set; }
+
+        EmbeddableEditorBase m_Editor;
+
+        /// <summary>The editor the value is picked with: a combo over ValueList.</summary>
+        protected virtual EmbeddableEditorBase Editor
+        {
+            get { return m_Editor ?? (m_Editor = new EditorWithCombo { ValueList = ValueList }); }
+        }
+    }
+
+    /// <summary>A combo tool that lists the installed fonts.</summary>
+    public class FontListTool : ComboBoxTool
+    {
+        EmbeddableEditorBase m_Editor;
+
+        public FontListTool(string key) : base(key) { }
+
+        protected override EmbeddableEditorBase Editor { get { return m_Editor ?? (m_Editor = new FontNameEditor()); } }
     }
 
     public class ToolsCollectionBase : IEnumerable<ToolBase>

@@ -192,6 +192,36 @@ namespace Infragistics.Win
         public Color ForeColor;
         public Color BorderColor;
         public GradientStyle BackGradientStyle;
+        /// <summary>An Image, or the index of an image in the owner's image list.</summary>
+        public object Image;
+        FontData m_FontData;
+
+        public FontData FontData { get { return m_FontData ?? (m_FontData = new FontData()); } }
+
+        public Image GetImage(ImageList imageList)
+        {
+            if (Image is Image) return (Image)Image;
+            if (Image is int && imageList != null && (int)Image >= 0 && (int)Image < imageList.Images.Count) return imageList.Images[(int)Image];
+            return null;
+        }
+    }
+
+    [Flags]
+    public enum AppearancePropFlags { None = 0, BackColor = 1, ForeColor = 2, FontData = 4, Image = 8, BorderColor = 16 }
+
+    /// <summary>Drawing helpers the suite's controls share.</summary>
+    public static class DrawUtility
+    {
+        public static Graphics GetCachedGraphics(Control control) { return control != null ? control.CreateGraphics() : Graphics.FromImage(new Bitmap(1, 1)); }
+
+        public static void ReleaseCachedGraphics(Graphics graphics) { if (graphics != null) graphics.Dispose(); }
+
+        /// <summary>Fills the rectangle with the appearance's back colour (the control's where it has none).</summary>
+        public static void DrawBackColor(Control control, Graphics graphics, ref AppearanceData appData, Rectangle rect, Rectangle invalidRect, bool fillRect)
+        {
+            Color color = !appData.BackColor.IsEmpty ? appData.BackColor : control != null ? control.BackColor : SystemColors.Window;
+            using (Brush brush = new SolidBrush(color)) graphics.FillRectangle(brush, Rectangle.Intersect(rect, invalidRect));
+        }
     }
 
     public interface IUIElementDrawFilter

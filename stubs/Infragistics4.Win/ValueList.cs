@@ -1,5 +1,5 @@
-// Stand-in for Infragistics.Win.ValueList, ValueListItem and ValueListItemsCollection (Infragistics4.Win.dll): the
-// items of a combo, each a data value with the text shown for it.
+// Stand-in for Infragistics.Win.ValueList, ValueListItem, ValueListItemsCollection and the value list owner and
+// drawing types (Infragistics4.Win.dll): the items of a combo, each a data value with the text shown for it.
 using System;
 using System.Collections.Generic;
 
@@ -81,11 +81,80 @@ namespace Infragistics.Win
         }
     }
 
-    public class ValueList
+    public class ValueList : IValueList
     {
         public ValueList() { }
         public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
         public ValueListSortStyle SortStyle { get; set; }
         public string Key { get; set; }
+        /// <summary>Normal, or owner drawn: DrawValueListItem (and MeasureValueListItem for variable heights) draw the items.</summary>
+        public System.Windows.Forms.DrawMode DrawMode { get; set; }
+        public DropDownListAlignment DropDownListAlignment { get; set; }
+        /// <summary>The editor or control that shows the list now.</summary>
+        public IValueListOwner Owner { get; set; }
+        /// <summary>Gives the most recently used items, shown first.</summary>
+        public IMRUListProvider MRUListProvider { get; set; }
+        public event DrawValueListItemEventHandler DrawValueListItem;
+        public event MeasureValueListItemEventHandler MeasureValueListItem;
+
+        internal void OnDrawValueListItem(DrawValueListItemEventArgs e) { if (DrawValueListItem != null) DrawValueListItem(this, e); }
+        internal void OnMeasureValueListItem(MeasureValueListItemEventArgs e) { if (MeasureValueListItem != null) MeasureValueListItem(this, e); }
     }
+
+    /// <summary>A list of items an editor drops down.</summary>
+    public interface IValueList
+    {
+        ValueListItemsCollection ValueListItems { get; }
+    }
+
+    /// <summary>What shows a value list: its control, images, and the look its items take by default.</summary>
+    public interface IValueListOwner
+    {
+        System.Windows.Forms.Control Control { get; }
+        System.Windows.Forms.ImageList ImageList { get; }
+        void ResolveValueListAppearance(ref AppearanceData appData, AppearancePropFlags flags);
+    }
+
+    public interface IMRUListProvider
+    {
+        bool SupportsMRUList { get; }
+        System.Collections.IList MRUList { get; }
+    }
+
+    public enum DropDownListAlignment { Default, Left, Right, Center }
+
+    public class DrawValueListItemEventArgs : EventArgs
+    {
+        public DrawValueListItemEventArgs(System.Windows.Forms.DrawItemEventArgs drawItemEventArgs, ValueListItem item, AppearanceData resolvedAppearance)
+        {
+            DrawItemEventArgs = drawItemEventArgs;
+            ValueListItem = item;
+            ResolvedAppearance = resolvedAppearance;
+            DoDefaultDrawing = true;
+        }
+
+        public System.Windows.Forms.DrawItemEventArgs DrawItemEventArgs { get; private set; }
+        public ValueListItem ValueListItem { get; private set; }
+        public AppearanceData ResolvedAppearance { get; private set; }
+        public bool DoDefaultDrawing { get; set; }
+    }
+
+    public class MeasureValueListItemEventArgs : EventArgs
+    {
+        public MeasureValueListItemEventArgs(System.Windows.Forms.MeasureItemEventArgs measureItemEventArgs, ValueListItem item, AppearanceData resolvedAppearance)
+        {
+            MeasureItemEventArgs = measureItemEventArgs;
+            ValueListItem = item;
+            ResolvedAppearance = resolvedAppearance;
+            DoDefaultMeasuring = true;
+        }
+
+        public System.Windows.Forms.MeasureItemEventArgs MeasureItemEventArgs { get; private set; }
+        public ValueListItem ValueListItem { get; private set; }
+        public AppearanceData ResolvedAppearance { get; private set; }
+        public bool DoDefaultMeasuring { get; set; }
+    }
+
+    public delegate void DrawValueListItemEventHandler(object sender, DrawValueListItemEventArgs e);
+    public delegate void MeasureValueListItemEventHandler(object sender, MeasureValueListItemEventArgs e);
 }

@@ -78,6 +78,16 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public event ToolClickEventHandler ToolClick;
         public event ToolDropdownEventHandler AfterToolCloseup;
+        /// <summary>Raised before the tool's drop-down (a menu, a list) opens; a handler may cancel it.</summary>
+        public event BeforeToolDropdownEventHandler BeforeToolDropdown;
+
+        /// <summary>False when a handler cancels the drop-down.</summary>
+        protected internal bool OnBeforeToolDropdown()
+        {
+            BeforeToolDropdownEventArgs e = new BeforeToolDropdownEventArgs(this);
+            if (BeforeToolDropdown != null) BeforeToolDropdown(this, e);
+            return !e.Cancel;
+        }
 
         protected internal void OnAfterToolCloseup()
         {
@@ -169,30 +179,13 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public delegate void BeforeToolDropdownEventHandler(object sender, BeforeToolDropdownEventArgs e);
 
-    /// <summary>A tool with a drop-down: asks BeforeToolDropdown before it opens and raises AfterToolCloseup when it closes.</summary>
-    public abstract class DropDownToolBase : ToolBase
-    {
-        protected DropDownToolBase(string key) : base(key) { }
-
-        public event BeforeToolDropdownEventHandler BeforeToolDropdown;
-
-        /// <summary>False when a handler cancels the drop-down.</summary>
-        protected internal bool OnBeforeToolDropdown()
-        {
-            BeforeToolDropdownEventArgs e = new BeforeToolDropdownEventArgs(this);
-            if (BeforeToolDropdown != null) BeforeToolDropdown(this, e);
-            return !e.Cancel;
-        }
-
-    }
-
-    public class PopupColorPickerTool : DropDownToolBase
+    public class PopupColorPickerTool : ToolBase
     {
         public PopupColorPickerTool(string key) : base(key) { }
         public Color SelectedColor { get; set; }
     }
 
-    public class ComboBoxTool : DropDownToolBase
+    public class ComboBoxTool : ToolBase
     {
         public ComboBoxTool(string key) : base(key) { }
         public ValueList ValueList { get; set; } = new ValueList();
@@ -341,6 +334,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public void ShowPopup(Point screenPoint)
         {
             ClosePopup();
+            if (!OnBeforeToolDropdown()) return;
             m_Shown = UltraToolbarsManager.BuildMenu(Tools);
             m_Shown.Closed += (s, e) => OnAfterToolCloseup();
             m_Shown.Show(screenPoint);

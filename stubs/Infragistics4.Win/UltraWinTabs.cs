@@ -41,13 +41,11 @@ namespace Infragistics.Win.UltraWinTabs
         public TabButtonSeparatorUIElement(UIElement parent, Rectangle rect) : base(parent, rect, parent != null ? parent.Control : null, null) { }
     }
 
-    public enum ScrollButton { Left, Right, Up, Down, First, Last }
-
     public class SpinScrollButtonUIElement : UIElement
     {
-        public SpinScrollButtonUIElement(UIElement parent, Rectangle rect, ScrollButton direction) : base(parent, rect, parent != null ? parent.Control : null, null) { Direction = direction; }
+        public SpinScrollButtonUIElement(UIElement parent, Rectangle rect, System.Windows.Forms.ScrollButton direction) : base(parent, rect, parent != null ? parent.Control : null, null) { Direction = direction; }
 
-        public ScrollButton Direction { get; private set; }
+        public System.Windows.Forms.ScrollButton Direction { get; private set; }
         public UIElementButtonState ButtonState { get; set; }
     }
 

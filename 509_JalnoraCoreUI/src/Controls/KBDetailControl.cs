@@ -103,7 +103,7 @@ namespace Jalnora.Core.UI.Controls
 						m_KbDescriptions = string.IsNullOrEmpty(kbInfo.Description) ? Jalnora.Core.UI.Resources.Messages.KBDetailNoDescriptionAvailable : kbInfo.Description;
 						AdjustDescriptionLabelsText();
 
-						kbIcon.Image = img ?? Resources.Images.EmptyGallery;
+						kbIcon.Image = img ?? Jalnora.Core.UI.Resources.Images.EmptyGallery;
 
 
 						lblText4.Text = string.Empty;
@@ -121,7 +121,7 @@ namespace Jalnora.Core.UI.Controls
 							lblText4.Visible = true;
 						}
 
-						lblTitle.Text = Jalnora.Core.UI.Resources.Messages.FormatCreatedBy(string.IsNullOrEmpty(kbInfo.Author) ? Resources.Messages.Unknown : kbInfo.Author) +
+						lblTitle.Text = Jalnora.Core.UI.Resources.Messages.FormatCreatedBy(string.IsNullOrEmpty(kbInfo.Author) ? Jalnora.Core.UI.Resources.Messages.Unknown : kbInfo.Author) +
 										"\n" +
 										(kbInfo.CreationDate != DateTime.MinValue ? kbInfo.CreationDate.ToString(General.KBDetailControlDateFormat, Architecture.Common.GxResourceManager.Culture) : string.Empty);
 					}

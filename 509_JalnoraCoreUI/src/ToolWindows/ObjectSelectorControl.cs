@@ -842,7 +842,7 @@ namespace Jalnora.Core.UI.ToolWindows
 			{
 				LoadStates();
 				UltraGridColumn markedCol = band.Columns.Add(MARKED, "");
-				markedCol.Style = ColumnStyle.CheckBox;
+				markedCol.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
 				// The width is the scaled icon size plus 2, rounded to the nearest integer and
 				// made even by dropping 1. If ScaleWidthF returns 22, 24.5 gives 24; if it returns
 				// 33, 35.5 gives 35, which becomes 34.
@@ -968,7 +968,7 @@ namespace Jalnora.Core.UI.ToolWindows
 
 			this.m_CardsLayout.Bands[0].Columns["ModuleAndName"].RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
 			this.m_CardsLayout.Bands[0].Columns["ModuleAndName"].CellAppearance.BorderAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
-			this.m_CardsLayout.Bands[0].Columns["ModuleAndName"].Style = ColumnStyle.TextBox;
+			this.m_CardsLayout.Bands[0].Columns["ModuleAndName"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.TextBox;
 
 			this.m_CardsLayout.Bands[0].Columns["DateAndDescription"].RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
 			this.m_CardsLayout.Bands[0].Columns["DateAndDescription"].CellMultiLine = Infragistics.Win.DefaultableBoolean.True;

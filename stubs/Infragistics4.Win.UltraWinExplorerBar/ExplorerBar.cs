@@ -282,7 +282,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
             if (!args.Cancel && ShowDefaultContextMenu) menu.Show(header, at);
         }
 
-        public UltraExplorerBarGroup SelectedGroup { get { return ActiveGroup; } }
+        public UltraExplorerBarGroup SelectedGroup { get { return ActiveGroup; } set { ActiveGroup = value; } }
 
         /// <summary>The element of the whole bar: one child element per group header shown, holding its group.</summary>
         public ControlUIElementBase ControlUIElement

@@ -307,7 +307,14 @@ namespace Infragistics.Win.UltraWinGrid
         public string Key { get; private set; }
         public UltraGridBand Band { get; internal set; }
         internal PropertyDescriptor Property { get; set; }
-        public Type DataType { get { return Property != null ? Property.PropertyType : typeof(object); } }
+        Type m_DataType;
+
+        /// <summary>The bound property's type; an unbound column's is set by its owner (object when not).</summary>
+        public Type DataType
+        {
+            get { return Property != null ? Property.PropertyType : m_DataType ?? typeof(object); }
+            set { m_DataType = value; }
+        }
         public HeaderBase Header { get; } = new HeaderBase();
         public int Width { get; set; } = 100;
         public int MinWidth { get; set; }
@@ -364,6 +371,7 @@ namespace Infragistics.Win.UltraWinGrid
             RowLayoutColumnInfo.PreferredCellSize = source.RowLayoutColumnInfo.PreferredCellSize;
             RowLayoutColumnInfo.LabelPosition = source.RowLayoutColumnInfo.LabelPosition;
             if (Property == null) Property = source.Property;
+            m_DataType = source.m_DataType;
         }
     }
 }

@@ -28,6 +28,8 @@ namespace Infragistics.Win.UltraWinListBar
     public class Group : KeyedSubObjectBase
     {
         public Group() { }
+        /// <summary>The designer's constructor: an empty group, keyed and named later.</summary>
+        public Group(bool fromDesigner) { }
         public Group(string key, string text) { Key = key; Text = text; }
         internal UltraListBar Owner;
         public string Text { get; set; }

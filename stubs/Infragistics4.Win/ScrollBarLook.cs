@@ -17,6 +17,6 @@ namespace Infragistics.Win.UltraWinScrollBar
     public class ScrollBarLook
     {
         public ScrollBarViewStyle ViewStyle { get; set; }
-        public Appearance Appearance { get; } = new Appearance();
+        public Appearance Appearance { get; set; } = new Appearance();
     }
 }

@@ -16,6 +16,8 @@ namespace Infragistics.Win.UltraWinEditors
         readonly TextBox m_TextBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, Dock = DockStyle.Fill };
         readonly ButtonsCollection m_ButtonsRight;
 
+        public void Clear() { m_TextBox.Clear(); }
+
         public UltraTextEditor()
         {
             m_ButtonsRight = new ButtonsCollection(this);
@@ -159,5 +161,29 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public DateTime DateTime { get { return base.Value; } set { base.Value = value; } }
+
+        /// <summary>The date pattern the value is shown with.</summary>
+        public string FormatString
+        {
+            get { return CustomFormat; }
+            set { CustomFormat = value; Format = string.IsNullOrEmpty(value) ? DateTimePickerFormat.Long : DateTimePickerFormat.Custom; }
+        }
+
+        /// <summary>The input mask ("{date}", "{time}", "{date} {time}"): shows the time too where it names it.</summary>
+        public string MaskInput
+        {
+            get { return m_MaskInput; }
+            set
+            {
+                m_MaskInput = value;
+                if (string.IsNullOrEmpty(FormatString) && value != null && value.Contains("{time}"))
+                {
+                    CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
+                    Format = DateTimePickerFormat.Custom;
+                }
+            }
+        }
+
+        string m_MaskInput;
     }
 }

@@ -13,17 +13,17 @@ namespace Infragistics.Win.UltraWinExplorerBar
     public enum GroupStyle { Default, LargeImages, SmallImages, LargeImagesWithText, SmallImagesWithText, ControlContainer, ListView }
     public enum UltraExplorerBarStyle { Default, ExplorerBar, Listbar, OutlookNavigationPane, Toolbox, VisualStudio2005Toolbox }
     public enum UltraExplorerBarViewStyle { Default, Standard, XP, Office2003, VisualStudio2005, Office2007 }
-    public enum ItemSortType { Default, None, Ascending, Descending }
+    public enum ItemSortType { Default, Nothing, Alphabetically }
+    [Flags]
+    public enum UltraExplorerBarState { None = 0, GroupsExist = 1, ActiveGroupExists = 2, ItemsExist = 4 }
 
     public class ItemSettings
     {
         public DefaultableBoolean ShowToolTips { get; set; }
         public AppearancesHolder AppearancesSmall { get; } = new AppearancesHolder();
-    }
-
-    public class AppearancesHolder
-    {
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearancesHolder AppearancesLarge { get; } = new AppearancesHolder();
+        /// <summary>False: the item shows no image unless its own appearance gives one.</summary>
+        public DefaultableBoolean UseDefaultImage { get; set; }
     }
 
     public class GroupSettings
@@ -32,6 +32,9 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public ItemSortType ItemSort { get; set; }
         public DefaultableBoolean AllowDrag { get; set; }
         public DefaultableBoolean AllowItemDrop { get; set; }
+        public AppearancesHolder AppearancesSmall { get; } = new AppearancesHolder();
+        /// <summary>Height of the group's container control; 0 keeps the control's own.</summary>
+        public int ContainerHeight { get; set; }
     }
 
     public class UltraExplorerBarItem : KeyedSubObjectBase
@@ -42,6 +45,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public string ToolTipText { get; set; }
         public ItemSettings Settings { get; } = new ItemSettings();
         public UltraExplorerBarGroup Group { get; internal set; }
+        public bool Checked { get; set; }
     }
 
     public class ItemsCollection : List<UltraExplorerBarItem>
@@ -88,6 +92,15 @@ namespace Infragistics.Win.UltraWinExplorerBar
             get { return m_Expanded; }
             set { m_Expanded = value; Changed(); }
         }
+
+        /// <summary>A hidden group is not shown in the bar.</summary>
+        public bool Visible
+        {
+            get { return m_Visible; }
+            set { m_Visible = value; Changed(); }
+        }
+
+        bool m_Visible = true;
 
         internal void Changed()
         {
@@ -178,6 +191,22 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public UltraExplorerBarGroup Group { get; private set; }
     }
 
+    public class OpenInNewWindowEventArgs : EventArgs
+    {
+        public OpenInNewWindowEventArgs(UltraExplorerBarGroup group) { Group = group; }
+        public UltraExplorerBarGroup Group { get; private set; }
+    }
+
+    public class CancelableContextMenuInitializingEventArgs : CancelEventArgs
+    {
+        public CancelableContextMenuInitializingEventArgs(ContextMenuStrip menu, UltraExplorerBarGroup group) { ContextMenu = menu; Group = group; }
+        public ContextMenuStrip ContextMenu { get; private set; }
+        public UltraExplorerBarGroup Group { get; private set; }
+    }
+
+    public delegate void GroupEventHandler(object sender, GroupEventArgs e);
+    public delegate void OpenInNewWindowEventHandler(object sender, OpenInNewWindowEventArgs e);
+    public delegate void CancelableContextMenuInitializingEventHandler(object sender, CancelableContextMenuInitializingEventArgs e);
     public delegate void ItemClickEventHandler(object sender, ItemEventArgs e);
     public delegate void ItemDraggingEventHandler(object sender, CancelableItemEventArgs e);
     public delegate void GroupClickEventHandler(object sender, GroupEventArgs e);
@@ -203,19 +232,72 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public Size ImageSizeSmall { get; set; }
         public Size ImageSizeLarge { get; set; }
         public Color ImageTransparentColor { get; set; }
-        public bool AcceptsFocus { get; set; }
+        public DefaultableBoolean AcceptsFocus { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public bool ShowDefaultContextMenu { get; set; }
         public string StyleSetName { get; set; }
-        public bool UseLargeGroupHeaderImages { get; set; }
+        public DefaultableBoolean UseLargeGroupHeaderImages { get; set; }
+
+        /// <summary>What the bar holds now: groups, an active group, items.</summary>
+        public UltraExplorerBarState CurrentState
+        {
+            get
+            {
+                UltraExplorerBarState state = UltraExplorerBarState.None;
+                if (Groups.Count > 0) state |= UltraExplorerBarState.GroupsExist;
+                if (m_Active != null) state |= UltraExplorerBarState.ActiveGroupExists;
+                if (Groups.Exists(g => g.Items.Count > 0)) state |= UltraExplorerBarState.ItemsExist;
+                return state;
+            }
+        }
         public event ItemClickEventHandler ItemClick;
         public event ItemDraggingEventHandler ItemDragging;
         public event SelectedGroupChangedEventHandler SelectedGroupChanged;
         public event SelectedGroupChangingEventHandler SelectedGroupChanging;
         public event UIElementEventHandler MouseEnterElement;
         public event UIElementEventHandler MouseLeaveElement;
+        public event GroupEventHandler ActiveGroupChanged;
+        public event OpenInNewWindowEventHandler OpenInNewWindow;
+        public event CancelableContextMenuInitializingEventHandler ContextMenuInitializing;
+        /// <summary>How many group headers the navigation pane shows at most; the other groups are reached from its menu.</summary>
+        public int NavigationMaxGroupHeaders { get; set; } = -1;
 
-        public UltraExplorerBarGroup SelectedGroup { get { return ActiveGroup; } }
+        /// <summary>Saves each group's key, visibility and the active group, as XML.</summary>
+        public void SaveAsXml(string fileName)
+        {
+            System.Xml.Linq.XElement root = new System.Xml.Linq.XElement("UltraExplorerBar");
+            foreach (UltraExplorerBarGroup group in Groups)
+                root.Add(new System.Xml.Linq.XElement("Group", new System.Xml.Linq.XAttribute("Key", group.Key ?? string.Empty),
+                    new System.Xml.Linq.XAttribute("Visible", group.Visible), new System.Xml.Linq.XAttribute("Active", group.Active)));
+            root.Save(fileName);
+        }
+
+        /// <summary>A right click on a group header offers it in a new window, unless ContextMenuInitializing cancels the menu.</summary>
+        void ShowGroupMenu(UltraExplorerBarGroup group, Control header, Point at)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add("Open in New Window", null, (s, e) => { if (OpenInNewWindow != null) OpenInNewWindow(this, new OpenInNewWindowEventArgs(group)); });
+            CancelableContextMenuInitializingEventArgs args = new CancelableContextMenuInitializingEventArgs(menu, group);
+            if (ContextMenuInitializing != null) ContextMenuInitializing(this, args);
+            if (!args.Cancel && ShowDefaultContextMenu) menu.Show(header, at);
+        }
+
+        public UltraExplorerBarGroup SelectedGroup { get { return ActiveGroup; } set { ActiveGroup = value; } }
+
+        /// <summary>The element of the whole bar: one child element per group header shown, holding its group.</summary>
+        public ControlUIElementBase ControlUIElement
+        {
+            get
+            {
+                ControlUIElementBase root = new ControlUIElementBase(this, this);
+                foreach (Control c in Controls)
+                {
+                    UltraExplorerBarGroup group = c.Tag as UltraExplorerBarGroup;
+                    if (group != null && c is Button) new UIElement(root, c.Bounds, this, group);
+                }
+                return root;
+            }
+        }
 
         public UltraExplorerBarGroup ActiveGroup
         {
@@ -229,6 +311,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
                 m_Active = value;
                 Rebuild();
                 if (SelectedGroupChanged != null) SelectedGroupChanged(this, new GroupEventArgs(value));
+                if (ActiveGroupChanged != null) ActiveGroupChanged(this, new GroupEventArgs(value));
             }
         }
 
@@ -244,12 +327,15 @@ namespace Infragistics.Win.UltraWinExplorerBar
             Controls.Clear();
             bool oneOpen = Style == UltraExplorerBarStyle.OutlookNavigationPane || Style == UltraExplorerBarStyle.Listbar;
             if (oneOpen && m_Active == null && Groups.Count > 0) m_Active = Groups[0];
+            int headers = 0;
             foreach (UltraExplorerBarGroup group in Groups)
             {
+                if (!group.Visible || (oneOpen && NavigationMaxGroupHeaders >= 0 && headers++ >= NavigationMaxGroupHeaders && group != m_Active)) continue;
                 bool open = oneOpen ? group == m_Active : group.Expanded;
                 Button header = new Button { Text = group.Text, Dock = DockStyle.Top, Tag = group, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft };
                 UltraExplorerBarGroup g = group;
                 header.Click += (s, e) => { if (oneOpen) ActiveGroup = g; else g.Expanded = !g.Expanded; };
+                header.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) ShowGroupMenu(g, header, e.Location); };
                 header.MouseEnter += (s, e) => { if (MouseEnterElement != null) MouseEnterElement(this, new UIElementEventArgs(new UltraExplorerBarGroupHeaderUIElement(this, header.Bounds, g))); };
                 header.MouseLeave += (s, e) => { if (MouseLeaveElement != null) MouseLeaveElement(this, new UIElementEventArgs(new UltraExplorerBarGroupHeaderUIElement(this, header.Bounds, g))); };
                 Control body = null;
@@ -257,11 +343,15 @@ namespace Infragistics.Win.UltraWinExplorerBar
                 {
                     body = group.Container;
                     body.Dock = oneOpen ? DockStyle.Fill : DockStyle.Top;
+                    if (!oneOpen && group.Settings.ContainerHeight > 0) body.Height = group.Settings.ContainerHeight;
                 }
                 else if (open)
                 {
                     FlowLayoutPanel list = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Dock = DockStyle.Top, WrapContents = false, Tag = group };
-                    foreach (UltraExplorerBarItem item in group.Items)
+                    List<UltraExplorerBarItem> items = new List<UltraExplorerBarItem>(group.Items);
+                    if ((group.Settings.ItemSort == ItemSortType.Default ? GroupSettings.ItemSort : group.Settings.ItemSort) == ItemSortType.Alphabetically)
+                        items.Sort((a, b) => string.Compare(a.Text ?? a.Key, b.Text ?? b.Key, StringComparison.CurrentCultureIgnoreCase));
+                    foreach (UltraExplorerBarItem item in items)
                         list.Controls.Add(ItemLabel(item));
                     body = list;
                 }

@@ -46,6 +46,16 @@ namespace Infragistics.Win.UltraWinTree
         public Color ImageTransparentColor { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
+        public DefaultableBoolean DrawsFocusRect { get; set; }
+        public string StyleSetName { get; set; }
+        /// <summary>The key the tree's saved settings are stored under.</summary>
+        public string SettingsKey { get; set; }
+        public ColumnSettings ColumnSettings { get; } = new ColumnSettings();
+
+        bool m_Editing;
+
+        /// <summary>What the tree is doing now (e.g. editing a node's text).</summary>
+        public UltraTreeState CurrentState { get { return m_Editing ? UltraTreeState.Editing : UltraTreeState.None; } }
 
         /// <summary>The element tree of what is shown: one element per visible node, holding that node.</summary>
         public UIElement UIElement
@@ -56,8 +66,17 @@ namespace Infragistics.Win.UltraWinTree
                 for (TreeNode n = TopNode; n != null && n.Bounds.Top < ClientSize.Height; n = n.NextVisibleNode)
                 {
                     Rectangle row = new Rectangle(0, n.Bounds.Top, ClientSize.Width, n.Bounds.Height);
-                    UIElement nodeElement = new UIElement(root, row, this, n);
-                    new NodeTextUIElement(nodeElement, n.Bounds, (UltraTreeNode)n);
+                    UIElement nodeElement = new TreeNodeUIElement(root, row, (UltraTreeNode)n);
+                    if (CheckBoxes)
+                    {
+                        Size check;
+                        using (Graphics g = CreateGraphics()) check = CheckBoxRenderer.GetGlyphSize(g, System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+                        new NodeCheckBoxUIElement(nodeElement, new Rectangle(n.Bounds.X - check.Width - 3, n.Bounds.Y + (n.Bounds.Height - check.Height) / 2, check.Width, check.Height), check);
+                    }
+                    if (n.Nodes.Count > 0 && ShowPlusMinus)
+                        new ExpansionIndicatorUIElement(nodeElement, new Rectangle(n.Bounds.X - Indent, n.Bounds.Y, Indent, n.Bounds.Height), (UltraTreeNode)n);
+                    UIElement clientArea = new NodeClientAreaUIElement(nodeElement, n.Bounds, (UltraTreeNode)n);
+                    new NodeTextUIElement(clientArea, n.Bounds, (UltraTreeNode)n);
                 }
                 return root;
             }
@@ -235,14 +254,17 @@ namespace Infragistics.Win.UltraWinTree
         {
             base.OnBeforeLabelEdit(e);
             CancelableNodeEventArgs args = new CancelableNodeEventArgs((UltraTreeNode)e.Node);
-            if (BeforeLabelEdit != null) BeforeLabelEdit(this, args);
+            if (((UltraTreeNode)e.Node).AllowCellEdit == AllowCellEdit.Disabled) args.Cancel = true;
+            else if (BeforeLabelEdit != null) BeforeLabelEdit(this, args);
             e.CancelEdit = args.Cancel;
+            m_Editing = !args.Cancel;
         }
 
         /// <summary>The new text is validated first; a handler may change it or keep the node in edit.</summary>
         protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e)
         {
             base.OnAfterLabelEdit(e);
+            m_Editing = false;
             if (e.Label == null) return;
             UltraTreeNode node = (UltraTreeNode)e.Node;
             ValidateLabelEditEventArgs validate = new ValidateLabelEditEventArgs(node, e.Label);
@@ -253,6 +275,7 @@ namespace Infragistics.Win.UltraWinTree
                 node.BeginEdit();
                 return;
             }
+            if (validate.Cancel) return;
             node.Text = validate.LabelEditText;
             if (AfterLabelEdit != null) AfterLabelEdit(this, new NodeEventArgs(node));
         }
@@ -274,6 +297,40 @@ namespace Infragistics.Win.UltraWinTree
             base.OnItemDrag(e);
             if (SelectionDragStart != null) SelectionDragStart(this, EventArgs.Empty);
         }
+    }
+
+    /// <summary>The row that shows a node.</summary>
+    public class TreeNodeUIElement : UIElement
+    {
+        public TreeNodeUIElement(UIElement parent, Rectangle rect, UltraTreeNode node) : base(parent, rect, node != null ? node.TreeView : null, node)
+        {
+            Node = node;
+        }
+
+        public UltraTreeNode Node { get; private set; }
+    }
+
+    /// <summary>The area of a node's image and text.</summary>
+    public class NodeClientAreaUIElement : UIElement
+    {
+        public NodeClientAreaUIElement(UIElement parent, Rectangle rect, UltraTreeNode node) : base(parent, rect, node != null ? node.TreeView : null, node) { }
+    }
+
+    /// <summary>The plus or minus sign that expands or collapses a node.</summary>
+    public class ExpansionIndicatorUIElement : UIElement
+    {
+        public ExpansionIndicatorUIElement(UIElement parent, Rectangle rect, UltraTreeNode node) : base(parent, rect, node != null ? node.TreeView : null, node) { }
+    }
+
+    /// <summary>A node's check box, with the size of its check glyph.</summary>
+    public class NodeCheckBoxUIElement : UIElement
+    {
+        public NodeCheckBoxUIElement(UIElement parent, Rectangle rect, Size checkSize) : base(parent, rect, parent != null ? parent.Control : null, null)
+        {
+            CheckSize = checkSize;
+        }
+
+        public Size CheckSize { get; set; }
     }
 
     public class NodeTextUIElement : UIElement

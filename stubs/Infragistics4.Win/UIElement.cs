@@ -62,6 +62,21 @@ namespace Infragistics.Win
             return null;
         }
 
+        /// <summary>The element's rectangle less its one-pixel border.</summary>
+        public virtual Rectangle RectInsideBorders { get { return Rectangle.Inflate(Rect, -1, -1); } }
+
+        /// <summary>The first element of the type below this one (depth first), or null.</summary>
+        public UIElement GetDescendant(Type type)
+        {
+            foreach (UIElement child in m_ChildElements)
+            {
+                if (type.IsInstanceOfType(child)) return child;
+                UIElement found = child.GetDescendant(type);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
         /// <summary>The deepest element whose rectangle holds the point.</summary>
         public UIElement ElementFromPoint(Point point)
         {
@@ -86,6 +101,21 @@ namespace Infragistics.Win
         public void Invalidate()
         {
             if (Control != null) Control.Invalidate(Rect);
+        }
+    }
+
+    /// <summary>The element of a whole control, which tracks the element the mouse last entered.</summary>
+    public class ControlUIElementBase : UIElement
+    {
+        public ControlUIElementBase(Control control, object context) : base(null, control != null ? control.ClientRectangle : Rectangle.Empty, control, context) { }
+
+        public UIElement LastElementEntered { get; set; }
+
+        /// <summary>Makes LastElementEntered the element now under the mouse (content may have moved under it).</summary>
+        public void ValidateLastElementEntered()
+        {
+            if (Control == null) return;
+            LastElementEntered = ElementFromPoint(Control.PointToClient(Cursor.Position));
         }
     }
 
@@ -120,6 +150,20 @@ namespace Infragistics.Win
         public Graphics Graphics { get; private set; }
         public AppearanceData AppearanceData;
         public Rectangle ElementRectangle { get { return Element.Rect; } }
+        /// <summary>The images every control draws check boxes and radio buttons with; null draws the system's.</summary>
+        public static GlyphInfoBase CheckBoxGlyphInfo { get; set; }
+        public static GlyphInfoBase RadioButtonGlyphInfo { get; set; }
+
+        /// <summary>The phase being drawn when a draw filter is called.</summary>
+        public DrawPhase DrawPhase { get; set; }
+
+        /// <summary>Fills the rectangle with the appearance's back colour (the control's where it has none).</summary>
+        public void DrawBackColor(Rectangle rect)
+        {
+            Color color = !AppearanceData.BackColor.IsEmpty ? AppearanceData.BackColor
+                : Element.Control != null ? Element.Control.BackColor : SystemColors.Window;
+            using (Brush brush = new SolidBrush(color)) Graphics.FillRectangle(brush, rect);
+        }
 
         public void DrawBorders(UIElementBorderStyle style, Border3DSide sides)
         {
@@ -148,12 +192,55 @@ namespace Infragistics.Win
         public Color ForeColor;
         public Color BorderColor;
         public GradientStyle BackGradientStyle;
+        /// <summary>An Image, or the index of an image in the owner's image list.</summary>
+        public object Image;
+        FontData m_FontData;
+
+        public FontData FontData { get { return m_FontData ?? (m_FontData = new FontData()); } }
+
+        public Image GetImage(ImageList imageList)
+        {
+            if (Image is Image) return (Image)Image;
+            if (Image is int && imageList != null && (int)Image >= 0 && (int)Image < imageList.Images.Count) return imageList.Images[(int)Image];
+            return null;
+        }
+    }
+
+    [Flags]
+    public enum AppearancePropFlags { None = 0, BackColor = 1, ForeColor = 2, FontData = 4, Image = 8, BorderColor = 16 }
+
+    /// <summary>Drawing helpers the suite's controls share.</summary>
+    public static class DrawUtility
+    {
+        public static Graphics GetCachedGraphics(Control control) { return control != null ? control.CreateGraphics() : Graphics.FromImage(new Bitmap(1, 1)); }
+
+        public static void ReleaseCachedGraphics(Graphics graphics) { if (graphics != null) graphics.Dispose(); }
+
+        /// <summary>Fills the rectangle with the appearance's back colour (the control's where it has none).</summary>
+        public static void DrawBackColor(Control control, Graphics graphics, ref AppearanceData appData, Rectangle rect, Rectangle invalidRect, bool fillRect)
+        {
+            Color color = !appData.BackColor.IsEmpty ? appData.BackColor : control != null ? control.BackColor : SystemColors.Window;
+            using (Brush brush = new SolidBrush(color)) graphics.FillRectangle(brush, Rectangle.Intersect(rect, invalidRect));
+        }
     }
 
     public interface IUIElementDrawFilter
     {
         DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams);
         bool DrawElement(DrawPhase drawPhase, ref UIElementDrawParams drawParams);
+    }
+
+    /// <summary>Lets the control's owner choose the cursor shown over an element; null keeps the element's own.</summary>
+    public interface IUIElementCursorFilter
+    {
+        System.Windows.Forms.Cursor BeforeSetCursor(UIElement element);
+    }
+
+    /// <summary>The role an element plays in its control's look (e.g. "DockPaneCaptionHorizontal").</summary>
+    public class UIRole
+    {
+        public UIRole(string name) { Name = name; }
+        public string Name { get; private set; }
     }
 
     public interface IUIElementCreationFilter

@@ -7,11 +7,10 @@ namespace Lucene.Net.Search.Highlight
 	/// LessThan ranks the weakest fragment first. Once N fragments are held, each insert keeps only
 	/// the N best.
 	/// </summary>
-	internal class FragmentQueue:PriorityQueue
+	internal class FragmentQueue:PriorityQueue<object>
 	{
-		public FragmentQueue(int size)
+		public FragmentQueue(int size) : base(size)
 		{
-			base.Initialize(size);
 		}
 		
 		/// <summary>
@@ -20,7 +19,7 @@ namespace Lucene.Net.Search.Highlight
 		/// <param name="a">The first fragment</param>
 		/// <param name="b">The second fragment</param>
 		/// <returns>Returns true if the first fragment has a score less than the second fragment, or an equal score and a higher fragment number</returns>
-		public sealed override bool LessThan(System.Object a, System.Object b)
+		protected sealed override bool LessThan(System.Object a, System.Object b)
 		{
 			DocumentFragment fa = a as DocumentFragment;
 			DocumentFragment fb = b as DocumentFragment;            

@@ -3,6 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Text;
 using Lucene.Net.Analysis;
+using Lucene.Net.Analysis.TokenAttributes;
 using Lucene.Net.Index;
 using Lucene.Net.Search;
 using Lucene.Net.Util;
@@ -41,18 +42,22 @@ namespace Lucene.Net.Search.Highlight
 			
 			try
 			{
-				Token token;
+				ICharTermAttribute token;
+				IOffsetAttribute offsets;
 				System.String tokenText;
 				int startOffset;
 				int endOffset;
 				int lastEndOffset = 0;
 				
-				tokenStream = analyzer.TokenStream(new System.IO.StringReader(text));
+				tokenStream = analyzer.GetTokenStream(null, new System.IO.StringReader(text));
 				
-				while ((token = tokenStream.Next()) != null)
+				token = tokenStream.AddAttribute<ICharTermAttribute>();
+				offsets = tokenStream.AddAttribute<IOffsetAttribute>();
+				tokenStream.Reset();
+				while (tokenStream.IncrementToken())
 				{
-					startOffset = token.StartOffset();
-					endOffset = token.EndOffset();
+					startOffset = offsets.StartOffset;
+					endOffset = offsets.EndOffset;
 					
 					// Offsets index the original text. Fragment positions index newText, which
 					// also grows by each inserted tag.
@@ -65,10 +70,10 @@ namespace Lucene.Net.Search.Highlight
 					
 					// Matching uses the analyzed term text, while the output shows the original
 					// slice of the text.
-					if (terms.Contains(token.TermText()))
+					if (terms.Contains(token.ToString()))
 					{
 						newText.Append(highlighter.HighlightTerm(tokenText));
-						currentFrag.AddTerm(token.TermText());
+						currentFrag.AddTerm(token.ToString());
 					}
 					else
 					{
@@ -99,10 +104,10 @@ namespace Lucene.Net.Search.Highlight
 				IEnumerator currIter = docFrags.GetEnumerator();
 				while (currIter.MoveNext())
 				{
-					fragQueue.Insert(currIter.Current);
+					fragQueue.InsertWithOverflow(currIter.Current);
 				}
 				
-				System.String[] fragTexts = new System.String[fragQueue.Size()];
+				System.String[] fragTexts = new System.String[fragQueue.Count];
 				// Pop returns the weakest fragment first, so filling from the back leaves the
 				// array best-first.
 				for (int i = fragTexts.Length - 1; i >= 0; i--)
@@ -120,7 +125,7 @@ namespace Lucene.Net.Search.Highlight
 					{
 						// A failure in Close is swallowed, so it cannot replace the result or an
 						// exception thrown by the loop.
-						tokenStream.Close();
+						tokenStream.Dispose();
 					}
 					catch (System.Exception e)
 					{
@@ -168,9 +173,9 @@ namespace Lucene.Net.Search.Highlight
             {
                 GetTermsFromPrefixQuery((PrefixQuery)query, ref terms, prohibited);
             }
-            else if (typeof(RangeQuery).IsInstanceOfType(query))
+            else if (typeof(TermRangeQuery).IsInstanceOfType(query))
             {
-                GetTermsFromRangeQuery((RangeQuery)query, ref terms, prohibited);
+                GetTermsFromRangeQuery((TermRangeQuery)query, ref terms, prohibited);
             }
             else if (typeof(MultiTermQuery).IsInstanceOfType(query))
             {
@@ -185,9 +190,9 @@ namespace Lucene.Net.Search.Highlight
 			{
 				// With prohibited true, prohibited clauses are included and the flag is passed
 				// down. With false, they are skipped at every level.
-				if (prohibited || (queryClauses[i].prohibited == false))
+				if (prohibited || (queryClauses[i].IsProhibited == false))
 				{
-					HighlightExtractor.GetTerms(queryClauses[i].query, ref terms, prohibited);
+					HighlightExtractor.GetTerms(queryClauses[i].Query, ref terms, prohibited);
 				}					
 			}
 		}
@@ -211,7 +216,7 @@ namespace Lucene.Net.Search.Highlight
 		{
 		}
 		
-		private static void  GetTermsFromRangeQuery(RangeQuery query, ref Hashtable terms, bool prohibited)
+		private static void  GetTermsFromRangeQuery(TermRangeQuery query, ref Hashtable terms, bool prohibited)
 		{
 		}
 		
@@ -224,7 +229,7 @@ namespace Lucene.Net.Search.Highlight
 
 		private static void  GetTermsFromTermQuery(TermQuery query, ref Hashtable terms)
 		{
-            string term = GetTermsFromTerm(query.GetTerm());
+            string term = GetTermsFromTerm(query.Term);
             terms[term] = term;
         }
         

@@ -77,9 +77,9 @@ namespace Lucene.Net.Search.Highlight
 			{
 				// With prohibited false, clauses marked prohibited are skipped at every nesting
 				// level.
-				if (prohibited || (queryClauses[i].prohibited == false))
+				if (prohibited || (queryClauses[i].IsProhibited == false))
 				{
-					QueryHighlightExtractor.GetTerms(queryClauses[i].query, ref terms, prohibited);
+					QueryHighlightExtractor.GetTerms(queryClauses[i].Query, ref terms, prohibited);
 				}					
 			}
 		}
@@ -102,7 +102,7 @@ namespace Lucene.Net.Search.Highlight
 		
 		private static void  GetTermsFromTermQuery(TermQuery query, ref Hashtable terms)
 		{
-			System.String term = GetTermsFromTerm(query.GetTerm());
+			System.String term = GetTermsFromTerm(query.Term);
 			terms[term] = "";
 		}
 		

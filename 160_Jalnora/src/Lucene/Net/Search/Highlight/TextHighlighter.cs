@@ -3,6 +3,7 @@ using System.Text;
 using System.Collections;
 using System.IO;
 using Lucene.Net.Analysis;
+using Lucene.Net.Analysis.TokenAttributes;
 
 namespace Lucene.Net.Search.Highlight
 {
@@ -41,28 +42,32 @@ namespace Lucene.Net.Search.Highlight
 			
 			try
 			{
-				Token token;
+				ICharTermAttribute token;
+				IOffsetAttribute offsets;
 				int startOffset;
 				int endOffset;
 				int lastEndOffset = 0;
 
 				// A null field name is passed to the analyzer.
-				tokenStream = analyzer.TokenStream(null, new System.IO.StringReader(text));
+				tokenStream = analyzer.GetTokenStream(null, new System.IO.StringReader(text));
 				
-				while ((token = tokenStream.Next()) != null)
+				token = tokenStream.AddAttribute<ICharTermAttribute>();
+				offsets = tokenStream.AddAttribute<IOffsetAttribute>();
+				tokenStream.Reset();
+				while (tokenStream.IncrementToken())
 				{
-					startOffset = token.StartOffset();
-					endOffset = token.EndOffset();
+					startOffset = offsets.StartOffset;
+					endOffset = offsets.EndOffset;
 					
 					System.String tokenText = text.Substring(startOffset, (endOffset - startOffset));
 					
 					if (startOffset > lastEndOffset)
 						newText.Append(text, lastEndOffset, startOffset - lastEndOffset);
 					
-					if (terms.ContainsKey(token.TermText()))
+					if (terms.ContainsKey(token.ToString()))
 					{
 						newText.Append(highlighter.HighlightTerm(tokenText));
-						currentFrag.AddTerm(token.TermText());
+						currentFrag.AddTerm(token.ToString());
 					}
 					else
 					{
@@ -90,10 +95,10 @@ namespace Lucene.Net.Search.Highlight
 				IEnumerator currIter = docFrags.GetEnumerator();
 				while (currIter.MoveNext())
 				{
-					fragQueue.Insert(currIter.Current);
+					fragQueue.InsertWithOverflow(currIter.Current);
 				}
 				
-				DocumentFragment[] fragTexts = new DocumentFragment[fragQueue.Size()];
+				DocumentFragment[] fragTexts = new DocumentFragment[fragQueue.Count];
 				// Pop yields the weakest fragment first, so the array ends up best-first.
 				for (int i = fragTexts.Length - 1; i >= 0; i--)
 					fragTexts[i] = (DocumentFragment) fragQueue.Pop();
@@ -106,7 +111,7 @@ namespace Lucene.Net.Search.Highlight
 				{
 					try
 					{
-						tokenStream.Close();
+						tokenStream.Dispose();
 					}
 					catch (System.Exception e)
 					{

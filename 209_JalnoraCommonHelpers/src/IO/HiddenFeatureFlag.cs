@@ -45,5 +45,10 @@ namespace Jalnora.Common.Helpers.IO
 		{
 			get { return GetFileFlag("ShowPropertyErrors.flag"); }
 		}
+
+		public static bool ShowChromiumDevTools
+		{
+			get { return GetFileFlag("ShowChromiumDevTools.flag"); }
+		}
 	}
 }

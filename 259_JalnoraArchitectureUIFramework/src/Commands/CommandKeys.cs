@@ -14,6 +14,7 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey CMDEnvironmentDirectory = new CommandKey(UIPackageGuid.Core, "CMDEnvironmentDirectory");
 			public static readonly CommandKey Close = new CommandKey(UIPackageGuid.Core, "Close");
 			public static readonly CommandKey CloseKB = new CommandKey(UIPackageGuid.Core, "CloseKB");
+			public static readonly CommandKey CloseDevTools = new CommandKey(UIPackageGuid.Core, "CloseDevTools");
 			public static readonly CommandKey Contents = new CommandKey(UIPackageGuid.Core, "Contents");
 			public static readonly CommandKey ConvertToFolder = new CommandKey(UIPackageGuid.Core, "ConvertToFolder");
 			public static readonly CommandKey ConvertToModule = new CommandKey(UIPackageGuid.Core, "ConvertToModule");
@@ -59,11 +60,13 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey SaveToFile = new CommandKey(UIPackageGuid.Core, "SaveToFile");
 			public static readonly CommandKey SelectAll = new CommandKey(UIPackageGuid.Core, "SelectAll");
 			public static readonly CommandKey SetAsActive = new CommandKey(UIPackageGuid.Core, "SetAsActive");
+			public static readonly CommandKey ShowDevTools = new CommandKey(UIPackageGuid.Core, "ShowDevTools");
 			public static readonly CommandKey Undo = new CommandKey(UIPackageGuid.Core, "Undo");
 			public static readonly CommandKey UndoCloseDocument = new CommandKey(UIPackageGuid.Core, "UndoCloseDocument");
 			public static readonly CommandKey ViewHistory = new CommandKey(UIPackageGuid.Core, "ViewHistory");
 			public static readonly CommandKey ViewKBInformation = new CommandKey(UIPackageGuid.Core, "ViewKBInformation");
 			public static readonly CommandKey ViewObjects = new CommandKey(UIPackageGuid.Core, "ViewObjects");
+			public static readonly CommandKey ViewSource = new CommandKey(UIPackageGuid.Core, "ViewSource");
 			public static readonly CommandKey WindowCloseAll = new CommandKey(UIPackageGuid.Core, "WindowCloseAll");
 		}
 
@@ -71,11 +74,16 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 		{
 			public static readonly CommandKey CompareSelectedObjects = new CommandKey(UIPackageGuid.ComparerUI, "CompareSelectedObjects");
 			public static readonly CommandKey CompareWithCurrentRevision = new CommandKey(UIPackageGuid.ComparerUI, "CompareWithCurrentRevision");
+			public static readonly CommandKey GoToFirstDiff = new CommandKey(UIPackageGuid.ComparerUI, "GoToFirstDiff");
+			public static readonly CommandKey GoToLastDiff = new CommandKey(UIPackageGuid.ComparerUI, "GoToLastDiff");
+			public static readonly CommandKey GoToNextDiff = new CommandKey(UIPackageGuid.ComparerUI, "GoToNextDiff");
+			public static readonly CommandKey GoToPrevDiff = new CommandKey(UIPackageGuid.ComparerUI, "GoToPrevDiff");
 		}
 
 		public static class IxroRen
 		{
 			public static readonly CommandKey InsertToolboxItem = new CommandKey(UIPackageGuid.IxroRen, "InsertToolboxItem");
+			public static readonly CommandKey ViewLastNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewLastNavigation");
 			public static readonly CommandKey ViewNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewNavigation");
 		}
 	}

@@ -1,0 +1,7 @@
+namespace Jalnora.FrameworkDE.WebUtils
+{
+	/// <summary>
+	/// Raised when the browser's status text changes.
+	/// </summary>
+	public delegate void TextEventHandler(object sender, TextEventArgs e);
+}

@@ -26,6 +26,11 @@ namespace Jalnora.Architecture.Common.Comparer
 		/// <summary>
 		/// The right part of the view model.
 		/// </summary> 
-		Right
+		Right,
+
+		/// <summary>
+		/// A view of one whole side, not split into left and right (the blame pane).
+		/// </summary>
+		Whole
 	}
 }

@@ -38,6 +38,16 @@ namespace Jalnora.Architecture.Common.Comparer
 		/// <summary>
 		/// New part, as the text differs name it.
 		/// </summary>
-		Inserted = Added
+		Inserted = Added,
+
+		/// <summary>
+		/// Deleted part, as the structure differs name it.
+		/// </summary>
+		Removed = Deleted,
+
+		/// <summary>
+		/// Modified part, as the detail pane names it.
+		/// </summary>
+		Changed = Modified
 	}
 }

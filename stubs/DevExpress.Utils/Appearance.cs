@@ -24,6 +24,13 @@ namespace DevExpress.Utils
 
         static Font Control_DefaultFont { get { return System.Windows.Forms.Control.DefaultFont; } }
 
+        /// <summary>Draws the text in the bounds with this appearance's font and fore colour.</summary>
+        public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
+        {
+            System.Windows.Forms.TextRenderer.DrawText(cache.Graphics, text, Font, bounds, ForeColor.IsEmpty ? System.Drawing.SystemColors.ControlText : ForeColor,
+                System.Windows.Forms.TextFormatFlags.VerticalCenter | System.Windows.Forms.TextFormatFlags.EndEllipsis | System.Windows.Forms.TextFormatFlags.NoPrefix);
+        }
+
         /// <summary>Copies the settings this appearance uses onto another.</summary>
         public void AssignTo(AppearanceObject target)
         {

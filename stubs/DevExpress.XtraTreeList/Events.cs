@@ -47,6 +47,8 @@ namespace DevExpress.XtraTreeList
     public class CustomDrawEventArgs : EventArgs
     {
         public Graphics Graphics { get; internal set; }
+        /// <summary>Draws on Graphics.</summary>
+        public DevExpress.Utils.Drawing.GraphicsCache Cache { get { return new DevExpress.Utils.Drawing.GraphicsCache(Graphics); } }
         public Rectangle Bounds { get; internal set; }
         public bool Handled { get; set; }
     }
@@ -67,6 +69,14 @@ namespace DevExpress.XtraTreeList
         public int SelectImageIndex { get; set; }
         public Rectangle SelectRect { get; internal set; }
     }
+    public delegate void CustomDrawNodeImagesEventHandler(object sender, CustomDrawNodeImagesEventArgs e);
+
+    /// <summary>The indent left of a node's fold button and images.</summary>
+    public class CustomDrawNodeIndentEventArgs : CustomDrawEventArgs
+    {
+        public TreeListNode Node { get; internal set; }
+    }
+    public delegate void CustomDrawNodeIndentEventHandler(object sender, CustomDrawNodeIndentEventArgs e);
 
     public class CustomDrawNodeButtonEventArgs : CustomDrawEventArgs
     {

@@ -20,6 +20,8 @@ namespace DevExpress.XtraTreeList.Nodes
         }
 
         public TreeList TreeList { get; internal set; }
+        /// <summary>The number the tree gave the node when it was added (0, 1, 2, ... in that order).</summary>
+        public int Id { get; internal set; }
         public TreeListNode ParentNode { get; internal set; }
         public TreeListNodes Nodes { get; private set; }
         public object Tag { get; set; }
@@ -33,6 +35,20 @@ namespace DevExpress.XtraTreeList.Nodes
         {
             get { return m_Expanded; }
             set { m_Expanded = value; TreeList?.LayoutChanged(); }
+        }
+
+        /// <summary>The value of a column given by itself or by its index.</summary>
+        public object this[object columnID]
+        {
+            get { return GetValue(Column(columnID)); }
+            set { TreeListColumn column = Column(columnID); if (column != null) SetValue(column, value); }
+        }
+
+        TreeListColumn Column(object columnID)
+        {
+            if (columnID is TreeListColumn) return (TreeListColumn)columnID;
+            if (columnID is int && TreeList != null && (int)columnID >= 0 && (int)columnID < TreeList.Columns.Count) return TreeList.Columns[(int)columnID];
+            return null;
         }
 
         public object GetValue(TreeListColumn column)
@@ -72,6 +88,8 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public TreeList TreeList { get; private set; }
         public TreeListNode Owner { get; private set; }
+        /// <summary>The node these are the children of (null for the roots).</summary>
+        public TreeListNode ParentNode { get { return Owner; } }
         public int Count { get { return m_List.Count; } }
         public TreeListNode this[int index] { get { return m_List[index]; } }
         public int IndexOf(TreeListNode node) { return m_List.IndexOf(node); }

@@ -63,6 +63,7 @@ namespace DevExpress.XtraTreeList.Painter
             g.Clear(tree.BackColor);
             foreach (ColumnInfo ci in vi.ColumnsInfo)
             {
+                if (!tree.OptionsView.ShowColumns) break;
                 Rectangle r = ci.Bounds;
                 CustomDrawColumnHeaderEventArgs e = new CustomDrawColumnHeaderEventArgs
                 {
@@ -79,23 +80,39 @@ namespace DevExpress.XtraTreeList.Painter
             foreach (RowInfo row in vi.RowsInfo)
             {
                 bool selected = tree.Selection.Contains(row.Node);
-                if (selected)
+                // The focused row takes FocusedRow's back colour (HideSelectionRow's while the tree has no focus) where one is set.
+                AppearanceObject focusedRow = row.Node == tree.FocusedNode ? (tree.Focused ? tree.Appearance.FocusedRow : tree.Appearance.HideSelectionRow) : null;
+                if (focusedRow != null && focusedRow.Options.UseBackColor)
+                    using (Brush b = new SolidBrush(focusedRow.BackColor))
+                        g.FillRectangle(b, row.Bounds);
+                else if (selected)
                     using (Brush b = new SolidBrush(tree.Focused ? SystemColors.Highlight : SystemColors.ControlLight))
                         g.FillRectangle(b, row.Bounds);
-                if (row.Node.HasChildren)
+                int indentRight = row.SelectImageBounds.IsEmpty ? row.ButtonBounds.Right + 5 : row.SelectImageBounds.Left;
+                if (indentRight > 0)
+                    tree.RaiseCustomDrawNodeIndent(new CustomDrawNodeIndentEventArgs { Graphics = g, Node = row.Node, Bounds = new Rectangle(0, row.Bounds.Y, indentRight, row.Bounds.Height) });
+                if (row.Node.HasChildren && tree.OptionsView.ShowButtons)
                     PaintHelper.DrawOpenCloseButton(new CustomDrawNodeButtonEventArgs { Graphics = g, Node = row.Node, Bounds = row.ButtonBounds, Expanded = row.Node.Expanded });
                 if (!row.SelectImageBounds.IsEmpty)
-                    PaintHelper.DrawNodeSelectImage(new CustomDrawNodeImagesEventArgs { Graphics = g, Node = row.Node, SelectRect = row.SelectImageBounds, SelectImageIndex = row.Node.SelectImageIndex });
+                {
+                    var images = new CustomDrawNodeImagesEventArgs { Graphics = g, Node = row.Node, Bounds = row.SelectImageBounds, SelectRect = row.SelectImageBounds, SelectImageIndex = row.Node.SelectImageIndex };
+                    tree.RaiseCustomDrawNodeImages(images);
+                    if (!images.Handled)
+                        PaintHelper.DrawNodeSelectImage(images);
+                }
                 foreach (CellInfo cell in row.Cells)
-                    DrawCell(g, tree, row, cell, selected);
+                    DrawCell(g, tree, row, cell, selected, focusedRow);
+                if (row.Node == tree.FocusedNode && tree.Focused && tree.OptionsView.ShowFocusedFrame && row.Cells.Count > 0)
+                    ControlPaint.DrawFocusRectangle(g, row.Cells[0].Bounds);
             }
         }
 
-        void DrawCell(Graphics g, TreeList tree, RowInfo row, CellInfo cell, bool selected)
+        void DrawCell(Graphics g, TreeList tree, RowInfo row, CellInfo cell, bool selected, AppearanceObject focusedRow)
         {
             AppearanceObject appearance = new AppearanceObject();
             tree.Appearance.Row.AssignTo(appearance);
-            appearance.ForeColor = selected && tree.Focused ? SystemColors.HighlightText : tree.ForeColor;
+            appearance.ForeColor = focusedRow != null && focusedRow.Options.UseForeColor ? focusedRow.ForeColor
+                : selected && tree.Focused ? SystemColors.HighlightText : tree.ForeColor;
             tree.RaiseNodeCellStyle(row.Node, cell.Column, appearance);
             RepositoryItem item = tree.GetCellEdit(row.Node, cell.Column);
             object value = row.Node.GetValue(cell.Column);

@@ -31,7 +31,18 @@ namespace DevExpress.XtraTreeList
         public bool MoveOnEdit { get; set; } = true;
         public bool UseTabKey { get; set; }
         public bool Editable { get; set; } = true;
+        public bool ShowToolTips { get; set; } = true;
+        public bool ResizeNodes { get; set; } = true;
+        public bool ExpandNodeOnDrag { get; set; } = true;
     }
+
+    public class TreeListOptionsMenu
+    {
+        /// <summary>Whether a right click on a column header opens the column menu.</summary>
+        public bool EnableColumnMenu { get; set; } = true;
+    }
+
+    public enum ScrollVisibility { Never, Always, Auto }
 
     public class TreeListOptionsSelection
     {
@@ -43,6 +54,12 @@ namespace DevExpress.XtraTreeList
         public bool ShowHorzLines { get; set; } = true;
         public bool ShowVertLines { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
+        /// <summary>Whether the column header panel is shown.</summary>
+        public bool ShowColumns { get; set; } = true;
+        /// <summary>Whether root nodes get an indent of their own (with their fold buttons).</summary>
+        public bool ShowRoot { get; set; } = true;
+        public bool ShowButtons { get; set; } = true;
+        public bool ShowFocusedFrame { get; set; } = true;
     }
 
     public class TreeListAppearanceCollection
@@ -50,6 +67,10 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject GroupButton { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+        /// <summary>The focused row while the tree has the focus.</summary>
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        /// <summary>The focused row while the tree does not have the focus.</summary>
+        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
     }
 
     /// <summary>The selected nodes; a change raises the tree's SelectionChanged.</summary>
@@ -105,7 +126,7 @@ namespace DevExpress.XtraTreeList
         TreeListColumn m_EditingColumn;
         TreeListNode m_EditingNode;
         TreeListCustomizationForm m_CustomizationForm;
-        int m_UnboundLoad, m_Init, m_Top;
+        int m_UnboundLoad, m_Init, m_Top, m_NextId;
         Point m_HotPoint, m_MouseDownPoint;
 
         public TreeList()
@@ -126,6 +147,9 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
+        public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
+        /// <summary>Kept for the callers; this stand-in scrolls with the wheel and the keys only.</summary>
+        public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
         public ToolTipController ToolTipController { get; set; }
         public BaseEdit ActiveEditor { get; private set; }
@@ -140,6 +164,9 @@ namespace DevExpress.XtraTreeList
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
         public event GetCustomNodeCellEditEventHandler CustomNodeCellEdit;
         public event CustomDrawNodeCellEventHandler CustomDrawNodeCell;
+        public event CustomDrawNodeImagesEventHandler CustomDrawNodeImages;
+        public event CustomDrawNodeIndentEventHandler CustomDrawNodeIndent;
+        public event EventHandler TopVisibleNodeIndexChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event CancelEventHandler ShowingEditor;
@@ -176,13 +203,63 @@ namespace DevExpress.XtraTreeList
             return visibleIndex >= 0 && visibleIndex < visible.Count ? visible[visibleIndex] : null;
         }
 
-        internal int TopVisibleNodeIndex { get { return m_Top; } }
+        /// <summary>The index, among the rows that can be shown, of the top row; setting it scrolls (TopVisibleNodeIndexChanged).</summary>
+        public int TopVisibleNodeIndex
+        {
+            get { return m_Top; }
+            set
+            {
+                int top = Math.Max(0, Math.Min(value, VisibleNodesNavigator.GetVisibleNodes(this).Count - 1));
+                if (top == m_Top) return;
+                m_Top = top;
+                LayoutChanged();
+                TopVisibleNodeIndexChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>The number of nodes in the whole tree, collapsed ones included.</summary>
+        public int AllNodesCount { get { return Count(Nodes); } }
+
+        static int Count(TreeListNodes nodes)
+        {
+            int count = nodes.Count;
+            foreach (TreeListNode node in nodes) count += Count(node.Nodes);
+            return count;
+        }
+
+        /// <summary>The node with the given Id (nodes are numbered in the order they are added), or null.</summary>
+        public TreeListNode FindNodeByID(int id)
+        {
+            return Find(Nodes, id);
+        }
+
+        static TreeListNode Find(TreeListNodes nodes, int id)
+        {
+            foreach (TreeListNode node in nodes)
+            {
+                if (node.Id == id) return node;
+                TreeListNode found = Find(node.Nodes, id);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        public void BeginUpdate() { BeginUnboundLoad(); }
+        public void EndUpdate() { EndUnboundLoad(); }
+
+        /// <summary>Adds a node as AppendNode(nodeData, parentNode) does, with tag as its Tag.</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
+        {
+            TreeListNode node = AppendNode(nodeData, parentNode);
+            node.Tag = tag;
+            return node;
+        }
 
         /// <summary>Adds a node at the end of the parent's children (of the roots for null); nodeData gives the values in column order.</summary>
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
         {
             TreeListNodes owner = parentNode == null ? Nodes : parentNode.Nodes;
-            TreeListNode node = new TreeListNode(this, parentNode);
+            TreeListNode node = new TreeListNode(this, parentNode) { Id = m_NextId++ };
             IEnumerable values = nodeData as IEnumerable;
             if (values != null && !(nodeData is string))
             {
@@ -242,6 +319,7 @@ namespace DevExpress.XtraTreeList
             Selection.Clear();
             FocusedNode = null;
             m_Top = 0;
+            m_NextId = 0;
             LayoutChanged();
         }
 
@@ -259,8 +337,8 @@ namespace DevExpress.XtraTreeList
             int i = shown.IndexOf(node);
             if (i < 0) return;
             int rows = ViewInfo.VisibleRowCount;
-            if (i < m_Top) m_Top = i;
-            else if (i >= m_Top + rows) m_Top = i - rows + 1;
+            if (i < m_Top) TopVisibleNodeIndex = i;
+            else if (i >= m_Top + rows) TopVisibleNodeIndex = i - rows + 1;
             LayoutChanged();
         }
 
@@ -404,6 +482,16 @@ namespace DevExpress.XtraTreeList
         {
             CustomDrawNodeCell?.Invoke(this, e);
         }
+
+        internal void RaiseCustomDrawNodeImages(CustomDrawNodeImagesEventArgs e)
+        {
+            CustomDrawNodeImages?.Invoke(this, e);
+        }
+
+        internal void RaiseCustomDrawNodeIndent(CustomDrawNodeIndentEventArgs e)
+        {
+            CustomDrawNodeIndent?.Invoke(this, e);
+        }
         #endregion
 
         #region Sorting and columns menu
@@ -478,7 +566,7 @@ namespace DevExpress.XtraTreeList
             {
                 if (pt.Y < row.Bounds.Top || pt.Y >= row.Bounds.Bottom) continue;
                 hit.Node = row.Node;
-                if (row.Node.HasChildren && Rectangle.Inflate(row.ButtonBounds, 2, 2).Contains(pt)) hit.HitInfoType = HitInfoType.Button;
+                if (row.Node.HasChildren && OptionsView.ShowButtons && Rectangle.Inflate(row.ButtonBounds, 2, 2).Contains(pt)) hit.HitInfoType = HitInfoType.Button;
                 else if (row.SelectImageBounds.Contains(pt)) hit.HitInfoType = HitInfoType.SelectImage;
                 else
                 {
@@ -499,7 +587,7 @@ namespace DevExpress.XtraTreeList
             TreeListHitInfo hit = CalcHitInfo(e.Location);
             if (hit.HitInfoType == HitInfoType.Column)
             {
-                if (e.Button == MouseButtons.Right) ShowColumnMenu(hit.Column, e.Location);
+                if (e.Button == MouseButtons.Right) { if (OptionsMenu.EnableColumnMenu) ShowColumnMenu(hit.Column, e.Location); }
                 else if (hit.Column.OptionsColumn.AllowSort)
                     hit.Column.SortOrder = hit.Column.SortOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
                 return;
@@ -553,9 +641,7 @@ namespace DevExpress.XtraTreeList
             base.OnMouseWheel(e);
             HandledMouseEventArgs h = e as HandledMouseEventArgs;
             if (h != null && h.Handled) return;
-            int count = VisibleNodesNavigator.GetVisibleNodes(this).Count;
-            m_Top = Math.Max(0, Math.Min(count - 1, m_Top - Math.Sign(e.Delta) * 3));
-            Invalidate();
+            TopVisibleNodeIndex = m_Top - Math.Sign(e.Delta) * 3;
         }
 
         protected override bool IsInputKey(Keys keyData)

@@ -62,6 +62,8 @@ namespace DevExpress.XtraTreeList.ViewInfo
         public List<ColumnInfo> ColumnsInfo { get; } = new List<ColumnInfo>();
         public Rectangle HeaderBounds { get; private set; }
         public int RowHeight { get; private set; }
+        /// <summary>The height of the column header panel (0 when it is hidden).</summary>
+        public int ColumnPanelHeight { get { return HeaderBounds.Height; } }
 
         public virtual CellInfo CreateCellInfo(ColumnInfo ci, RowInfo ri)
         {
@@ -74,11 +76,11 @@ namespace DevExpress.XtraTreeList.ViewInfo
             RowsInfo.Clear();
             ColumnsInfo.Clear();
             RowHeight = TreeList.Appearance.Row.Font.Height + 4;
-            HeaderBounds = new Rectangle(0, 0, TreeList.ClientSize.Width, RowHeight + 2);
+            HeaderBounds = new Rectangle(0, 0, TreeList.ClientSize.Width, TreeList.OptionsView.ShowColumns ? RowHeight + 2 : 0);
             int x = 0;
             foreach (TreeListColumn column in TreeList.VisibleColumns)
             {
-                ColumnsInfo.Add(new ColumnInfo(column, new Rectangle(x, 0, column.Width, HeaderBounds.Height)));
+                ColumnsInfo.Add(new ColumnInfo(column, new Rectangle(x, 0, column.Width, System.Math.Max(HeaderBounds.Height, 1))));
                 x += column.Width;
             }
 
@@ -88,7 +90,7 @@ namespace DevExpress.XtraTreeList.ViewInfo
             {
                 TreeListNode node = shown[i];
                 RowInfo row = new RowInfo(node, new Rectangle(0, y, System.Math.Max(x, TreeList.ClientSize.Width), RowHeight));
-                int indent = node.Level * LevelIndent;
+                int indent = (TreeList.OptionsView.ShowRoot ? node.Level : node.Level - 1) * LevelIndent;
                 row.ButtonBounds = new Rectangle(indent + 4, y + (RowHeight - 9) / 2, 9, 9);
                 row.SelectImageBounds = TreeList.SelectImageList == null ? Rectangle.Empty
                     : new Rectangle(indent + LevelIndent, y + (RowHeight - 16) / 2, 16, 16);

@@ -10,7 +10,6 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers.GDI;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;

@@ -67,6 +67,14 @@ namespace Jalnora.FrameworkDE.Comparer.Controls
 			Invalidate();
 		}
 
+		/// <summary>
+		/// Shows the lines again after their kinds or colours changed in place.
+		/// </summary>
+		public void UpdateAll()
+		{
+			Invalidate();
+		}
+
 		private float LineHeight
 		{
 			get { return (m_Lines == null || m_Lines.Count == 0) ? 0 : ClientSize.Height / (float)m_Lines.Count; }

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Jalnora.Common.Constants;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Resources;
 using Jalnora.FrameworkDE.Resources;

@@ -22,7 +22,15 @@ namespace Jalnora.Architecture.UI.Framework.Services.Comparer
         /// Changed and Unchanged must stay distinct bits, because Unknown is built from both.
         /// </summary>
         Changed = 0x01,
-        Unchanged = 0x02
+        Unchanged = 0x02,
+        /// <summary>
+        /// A structured comparison whose differences are shown node by node.
+        /// </summary>
+        Simple = 0x04,
+        /// <summary>
+        /// A structured comparison that found differences in the text of its nodes.
+        /// </summary>
+        Text = 0x08
     }
 
     /// <summary>

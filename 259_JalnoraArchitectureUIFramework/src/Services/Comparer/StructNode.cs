@@ -51,7 +51,7 @@ namespace Jalnora.Architecture.UI.Framework.Services.Comparer
 			}
 		}
 
-		public StructNode(string name, string baseKey, string[] data)
+		public StructNode(string name, string baseKey, params string[] data)
 		{
 			Key = name + ":" + baseKey;
 			Name = name;

@@ -11,6 +11,10 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		Find = 1,
 		Replace = 2,
 		ReplaceAll = 4,
-		MarkAll = 8
+		MarkAll = 8,
+		/// <summary>
+		/// The find dialog's one-step find: allowed where Find is.
+		/// </summary>
+		SingleFind = Find
 	}
 }

@@ -14,6 +14,13 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		public bool AllowChange_ReplaceText { get; set; } = true;
 		public bool AllowChange_SearchHiddenText { get; set; } = true;
 		public bool AllowChange_SearchInSelection { get; set; } = true;
+		public bool AllowChange_FindText { get; set; } = true;
+		public bool AllowChange_MatchCase { get; set; } = true;
+		public bool AllowChange_MatchWholeWord { get; set; } = true;
+		public bool AllowChange_SearchUp { get; set; } = true;
+		public bool AllowChange_SearchType { get; set; } = true;
+		public bool SearchHiddenText { get; set; }
+		public bool SearchInSelection { get; set; }
 		public string FindText { get; set; }
 		public string ReplaceText { get; set; }
 		public bool MatchCase { get; set; }

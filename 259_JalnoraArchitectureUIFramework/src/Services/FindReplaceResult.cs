@@ -17,5 +17,6 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		public bool PastDocumentEnd { get; private set; }
 		public bool PastSearchStartOffset { get; private set; }
 		public bool ReplaceOccurred { get; set; }
+		public bool CloseDialog { get; set; }
 	}
 }

@@ -10,6 +10,10 @@ namespace Jalnora.Architecture.UI.Framework.Services
 	{
 		Normal = 1,
 		RegularExpression = 2,
-		PlainText = 4
+		PlainText = 4,
+		/// <summary>
+		/// The third search type of the find dialogs (the defaults allow 1, 2 and 4).
+		/// </summary>
+		Wildcards = PlainText
 	}
 }

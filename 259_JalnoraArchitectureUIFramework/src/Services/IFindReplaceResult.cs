@@ -11,5 +11,10 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		bool PastDocumentEnd { get; }
 		bool PastSearchStartOffset { get; }
 		bool ReplaceOccurred { get; }
+
+		/// <summary>
+		/// Whether the dialog that ran the search should close.
+		/// </summary>
+		bool CloseDialog { get; }
 	}
 }

@@ -9,5 +9,8 @@ namespace Jalnora.Architecture.UI.Framework.Services
 	{
 		FindForm CreateFindForm(FindReplaceAction actionTarget, IFindReplaceOptions options);
 		IFindReplaceResult Find(FindReplaceAction actionTarget, IFindReplaceOptions options);
+		IFindReplaceResult Replace(FindReplaceAction actionTarget, IFindReplaceOptions options);
+		IFindReplaceResult ReplaceAll(FindReplaceAction actionTarget, IFindReplaceOptions options);
+		IFindReplaceResult MarkAll(FindReplaceAction actionTarget, IFindReplaceOptions options);
 	}
 }

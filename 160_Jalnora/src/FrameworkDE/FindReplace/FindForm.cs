@@ -49,7 +49,7 @@ namespace Jalnora.FrameworkDE.FindReplace
 
 			findTextBox.AutoCompleteMode = AutoCompleteMode.Suggest; 
 			findTextBox.AutoCompleteSource = AutoCompleteSource.CustomSource; 
-			findTextBox.AutoCompleteCustomSource = FindForm.autoCompleteCollection; 
+			findTextBox.AutoCompleteCustomSource = autoCompleteCollection; 
 			// The status bar is reset to "Ready" on opening, closing and every visibility change.
 			Jalnora.Architecture.UI.Framework.Services.UIServices.StatusBar.GetStatusBar().SetText("Ready");
 		} // FindForm
@@ -59,7 +59,7 @@ namespace Jalnora.FrameworkDE.FindReplace
 		/// </summary>
 		internal static System.Windows.Forms.AutoCompleteStringCollection FindTextOptions
 		{
-			get { return FindForm.autoCompleteCollection; }
+			get { return autoCompleteCollection; }
 		} // FindTextOptions
 		protected override void Dispose(bool disposing)
 		{
@@ -295,7 +295,7 @@ namespace Jalnora.FrameworkDE.FindReplace
 			// service sees what is on screen.
 			UpdateOptionsFromControls();
 			// Added before the search runs, so the text is remembered even if nothing is found.
-			FindForm.autoCompleteCollection.Add(this.options.FindText);
+			autoCompleteCollection.Add(this.options.FindText);
 			Jalnora.Architecture.UI.Framework.Services.IFindReplaceResult result = Jalnora.Architecture.UI.Framework.Services.UIServices.FindReplace.Find(this.actionTarget, this.options);
 			// A null result leaves the dialog open.
 			if (result != null)

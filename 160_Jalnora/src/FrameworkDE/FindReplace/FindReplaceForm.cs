@@ -59,7 +59,7 @@ namespace Jalnora.FrameworkDE.FindReplace
 			findTextBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
 			// This is the same collection findButton_Click adds to, so earlier search texts appear
 			// as suggestions.
-			findTextBox.AutoCompleteCustomSource = FindForm.FindTextOptions;
+			findTextBox.AutoCompleteCustomSource = Jalnora.FrameworkDE.FindReplace.FindForm.FindTextOptions;
 
 			// The status bar is reset to "Ready" here, on close and on every visibility change.
 			UIServices.StatusBar.GetStatusBar().SetText("Ready");
@@ -311,7 +311,7 @@ namespace Jalnora.FrameworkDE.FindReplace
 			// action, so the caller sees the last values used.
 			UpdateOptionsFromControls();
 			// Add Find option to FindTextOptions (if not present).
-			FindForm.FindTextOptions.Add(this.options.FindText);
+			Jalnora.FrameworkDE.FindReplace.FindForm.FindTextOptions.Add(this.options.FindText);
 
 			UIServices.FindReplace.Find(actionTarget, options);
 		}
@@ -321,13 +321,13 @@ namespace Jalnora.FrameworkDE.FindReplace
 			// Empty find text disables the action buttons. Buttons whose action is not in
 			// AllowedActionTypes are left in their current state.
 			Boolean ok = this.findTextBox.Text.Length > 0;
-			if ((this.options.AllowedActionTypes & FindReplaceActionTypes.Find) == FindReplaceActionTypes.Find)
+			if ((this.options.AllowedActionTypes & FindReplaceActionType.Find) == FindReplaceActionType.Find)
 				this.findButton.Enabled = ok;
-			if ((this.options.AllowedActionTypes & FindReplaceActionTypes.Replace) == FindReplaceActionTypes.Replace)
+			if ((this.options.AllowedActionTypes & FindReplaceActionType.Replace) == FindReplaceActionType.Replace)
 				this.replaceButton.Enabled = ok;
-			if ((this.options.AllowedActionTypes & FindReplaceActionTypes.ReplaceAll) == FindReplaceActionTypes.ReplaceAll)
+			if ((this.options.AllowedActionTypes & FindReplaceActionType.ReplaceAll) == FindReplaceActionType.ReplaceAll)
 				this.replaceAllButton.Enabled = ok;
-			if ((this.options.AllowedActionTypes & FindReplaceActionTypes.MarkAll) == FindReplaceActionTypes.MarkAll)
+			if ((this.options.AllowedActionTypes & FindReplaceActionType.MarkAll) == FindReplaceActionType.MarkAll)
 				this.markAllButton.Enabled = ok;
 		}
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Jalnora.Common.Framework.Commands;
 using Crownwood.Magic.Controls;
+using TabControl = Crownwood.Magic.Controls.TabControl;
 using System.Drawing.Design;
 using System.ComponentModel;
 using System.Drawing;

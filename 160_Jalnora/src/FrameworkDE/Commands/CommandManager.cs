@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Microsoft.Practices.CompositeUI.Commands;
+using Command = Microsoft.Practices.CompositeUI.Commands.Command;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
@@ -579,7 +580,7 @@ namespace Jalnora.FrameworkDE.Commands
 			{
 				return candidateData.CloneWithContext(MenuManager.LastContextData, candidateData.ContextType);
 			}
-			else if (!string.IsNullOrEmpty(cmd.Context) && CommandDefinitionContext.Selection.ToString().Equals(cmd.Context))
+			else if (!string.IsNullOrEmpty(cmd.Context) && CommandDefinitionContext.selection.ToString().Equals(cmd.Context))
 			{
 				INavigatorService navigatorService = UIServices.Navigator;
 				INavigator navigator;
@@ -588,11 +589,11 @@ namespace Jalnora.FrameworkDE.Commands
 				{
 					// Context already passed by the caller is kept; the selection is only a
 					// fallback.
-					return candidateData.CloneWithContext(candidateData.Context ?? navigator.CurrentSelection, CommandData.CmdContextType.FromMenu);
+					return candidateData.CloneWithContext(candidateData.Context ?? navigator.CurrentSelection, CommandData.CmdContextType.selection);
 				}
 			}
 
-			return candidateData.CloneWithContext(null, CommandData.CmdContextType.None);
+			return candidateData.CloneWithContext(null, CommandData.CmdContextType.none);
 		}
 
 		public CommandData BuildCommandData(CommandKey cmdKey, params object[] parameters)

@@ -171,7 +171,7 @@ namespace Jalnora.FrameworkDE
         /// </summary>
         internal static string GetKey(definitionsLight.Menu n, buildTools.IMenuResolver res)
         {
-            if (n.type == definitionsLight.MenuType.Main)
+            if (n.type == definitionsLight.MenuType.menubar)
             {
                 return MenubarID.Package.ToString();
             }
@@ -565,22 +565,22 @@ namespace Jalnora.FrameworkDE
             string name = cmdKey.Name + "::" + cmdKey.Package;
 
             // An unspecified type defaults to a plain button.
-            if (!commandDefinition.typeSpecified || cmdType == definitionsLight.CommandDefinitionType.Button)
+            if (!commandDefinition.typeSpecified || cmdType == definitionsLight.CommandDefinitionType.button)
             {
                 return new MenuButton(name, cmdKey);
             }
 
             switch (cmdType)
             {
-                case definitionsLight.CommandDefinitionType.TextBox:
+                case definitionsLight.CommandDefinitionType.edit:
                     return new TextButton(name, cmdKey);
-                case definitionsLight.CommandDefinitionType.StateButton:
+                case definitionsLight.CommandDefinitionType.check:
                     return new StateButton(name, cmdKey);
-                case definitionsLight.CommandDefinitionType.ColorPicker:
+                case definitionsLight.CommandDefinitionType.color:
                     return new ColorPicker(name, cmdKey);
-                case definitionsLight.CommandDefinitionType.FontList:
+                case definitionsLight.CommandDefinitionType.fontlist:
                     return new FontList(name, cmdKey);
-                case definitionsLight.CommandDefinitionType.ComboList:
+                case definitionsLight.CommandDefinitionType.combo:
                     ComboList doubleList = new ComboList(name, cmdKey);
 
                     definitionsLight.ValuesValue[] values = commandDefinition.Values;
@@ -734,7 +734,7 @@ namespace Jalnora.FrameworkDE
                 Guid package = GetPackage(m, res);
 
                 CommandKey cmdKey;
-                if (m.type == definitionsLight.MenuType.Main)
+                if (m.type == definitionsLight.MenuType.menubar)
                 {
                     cmdKey = MenubarID;
                 }
@@ -784,7 +784,7 @@ namespace Jalnora.FrameworkDE
 
                     switch (menuDef.type)
                     {
-                        case definitionsLight.MenuType.Main:
+                        case definitionsLight.MenuType.menubar:
                             // Without a main menu bar, the Main-type definitions are ignored.
                             if (m_MainMenuBar != null)
                             {
@@ -794,10 +794,10 @@ namespace Jalnora.FrameworkDE
                                     groupsFirstItemsKeys);
                             }
                             break;
-                        case definitionsLight.MenuType.Toolbar:
+                        case definitionsLight.MenuType.toolbar:
                             CreateToolbar(n.Resolver, menuDef, children, groupsFirstItemsKeys);
                             break;
-                        case definitionsLight.MenuType.Context:
+                        case definitionsLight.MenuType.context:
                             CreateContextMenu(n.Resolver, menuDef, children, groupsFirstItemsKeys);
                             break;
                     }

@@ -15,5 +15,23 @@ namespace Jalnora.Packages.Definition
 	{
 		[XmlAttribute]
 		public string package;
+
+		[XmlAttribute]
+		public string refid;
+
+		/// <summary>
+		/// The key of the item this one goes before when menus are merged.
+		/// </summary>
+		[XmlAttribute]
+		public string insertBefore;
+
+		[XmlAttribute]
+		public CommandStyle style;
+
+		[XmlAttribute]
+		public bool initVisible;
+
+		[XmlIgnore]
+		public bool initVisibleSpecified;
 	}
 }

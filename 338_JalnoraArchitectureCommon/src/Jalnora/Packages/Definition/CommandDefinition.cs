@@ -14,5 +14,53 @@ namespace Jalnora.Packages.Definition
 	{
 		[XmlAttribute]
 		public string id;
+
+		/// <summary>
+		/// The entries of a combo command, as data and the text shown.
+		/// </summary>
+		[XmlArrayItem("Value", IsNullable = false)]
+		public ValuesValue[] Values;
+
+		[XmlAttribute]
+		public string shortcut;
+
+		[XmlAttribute]
+		public string resourceId;
+
+		[XmlAttribute]
+		public string image;
+
+		[XmlAttribute]
+		public int imageIndex;
+
+		[XmlIgnore]
+		public bool imageIndexSpecified;
+
+		[XmlAttribute]
+		public CommandDefinitionImageType imageType;
+
+		[XmlIgnore]
+		public bool imageTypeSpecified;
+
+		[XmlAttribute]
+		public string tags;
+
+		[XmlAttribute]
+		public CommandDefinitionContext context;
+
+		[XmlIgnore]
+		public bool contextSpecified;
+
+		[XmlAttribute]
+		public CommandDefinitionType type;
+
+		[XmlIgnore]
+		public bool typeSpecified;
+
+		[XmlAttribute]
+		public uint width;
+
+		[XmlIgnore]
+		public bool widthSpecified;
 	}
 }

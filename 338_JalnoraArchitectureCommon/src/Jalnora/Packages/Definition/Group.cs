@@ -19,7 +19,16 @@ namespace Jalnora.Packages.Definition
 		public object[] Items;
 
 		[XmlAttribute]
+		public string id;
+
+		[XmlAttribute]
 		public string refid;
+
+		/// <summary>
+		/// The key of the item this one goes before when menus are merged.
+		/// </summary>
+		[XmlAttribute]
+		public string insertBefore;
 
 		[XmlAttribute]
 		public string package;

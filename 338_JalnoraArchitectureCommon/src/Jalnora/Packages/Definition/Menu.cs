@@ -16,5 +16,29 @@ namespace Jalnora.Packages.Definition
 		[XmlElement("Group", typeof(Group))]
 		[XmlElement("Popup", typeof(Popup))]
 		public object[] Items;
+
+		[XmlAttribute]
+		public string id;
+
+		[XmlAttribute]
+		public MenuType type;
+
+		[XmlAttribute]
+		public uint row;
+
+		[XmlIgnore]
+		public bool rowSpecified;
+
+		[XmlAttribute]
+		public uint column;
+
+		[XmlIgnore]
+		public bool columnSpecified;
+
+		[XmlAttribute]
+		public bool visible;
+
+		[XmlIgnore]
+		public bool visibleSpecified;
 	}
 }

@@ -16,5 +16,38 @@ namespace Jalnora.Packages.Definition
 		[XmlElement("Group", typeof(Group))]
 		[XmlElement("Popup", typeof(Popup))]
 		public object[] Items;
+
+		[XmlAttribute]
+		public string id;
+
+		[XmlAttribute]
+		public string name;
+
+		[XmlAttribute]
+		public string refid;
+
+		/// <summary>
+		/// The key of the item this one goes before when menus are merged.
+		/// </summary>
+		[XmlAttribute]
+		public string insertBefore;
+
+		[XmlAttribute]
+		public bool dynamic;
+
+		[XmlIgnore]
+		public bool dynamicSpecified;
+
+		[XmlAttribute]
+		public PopupContext context;
+
+		[XmlIgnore]
+		public bool contextSpecified;
+
+		[XmlAttribute]
+		public bool autoManageVisibility;
+
+		[XmlIgnore]
+		public bool autoManageVisibilitySpecified;
 	}
 }

@@ -43,10 +43,10 @@ namespace Jalnora.FrameworkDE.Controls
 			// Pixel constants are defined at 96 DPI and scaled here.
 			this.Indent = ScreenDPI.ScaleWidth(DimensionalConstants.NODE_INDENT);
 			this.Override.NodeSpacingAfter = ScreenDPI.ScaleHeight(DimensionalConstants.NODE_SPACE_AFTER);
-			this.ExpansionIndicatorImageCollapsed = GdiHelper.ToBitmap(expandableIcons[0], GdiHelper.TransformOptions.None);
-			this.ExpansionIndicatorImageCollapsedHotTracked = GdiHelper.ToBitmap(expandableIcons[1], GdiHelper.TransformOptions.None);
-			this.ExpansionIndicatorImageExpanded = GdiHelper.ToBitmap(expandableIcons[2], GdiHelper.TransformOptions.None);
-			this.ExpansionIndicatorImageExpandedHotTracked = GdiHelper.ToBitmap(expandableIcons[3], GdiHelper.TransformOptions.None);
+			this.ExpansionIndicatorImageCollapsed = GdiHelper.ToBitmap(expandableIcons[0], GdiHelper.TransformOptions.KeepOriginalDimensions);
+			this.ExpansionIndicatorImageCollapsedHotTracked = GdiHelper.ToBitmap(expandableIcons[1], GdiHelper.TransformOptions.KeepOriginalDimensions);
+			this.ExpansionIndicatorImageExpanded = GdiHelper.ToBitmap(expandableIcons[2], GdiHelper.TransformOptions.KeepOriginalDimensions);
+			this.ExpansionIndicatorImageExpandedHotTracked = GdiHelper.ToBitmap(expandableIcons[3], GdiHelper.TransformOptions.KeepOriginalDimensions);
 			this.DrawsFocusRect = DefaultableBoolean.False;
 			// Selection stays visible without focus; NodeSelectionStyler greys it out instead.
 			this.HideSelection = false;

@@ -50,7 +50,7 @@ namespace Jalnora.FrameworkDE
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 			this.m_SetFocusOnNextViewHandler = new EventHandler(SetFocusOnNextView);
-			selection = new Selection();
+			selection = new Jalnora.Common.Framework.Selection.Selection();
 
 			Jalnora.Architecture.Common.Events.EventsService.Events.Participate(this);
 
@@ -332,7 +332,7 @@ namespace Jalnora.FrameworkDE
 			get { return selection; }
 		}
 
-		private Selection selection;
+		private Jalnora.Common.Framework.Selection.Selection selection;
 
 		[Browsable(false)]
 		public virtual object Context

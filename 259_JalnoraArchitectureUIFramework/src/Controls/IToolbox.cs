@@ -85,7 +85,11 @@ namespace Jalnora.Architecture.UI.Framework.Controls
 		/// <summary>
 		/// The same as Drag: the selection starts a drag
 		/// </summary>
-		SelectionStartDragging = Drag
+		SelectionStartDragging = Drag,
+		/// <summary>
+		/// The item's text is inserted into the editor at the caret
+		/// </summary>
+		Insert
 	}
 
 	/// <summary>

@@ -34,6 +34,27 @@ namespace Jalnora.Architecture.Common
 		/// <summary>Object is not listed as a child node of its parent in the objects explorer.</summary>
 		Sticky = 0x080,
 
+		/// <summary>Object is always the child of another object.</summary>
+		Child = 0x100,
+
+		/// <summary>Object holds other objects (e.g. a folder or module).</summary>
+		Container = 0x200,
+
+		/// <summary>Object lives inside a module.</summary>
+		ModuleChild = 0x400,
+
+		/// <summary>Object is an abstract module: its objects only declare interfaces.</summary>
+		AbstractModule = 0x800,
+
+		/// <summary>Object can be referenced from other objects.</summary>
+		Referencable = 0x1000,
+
+		/// <summary>Object exposes interfaces (and is listed without folders).</summary>
+		HasInterfaces = 0x2000,
+
+		/// <summary>No flag set.</summary>
+		None = 0,
+
 		/// <summary>Default values for objects.</summary>
 		Default = 0,
 

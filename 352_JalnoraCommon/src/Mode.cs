@@ -19,6 +19,10 @@ namespace Jalnora.Common
         Export,
         Object,
         Design,
+        // An object opened in an editor and not yet saved back; an object as its original
+        // revision holds it (not editable).
+        Open,
+        Original,
         // The names the knowledge base objects and their history use: an object as loaded (or
         // just saved) is unchanged, the same state the store calls valid; an edit is a
         // modification; a removal is the store's deletion.
@@ -27,6 +31,13 @@ namespace Jalnora.Common
         View = Valid,
         Update = Modified,
         Updated = Modified,
-        Delete = Deleted
+        Delete = Deleted,
+        // The names the history and the tags use: a creation or addition is new, an edit a
+        // modification, a removal a deletion.
+        Create = New,
+        Add = New,
+        Added = New,
+        Edit = Modified,
+        Removed = Deleted
     }
 }

@@ -61,22 +61,22 @@ namespace Jalnora.Core.UI
 				// show nothing and still return false.
 				switch (chk.Exception.Error)
 				{
-					case ConnectionException.ErrorCode.CannotConnectToServer:
+					case ConnectionException.ErrorCode.AuthenticationFailed:
 						if (connectionEditor.ConnectionInfo.IntegratedSecurity)
                             StandardMessageBox.Error(Messages.FormatUnableConnectWithTrusted(connectionEditor.ConnectionInfo.ServerInstance));
 						else
                             StandardMessageBox.Error(Messages.UnableConnectWithUser);
 						break;
-                    case ConnectionException.ErrorCode.NoPermisionOnDatabase:
+                    case ConnectionException.ErrorCode.NoPermisionsOnDB:
                         if (connectionEditor.ConnectionInfo.IntegratedSecurity)
                             StandardMessageBox.Error(Messages.FormatNoPermissionsInDb(connectionEditor.ConnectionInfo.ServerInstance, connectionEditor.DBName));
                         else
                             StandardMessageBox.Error(Messages.FormatNoPermissionsInDbWithUser(connectionEditor.ConnectionInfo.UserId, connectionEditor.ConnectionInfo.ServerInstance, connectionEditor.ConnectionInfo.DBName));
                         break;
-                    case ConnectionException.ErrorCode.ServerInstanceNotFound:
+                    case ConnectionException.ErrorCode.ServerUnavailable:
 						StandardMessageBox.Error(Messages.FormatUnableConnectToServer(connectionEditor.ConnectionInfo.ServerInstance));
 						break;
-					case ConnectionException.ErrorCode.NoPermisionOnMaster:
+					case ConnectionException.ErrorCode.NoCreateDatabasePermisions:
 						if (connectionEditor.ConnectionInfo.IntegratedSecurity)
 						{
                             StandardMessageBox.Error(Messages.FormatNoPermisionForCreateDBIntegrated(connectionEditor.ConnectionInfo.ServerInstance));
@@ -87,10 +87,10 @@ namespace Jalnora.Core.UI
                             StandardMessageBox.Error(Messages.FormatNoPermissionForCreateDBForUser(connectionEditor.ConnectionInfo.UserId, connectionEditor.ConnectionInfo.ServerInstance));
 						}
 						break;
-					case ConnectionException.ErrorCode.IOException:
+					case ConnectionException.ErrorCode.FileSystemPermisionsDenied:
                         StandardMessageBox.Error(Messages.FormatFileSystemError(connectionEditor.ConnectionInfo.Directory));
 						break;
-					case ConnectionException.ErrorCode.UnknowException:
+					case ConnectionException.ErrorCode.Unknown:
                         StandardMessageBox.Error(chk.Message, chk.Exception);
 						break;
 				}

@@ -54,6 +54,65 @@ namespace Jalnora.Common.Helpers.IO
 		}
 
 		/// <summary>
+		/// The product's folder shared by all users (company, product and version), created on first use.
+		/// </summary>
+		public static string CommonAppDataPath
+		{
+			get { return Application.CommonAppDataPath; }
+		}
+
+		/// <summary>
+		/// True when name is not empty and holds no character that a file name cannot hold.
+		/// </summary>
+		public static bool IsValidFileName(string name)
+		{
+			return !string.IsNullOrWhiteSpace(name) && name.IndexOfAny(Path.GetInvalidFileNameChars()) < 0;
+		}
+
+		/// <summary>
+		/// True when path is not empty, holds no character that a path cannot hold and has a full path.
+		/// </summary>
+		public static bool IsValidPath(string path)
+		{
+			if (string.IsNullOrWhiteSpace(path) || path.IndexOfAny(Path.GetInvalidPathChars()) >= 0)
+				return false;
+			try
+			{
+				Path.GetFullPath(path);
+				return true;
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// The full path of path, or path itself when it has none (bad characters, too long).
+		/// </summary>
+		public static string SafeGetFullPath(string path)
+		{
+			try
+			{
+				return Path.GetFullPath(path);
+			}
+			catch (Exception)
+			{
+				return path;
+			}
+		}
+
+		/// <summary>
+		/// True when path names a file or folder of this machine (a plain path or a file: URI),
+		/// false for a web address.
+		/// </summary>
+		public static bool IsLocal(string path)
+		{
+			Uri uri;
+			return !Uri.TryCreate(path, UriKind.Absolute, out uri) || uri.IsFile;
+		}
+
+		/// <summary>
 		/// Makes and returns a new, empty folder under the system temporary folder, named after name.
 		/// </summary>
 		public static string CreateTemporaryPath(string name)

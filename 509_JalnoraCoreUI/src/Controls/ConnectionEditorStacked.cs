@@ -653,7 +653,7 @@ namespace Jalnora.Core.UI.Controls
 			// Only the listed error codes show a message; any other code returns false silently.
 			switch (checkConnResult.Exception.Error)
 			{
-				case ConnectionException.ErrorCode.NoAccessToDB:
+				case ConnectionException.ErrorCode.AuthenticationFailed:
 					if (this.ConnectionInfo.IntegratedSecurity)
 					{
 						StandardMessageBox.Error(Core.UI.Resources.Messages.FormatUnableConnectWithTrusted(this.ConnectionInfo.ServerInstance));
@@ -665,7 +665,7 @@ namespace Jalnora.Core.UI.Controls
 
 					break;
 
-				case ConnectionException.ErrorCode.LoginDbPermission:
+				case ConnectionException.ErrorCode.NoPermisionsOnDB:
 					if (this.ConnectionInfo.IntegratedSecurity)
 					{
 						StandardMessageBox.Error(Messages.FormatNoPermissionsInDb(this.ConnectionInfo.ServerInstance,
@@ -679,11 +679,11 @@ namespace Jalnora.Core.UI.Controls
 
 					break;
 
-				case ConnectionException.ErrorCode.NoAccessToServer:
+				case ConnectionException.ErrorCode.ServerUnavailable:
 					StandardMessageBox.Error(Core.UI.Resources.Messages.FormatUnableConnectToServer(this.ConnectionInfo.ServerInstance));
 					break;
 
-				case ConnectionException.ErrorCode.NoPermissionsForCreateDb:
+				case ConnectionException.ErrorCode.NoCreateDatabasePermisions:
 					if (this.ConnectionInfo.IntegratedSecurity)
 					{
 						StandardMessageBox.Error(Core.UI.Resources.Messages.FormatNoPermisionForCreateDBIntegrated(this.ConnectionInfo.ServerInstance));
@@ -696,12 +696,12 @@ namespace Jalnora.Core.UI.Controls
 
 					break;
 
-				case ConnectionException.ErrorCode.NoFileSystemAccessToServer:
+				case ConnectionException.ErrorCode.FileSystemPermisionsDenied:
 					StandardMessageBox.Error(
 						string.Format(Core.UI.Resources.Messages.FileSystemError, this.ConnectionInfo.Directory));
 					break;
 
-				case ConnectionException.ErrorCode.Other:
+				case ConnectionException.ErrorCode.Unknown:
 					StandardMessageBox.Error(checkConnResult.Message, checkConnResult.Exception);
 					break;
 			}

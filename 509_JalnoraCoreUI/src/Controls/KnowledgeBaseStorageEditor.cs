@@ -555,28 +555,28 @@ namespace Jalnora.Core.UI.Controls
 			// one.
 			switch (result.Exception.Error)
 			{
-				case ConnectionException.ErrorCode.UserCannotConnectWithServer:
+				case ConnectionException.ErrorCode.AuthenticationFailed:
 					if (ConnectionInfo.IntegratedSecurity)
 						StandardMessageBox.Error(Messages.FormatUnableConnectWithTrusted(ConnectionInfo.ServerInstance));
 					else
 						StandardMessageBox.Error(Messages.UnableConnectWithUser);
 					break;
-				case ConnectionException.ErrorCode.UserCannotAccessDatabase:
+				case ConnectionException.ErrorCode.NoPermisionsOnDB:
 					if (ConnectionInfo.IntegratedSecurity)
 						StandardMessageBox.Error(Messages.FormatNoPermissionsInDb(ConnectionInfo.ServerInstance, DBName));
 					else
 						StandardMessageBox.Error(Messages.FormatNoPermissionsInDbWithUser(ConnectionInfo.UserId, ConnectionInfo.ServerInstance, ConnectionInfo.DBName));
 					break;
-				case ConnectionException.ErrorCode.UnableConnectToServer:
+				case ConnectionException.ErrorCode.ServerUnavailable:
 					StandardMessageBox.Error(Messages.FormatUnableConnectToServer(ConnectionInfo.ServerInstance));
 					break;
-				case ConnectionException.ErrorCode.UserCannotCreateDB:
+				case ConnectionException.ErrorCode.NoCreateDatabasePermisions:
 					if (ConnectionInfo.IntegratedSecurity)
 						StandardMessageBox.Error(Messages.FormatNoPermisionForCreateDBIntegrated(ConnectionInfo.ServerInstance));
 					else
 						StandardMessageBox.Error(Messages.FormatNoPermissionForCreateDBForUser(ConnectionInfo.UserId, ConnectionInfo.ServerInstance));
 					break;
-				case ConnectionException.ErrorCode.CannotAccessFileSystem:
+				case ConnectionException.ErrorCode.FileSystemPermisionsDenied:
 					StandardMessageBox.Error(string.Format(Messages.FileSystemError, ConnectionInfo.Directory));
 					break;
 				case ConnectionException.ErrorCode.Unknown:

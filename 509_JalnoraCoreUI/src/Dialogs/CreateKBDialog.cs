@@ -727,7 +727,7 @@ namespace Jalnora.Core.UI.Dialogs
 				// Error codes not listed here show no message and fall through to return false.
 				switch (res.Exception.Error)
 				{
-					case ConnectionException.ErrorCode.CONNECTION_NO_DBUSERPASSWORD:
+					case ConnectionException.ErrorCode.AuthenticationFailed:
 					{
 						if (this.connectionEditor.ConnectionInfo.IntegratedSecurity)
 							StandardMessageBox.Error(Messages.FormatUnableConnectWithTrusted(connectionEditor.ConnectionInfo.ServerInstance));
@@ -735,7 +735,7 @@ namespace Jalnora.Core.UI.Dialogs
 							StandardMessageBox.Error(Messages.UnableConnectWithUser);
 					}
 					break;
-					case ConnectionException.ErrorCode.CONNECTION_NO_PERMISSION:
+					case ConnectionException.ErrorCode.NoPermisionsOnDB:
 					{
 						if (this.connectionEditor.ConnectionInfo.IntegratedSecurity)
 							StandardMessageBox.Error(Messages.FormatNoPermissionsInDb(connectionEditor.ConnectionInfo.ServerInstance, connectionEditor.DBName));
@@ -743,12 +743,12 @@ namespace Jalnora.Core.UI.Dialogs
 							StandardMessageBox.Error(Messages.FormatNoPermissionsInDbWithUser(connectionEditor.ConnectionInfo.UserId, connectionEditor.ConnectionInfo.ServerInstance, connectionEditor.ConnectionInfo.DBName));
 					}
 					break;
-					case ConnectionException.ErrorCode.CONNECTION_INVALID_SERVER:
+					case ConnectionException.ErrorCode.ServerUnavailable:
 					{
 						StandardMessageBox.Error(Messages.FormatUnableConnectToServer(connectionEditor.ConnectionInfo.ServerInstance));
 					}
 					break;
-					case ConnectionException.ErrorCode.CONNECTION_ERROR_CREATING_DB_NO_PERMISSION:
+					case ConnectionException.ErrorCode.NoCreateDatabasePermisions:
 					{
 						if (this.connectionEditor.ConnectionInfo.IntegratedSecurity)
 							StandardMessageBox.Error(Messages.FormatNoPermisionForCreateDBIntegrated(connectionEditor.ConnectionInfo.ServerInstance));
@@ -756,12 +756,12 @@ namespace Jalnora.Core.UI.Dialogs
 							StandardMessageBox.Error(Messages.FormatNoPermissionForCreateDBForUser(connectionEditor.ConnectionInfo.UserId, connectionEditor.ConnectionInfo.ServerInstance));
 					}
 					break;
-					case ConnectionException.ErrorCode.CONNECTION_ERROR_CREATING_DIRECTORY:
+					case ConnectionException.ErrorCode.FileSystemPermisionsDenied:
 					{
 						StandardMessageBox.Error(Messages.FormatFileSystemError(connectionEditor.ConnectionInfo.Directory));
 					}
 					break;
-					case ConnectionException.ErrorCode.CONNECTION_UNEXPECTED_ERROR:
+					case ConnectionException.ErrorCode.Unknown:
 					{
 						StandardMessageBox.Error(res.Message, res.Exception);
 					}
@@ -956,19 +956,19 @@ namespace Jalnora.Core.UI.Dialogs
 			lblTarget.Visible = false;
 			cboxTargets.Items.Clear();
 			// A template restricted to one target offers only that target, and it is preselected.
-			if (template.ValidTargetsSpecified && template.ValidTargets != KbTemplateValidTargets.All)
+			if (template.ValidTargetsSpecified && template.ValidTargets != KbTemplateValidTargets.WinAndWeb)
 			{
-				if (template.ValidTargets == KbTemplateValidTargets.Server)
-					cboxTargets.Items.Add(TargetToString(KbTemplateTarget.Server));
+				if (template.ValidTargets == KbTemplateValidTargets.Web)
+					cboxTargets.Items.Add(TargetToString(KbTemplateTarget.Web));
 				else
-					cboxTargets.Items.Add(TargetToString(KbTemplateTarget.Client));
+					cboxTargets.Items.Add(TargetToString(KbTemplateTarget.Win));
 				cboxTargets.SelectedIndex = 0;
 			}
 			else
 			{
-				cboxTargets.Items.Add(TargetToString(KbTemplateTarget.Server));
-				cboxTargets.Items.Add(TargetToString(KbTemplateTarget.Client));
-				cboxTargets.Items.Add(TargetToString(KbTemplateTarget.All));
+				cboxTargets.Items.Add(TargetToString(KbTemplateTarget.Web));
+				cboxTargets.Items.Add(TargetToString(KbTemplateTarget.Win));
+				cboxTargets.Items.Add(TargetToString(KbTemplateTarget.WinAndWeb));
 
 				if (template.TargetSpecified)
 				{
@@ -1003,11 +1003,11 @@ namespace Jalnora.Core.UI.Dialogs
 			switch (target)
 			{
 				case "Web":
-					return KbTemplateTarget.Server;
+					return KbTemplateTarget.Web;
 				case "Win":
-					return KbTemplateTarget.Client;
+					return KbTemplateTarget.Win;
 				default:
-					return KbTemplateTarget.All;
+					return KbTemplateTarget.WinAndWeb;
 			}
 		}
 
@@ -1015,9 +1015,9 @@ namespace Jalnora.Core.UI.Dialogs
 		{
 			switch (target)
 			{
-				case KbTemplateTarget.Server:
+				case KbTemplateTarget.Web:
 					return "Web";
-				case KbTemplateTarget.Client:
+				case KbTemplateTarget.Win:
 					return "Win";
 			}
 			return "Win & Web";

@@ -401,29 +401,29 @@ namespace Jalnora.Core.UI.Dialogs
 				// Error codes not listed here show no message but still return false.
 				switch (result.Exception.Error)
 				{
-					case ConnectionException.ErrorCode.CouldNotConnectToDataBase:
+					case ConnectionException.ErrorCode.AuthenticationFailed:
 						if (connectionEditor.ConnectionInfo.IntegratedSecurity)
 							StandardMessageBox.Error(Messages.FormatUnableConnectWithTrusted(connectionEditor.ConnectionInfo.ServerInstance));
 						else
 							StandardMessageBox.Error(Messages.UnableConnectWithUser);
 						break;
-					case ConnectionException.ErrorCode.DataBaseInServerNoAccessPermissions:
+					case ConnectionException.ErrorCode.NoPermisionsOnDB:
 						if (connectionEditor.ConnectionInfo.IntegratedSecurity)
 							StandardMessageBox.Error(Messages.FormatNoPermissionsInDb(connectionEditor.ConnectionInfo.ServerInstance, connectionEditor.DBName));
 						else
 							StandardMessageBox.Error(Messages.FormatNoPermissionsInDbWithUser(connectionEditor.ConnectionInfo.UserId, connectionEditor.ConnectionInfo.ServerInstance, 
 								connectionEditor.ConnectionInfo.DBName));
 						break;
-					case ConnectionException.ErrorCode.CouldNotConnectWithTheServer:
+					case ConnectionException.ErrorCode.ServerUnavailable:
 						StandardMessageBox.Error(Messages.FormatUnableConnectToServer(connectionEditor.ConnectionInfo.ServerInstance));
 						break;
-					case ConnectionException.ErrorCode.CouldNotCreateDataBase:
+					case ConnectionException.ErrorCode.NoCreateDatabasePermisions:
 						if (connectionEditor.ConnectionInfo.IntegratedSecurity)
 							StandardMessageBox.Error(Messages.FormatNoPermisionForCreateDBIntegrated(connectionEditor.ConnectionInfo.ServerInstance));
 						else
 							StandardMessageBox.Error(Messages.FormatNoPermissionForCreateDBForUser(connectionEditor.ConnectionInfo.UserId, connectionEditor.ConnectionInfo.ServerInstance));
 						break;
-					case ConnectionException.ErrorCode.NoAccessPermissionToBuildBD:
+					case ConnectionException.ErrorCode.FileSystemPermisionsDenied:
 						StandardMessageBox.Error(Messages.FormatFileSystemError(connectionEditor.ConnectionInfo.Directory));
 						break;
 					case ConnectionException.ErrorCode.Unknown:

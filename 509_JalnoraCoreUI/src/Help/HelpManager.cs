@@ -4,6 +4,7 @@ using System.Text;
 using Jalnora.Architecture.Common.Mapping.Definition;
 using System.IO;
 using Jalnora.Common.Helpers.IO;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Core.UI.Services;

@@ -26,6 +26,196 @@ namespace Jalnora.Core.UI.Resources {
             }
         }
         
+        public static string HMECurrentMapping {
+            get {
+                return General.ResourceManager.GetString("HMECurrentMapping", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEErrLoadingMapingFileCaption {
+            get {
+                return General.ResourceManager.GetString("HMEErrLoadingMapingFileCaption", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEErrLoadingMapingFileText {
+            get {
+                return General.ResourceManager.GetString("HMEErrLoadingMapingFileText", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEErrSavingMappingFileCaption {
+            get {
+                return General.ResourceManager.GetString("HMEErrSavingMappingFileCaption", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEErrSavingMappingFileText {
+            get {
+                return General.ResourceManager.GetString("HMEErrSavingMappingFileText", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEFilterNotSelectedCaption {
+            get {
+                return General.ResourceManager.GetString("HMEFilterNotSelectedCaption", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEFilterNotSelectedText {
+            get {
+                return General.ResourceManager.GetString("HMEFilterNotSelectedText", General.resourceCulture);
+            }
+        }
+        
+        public static string FormatHMEFilterNotSelectedText(object arg0)
+        {
+            return FormatHMEFilterNotSelectedText(Culture, arg0);
+        }
+        public static string FormatHMEFilterNotSelectedText(System.IFormatProvider provider, object arg0)
+        {
+            return string.Format(provider, General.HMEFilterNotSelectedText, arg0);
+
+        }
+        
+        public static string HMEFilters {
+            get {
+                return General.ResourceManager.GetString("HMEFilters", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEHelpMapping {
+            get {
+                return General.ResourceManager.GetString("HMEHelpMapping", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEInvalidMappingFormatCaption {
+            get {
+                return General.ResourceManager.GetString("HMEInvalidMappingFormatCaption", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEInvalidMappingFormatText {
+            get {
+                return General.ResourceManager.GetString("HMEInvalidMappingFormatText", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEKeywordNotSelectedCaption {
+            get {
+                return General.ResourceManager.GetString("HMEKeywordNotSelectedCaption", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEKeywordNotSelectedText {
+            get {
+                return General.ResourceManager.GetString("HMEKeywordNotSelectedText", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEKeywords {
+            get {
+                return General.ResourceManager.GetString("HMEKeywords", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEMappingFile {
+            get {
+                return General.ResourceManager.GetString("HMEMappingFile", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEMappingFileNotFoundCaption {
+            get {
+                return General.ResourceManager.GetString("HMEMappingFileNotFoundCaption", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEMappingFileNotFoundText {
+            get {
+                return General.ResourceManager.GetString("HMEMappingFileNotFoundText", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEMappingsLocation {
+            get {
+                return General.ResourceManager.GetString("HMEMappingsLocation", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEReplaceKeywordCaption {
+            get {
+                return General.ResourceManager.GetString("HMEReplaceKeywordCaption", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEReplaceKeywordText {
+            get {
+                return General.ResourceManager.GetString("HMEReplaceKeywordText", General.resourceCulture);
+            }
+        }
+        
+        public static string FormatHMEReplaceKeywordText(object arg0, object arg1)
+        {
+            return FormatHMEReplaceKeywordText(Culture, arg0, arg1);
+        }
+        public static string FormatHMEReplaceKeywordText(System.IFormatProvider provider, object arg0, object arg1)
+        {
+            return string.Format(provider, General.HMEReplaceKeywordText, arg0, arg1);
+
+        }
+        
+        public static string HMEToolWindowTitle {
+            get {
+                return General.ResourceManager.GetString("HMEToolWindowTitle", General.resourceCulture);
+            }
+        }
+        
+        public static string HMETooltipWithFilter {
+            get {
+                return General.ResourceManager.GetString("HMETooltipWithFilter", General.resourceCulture);
+            }
+        }
+        
+        public static string FormatHMETooltipWithFilter(object arg0, object arg1, object arg2, object arg3)
+        {
+            return FormatHMETooltipWithFilter(Culture, arg0, arg1, arg2, arg3);
+        }
+        public static string FormatHMETooltipWithFilter(System.IFormatProvider provider, object arg0, object arg1, object arg2, object arg3)
+        {
+            return string.Format(provider, General.HMETooltipWithFilter, arg0, arg1, arg2, arg3);
+
+        }
+        
+        public static string HMETooltipWithoutFilter {
+            get {
+                return General.ResourceManager.GetString("HMETooltipWithoutFilter", General.resourceCulture);
+            }
+        }
+        
+        public static string FormatHMETooltipWithoutFilter(object arg0)
+        {
+            return FormatHMETooltipWithoutFilter(Culture, arg0);
+        }
+        public static string FormatHMETooltipWithoutFilter(System.IFormatProvider provider, object arg0)
+        {
+            return string.Format(provider, General.HMETooltipWithoutFilter, arg0);
+
+        }
+        
+        public static string HMEUpdate {
+            get {
+                return General.ResourceManager.GetString("HMEUpdate", General.resourceCulture);
+            }
+        }
+        
+        public static string HMEWithoutFilters {
+            get {
+                return General.ResourceManager.GetString("HMEWithoutFilters", General.resourceCulture);
+            }
+        }
+        
         public static string Align {
             get {
                 return General.ResourceManager.GetString("Align", General.resourceCulture);

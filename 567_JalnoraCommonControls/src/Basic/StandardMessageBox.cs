@@ -15,5 +15,115 @@ namespace Jalnora.Common.Controls.Basic
 		{
 			return MessageBox.Show(ExceptionInformationHelper.GetInformation(exception, ExceptionInformationHelper.InformationType.Message), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
+
+		public static string DefaultCaptionError
+		{
+			get { return Application.ProductName; }
+		}
+
+		public static string DefaultCaptionWarning
+		{
+			get { return Application.ProductName; }
+		}
+
+		public static void Error(string message)
+		{
+			Error(message, DefaultCaptionError);
+		}
+
+		public static void Error(string message, string caption)
+		{
+			Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+		}
+
+		public static void Error(Exception exception)
+		{
+			Handle(exception);
+		}
+
+		/// <summary>
+		/// Shows the message as an error, followed by the exception's message when there is one.
+		/// </summary>
+		public static void Error(string message, Exception exception)
+		{
+			if (exception != null)
+				message += Environment.NewLine + Environment.NewLine + ExceptionInformationHelper.GetInformation(exception, ExceptionInformationHelper.InformationType.Message);
+			Error(message);
+		}
+
+		public static void Warning(string message)
+		{
+			Show(message, DefaultCaptionWarning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+		}
+
+		public static void Information(string message)
+		{
+			Information(message, Application.ProductName);
+		}
+
+		public static void Information(string message, string caption)
+		{
+			Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+		}
+
+		public static bool Confirm(string message)
+		{
+			return Show(message, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+		}
+
+		public static DialogResult YesNoCancel(string message)
+		{
+			return YesNoCancel(message, Application.ProductName);
+		}
+
+		public static DialogResult YesNoCancel(string message, string caption)
+		{
+			return Show(message, caption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+		}
+
+		public static DialogResult Show(string message, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+		{
+			return MessageBox.Show(message, caption, buttons, icon);
+		}
+
+		public static DialogResult Show(string message, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, MessageBoxOptions options)
+		{
+			return MessageBox.Show(message, caption, buttons, icon, defaultButton, options);
+		}
+
+		/// <summary>
+		/// Shows the message with a check box under it (e.g. "do not warn again") and tells whether it was checked.
+		/// </summary>
+		public static DialogResult Show(string message, string caption, string checkText, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, MessageBoxOptions options, out bool isChecked)
+		{
+			using (Form form = new Form())
+			{
+				form.Text = caption;
+				form.FormBorderStyle = FormBorderStyle.FixedDialog;
+				form.StartPosition = FormStartPosition.CenterParent;
+				form.MinimizeBox = form.MaximizeBox = form.ShowInTaskbar = false;
+				form.AutoSize = true;
+				form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+				FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(10) };
+				panel.Controls.Add(new Label { Text = message, AutoSize = true, MaximumSize = new System.Drawing.Size(400, 0) });
+				CheckBox check = new CheckBox { Text = checkText, AutoSize = true };
+				panel.Controls.Add(check);
+				FlowLayoutPanel buttonPanel = new FlowLayoutPanel { AutoSize = true };
+				DialogResult[] results = buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No }
+					: buttons == MessageBoxButtons.YesNoCancel ? new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel }
+					: buttons == MessageBoxButtons.OKCancel ? new[] { DialogResult.OK, DialogResult.Cancel }
+					: new[] { DialogResult.OK };
+				foreach (DialogResult result in results)
+					buttonPanel.Controls.Add(new Button { Text = result.ToString(), DialogResult = result });
+				int defaultIndex = Math.Min(results.Length - 1, (int)defaultButton / (int)MessageBoxDefaultButton.Button2);
+				form.AcceptButton = (Button)buttonPanel.Controls[defaultIndex];
+				form.ActiveControl = (Button)buttonPanel.Controls[defaultIndex];
+				panel.Controls.Add(buttonPanel);
+				form.Controls.Add(panel);
+				DialogResult shown = form.ShowDialog();
+				isChecked = check.Checked;
+				return shown;
+			}
+		}
 	}
 }

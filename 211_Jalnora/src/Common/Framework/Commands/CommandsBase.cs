@@ -15,7 +15,21 @@ namespace Jalnora.Common.Framework.Commands
 		/// </summary>
 		Enabled = 0x01,
 		Disabled = 0x02,
-		Invisible = 0x04
+		Invisible = 0x04,
+		/// <summary>
+		/// Shown but neither enabled nor disabled (e.g. an action that the focused box lacks).
+		/// </summary>
+		SemiEnabled = 0x08,
+		/// <summary>
+		/// Other names callers use: Supported and Available show a command disabled until a
+		/// target enables it, Unsupported and Hidden hide it.
+		/// </summary>
+		Enable = Enabled,
+		Disable = Disabled,
+		Supported = Disabled,
+		Available = Disabled,
+		Unsupported = Invisible,
+		Hidden = Invisible
 	}
 
 	/// <summary>

@@ -217,7 +217,7 @@ namespace Jalnora.Core.UI.Dialogs
 				foreach (KBObjectDescriptor descriptor in UIServices.Objects.GetKBObjectDescriptors())
 				{
 					// Hidden types are listed only when they are the forced specific type.
-					if (((descriptor.Flags & KBObjectDescriptorFlags.Hidden) != KBObjectDescriptorFlags.Hidden || 
+					if (((descriptor.Flags & ObjectTypeFlags.NoShow) != ObjectTypeFlags.NoShow || 
 						(m_OnlySpecificType && descriptor == SelectedType)) &&
 						(hooker == null || hooker.SupportObject(descriptor, UIServices.KB.CurrentModel)))
 					{
@@ -557,7 +557,7 @@ namespace Jalnora.Core.UI.Dialogs
 			editParent.Enabled = usesModule;
 			if (usesModule)
 			{
-				bool allowFolders = (type.Flags & KBObjectDescriptorFlags.NoFolderAllowed) == 0;
+				bool allowFolders = (type.Flags & ObjectTypeFlags.NoFolder) == 0;
 				if (allowFolders != editParent.IncludeFolders)
 				{
 					editParent.IncludeFolders = allowFolders;

@@ -88,7 +88,7 @@ namespace Jalnora.Core.UI.Services
 			}
 			// Without a registered manager, a type is openable only when it has at least one part
 			// and is not flagged as not openable in a new window.
-			return (descriptor.Flags & KBObjectDescriptorFlags.NotOpenableInNewWindow) != KBObjectDescriptorFlags.NotOpenableInNewWindow && descriptor.Parts.Count > 0;
+			return (descriptor.Flags & ObjectTypeFlags.NoOpenable) != ObjectTypeFlags.NoOpenable && descriptor.Parts.Count > 0;
 		}
 		/// <summary>
 		/// Opens the specified object.

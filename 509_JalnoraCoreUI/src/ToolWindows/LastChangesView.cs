@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
@@ -384,7 +385,7 @@ namespace Jalnora.Core.UI.ToolWindows
                 KBObjectDescriptor descriptor = obj.TypeDescriptor;
                 // Only types that can be created, plus the three listed type ids, are shown. Even
                 // these are hidden while they carry the to-be-defined category.
-                if (((descriptor.Flags & KBObjectDescriptorFlags.CanBeCreated) == KBObjectDescriptorFlags.None) ||
+                if (((descriptor.Flags & ObjectTypeFlags.NoCreatable) == ObjectTypeFlags.None) ||
                     (type == "1132AC08-290F-4FD1-BD18-64777B7329D1") ||
                     (type == "968AE252-96D3-420E-94BA-C3AFA64CC2F3") ||
                     (type == "FAEB588C-DCCE-4DAD-9AF3-CDD11B961A32"))

@@ -13,6 +13,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		void SetData(IEnumerable<KBObject> objects);
 		void AddData(KBObject obj);
 		void AddData(IEnumerable<KBObject> objects);
+		void AddData<TData>(TData obj) where TData : class;
 		bool HasObjects();
 		bool HasObjects(Guid[] objClasses);
 		IEnumerable<KBObject> GetObjects();

@@ -14,6 +14,16 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		IDataObject CreateDataObject(IEnumerable<KBObject> objs);
 		void AddData(IDataObject container, KBObject obj);
 		void AddData(IDataObject container, IEnumerable<KBObject> objects);
+		void AddData<TData>(IDataObject container, TData obj) where TData : class;
+		void AddData<TData>(IDataObject container, TData obj, TextFormat<TData> textFormat, string separator) where TData : class;
+		void AddData<TData>(IDataObject container, IEnumerable<TData> objects) where TData : class;
+		void AddData<TData>(IDataObject container, IEnumerable<TData> objects, TextFormat<TData> textFormat, string separator) where TData : class;
+		IDataObject CreateDataObject<TData>(TData obj) where TData : class;
+		IDataObject CreateDataObject<TData>(TData obj, TextFormat<TData> textFormat) where TData : class;
+		IDataObject CreateDataObject<TData>(IEnumerable<TData> objs) where TData : class;
+		IDataObject CreateDataObject<TData>(IEnumerable<TData> objs, TextFormat<TData> textFormat, string separator) where TData : class;
+		bool HasObjects<TKBObject>(IDataObject dataObject) where TKBObject : KBObject;
+		IEnumerable<TKBObject> GetObjects<TKBObject>(IDataObject dataObject) where TKBObject : KBObject;
 		bool HasObjects(IDataObject dataObject);
 		bool HasObjects(IDataObject dataObject, Guid[] objClasses);
 		IEnumerable<KBObject> GetObjects(IDataObject dataObject);

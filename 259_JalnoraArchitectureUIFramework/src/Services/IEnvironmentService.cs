@@ -26,6 +26,9 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		bool InvokeRequired { get; }
 		IAsyncResult BeginInvoke(Delegate method, params object[] args);
 		void BeginInvoke(Action action);
+		void BeginInvoke<T>(Action<T> action, T arg);
+		void BeginInvoke<T1, T2>(Action<T1, T2> action, T1 arg1, T2 arg2);
+		void BeginInvoke<T1, T2, T3>(Action<T1, T2, T3> action, T1 arg1, T2 arg2, T3 arg3);
 		object Invoke(Delegate method, params object[] args);
 		void Invoke(Action action);
 		T Invoke<T>(Func<T> func);

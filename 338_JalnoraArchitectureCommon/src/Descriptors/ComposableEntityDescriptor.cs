@@ -21,6 +21,8 @@ namespace Jalnora.Architecture.Common.Descriptors
 
 		public string Namespace { get; set; }
 
+		public string NamespaceDescription { get; set; }
+
 		/// <summary>
 		/// The properties are not read here: a type is an instance of its own descriptor only.
 		/// </summary>

@@ -40,7 +40,7 @@ namespace Jalnora.Architecture.Common.Modules
             return UsesModule(obj.TypeDescriptor.Type);
         }
 
-        public static bool UsesModule(Guid type)
+        public static bool UsesModule(this Guid type)
         {
             return UsesModule(GetModuleAssociation(type));
         }
@@ -65,11 +65,11 @@ namespace Jalnora.Architecture.Common.Modules
             return (behavior & ModuleAssociation.Global) == ModuleAssociation.Global;
         }
 
-        public static bool OnlyRootModule(KBObject kbObject)
+        public static bool OnlyRootModule(this KBObject kbObject)
         {
             return OnlyRootModule(kbObject.TypeDescriptor.Type);
         }
-        public static bool OnlyRootModule(Guid type)
+        public static bool OnlyRootModule(this Guid type)
         {
             return OnlyRootModule(GetModuleAssociation(type));
         }

@@ -1736,6 +1736,11 @@ namespace Jalnora.Architecture.Common.Objects
             return true;
         }
 
+        /// <summary>
+        /// The "no object" value: what a cancelled choice or creation gives back.
+        /// </summary>
+        public static readonly KBObject Null = null;
+
         public static KBObject Get(KBModel model, EntityKey key)
         {
             return model.Objects.Get(key);

@@ -77,7 +77,11 @@ namespace Jalnora.Architecture.Common.Objects
             /// <summary>
             /// The user has no permissions for creating or modifying the knowledge base database.
             /// </summary>
-            NoPermissionsOnDB = 5
+            NoPermissionsOnDB = 5,
+            /// <summary>
+            /// The engine was not found in the compatibility mode the scripts need.
+            /// </summary>
+            ServerMissingSqlCmdCompatibilityMode = 6
         }
     }
 }

@@ -34,6 +34,26 @@ namespace Jalnora.Architecture.Common.Resources
 			get { return Draw(g => { g.FillEllipse(Brushes.SteelBlue, 2, 2, 12, 12); g.FillRectangle(Brushes.White, 5, 7, 6, 2); }); }
 		}
 
+		public static Icon FolderKB
+		{
+			get { return Draw(g => { g.FillRectangle(Brushes.Goldenrod, 1, 3, 6, 2); g.FillRectangle(Brushes.Goldenrod, 1, 5, 14, 9); g.FillEllipse(Brushes.SteelBlue, 6, 7, 6, 6); }); }
+		}
+
+		public static Icon FolderCategories
+		{
+			get { return Draw(g => { g.FillRectangle(Brushes.Goldenrod, 1, 3, 6, 2); g.FillRectangle(Brushes.Goldenrod, 1, 5, 14, 9); g.FillPolygon(Brushes.SeaGreen, new[] { new Point(5, 7), new Point(10, 7), new Point(13, 10), new Point(10, 13), new Point(5, 13) }); }); }
+		}
+
+		public static Icon AddCategory
+		{
+			get { return Draw(g => { g.FillPolygon(Brushes.SeaGreen, new[] { new Point(1, 4), new Point(9, 4), new Point(14, 8), new Point(9, 12), new Point(1, 12) }); g.FillRectangle(Brushes.White, 3, 7, 6, 2); g.FillRectangle(Brushes.White, 5, 5, 2, 6); }); }
+		}
+
+		public static Icon SetRootCategory
+		{
+			get { return Draw(g => { g.FillPolygon(Brushes.SeaGreen, new[] { new Point(1, 4), new Point(9, 4), new Point(14, 8), new Point(9, 12), new Point(1, 12) }); g.FillRectangle(Brushes.Goldenrod, 1, 13, 14, 2); }); }
+		}
+
 		private static Icon Draw(Action<Graphics> paint)
 		{
 			using (Bitmap bitmap = new Bitmap(16, 16))

@@ -185,6 +185,21 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("ObjectParentCycle", resourceCulture), arg0, arg1);
 		}
 
+		public static string ModuleOrFolderLabel
+		{
+			get { return ResourceManager.GetString("ModuleOrFolderLabel", resourceCulture); }
+		}
+
+		public static string ModuleLabel
+		{
+			get { return ResourceManager.GetString("ModuleLabel", resourceCulture); }
+		}
+
+		public static string FormatCannotOpenKBObjectLimitReached(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("CannotOpenKBObjectLimitReached", resourceCulture), arg0);
+		}
+
 		public static string FormatCannotSaveObjectLimitReached(object arg0, object arg1)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotSaveObjectLimitReached", resourceCulture), arg0, arg1);

@@ -6,12 +6,13 @@ namespace Jalnora.Architecture.Common.Services
 	public enum KBConversionTaskState
 	{
 		/// <summary>
-		/// Success, Failed and Warning are final states; Running and Paused are not.
+		/// Success, Failed, Warning and Canceled are final states; Running and Paused are not.
 		/// </summary>
 		Running,
 		Paused,
 		Success,
 		Failed,
-		Warning
+		Warning,
+		Canceled
 	}
 }

@@ -491,8 +491,8 @@ namespace Jalnora.Core.UI.Dialogs
 			if (key.Type == EntityType.BuiltInType.KnowledgeBase)
 			{
 				typeId = Udm.Framework.EntityType.BuiltInType.KnowledgeBase.ToString();
-				typeName = Common.Resources.Messages.KBProperties;
-				typeImage = Jalnora.Common.Resources.Icons.FolderKB;
+				typeName = Architecture.Common.Resources.Messages.KBProperties;
+				typeImage = Jalnora.Architecture.Common.Resources.Icons.FolderKB;
 				entity = model.KB.Properties;
 				return true;
 			}

@@ -39,7 +39,7 @@ namespace Jalnora.Core.UI.Dialogs
 		/// <summary>
 		/// Starts as Processing, so a run that reports no steps never counts as a success.
 		/// </summary>
-		private KBConversionTaskState m_lastState = KBConversionTaskState.Processing;
+		private KBConversionTaskState m_lastState = KBConversionTaskState.Running;
 		private bool m_convertedOK = false;
         private bool m_shouldClose = false;
 
@@ -127,7 +127,7 @@ namespace Jalnora.Core.UI.Dialogs
                     bar.Style = ProgressBarStyle.Marquee;
                 else
                     bar.Style = ProgressBarStyle.Continuous;
-                if (step.State == KBConversionTaskState.Processing)
+                if (step.State == KBConversionTaskState.Running)
                 {
 					m_icons[step.ID].CursorState = AnimatedWaitCursor.State.ACTIVE;
 				}
@@ -135,11 +135,11 @@ namespace Jalnora.Core.UI.Dialogs
 				{
 					m_icons[step.ID].CursorState = AnimatedWaitCursor.State.ERROR;
 				}
-				else if (step.State == KBConversionTaskState.Pending)
+				else if (step.State == KBConversionTaskState.Paused)
 				{
 					m_icons[step.ID].CursorState = AnimatedWaitCursor.State.WAITING;
                 }
-                else if (step.State == KBConversionTaskState.Completed)
+                else if (step.State == KBConversionTaskState.Success)
                 {
                     m_icons[step.ID].CursorState = AnimatedWaitCursor.State.OK;
                     bar.Hidden = true;
@@ -188,7 +188,7 @@ namespace Jalnora.Core.UI.Dialogs
 			
 			// Success needs all three: no user cancel, a Completed final step, and a true result
 			// from the service.
-			if (!m_canceled && m_lastState == KBConversionTaskState.Completed && m_convertedOK)
+			if (!m_canceled && m_lastState == KBConversionTaskState.Success && m_convertedOK)
 			{
                 ShowSuccess();
                 OpenKb();  

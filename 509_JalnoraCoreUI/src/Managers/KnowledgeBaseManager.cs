@@ -519,7 +519,7 @@ namespace Jalnora.Core.UI.Managers
 				{
 					switch (exception.Error)
 					{
-						case OpenKnowledgeBaseException.ErrorCode.ServerMissing:
+						case OpenKnowledgeBaseException.ErrorCode.ServerUnavailable:
 							if (exception.ConnectionInfo.CreateDbInKbFolder)
 							{
 								using (Jalnora.Core.UI.Dialogs.InvalidDirectoryDetected detectedDialog = new Jalnora.Core.UI.Dialogs.InvalidDirectoryDetected(exception.ConnectionInfo, kbPath, true))
@@ -539,11 +539,11 @@ namespace Jalnora.Core.UI.Managers
 								form.KBLocation = kbPath;
 								return (form.ShowDialog(UIServices.Environment.MainWindow) == DialogResult.OK);
 							}
-						case OpenKnowledgeBaseException.ErrorCode.DatabaseNotInstalled:
+						case OpenKnowledgeBaseException.ErrorCode.DatabaseMissing:
 							if (exception.ConnectionInfo != null)
 								throw new OpenKnowledgeBaseException(Jalnora.Core.UI.Resources.Messages.FormatDBNotFound(exception.ConnectionInfo.DBName), exception, exception.ConnectionInfo);
 							break;
-						case OpenKnowledgeBaseException.ErrorCode.DirectoryChanged:
+						case OpenKnowledgeBaseException.ErrorCode.InvalidDirectory:
 							if (UIServices.ProductInfo.IsRemote())
 							{
 								// try to connect anyway:

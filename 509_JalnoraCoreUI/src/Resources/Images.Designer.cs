@@ -70,6 +70,56 @@ namespace Jalnora.Core.UI.Resources {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Icon.
         /// </summary>
+        public static global::System.Drawing.Icon ApplicationContents {
+            get {
+                object obj = ResourceManager.GetObject("ApplicationContents", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        public static global::System.Drawing.Icon HorizontalEllipsis {
+            get {
+                object obj = ResourceManager.GetObject("HorizontalEllipsis", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        public static global::System.Drawing.Icon LatestChangesView {
+            get {
+                object obj = ResourceManager.GetObject("LatestChangesView", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        public static global::System.Drawing.Icon Navigator {
+            get {
+                object obj = ResourceManager.GetObject("Navigator", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        public static global::System.Drawing.Icon PinnedHover {
+            get {
+                object obj = ResourceManager.GetObject("PinnedHover", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
         public static global::System.Drawing.Icon FolderKB {
             get {
                 object obj = ResourceManager.GetObject("FolderKB", resourceCulture);

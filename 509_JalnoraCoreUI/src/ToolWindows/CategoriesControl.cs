@@ -70,14 +70,14 @@ namespace Jalnora.Core.UI.ToolWindows
 			public override Icon Icon => m_Object.TypeDescriptor.Icon;
 			/// <summary>
 			/// Children of an object skip catalogable types and hidden objects. They get
-			/// MemberType.Unknown, so they never count as direct members for cut, copy or remove.
+			/// MemberType.None, so they never count as direct members for cut, copy or remove.
 			/// </summary>
 			public override IEnumerable<BaseNodeInfo> GetChildren()
 			{
 				return m_Object.Model.Objects.GetChildren(m_Object)
 					.Where(obj => (obj.TypeDescriptor.Flags & VisibilityFlags.Catalogable) != VisibilityFlags.Catalogable)
 					.Where(obj => UIServices.Objects.IsVisible(obj))
-					.Select(obj => new ObjectNodeInfo(obj, KBCategory.MemberType.Unknown))
+					.Select(obj => new ObjectNodeInfo(obj, KBCategory.MemberType.None))
 					.Cast<BaseNodeInfo>();
 			}
 			public KBCategory.MemberType MemberType { get; }
@@ -584,7 +584,7 @@ namespace Jalnora.Core.UI.ToolWindows
 					// A new top-level category in the all-categories view goes under the root
 					// node, Nodes[0].
 					if (obj is KBCategory && m_Config.Config.CategoryId <= 0 && AllCategoriesNodeInfo.ContainsMember((KBCategory)obj))
-						SmartAddTreeNode(CreateMemberNodeInfo(obj, KBCategory.MemberType.Direct), categoryTree.Nodes[0], false);
+						SmartAddTreeNode(CreateMemberNodeInfo(obj, KBCategory.MemberType.Standard), categoryTree.Nodes[0], false);
 					//NUEVO OBJETO
 					foreach (UltraTreeNode node in m_CategoryNodes.Values) //obj es nueva
 					{
@@ -797,7 +797,7 @@ namespace Jalnora.Core.UI.ToolWindows
 			if (cmdKey == CommandKeys.Core.Copy || cmdKey == CommandKeys.Core.Cut)
 			{
 				List<UltraTreeNode> selectedNodes = GetSelectedNodeList();
-				status.Enable(selectedNodes.Count > 0 && selectedNodes.Exists(node => IsCategoryMemberNode(node, KBCategory.MemberType.Direct)));
+				status.Enable(selectedNodes.Count > 0 && selectedNodes.Exists(node => IsCategoryMemberNode(node, KBCategory.MemberType.Standard)));
 				return true;
 			}
 			else if (cmdKey == CommandKeys.Core.Paste)
@@ -815,7 +815,7 @@ namespace Jalnora.Core.UI.ToolWindows
 				status.Text = Jalnora.Architecture.UI.Framework.Resources.Messages.MMRemove;
 				List<UltraTreeNode> selectedNodes = GetSelectedNodeList();
 				status.State = CommandState.Disable;
-				if (selectedNodes.Exists(node => IsCategoryMemberNode(node, KBCategory.MemberType.Direct)))
+				if (selectedNodes.Exists(node => IsCategoryMemberNode(node, KBCategory.MemberType.Standard)))
 					status.State = CommandState.Enable;
 				if (selectedNodes.Exists(node => IsCategoryNode(node) && !IsBuiltinCategoryNode(node)))
 				{
@@ -896,7 +896,7 @@ namespace Jalnora.Core.UI.ToolWindows
 		private void ExecDelete(List<UltraTreeNode> nodes)
 		{
 			List<UltraTreeNode> categoriesNodes = nodes.FindAll(node => IsCategoryNode(node) && !IsBuiltinCategoryNode(node));
-			List<UltraTreeNode> objectsNodes = nodes.FindAll(node => IsCategoryMemberNode(node, KBCategory.MemberType.Direct));
+			List<UltraTreeNode> objectsNodes = nodes.FindAll(node => IsCategoryMemberNode(node, KBCategory.MemberType.Standard));
 			m_IgnoreEvents = true;
 			categoryTree.BeginUpdate();
 			try
@@ -1338,7 +1338,7 @@ namespace Jalnora.Core.UI.ToolWindows
 						dropEffect = DragDropEffects.Copy;
 					if (dropEffect == DragDropEffects.Copy)
 					{
-						var nodeInfo = CreateMemberNodeInfo(aKBObject, KBCategory.MemberType.Direct);
+						var nodeInfo = CreateMemberNodeInfo(aKBObject, KBCategory.MemberType.Standard);
 						SmartAddTreeNode(nodeInfo, dropNode, true);
 					}
 
@@ -1354,7 +1354,7 @@ namespace Jalnora.Core.UI.ToolWindows
 				{
 					if (!changed.ContainsKey(aKBObject.Key) && aKBObject.AddCategory(dropNodeInfo.Category))
 					{
-						BaseNodeInfo nodeInfo = CreateMemberNodeInfo(aKBObject, KBCategory.MemberType.Direct);
+						BaseNodeInfo nodeInfo = CreateMemberNodeInfo(aKBObject, KBCategory.MemberType.Standard);
 						SmartAddTreeNode(nodeInfo, dropNode, true);
 						changed[aKBObject.Key] = aKBObject;
 					}

@@ -8,8 +8,8 @@ namespace Jalnora.Architecture.UI.Framework.Objects
 	public interface IGxView
 	{
 		/// <summary>
-		/// What the view shows, such as its document part.
+		/// What the view shows, such as its document part; the frame that hosts the view sets it.
 		/// </summary>
-		object Viewed { get; }
+		object Viewed { get; set; }
 	}
 }

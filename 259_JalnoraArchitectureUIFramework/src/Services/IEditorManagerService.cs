@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Architecture.UI.Framework.Objects;
 
 namespace Jalnora.Architecture.UI.Framework.Services
 {
@@ -7,5 +8,9 @@ namespace Jalnora.Architecture.UI.Framework.Services
 	/// </summary>
 	public interface IEditorManagerService
 	{
+		/// <summary>
+		/// The editor of the part type from the preferred package, else from the first package that has one.
+		/// </summary>
+		IGxView GetEditor(Guid preferredPackageId, Guid partId);
 	}
 }

@@ -9,7 +9,6 @@ using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Architecture.Common;
-using Jalnora.Common.IO;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Layers.Common;

@@ -6,15 +6,12 @@ using System.Windows.Forms;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Properties;
-using Jalnora.Core.UI.Attributes;
-using Jalnora.Core.UI.Exceptions;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
 using VisualHint.SmartPropertyGrid;
 using Jalnora.Core.UI.Resources;
 using Jalnora.Core.UI.Services;
 using Jalnora.FrameworkDE.Controls;
-using Jalnora.Core.UI.Data;
 using System.Globalization;
 using PropertyGrid = VisualHint.SmartPropertyGrid.PropertyGrid;
 

@@ -1,6 +1,5 @@
 namespace Jalnora.Core.UI.Controls
 {
-	using Jalnora.Architecture.Common.Settings;
 	using Jalnora.Architecture.UI.Framework.Commands;
 	using Jalnora.Architecture.UI.Framework.Services;
 	using Jalnora.Architecture.Common.Services;
@@ -14,7 +13,6 @@ namespace Jalnora.Core.UI.Controls
 	using System.Linq;
 	using System.Runtime.InteropServices;
 	using System.Windows.Forms;
-	using Jalnora.Architecture.UI.Framework.Design;
 	using Jalnora.Common.Framework;
 	using Jalnora.Common.Controls;
 	using Jalnora.Common.Framework.Commands;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
-using Jalnora.Architecture.UI.Framework.Properties;
 using Jalnora.Architecture.UI.Framework.Services;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Framework.Options;
 using Jalnora.FrameworkDE;
 using Jalnora.Common.Controls.Basic;
 using System.IO;

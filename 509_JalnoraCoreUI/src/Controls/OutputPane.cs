@@ -20,7 +20,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Location;
 using Jalnora.Core.UI.Resources;
 using Jalnora.FrameworkDE;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.FrameworkDE.Commands;
 using Jalnora.Udm.Framework;

@@ -13,7 +13,6 @@ using Infragistics.Win.Misc;
 using Jalnora.Core.UI.ToolWindows;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Core.UI.Commands;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.Common.Location;
 using Jalnora.Udm.Framework.Multiuser;

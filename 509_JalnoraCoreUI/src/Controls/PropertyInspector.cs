@@ -16,7 +16,6 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Location;
 using Jalnora.Common.Properties;
-using Jalnora.Core.UI.Commands;
 using Jalnora.Core.UI.ToolWindows;
 using Jalnora.FrameworkDE;
 using Jalnora.FrameworkDE.Controls;

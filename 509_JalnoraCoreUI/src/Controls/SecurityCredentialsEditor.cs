@@ -8,7 +8,6 @@ using System.Security.Principal;
 using System.Xml.Serialization;
 using System.Xml;
 using Jalnora.Architecture.UI.Framework.Controls;
-using Jalnora.Architecture.UI.Framework.QueryWindows;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Security.Data;
 

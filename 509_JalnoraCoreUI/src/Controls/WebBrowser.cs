@@ -21,7 +21,6 @@ using Jalnora.FrameworkDE.WebUtils;
 using Jalnora.Core.UI.Resources;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common;
-using Jalnora.Utils.Rss;
 using System.Text;
 
 namespace Jalnora.Core.UI.Controls

@@ -20,7 +20,6 @@ using Jalnora.Udm.Architecture.Common;
 using Jalnora.Udm.Layers.Common;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Controls.Basic;
-using Jalnora.Architecture.BL.Framework.Model;
 using Jalnora.Architecture.UI.Framework.Controls;
 using System.Globalization;
 using System.ComponentModel;

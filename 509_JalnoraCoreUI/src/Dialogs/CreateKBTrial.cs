@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Threading;
 
-using Jalnora.Core.UI.Trial;
 using Jalnora.Core.UI.Templates;
 using Jalnora.Core.UI.Controls;
 using Jalnora.Architecture.UI.Framework;

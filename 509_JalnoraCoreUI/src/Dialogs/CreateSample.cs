@@ -7,7 +7,6 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Common.Exceptions;
-using Jalnora.Core.UI.Bookmarks;
 using Jalnora.Core.UI.Help;
 using Jalnora.Core.UI.Services;
 using Jalnora.Core.UI.Configuration;

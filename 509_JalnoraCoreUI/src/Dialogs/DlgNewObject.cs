@@ -26,7 +26,6 @@ using Jalnora.Architecture.Common.Modules;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.Exceptions;
 using System.Linq;
-using Jalnora.Common.Extensions;
 using Jalnora.Core.UI.Properties;
 using Jalnora.Core.UI.Controls;
 using Jalnora.Common.Controls.Basic;

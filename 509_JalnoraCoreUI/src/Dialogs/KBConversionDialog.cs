@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.FrameworkDE;
-using Jalnora.Common.Controls.CustomListView;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Architecture.Common.Services;
 using System.IO;

@@ -9,7 +9,6 @@ using Jalnora.Core.UI.Resources;
 using Jalnora.Core.UI.Resources.Strings;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Controls;
-using Jalnora.FrameworkDE.Extensibility;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Udm.Layers.Common;

@@ -8,22 +8,17 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Attributes;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.UI.Framework.Language;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.Attributes;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Log;
-using Jalnora.Common.Framework.Output;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Properties;
-using Jalnora.Core.UI.Commands;
 using Jalnora.Core.UI.Resources;
 
 namespace Jalnora.Core.UI.Documents

@@ -5,17 +5,13 @@ using System.Linq;
 using System.Xml.Serialization;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Attributes;
 using Jalnora.Architecture.UI.Framework.Language;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Common;
-using Jalnora.Common.Attributes;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Framework.Log;
-using Jalnora.Common.Framework.Output;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Services;

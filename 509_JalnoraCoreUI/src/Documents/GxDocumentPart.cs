@@ -6,35 +6,20 @@ using System.Globalization;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.UI.Framework.Attributes;
-using Jalnora.Architecture.UI.Framework.Controls.ExplorerBar;
-using Jalnora.Architecture.UI.Framework.Controls.Tools;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Architecture.UI.Framework.Language;
-using Jalnora.Architecture.UI.Framework.Menus;
 using Jalnora.Architecture.UI.Framework.Objects;
-using Jalnora.Architecture.UI.Framework.Packaging;
-using Jalnora.Architecture.UI.Framework.Properties;
-using Jalnora.Architecture.UI.Framework.ApplicationEvents;
-using Jalnora.Architecture.UI.Framework.Controls.PropertyMetaInformation;
-using Jalnora.Architecture.UI.Framework.Packaging.Descriptors;
-using Jalnora.Common.Attributes;
-using Jalnora.Common.Framework.Log;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.Framework.Output;
 using Jalnora.FrameworkDE;
 using Jalnora.Architecture.Common.Cache;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Architecture.Common.Validations;
 using Jalnora.Architecture.UI.Framework.Core;
-using Jalnora.Architecture.Common.Cross;
 using Jalnora.Common;
-using Jalnora.Common.Extensions;
 
 namespace Jalnora.Core.UI.Documents
 {

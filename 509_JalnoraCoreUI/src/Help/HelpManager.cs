@@ -11,7 +11,6 @@ using Jalnora.Core.UI.Services;
 using Jalnora.Common.Controls.Basic;
 using System.Windows.Forms;
 using Jalnora.Common.Exceptions;
-using Jalnora.Architecture.UI.Framework.Mapping;
 using Jalnora.Core.UI.Resources;
 using System.Diagnostics;
 using Jalnora.Architecture.Common.Objects;

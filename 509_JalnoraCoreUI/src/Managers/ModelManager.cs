@@ -9,8 +9,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Events;
-using Jalnora.Architecture.Common.Objects.MetadataExtension;
-using Jalnora.Architecture.Common.Extensions;
 using Jalnora.Architecture.UI.Framework.Helper;
 
 namespace Jalnora.Core.UI.Managers

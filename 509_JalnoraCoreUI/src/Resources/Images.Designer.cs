@@ -80,16 +80,6 @@ namespace Jalnora.Core.UI.Resources {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Icon.
         /// </summary>
-        public static global::System.Drawing.Icon HorizontalEllipsis {
-            get {
-                object obj = ResourceManager.GetObject("HorizontalEllipsis", resourceCulture);
-                return ((global::System.Drawing.Icon)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Icon.
-        /// </summary>
         public static global::System.Drawing.Icon LatestChangesView {
             get {
                 object obj = ResourceManager.GetObject("LatestChangesView", resourceCulture);
@@ -103,16 +93,6 @@ namespace Jalnora.Core.UI.Resources {
         public static global::System.Drawing.Icon Navigator {
             get {
                 object obj = ResourceManager.GetObject("Navigator", resourceCulture);
-                return ((global::System.Drawing.Icon)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Icon.
-        /// </summary>
-        public static global::System.Drawing.Icon PinnedHover {
-            get {
-                object obj = ResourceManager.GetObject("PinnedHover", resourceCulture);
                 return ((global::System.Drawing.Icon)(obj));
             }
         }

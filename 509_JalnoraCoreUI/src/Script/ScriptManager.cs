@@ -5,7 +5,6 @@ using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Core.UI;
 
-using Jalnora.Core.Descriptor;
 
 namespace Jalnora.Core.UI.Script
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Exceptions;
 using Microsoft.Practices.CompositeUI.EventBroker;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Services;
 using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common;

@@ -5,8 +5,6 @@ using System.Drawing;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Views;
-using Jalnora.Common.Framework.Restricted.CommandTargets;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Core.UI.Controls;

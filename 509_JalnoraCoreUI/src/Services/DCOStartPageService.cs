@@ -17,9 +17,7 @@ using Jalnora.Common.Helpers.Web;
 using Jalnora.FrameworkDE;
 using Jalnora.Common;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.FrameworkDE.Services;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Framework.FileSystem;
 
 namespace Jalnora.Core.UI.Services
 {

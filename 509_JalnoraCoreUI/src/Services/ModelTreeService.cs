@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Exceptions;
 using Jalnora.Core.UI.ToolWindows;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.Common.Objects;

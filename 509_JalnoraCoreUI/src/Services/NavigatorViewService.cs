@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Jalnora.Core.UI.ToolWindows;
 
-using Jalnora.Common.Framework.Services;
 using Jalnora.Common.Helpers.Reflection;
-using Jalnora.Common.Services.Notification;
-using Jalnora.Common.Framework.Notification;
 
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;

@@ -8,7 +8,6 @@ using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Exceptions;
 using Jalnora.Core.UI.Dialogs;
 using Jalnora.Core.UI.Managers;
-using Jalnora.Core.UI.Objects;
 
 namespace Jalnora.Core.UI.Services
 {

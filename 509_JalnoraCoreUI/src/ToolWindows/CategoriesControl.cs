@@ -18,7 +18,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Packages;
-using Jalnora.Architecture.UI.Framework.Selection;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Core.UI.Resources;
 using Jalnora.Common.Collections;

@@ -12,9 +12,7 @@ namespace Jalnora.Core.UI.ToolWindows
 	using Jalnora.Architecture.Common.Collections;
 	using Jalnora.Architecture.UI.Framework.Core;
 	using Jalnora.Architecture.UI.Framework.Services;
-	using Jalnora.Architecture.UI.Framework.Searching;
 	using Jalnora.Architecture.UI.Framework.Commands;
-	using Jalnora.Architecture.UI.Framework.Refactoring;
 	using Jalnora.FrameworkDE.Resources;
 	using Jalnora.Common.Properties;
 	using Jalnora.Common.Exceptions;
@@ -25,11 +23,9 @@ namespace Jalnora.Core.UI.ToolWindows
 	using Jalnora.Common.Framework.Commands;
 	using Jalnora.Common.Framework.Selection;
 	using Jalnora.Udm.Framework;
-	using Jalnora.Udm.Framework.BL.UI;
 	using Jalnora.Architecture.Common.Descriptors;
 	using Jalnora.Architecture.Common.Helpers;
 	using Jalnora.Architecture.Common.Objects;
-	using Jalnora.Architecture.UI.Framework.Designers;
 	using Infragistics.Win.UltraWinExplorerBar;
 	using System.Xml.Schema;
 	using Jalnora.Common.Collections;

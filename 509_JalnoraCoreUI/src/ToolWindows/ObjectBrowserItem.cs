@@ -8,7 +8,6 @@ using Jalnora.Common.Helpers.Dates;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Structure;
 using Jalnora.Architecture.Common.Descriptors;
 using Infragistics.Shared;
 

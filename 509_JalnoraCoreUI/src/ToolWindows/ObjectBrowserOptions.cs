@@ -4,10 +4,8 @@ using System;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Helpers.Dates;
 using Jalnora.Common.Helpers.GDI;
-using Jalnora.Architecture.Common.Provider;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.UI.DocumentWindows;
 
 namespace Jalnora.Core.UI.ToolWindows
 {

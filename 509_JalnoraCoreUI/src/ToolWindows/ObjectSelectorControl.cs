@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Text;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Selection;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.FrameworkDE;

@@ -17,7 +17,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.Common.Categories;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;

@@ -206,6 +206,22 @@ namespace Jalnora.FrameworkDE.Resources
 			}
 		}
 
+		public static global::System.Drawing.Icon HorizontalEllipsis
+		{
+			get
+			{
+				return ((global::System.Drawing.Icon)(ResourceManager.GetObject("HorizontalEllipsis", resourceCulture)));
+			}
+		}
+
+		public static global::System.Drawing.Icon PinnedHover
+		{
+			get
+			{
+				return ((global::System.Drawing.Icon)(ResourceManager.GetObject("PinnedHover", resourceCulture)));
+			}
+		}
+
 		/// <summary>
 		///    Searches for a resource object of type System.Drawing.Icon.
 		/// </summary>

@@ -47,6 +47,8 @@ using Jalnora.Udm.Framework;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using ChromiumBrowser;
+using Module = Jalnora.Architecture.Common.Objects.Module;
+using Menu = Jalnora.Packages.Definition.Menu;
 
 namespace Jalnora.Core.UI
 {

@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Jalnora.FrameworkDE.Controls;
+using Images = Jalnora.FrameworkDE.Resources.Images;
 
 namespace Jalnora.Core.UI.Controls
 {

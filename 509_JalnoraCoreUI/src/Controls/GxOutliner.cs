@@ -13,6 +13,7 @@ using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.FrameworkDE.FindReplace;
 using System.Runtime.InteropServices;
 using Jalnora.Core.UI.Resources;
+using FindReplaceOptions = Jalnora.FrameworkDE.FindReplace.FindReplaceOptions;
 
 namespace Jalnora.Core.UI.Controls
 {

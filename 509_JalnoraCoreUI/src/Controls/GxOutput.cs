@@ -22,6 +22,7 @@ namespace Jalnora.Core.UI.Controls
 	using Jalnora.Common.Helpers.IO;
 	using Jalnora.Common.Exceptions;
 	using Jalnora.Architecture.Common.Objects;
+	using Jalnora.Common.Helpers;
 
 	[Guid("59CE53BC-F419-402b-AC09-AC275ED21AB9")]
 	internal class GxOutput : AbstractToolWindow, ICommandTarget, IMultipleOutputTarget

@@ -19,6 +19,7 @@ using Jalnora.Common.Controls.Basic;
 using Jalnora.Core.UI.Resources;
 using Infragistics.Win.Misc;
 using Jalnora.Core.UI.Controls;
+using Messages = Jalnora.Core.UI.Resources.Messages;
 
 namespace Jalnora.Core.UI.Dialogs
 {

@@ -25,6 +25,7 @@ using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 
 using Jalnora.Core.UI.Resources;
+using Messages = Jalnora.Core.UI.Resources.Messages;
 
 namespace Jalnora.Core.UI.ToolWindows
 {

@@ -206,6 +206,14 @@ namespace Jalnora.FrameworkDE.Resources
 			}
 		}
 
+		public static global::System.Drawing.Icon TreeExtended
+		{
+			get
+			{
+				return ((global::System.Drawing.Icon)(ResourceManager.GetObject("TreeExtended", resourceCulture)));
+			}
+		}
+
 		public static global::System.Drawing.Icon HorizontalEllipsis
 		{
 			get

@@ -72,6 +72,11 @@ namespace Jalnora.Common.Helpers.GDI
 			return new Size(ScaleWidth(size.Width), ScaleHeight(size.Height));
 		}
 
+		public static Size GetSize(int width, int height)
+		{
+			return GetSize(new Size(width, height));
+		}
+
 		/// <summary>
 		/// The size of a small (16x16) image on this screen.
 		/// </summary>

@@ -262,6 +262,13 @@ namespace Jalnora.Core.UI.ToolWindows
 
 		#region State Manager
 		/// <summary>
+		/// The client of a state manager, handed back to it through Context.
+		/// </summary>
+		public interface IStateManagerContext
+		{
+		}
+
+		/// <summary>
 		/// A table-driven state machine: states keyed by id, and for each state the set of
 		/// transitions leaving it. Subclasses fill the table in BuildTable, and Initialize must run
 		/// before any CheckTransition or GoToState.

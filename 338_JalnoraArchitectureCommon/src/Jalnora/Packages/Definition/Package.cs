@@ -5,7 +5,8 @@ using System.Xml.Serialization;
 namespace Jalnora.Packages.Definition
 {
 	/// <summary>
-	/// The declarations of a package: the packages it depends on and the services it creates.
+	/// The declarations of a package: the packages it depends on, the services it creates, its menus
+	/// and the commands it declares.
 	/// </summary>
 	[Serializable]
 	[GeneratedCode("xsd", "4.8.3928.0")]
@@ -20,5 +21,8 @@ namespace Jalnora.Packages.Definition
 
 		[XmlArrayItem("Menu", IsNullable = false)]
 		public Menu[] Menus;
+
+		[XmlArrayItem("Command", IsNullable = false)]
+		public CommandDefinition[] Commands;
 	}
 }

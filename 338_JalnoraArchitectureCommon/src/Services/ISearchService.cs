@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Jalnora.Architecture.Common.Objects;
+
 namespace Jalnora.Architecture.Common.Services
 {
 	/// <summary>
@@ -10,5 +13,16 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		/// <param name="properties"></param>
 		void AddSearchableProperties(ISearchableProperties properties);
+
+		/// <summary>
+		/// The objects of the model that match the text (and the tags, when given), at most count
+		/// of them; onlyTitles looks in names and titles only.
+		/// </summary>
+		IList<IResultItem> Search(KBModel model, string text, string tags, int count, bool onlyTitles);
+
+		/// <summary>
+		/// Whether changes indexed since the category's members were read touch that category.
+		/// </summary>
+		bool IsCategoryAffected(KBCategory category);
 	}
 }

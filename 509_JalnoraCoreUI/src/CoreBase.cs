@@ -49,6 +49,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using ChromiumBrowser;
 using Module = Jalnora.Architecture.Common.Objects.Module;
 using Menu = Jalnora.Packages.Definition.Menu;
+using OutputService = Jalnora.Core.UI.Services.OutputService;
 
 namespace Jalnora.Core.UI
 {

@@ -14,6 +14,7 @@ using Jalnora.FrameworkDE.FindReplace;
 using System.Runtime.InteropServices;
 using Jalnora.Core.UI.Resources;
 using FindReplaceOptions = Jalnora.FrameworkDE.FindReplace.FindReplaceOptions;
+using FindReplaceResult = Jalnora.FrameworkDE.FindReplace.FindReplaceResult;
 
 namespace Jalnora.Core.UI.Controls
 {

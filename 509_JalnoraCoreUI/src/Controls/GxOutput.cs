@@ -65,14 +65,14 @@ namespace Jalnora.Core.UI.Controls
 
 			// Stored settings override the designer defaults, which check both buttons. With no
 			// stored value, the button stays checked.
-			if (ConfigurationHelper.TryGetUserSetting<bool>(CONFIG_OUTPUT_SECTION, CONFIG_AUTO_SAVE, out autoSave))
+			if (ConfigurationHelper.TryGetUserSetting(CONFIG_OUTPUT_SECTION, CONFIG_AUTO_SAVE, out autoSave))
 			{
 				saveLogButton.Checked = autoSave;
 			}
 
 			bool autoScroll;
 
-			if (ConfigurationHelper.TryGetUserSetting<bool>(CONFIG_OUTPUT_SECTION, CONFIG_AUTO_SCROLL, out autoScroll))
+			if (ConfigurationHelper.TryGetUserSetting(CONFIG_OUTPUT_SECTION, CONFIG_AUTO_SCROLL, out autoScroll))
 			{
 				btnAutoScroll.Checked = autoScroll;
 			}

@@ -407,7 +407,7 @@ namespace Jalnora.Core.UI.Dialogs
 
                 // Only references with LinkType 1, or LinkType 4 when strong, get a node. All
                 // others are skipped before the BL record below is taken.
-                if (reference.LinkType == 1 || (reference.LinkType == 4 && reference.ReferenceType == ReferenceType.Strong))
+                if (reference.LinkType == 1 || (reference.LinkType == 4 && reference.ReferenceType == ReferenceType.Hard))
                 {
                     EntityKey key = reference.Key;
 
@@ -442,7 +442,7 @@ namespace Jalnora.Core.UI.Dialogs
                             refNode.Override.ShowExpansionIndicator = ShowExpansionIndicator.Always;
 
                         // Non-strong references appear in italics.
-                        if (reference.ReferenceType != ReferenceType.Strong)
+                        if (reference.ReferenceType != ReferenceType.Hard)
                             refNode.Override.NodeAppearance.FontData.Italic = DefaultableBoolean.True;
 
                         // Called-direction rows describe the reference with the referenced

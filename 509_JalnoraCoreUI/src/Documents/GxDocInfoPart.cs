@@ -20,6 +20,7 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Properties;
 using Jalnora.Core.UI.Resources;
+using Convert = System.Convert;
 
 namespace Jalnora.Core.UI.Documents
 {

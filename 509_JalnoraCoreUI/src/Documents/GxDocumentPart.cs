@@ -20,6 +20,7 @@ using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Core;
 using Jalnora.Common;
+using Convert = System.Convert;
 
 namespace Jalnora.Core.UI.Documents
 {

@@ -12,5 +12,8 @@ namespace Jalnora.Architecture.Common.Mapping.Definition
         baseUrl,
         
         id,
+        
+        /// <summary>The map is a page template, resolved through the help context's template.</summary>
+        Template,
     }
 }

@@ -15,7 +15,7 @@ namespace Jalnora.Architecture.UI.Framework.Objects
 		int Id { get; }
 		string Name { get; }
 		string Title { get; }
-		bool Dirty { get; }
+		bool Dirty { get; set; }
 		ICollection<IGxDocumentPart> GetDocumentParts();
 		bool Save();
 	}

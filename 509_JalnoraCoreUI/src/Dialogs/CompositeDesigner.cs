@@ -12,6 +12,7 @@ using Jalnora.Common.Helpers.GDI;
 using Jalnora.FrameworkDE.Resources;
 using Jalnora.Common.Diagnostics;
 using System.Collections;
+using Jalnora.Core.UI.Controls;
 
 namespace Jalnora.Core.UI.Dialogs
 {

@@ -21,6 +21,7 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Core;
 using Jalnora.Common;
 using Convert = System.Convert;
+using Jalnora.Architecture.Common.Descriptors;
 
 namespace Jalnora.Core.UI.Documents
 {

@@ -994,8 +994,8 @@ namespace Jalnora.Core.UI.Dialogs
 		}
 
 		/// <summary>
-		/// This is the inverse of TargetToString: "Web" maps to Server, "Win" to Client, and
-		/// anything else, including "Win &amp; Web", maps to All.
+		/// This is the inverse of TargetToString: "Web" maps to Web (server), "Win" to Win (client), and
+		/// anything else, including "Win &amp; Web", maps to WinAndWeb.
 		/// </summary>
 		KbTemplateTarget TargetFromString(string target)
 		{

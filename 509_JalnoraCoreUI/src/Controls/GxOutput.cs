@@ -1,6 +1,5 @@
 namespace Jalnora.Core.UI.Controls
 {
-	using Jalnora.Architecture.Common.Settings;
 	using Jalnora.Architecture.UI.Framework.Commands;
 	using Jalnora.Architecture.UI.Framework.Services;
 	using Jalnora.Architecture.Common.Services;
@@ -14,7 +13,6 @@ namespace Jalnora.Core.UI.Controls
 	using System.Linq;
 	using System.Runtime.InteropServices;
 	using System.Windows.Forms;
-	using Jalnora.Architecture.UI.Framework.Design;
 	using Jalnora.Common.Framework;
 	using Jalnora.Common.Controls;
 	using Jalnora.Common.Framework.Commands;
@@ -24,6 +22,7 @@ namespace Jalnora.Core.UI.Controls
 	using Jalnora.Common.Helpers.IO;
 	using Jalnora.Common.Exceptions;
 	using Jalnora.Architecture.Common.Objects;
+	using Jalnora.Common.Helpers;
 
 	[Guid("59CE53BC-F419-402b-AC09-AC275ED21AB9")]
 	internal class GxOutput : AbstractToolWindow, ICommandTarget, IMultipleOutputTarget
@@ -66,14 +65,14 @@ namespace Jalnora.Core.UI.Controls
 
 			// Stored settings override the designer defaults, which check both buttons. With no
 			// stored value, the button stays checked.
-			if (ConfigurationHelper.TryGetUserSetting<bool>(CONFIG_OUTPUT_SECTION, CONFIG_AUTO_SAVE, out autoSave))
+			if (ConfigurationHelper.TryGetUserSetting(CONFIG_OUTPUT_SECTION, CONFIG_AUTO_SAVE, out autoSave))
 			{
 				saveLogButton.Checked = autoSave;
 			}
 
 			bool autoScroll;
 
-			if (ConfigurationHelper.TryGetUserSetting<bool>(CONFIG_OUTPUT_SECTION, CONFIG_AUTO_SCROLL, out autoScroll))
+			if (ConfigurationHelper.TryGetUserSetting(CONFIG_OUTPUT_SECTION, CONFIG_AUTO_SCROLL, out autoScroll))
 			{
 				btnAutoScroll.Checked = autoScroll;
 			}

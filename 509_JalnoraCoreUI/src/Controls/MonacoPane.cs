@@ -23,13 +23,11 @@ using Jalnora.Architecture.Common.Location;
 using Jalnora.Common.Location;
 using Jalnora.Architecture.UI.Framework.Core;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Controls;
 using Jalnora.Architecture.Common;
 using Jalnora.Common.Exceptions;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Environment;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.FrameworkDE;
 using Jalnora.FrameworkDE.Commands;
@@ -44,11 +42,8 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.Common.Packages;
 using ChromiumBrowser;
 using Jalnora.Common.Framework;
-using Jalnora.Architecture.UI.Framework.Log;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Architecture.UI.Framework;
-using Jalnora.Common.Framework.Resources;
-using Jalnora.Architecture.Common.Events.EventData;
 using log4net.Config;
 
 namespace Jalnora.Core.UI.Controls

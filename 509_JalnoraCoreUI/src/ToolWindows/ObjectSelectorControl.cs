@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Text;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Selection;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.FrameworkDE;
@@ -262,6 +261,13 @@ namespace Jalnora.Core.UI.ToolWindows
 		#endregion
 
 		#region State Manager
+		/// <summary>
+		/// The client of a state manager, handed back to it through Context.
+		/// </summary>
+		public interface IStateManagerContext
+		{
+		}
+
 		/// <summary>
 		/// A table-driven state machine: states keyed by id, and for each state the set of
 		/// transitions leaving it. Subclasses fill the table in BuildTable, and Initialize must run

@@ -17,7 +17,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.Common.Categories;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
@@ -26,6 +25,7 @@ using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 
 using Jalnora.Core.UI.Resources;
+using Messages = Jalnora.Core.UI.Resources.Messages;
 
 namespace Jalnora.Core.UI.ToolWindows
 {

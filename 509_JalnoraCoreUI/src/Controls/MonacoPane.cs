@@ -11,7 +11,6 @@ using Jalnora.Common.Controls;
 using System.IO;
 using ActiproSoftware.SyntaxEditor;
 using FindReplaceOptions = ActiproSoftware.SyntaxEditor.FindReplaceOptions;
-using Jalnora.Common.Controls.DiffViewer.SyntaxEditor;
 using Jalnora.Core.UI.Controls.Monaco;
 using Jalnora.Udm.Framework;
 using System.Threading.Tasks;

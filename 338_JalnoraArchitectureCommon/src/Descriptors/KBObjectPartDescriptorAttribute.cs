@@ -13,6 +13,17 @@ namespace Jalnora.Architecture.Common.Descriptors
 			Name = name;
 		}
 
+		/// <summary>
+		/// icon names the part's image as "ResourceClass, ImageName".
+		/// </summary>
+		public KBObjectPartDescriptorAttribute(string name, string icon)
+			: this(name)
+		{
+			Icon = icon;
+		}
+
+		public string Icon { get; private set; }
+
 		public string Name { get; private set; }
 
 		public string Description { get; set; }
@@ -20,5 +31,9 @@ namespace Jalnora.Architecture.Common.Descriptors
 		public bool Visible { get; set; } = true;
 
 		public bool HasInterface { get; set; }
+
+		public bool SupportDefault { get; set; } = true;
+
+		public bool HasIdentifiableInfo { get; set; }
 	}
 }

@@ -21,6 +21,11 @@ namespace Jalnora.Common.Helpers.Kmw
 		{
 		}
 
+		public KmwElementAttribute(string name)
+		{
+			this.m_Name = name;
+		}
+
 		public KmwElementAttribute(KmwElementAttribute other)
 		{
 			this.m_Type = other.Type;

@@ -1778,8 +1778,16 @@ namespace Jalnora.Udm.Framework
 			Category = 4,
 			/// <summary>One or more Unknown modification was set.</summary>
 			Unknown = 8,
-			/// <summary>Data, Property, Category or Unknown modification.</summary>
-			Any = Data | Property | Category | Unknown
+			/// <summary>The contents of a part changed (its items, text or values).</summary>
+			Contents = 16,
+			/// <summary>Something was inserted into the entity.</summary>
+			Inserted = 32,
+			/// <summary>A change that shows on the entity's surface only (its layout or view).</summary>
+			SurfaceChange = 64,
+			/// <summary>Children of the entity changed.</summary>
+			ChildrenChanged = 128,
+			/// <summary>Any of the modifications above.</summary>
+			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged
 		}
 
 		/// <summary>

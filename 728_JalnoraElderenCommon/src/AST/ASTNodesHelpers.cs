@@ -10,7 +10,6 @@ using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Framework.Language;
 
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;

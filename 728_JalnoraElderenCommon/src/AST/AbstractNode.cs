@@ -9,7 +9,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Parts;
 using System.ComponentModel;
 using Jalnora.Architecture.Language.Helpers;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Elderen.Common.CustomTypes;
 
 namespace Jalnora.Elderen.Common.AST

@@ -6,8 +6,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;
 
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Collections;
 
 using Jalnora.Architecture.Language.Parser;
@@ -17,16 +17,12 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Build;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Utils;
-using Jalnora.Architecture.Common.Threading;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Elderen.Grammar.ResourceGeneratorMgdSource;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Common.Protection;
 using Jalnora.Common.Helpers.Xml;
 using System.Security.Principal;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Generators.Csharp;

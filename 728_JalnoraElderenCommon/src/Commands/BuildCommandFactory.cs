@@ -100,7 +100,7 @@ namespace Jalnora.Elderen.Common.Commands
 				catch (Exception ex)
 				{
 					ExceptionManager.LogException(ex);
-					Architecture.Common.Services.CommonServices.Output.AddWarningLine(Elderen.Common.Resources.Messages.FormatExceptionThrownOnEvent("BeforeBuild", ex.Message));
+					Architecture.Common.CommonServices.Output.AddWarningLine(Elderen.Common.Resources.Messages.FormatExceptionThrownOnEvent("BeforeBuild", ex.Message));
 				}
 				// The cancel flag is reported here only when handlers are attached. Do still
 				// checks args.Cancel afterwards.
@@ -111,7 +111,7 @@ namespace Jalnora.Elderen.Common.Commands
 					{
 						text = args.CancelMessage;
 					}
-					Architecture.Common.Services.CommonServices.Output.AddErrorLine(text);
+					Architecture.Common.CommonServices.Output.AddErrorLine(text);
 				}
 			}
 		}
@@ -127,7 +127,7 @@ namespace Jalnora.Elderen.Common.Commands
 				catch (Exception ex)
 				{
 					ExceptionManager.LogException(ex);
-					Architecture.Common.Services.CommonServices.Output.AddWarningLine(Elderen.Common.Resources.Messages.FormatExceptionThrownOnEvent("BuildCanceled", ex.Message));
+					Architecture.Common.CommonServices.Output.AddWarningLine(Elderen.Common.Resources.Messages.FormatExceptionThrownOnEvent("BuildCanceled", ex.Message));
 				}
 			}
 		}
@@ -141,7 +141,7 @@ namespace Jalnora.Elderen.Common.Commands
 			catch (Exception ex)
 			{
 				ExceptionManager.LogException(ex);
-				Architecture.Common.Services.CommonServices.Output.AddWarningLine(Elderen.Common.Resources.Messages.FormatExceptionThrownOnEvent("AfterBuild", ex.Message));
+				Architecture.Common.CommonServices.Output.AddWarningLine(Elderen.Common.Resources.Messages.FormatExceptionThrownOnEvent("AfterBuild", ex.Message));
 			}
 		}
 
@@ -571,7 +571,7 @@ namespace Jalnora.Elderen.Common.Commands
 				{
 					if (isSettingsValidationRequired)
 					{
-						Architecture.Common.Services.CommonServices.Output.Show();
+						Architecture.Common.CommonServices.Output.Show();
 					}
 					// If the connection check fails, the build is stopped only when settings
 					// validation was required. Otherwise it continues.
@@ -714,7 +714,7 @@ namespace Jalnora.Elderen.Common.Commands
 					}
 					catch (Exception ex)
 					{
-						Architecture.Common.Services.CommonServices.Output.AddErrorLine(ex);
+						Architecture.Common.CommonServices.Output.AddErrorLine(ex);
 						ExceptionManager.LogException(ex);
 						throw;
 					}
@@ -732,7 +732,7 @@ namespace Jalnora.Elderen.Common.Commands
 							}
 							if (string.IsNullOrEmpty(m_BaseArgs.CancelMessage))
 							{
-								Architecture.Common.Services.CommonServices.Output.AddErrorLine("Operation Canceled by the user");
+								Architecture.Common.CommonServices.Output.AddErrorLine("Operation Canceled by the user");
 							}
 						}
 						else if (m_AfterCallback != null && BuildCommandFilter.IsEnabled(m_CustomBuild, "AfterBuildEvent", Elderen.Common.Resources.Messages.AfterBuildEventDescription))
@@ -755,14 +755,14 @@ namespace Jalnora.Elderen.Common.Commands
 
 			protected virtual void InitializeCommand()
 			{
-				Architecture.Common.Services.CommonServices.Output.SelectOutput("Build");
-				Architecture.Common.Services.CommonServices.Output.Show();
-				Architecture.Common.Services.CommonServices.Output.Clear();
+				Architecture.Common.CommonServices.Output.SelectOutput("Build");
+				Architecture.Common.CommonServices.Output.Show();
+				Architecture.Common.CommonServices.Output.Clear();
 			}
 
 			protected virtual void FinalizeCommand(bool success)
 			{
-				Architecture.Common.Services.CommonServices.Output.UnselectOutput("Build");
+				Architecture.Common.CommonServices.Output.UnselectOutput("Build");
 			}
 
 			public bool Undo()
@@ -804,7 +804,7 @@ namespace Jalnora.Elderen.Common.Commands
 			/// </summary>
 			protected override void OnBeforeDo()
 			{
-				m_SelectedOutput = Architecture.Common.Services.CommonServices.Output.SelectedOutput;
+				m_SelectedOutput = Architecture.Common.CommonServices.Output.SelectedOutput;
 			}
 
 			protected override void OnAfterDo()
@@ -814,12 +814,12 @@ namespace Jalnora.Elderen.Common.Commands
 
 			protected override void OnBeforeDoInBackground()
 			{
-				Architecture.Common.Services.CommonServices.Output.SelectOutput(m_SelectedOutput);
+				Architecture.Common.CommonServices.Output.SelectOutput(m_SelectedOutput);
 			}
 
 			protected override void OnAfterDoInBackground()
 			{
-				Architecture.Common.Services.CommonServices.Output.UnselectOutput(m_SelectedOutput);
+				Architecture.Common.CommonServices.Output.UnselectOutput(m_SelectedOutput);
 			}
 		}
 
@@ -842,7 +842,7 @@ namespace Jalnora.Elderen.Common.Commands
 
 			public bool Do()
 			{
-				Architecture.Common.Services.CommonServices.Output.AddErrorLine(m_ErrorMessage);
+				Architecture.Common.CommonServices.Output.AddErrorLine(m_ErrorMessage);
 				// Returning false stops the build. The error message is the only output.
 				return false;
 			}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Common;
 using Jalnora.Common.Framework.Commands;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using System.IO;
 using Jalnora.Architecture.Common.Helpers;

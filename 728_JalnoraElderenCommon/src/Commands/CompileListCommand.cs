@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Architecture.BL.Framework.Services.Caches;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Cache;
 using Jalnora.Architecture.Common.Objects;

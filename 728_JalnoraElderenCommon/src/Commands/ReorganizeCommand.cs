@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Framework.Commands;

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Helpers.Threads;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Helpers;
 using System.IO;

@@ -1,4 +1,5 @@
 using Jalnora.Common.Framework.Commands;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 
 namespace Jalnora.Elderen.Common.Commands

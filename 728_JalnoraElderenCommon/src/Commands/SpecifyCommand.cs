@@ -1,8 +1,8 @@
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Commands;
-using Jalnora.Architecture.UI.Framework.Profiling;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.InteriorInfrastructure;

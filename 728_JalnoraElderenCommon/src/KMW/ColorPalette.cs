@@ -2,7 +2,6 @@ using System;
 using System.Xml.XPath;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Serialization;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;

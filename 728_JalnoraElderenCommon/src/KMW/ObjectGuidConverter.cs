@@ -1,4 +1,3 @@
-using Jalnora.Common.Checker;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
@@ -14,8 +13,6 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Parts.DynamicModel;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Architecture.UI.Framework.Helpers;
-using Jalnora.Architecture.Common.Forms;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Objects;
@@ -23,7 +20,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common;
 using System.Runtime.InteropServices;
-using Jalnora.Architecture.Language.Service.NRBoost;
 using EldeRen.Utils;
 
 namespace Jalnora.Elderen.Common.KMW

@@ -6,7 +6,6 @@ using System.Resources;
 using Jalnora.Common.Helpers.Structure;
 
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.BL.Framework.Helpers;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Datatypes.External;

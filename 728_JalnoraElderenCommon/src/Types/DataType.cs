@@ -11,7 +11,6 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers.Generics;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Converters;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common;
 using MemberDescriptor = System.ComponentModel.MemberDescriptor;

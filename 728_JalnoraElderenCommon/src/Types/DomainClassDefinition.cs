@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Constants;
 using Jalnora.Elderen.Common.CustomTypes;
 
 namespace Jalnora.Elderen.Common.Types

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Sdt;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Helpers.Constants;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Helpers;
 

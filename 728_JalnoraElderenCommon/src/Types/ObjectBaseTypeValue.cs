@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Common.TypesLookup;
 
 namespace Jalnora.Elderen.Common.Types
 {

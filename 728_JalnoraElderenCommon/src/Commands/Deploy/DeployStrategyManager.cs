@@ -4,13 +4,11 @@ using Jalnora.Common.Framework.Selection;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Commands.Deploy;
 using Jalnora.Architecture.Common.Deployment;
-using Jalnora.Architecture.Common.Deployment.Targets;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Elderen.Common.ObjectSelectionOptions;
-using Jalnora.Common.Helpers.Conditions;
 
 namespace Jalnora.Elderen.Common.Commands.Deploy
 {

@@ -1,6 +1,7 @@
 using System;
 using Jalnora.Common.Framework.Commands;
 using System.IO;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;

@@ -13,5 +13,7 @@ namespace Jalnora.Architecture.Datatypes
         Default = Visible,
         SupportDuplicateSignature = 4,
         All = Visible | NonVisible | SupportDuplicateSignature,
+        CaseInsens = 8,
+        CaseSensCommand = 16,
     }
 }

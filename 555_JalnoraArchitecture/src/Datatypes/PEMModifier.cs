@@ -7,5 +7,9 @@ namespace Jalnora.Architecture.Datatypes
     {
         Common = 0,
         Static = 1,
+        Instance = Common,
+        Public = Common,
+        NONE = Common,
+        Any = 2,
     }
 }

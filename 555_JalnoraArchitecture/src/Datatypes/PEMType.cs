@@ -10,5 +10,8 @@ namespace Jalnora.Architecture.Datatypes
         Method = 2,
         Event = 3,
         Parameter = 4,
+        Any = All,
+        Unknown = All,
+        FUNC = Method,
     }
 }

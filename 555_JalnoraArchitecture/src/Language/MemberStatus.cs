@@ -11,5 +11,6 @@ namespace Jalnora.Architecture.Language
         Portable = 1,
         NonPortable = 2,
         Deprecated = 4,
+        Valid = 0,
     }
 }

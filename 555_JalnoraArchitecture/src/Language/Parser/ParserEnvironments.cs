@@ -10,6 +10,7 @@ namespace Jalnora.Architecture.Language.Parser
 	public enum ParserEnvironments
 	{
 		None = 0,
+		Undefined = None,
 		TransactionBusinessComponent = 1,
 		Text = 2,
 		Web = 4,

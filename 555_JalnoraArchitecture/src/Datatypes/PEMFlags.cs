@@ -15,5 +15,8 @@ namespace Jalnora.Architecture.Datatypes
         All = Visible | NonVisible | SupportDuplicateSignature,
         CaseInsens = 8,
         CaseSensCommand = 16,
+        Inherited = 32,
+        Editable = 64,
+        IncludeContainedInDatatype = 128,
     }
 }

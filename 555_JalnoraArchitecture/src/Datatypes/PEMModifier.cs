@@ -11,5 +11,7 @@ namespace Jalnora.Architecture.Datatypes
         Public = Common,
         NONE = Common,
         Any = 2,
+        None = Common,
+        Inline = 3,
     }
 }

@@ -13,5 +13,10 @@ namespace Jalnora.Architecture.Datatypes
         Any = All,
         Unknown = All,
         FUNC = Method,
+        Undefined = All,
+        Attribute = 5,
+        Datatype = 6,
+        Field = 7,
+        ModuleFree = 8,
     }
 }

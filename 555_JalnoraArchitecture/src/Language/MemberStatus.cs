@@ -12,5 +12,9 @@ namespace Jalnora.Architecture.Language
         NonPortable = 2,
         Deprecated = 4,
         Valid = 0,
+        User = 8,
+        Callable = 16,
+        Found = 32,
+        Generable = 64,
     }
 }

@@ -474,7 +474,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes
 				try
 				{
 					// CopyCondition.Newer lets repeated exports reuse a copy already on disk.
-					file.BlobPart.SaveWikiBlobPartFile(ttfFilePath, CopyCondition.Newer);
+					BlobKBObjectHelper.SaveWikiBlobPartFile(file.BlobPart, ttfFilePath, CopyCondition.Newer);
 					if (File.Exists(ttfFilePath))
 					{
 						return FontHelper.GetFontFullName(ttfFilePath);

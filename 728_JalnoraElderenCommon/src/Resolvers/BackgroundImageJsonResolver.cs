@@ -6,7 +6,7 @@ using Jalnora.Elderen.Common.Helpers;
 using static Jalnora.Elderen.Common.Helpers.DesignStylesJsonWriter;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resources;
-using Elderen.Design.Grammars.DesignStylesListenerImpl;
+using static Elderen.Design.Grammars.DesignStylesListenerImpl;
 using Newtonsoft.Json;
 
 namespace Jalnora.Elderen.Common.Resolvers

@@ -1,7 +1,7 @@
 using System;
 using Jalnora.Elderen.Common.Helpers;
 using static Jalnora.Elderen.Common.Helpers.DesignStylesJsonWriter;
-using Elderen.Design.Grammars.DesignStylesListenerImpl;
+using static Elderen.Design.Grammars.DesignStylesListenerImpl;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

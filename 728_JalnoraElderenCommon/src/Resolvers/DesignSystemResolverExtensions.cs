@@ -1,6 +1,6 @@
 using Jalnora.Elderen.Common.Helpers;
 using static Jalnora.Elderen.Common.Helpers.DesignStylesJsonWriter;
-using Elderen.Design.Grammars.DesignStylesListenerImpl;
+using static Elderen.Design.Grammars.DesignStylesListenerImpl;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {
@@ -35,9 +35,9 @@ namespace Jalnora.Elderen.Common.Resolvers
                 return true;
             }
 
-            public bool WriteProperties(DesignStylesJsonWriter writer, Property property)
+            public void WriteProperties(DesignStylesJsonWriter writer, Property property)
             {
-                return m_Resolver.WriteProperties(writer, property);
+                m_Resolver.WriteProperties(writer, property);
             }
         }
 

@@ -1,0 +1,20 @@
+namespace Jalnora.Elderen.Common
+{
+	/// <summary>
+	/// Values of the ControlType property of attributes and variables. The values 0 to 7 are those
+	/// of the ControlType_Values constants of the property sets; MultipleChoice and ReadOnly were
+	/// made for this build (nothing in the tree gives them).
+	/// </summary>
+	public enum ControlType
+	{
+		Combo = 0,
+		MultipleRadioButton = 1,
+		Edit = 2,
+		Check = 3,
+		DynamicComboBox = 4,
+		ListBox = 6,
+		DynamicListBox = 7,
+		MultipleChoice = 8,
+		ReadOnly = 9
+	}
+}

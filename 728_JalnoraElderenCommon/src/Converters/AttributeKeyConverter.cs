@@ -3,13 +3,9 @@ using System.ComponentModel;
 using System.Globalization;
 
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.UI.Framework.Designer;
-using Jalnora.Architecture.Language.Designer;
-using Jalnora.Architecture.Common.Language.Designer.SelectorDialog;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Architecture.UI.Framework.UEValidation;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;

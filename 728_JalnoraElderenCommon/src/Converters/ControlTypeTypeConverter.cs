@@ -2,7 +2,6 @@ using System;
 using Jalnora.Udm.Framework;
 using System.ComponentModel;
 using System.Globalization;
-using Jalnora.Architecture.Language.Designer;
 using Jalnora.Architecture.Common.Converters;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Architecture.Common.Objects;

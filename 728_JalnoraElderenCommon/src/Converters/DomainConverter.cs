@@ -2,8 +2,6 @@ using System.ComponentModel;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.UI.Framework.Designer;
-using Jalnora.Architecture.Language.Designer;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Udm.Framework;

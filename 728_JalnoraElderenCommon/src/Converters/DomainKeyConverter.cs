@@ -4,8 +4,6 @@ using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.UI.Framework.Designer;
-using Jalnora.Architecture.Language.Designer;
 using System.Globalization;
 using System.Collections;
 using Jalnora.Elderen.Common.Resolvers;

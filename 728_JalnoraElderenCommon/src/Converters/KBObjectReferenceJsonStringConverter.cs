@@ -3,7 +3,6 @@ using System.Globalization;
 using System.ComponentModel;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 
 namespace Jalnora.Elderen.Common.Converters

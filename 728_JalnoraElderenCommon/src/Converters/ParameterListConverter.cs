@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.ComponentModel;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Services;

@@ -7,10 +7,8 @@ using System.Globalization;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Architecture.Language.Types;
 
 namespace Jalnora.Elderen.Common.Converters
 {

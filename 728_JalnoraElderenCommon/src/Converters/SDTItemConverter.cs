@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.ComponentModel;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Properties;

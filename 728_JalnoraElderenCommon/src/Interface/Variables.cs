@@ -4,7 +4,6 @@ using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Interfaces;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
@@ -24,7 +23,6 @@ using Jalnora.Elderen.Common.Types;
 using Variable = Jalnora.Elderen.Common.Parts.VariablesPart.Variable;
 
 using Jalnora.Common.Tracing;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Services;
 
 namespace Jalnora.Elderen.Common.Interface 

@@ -1,12 +1,9 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Expressions;
 using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Common.Framework.Services;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;

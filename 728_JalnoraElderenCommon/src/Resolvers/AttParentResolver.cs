@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Objects.SD;
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 

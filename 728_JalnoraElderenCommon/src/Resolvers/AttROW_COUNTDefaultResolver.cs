@@ -1,4 +1,4 @@
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

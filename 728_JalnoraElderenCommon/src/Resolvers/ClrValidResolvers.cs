@@ -19,14 +19,12 @@ using System.Text.RegularExpressions;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Resolvers.Attributes;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Common.Properties.Attributes;
 using Jalnora.Architecture.BL.Framework.Services;
 
 namespace Jalnora.Elderen.Common.Resolvers

@@ -2,7 +2,6 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.Framework.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;

@@ -1,6 +1,6 @@
 using System;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 

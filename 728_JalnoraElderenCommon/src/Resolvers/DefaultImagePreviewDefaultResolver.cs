@@ -1,6 +1,5 @@
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Framework;
 using Jalnora.Common.Resolvers;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Common;

@@ -1,7 +1,6 @@
 using System.Drawing;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Style;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;

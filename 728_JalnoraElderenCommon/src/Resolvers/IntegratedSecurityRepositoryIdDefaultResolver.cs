@@ -1,5 +1,4 @@
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Repository;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Framework;
 using Jalnora.Architecture.Common.Objects;

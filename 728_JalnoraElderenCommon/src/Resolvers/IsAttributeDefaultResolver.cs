@@ -1,6 +1,5 @@
 using Jalnora.Architecture.BL.Framework;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;

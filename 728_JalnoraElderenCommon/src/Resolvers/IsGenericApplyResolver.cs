@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Errors;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts;

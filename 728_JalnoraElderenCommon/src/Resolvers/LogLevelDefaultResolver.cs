@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Log;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,6 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Properties.RPT_LAYOUT;
+using static Jalnora.Elderen.Common.Properties.RPT_LAYOUT;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,7 +1,7 @@
 using System.Drawing;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Properties.RPT_LAYOUT;
+using static Jalnora.Elderen.Common.Properties.RPT_LAYOUT;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,4 +1,3 @@
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;

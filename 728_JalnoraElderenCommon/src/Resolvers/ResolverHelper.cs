@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Deployment;
 using Jalnora.Elderen.Common.Objects;

@@ -2,7 +2,7 @@ using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects.Reports;
 using Jalnora.Elderen.Common.Parts.Layout;
-using Jalnora.Elderen.Common.Properties.RPT;
+using static Jalnora.Elderen.Common.Properties.RPT;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,6 +1,6 @@
 using System.Drawing;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties.RPT;
+using static Jalnora.Elderen.Common.Properties.RPT;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

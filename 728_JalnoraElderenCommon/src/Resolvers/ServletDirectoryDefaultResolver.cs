@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 using System.IO;

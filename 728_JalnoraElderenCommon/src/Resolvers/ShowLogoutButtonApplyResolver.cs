@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Properties;
 
 

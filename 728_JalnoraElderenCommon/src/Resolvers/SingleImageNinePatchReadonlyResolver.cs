@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Packaging.Common.Managers;
 using System.IO;
 using Jalnora.Elderen.Common.Types.Style.Enum;
 

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Framework;
 using System;
 

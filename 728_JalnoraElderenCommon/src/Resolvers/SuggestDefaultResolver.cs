@@ -1,4 +1,3 @@
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;

@@ -1,7 +1,7 @@
 using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -5,7 +5,6 @@ using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Resolvers.Enums;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.UI.Framework.Objects;
-using Jalnora.Common.Builders;
 
 namespace Jalnora.Elderen.Common.Resolvers.Apply
 {

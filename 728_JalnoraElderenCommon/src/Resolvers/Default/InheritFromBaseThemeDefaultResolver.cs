@@ -1,7 +1,6 @@
 using System;
 
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.ObjectTypes;
 using Jalnora.Elderen.Common.Objects;

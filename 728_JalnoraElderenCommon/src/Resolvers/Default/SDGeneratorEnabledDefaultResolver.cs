@@ -5,7 +5,7 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using System.Linq;
 
 namespace Jalnora.Elderen.Common.Resolvers.Default

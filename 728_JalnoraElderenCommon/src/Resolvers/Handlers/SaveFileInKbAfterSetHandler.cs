@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Extensions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Converters;
 using Jalnora.Udm.Framework;
@@ -20,7 +19,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	public class SaveFileInKbAfterSetHandler : IAfterSetValueHandler
 	{
 		private const int BUFFER_LENGTH = 1024;
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			if (e.Value == null)
 				return;
@@ -111,7 +110,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 			}
 			return true;
 		}
-		public void OnAfterResetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterResetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 		}
 	}

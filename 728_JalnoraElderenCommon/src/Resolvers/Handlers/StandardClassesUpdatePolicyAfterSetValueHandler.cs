@@ -9,12 +9,12 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	public class StandardClassesUpdatePolicyAfterSetValueHandler : IAfterSetValueHandler
 	{
 
-		public void OnAfterResetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterResetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			ResetStandardClassesSpecificVersion(properties);
 		}
 
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			ResetStandardClassesSpecificVersion(properties);
 		}

@@ -14,7 +14,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	{
 		#region IAfterSetValueHandler Members
 
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			PropertyManager manager = properties as PropertyManager;
 
@@ -64,7 +64,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 		}
 		#endregion
 
-		public void OnAfterResetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterResetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 		}
 

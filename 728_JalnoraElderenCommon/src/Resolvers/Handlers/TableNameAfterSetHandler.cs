@@ -10,7 +10,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	/// </summary>
 	class TableNameAfterSetHandler : IAfterSetValueHandler
 	{
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			Table obj = ResolverHelper.GetObject(properties) as Table;
 			if (obj != null)

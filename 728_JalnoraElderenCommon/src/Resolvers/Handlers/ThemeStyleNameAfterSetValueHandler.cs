@@ -7,7 +7,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 {
 	public class ThemeStyleNameAfterSetValueHandler : IAfterSetValueHandler
 	{
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			PropertyManager manager = properties as PropertyManager;
 

@@ -8,7 +8,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	/// </summary>
 	public class TomcatPathAfterSetHandler : IAfterSetValueHandler
 	{
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			// An empty location leaves those folders as they are; the cast assumes the value is a
 			// DirectoryType.
@@ -16,7 +16,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 				ResetServletDirectory(properties);
 		}
 
-		public void OnAfterResetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterResetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			ResetServletDirectory(properties);
 		}

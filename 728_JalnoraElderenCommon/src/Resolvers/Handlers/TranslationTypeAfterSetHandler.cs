@@ -8,12 +8,12 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	/// </summary>
 	public class TranslationTypeAfterSetHandler : IAfterSetValueHandler
 	{
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			TranslationCache.Reset();
 		}
 
-		public void OnAfterResetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterResetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			TranslationCache.Reset();
 		}

@@ -11,7 +11,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	{
 		#region IAfterResetValueHandler
 
-		public void OnAfterResetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterResetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 		}
 
@@ -19,7 +19,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 
 		#region IAfterSetValueHandler
 
-		public virtual void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public virtual void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			// Skipped when the old value is null, so the first value set keeps its spaces.
 			if (e.OldValue != null && !e.OldValue.Equals(e.Value) && e.Value != null && e.Value is string)

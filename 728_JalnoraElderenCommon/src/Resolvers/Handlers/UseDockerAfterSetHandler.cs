@@ -10,13 +10,13 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	public class UseDockerAfterSetHandler : IAfterSetValueHandler
 	{
 		#region IAfterResetValueHandler Members
-		public void OnAfterResetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterResetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 		}
 		#endregion
 
 		#region IAfterSetValueHandler Members
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			if (CalroRaServices.IsDockerExecutorAvailable)
 				CalroRaServices.DockerExecutor.UseDockerChanged(ResolverHelper.GetModel(properties), e);

@@ -11,7 +11,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	{
 		#region IAfterSetValueHandler Members
 
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			PropertyManager manager = properties as PropertyManager;
 
@@ -39,7 +39,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 		}
 		#endregion
 
-		public void OnAfterResetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterResetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 		}
 

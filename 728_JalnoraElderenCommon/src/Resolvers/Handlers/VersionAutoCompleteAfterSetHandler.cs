@@ -16,7 +16,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 		protected virtual int NUMBER_OF_COMPONENTS { get { return int.MaxValue; } }
 		protected virtual char VERSION_COMPONENT_SEPARATOR { get { return '.'; } }
 
-		public override void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public override void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			base.OnAfterSetValueHandler(properties, e);
 

@@ -12,7 +12,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 	{
 		private bool suspendSetValue;
 
-		public void OnAfterSetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterSetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 			if (e.Value != null && !string.IsNullOrEmpty(e.Value.ToString()))
 			{
@@ -33,7 +33,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 			}
 		}
 
-		public void OnAfterResetValueHandler(IPropertyBag properties, Common.Properties.PropertyValueChangedArgs e)
+		public void OnAfterResetValueHandler(IPropertyBag properties, Jalnora.Common.Properties.PropertyValueChangedArgs e)
 		{
 		}
 	}

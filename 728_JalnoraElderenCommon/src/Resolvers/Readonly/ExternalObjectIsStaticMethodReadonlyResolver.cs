@@ -1,7 +1,5 @@
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts.ExternalObject;
 

@@ -1,9 +1,7 @@
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Entities;
 
 namespace Jalnora.Elderen.Common.Resolvers.Valid
 {

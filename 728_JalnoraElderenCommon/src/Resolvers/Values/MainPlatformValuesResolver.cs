@@ -7,7 +7,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Packages.Generators;
-using Jalnora.Architecture.Language.Properties;
 using System.Collections.ObjectModel;
 
 

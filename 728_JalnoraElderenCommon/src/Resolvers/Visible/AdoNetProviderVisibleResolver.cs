@@ -1,6 +1,6 @@
 using System;
 
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 

@@ -2,7 +2,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Deployment;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 namespace Jalnora.Elderen.Common.Resolvers.Visible
 {

@@ -1,6 +1,6 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 

@@ -2,7 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Deployment;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WCF;
-using Jalnora.Architecture.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers.Visible
 {

@@ -4,7 +4,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Architecture.Common.Helpers;
 

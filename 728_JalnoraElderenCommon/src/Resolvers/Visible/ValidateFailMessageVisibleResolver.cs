@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Elderen.Common.CustomTypes;

@@ -4,7 +4,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 	/// Plain holder of type attributes. Name and description are not cached here; the model's
 	/// provider recomputes them on each call.
 	/// </summary>
-	public class ObjectGenexusType : IGenexusType
+	public class ObjectElderenType : IElderenType
 	{
 		#region IDataType Members
 

@@ -13,7 +13,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 	/// <summary>
 	/// Base para tipos de tamaños, decimales, signed, et, sirve igual para variables qattributos dominios y estructuras
 	/// </summary>
-	public abstract class PropertiesGenexusType : CompositeTypeBase, IModelable, IHasEntityReferences, IGenexusType, IChildrenVisibleDescriptor
+	public abstract class PropertiesGenexusType : CompositeTypeBase, IModelable, IHasEntityReferences, IElderenType, IChildrenVisibleDescriptor
 	{
 		/// <summary>
 		/// Positions in m_PropertyNames. The names there must follow this order: length, decimals,

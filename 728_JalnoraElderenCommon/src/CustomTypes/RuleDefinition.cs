@@ -245,7 +245,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
         /// Immutable description of a data type, including nested generic type arguments; the
         /// interface setters all throw.
         /// </summary>
-        public class DataTypeDefinition : IGenexusType, IDataType
+        public class DataTypeDefinition : IElderenType, IDataType
         {
 
             protected DataTypeDefinition(PropertiesObject propsObj, bool isCollection)

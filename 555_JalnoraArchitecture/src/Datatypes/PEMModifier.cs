@@ -7,5 +7,11 @@ namespace Jalnora.Architecture.Datatypes
     {
         Common = 0,
         Static = 1,
+        Instance = Common,
+        Public = Common,
+        NONE = Common,
+        Any = 2,
+        None = Common,
+        Inline = 3,
     }
 }

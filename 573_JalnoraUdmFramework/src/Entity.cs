@@ -575,6 +575,15 @@ namespace Jalnora.Udm.Framework
 		/// Sets the modification flags AND sets the modified mode (if not already modified).
 		/// </summary>
 		/// <param name="modification">The modifications to set.</param>
+        protected void SetModeModified(Modification modification)
+        {
+            SetModeModified(modification, null);
+        }
+
+		/// <summary>
+		/// Sets the modification flags AND sets the modified mode (if not already modified).
+		/// </summary>
+		/// <param name="modification">The modifications to set.</param>
         protected void SetModeModified(Modification modification, object data)
         {
             // With && binding tighter than ||, this reads as (modification is set AND the mode is
@@ -1786,8 +1795,10 @@ namespace Jalnora.Udm.Framework
 			SurfaceChange = 64,
 			/// <summary>Children of the entity changed.</summary>
 			ChildrenChanged = 128,
+			/// <summary>The entity was updated as a whole.</summary>
+			Update = 256,
 			/// <summary>Any of the modifications above.</summary>
-			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged
+			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged | Update
 		}
 
 		/// <summary>

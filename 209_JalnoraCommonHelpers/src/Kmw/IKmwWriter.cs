@@ -17,7 +17,22 @@ namespace Jalnora.Common.Helpers.Kmw
 		CData,
 
 		/// <summary>The property or field should be serialized as encoded text.</summary>
-		Text
+		Text,
+
+		/// <summary>The value is written as one of the owner's properties.</summary>
+		Property,
+
+		/// <summary>The value is written as its string form.</summary>
+		String,
+
+		/// <summary>A referenced object is written as its Guid.</summary>
+		Guid,
+
+		/// <summary>A referenced object is written as its name.</summary>
+		Name,
+
+		/// <summary>The value is written as an attribute of the KMW element.</summary>
+		KmwAttribute
 	}
 
 	/// <summary>

@@ -8,7 +8,7 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 	/// </summary>
 	public interface ISDTStructureItem : IStructureItem
 	{
-		SDT SDT { get; }
+		Jalnora.Elderen.Common.Objects.SDT SDT { get; }
 		SDTStructurePart SDTStructure { get; }
 		SDTEntity ItemEntity { get; }
 	}

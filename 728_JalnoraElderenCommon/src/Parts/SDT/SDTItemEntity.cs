@@ -24,5 +24,47 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 			: base(part, typeof(SDTItemEntity).GUID)
 		{
 		}
+
+		/// <summary>
+		/// The property that marks an item or level as a collection.
+		/// </summary>
+		public static class AttIsCollection
+		{
+			public const string PropertyName = "AttCollection";
+		}
+
+		public eDBType Type
+		{
+			get { return GetPropertyValue<eDBType>("Type"); }
+			set { SetPropertyValue("Type", value); }
+		}
+
+		public int Length
+		{
+			get { return GetPropertyValue<int>("Length"); }
+			set { SetPropertyValue("Length", value); }
+		}
+
+		public int Decimals
+		{
+			get { return GetPropertyValue<int>("Decimals"); }
+			set { SetPropertyValue("Decimals", value); }
+		}
+
+		public bool Signed
+		{
+			get { return GetPropertyValue<bool>("Signed"); }
+		}
+
+		public bool IsCollection
+		{
+			get { return GetPropertyValue<bool>(AttIsCollection.PropertyName); }
+			set { SetPropertyValue(AttIsCollection.PropertyName, value); }
+		}
+
+		public Jalnora.Elderen.Common.CustomTypes.AttCustomType CustomType
+		{
+			get { return GetPropertyValue<Jalnora.Elderen.Common.CustomTypes.AttCustomType>("ATTCUSTOMTYPE"); }
+		}
 	}
 }

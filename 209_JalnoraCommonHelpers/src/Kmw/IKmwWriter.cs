@@ -47,7 +47,10 @@ namespace Jalnora.Common.Helpers.Kmw
 		Reference,
 
 		/// <summary>The object is written in full.</summary>
-		Full
+		Full,
+
+		/// <summary>The object belongs to its owner and is written in full inside it.</summary>
+		Local
 	}
 
 	/// <summary>

@@ -10,9 +10,6 @@ using System.Xml;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Diagnostics;
-using Jalnora.Architecture.Common.Dispatchers;
-using Jalnora.Architecture.Common.KnowledgeBase;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 
@@ -21,7 +18,6 @@ using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Tracing;
-using Jalnora.Common.Collections.Extensions;
 
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;

@@ -4,11 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Xml;
-using Jalnora.Architecture.Common.Definitions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Templates.Definition;
-using Jalnora.Common.Context;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
@@ -25,7 +23,6 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Helpers.Kmw;
-using Jalnora.Architecture.Common.Properties;
 using Convert=Jalnora.Common.Helpers.Convert;
 
 namespace Jalnora.Elderen.Common.ModelParts

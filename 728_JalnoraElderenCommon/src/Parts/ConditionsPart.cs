@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Udm.Framework;
@@ -12,7 +11,6 @@ using Jalnora.Udm.Framework.References;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Engine;
-using Jalnora.Common.Helpers.Structure.Converters;
 
 namespace Jalnora.Elderen.Common.Parts
 {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework.References;

@@ -7,7 +7,6 @@ using System.Text;
 using System.Xml;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Language.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Language.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;

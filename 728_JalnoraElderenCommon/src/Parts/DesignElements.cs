@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Objects.Properties;
 using System.IO;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers;

@@ -1,12 +1,10 @@
 using System;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Xml;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Elderen.Common.Entities;
@@ -15,7 +13,6 @@ using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture;
-using Elderen.Design.Grammars.Utils;
 using Jalnora.Common.Localization;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Tree;
@@ -27,11 +24,8 @@ using System.Linq;
 using Jayrock.Json;
 using System.ServiceModel;
 using System.IO;
-using Jalnora.Common.Threading;
 using System.Web;
-using Jalnora.Common.Web;
 using System.Text;
-using Jalnora.Architecture.Language.Service;
 using EldeRen.Design.Grammars.DesignStyles;
 using Jalnora.Elderen.Common.Objects.Themes.Engine;
 using Antlr4.StringTemplate;
@@ -39,7 +33,6 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using System.Threading.Tasks;
 using System.Runtime.InteropServices;
-using Jalnora.Udm.Framework.EntityHelpers;
 
 namespace Jalnora.Elderen.Common.Parts
 {

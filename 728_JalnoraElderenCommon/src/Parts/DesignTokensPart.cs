@@ -1,13 +1,11 @@
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.BuildInformation;
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Elderen.Design.Grammars;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Helpers.Object;
 using System.Linq;
 using System.IO;
 using Jalnora.Common;
@@ -16,7 +14,6 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Language;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.Styles;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Elderen.Common.Parts

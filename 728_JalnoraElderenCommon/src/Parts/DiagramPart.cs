@@ -13,7 +13,6 @@ namespace Jalnora.Elderen.Common.Parts
     using Jalnora.Architecture.UI.Framework.Services;
     using Jalnora.Architecture.UI.Framework.EntityNavigation;
     using Jalnora.Common.IO;
-    using Jalnora.Common.Serialization;
     using Jalnora.Common.Helpers;
     using Jalnora.Common.Helpers.Kmw;
     using Jalnora.Common.Helpers.Structure;
@@ -31,7 +30,6 @@ namespace Jalnora.Elderen.Common.Parts
     using Jalnora.Udm.Framework.References;
     using Jalnora.Udm.Framework.Utils;
     using Jalnora.Udm.Framework.Validations;
-    using Jalnora.Common.Threading;
     using Jalnora.Common.Framework.Commands;
     using Jalnora.Architecture.Common.Validations;
     using Jalnora.Architecture.Common.Extensions;

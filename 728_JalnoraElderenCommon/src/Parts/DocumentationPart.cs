@@ -13,13 +13,10 @@ using Jalnora.Elderen.Common.ToWikiPackage;
 using System.IO;
 using System.Text;
 using System.Xml.Serialization;
-using Jalnora.Common.Helpers.Object;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Services.Documentation;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Elderen.Common.Managers;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Type;
 using System.Linq;
 
 

@@ -3,7 +3,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Kmw;
-using Jalnora.Grammar;
 using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Elderen.Common.Parts

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Helpers.UI;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Parts.SDT;
 using System.Text.RegularExpressions;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Sdt;

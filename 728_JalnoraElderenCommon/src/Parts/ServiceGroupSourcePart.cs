@@ -16,7 +16,6 @@ using Jalnora.Elderen.Common.Resources;
 using EldeRen.Grammar.Utils;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common;
 using Jalnora.Udm.Framework.References;

@@ -7,7 +7,6 @@ using System.Text;
 using System.ComponentModel;
 
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Entities;
 
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;

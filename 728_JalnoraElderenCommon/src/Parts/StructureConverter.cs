@@ -13,7 +13,6 @@ using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Types.Collections;
 using Jalnora.Elderen.Common.Types.Membership;
-using Jalnora.Udm.Framework.Structure;
 
 namespace Jalnora.Elderen.Common.Parts 
 {

@@ -1,11 +1,9 @@
 using System;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.MelviVanmon.Properties;
 using Jalnora.Udm.Framework.Exceptions;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Common.Location;

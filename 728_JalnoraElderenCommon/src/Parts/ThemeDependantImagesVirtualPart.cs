@@ -6,7 +6,6 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Helpers.IO;

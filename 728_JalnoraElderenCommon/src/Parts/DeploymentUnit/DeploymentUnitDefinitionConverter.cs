@@ -8,7 +8,6 @@ using System.Globalization;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.KnowledgeBase;
 using Jalnora.Elderen.Common.KMW;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Architecture.Common.Descriptors;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Globalization;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Importer;
 using Jalnora.Architecture.UI.Framework.Objects;
 
 #endregion

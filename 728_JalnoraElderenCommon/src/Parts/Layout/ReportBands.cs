@@ -4,7 +4,6 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Layout.Converters;
-using Jalnora.Architecture.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Parts.Layout
 {

@@ -13,7 +13,6 @@ namespace Jalnora.Elderen.Common.Parts.Layout
 	using Jalnora.Common.Language.Resources;
 	using Jalnora.Architecture.Language.Designer.Bricks;
 	using Jalnora.Architecture.Common.PropertiesEditor;
-	using Jalnora.Architecture.Language.Properties;
 	using Jalnora.Architecture.Language.Designer;
 	using Jalnora.Common.Language.UI.Resources;
 	using Jalnora.Common.Properties;

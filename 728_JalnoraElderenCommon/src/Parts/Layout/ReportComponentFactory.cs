@@ -1,17 +1,13 @@
 using System;
 using System.Drawing.Design;
 
-using Jalnora.Common.Filters;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Helpers.Language;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.LegacyUI;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Descriptors;

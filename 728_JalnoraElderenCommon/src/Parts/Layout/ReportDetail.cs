@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Architecture.Common.Helpers.Kmw;
 
 namespace Jalnora.Elderen.Common.Parts.Layout
 {

@@ -1,13 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using Jalnora.Architecture.Common.Helpers.Kmw;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.UI.Framework.LegacyUI;
-using Jalnora.Common.Helpers.Language;
-using Jalnora.Common.Helpers.Random;
 using Jalnora.Common.Helpers.Strings;
-using Jalnora.Common.Helpers.UI;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Descriptors;

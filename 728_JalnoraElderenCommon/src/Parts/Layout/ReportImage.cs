@@ -3,15 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.Serialization;
 using System.Text;
-using Jalnora.Architecture.Common.Helpers.Kmw;
-using Jalnora.Architecture.Common.Localization;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties
-;
-using Jalnora.Architecture.UI.Framework.LegacyUI;
-using Jalnora.Common.Helpers.Random;
 using Jalnora.Common.Helpers.Strings;
-using Jalnora.Common.Helpers.UI;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Descriptors;

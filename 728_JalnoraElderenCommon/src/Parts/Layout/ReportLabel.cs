@@ -5,17 +5,10 @@ using System.Drawing.Design;
 using System.Runtime.Serialization;
 using System.Text;
 
-using Jalnora.Architecture.Common.Diagnostics;
-using Jalnora.Architecture.Common.Helpers.Kmw;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.LegacyUI.Attribute;
 
-using Jalnora.Common.Filters;
-using Jalnora.Common.Helpers.Language;
-using Jalnora.Common.Helpers.Random;
 using Jalnora.Common.Helpers.Strings;
-using Jalnora.Common.Helpers.UI;
 using Jalnora.Common.Properties;
 
 using Jalnora.Elderen.Common.CustomTypes;

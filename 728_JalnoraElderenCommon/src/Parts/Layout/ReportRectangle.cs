@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Runtime.Serialization;
 using System.Text;
 
-using Jalnora.Common.Helpers.Graphic;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Services;

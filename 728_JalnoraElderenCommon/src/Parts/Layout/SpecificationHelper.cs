@@ -1,7 +1,5 @@
 using System;
 using System.Text;
-using Jalnora.Architecture.Common.Helpers.Locations;
-using Jalnora.Common.Helpers.Graphic;
 using Jalnora.Common.Helpers;
 using System.Drawing;
 

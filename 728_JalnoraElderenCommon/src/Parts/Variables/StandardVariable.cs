@@ -5,12 +5,10 @@ using System.Xml;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Framework.Storage;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Operations;
 using Jalnora.Elderen.Common.Parts.WorkWithPlus;
-using Jalnora.Architecture.Language.Properties;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Helpers;
 

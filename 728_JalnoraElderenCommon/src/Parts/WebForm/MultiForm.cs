@@ -4,14 +4,12 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Properties;
 using System.Runtime.Remoting;
 using System.Diagnostics.CodeAnalysis;
-using Jalnora.Common.Framework.References;
 
 namespace Jalnora.Elderen.Common.Parts.WebForm
 {

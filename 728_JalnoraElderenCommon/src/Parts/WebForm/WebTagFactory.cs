@@ -3,30 +3,25 @@ using System.Xml;
 
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Framework.Storage;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.BL.Framework.RenderHelpers.Web;
 using Jalnora.Architecture.BL.Framework;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Objects.Operations;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Architecture.Language.Properties;
 using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Objects.Types;
 using Jalnora.Elderen.Common.Parts.Web;
 using Jalnora.Elderen.Common.Resolvers;
 using System.Reflection;
 using System.Web;
-using Jalnora.Common.Encryption;
 using Jalnora.Common.Helpers;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
-using Jalnora.Architecture.Common.Mappers;
 
 namespace Jalnora.Elderen.Common.Parts.WebForm
 {

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using Jalnora.Elderen.Common.Services.Language;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Services;
 
 namespace Jalnora.Elderen.Common.Parts.WinForm
 {

@@ -28,6 +28,7 @@ using Jalnora.Elderen.Common.CustomTypes;
 
 using Jalnora.Udm.Framework.References;
 using Jalnora.Udm.Framework;
+using DataStoreCategory = Jalnora.Elderen.Common.Objects.DataStoreCategory;
 
 
 #endregion

@@ -6,6 +6,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Properties;
 using System.ComponentModel;
+using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 
 namespace Jalnora.Elderen.Common.Parts
 {

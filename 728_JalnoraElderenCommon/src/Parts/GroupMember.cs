@@ -4,6 +4,7 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Elderen.Common.Objects;
+using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 
 namespace Jalnora.Elderen.Common.Parts
 {

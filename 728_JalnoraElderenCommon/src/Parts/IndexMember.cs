@@ -10,6 +10,7 @@ using Jalnora.Elderen.Common.Storage;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resources;
+using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 
 namespace Jalnora.Elderen.Common.Parts
 {

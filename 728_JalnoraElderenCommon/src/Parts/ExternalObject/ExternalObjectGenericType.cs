@@ -12,7 +12,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Architecture.Language.Services;
 
 namespace Jalnora.Elderen.Common.Parts.ExternalObject

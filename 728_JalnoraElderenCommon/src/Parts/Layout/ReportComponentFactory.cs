@@ -13,7 +13,6 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Descriptors;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Types;

@@ -6,7 +6,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Controls;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Properties;
 using System.Runtime.Remoting;
 using System.Diagnostics.CodeAnalysis;

@@ -8,7 +8,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Controls;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Properties;
 using System.Runtime.Remoting;

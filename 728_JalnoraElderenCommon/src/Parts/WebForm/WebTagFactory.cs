@@ -11,7 +11,6 @@ using Jalnora.Architecture.BL.Framework;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Objects.Operations;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Objects.Types;
 using Jalnora.Elderen.Common.Parts.Web;
 using Jalnora.Elderen.Common.Resolvers;

@@ -7,6 +7,7 @@ using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common.Threading;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;

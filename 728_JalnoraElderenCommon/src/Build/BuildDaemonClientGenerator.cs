@@ -19,6 +19,7 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Language.Services;
+using Jalnora.Architecture.Common.Threading;
 using Jalnora.Elderen.Grammar.ResourceGeneratorMgdSource;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Common.Helpers.Xml;

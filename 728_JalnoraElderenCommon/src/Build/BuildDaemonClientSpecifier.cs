@@ -17,6 +17,7 @@ using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Events;
+using Jalnora.Architecture.Common.Threading;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Build;
 using Jalnora.Elderen.Common.Commands;

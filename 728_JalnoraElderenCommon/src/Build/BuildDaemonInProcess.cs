@@ -4,6 +4,7 @@ using System.Threading;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common.Threading;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.IPC;
 

@@ -7,6 +7,7 @@ namespace Jalnora.Elderen.Common.Build
 	using System.IO;
 	using Jalnora.Architecture.Common;
 	using Jalnora.Architecture.Common.Objects;
+	using Jalnora.Architecture.Common.Threading;
 	using Jalnora.Common.IPC;
 	using Jalnora.Common.Helpers;
 	using Jalnora.Common.Helpers.Build;

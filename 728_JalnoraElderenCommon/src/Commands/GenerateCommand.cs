@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Threading;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Elderen.Common.Build;

@@ -166,7 +166,7 @@ namespace Jalnora.Elderen.Common.KMW
 					{
 						// Unknown attributes are reported as errors and left out of the level;
 						// reading continues.
-						output.Add(new OutputError(Genexus.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(attributeName, level.Name)));
+						output.Add(new OutputError(Jalnora.Elderen.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(attributeName, level.Name)));
 					}
 				}
 			}
@@ -187,7 +187,7 @@ namespace Jalnora.Elderen.Common.KMW
 					}
 					else
 					{
-						output.Add(new OutputError(Genexus.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(att.Value, level.Name), MessageLevel.Warning));
+						output.Add(new OutputError(Jalnora.Elderen.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(att.Value, level.Name), MessageLevel.Warning));
 					}
 				}
 			}

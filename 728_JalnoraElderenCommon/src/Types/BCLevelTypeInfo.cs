@@ -16,9 +16,9 @@ namespace Jalnora.Elderen.Common.Types
 {
 	public class BCLevelMemberInfo : StructuredMemberInfo
 	{
-        readonly Genexus.Common.Parts.TransactionLevel m_Level;
+        readonly Jalnora.Elderen.Common.Parts.TransactionLevel m_Level;
 
-		public BCLevelMemberInfo(Genexus.Common.Parts.TransactionLevel level)
+		public BCLevelMemberInfo(Jalnora.Elderen.Common.Parts.TransactionLevel level)
 			: base(	level.Transaction.Module,
 					new StructureTypeReference(level.Transaction.Type, level.Transaction.Id, StructureInfoProvider.GetLevelPrimaryKey(level)),
 					level)
@@ -35,18 +35,18 @@ namespace Jalnora.Elderen.Common.Types
 
 	public class BCLevelTypeInfo : StructuredTypeInfo, ITypedObjectInfo2
 	{
-        readonly Genexus.Common.Parts.TransactionLevel m_Level;
+        readonly Jalnora.Elderen.Common.Parts.TransactionLevel m_Level;
 
 		/// <summary>
 		/// The public constructor describes the level as a collection; BCLevelItemTypeInfo passes
 		/// false for a single item.
 		/// </summary>
-		public BCLevelTypeInfo(Genexus.Common.Parts.TransactionLevel trnLevel)
+		public BCLevelTypeInfo(Jalnora.Elderen.Common.Parts.TransactionLevel trnLevel)
             : this(trnLevel, true)
 		{
 		}
 
-        protected BCLevelTypeInfo(Genexus.Common.Parts.TransactionLevel trnLevel, bool isCollection)
+        protected BCLevelTypeInfo(Jalnora.Elderen.Common.Parts.TransactionLevel trnLevel, bool isCollection)
 			:base(	trnLevel.Transaction.Module, 
 					new StructureTypeReference(trnLevel.Transaction.Type, trnLevel.Transaction.Id, StructureInfoProvider.GetLevelPrimaryKey(trnLevel)), 
 					trnLevel.Name)
@@ -82,7 +82,7 @@ namespace Jalnora.Elderen.Common.Types
 
             if (type == PEMType.Unknown || type == PEMType.Datatype)
             {
-                foreach (Genexus.Common.Parts.TransactionLevel level in m_Level.Levels)
+                foreach (Jalnora.Elderen.Common.Parts.TransactionLevel level in m_Level.Levels)
                 {
                     // Level names match case-insensitively under the invariant culture.
                     if (StringComparer.InvariantCultureIgnoreCase.Equals(level.Name, memberName))
@@ -120,7 +120,7 @@ namespace Jalnora.Elderen.Common.Types
 
 	public class BCLevelItemTypeInfo : BCLevelTypeInfo
 	{
-        public BCLevelItemTypeInfo(Genexus.Common.Parts.TransactionLevel trnLevel)
+        public BCLevelItemTypeInfo(Jalnora.Elderen.Common.Parts.TransactionLevel trnLevel)
 			:base (trnLevel, false)
 		{
 		}
@@ -146,11 +146,11 @@ namespace Jalnora.Elderen.Common.Types
 			if(meth is SystemDefinitionWrapper && ((SystemDefinitionWrapper)meth).Parent is StructuredTypeInfo)
 			{
 				IStructureItem si = ((StructuredTypeInfo)((SystemDefinitionWrapper)meth).Parent).Item;
-				if(si is Genexus.Common.Parts.TransactionLevel)
+				if(si is Jalnora.Elderen.Common.Parts.TransactionLevel)
 				{
-                    foreach (Genexus.Common.Parts.TransactionAttribute a in ((Genexus.Common.Parts.TransactionLevel)si).PrimaryKey)
+                    foreach (Jalnora.Elderen.Common.Parts.TransactionAttribute a in ((Jalnora.Elderen.Common.Parts.TransactionLevel)si).PrimaryKey)
 					{
-						m_Parameters.Add(new AttributeParameterWrapper(a.Content as Genexus.Common.Objects.Attribute));
+						m_Parameters.Add(new AttributeParameterWrapper(a.Content as Jalnora.Elderen.Common.Objects.Attribute));
 					}
 				}
 			}
@@ -297,13 +297,13 @@ namespace Jalnora.Elderen.Common.Types
 	/// </summary>
 	public class AttributeParameterWrapper : IParameterInfo, IParameterDefinition
 	{
-        Genexus.Common.Objects.Attribute m_Parameter;
+        Jalnora.Elderen.Common.Objects.Attribute m_Parameter;
 
-        public AttributeParameterWrapper(Genexus.Common.Objects.Attribute parameter)
+        public AttributeParameterWrapper(Jalnora.Elderen.Common.Objects.Attribute parameter)
 		{
 			m_Parameter = parameter;
 		}
-        protected Genexus.Common.Objects.Attribute Definition
+        protected Jalnora.Elderen.Common.Objects.Attribute Definition
 		{
 			get { return m_Parameter; }
 		}

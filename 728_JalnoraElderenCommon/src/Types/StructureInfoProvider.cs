@@ -337,7 +337,7 @@ namespace Jalnora.Elderen.Common.Types
 						//bc
 						string bcname;
 						Module module;
-						bcname = Genexus.Common.Helpers.StructureHelper.GetTypeFromText(model, description, out module);
+						bcname = Jalnora.Elderen.Common.Helpers.StructureHelper.GetTypeFromText(model, description, out module);
 						datatype = GetBCInfo(Transaction.ResolveName(module, GetBCBaseName(bcname)), bcname);
 					}
 					ScopedValuesCache.SetValue(model, key, datatype);

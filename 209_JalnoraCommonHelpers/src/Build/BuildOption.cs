@@ -95,5 +95,35 @@ namespace Jalnora.Common.Helpers.Build
 		/// Ask remote builder to exit
 		/// </summary>
 		Exit,
+
+		// Requests of the build daemon client (728 Build).
+		CreateDatabase = CreateDB,
+		ImpactDatabase = ImpactDB,
+		CreateSmartDevicesDatabase = CreateSDDB,
+		ImpactSmartDevicesDatabase = ImpactSDDB,
+		AddToGroup,
+		Build,
+		BuildAll,
+		BuildObjects,
+		BuildProject,
+		Compile,
+		DoGCGeneration,
+		EndSession,
+		EvaluateExpression,
+		EvaluateQuery,
+		GenerateObjectWithDependencies,
+		GenerateSql,
+		ModifiedObjectsBuild,
+		NeedRebuildReorg,
+		ParallelProcessingStopWorkers,
+		ProcessReference,
+		RebuildAll,
+		RebuildAllServersOnly,
+		Redo,
+		SoftExit,
+		SpecifyNonIncremental,
+		StartGroupGeneration,
+		StartSession,
+		WriteModifiedObjects,
 	}
 }

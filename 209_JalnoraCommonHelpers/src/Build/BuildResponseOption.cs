@@ -105,6 +105,28 @@ namespace Jalnora.Common.Helpers.Build
 		/// <summary>
 		/// One parallel task has finished
 		/// </summary>
-		ParallelProcessingEndItem
+		ParallelProcessingEndItem,
+
+		// Responses the build daemon client (728 Build) handles.
+		DeadProcess,
+		DoneAddObject,
+		DoneAnalysis,
+		DoneBuildObject,
+		DoneDataProviderPropertiesWork,
+		DoneGenerate,
+		EndSession,
+		NotifyGenversion,
+		Ok,
+		ParallelProcessingDoneItem,
+		ParallelProcessingWorkerInfo,
+		RequestLicense,
+		RequestSMPersist,
+		RestartSpecDaemon,
+		SMGenerated,
+		SancthomPart,
+		SdtUpdatedDuringAnalysis,
+		StepDone,
+		Successful,
+		TaskExecState
 	}
 }

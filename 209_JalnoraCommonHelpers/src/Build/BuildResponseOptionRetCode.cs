@@ -24,6 +24,7 @@ namespace Jalnora.Common.Helpers.Build
 		/// <summary>
 		/// With errors.
 		/// </summary>
-		WithErrors
+		WithErrors,
+		ErrorNotInteresting
 	}
 }

@@ -11,7 +11,6 @@ using Jalnora.Architecture.Common.Threading;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Build;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.MSBuild;
 using Jalnora.Common.IPC;
@@ -21,6 +20,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 
 namespace Jalnora.Elderen.Common.Build
 {
+	using Jalnora.Common.Helpers.Build;
 	public class BuildDaemon
 	{
 		private ProcessRunner m_WaitingProcess;

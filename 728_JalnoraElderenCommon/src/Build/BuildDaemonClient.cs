@@ -4,7 +4,6 @@ using System.IO;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Build;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Resources;
@@ -12,6 +11,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Elderen.Common.Commands;
 namespace Jalnora.Elderen.Common.Build
 {
+	using Jalnora.Common.Helpers.Build;
     /// <summary>
     /// Base for the specifier and generator build clients; each instance owns one
     /// BuildDaemonManager whose callbacks go to the given IBuildDaemon, or to this client when none

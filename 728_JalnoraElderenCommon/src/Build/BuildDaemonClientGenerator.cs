@@ -14,7 +14,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Helpers ;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Helpers.Build;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
 using Jalnora.Udm.Framework;
@@ -32,6 +31,7 @@ using Jalnora.Elderen.Common.Helpers;
 
 namespace Jalnora.Elderen.Common.Build
 {
+	using Jalnora.Common.Helpers.Build;
     public class BuildDaemonClientGenerator : BuildDaemonClient
     {
         protected HashSet<int> ExtraGensToCall;

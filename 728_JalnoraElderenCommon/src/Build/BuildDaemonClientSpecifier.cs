@@ -19,7 +19,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Events;
 using Jalnora.Architecture.Common.Threading;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Build;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
@@ -43,6 +42,7 @@ using Jalnora.Common.Framework.Commands;
 
 namespace Jalnora.Elderen.Common.Build
 {
+	using Jalnora.Common.Helpers.Build;
 	/// <summary>
 	/// This class represents a specifier client, a high level representation of the
 	/// 'Specify', 'Generate', 'Compile', and other build requests that the client

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using Jalnora.Common.Helpers.Build;
 
 namespace Jalnora.Elderen.Common.Build
 {
+	using Jalnora.Common.Helpers.Build;
 	/// <summary>
 	/// Per-generator hooks into a build daemon. DaemonHandleResponse returns its result through
 	/// retValue.

@@ -97,10 +97,6 @@ namespace Jalnora.Common.Helpers.Build
 		Exit,
 
 		// Requests of the build daemon client (728 Build).
-		CreateDatabase = CreateDB,
-		ImpactDatabase = ImpactDB,
-		CreateSmartDevicesDatabase = CreateSDDB,
-		ImpactSmartDevicesDatabase = ImpactSDDB,
 		AddToGroup,
 		Build,
 		BuildAll,
@@ -125,5 +121,11 @@ namespace Jalnora.Common.Helpers.Build
 		StartGroupGeneration,
 		StartSession,
 		WriteModifiedObjects,
+
+		// The same requests under their longer names.
+		CreateDatabase = CreateDB,
+		ImpactDatabase = ImpactDB,
+		CreateSmartDevicesDatabase = CreateSDDB,
+		ImpactSmartDevicesDatabase = ImpactSDDB,
 	}
 }

@@ -75,6 +75,10 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 
 		public static class IxroRen
 		{
+			public static readonly CommandKey Compile = new CommandKey(UIPackageGuid.IxroRen, "Compile");
+			public static readonly CommandKey Execute = new CommandKey(UIPackageGuid.IxroRen, "Execute");
+			public static readonly CommandKey ExecuteReorganization = new CommandKey(UIPackageGuid.IxroRen, "ExecuteReorganization");
+			public static readonly CommandKey Generate = new CommandKey(UIPackageGuid.IxroRen, "Generate");
 			public static readonly CommandKey InsertToolboxItem = new CommandKey(UIPackageGuid.IxroRen, "InsertToolboxItem");
 			public static readonly CommandKey ViewNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewNavigation");
 		}

@@ -709,7 +709,7 @@ namespace Jalnora.Elderen.Common.Commands
 							m_CurrentBuildOptions = m_BaseArgs.Options;
 							// Success requires both a true result and Executed status. A command
 							// that returns true but was skipped counts as failed.
-							flag = m_Command.Do() && m_Command.Status == CommandRunStatus.Executed;
+							flag = m_Command.Do() && m_Command.Status == CommandRunStatus.Succeeded;
 						}
 					}
 					catch (Exception ex)
@@ -741,7 +741,7 @@ namespace Jalnora.Elderen.Common.Commands
 						}
 						// Finalization uses the command status, not flag. A true result with a
 						// different status still finalizes as failed.
-						FinalizeCommand(m_Command.Status == CommandRunStatus.Executed && m_BaseArgs.Succeeded);
+						FinalizeCommand(m_Command.Status == CommandRunStatus.Succeeded && m_BaseArgs.Succeeded);
 					}
 				}
 				// Even a successful run reports failure when the event arguments are marked as not

@@ -30,9 +30,9 @@ namespace Jalnora.Elderen.Common.Commands
 		{
 			// The short-circuit means Deploy is never called unless all three earlier steps
 			// succeeded.
-			return m_SpecifyCommand.Status == CommandRunStatus.SuccessfullyFinished
-				&& m_GenerateCommand.Status == CommandRunStatus.SuccessfullyFinished
-				&& m_CompileCommand.Status == CommandRunStatus.SuccessfullyFinished
+			return m_SpecifyCommand.Status == CommandRunStatus.Succeeded
+				&& m_GenerateCommand.Status == CommandRunStatus.Succeeded
+				&& m_CompileCommand.Status == CommandRunStatus.Succeeded
 				&& CalroRaServices.Run.Deploy(m_Model);
 		}
 

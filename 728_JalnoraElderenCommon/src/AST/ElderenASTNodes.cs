@@ -80,7 +80,7 @@ namespace Jalnora.Elderen.Common.AST
                // Picks the first function of the base type with the same name, compared
                // case-sensitively, and the same argument count. When the count is the same,
                // overloads that differ only in parameter types cannot be told apart.
-               IEnumerator<IMethodInfo> en = baseInfo.GetPEMsByType(PEMType.FUNC, PEMModifier.NONE).GetEnumerator();
+               IEnumerator<IMethodInfo> en = baseInfo.GetPEMsByType(PEMType.FUNC, PEMModifier.NONE).OfType<IMethodInfo>().GetEnumerator();
                while (en.MoveNext())
                {
                   IMethodInfo method = en.Current;

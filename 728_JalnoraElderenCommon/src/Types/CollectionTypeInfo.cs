@@ -10,7 +10,7 @@ namespace Jalnora.Elderen.Common.Types
     /// Describes a collection of another type; length, decimals, sign, id and type all come from
     /// the item's typed object, and their setters ignore the value.
     /// </summary>
-    class CollectionTypeInfo : IClassDefinition, ICollectionInfo, IModelable
+    class CollectionTypeInfo : IClassDefinition, ICollectionInfo, IModelable, ITypedObject
     {
         private readonly ITypedObjectInfo m_Datatype;
         private readonly KBModel m_Model;

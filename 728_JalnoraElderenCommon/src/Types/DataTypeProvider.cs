@@ -301,12 +301,17 @@ namespace Jalnora.Elderen.Common.Types
 			return GetTypeInfo(kind);
 		}
 
-		public ITypedObjectInfo GetObjectInfo(KBModel model, KBObject obj)
+		public ITypedObjectInfo GetObjectInfo(KBModel model, ExternalObject exo)
+		{
+			return ExternalObjectInfoProvider.GetDatatype(model, exo.QualifiedName.ToString());
+		}
+
+		private ITypedObjectInfo GetObjectInfo(KBModel model, KBObject obj)
 		{
 			if (obj is Domain domain)
 				return new DomainClassDefinition(domain);
-			if (obj is ExternalObject)
-				return ExternalObjectInfoProvider.GetDatatype(model, obj.QualifiedName.ToString());
+			if (obj is ExternalObject exo)
+				return GetObjectInfo(model, exo);
 			if (obj is ITypedObject typed)
 				return GetObjectInfo(model, typed);
 			return StructureInfoProvider.GetDatatype(model, ObjectBaseTypeValue.All, obj.QualifiedName.ToString());

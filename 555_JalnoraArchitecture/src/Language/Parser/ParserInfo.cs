@@ -19,6 +19,17 @@ namespace Jalnora.Architecture.Language.Parser
 			Type = type;
 		}
 
+		/// <summary>
+		/// Parses in a part of an object: its model, object and part type; the grammar is left
+		/// Unknown.
+		/// </summary>
+		public ParserInfo(KBObjectPart part)
+			: this(part.Model, ParserType.Unknown)
+		{
+			CurrentObject = part.KBObject;
+			PartType = part.Type;
+		}
+
 		public KBModel Model { get; set; }
 		public ParserType Type { get; set; }
 		public KBObject CurrentObject { get; set; }

@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Architecture.Language.Services
 {
@@ -7,5 +8,9 @@ namespace Jalnora.Architecture.Language.Services
 	/// </summary>
 	public interface ILanguageService
 	{
+		/// <summary>
+		/// A language manager for the model.
+		/// </summary>
+		ILanguageManager CreateManager(KBModel model);
 	}
 }

@@ -12,5 +12,10 @@ namespace Jalnora.Architecture.Language.Services
 		/// A language manager for the model.
 		/// </summary>
 		ILanguageManager CreateManager(KBModel model);
+
+		/// <summary>
+		/// A new parser engine for the language.
+		/// </summary>
+		Jalnora.Architecture.Language.Parser.IParserEngine CreateEngine();
 	}
 }

@@ -1797,8 +1797,20 @@ namespace Jalnora.Udm.Framework
 			ChildrenChanged = 128,
 			/// <summary>The entity was updated as a whole.</summary>
 			Update = 256,
+			/// <summary>The entity changed after it was built (a model part's items).</summary>
+			ModifiedAfterInstantiation = 512,
+			/// <summary>An instance held by the entity changed.</summary>
+			Instance = 1024,
+			/// <summary>A general change.</summary>
+			Changed = 2048,
+			/// <summary>A value was set.</summary>
+			Set = 4096,
+			/// <summary>Something was created or updated.</summary>
+			CreateOrUpdate = 8192,
+			/// <summary>The same as Contents.</summary>
+			Content = Contents,
 			/// <summary>Any of the modifications above.</summary>
-			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged | Update
+			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged | Update | ModifiedAfterInstantiation | Instance | Changed | Set | CreateOrUpdate
 		}
 
 		/// <summary>

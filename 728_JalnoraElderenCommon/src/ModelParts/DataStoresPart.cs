@@ -28,7 +28,6 @@ using Jalnora.Elderen.Common.CustomTypes;
 
 using Jalnora.Udm.Framework.References;
 using Jalnora.Udm.Framework;
-using DataStoreCategory = Jalnora.Elderen.Common.Objects.DataStoreCategory;
 
 
 #endregion
@@ -53,7 +52,7 @@ namespace Jalnora.Elderen.Common.ModelParts
 			((PropertiesObject)Model).PropertyValueChanged += new Jalnora.Common.Properties.PropertyValueChangedHandler(ModelPropertyChanged);
 		}
 
-		protected override void BeforeResetModel()
+		protected internal override void BeforeResetModel()
 		{ 
 			base.BeforeResetModel(); 
 			((PropertiesObject)Model).PropertyValueChanged -= new Jalnora.Common.Properties.PropertyValueChangedHandler(ModelPropertyChanged);

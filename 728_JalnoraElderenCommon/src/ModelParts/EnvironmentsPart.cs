@@ -43,7 +43,7 @@ namespace Jalnora.Elderen.Common.ModelParts
 			model.PropertyValueChanged += this.ModelPropertyChanged;
 		}
 
-		protected override void BeforeResetModel()
+		protected internal override void BeforeResetModel()
 		{
 			base.BeforeResetModel();
 			base.Model.PropertyValueChanged -= this.ModelPropertyChanged;

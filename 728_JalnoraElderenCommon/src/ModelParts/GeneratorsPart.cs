@@ -74,7 +74,7 @@ namespace Jalnora.Elderen.Common.ModelParts
 		/// Detaches the model property handler attached in the constructor, so a reset model no
 		/// longer forwards changes to this part.
 		/// </summary>
-		protected override void BeforeResetModel()
+		protected internal override void BeforeResetModel()
 		{
 			base.BeforeResetModel();
 			((PropertiesObject)base.Model).PropertyValueChanged -= new PropertyValueChangedHandler(ModelPropertyChanged);

@@ -17,6 +17,7 @@ using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common.Helpers;
+using Image = System.Drawing.Image;
 
 namespace Jalnora.Elderen.Common.Parts.WebForm
 {

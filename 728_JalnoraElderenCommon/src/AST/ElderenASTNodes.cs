@@ -5,12 +5,9 @@ using System.Diagnostics;
 using System.Linq;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.BusinessComponents;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Architecture.Language.Expressions;
 using Jalnora.Architecture.Language.Parser.Objects;
 using IParserObject = Jalnora.Architecture.Language.Parser.Objects.IParserObjectBase;
 using Jalnora.Architecture.Datatypes;
@@ -23,7 +20,6 @@ using Jalnora.Elderen.Common.Objects.DataViews;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Structure;
 using System.Xml.XPath;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Resources = Jalnora.Elderen.Common.Resources;
 
@@ -84,7 +80,7 @@ namespace Jalnora.Elderen.Common.AST
                // Picks the first function of the base type with the same name, compared
                // case-sensitively, and the same argument count. When the count is the same,
                // overloads that differ only in parameter types cannot be told apart.
-               IEnumerator<IMethodInfo> en = baseInfo.GetPEMsByType(PEMType.FUNC, PEMModifier.NONE).GetEnumerator();
+               IEnumerator<IMethodInfo> en = baseInfo.GetPEMsByType(PEMType.FUNC, PEMModifier.NONE).OfType<IMethodInfo>().GetEnumerator();
                while (en.MoveNext())
                {
                   IMethodInfo method = en.Current;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
@@ -10,7 +11,6 @@ using Jalnora.Architecture.Common.Threading;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Build;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.MSBuild;
 using Jalnora.Common.IPC;
@@ -20,6 +20,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 
 namespace Jalnora.Elderen.Common.Build
 {
+	using Jalnora.Common.Helpers.Build;
 	public class BuildDaemon
 	{
 		private ProcessRunner m_WaitingProcess;

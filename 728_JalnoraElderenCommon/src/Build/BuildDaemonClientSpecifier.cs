@@ -10,20 +10,15 @@ using System.Xml;
 using System.Diagnostics;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Architecture.Common.Diagnostics;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Objects.Types;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Threading;
-using Jalnora.Architecture.UI.Framework.Output;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Errors;
 using Jalnora.Common.Events;
+using Jalnora.Architecture.Common.Threading;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Build;
-using Jalnora.Common.Helpers.Collections;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
@@ -36,12 +31,10 @@ using Jalnora.Elderen.Common.Services.Document;
 using Jalnora.Elderen.Common.Strategies.ContentGeneration;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Architecture.Common.Helpers.Threading;
 using Jalnora.Common.IPC;
 using Jalnora.Common.Helpers.Threading;
 using static Jalnora.Common.Helpers.Threading.ReaderWriterLockFactory;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.ClientProcess;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Reflection.Emit;
@@ -49,6 +42,7 @@ using Jalnora.Common.Framework.Commands;
 
 namespace Jalnora.Elderen.Common.Build
 {
+	using Jalnora.Common.Helpers.Build;
 	/// <summary>
 	/// This class represents a specifier client, a high level representation of the
 	/// 'Specify', 'Generate', 'Compile', and other build requests that the client

@@ -5,6 +5,7 @@ namespace Jalnora.Elderen.Common.Build
 	using System.Diagnostics;
 	using System.Threading;
 	using System.IO;
+	using Jalnora.Architecture.Common;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Architecture.Common.Threading;
 	using Jalnora.Common.IPC;

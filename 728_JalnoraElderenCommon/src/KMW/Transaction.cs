@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using System.Xml.XPath;
-using Jalnora.Architecture.Common.Import;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common.Location;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
@@ -168,7 +166,7 @@ namespace Jalnora.Elderen.Common.KMW
 					{
 						// Unknown attributes are reported as errors and left out of the level;
 						// reading continues.
-						output.Add(new OutputError(Genexus.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(attributeName, level.Name)));
+						output.Add(new OutputError(Jalnora.Elderen.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(attributeName, level.Name)));
 					}
 				}
 			}
@@ -189,7 +187,7 @@ namespace Jalnora.Elderen.Common.KMW
 					}
 					else
 					{
-						output.Add(new OutputError(Genexus.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(att.Value, level.Name), MessageLevel.Warning));
+						output.Add(new OutputError(Jalnora.Elderen.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(att.Value, level.Name), MessageLevel.Warning));
 					}
 				}
 			}

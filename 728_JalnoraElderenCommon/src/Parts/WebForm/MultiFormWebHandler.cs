@@ -6,20 +6,18 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Controls;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Properties;
 using System.Runtime.Remoting;
 using System.Diagnostics.CodeAnalysis;
-using Jalnora.Common.Framework.References;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common.Helpers;
+using Image = System.Drawing.Image;
 
 namespace Jalnora.Elderen.Common.Parts.WebForm
 {

@@ -38,5 +38,11 @@ namespace Jalnora.Architecture.Common.Descriptors
 		public string Description { get; set; }
 
 		public ModuleAssociation ModuleAssociation { get; set; }
+
+		public ModuleInterfaceType ModuleInterfaceType { get; set; }
+
+		public ObjectCacheType CacheType { get; set; }
+
+		public string CompatibilityPrefix { get; set; }
 	}
 }

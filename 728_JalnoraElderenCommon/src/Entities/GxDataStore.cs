@@ -5,10 +5,7 @@ using Jalnora.Common.Controls;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.PropertyManager;
-using Jalnora.Elderen.Common.Collections.Propertied;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Impl.Properties;
-using Jalnora.Elderen.Common.IPCUtil;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Properties;
@@ -21,7 +18,6 @@ using System.Drawing;
 using System.Linq;
 using System.Xml;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Extensions;
 
 namespace Jalnora.Elderen.Common.Entities
 {

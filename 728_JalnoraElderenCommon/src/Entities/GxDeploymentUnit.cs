@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.PropertyManager;
-using Jalnora.Elderen.Common.IPCUtil;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;

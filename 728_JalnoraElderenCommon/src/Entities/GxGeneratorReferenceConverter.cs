@@ -7,12 +7,10 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
-using Jalnora.Common.Extensions;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Forms;
 
 namespace Jalnora.Elderen.Common.Entities
 {

@@ -16,7 +16,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Elderen.Common.Helpers.Structure;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Helpers.Kmw;
@@ -25,7 +24,6 @@ using Jalnora.Architecture.Common.Events;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Elderen.Common.Converters;
 using System.ComponentModel;
-using Jalnora.Udm.Framework.Helpers.ToDo;
 using Jalnora.Common.Helpers.Threading;
 using Jalnora.Elderen.Common.Types;
 

@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types.Structure;
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Diagnostics;

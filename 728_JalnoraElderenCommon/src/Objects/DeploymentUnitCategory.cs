@@ -5,19 +5,14 @@ using System.Drawing.Design;
 using System.Runtime.InteropServices;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Converters;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Parts;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Elderen.Common.Framework.Merges;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Helpers.Attributes;
-using Jalnora.Elderen.Common.Helpers.Composition;
 
 namespace Jalnora.Elderen.Common.Objects
 {

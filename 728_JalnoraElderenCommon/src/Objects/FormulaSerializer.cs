@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Descriptors;
 using System.Security;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Framework.Type;
 using Jalnora.Architecture.Language;
-using Jalnora.Architecture.Language.Lexical;
 
 namespace Jalnora.Elderen.Common.Objects
 {

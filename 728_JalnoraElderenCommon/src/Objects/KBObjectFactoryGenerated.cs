@@ -12,7 +12,7 @@ namespace Jalnora.Elderen.Common.Objects
     [KBObjectCompositionAttribute(true, typeof(Jalnora.Elderen.Common.Parts.EventsPart), typeof(Jalnora.Elderen.Common.Parts.RulesPart), typeof(Jalnora.Elderen.Common.Parts.ConditionsPart), typeof(Jalnora.Elderen.Common.Parts.VariablesPart), typeof(Jalnora.Elderen.Common.Parts.SynchronizerSourceVirtualPart), typeof(Jalnora.Elderen.Common.Parts.HelpPart), typeof(Jalnora.Elderen.Common.Parts.DocumentationPart)
 	)]
 	[Jalnora.Common.Properties.ObjectPropertyDefinition("SYNC", DefinitionLoader = "Jalnora.Elderen.Resolvers.SYNCDefinitionLoader, Jalnora.Elderen.Resolvers")]
-    public class OfflineDatabase : KBObject, Jalnora.Elderen.Common.ICallableObject
+    public class OfflineDatabase : KBObject, Jalnora.Elderen.Common.Objects.ICallableObject
 	{
         #region Overrides
         private Jalnora.Elderen.Common.Helpers.ObjectInterfaceHelper m_InterfaceHelper;
@@ -27,17 +27,17 @@ namespace Jalnora.Elderen.Common.Objects
 			return m_InterfaceHelper.GetSignatures();
 		}
 
-		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Foundations.EntityKey> Jalnora.Elderen.Common.ICallableInfo.GetSignatureDependencies() 
+		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.EntityKey> Jalnora.Elderen.Common.Objects.ICallableInfo.GetSignatureDependencies() 
 		{
 			return m_InterfaceHelper.GetSignatureDependencies();
 		}
 
-		public System.Collections.Generic.IEnumerable<Jalnora.Elderen.Common.Signature> GetPublicMethods()
+		public System.Collections.Generic.IEnumerable<Jalnora.Elderen.Common.Objects.Signature> GetPublicMethods()
 		{
 			return m_InterfaceHelper.GetPublicMethods();
 		}
 
-		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Foundations.EntityKey> Jalnora.Elderen.Common.IPublicMethodsInfo.GetPublicMethodDependencies() 
+		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.EntityKey> Jalnora.Elderen.Common.Objects.IPublicMethodsInfo.GetPublicMethodDependencies() 
 		{
 			return m_InterfaceHelper.GetPublicMethodDependencies();
 		}
@@ -60,7 +60,7 @@ namespace Jalnora.Elderen.Common.Objects
 			// construction finishes. Signatures are taken from the Rules part, with the Variables
 			// part passed as an extra part. Unlike Procedure and Report, no PublicMethodsHelper
 			// factory is supplied here.
-			m_InterfaceHelper = new Jalnora.Elderen.Common.Helpers.ObjectInterfaceHelper(this, ()=> new Helpers.ParmSignaturesHelper(this, Jalnora.Elderen.Common.Objects.PartType.Rules, new System.Guid[] { Jalnora.Elderen.Common.Objects.PartType.Variables }));
+			m_InterfaceHelper = new Jalnora.Elderen.Common.Helpers.ObjectInterfaceHelper(this, ()=> new Helpers.ParmSignaturesHelper(this, Jalnora.Elderen.Common.PartType.Rules, new System.Guid[] { Jalnora.Elderen.Common.PartType.Variables }));
 		}
 
 		#endregion Constructor
@@ -86,7 +86,7 @@ namespace Jalnora.Elderen.Common.Objects
             return model.GetObjects<OfflineDatabase>().Get(name);
 		}
 
-		public static Jalnora.Udm.Framework.Foundations.EntityKey GetKey(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.QualifiedName name)
+		public static Jalnora.Udm.Framework.EntityKey GetKey(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.QualifiedName name)
         {
             return model.GetObjects<OfflineDatabase>().GetKey(name);
 		}
@@ -102,7 +102,7 @@ namespace Jalnora.Elderen.Common.Objects
 				return null;
 		}
 
-		public static Jalnora.Udm.Framework.Foundations.EntityKey ResolveNameKey(Jalnora.Architecture.Common.Objects.Module fromModule, string name)
+		public static Jalnora.Udm.Framework.EntityKey ResolveNameKey(Jalnora.Architecture.Common.Objects.Module fromModule, string name)
 		{
 			Jalnora.Architecture.Common.Objects.ResolveKeyResult oResolveResult;
 			// This ResolveName overload produces only the key, so the object does not need to be
@@ -118,7 +118,7 @@ namespace Jalnora.Elderen.Common.Objects
 			return model.GetObjects<OfflineDatabase>().Get(guid);
 		}
 
-		public static System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Foundations.EntityKey> GetKeys(Jalnora.Architecture.Common.Objects.KBModel model)
+		public static System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.EntityKey> GetKeys(Jalnora.Architecture.Common.Objects.KBModel model)
 		{
 			return model.GetObjects<OfflineDatabase>().GetKeys();
 		}
@@ -147,7 +147,7 @@ namespace Jalnora.Elderen.Common.Objects
             {
                 // The "as" cast yields null, rather than throwing, when the part at this key is of
                 // another type.
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Events] as Jalnora.Elderen.Common.Parts.EventsPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Events] as Jalnora.Elderen.Common.Parts.EventsPart;
             }
         }
 
@@ -158,7 +158,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Rules] as Jalnora.Elderen.Common.Parts.RulesPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Rules] as Jalnora.Elderen.Common.Parts.RulesPart;
             }
         }
 
@@ -169,7 +169,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Conditions] as Jalnora.Elderen.Common.Parts.ConditionsPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Conditions] as Jalnora.Elderen.Common.Parts.ConditionsPart;
             }
         }
 
@@ -180,7 +180,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Variables] as Jalnora.Elderen.Common.Parts.VariablesPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Variables] as Jalnora.Elderen.Common.Parts.VariablesPart;
             }
         }
 
@@ -193,7 +193,7 @@ namespace Jalnora.Elderen.Common.Objects
             {
                 // The property name SynchronizerVirtualSource differs from the part type
                 // SynchronizerSourceVirtualPart. The key is PartType.SynchronizerVirtualSource.
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.SynchronizerVirtualSource] as Jalnora.Elderen.Common.Parts.SynchronizerSourceVirtualPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.SynchronizerVirtualSource] as Jalnora.Elderen.Common.Parts.SynchronizerSourceVirtualPart;
             }
         }
 
@@ -204,7 +204,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Help] as Jalnora.Elderen.Common.Parts.HelpPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Help] as Jalnora.Elderen.Common.Parts.HelpPart;
             }
         }
 
@@ -215,7 +215,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Documentation] as Jalnora.Elderen.Common.Parts.DocumentationPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Documentation] as Jalnora.Elderen.Common.Parts.DocumentationPart;
             }
         }
 		#endregion
@@ -230,7 +230,7 @@ namespace Jalnora.Elderen.Common.Objects
     [KBObjectCompositionAttribute(true, typeof(Jalnora.Elderen.Common.Parts.ProcedurePart), typeof(Jalnora.Elderen.Common.Parts.LayoutPart), typeof(Jalnora.Elderen.Common.Parts.RulesPart), typeof(Jalnora.Elderen.Common.Parts.ConditionsPart), typeof(Jalnora.Elderen.Common.Parts.VariablesPart), typeof(Jalnora.Elderen.Common.Parts.HelpPart), typeof(Jalnora.Elderen.Common.Parts.DocumentationPart)
 	)]
 	[Jalnora.Common.Properties.ObjectPropertyDefinition("PRC", DefinitionLoader = "Jalnora.Elderen.Resolvers.PRCDefinitionLoader, Jalnora.Elderen.Resolvers")]
-    public class Procedure : KBObject, Jalnora.Elderen.Common.IExposableService
+    public class Procedure : KBObject, Jalnora.Elderen.Common.Objects.IExposableService
 	{
         #region Overrides
         private Jalnora.Elderen.Common.Helpers.ObjectInterfaceHelper m_InterfaceHelper;
@@ -333,17 +333,17 @@ namespace Jalnora.Elderen.Common.Objects
 			return m_InterfaceHelper.GetSignatures();
 		}
 
-		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Foundations.EntityKey> Jalnora.Elderen.Common.ICallableInfo.GetSignatureDependencies() 
+		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.EntityKey> Jalnora.Elderen.Common.Objects.ICallableInfo.GetSignatureDependencies() 
 		{
 			return m_InterfaceHelper.GetSignatureDependencies();
 		}
 
-		public System.Collections.Generic.IEnumerable<Jalnora.Elderen.Common.Signature> GetPublicMethods()
+		public System.Collections.Generic.IEnumerable<Jalnora.Elderen.Common.Objects.Signature> GetPublicMethods()
 		{
 			return m_InterfaceHelper.GetPublicMethods();
 		}
 
-		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Foundations.EntityKey> Jalnora.Elderen.Common.IPublicMethodsInfo.GetPublicMethodDependencies() 
+		System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.EntityKey> Jalnora.Elderen.Common.Objects.IPublicMethodsInfo.GetPublicMethodDependencies() 
 		{
 			return m_InterfaceHelper.GetPublicMethodDependencies();
 		}
@@ -365,7 +365,7 @@ namespace Jalnora.Elderen.Common.Objects
             // part plus Variables. The second builds the public methods from the Procedure source
             // part plus Variables, which GetPublicMethods and GetPublicMethodDependencies rely on.
             m_InterfaceHelper = new Jalnora.Elderen.Common.Helpers.ObjectInterfaceHelper(this, 
-				()=> new Helpers.ParmSignaturesHelper(this, Jalnora.Elderen.Common.Objects.PartType.Rules, new System.Guid[] { Jalnora.Elderen.Common.Objects.PartType.Variables }),
+				()=> new Helpers.ParmSignaturesHelper(this, Jalnora.Elderen.Common.PartType.Rules, new System.Guid[] { Jalnora.Elderen.Common.PartType.Variables }),
 				()=> new Elderen.Common.Helpers.PublicMethodsHelper(this, PartType.Procedure, PartType.Variables)
 				);
 		}
@@ -393,7 +393,7 @@ namespace Jalnora.Elderen.Common.Objects
             return model.GetObjects<Procedure>().Get(name);
 		}
 
-		public static Jalnora.Udm.Framework.Foundations.EntityKey GetKey(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.QualifiedName name)
+		public static Jalnora.Udm.Framework.EntityKey GetKey(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.QualifiedName name)
         {
             return model.GetObjects<Procedure>().GetKey(name);
 		}
@@ -409,7 +409,7 @@ namespace Jalnora.Elderen.Common.Objects
 				return null;
 		}
 
-		public static Jalnora.Udm.Framework.Foundations.EntityKey ResolveNameKey(Jalnora.Architecture.Common.Objects.Module fromModule, string name)
+		public static Jalnora.Udm.Framework.EntityKey ResolveNameKey(Jalnora.Architecture.Common.Objects.Module fromModule, string name)
 		{
 			Jalnora.Architecture.Common.Objects.ResolveKeyResult oResolveResult;
 			// Key-only resolution through the ResolveKeyResult overload. A failed resolve returns
@@ -425,7 +425,7 @@ namespace Jalnora.Elderen.Common.Objects
 			return model.GetObjects<Procedure>().Get(guid);
 		}
 
-		public static System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Foundations.EntityKey> GetKeys(Jalnora.Architecture.Common.Objects.KBModel model)
+		public static System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.EntityKey> GetKeys(Jalnora.Architecture.Common.Objects.KBModel model)
 		{
 			return model.GetObjects<Procedure>().GetKeys();
 		}
@@ -454,7 +454,7 @@ namespace Jalnora.Elderen.Common.Objects
             {
                 // Named ProcedurePart rather than Procedure because a member cannot share its
                 // enclosing class's name. Report, by contrast, exposes the same part as Procedure.
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Procedure] as Jalnora.Elderen.Common.Parts.ProcedurePart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Procedure] as Jalnora.Elderen.Common.Parts.ProcedurePart;
             }
         }
 
@@ -465,7 +465,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Layout] as Jalnora.Elderen.Common.Parts.LayoutPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Layout] as Jalnora.Elderen.Common.Parts.LayoutPart;
             }
         }
 
@@ -476,7 +476,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Rules] as Jalnora.Elderen.Common.Parts.RulesPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Rules] as Jalnora.Elderen.Common.Parts.RulesPart;
             }
         }
 
@@ -487,7 +487,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Conditions] as Jalnora.Elderen.Common.Parts.ConditionsPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Conditions] as Jalnora.Elderen.Common.Parts.ConditionsPart;
             }
         }
 
@@ -498,7 +498,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Variables] as Jalnora.Elderen.Common.Parts.VariablesPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Variables] as Jalnora.Elderen.Common.Parts.VariablesPart;
             }
         }
 
@@ -509,7 +509,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Help] as Jalnora.Elderen.Common.Parts.HelpPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Help] as Jalnora.Elderen.Common.Parts.HelpPart;
             }
         }
 
@@ -520,7 +520,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Documentation] as Jalnora.Elderen.Common.Parts.DocumentationPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Documentation] as Jalnora.Elderen.Common.Parts.DocumentationPart;
             }
         }
 		#endregion
@@ -562,7 +562,7 @@ namespace Jalnora.Elderen.Common.Objects
 			// Uses the same pair of helpers as Procedure: signatures come from Rules plus
 			// Variables, and public methods from the Procedure part plus Variables. Report itself
 			// exposes none of these through the methods shown.
-			m_InterfaceHelper = new Jalnora.Elderen.Common.Helpers.ObjectInterfaceHelper(this, ()=> new Helpers.ParmSignaturesHelper(this, Jalnora.Elderen.Common.Objects.PartType.Rules, new System.Guid[] { Jalnora.Elderen.Common.Objects.PartType.Variables }),
+			m_InterfaceHelper = new Jalnora.Elderen.Common.Helpers.ObjectInterfaceHelper(this, ()=> new Helpers.ParmSignaturesHelper(this, Jalnora.Elderen.Common.PartType.Rules, new System.Guid[] { Jalnora.Elderen.Common.PartType.Variables }),
 																						  ()=> new Elderen.Common.Helpers.PublicMethodsHelper(this, PartType.Procedure, PartType.Variables)
 																						  );
 		}
@@ -589,7 +589,7 @@ namespace Jalnora.Elderen.Common.Objects
             return model.GetObjects<Report>().Get(name);
 		}
 
-		public static Jalnora.Udm.Framework.Foundations.EntityKey GetKey(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.QualifiedName name)
+		public static Jalnora.Udm.Framework.EntityKey GetKey(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.QualifiedName name)
         {
             return model.GetObjects<Report>().GetKey(name);
 		}
@@ -605,7 +605,7 @@ namespace Jalnora.Elderen.Common.Objects
 				return null;
 		}
 
-		public static Jalnora.Udm.Framework.Foundations.EntityKey ResolveNameKey(Jalnora.Architecture.Common.Objects.Module fromModule, string name)
+		public static Jalnora.Udm.Framework.EntityKey ResolveNameKey(Jalnora.Architecture.Common.Objects.Module fromModule, string name)
 		{
 			Jalnora.Architecture.Common.Objects.ResolveKeyResult oResolveResult;
 			// Key-only resolution through the ResolveKeyResult overload. A failed resolve returns
@@ -621,7 +621,7 @@ namespace Jalnora.Elderen.Common.Objects
 			return model.GetObjects<Report>().Get(guid);
 		}
 
-		public static System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.Foundations.EntityKey> GetKeys(Jalnora.Architecture.Common.Objects.KBModel model)
+		public static System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.EntityKey> GetKeys(Jalnora.Architecture.Common.Objects.KBModel model)
 		{
 			return model.GetObjects<Report>().GetKeys();
 		}
@@ -648,7 +648,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Layout] as Jalnora.Elderen.Common.Parts.LayoutPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Layout] as Jalnora.Elderen.Common.Parts.LayoutPart;
             }
         }
 
@@ -661,7 +661,7 @@ namespace Jalnora.Elderen.Common.Objects
             {
                 // This property is named Procedure and so hides the Procedure class name inside
                 // Report. Inside Report, the class must be referred to with its full name.
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Procedure] as Jalnora.Elderen.Common.Parts.ProcedurePart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Procedure] as Jalnora.Elderen.Common.Parts.ProcedurePart;
             }
         }
 
@@ -672,7 +672,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Rules] as Jalnora.Elderen.Common.Parts.RulesPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Rules] as Jalnora.Elderen.Common.Parts.RulesPart;
             }
         }
 
@@ -683,7 +683,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Conditions] as Jalnora.Elderen.Common.Parts.ConditionsPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Conditions] as Jalnora.Elderen.Common.Parts.ConditionsPart;
             }
         }
 
@@ -694,7 +694,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Variables] as Jalnora.Elderen.Common.Parts.VariablesPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Variables] as Jalnora.Elderen.Common.Parts.VariablesPart;
             }
         }
 
@@ -705,7 +705,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Help] as Jalnora.Elderen.Common.Parts.HelpPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Help] as Jalnora.Elderen.Common.Parts.HelpPart;
             }
         }
 
@@ -716,7 +716,7 @@ namespace Jalnora.Elderen.Common.Objects
         {
             get
             {
-                return this.Parts[Jalnora.Elderen.Common.Objects.PartType.Documentation] as Jalnora.Elderen.Common.Parts.DocumentationPart;
+                return this.Parts[Jalnora.Elderen.Common.PartType.Documentation] as Jalnora.Elderen.Common.Parts.DocumentationPart;
             }
         }
 		#endregion

@@ -4,9 +4,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Common.Controls.Designers;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Search;
 using System.Collections;
 using System.Collections.Generic;
 

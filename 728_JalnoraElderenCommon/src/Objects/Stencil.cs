@@ -7,30 +7,17 @@ using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parser;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Architecture.Language.Management;
 using System.Collections.Generic;
-using Jalnora.Elderen.Common.Internal;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.Common.Categories;
-using Jalnora.Elderen.Common.Compiler.Csharp;
 using Jalnora.Elderen.Common.Resources;
-using Jalnora.Elderen.Common.Handlers;
 using System.Windows.Forms;
-using Jalnora.Elderen.Common.Dependencies;
 using System.Reflection;
-using Jalnora.Elderen.Common.Managers;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Elderen.Common.Expressions;
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Elderen.Common.Utils;
-using Jalnora.Elderen.Common.Factories;
-using Jalnora.Elderen.Common.CSharp;
 
 namespace Jalnora.Elderen.Common.Objects
 {

@@ -8,7 +8,6 @@ using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Resources;

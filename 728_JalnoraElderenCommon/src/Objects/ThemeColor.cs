@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Collections;
 
 namespace Jalnora.Elderen.Common.Objects

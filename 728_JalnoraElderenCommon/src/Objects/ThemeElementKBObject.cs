@@ -7,7 +7,6 @@ using Jalnora.Common.Properties;
 using System.Text.RegularExpressions;
 using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Elderen.Common.Objects

@@ -10,7 +10,6 @@ using Jalnora.Architecture.Common;
 using Jalnora.Elderen.Common.Parts.Rules;
 using Jalnora.Architecture.Common.Collections;
 using System.Runtime.InteropServices;
-using Jalnora.Elderen.Common.Parts.Conditions;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Helpers;
 

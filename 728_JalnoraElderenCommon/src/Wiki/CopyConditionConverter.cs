@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Jalnora.Common.Framework.Copy;
 
 namespace Jalnora.Elderen.Common.Wiki
 {

@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
-using Jalnora.Architecture.Common.Attributes;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;

@@ -1,15 +1,10 @@
-using Jalnora.Architecture.Common.Diagnostics;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.Common.UI.Services;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Expressions;
-using Jalnora.Architecture.Common.Extensibility.Helpers.KBExplorer;
 
 namespace Jalnora.Elderen.Common.Objects.Code
 {

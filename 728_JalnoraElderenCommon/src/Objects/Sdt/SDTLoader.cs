@@ -12,11 +12,8 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Architecture.Common.Extensibility.Helpers.KBExplorer;
-using Jalnora.Architecture.Common.Expressions;
 using Jalnora.Architecture.Common.Modules;
 
 namespace Jalnora.Elderen.Common.Objects.Sdt

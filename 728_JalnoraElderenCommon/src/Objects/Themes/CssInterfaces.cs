@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Jalnora.Elderen.Common.Objects.Themes.Helpers.CssParser;
 
 namespace Jalnora.Elderen.Common.Objects.Themes
 {

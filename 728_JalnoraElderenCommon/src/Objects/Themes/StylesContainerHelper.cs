@@ -9,7 +9,6 @@ using System.Xml;
 
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Files;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Services;
@@ -20,7 +19,6 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Common.Helpers.GDI;
-using Jalnora.Common.Factories;
 using Jalnora.Architecture.Common.Cache;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resources;

@@ -3,9 +3,6 @@ using System;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Common;
 using Jalnora.Common.Controls;
-using Jalnora.Common.Framework.DragDrop;
-using Jalnora.Common.ObjectModelExplorer;
-using Jalnora.Common.ObjectModelExplorer.Actions;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
 

@@ -2,7 +2,6 @@ using Jalnora.Architecture.Common.Location;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Language.Parsing;
 
 namespace Jalnora.Elderen.Common.Objects.Themes
 {

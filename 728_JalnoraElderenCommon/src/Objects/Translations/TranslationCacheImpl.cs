@@ -11,7 +11,6 @@ using Jalnora.Udm.Framework;
 using System.Text;
 using System.Linq;
 using Jalnora.Common.Helpers;
-using Jalnora.Elderen.Common.DataTypes;
 
 namespace Jalnora.Elderen.Common.Objects.Translations
 {

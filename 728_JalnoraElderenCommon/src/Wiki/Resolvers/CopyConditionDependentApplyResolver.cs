@@ -1,6 +1,4 @@
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Environment;
 using Jalnora.Elderen.Common.CustomTypes;
 
 namespace Jalnora.Elderen.Common.Wiki.Resolvers

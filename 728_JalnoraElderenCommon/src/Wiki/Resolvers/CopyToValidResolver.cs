@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;

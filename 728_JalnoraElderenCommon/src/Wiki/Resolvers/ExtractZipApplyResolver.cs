@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Wiki.Resolvers

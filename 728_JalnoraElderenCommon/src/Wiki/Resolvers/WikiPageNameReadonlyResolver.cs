@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Wiki.Resolvers
 {

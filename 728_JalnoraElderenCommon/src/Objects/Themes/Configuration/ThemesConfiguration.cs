@@ -4,9 +4,6 @@ using System.IO;
 using System.Drawing.Design;
 
 
-using Jalnora.Common.UI.FontAwesome;
-using Jalnora.Common.UI.Forms;
-using Jalnora.Common.UI.Forms.Controls;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Properties;

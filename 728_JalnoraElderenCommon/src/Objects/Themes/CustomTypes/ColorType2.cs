@@ -1,4 +1,3 @@
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Common;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;

@@ -1,9 +1,7 @@
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Common.Lists;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using System.ComponentModel;

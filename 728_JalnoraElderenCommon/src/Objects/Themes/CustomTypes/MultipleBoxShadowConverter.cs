@@ -5,15 +5,12 @@ using System.Globalization;
 using System.Reflection;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.Framework.GxClasses;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Object;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.Layout;
-using Jalnora.Elderen.Common.Parts.SD;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
 {

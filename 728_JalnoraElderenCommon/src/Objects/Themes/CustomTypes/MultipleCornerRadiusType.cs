@@ -1,14 +1,9 @@
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Object;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Common.Lists;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Layout;
-using Jalnora.Architecture.UI.Framework.Value2Text;
 using Jalnora.Architecture.UI.Framework.Objects;
 using GXLevelDefaults = Jalnora.Elderen.Common.Objects.Layout.LevelDefaults;
 

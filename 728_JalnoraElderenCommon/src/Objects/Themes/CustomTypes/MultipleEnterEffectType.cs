@@ -1,10 +1,8 @@
 using System.ComponentModel;
 using System.Drawing.Design;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Common.Lists;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes

@@ -1,11 +1,8 @@
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Types;
 using System.ComponentModel;
-using Jalnora.Common.Lists;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.UI.Framework.Value2Text;
 using Jalnora.Architecture.UI.Framework.Objects;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes

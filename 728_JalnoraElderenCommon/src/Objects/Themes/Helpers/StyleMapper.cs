@@ -7,7 +7,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Elderen.Common.Parts.UserControl;
 using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.Helpers

@@ -5,7 +5,6 @@ using System.Xml;
 
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;

@@ -3,17 +3,13 @@ using System.Collections.Generic;
 using System.Globalization;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Factories;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Stdlib;
 using Jalnora.Common.Helpers.Kmw;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.Serialization

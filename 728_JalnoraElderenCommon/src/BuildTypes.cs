@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Language.Definitions;
 using Jalnora.Common.Helpers.Reflection;
 using System.Resources;
 

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.Web;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Models;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Architecture.Language.Exceptions;
 using Jalnora.Architecture.Language;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
@@ -13,12 +11,10 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Architecture.Common.Services;
 using System.IO;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common.Collections;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Architecture.Common.Categories;
 
 namespace Jalnora.Elderen.Common
 {

@@ -3,15 +3,8 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.IO;
 using Jalnora.Common;
-using Jalnora.Common.Designer;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Controller;
-using Jalnora.Common.UI;
-using Jalnora.Common.UI.Descriptors;
-using Jalnora.Common.Util;
-using Jalnora.Common.Vsip.FileSelector;
-using Jalnora.Elderen.Common.Language;
 
 namespace Jalnora.Elderen.Common
 {

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using Jalnora.Common;
-using Jalnora.Common.Extensions;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Framework.Types;
-using Jalnora.Architecture.Common.Descriptors.Properties;
 
 namespace Jalnora.Elderen.Common
 {

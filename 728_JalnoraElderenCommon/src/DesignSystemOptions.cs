@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Format;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Elderen.Common.Entities;

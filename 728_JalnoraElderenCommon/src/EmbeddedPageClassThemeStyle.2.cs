@@ -1,16 +1,12 @@
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Framework.SelectionModel;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Constraints;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Partitions;
-using Jalnora.Elderen.Common.Constraints;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.Structure;
 

@@ -3,7 +3,6 @@ using Jalnora.Common.Properties;
 using System.ComponentModel;
 using System.Drawing.Design;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Collections.Generic;
 using System.ComponentModel.Design.Serialization;
 using Jalnora.Common;
 using System.Drawing;

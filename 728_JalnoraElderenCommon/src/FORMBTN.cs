@@ -2,7 +2,6 @@ using System;
 using Jalnora.Common.Properties;
 using System.Drawing.Design;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Collections.Generic;
 using System.ComponentModel.Design.Serialization;
 using Jalnora.Common;
 using System.Drawing;

@@ -4,7 +4,6 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;

@@ -2,7 +2,6 @@ using System;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Services;

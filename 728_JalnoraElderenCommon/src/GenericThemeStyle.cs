@@ -4,13 +4,8 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Common;
-using Jalnora.Elderen.Common.Objects.Attributes;
-using Jalnora.Architecture.BL.Framework.Attributes;
-using Jalnora.Architecture.Common.Objects.Properties;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Updater.Tools;
 namespace Jalnora.Elderen.Common {
   public static partial class Properties {
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Services;

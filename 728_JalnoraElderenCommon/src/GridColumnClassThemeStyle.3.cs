@@ -2,9 +2,7 @@ using System;
 
 using Jalnora.Common.Properties;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Types;
 using Jalnora.Common.Framework.Selection;
-using Jalnora.Common.Services;
 using Jalnora.Common.Helpers;
 
 using Jalnora.Elderen.Common.Objects;

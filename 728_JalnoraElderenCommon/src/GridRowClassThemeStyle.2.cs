@@ -3,50 +3,28 @@ extern alias GxEncryptx;
 using System;
 using System.Drawing;
 
-using Jalnora.Architecture.Common.Attributes;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.EventArgs;
-using Jalnora.Architecture.Common.Exceptions;
-using Jalnora.Architecture.Common.Interfaces;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Types;
-using Jalnora.Architecture.Language.Attributes;
-using Jalnora.Architecture.Language.Context;
-using Jalnora.Architecture.Language.Descriptors;
-using Jalnora.Architecture.Language.NodeEditors;
-using Jalnora.Architecture.Language.Parsing;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Helpers.Nodes;
 using GxEncrypt = GxEncryptx::GxEncrypt;
 using Jalnora.Common.Helpers.Structure;
 
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.ModelHandlers;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.UI.Framework.Localization;
 
 using System.ComponentModel;
-using Jalnora.Architecture.Language.Parts;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Managers;
-using Jalnora.Architecture.UI.Framework.Attributes;
-using Jalnora.Architecture.UI.Framework.ConnectedClasses;
-using Jalnora.Common.Objects.Documents;
-using Jalnora.Architecture.UI.Framework.Designers;
 using Jalnora.Common.Controls;
 using Jalnora.Common.Framework.Objects;
 
-using Jalnora.Architecture.Common.Objects.Reorganization;
 
-using Jalnora.Architecture.BL.Framework.Helpers;
-using Jalnora.Architecture.BL.Framework.Model;
 
-using Jalnora.Common.Framework.Layout;
 
 using Jalnora.Common.Language.Resources;
 
@@ -55,25 +33,17 @@ using Jalnora.Elderen.Common;
 
 using Jalnora.Elderen.Common.Objects;
 
-using Jalnora.Architecture.UI.Framework.EditorHandlers.PartPropertyEditorHandler;
 
 
 // begin generated code
 
 
-using Jalnora.Architecture.Common.Utils;
-using Jalnora.Elderen.Common.Exceptions;
-using Jalnora.Common.Properties.Editor;
 
-using Jalnora.Elderen.Common.Validations;
-using Jalnora.Common.Framework.About;
 
-using Jalnora.Elderen.Common.Config;
 
 using Jalnora.Elderen.Common.Helpers;
 
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Logging;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 

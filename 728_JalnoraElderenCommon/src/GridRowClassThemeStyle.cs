@@ -1,8 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Types;
 using Jalnora.Common.Framework.Selection;
-using Jalnora.Common.Services;
 using Jalnora.Common.Helpers;
 
 using Jalnora.Elderen.Common.Objects;

@@ -2,10 +2,7 @@ using System;
 using Jalnora.Common;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Debug;
-using Jalnora.Common.Helpers.Design;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Events;
 using Jalnora.Common.Resources;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common;
@@ -15,7 +12,6 @@ using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Tasks.Common;
 
 namespace Jalnora.Elderen.Common
 {

@@ -1,10 +1,7 @@
 using Jalnora.Common;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Debug;
-using Jalnora.Common.Helpers.Design;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Events;
 using Jalnora.Common.Resources;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common;
@@ -14,7 +11,6 @@ using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Tasks.Common;
 
 namespace Jalnora.Elderen.Common
 {

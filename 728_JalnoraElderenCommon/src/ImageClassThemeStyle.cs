@@ -4,7 +4,6 @@ using System.Drawing.Design;
 using Jalnora.Common.Helpers;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Library;
 
 namespace Jalnora.Elderen.Common
 {

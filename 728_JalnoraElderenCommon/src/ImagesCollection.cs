@@ -5,7 +5,6 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Xml;
-using Jalnora.Architecture.Common.Helpers.ModelArquitecture;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Collections;

@@ -2,11 +2,9 @@ namespace Jalnora.Elderen.Common
 {
 	using System.ComponentModel;
 	using System.Drawing;
-	using Jalnora.Common.Brokers;
 	using Jalnora.Common.Diagnostics;
 	using Jalnora.Common.Helpers.Strings;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Util.Resource;
 	using Jalnora.Elderen.Common.CustomTypes;
 	using Jalnora.Elderen.Common.Helpers;
 	using Jalnora.Elderen.Common.Objects.Themes;

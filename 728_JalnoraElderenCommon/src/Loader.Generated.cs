@@ -2,23 +2,17 @@ namespace Jalnora.Elderen.Common
 {
 	using System;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Framework.Properties;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.CustomTypes;
-	using Jalnora.Architecture.Common.Properties;
-	using Jalnora.Architecture.Language.Properties;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Architecture.Common.Descriptors;
 	using Jalnora.Elderen.Common.Parts.SDT;
 	using Jalnora.Elderen.Common.Parts;
 	using Jalnora.Architecture.Common;
-	using Jalnora.Architecture.Common.Categories;
 	using Jalnora.Elderen.Common.Objects;
 	using Jalnora.Elderen.Common.Resources;
 	using System.ComponentModel;
 	using Jalnora.Elderen.Common.Types;
-	using Jalnora.Architecture.Language.Intellisense;
-	using Jalnora.Architecture.Language.Parser.Matches;
 	using Jalnora.Architecture.Language.Services;
 	using Jalnora.Architecture.Language;
 

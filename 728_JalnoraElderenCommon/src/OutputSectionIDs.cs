@@ -1,20 +1,16 @@
 using System.Resources;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Packaging;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Elderen.Common.Parts.WebWorkPanel;
 using Jalnora.Elderen.Common.Resources;
 
 namespace Jalnora.Elderen.Common

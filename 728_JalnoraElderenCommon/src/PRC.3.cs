@@ -1,10 +1,6 @@
 using Jalnora.Common;
-using Jalnora.Common.Drawing.Properties;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Clients;
-using Jalnora.Elderen.Common.Core.Providers.PropertyControlsProviders;
 using Jalnora.Elderen.Common.CustomTypes;
 
 namespace Jalnora.Elderen.Common

@@ -1,9 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Helpers.Patterns;
-using Jalnora.Common.Helpers.Structures;
-using Jalnora.Common.Collections.Generic;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.Language.Generator;
 using Jalnora.Common.Language.Resources;
 
 namespace Jalnora.Elderen.Common

@@ -1,16 +1,11 @@
 using Jalnora.Common;
-using Jalnora.Common.Drawing.Properties;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Clients;
-using Jalnora.Elderen.Common.Core.Providers.PropertyControlsProviders;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Types.Text;
 
 namespace Jalnora.Elderen.Common
 {

@@ -1,8 +1,6 @@
 using Jalnora.Common.Properties;
-using Jalnora.Udm.Framework.SchemaChanges;
 using Jalnora.Common;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Designations;
 
 namespace Jalnora.Elderen.Common
 {

@@ -5,7 +5,6 @@ namespace Jalnora.Elderen.Common
 	using Jalnora.Architecture.Common.Collections;
 	using Jalnora.Architecture.Common.Helpers;
 	using Jalnora.Architecture.Common.Objects;
-	using Jalnora.Architecture.Common.Properties;
 	using Jalnora.Architecture.Common.Services;
 	using Jalnora.Common;
 	using Jalnora.Common.Helpers;

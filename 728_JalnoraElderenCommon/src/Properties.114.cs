@@ -3,23 +3,17 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Elderen.Common.Interfaces;
-using Jalnora.Common.Classes;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Common.Language.Literals;
 using Jalnora.Common.Language;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.LanguageExtensions;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Resources;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Objects.BL;
 using Jalnora.Elderen.Common.Parts.Help;
 using Jalnora.Common.Language.Resources;
-using Jalnora.Common.IPC.Clients;
 
 
 namespace Jalnora.Elderen.Common

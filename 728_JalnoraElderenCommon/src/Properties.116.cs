@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Common.Properties;
 using Jalnora.Common;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
 

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Helpers.Objects;
 
-using Jalnora.Elderen.Common.Parts.CSS;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.CustomTypes;

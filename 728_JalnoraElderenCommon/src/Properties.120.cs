@@ -10,7 +10,6 @@ using Jalnora.Udm.Framework.References;
 using System.Reflection;
 using System.ComponentModel;
 using System.Drawing;
-using Jalnora.Common.Drawing;
 using System.Drawing.Design;
 
 namespace Jalnora.Elderen.Common

@@ -4,7 +4,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Helpers.Structured;
 namespace Jalnora.Elderen.Common
 {
     public static partial class Properties

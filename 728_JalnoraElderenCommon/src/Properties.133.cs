@@ -2,7 +2,6 @@ using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Serialization;
 using Jalnora.Common.Properties;
 using System.Drawing.Design;
 using Jalnora.Architecture.Common.Services;
@@ -12,14 +11,12 @@ using Jalnora.Architecture.Language.Services;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Procedure;
 using Jalnora.Elderen.Common.Objects.WebPanel;
-using Jalnora.Elderen.Common.Objects.SD.Common;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Architecture.Common.Descriptors;
 
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.Structure;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.OS;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Elderen.Common

@@ -3,11 +3,8 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Framework;
-using Jalnora.Architecture.Common.Design;
 
 namespace Jalnora.Elderen.Common
 {

@@ -2,10 +2,8 @@ namespace Jalnora.Elderen.Common
 {
     using System;
     using Jalnora.Common;
-    using Jalnora.Common.Classes;
     using Jalnora.Common.Helpers;
     using Jalnora.Common.Properties;
-    using Jalnora.Common.Helpers.Structures;
 
     public static partial class Properties
     {

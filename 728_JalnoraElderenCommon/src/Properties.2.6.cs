@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 

@@ -1,7 +1,6 @@
 using System;
 
 using Jalnora.Common;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Framework.Help;
 using Jalnora.Common.Helpers;
 

@@ -5,7 +5,6 @@ using System.Drawing.Design;
 
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Common.Framework.Constants;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Udm.Framework;

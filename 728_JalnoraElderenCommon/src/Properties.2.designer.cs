@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Jalnora.Common;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Localization;
@@ -15,7 +14,6 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Compatibility;
 namespace Jalnora.Elderen.Common
 {
 	#region Properties

@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Common.Extensions;
 namespace Jalnora.Elderen.Common
 {
 	public static partial class Properties

@@ -1,31 +1,22 @@
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Options;
 using Jalnora.Common.Helpers;
 using Jalnora.Common;
-using Jalnora.Udm.Framework.Models.Source;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Udm.Framework.Models.Source.Documents.CodeElements;
-using Jalnora.Architecture.Common.Settings;
 using Jalnora.Elderen.Common.Parts;
 using System.ComponentModel;
-using Jalnora.Udm.Framework.Validation;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Udm.Framework.Util;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Architecture.Common.Locators;
 using Jalnora.Architecture.Language.Services;
-using Jalnora.Elderen.Common.CustomHandlers;
 
 namespace Jalnora.Elderen.Common
 {

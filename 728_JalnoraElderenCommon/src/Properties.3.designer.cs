@@ -4,11 +4,8 @@ using System.ComponentModel;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Common.Helpers.Types.Design;
-using Jalnora.Common.Helpers.Types.Colors;
 using System.Drawing;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Common.Framework.Transactions;
 namespace Jalnora.Elderen.Common
 {
 	public static partial class Properties

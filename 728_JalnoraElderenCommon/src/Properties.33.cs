@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 

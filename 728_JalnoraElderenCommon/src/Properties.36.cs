@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Framework.Help;
 using Jalnora.Common.Helpers;
 

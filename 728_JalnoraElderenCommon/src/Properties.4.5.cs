@@ -3,13 +3,9 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Framework;
-using Jalnora.Architecture.Common.Design;
 using System.Drawing;
-using Jalnora.Architecture.Common.Objects.Properties;
 
 namespace Jalnora.Elderen.Common
 {

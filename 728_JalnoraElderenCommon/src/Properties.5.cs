@@ -7,7 +7,6 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common;
-using Jalnora.Common.Attributes;
 
 namespace Jalnora.Elderen.Common
 {

@@ -1,11 +1,9 @@
 using System;
 using Jalnora.Common;
 using Jalnora.Architecture.UI.Framework;
-using Jalnora.Architecture.UI.Framework.ServiceModel;
 using Jalnora.Architecture.Common.Objects;
 using System.Drawing;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 
 namespace Jalnora.Elderen.Common
 {

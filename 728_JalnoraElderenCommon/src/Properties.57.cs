@@ -1,8 +1,6 @@
 using System;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Types;
-using Jalnora.Architecture.Common.Properties;
 using System.ComponentModel;
 using System.Drawing;
 using Jalnora.Elderen.Common.Types;

@@ -1,15 +1,11 @@
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Interfaces;
-using Jalnora.Architecture.Language.Constraints;
-using Jalnora.Architecture.Language.Language;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Overridables;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using System;

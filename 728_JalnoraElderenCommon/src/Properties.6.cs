@@ -2,24 +2,16 @@ using System;
 using System.ComponentModel;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.Common.Collections;
 using System.ComponentModel.Design;
-using Jalnora.Common.Framework.UITypeEditors;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Elderen.Common.Objects.SDTModel;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Recent;
-using Jalnora.Elderen.Common.Tasks;
-using Jalnora.Elderen.Common.Layout;
-using Jalnora.Architecture.Common.Framework.States;
-using Jalnora.Architecture.Common.Framework.Navigation;
 
 namespace Jalnora.Elderen.Common
 {

@@ -1,23 +1,10 @@
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Presentation;
-using Jalnora.Elderen.Common.Objects.Services;
-using Jalnora.Elderen.Common.Objects.Presentation.FlexLayout;
-using Jalnora.Architecture.Common.Types;
-using Jalnora.Architecture.Common.Objects.Aggregates;
-using Jalnora.Architecture.Common.Objects.Types;
 using Jalnora.Architecture.Common.Descriptors;
 
-using Jalnora.Architecture.Common.Objects.DataModel;
-using Jalnora.Elderen.Common.Variables;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Common.FileSystem;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
-using Jalnora.Elderen.Common.CustomTypes.PageStructure;
-using Jalnora.Architecture.Common.Properties.CustomTypes;
-using Jalnora.Elderen.Common.Parts.WorkWithPlus;
 using Jalnora.Elderen.Common.Objects.Themes;
 
 namespace Jalnora.Elderen.Common

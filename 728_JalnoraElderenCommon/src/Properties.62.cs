@@ -6,8 +6,6 @@ using System.ComponentModel;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Framework;
 using System.Resources;
-using Jalnora.Architecture.Common.Categories;
-using Jalnora.Architecture.Common.Wiki;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Architecture.Common.Descriptors;

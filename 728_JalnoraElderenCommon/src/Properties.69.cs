@@ -2,11 +2,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Architecture.Language.Parser.Tokens;
-using Jalnora.Architecture.Common.Objects.Properties.Dynamic;
-using Jalnora.Architecture.Common.Objects.Properties.Dynamic.MultiValue;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Objects.Properties;
 using System.ComponentModel;
 using Jalnora.Udm.Framework;
 namespace Jalnora.Elderen.Common

@@ -1,8 +1,6 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Whitespaces;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Parts.Styling;
 
 namespace Jalnora.Elderen.Common
 {

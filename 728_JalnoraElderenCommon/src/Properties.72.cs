@@ -1,13 +1,9 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Types.CustomTypes;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Objects.Forms;
-using Jalnora.Elderen.Common.Objects.ResponsiveStyle;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
-using Jalnora.Elderen.Common.Objects.Themes.ManualTheming;
 using System;
 
 namespace Jalnora.Elderen.Common

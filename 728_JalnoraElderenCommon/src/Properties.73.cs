@@ -4,7 +4,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Objects;

@@ -2,8 +2,6 @@ using System;
 using Jalnora.Common;
 using Jalnora.Common.Language;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Xml.Linq;
-using Jalnora.Common.Collections.Wrappers;
 using Jalnora.Common.Properties;
 using System.Drawing;
 using Jalnora.Elderen.Common;

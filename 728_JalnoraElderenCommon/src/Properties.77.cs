@@ -1,35 +1,22 @@
 using System;
 using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Design;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Architecture.Common.Location;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.Common.Validations;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Architecture.Common.Objects.NativeResources;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Architecture.UI.Framework.Controls;
 using System.Windows.Forms;
-using Jalnora.Architecture.Language.Parser.Grammar;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Common;
-using Jalnora.Common.Services;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Annotations;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Architecture.Common.Forms;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Common.Facilities;
 
 namespace Jalnora.Elderen.Common
 {

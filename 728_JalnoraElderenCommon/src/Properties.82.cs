@@ -8,21 +8,15 @@ using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework;
-using Jalnora.Architecture.UI.Framework.Design;
-using Jalnora.Architecture.UI.Framework.Objects.Properties;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Helpers.Language;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
-using Jalnora.Common.Converters;
 using Svg;
-using Jalnora.Architecture.UI.Framework.Item;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.UIEditors;
 
 namespace Jalnora.Elderen.Common
 {

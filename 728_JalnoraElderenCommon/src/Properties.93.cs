@@ -6,15 +6,11 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Common;
-using Jalnora.Elderen.Common.Core.UI;
-using Jalnora.Elderen.Common.Coreui;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
-using Jalnora.Elderen.Common.Objects.Themes.Enums;
 using Jalnora.Elderen.Common.Resources;
 
 #pragma warning disable 1591 // disable IntelliSense XML comment warnings

@@ -1,6 +1,5 @@
 using System;
 using System.Resources;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Common.Properties;

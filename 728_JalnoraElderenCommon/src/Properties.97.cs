@@ -2,16 +2,13 @@ using System;
 using System.Drawing;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Services;
 
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Objects.Procedure;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Common.Framework.ObjectList;
 using Jalnora.Architecture.Common.Descriptors;
 
 namespace Jalnora.Elderen.Common

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Design;
 using Jalnora.Common;
-using Jalnora.Common.Attributes;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Common.Helpers.Serialization;
 using Jalnora.Common.Helpers.Types;
@@ -9,7 +8,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.TypeConverter;
 
 namespace Jalnora.Elderen.Common
 {

@@ -3,7 +3,6 @@
 using System.Drawing.Design;
 using System.Xml.Serialization;
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.Common.Attributes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
@@ -14,10 +13,8 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Elderen.Common;
 using Jalnora.Common;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Actions;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Common.Objects.Properties;
 using Jalnora.Udm.Framework;
 
 

@@ -2,12 +2,9 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Helpers.TypeConverters;
-using Jalnora.Architecture.Common.Attributes;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Description;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Elderen.Common.Resources;
 

@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Interfaces.Properties;
 using System;
 using Jalnora.Common.Properties;
 

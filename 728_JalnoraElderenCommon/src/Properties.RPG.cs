@@ -1,6 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Attributes;
-using Jalnora.Common.Properties.Providers;
 
 
 namespace Jalnora.Elderen.Common

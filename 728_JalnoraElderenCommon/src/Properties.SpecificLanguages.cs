@@ -1,4 +1,3 @@
-using Jalnora.Elderen.Common.CSharpCommon;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common.Descriptors;

@@ -4,8 +4,6 @@ namespace Jalnora.Elderen.Common
 	using Jalnora.Common.Helpers.Strings;
 	using Jalnora.Common.Helpers.IO;
 	using Jalnora.Common.Properties;
-	using Jalnora.Architecture.Common.Attributes;
-	using Jalnora.Architecture.Common.Properties;
 	using Jalnora.Architecture.Common.Objects;
 
 	public static partial class Properties

@@ -3,19 +3,15 @@ using System.ComponentModel;
 using System.Drawing;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 
 using Jalnora.Udm.Framework;
 using Attributes = Jalnora.Architecture.Common.Attributes;
 using System.Drawing.Design;
-using Jalnora.Udm.Framework.Design;
 
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Procedural;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Forms;
 
 
 namespace Jalnora.Elderen.Common

@@ -1,6 +1,5 @@
 using System;
 
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;

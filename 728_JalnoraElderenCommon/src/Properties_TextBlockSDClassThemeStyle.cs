@@ -1,6 +1,5 @@
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.SolutionExplorer;
 
 namespace Jalnora.Elderen.Common
 {

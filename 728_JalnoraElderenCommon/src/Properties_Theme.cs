@@ -2,7 +2,6 @@ using System;
 using Jalnora.Common;
 using System.ComponentModel;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.SolutionExplorer;
 using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Elderen.Common

@@ -1,6 +1,5 @@
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Elderen.Common.Entities;
@@ -8,12 +7,10 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Framework.IO;
 using Jalnora.Common;
 using Jalnora.Common.Resources;
 using System.Drawing.Design;
 using System.Drawing.Imaging;
-using Jalnora.Elderen.Common.UITypeEditors;
 namespace Jalnora.Elderen.Common
 {
 	public static partial class Properties

@@ -1,4 +1,3 @@
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 

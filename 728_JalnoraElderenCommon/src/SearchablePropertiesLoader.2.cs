@@ -5,8 +5,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Common.Threading;
-using EldeRen.Common;
 
 namespace Jalnora.Elderen.Common
 {

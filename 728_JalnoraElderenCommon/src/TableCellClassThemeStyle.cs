@@ -1,12 +1,9 @@
 using System;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Objects.Themes.Attributes;
 using Jalnora.Elderen.Common.Objects.Themes;
-using Jalnora.Elderen.Common.Exceptions;
 namespace Jalnora.Elderen.Common
 {
 	public static partial class Properties

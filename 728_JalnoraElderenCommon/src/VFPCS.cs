@@ -1,8 +1,6 @@
 using Jalnora.Common;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Objects.Procedures;
-using Jalnora.Elderen.Common.Objects.Transactions;
 using Jalnora.Elderen.Common.Parts;
 
 

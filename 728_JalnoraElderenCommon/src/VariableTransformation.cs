@@ -11,7 +11,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Generics;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Serializers;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.Variables;
 using Jalnora.Elderen.Common.ToWikiPackage;

@@ -1,10 +1,8 @@
 using System.Drawing;
-using Jalnora.Common.Framework.Properties;
 
 using Jalnora.Elderen.Common.Parts;
 
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 
 namespace Jalnora.Elderen.Common
 {

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.BL.Framework.ModelManagement;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common;
 

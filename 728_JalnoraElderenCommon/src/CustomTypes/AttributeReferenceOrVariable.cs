@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Design;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Editors;
 using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Elderen.Common.CustomTypes

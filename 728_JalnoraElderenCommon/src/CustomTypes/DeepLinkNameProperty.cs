@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Globalization;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Helpers.Structures;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {

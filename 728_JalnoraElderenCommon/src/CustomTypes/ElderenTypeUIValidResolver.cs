@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Jalnora.Architecture.Common.Validations;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.CustomTypes;

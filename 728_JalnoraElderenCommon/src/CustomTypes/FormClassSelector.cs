@@ -7,14 +7,11 @@ using System.Drawing.Design;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Binding;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Common.Services;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Elderen.Common.CustomTypes

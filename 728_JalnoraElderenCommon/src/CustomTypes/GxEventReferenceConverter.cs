@@ -10,7 +10,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.Services;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using System.Linq;
 using Jalnora.Architecture.Language;

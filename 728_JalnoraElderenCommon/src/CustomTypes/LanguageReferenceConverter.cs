@@ -8,7 +8,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Serialization;
 using System.Globalization;
 using Jalnora.Udm.Framework;
 

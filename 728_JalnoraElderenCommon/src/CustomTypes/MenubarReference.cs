@@ -3,7 +3,6 @@ using System.ComponentModel;
 
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Serialization;
 
 using Jalnora.Udm.Framework;
 

@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Interfaces;
 
 
 namespace Jalnora.Elderen.Common.CustomTypes

@@ -1,5 +1,4 @@
 using System.Collections.Generic; 
-using Jalnora.Elderen.Common.CustomTypes.Compatibility;
 using Jalnora.Elderen.Common.Objects; 
 
 namespace Jalnora.Elderen.Common.CustomTypes 

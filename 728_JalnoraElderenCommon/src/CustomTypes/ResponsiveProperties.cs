@@ -2,8 +2,6 @@ using System.Xml.Serialization;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Language.Services;
-using Jalnora.Elderen.Common.Parts.Theme;
-using Jalnora.Architecture.BL.Framework.ModelManagement;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common;

@@ -13,7 +13,6 @@ using Jalnora.Common.Controls;
 
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Help;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Helpers.Structure;

@@ -6,7 +6,6 @@ using System.Globalization;
 
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Descriptions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;

@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Architecture.Common.Types;
 using System.ComponentModel;
 using System.Globalization;
 

@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Architecture.Common.Objects;
 using System.ComponentModel;
 using Jalnora.Udm.Framework.References;

@@ -6,14 +6,12 @@ using System.ComponentModel;
 
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.BL.Framework.Helpers;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Guids;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Identity;
 using Jalnora.Common.Location;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
@@ -21,7 +19,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Storage;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Jalnora.Architecture.Common.Framework.Commands;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
@@ -14,7 +12,6 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Objects.Types;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {

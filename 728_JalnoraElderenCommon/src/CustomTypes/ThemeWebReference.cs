@@ -6,7 +6,6 @@ namespace Jalnora.Elderen.Common.CustomTypes
 	using Jalnora.Common.Framework.Selection;
 	using Jalnora.Common.Properties;
 	using System.Collections.Generic;
-	using Jalnora.Architecture.BL.Framework.Selection;
 	using Jalnora.Elderen.Common.Objects;
 	using Jalnora.Elderen.Common.Parts.WebForm;
 	using Jalnora.Udm.Framework;

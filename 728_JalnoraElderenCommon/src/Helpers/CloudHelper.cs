@@ -13,7 +13,6 @@ using Jalnora.Common.Helpers.Guids;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Common.Helpers.IO;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Entities;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

@@ -1,7 +1,6 @@
 using Jalnora.Architecture.Common.Location;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Diagnostics.EventArguments;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;

@@ -1,20 +1,14 @@
-using Jalnora.Architecture.Common.Constants;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.UI;
-using Jalnora.Architecture.Language.Descriptors;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Framework.Environment;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.Resolvers;
-using Jalnora.Common.Services;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
@@ -30,14 +24,9 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Common.Helpers;
-using Jalnora.Elderen.Common.Helpers.Wcf;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 
-using Jalnora.Architecture.Common.Attributes;
-using Jalnora.Common.Dependency;
-using Jalnora.Architecture.Language.PackageDistributor;
 using Theme = Jalnora.Elderen.Common.Properties.Theme;
 namespace Jalnora.Elderen.Common.Helpers
 {

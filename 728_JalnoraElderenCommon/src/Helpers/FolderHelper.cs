@@ -7,7 +7,6 @@ using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Helpers;
 using System.Resources;
 using Jalnora.Architecture.UI.Framework;
-using Jalnora.Common.Dispatchable;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

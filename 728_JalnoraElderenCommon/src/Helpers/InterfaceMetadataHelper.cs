@@ -1,13 +1,9 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Architecture.Language.Parser.Grammar;
-using Jalnora.Architecture.Language.Parser.Rules;
-using Jalnora.Architecture.UI.Framework.Controllers;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.CustomTypes.RuleDefinition;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.ObjectSynchronizers;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Types;

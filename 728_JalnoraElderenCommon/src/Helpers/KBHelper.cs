@@ -4,12 +4,8 @@ using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Expressions;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.ObjectSynchronizers;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.References;
-using Jalnora.Elderen.Common.References.WorkWithFor;
 using Jalnora.Elderen.Common.Types;
 
 namespace Jalnora.Elderen.Common.Helpers

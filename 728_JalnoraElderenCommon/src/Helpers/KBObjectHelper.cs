@@ -14,7 +14,6 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Architecture.Common.Classes;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Converters;
 using Jalnora.Elderen.Common.Objects;
@@ -23,17 +22,10 @@ using System.Text.RegularExpressions;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Common.ClassLoader;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Architecture.Common.Objects.Reports;
-using Jalnora.Architecture.Common.Objects.Stencils;
-using Jalnora.Architecture.Common.Objects.Facets;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.Common.Modules;
-using Jalnora.Architecture.Common.Comparers;
-using Jalnora.Elderen.Common.Db;
-using Jalnora.Architecture.Common.KBProject;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.Drawing;
 
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Globalization;
 using Jalnora.Common.Helpers.IO;
 
 namespace Jalnora.Elderen.Common.Helpers

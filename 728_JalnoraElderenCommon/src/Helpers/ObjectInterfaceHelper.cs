@@ -15,7 +15,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Objects.Parameters;
 using Jalnora.Elderen.Common.Types;
 
 namespace Jalnora.Elderen.Common.Helpers

@@ -2,8 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.BL.Framework;
-using Jalnora.Common.Framework.Commands.Services;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Diagnostics;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework.References;

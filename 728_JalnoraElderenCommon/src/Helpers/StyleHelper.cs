@@ -2,11 +2,9 @@ using System;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Items;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Webpanels;
 using System.ComponentModel;
 	
 namespace Jalnora.Elderen.Common.Helpers

@@ -1,13 +1,10 @@
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Patterns;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.Patterns;
 using System.Drawing;
 
 namespace Jalnora.Elderen.Common.Helpers

@@ -3,12 +3,10 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Data.Metadata;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Objects.Sdt;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Parts.TextBlockControl;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

@@ -13,7 +13,6 @@ using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Parts.Form;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common.Parts;
 
 namespace Jalnora.Elderen.Common.Helpers

@@ -1,17 +1,12 @@
-using Jalnora.Architecture.Common.Attributes;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Objects.Patterns;
-using Jalnora.Elderen.Common.Parts.WorkWithPlus;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Events;
 

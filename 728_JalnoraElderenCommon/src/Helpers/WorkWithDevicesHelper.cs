@@ -1,7 +1,5 @@
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Patterns.WorkWithDevices;
 using System;
 
 namespace Jalnora.Elderen.Common.Helpers

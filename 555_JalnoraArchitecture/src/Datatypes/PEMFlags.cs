@@ -13,5 +13,10 @@ namespace Jalnora.Architecture.Datatypes
         Default = Visible,
         SupportDuplicateSignature = 4,
         All = Visible | NonVisible | SupportDuplicateSignature,
+        CaseInsens = 8,
+        CaseSensCommand = 16,
+        Inherited = 32,
+        Editable = 64,
+        IncludeContainedInDatatype = 128,
     }
 }

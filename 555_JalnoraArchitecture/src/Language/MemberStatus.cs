@@ -11,5 +11,10 @@ namespace Jalnora.Architecture.Language
         Portable = 1,
         NonPortable = 2,
         Deprecated = 4,
+        Valid = 0,
+        User = 8,
+        Callable = 16,
+        Found = 32,
+        Generable = 64,
     }
 }

@@ -10,5 +10,13 @@ namespace Jalnora.Architecture.Datatypes
         Method = 2,
         Event = 3,
         Parameter = 4,
+        Any = All,
+        Unknown = All,
+        FUNC = Method,
+        Undefined = All,
+        Attribute = 5,
+        Datatype = 6,
+        Field = 7,
+        ModuleFree = 8,
     }
 }

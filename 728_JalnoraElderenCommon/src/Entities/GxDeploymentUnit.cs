@@ -4,7 +4,7 @@ using System.ComponentModel;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;

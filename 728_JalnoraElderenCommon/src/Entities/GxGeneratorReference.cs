@@ -2,7 +2,7 @@ using System.ComponentModel;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Udm.Framework;
-using Jalnora.Elderen.Common.Objects.SDT;
+using static Jalnora.Elderen.Common.Objects.SDT;
 
 namespace Jalnora.Elderen.Common.Entities
 {

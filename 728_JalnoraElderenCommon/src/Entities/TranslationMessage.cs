@@ -6,7 +6,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.Helpers;
 using System.Collections.Generic;
-using Jalnora.Elderen.Common.Parts.Translation;
+using static Jalnora.Elderen.Common.Parts.Translation;
 
 namespace Jalnora.Elderen.Common.Entities
 {

@@ -9,6 +9,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects
 {

@@ -8,7 +8,8 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Properties;
+using Jalnora.Architecture.Common;
+using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Objects
 {

@@ -8,6 +8,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Helpers;
 using System.Linq;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects
 {

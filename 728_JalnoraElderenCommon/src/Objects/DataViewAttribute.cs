@@ -7,6 +7,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Elderen.Common.Parts.Structure;
 using Jalnora.Elderen.Common.Resources;
+using Jalnora.Elderen.Common.Parts;
 
 namespace Jalnora.Elderen.Common.Objects
 {

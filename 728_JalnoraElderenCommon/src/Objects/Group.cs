@@ -7,6 +7,7 @@ using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Common.Descriptors;
 using System.Runtime.InteropServices;
 using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects
 {

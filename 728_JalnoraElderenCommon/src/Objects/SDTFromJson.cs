@@ -14,6 +14,7 @@ using Jalnora.Elderen.Common.Resources;
 using Jalnora.Udm.Framework;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects
 {

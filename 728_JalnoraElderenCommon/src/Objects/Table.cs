@@ -21,6 +21,7 @@ using Jalnora.Elderen.Common.Resolvers.Default;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects
 {

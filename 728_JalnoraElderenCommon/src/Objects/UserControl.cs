@@ -14,6 +14,7 @@ using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Services;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects
 {

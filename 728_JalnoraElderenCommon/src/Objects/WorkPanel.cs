@@ -14,6 +14,7 @@ using System.Runtime.InteropServices;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects
 {

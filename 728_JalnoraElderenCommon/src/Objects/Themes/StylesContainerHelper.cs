@@ -24,6 +24,7 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common.Objects.Themes.Engine;
+using Jalnora.Architecture.Common;
 
 
 namespace Jalnora.Elderen.Common.Objects.Themes

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Resources;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Common.Helpers.ColorData;
+using Jalnora.Common.Helpers;
 using Jalnora.Common.Exceptions;
 using System.Drawing.Design;
 

@@ -18,6 +18,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.Helpers
 {

@@ -7,7 +7,7 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using System.Text;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.Helpers

@@ -20,6 +20,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
+using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.Helpers
 {

@@ -135,9 +135,10 @@ namespace Jalnora.Elderen.Common.Objects
 					return;
 				}
 				bool flag = false;
+				(int Usages, int Size) value;
 				lock (m_UsedContent)
 				{
-					if (!m_UsedContent.TryGetValue(content, out (int Usages, int Size) value))
+					if (!m_UsedContent.TryGetValue(content, out value))
 					{
 						return;
 					}
@@ -730,7 +731,7 @@ namespace Jalnora.Elderen.Common.Objects
 					int num2 = (int)Math.Round((double)image.Image.Height * scalePercentage);
 					try
 					{
-						using (Image image2 = ResizeImageKeepingAspect(image.Image, new Size(num, num2)))
+						using (System.Drawing.Image image2 = ResizeImageKeepingAspect(image.Image, new Size(num, num2)))
 						{
 							image2.Save(fileName);
 							File.SetLastWriteTimeUtc(fileName, timestamp);
@@ -752,10 +753,10 @@ namespace Jalnora.Elderen.Common.Objects
 			bool result = true;
 			using (ImageWrapper image = GetImage())
 			{
-				Image image2 = image.Image;
+				System.Drawing.Image image2 = image.Image;
 				try
 				{
-					using (Image image3 = ResizeImageKeepingAspect(image2, resize))
+					using (System.Drawing.Image image3 = ResizeImageKeepingAspect(image2, resize))
 					{
 						// ResizeImageKeepingAspect returns the same instance when the size already
 						// matches. The original bytes are then written, though the using block
@@ -787,7 +788,7 @@ namespace Jalnora.Elderen.Common.Objects
 		/// side. Indexed and undefined formats are mapped to a direct-colour format, because a
 		/// Graphics cannot be created on an indexed bitmap.
 		/// </summary>
-		public static Image ResizeImageKeepingAspect(Image img, Size size)
+		public static System.Drawing.Image ResizeImageKeepingAspect(System.Drawing.Image img, Size size)
 		{
 			Size size2 = img.Size;
 			Size size3 = size;
@@ -818,8 +819,8 @@ namespace Jalnora.Elderen.Common.Objects
 			case PixelFormat.Format4bppIndexed:
 			case PixelFormat.Format8bppIndexed:
 			{
-				int pixelFormatSize = Image.GetPixelFormatSize(img.PixelFormat);
-				bool flag = Image.IsAlphaPixelFormat(img.PixelFormat);
+				int pixelFormatSize = System.Drawing.Image.GetPixelFormatSize(img.PixelFormat);
+				bool flag = System.Drawing.Image.IsAlphaPixelFormat(img.PixelFormat);
 				pixelFormat = ((pixelFormatSize <= 0) ? (flag ? PixelFormat.Format32bppArgb : PixelFormat.Format32bppRgb) : (flag ? ((pixelFormatSize <= 32) ? PixelFormat.Format32bppArgb : PixelFormat.Format64bppArgb) : ((pixelFormatSize <= 16) ? PixelFormat.Format16bppRgb565 : ((pixelFormatSize <= 24) ? PixelFormat.Format24bppRgb : ((pixelFormatSize <= 32) ? PixelFormat.Format32bppRgb : PixelFormat.Format48bppRgb)))));
 				break;
 			}

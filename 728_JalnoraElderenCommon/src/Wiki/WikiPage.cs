@@ -15,6 +15,7 @@ using Jalnora.Common;
 using Jalnora.Common.Helpers.Compression;
 using Jalnora.Common.Helpers;
 using Jalnora.Wiki.Common;
+using BinaryStream = Jalnora.Common.BinaryStream;
 
 namespace Jalnora.Elderen.Common.Wiki
 {

@@ -21,6 +21,7 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
+using BinaryStream = Jalnora.Common.BinaryStream;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.Helpers
 {

@@ -44,5 +44,15 @@ namespace Jalnora.Architecture.Common.Descriptors
 		public ObjectCacheType CacheType { get; set; }
 
 		public string CompatibilityPrefix { get; set; }
+
+		/// <summary>
+		/// The text shown for Namespace where object types are grouped by it.
+		/// </summary>
+		public string NamespaceDescription { get; set; }
+
+		/// <summary>
+		/// As KBObjectDescriptor.SupportDefault: true unless the type says otherwise.
+		/// </summary>
+		public bool SupportDefault { get; set; } = true;
 	}
 }

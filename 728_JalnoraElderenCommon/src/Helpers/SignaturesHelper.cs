@@ -46,6 +46,10 @@ namespace Jalnora.Elderen.Common.Helpers
 			: this(kbObject, signaturesPartType, dependParts, Array.Empty<string>())
 		{ }
 
+		public ParmSignaturesHelper(KBObject kbObject, Guid signaturesPartType, Guid dependPart)
+			: this(kbObject, signaturesPartType, new[] { dependPart })
+		{ }
+
 		public ParmSignaturesHelper(KBObject kbObject, Guid signaturesPartType, IEnumerable<Guid> dependParts, IEnumerable<string> dependProperties)
 			: base(kbObject, signaturesPartType, "Signatures", dependParts, dependProperties)
 		{ }
@@ -70,6 +74,10 @@ namespace Jalnora.Elderen.Common.Helpers
 	{
 		public PublicMethodsHelper(KBObject kbObject, Guid signaturesPartType, IEnumerable<Guid> dependParts)
 			: base(kbObject, signaturesPartType, "PublicMethods", dependParts)
+		{ }
+
+		public PublicMethodsHelper(KBObject kbObject, Guid signaturesPartType, Guid dependPart)
+			: this(kbObject, signaturesPartType, new[] { dependPart })
 		{ }
 
 		protected override IRedundantCollection<Signature> GetActualCollection()

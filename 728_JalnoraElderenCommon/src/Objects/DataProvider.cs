@@ -149,7 +149,7 @@ namespace Jalnora.Elderen.Common.Objects
 		public static DataProvider ResolveName(Module fromModule, string name)
 		{
 			ResolveResult result;
-			ObjectsCollection<DataProvider> collection = fromModule.Model.GetObjects<DataProvider>();
+			IKBModelObjects<DataProvider> collection = fromModule.Model.GetObjects<DataProvider>();
 			if (collection.ResolveName(fromModule, name, out result))
 			{
 				return (DataProvider)result.Match;
@@ -160,7 +160,7 @@ namespace Jalnora.Elderen.Common.Objects
 		public static EntityKey ResolveNameKey(Module fromModule, string name)
 		{
 			ResolveKeyResult result;
-			ObjectsCollection<DataProvider> collection = fromModule.Model.GetObjects<DataProvider>();
+			IKBModelObjects<DataProvider> collection = fromModule.Model.GetObjects<DataProvider>();
 			if (collection.ResolveName(fromModule, name, out result))
 			{
 				return result.Match;

@@ -87,7 +87,7 @@ namespace Jalnora.Elderen.Common.Objects
 		public static DataSelector ResolveName(Module fromModule, string name)
 		{
 			ResolveResult result;
-			ObjectsCollection<DataSelector> collection = fromModule.Model.GetObjects<DataSelector>();
+			IKBModelObjects<DataSelector> collection = fromModule.Model.GetObjects<DataSelector>();
 			if (collection.ResolveName(fromModule, name, out result))
 			{
 				return (DataSelector)result.Match;
@@ -101,7 +101,7 @@ namespace Jalnora.Elderen.Common.Objects
 		public static EntityKey ResolveNameKey(Module fromModule, string name)
 		{
 			ResolveKeyResult result;
-			ObjectsCollection<DataSelector> collection = fromModule.Model.GetObjects<DataSelector>();
+			IKBModelObjects<DataSelector> collection = fromModule.Model.GetObjects<DataSelector>();
 			if (collection.ResolveName(fromModule, name, out result))
 			{
 				return result.Match;

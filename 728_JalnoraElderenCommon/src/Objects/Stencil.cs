@@ -18,6 +18,7 @@ using System.Reflection;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.BL.Framework.Services;
+using Module = Jalnora.Architecture.Common.Objects.Module;
 
 namespace Jalnora.Elderen.Common.Objects
 {

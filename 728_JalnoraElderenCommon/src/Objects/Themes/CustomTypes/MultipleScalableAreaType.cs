@@ -5,7 +5,6 @@ using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Objects;
-using GXLevelDefaults = Jalnora.Elderen.Common.Objects.Layout.LevelDefaults;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
 {

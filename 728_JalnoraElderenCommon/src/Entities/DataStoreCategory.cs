@@ -7,6 +7,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using System.Collections.Generic;
 using System.Linq;
+using Jalnora.Common;
 namespace Jalnora.Elderen.Common.Entities
 {
     [KBEntityDescriptor("DataStoreCategory")]
@@ -23,7 +24,7 @@ namespace Jalnora.Elderen.Common.Entities
 		/// Weak reference, so a category kept in the cached list does not hold its knowledge base
 		/// alive. Save and Delete use Target and assume it is still alive.
 		/// </summary>
-		private readonly Jalnora.Common.WeakReference<KnowledgeBase> m_KB;
+		private readonly WeakReference<KnowledgeBase> m_KB;
 		
 		private static readonly PropDefinitionCollection m_Definition;
 
@@ -37,7 +38,7 @@ namespace Jalnora.Elderen.Common.Entities
 
 		public DataStoreCategory(KnowledgeBase kb, string name)
 		{
-            m_KB = new Jalnora.Common.WeakReference<KnowledgeBase>(kb);
+            m_KB = new WeakReference<KnowledgeBase>(kb);
 			// New categories are created in the ModelNone model and typed by this class's GUID,
 			// which is the type GetCategories queries for.
 			m_Entity = new Entity(kb.ModelNone, typeof(DataStoreCategory).GUID);
@@ -48,7 +49,7 @@ namespace Jalnora.Elderen.Common.Entities
 
 		public DataStoreCategory(KnowledgeBase kb, Entity entity)
 		{
-		    m_KB = new Jalnora.Common.WeakReference<KnowledgeBase>(kb);
+		    m_KB = new WeakReference<KnowledgeBase>(kb);
 		    m_Entity = entity;
 			m_Entity.SetDefinition(m_Definition);
 		}
@@ -89,7 +90,7 @@ namespace Jalnora.Elderen.Common.Entities
 		{
 			// Drops the cached list before writing, so the next GetCategories reloads from the
 			// knowledge base.
-			Reset(m_KB.Target);
+			Reset(m_KB.GetTarget());
 
 			m_Entity.Save();
 			// Clears the entity's mode once it has been saved.
@@ -98,7 +99,7 @@ namespace Jalnora.Elderen.Common.Entities
 
 		public void Delete()
 		{			
-			Reset(m_KB.Target);
+			Reset(m_KB.GetTarget());
             
 			m_Entity.Delete();
         }

@@ -96,7 +96,7 @@ namespace Jalnora.Elderen.Common.Entities
 		public void Save()
 		{
 			// The cached list is cleared before saving so the next lookup reloads from storage.
-			Reset(m_KB.Target);
+			Reset(m_KB.GetTarget());
 			m_Entity.Save();
 			// Mode is reset after saving so the entity is treated as already stored.
 			m_Entity.Mode = Mode.Default;
@@ -104,7 +104,7 @@ namespace Jalnora.Elderen.Common.Entities
 
 		public void Delete()
 		{
-            EnvironmentCategory.Reset(m_KB.Target);
+            EnvironmentCategory.Reset(m_KB.GetTarget());
 			m_Entity.Delete();
 		}
 		#endregion

@@ -22,7 +22,7 @@ using Jalnora.Udm.Framework;
 namespace Jalnora.Elderen.Common.Entities
 {
 	[TypeDescriptionProvider(typeof(ExtenderTypeDescriptionProvider<GxDataStore>))]
-	[Helpers.Kmw.KmwElement(Name = "DataStore")]
+	[Jalnora.Common.Helpers.Kmw.KmwElement(Name = "DataStore")]
 	public class GxDataStore : IExtendsProperties, IDescriptive, IDescriptive2
 	{
 		/// <summary>
@@ -52,12 +52,12 @@ namespace Jalnora.Elderen.Common.Entities
 
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Name")]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Name")]
 		public DataStoreCategory Category { get; set; }
 		
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Guid")]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Guid")]
 		public Guid CategoryGuid { get { return Category.Guid; } }
 	
 
@@ -73,7 +73,7 @@ namespace Jalnora.Elderen.Common.Entities
 		}
 
 		[Browsable(false)]
-		[Helpers.Kmw.KmwElement]
+		[Jalnora.Common.Helpers.Kmw.KmwElement]
 		public int Dbms
 		{
 			get { return m_DBMS; }

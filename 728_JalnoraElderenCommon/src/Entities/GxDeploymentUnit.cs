@@ -12,7 +12,7 @@ using Jalnora.Udm.Framework;
 namespace Jalnora.Elderen.Common.Entities
 {
 	[TypeDescriptionProvider(typeof(ExtenderTypeDescriptionProvider<GxDeploymentUnit>))]
-	[Helpers.Kmw.KmwElement(Name = "DeployUnit")]
+	[Jalnora.Common.Helpers.Kmw.KmwElement(Name = "DeployUnit")]
 	public class GxDeploymentUnit : IExtendsPropertiesMultiple, IDescriptive, IExtendsProperties, IDescriptive2, IModelable
 	{
 		/// <summary>
@@ -37,12 +37,12 @@ namespace Jalnora.Elderen.Common.Entities
 
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Name")]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Name")]
 		public DeploymentUnitCategory Category { get; set; }
 
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Guid")]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Guid")]
 		public Guid CategoryGuid { get { return Category.Guid; } }
 
 		[Browsable(false)]
@@ -58,7 +58,7 @@ namespace Jalnora.Elderen.Common.Entities
 		}
 
 		[Browsable(false)]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false)]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false)]
 		public PropertiesObject Properties
 		{
 			get { return (PropertiesObject)GetDeployUnitPropertiesExtender(); }

@@ -26,6 +26,7 @@ using Jalnora.Elderen.Common.Converters;
 using System.ComponentModel;
 using Jalnora.Common.Helpers.Threading;
 using Jalnora.Elderen.Common.Types;
+using Jalnora.Architecture.Common.References;
 
 namespace Jalnora.Elderen.Common.Objects
 {

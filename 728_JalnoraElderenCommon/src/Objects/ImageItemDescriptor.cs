@@ -108,6 +108,10 @@ namespace Jalnora.Elderen.Common.Objects
 		public struct KeyId : IXmlSerializable
 		{
 			public int Id { get; set; }
+			/// <summary>
+			/// No image or language: id 0, the value ReadXml falls back to.
+			/// </summary>
+			public static KeyId None => 0;
 			public static implicit operator int(KeyId keyId) => keyId.Id;
 			public static implicit operator KeyId(int id) => new KeyId { Id = id };
 			XmlSchema IXmlSerializable.GetSchema() => null;

@@ -74,7 +74,7 @@ namespace Jalnora.Elderen.Common.Objects
 			{
 				if (this.m_GeneralInfo == null)
 				{
-					if (this.Type == Properties.Theme.Type_Enum.Smartdevice)
+					if (this.Type == Elderen.Common.Properties.Theme.Type_Enum.Smartdevice)
 						this.m_GeneralInfo = new ThemeSDTypeInfo (this);
 					else
 						this.m_GeneralInfo = new ThemeCSSTypeInfo (this);
@@ -526,8 +526,8 @@ namespace Jalnora.Elderen.Common.Objects
 				string typeProperty = GetPropertyValue<string>("ThemeType");
 				switch (typeProperty)
 				{
-					case ("idSD"): return Properties.Theme.Type_Enum.Smartdevice;
-					case ("idWeb"): return Properties.Theme.Type_Enum.Web;
+					case ("idSD"): return Elderen.Common.Properties.Theme.Type_Enum.Smartdevice;
+					case ("idWeb"): return Elderen.Common.Properties.Theme.Type_Enum.Web;
 					default: throw new IndexOutOfRangeException();
 				}
 			}
@@ -754,7 +754,7 @@ namespace Jalnora.Elderen.Common.Objects
 
 				// Web themes copy font and animation files under their original file names; smart
 				// device themes use qualified name plus extension.
-				this.WriteThemeRelatedFiles(resourcesPath, this.Type == Properties.Theme.Type_Enum.Web);
+				this.WriteThemeRelatedFiles(resourcesPath, this.Type == Elderen.Common.Properties.Theme.Type_Enum.Web);
 			}
 		}
 

@@ -117,8 +117,8 @@ namespace Jalnora.Elderen.Common.Wiki
 		{
 			lock (saveFileLock)
 			{
-				// Never is checked first, so nothing at all is read or written in that case.
-				if (copyCondition == CopyCondition.Never)
+				// No is checked first, so nothing at all is read or written in that case.
+				if (copyCondition == CopyCondition.No)
 					return false;
 				if (part == null || part.Data == null)
 					return false;
@@ -143,7 +143,7 @@ namespace Jalnora.Elderen.Common.Wiki
 		{
 			lock (saveFileLock)
 			{
-				if (copyCondition == CopyCondition.Never)
+				if (copyCondition == CopyCondition.No)
 					return false;
 				if (part == null || part.Data == null)
 					return false;

@@ -27,7 +27,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.Serialization
 			int schemaVersion = 3;
 			// The legacy layout applies only to a full-mode export of an existing part whose
 			// TypeVersionId is below 4; new parts and non-full exports always report version 3.
-			if (KmwObjectSerialization.HasOption(context, SerializationMode.Full) &&
+			if (KmwObjectSerialization.HasOption(context, SerializationMode.FullContent) &&
 					part.Mode != Jalnora.Common.Mode.New && part.TypeVersionId < 4)
 			{
 				// TypeVersionId 3 maps to schema 2; any lower id, including 0 or negative, maps to
@@ -210,7 +210,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.Serialization
 
 			// Legacy full exports write the collection as is; otherwise referenceable styles come
 			// from the whole part and local ones from the collection.
-			if (KmwObjectSerialization.HasOption(context, SerializationMode.Full) &&
+			if (KmwObjectSerialization.HasOption(context, SerializationMode.FullContent) &&
 					part.Mode != Jalnora.Common.Mode.New && part.TypeVersionId < 4)
 			{
 				foreach(ThemeStyle style in styles)
@@ -261,7 +261,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.Serialization
 			// export applies, as the part-level list already emits referenceable styles; a style
 			// without a part never takes the legacy path.
 			if (!rootStyle.IsReferenceable() || includeChildren ||
-				(KmwObjectSerialization.HasOption(context, SerializationMode.Full) && rootStyle.Part != null &&
+				(KmwObjectSerialization.HasOption(context, SerializationMode.FullContent) && rootStyle.Part != null &&
 					rootStyle.Part.Mode != Jalnora.Common.Mode.New && rootStyle.Part.TypeVersionId < 4))
 					
 			{
@@ -290,7 +290,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.Serialization
 			// Legacy full exports keep every transformation; otherwise ones with all properties
 			// default are dropped.
 			bool exportAll = KmwObjectSerialization.HasOption(context, 
-									SerializationMode.Full) && part.Mode != 
+									SerializationMode.FullContent) && part.Mode != 
 									Jalnora.Common.Mode.New &&
 									part.TypeVersionId < 4;
 				

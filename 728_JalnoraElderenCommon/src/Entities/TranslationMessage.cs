@@ -10,14 +10,6 @@ using static Jalnora.Elderen.Common.Parts.Translation;
 
 namespace Jalnora.Elderen.Common.Entities
 {
-	/// <summary>
-	/// Exposes the entity Id through an explicit implementation in TranslationMessage.
-	/// </summary>
-	interface ITranslationMessage
-	{
-		int Id { get;}
-	}
-
 	[KBEntityDescriptor("TranslationMessage")]
 	[Guid("65DC3188-4BE9-0000-0992-A4737E79F6F0")]
 	public class TranslationMessage : Entity, ITranslationMessage

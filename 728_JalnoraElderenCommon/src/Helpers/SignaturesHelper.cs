@@ -80,6 +80,10 @@ namespace Jalnora.Elderen.Common.Helpers
 			: this(kbObject, signaturesPartType, new[] { dependPart })
 		{ }
 
+		public PublicMethodsHelper(KBObject kbObject, Guid signaturesPartType)
+			: this(kbObject, signaturesPartType, Array.Empty<Guid>())
+		{ }
+
 		protected override IRedundantCollection<Signature> GetActualCollection()
 		{
 			KBObjectPart dcPart;

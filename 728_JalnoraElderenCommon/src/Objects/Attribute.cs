@@ -402,7 +402,7 @@ namespace Jalnora.Elderen.Common.Objects
 		/// Subtype conflicts are reported as warnings only, in silent mode, so saving is never
 		/// blocked by them.
 		/// </summary>
-		protected override void OnBeforeSaveKBObject(KBObjectEventArgs args)
+		protected internal override void OnBeforeSaveKBObject(KBObjectEventArgs args)
         {
             base.OnBeforeSaveKBObject(args);
 

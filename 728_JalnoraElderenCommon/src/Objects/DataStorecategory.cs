@@ -56,7 +56,7 @@ namespace Jalnora.Elderen.Common.Objects
 		private PropDefinition GetPropertyDefinition(string name, Type type)
 		{
 			PropDefinition propDef = new PropDefinition(name, type);
-			propDef.Attributes = new Attribute[] { BrowsableAttribute.No };
+			propDef.Attributes = new System.Attribute[] { BrowsableAttribute.No };
 			return propDef;
 		}
 

@@ -24,6 +24,7 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;
+using Messages = Jalnora.Elderen.Common.Resources.Messages;
 
 namespace Jalnora.Elderen.Common.Objects
 {

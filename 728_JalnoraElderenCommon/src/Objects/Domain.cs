@@ -91,7 +91,7 @@ namespace Jalnora.Elderen.Common.Objects
 
 		#region UDM Entity Events
 
-		protected override void OnBeforeSaveKBObject(KBObjectEventArgs args)
+		protected internal override void OnBeforeSaveKBObject(KBObjectEventArgs args)
 		{
 			base.OnBeforeSaveKBObject(args);
             // Runs after the base handler so theme class references are made consistent just
@@ -471,7 +471,7 @@ namespace Jalnora.Elderen.Common.Objects
 		}
 
 		#region UDM Entity Events
-		protected override void OnBeforeSaveKBObject(KBObjectEventArgs args)
+		protected internal override void OnBeforeSaveKBObject(KBObjectEventArgs args)
 		{
 			base.OnBeforeSaveKBObject(args);
             // Runs after the base save handler so the generic-type flag is persisted along with

@@ -22,6 +22,7 @@ using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Common;
+using Enumerable = System.Linq.Enumerable;
 
 namespace Jalnora.Elderen.Common.Objects
 {

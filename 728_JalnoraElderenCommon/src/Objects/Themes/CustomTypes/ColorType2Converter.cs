@@ -69,7 +69,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
                 Color parsedColor = new Color();
                 // The digits after '#' are passed on; if parsing fails, control falls through to
                 // the generic ColorTypeConverter parse below.
-                if (ColorPickerControl.TryParseHexColor(text.Substring(1), true, ref parsedColor))
+                if (ColorPickerControl.TryParseHexColor(text.Substring(1), true, out parsedColor))
 					return new ColorType2(parsedColor);
 			}
 			else

@@ -60,7 +60,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
 			return true;
 		}
 
-		public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, Attribute[] attributes)
+		public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, System.Attribute[] attributes)
 		{
 			return TypeDescriptor.GetProperties(value, false);
 		}

@@ -61,7 +61,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
             return TypeDescriptor.GetEditor(this, editorBaseType, true);
         }
 
-        public EventDescriptorCollection GetEvents(Attribute[] attributes)
+        public EventDescriptorCollection GetEvents(System.Attribute[] attributes)
         {
             return TypeDescriptor.GetEvents(this, attributes, true);
         }
@@ -71,7 +71,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
             return TypeDescriptor.GetEvents(this, true);
         }
 
-        public PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+        public PropertyDescriptorCollection GetProperties(System.Attribute[] attributes)
         {
             // Attribute filters are ignored; the same fixed list of property descriptors is always
             // returned.

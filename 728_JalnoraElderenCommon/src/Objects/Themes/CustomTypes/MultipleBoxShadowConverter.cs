@@ -25,7 +25,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
             return true;
 		}
 
-        public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, Attribute[] attributes)
+        public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, System.Attribute[] attributes)
 		{
 			// Sub-properties come from the value itself, so the grid lists whatever descriptors
 			// the composite object exposes.

@@ -575,6 +575,15 @@ namespace Jalnora.Udm.Framework
 		/// Sets the modification flags AND sets the modified mode (if not already modified).
 		/// </summary>
 		/// <param name="modification">The modifications to set.</param>
+        protected void SetModeModified(Modification modification)
+        {
+            SetModeModified(modification, null);
+        }
+
+		/// <summary>
+		/// Sets the modification flags AND sets the modified mode (if not already modified).
+		/// </summary>
+		/// <param name="modification">The modifications to set.</param>
         protected void SetModeModified(Modification modification, object data)
         {
             // With && binding tighter than ||, this reads as (modification is set AND the mode is
@@ -1778,8 +1787,30 @@ namespace Jalnora.Udm.Framework
 			Category = 4,
 			/// <summary>One or more Unknown modification was set.</summary>
 			Unknown = 8,
-			/// <summary>Data, Property, Category or Unknown modification.</summary>
-			Any = Data | Property | Category | Unknown
+			/// <summary>The contents of a part changed (its items, text or values).</summary>
+			Contents = 16,
+			/// <summary>Something was inserted into the entity.</summary>
+			Inserted = 32,
+			/// <summary>A change that shows on the entity's surface only (its layout or view).</summary>
+			SurfaceChange = 64,
+			/// <summary>Children of the entity changed.</summary>
+			ChildrenChanged = 128,
+			/// <summary>The entity was updated as a whole.</summary>
+			Update = 256,
+			/// <summary>The entity changed after it was built (a model part's items).</summary>
+			ModifiedAfterInstantiation = 512,
+			/// <summary>An instance held by the entity changed.</summary>
+			Instance = 1024,
+			/// <summary>A general change.</summary>
+			Changed = 2048,
+			/// <summary>A value was set.</summary>
+			Set = 4096,
+			/// <summary>Something was created or updated.</summary>
+			CreateOrUpdate = 8192,
+			/// <summary>The same as Contents.</summary>
+			Content = Contents,
+			/// <summary>Any of the modifications above.</summary>
+			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged | Update | ModifiedAfterInstantiation | Instance | Changed | Set | CreateOrUpdate
 		}
 
 		/// <summary>

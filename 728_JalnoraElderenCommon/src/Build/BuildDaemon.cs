@@ -7,10 +7,10 @@ using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common.Threading;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Build;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.MSBuild;
 using Jalnora.Common.IPC;
@@ -20,6 +20,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 
 namespace Jalnora.Elderen.Common.Build
 {
+	using Jalnora.Common.Helpers.Build;
 	public class BuildDaemon
 	{
 		private ProcessRunner m_WaitingProcess;

@@ -4,15 +4,13 @@ using System.Diagnostics.CodeAnalysis;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Kmw;
-using Jalnora.Common.IPC.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Serialization;
-using Jalnora.Common.Util;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.Storage;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resources;
+using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 
 namespace Jalnora.Elderen.Common.Parts
 {

@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Architecture.Language.Services
 {
@@ -7,5 +8,14 @@ namespace Jalnora.Architecture.Language.Services
 	/// </summary>
 	public interface ILanguageService
 	{
+		/// <summary>
+		/// A language manager for the model.
+		/// </summary>
+		ILanguageManager CreateManager(KBModel model);
+
+		/// <summary>
+		/// A new parser engine for the language.
+		/// </summary>
+		Jalnora.Architecture.Language.Parser.IParserEngine CreateEngine();
 	}
 }

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 

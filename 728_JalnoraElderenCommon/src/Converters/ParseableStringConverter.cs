@@ -11,7 +11,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Common.Exceptions;
 

@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Converters;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Objects.Types;
 
 namespace Jalnora.Elderen.Common.Converters
 {

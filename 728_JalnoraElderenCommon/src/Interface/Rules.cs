@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Text;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.Instructions;
 using Jalnora.Common.Tracing;
 
 namespace Jalnora.Elderen.Common.Interface

@@ -13,7 +13,7 @@ namespace Jalnora.Elderen.Common.Interface
 		/// </summary>
 		public static bool ExtractInterface(SDTStructurePart structure)
 		{
-			foreach (Genexus.Common.Parts.SDT.ISDTStructureItem item in structure.Root.GetAllItems<Genexus.Common.Parts.SDT.ISDTStructureItem>())
+			foreach (Jalnora.Elderen.Common.Parts.SDT.ISDTStructureItem item in structure.Root.GetAllItems<Jalnora.Elderen.Common.Parts.SDT.ISDTStructureItem>())
 			{
 				try
 				{

@@ -8,7 +8,7 @@ namespace Jalnora.Elderen.Common.Interface
 		{
 			string source = part.Source;
 			// Change is detected by comparing the source before and after conversion.
-			part.Source = GeneXus.Grammar.ServiceGroupSource.SourceValidator.ConvertToInterface(part.Source, part.Module, part.Model.Objects, part.AllowedTypes, part.AllowedConstantTypes);
+			part.Source = EldeRen.Grammar.ServiceGroupSource.SourceValidator.ConvertToInterface(part.Source, part.Module, part.Model.Objects, part.AllowedTypes, part.AllowedConstantTypes);
 			return source != part.Source;
 		}
 	}

@@ -9,7 +9,7 @@ namespace Jalnora.Elderen.Common.Interface
 		{
 			string source = part.Source;
 			// Passes an empty list for the allowed constant types.
-			part.Source = GeneXus.Grammar.SuperAppSource.SourceValidator.ConvertToInterface(part.Source, part.Module, part.Model.Objects, part.AllowedTypes, new System.Collections.Generic.List<Guid>());
+			part.Source = EldeRen.Grammar.SuperAppSource.SourceValidator.ConvertToInterface(part.Source, part.Module, part.Model.Objects, part.AllowedTypes, new System.Collections.Generic.List<Guid>());
 			return source != part.Source;
 		}
 	}

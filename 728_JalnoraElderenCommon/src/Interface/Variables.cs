@@ -8,17 +8,11 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Interface.Activity;
-using Jalnora.Elderen.Common.Interface.Activity.ObjectReferences;
-using Jalnora.Elderen.Common.Interface.Activity.VerbNodes;
-using Jalnora.Elderen.Common.Interface.Attributes;
-using Jalnora.Elderen.Common.Interface.ConnectionPoint;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Resources;
-using Jalnora.Elderen.Common.Tasks;
 using Jalnora.Elderen.Common.Types;
 using Variable = Jalnora.Elderen.Common.Parts.VariablesPart.Variable;
 

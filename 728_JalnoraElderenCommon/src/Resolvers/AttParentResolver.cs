@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Elderen.Common.Objects.SD;
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 
 namespace Jalnora.Elderen.Common.Resolvers

@@ -1,7 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Elderen.Common.Parts.Attribute;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Entities;

@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;

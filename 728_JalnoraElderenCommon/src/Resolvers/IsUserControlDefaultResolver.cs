@@ -7,7 +7,6 @@ using Jalnora.Architecture.BL.Framework;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Architecture.Common.Converters;
 
 namespace Jalnora.Elderen.Common.Resolvers

@@ -3,7 +3,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.ModelParts;
-using Jalnora.Elderen.Common.ModelParts.User_Interface;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

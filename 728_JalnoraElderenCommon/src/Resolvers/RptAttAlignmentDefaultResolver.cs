@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Objects.Reports;
 using Jalnora.Elderen.Common.Parts.Layout;
 using static Jalnora.Elderen.Common.Properties.RPT;
 

@@ -2,7 +2,6 @@ using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using System.IO;
-using Jalnora.Elderen.Common.Types.Style.Enum;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Themes.Reader;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Objects.Themes.Reader;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -6,7 +6,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects.Themes;
-using Jalnora.Elderen.Common.Types.Style;
 
 
 namespace Jalnora.Elderen.Common.Resolvers

@@ -2,7 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Elderen.Common.Resolvers.Enums;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.UI.Framework.Objects;
 

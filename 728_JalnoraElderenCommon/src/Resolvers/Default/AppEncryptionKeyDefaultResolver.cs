@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Objects.Patterns;
 using System.Security.Cryptography;
 using Jalnora.Elderen.Common.Objects;
 using Org.BouncyCastle.Utilities.Encoders;

@@ -4,7 +4,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
-using Jalnora.Elderen.Common.ObjectTypes;
 using Jalnora.Elderen.Common.Resolvers;
 
 namespace Jalnora.Elderen.Common.Resolvers.Default

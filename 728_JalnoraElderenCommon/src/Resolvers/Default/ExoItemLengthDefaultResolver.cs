@@ -2,7 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.ObjectTypes;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;

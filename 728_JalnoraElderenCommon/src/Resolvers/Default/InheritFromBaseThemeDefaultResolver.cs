@@ -2,7 +2,6 @@ using System;
 
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.ObjectTypes;
 using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Elderen.Common.Resolvers.Default

@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.EnvOptions;
 
 namespace Jalnora.Elderen.Common.Resolvers.Default
 {

@@ -8,7 +8,6 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
 using System.Collections;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Objects.Gui;
 
 namespace Jalnora.Elderen.Common.Resolvers.Handlers
 {

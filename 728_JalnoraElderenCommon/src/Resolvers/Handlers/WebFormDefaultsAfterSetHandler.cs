@@ -5,7 +5,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Mobile;
 
 namespace Jalnora.Elderen.Common.Resolvers.Handlers
 {

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;

@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Deployment;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Parts.WCF;
 
 namespace Jalnora.Elderen.Common.Resolvers.Visible
 {

@@ -19,6 +19,14 @@ namespace Jalnora.Architecture.Language.Parser
 			Type = type;
 		}
 
+		/// <summary>
+		/// Parses in the context of an object: its model, with the object as the current one.
+		/// </summary>
+		public ParserInfo(KBObject obj, ParserType type) : this(obj != null ? obj.Model : null, type)
+		{
+			CurrentObject = obj;
+		}
+
 		public KBModel Model { get; set; }
 		public ParserType Type { get; set; }
 		public KBObject CurrentObject { get; set; }

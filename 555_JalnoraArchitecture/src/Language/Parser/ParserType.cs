@@ -61,5 +61,16 @@ namespace Jalnora.Architecture.Language.Parser
 		Blockchain = 53,
 		ComputeVariableValue = 54,
 		Genexus = 55,
+		// The grammars below are those of the property editors' converters (lists, conditions,
+		// field specifiers); their values were made for this build.
+		Logical = 56,
+		ExpressionsList = 57,
+		indexList = 58,
+		orderList = 59,
+		parametros = 60,
+		attributeList = 61,
+		sdtItem = 62,
+		Action = 63,
+		StructureItem = 64,
 	}
 }

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Globalization;
 
 using Jalnora.Architecture.Common.Events;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;

@@ -1,4 +1,3 @@
-using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -3,7 +3,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
-using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Elderen.Common.Entities;
-using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 

@@ -10,6 +10,7 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Entities;
 
+using KBObjectHelper = Jalnora.Elderen.Common.Helpers.KBObjectHelper;
 namespace Jalnora.Elderen.Common.Resolvers
 {
 	public class WndCaptionExpressionDefaultResolver : IDefaultResolver

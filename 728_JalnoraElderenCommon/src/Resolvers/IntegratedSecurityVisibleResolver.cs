@@ -1,7 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
-using static Jalnora.Elderen.Common.Properties;
 using System;
 namespace Jalnora.Elderen.Common.Resolvers
 {

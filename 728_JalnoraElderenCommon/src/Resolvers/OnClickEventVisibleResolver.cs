@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Common.Properties;
-using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

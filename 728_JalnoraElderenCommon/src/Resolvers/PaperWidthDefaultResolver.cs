@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
-using static Jalnora.Elderen.Common.Properties.RPT_LAYOUT;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,6 +1,5 @@
 using System.Drawing;
 using Jalnora.Common.Properties;
-using static Jalnora.Elderen.Common.Properties.RPT;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

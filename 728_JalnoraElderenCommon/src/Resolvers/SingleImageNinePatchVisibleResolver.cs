@@ -2,7 +2,6 @@ using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Themes;
-using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

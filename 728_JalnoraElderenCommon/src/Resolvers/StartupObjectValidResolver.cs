@@ -3,6 +3,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 
+using KBObjectHelper = Jalnora.Elderen.Common.Helpers.KBObjectHelper;
 namespace Jalnora.Elderen.Common.Resolvers
 {
 	public class StartupObjectValidResolver : IValidResolver, IResolver

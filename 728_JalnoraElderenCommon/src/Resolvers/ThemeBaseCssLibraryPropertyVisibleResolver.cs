@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,6 +1,5 @@
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
-using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 
 namespace Jalnora.Elderen.Common.Resolvers

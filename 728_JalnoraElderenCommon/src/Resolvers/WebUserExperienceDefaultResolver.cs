@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Elderen.Common.Resolvers

@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using static Jalnora.Elderen.Common.Properties;
 using System.Linq;
 
 namespace Jalnora.Elderen.Common.Resolvers.Default

@@ -1,6 +1,5 @@
 using System;
 
-using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 

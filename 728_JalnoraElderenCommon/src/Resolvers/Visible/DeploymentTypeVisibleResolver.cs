@@ -2,7 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Deployment;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
-using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 namespace Jalnora.Elderen.Common.Resolvers.Visible
 {

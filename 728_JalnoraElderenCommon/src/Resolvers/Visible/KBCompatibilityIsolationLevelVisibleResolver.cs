@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Common.Properties;
-using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers.Visible
 {

@@ -17,6 +17,7 @@ using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Udm.Framework;
 
+using AttributeCollection = Jalnora.Elderen.Common.Collections.AttributeCollection;
 namespace Jalnora.Elderen.Common.Converters
 {
 	/// <summary>

@@ -6,6 +6,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Translations;
 
+using Image = Jalnora.Elderen.Common.Objects.Image;
 namespace Jalnora.Elderen.Common.Resolvers
 {
     public class FormButtonWidthDefaultResolver : IDefaultResolver

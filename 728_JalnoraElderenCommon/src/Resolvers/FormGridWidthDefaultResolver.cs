@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
+using PropertyManager = Jalnora.Common.Properties.PropertyManager;
 namespace Jalnora.Elderen.Common.Resolvers
 {
 	/// <summary>

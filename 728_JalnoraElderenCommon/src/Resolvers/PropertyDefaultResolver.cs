@@ -10,6 +10,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
+using PropertyManager = Jalnora.Common.Properties.PropertyManager;
 namespace Jalnora.Elderen.Common.Resolvers
 {
 	/// <summary>

@@ -10,6 +10,7 @@ using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Wiki;
+using BinaryStream = Jalnora.Common.BinaryStream;
 namespace Jalnora.Elderen.Common.Resolvers.Handlers
 {
 	/// <summary>

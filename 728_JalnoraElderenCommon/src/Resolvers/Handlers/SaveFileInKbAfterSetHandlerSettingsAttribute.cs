@@ -9,6 +9,7 @@ using Jalnora.Elderen.Common.Objects;
 using System.Collections;
 using Jalnora.Elderen.Common.CustomTypes;
 
+using Attribute = System.Attribute;
 namespace Jalnora.Elderen.Common.Resolvers.Handlers
 {
 	/// <summary>

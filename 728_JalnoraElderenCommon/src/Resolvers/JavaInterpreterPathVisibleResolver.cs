@@ -2,6 +2,7 @@ using System;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.CustomTypes;
 

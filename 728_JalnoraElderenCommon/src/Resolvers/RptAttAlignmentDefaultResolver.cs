@@ -1,6 +1,7 @@
 using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts.Layout;
+using static Jalnora.Elderen.Common.Properties.RPT;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,5 +1,6 @@
 using System.Drawing;
 using Jalnora.Common.Properties;
+using static Jalnora.Elderen.Common.Properties.RPT;
 
 namespace Jalnora.Elderen.Common.Resolvers
 {

@@ -1,5 +1,6 @@
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Resolvers.Visible
 {

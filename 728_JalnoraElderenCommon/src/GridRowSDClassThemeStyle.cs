@@ -3,6 +3,7 @@ using System.Drawing.Design;
 using System.Xml.Schema;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
+using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Resources;

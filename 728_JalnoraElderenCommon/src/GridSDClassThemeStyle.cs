@@ -319,57 +319,6 @@ namespace Jalnora.Elderen.Common
 				properties.SetPropertyValue(Transformation, value);
 			}
 			
-			        /// <summary>
-			        /// Member names differ from the stored strings. ScaleToFill is stored as
-			        /// "stretch", so compare against the constant, not the name.
-			        /// </summary>
-			        public static class BackgroundImageFillMode_Values
-			{
-				public const string ScaleToFill = "stretch";
-				public const string Tile = "tile";
-			}
-			
-			public enum BackgroundImageFillMode_Enum
-			{
-				[EnumerationValue("stretch")]
-				ScaleToFill,
-				[EnumerationValue("tile")]
-				Tile,
-			}
-			
-			        public static class BorderStyle_Values
-			{
-				/// <summary>
-				/// The empty string is one of the listed constants. A check against this class
-				/// therefore accepts "" alongside the named styles.
-				/// </summary>
-				public const string Null = "";
-				public const string Dashed = "dashed";
-				public const string Dotted = "dotted";
-				public const string Double = "double";
-				public const string None = "none";
-				public const string Solid = "solid";
-			}
-			
-			/// <summary>
-			/// Null is member 0 and maps to "", matching BorderStyle_Values.Null. The numeric order
-			/// must stay aligned with the constants above.
-			/// </summary>
-			public enum BorderStyle_Enum
-			{
-				[EnumerationValue("")]
-				Null,
-				[EnumerationValue("dashed")]
-				Dashed,
-				[EnumerationValue("dotted")]
-				Dotted,
-				[EnumerationValue("double")]
-				Double,
-				[EnumerationValue("none")]
-				None,
-				[EnumerationValue("solid")]
-				Solid,
-			}
 		}
 	}
 }

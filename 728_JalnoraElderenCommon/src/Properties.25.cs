@@ -755,29 +755,14 @@ namespace Jalnora.Elderen.Common
             /// bag, so changing one orphans values stored under the old key. Several keys, such as
             /// "WP_RESIZE", "STATUSBAR" and "WNUM_DATEPICKER", do not follow the member name.
             /// </summary>
-            public const string ShowForm = "SHOW_FRM";
-            public const string WarningsTreatedAsErrors = "SPC_WARNINGS_AS_ERRORS";
-            public const string DisabledWarnings = "SPC_WARNINGS_DISABLED";
-            public const string ShowStatusBar = "STATUSBAR";
-            public const string StandardFunctions = "STD_FUNC";
-            public const string GenerateStrongNamedAssemblies = "STRONG_NAMED_ASSEMBLY";
             /// <summary>
             /// The stored key is "SUBFILE_ORDER", not a spelling of the member name. Search for
             /// this string when looking for the setting in stored property data.
             /// </summary>
-            public const string ClickToSortInGrid = "SUBFILE_ORDER";
-            public const string TextReportOutput = "TEXT_RPT_OUTPUT";
             /// <summary>
             /// This key is all lowercase, unlike the other keys in this class. It is passed to the
             /// bag exactly as written.
             /// </summary>
-            public const string LogLevel = "threshold";
-            public const string LogFile = "TRACE_FILE";
-            public const string CheckTypeErrors = "TYPE_ERRORS";
-            public const string ShowWeekNumbers = "WNUM_DATEPICKER";
-            public const string MaximumWorkfileLines = "WORKFILE_LINES";
-            public const string AllowColumnResizing = "WP_RESIZE";
-            public const string FirstYearOf20thCentury = "YEAR_LIMIT";
             /// <summary>
             /// Returns the raw stored string; the read itself does no validation against
             /// ShowForm_Values.

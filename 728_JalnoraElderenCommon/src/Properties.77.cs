@@ -71,7 +71,6 @@ namespace Jalnora.Elderen.Common
 			/// ReturnOnClick has only its key and accessors. Unlike the other keys in this class,
 			/// it has no DisplayName.
 			/// </summary>
-			public const System.String ReturnOnClick = "ReturnOnClick";
 			public static System.Boolean GetReturnOnClick(IPropertyBag properties)
 			{
 				return properties.GetPropertyValue<System.Boolean>(ReturnOnClick);
@@ -86,7 +85,6 @@ namespace Jalnora.Elderen.Common
 			/// "Source". If a key string is edited, values saved under the old key are no longer
 			/// read by these helpers.
 			/// </summary>
-			public const System.String Source = "src";
 			public static string Source_DisplayName { get { return "Source"; } }
 			public static System.String GetSource(IPropertyBag properties)
 			{
@@ -100,7 +98,6 @@ namespace Jalnora.Elderen.Common
 			/// DisplayName returns the key itself, so editing the key also changes the name shown.
 			/// Visible below works the same way.
 			/// </summary>
-			public const System.String Srcname = "srcname";
 			public static string Srcname_DisplayName { get { return Srcname; } }
 			public static System.String GetSrcname(IPropertyBag properties)
 			{
@@ -114,7 +111,6 @@ namespace Jalnora.Elderen.Common
 			/// The tooltip is stored under "title", the same key HTMLLINK and HTMLSFL use for their
 			/// tooltips.
 			/// </summary>
-			public const System.String Tooltiptext = "title";
 			public static string Tooltiptext_DisplayName { get { return "Tooltiptext"; } }
 			public static System.String GetTooltiptext(IPropertyBag properties)
 			{
@@ -124,7 +120,6 @@ namespace Jalnora.Elderen.Common
 			{
 				properties.SetPropertyValue(Tooltiptext, value);
 			}
-			public const System.String UseMap = "useMap";
 			public static string UseMap_DisplayName { get { return "UseMap"; } }
 			public static System.String GetUseMap(IPropertyBag properties)
 			{
@@ -134,7 +129,6 @@ namespace Jalnora.Elderen.Common
 			{
 				properties.SetPropertyValue(UseMap, value);
 			}
-			public const System.String Visible = "visible";
 			public static string Visible_DisplayName { get { return Visible; } }
 			public static System.Boolean GetVisible(IPropertyBag properties)
 			{
@@ -147,7 +141,6 @@ namespace Jalnora.Elderen.Common
 			/// <summary>
 			/// Vspace is read and written as an Int32.
 			/// </summary>
-			public const System.String Vspace = "vspace";
 			public static string Vspace_DisplayName { get { return "VSpace"; } }
 			public static System.Int32 GetVspace(IPropertyBag properties)
 			{
@@ -161,7 +154,6 @@ namespace Jalnora.Elderen.Common
 			/// Width is stored under "width" and handled as a String, not a number like Vspace.
 			/// HTMLSFL keeps its width under a different key, "GxWidth".
 			/// </summary>
-			public const System.String Width = "width";
 			public static string Width_DisplayName { get { return "Width"; } }
 			public static System.String GetWidth(IPropertyBag properties)
 			{

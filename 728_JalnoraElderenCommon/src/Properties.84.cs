@@ -24,47 +24,14 @@ namespace Jalnora.Elderen.Common
 			/// their names (Color is keyed "boxshadow_color"). Changing a string makes the getters
 			/// stop finding values set under the old key.
 			/// </summary>
-			public const string Color = "boxshadow_color";
-			public const string Overflow = "overflow";
-			public const string PaddingLeft = "padding_left";
-			public const string PaddingRight = "padding_right";
-			public const string PaddingTop = "padding_top";
-			public const string Position = "position";
-			public const string ResponsiveRuleId = "ResponsiveRuleId";
-			public const string Right = "right";
 			/// <summary>
 			/// This key is separate from Color: ShadowColor is keyed "shadow_color" and Color is
 			/// keyed "boxshadow_color", so the two never read or write the same entry.
 			/// </summary>
-			public const string ShadowColor = "shadow_color";
-			public const string TextAfterContent = "textContentAfter";
-			public const string TextAlign = "text_align";
-			public const string TextBeforeContent = "textContentBefore";
-			public const string TextDecoration = "text_decoration";
-			public const string TextIndent = "text_indent";
-			public const string TextOverflow = "text_overflow";
-			public const string TextShadow = "text_shadow";
-			public const string TextTransform = "text_transform";
-			public const string FocusedClass = "ThemeImageFocusedClassReference";
-			public const string HighlightedClass = "ThemeImageHighlightedClassReference";
-			public const string HoveredClass = "ThemeImageHoveredClassReference";
-			public const string CanRename = "ThemeStyleCanRename";
-			public const string Description = "ThemeStyleDescription";
-			public const string ExternalClass = "ThemeStyleExternalClass";
-			public const string Name = "ThemeStyleName";
-			public const string Top = "top";
 			/// <summary>
 			/// Vertical ("v_boxshadow") and VerticalShadow ("v_shadow") are separate keys, so their
 			/// getters and setters touch different entries.
 			/// </summary>
-			public const string Vertical = "v_boxshadow";
-			public const string VerticalAlign = "vertical_align";
-			public const string VerticalShadow = "v_shadow";
-			public const string Visibility = "visibility";
-			public const string WhiteSpace = "white_space";
-			public const string Width = "width";
-			public const string WordSpacing = "word_spacing";
-			public const string ZIndex = "z_index";		
 			public static void SetPaddingLeft(IPropertyBag properties, string value)
 			{
 				properties.SetPropertyValue(PaddingLeft, value);

@@ -806,22 +806,9 @@ public const string LinkClass = "ThemeActionGroupLinkClassReference";
 public const string SelectedItemClass = "ThemeActionGroupSelectedItemClassReference";
 public const string CaptionClass = "ThemeActionGroupTitleClassReference";
 public const string ToggleButtonClass = "ThemeActionGroupToggleButtonClassReference";
-public const string CanRename = "ThemeStyleCanRename";
-public const string Description = "ThemeStyleDescription";
-public const string ExternalClass = "ThemeStyleExternalClass";
-public const string Name = "ThemeStyleName";
-public const string Top = "top";
 /// <summary>
 /// This mirrors the horizontal pair. Vertical is "v_boxshadow", while VerticalShadow is "v_shadow".
 /// </summary>
-public const string Vertical = "v_boxshadow";
-public const string VerticalShadow = "v_shadow";
-public const string VerticalAlign = "vertical_align";
-public const string Visibility = "visibility";
-public const string WhiteSpace = "white_space";
-public const string Width = "width";
-public const string WordSpacing = "word_spacing";
-public const string ZIndex = "z_index";
 }
 	}
 }

@@ -24,25 +24,6 @@ namespace Jalnora.Elderen.Common
 				public const string V_600Semibold = "semiBold";
 				public const string V_100Thin = "thin";
 			}
-			public enum TextDecoration_Enum
-			{
-				/// <summary>
-				/// Explicit numbers keep each member's integer value fixed if members are
-				/// reordered. The strings must match TextDecoration_Values.
-				/// </summary>
-				[EnumerationValue("")]
-				Null = 0,
-				[EnumerationValue("line-through")]
-				LineThrough = 1,
-				[EnumerationValue("none")]
-				None = 2,
-			}
-			public static class TextDecoration_Values
-			{
-				public const string Null = "";
-				public const string LineThrough = "line-through";
-				public const string None = "none";
-			}
 		}
 	}
 }

@@ -188,41 +188,25 @@ namespace Jalnora.Elderen.Common
 			/// The theme class metadata keys carry a ThemeStyle prefix instead of following the
 			/// snake case of the style keys.
 			/// </summary>
-			public const string CanRename = "ThemeStyleCanRename";
 
-			public const string Description = "ThemeStyleDescription";
 
-			public const string ExternalClass = "ThemeStyleExternalClass";
 
-			public const string Name = "ThemeStyleName";
 
 			/// <summary>
 			/// The focused, hovered and selected classes of a tab page are stored under three
 			/// separate keys.
 			/// </summary>
-			public const string FocusedClass = "ThemeTabPageFocusedClass";
 
-			public const string HoveredClass = "ThemeTabPageHoveredClass";
 
-			public const string SelectedClass = "ThemeTabPageSelectedClass";
 
-			public const string Top = "top";
 
-			public const string Vertical = "v_boxshadow";
 
-			public const string VerticalShadow = "v_shadow";
 
-			public const string VerticalAlign = "vertical_align";
 
-			public const string Visibility = "visibility";
 
-			public const string WhiteSpace = "white_space";
 
-			public const string Width = "width";
 
-			public const string WordSpacing = "word_spacing";
 
-			public const string ZIndex = "z_index";
 
 			public static string MozBoxSizing_DisplayName
 			{

@@ -782,7 +782,9 @@ namespace Jalnora.Elderen.Common
                 [EnumerationValue("overline")]
                 Overline,
                 [EnumerationValue("underline")]
-                Underline
+                Underline,
+                [EnumerationValue("line-through")]
+                LineThrough
             }
 
             public static class TextDecoration_Values
@@ -791,6 +793,7 @@ namespace Jalnora.Elderen.Common
                 public const string None = "none"; //none
                 public const string Overline = "overline"; //overline
                 public const string Underline = "underline"; //underline
+                public const string LineThrough = "line-through";
             }
 
             #endregion

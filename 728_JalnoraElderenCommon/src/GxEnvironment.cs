@@ -14,7 +14,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers.Readonly;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Templates.Definition;

@@ -9,7 +9,7 @@ using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.BL.Framework.Packages;
 using Jalnora.Architecture.Common.Packages;

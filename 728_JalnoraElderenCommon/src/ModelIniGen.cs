@@ -15,7 +15,7 @@ using Jalnora.Architecture.Common;
 using System.Threading;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 
 namespace Jalnora.Elderen.Common
 {

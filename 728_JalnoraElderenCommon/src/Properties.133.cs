@@ -9,8 +9,8 @@ using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Procedure;
-using Jalnora.Elderen.Common.Objects.WebPanel;
+using static Jalnora.Elderen.Common.Objects.Procedure;
+using static Jalnora.Elderen.Common.Objects.WebPanel;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Architecture.Common.Descriptors;
 

@@ -7,7 +7,7 @@ using System.Drawing;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Objects.Procedure;
+using static Jalnora.Elderen.Common.Objects.Procedure;
 using Jalnora.Common.Collections;
 
 namespace Jalnora.Elderen.Common

@@ -6,7 +6,7 @@ using Jalnora.Common.Framework.Commands;
 
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Elderen.Common.Objects.Procedure;
+using static Jalnora.Elderen.Common.Objects.Procedure;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Architecture.Common.Descriptors;

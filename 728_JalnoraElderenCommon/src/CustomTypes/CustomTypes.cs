@@ -7,7 +7,7 @@ using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Collections;
 using Jalnora.Elderen.Common.Objects;

@@ -5,7 +5,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Udm.Framework;

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Udm.Framework;
 

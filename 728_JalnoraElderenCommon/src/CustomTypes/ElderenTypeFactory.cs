@@ -1,7 +1,7 @@
 using System;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;

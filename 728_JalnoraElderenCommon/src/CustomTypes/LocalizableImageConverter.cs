@@ -25,7 +25,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.KMW;
 using Jalnora.Elderen.Common.Resources;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.BL.Framework.Services;
 

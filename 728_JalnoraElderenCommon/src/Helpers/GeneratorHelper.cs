@@ -14,7 +14,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Services;
 using System.IO;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Tracing;
 

@@ -2,7 +2,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.CustomTypes.RuleDefinition;
+using static Jalnora.Elderen.Common.CustomTypes.RuleDefinition;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;

@@ -3,11 +3,12 @@ using System.Collections.Generic;
 using System.Text;
 using System.Security;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Patterns.WorkWithDevices.Copy.InstanceAttributes;
+using static Jalnora.Patterns.WorkWithDevices.Copy.InstanceAttributes;
 
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.CustomTypes;
+using ControlInfo = Jalnora.Elderen.Common.Services.ControlDefinition;
 
 namespace Jalnora.Elderen.Common.Helpers {
 

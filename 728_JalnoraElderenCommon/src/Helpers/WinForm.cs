@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Text;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
+using ControlInfo = Jalnora.Elderen.Common.Services.ControlDefinition;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

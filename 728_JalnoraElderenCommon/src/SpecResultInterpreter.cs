@@ -13,6 +13,7 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common
 {

@@ -5,6 +5,7 @@ using System.IO;
 using Jayrock.Json;
 using Jayrock.Json.Conversion;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {

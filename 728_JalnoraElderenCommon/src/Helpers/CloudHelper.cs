@@ -13,6 +13,7 @@ using Jalnora.Common.Helpers.Guids;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Common.Helpers.IO;
 using System.Collections.Generic;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

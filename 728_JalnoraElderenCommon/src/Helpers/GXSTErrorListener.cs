@@ -6,6 +6,7 @@ using Microsoft.Build.Utilities;
 using Jalnora.Common.Tracing;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

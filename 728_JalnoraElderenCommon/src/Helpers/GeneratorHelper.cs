@@ -17,6 +17,7 @@ using System.IO;
 using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Tracing;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

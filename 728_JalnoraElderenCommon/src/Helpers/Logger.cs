@@ -3,6 +3,7 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

@@ -1,5 +1,6 @@
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Generators;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

@@ -1,0 +1,19 @@
+// Stand-in for Jayrock.Json.JsonArray of Jayrock-JSON.dll: the elements of a JSON array, in
+// order. ToString gives its JSON text.
+using System;
+using System.Collections;
+using System.IO;
+
+namespace Jayrock.Json
+{
+	[Serializable]
+	public class JsonArray : ArrayList
+	{
+		public override string ToString()
+		{
+			StringWriter text = new StringWriter();
+			new JsonTextWriter(text).WriteValue(this);
+			return text.ToString();
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using Jalnora.Architecture.Common.Objects;
+
+namespace Jalnora.Elderen.Common.Services
+{
+	/// <summary>
+	/// Runs the generators of a model: the objects' sources, the resources and the compression of
+	/// the static files.
+	/// </summary>
+	public interface IGeneratorsService
+	{
+		/// <summary>
+		/// Generates with the given generator (0 for the model's own, -1 for all of them).
+		/// </summary>
+		bool Generate(KBModel model, int genId, bool isBuildWithTheseOnly);
+		bool GenerateResources(KBModel model);
+		bool GenerateResources(KBModel fromModel, KBModel workingModel);
+		bool CompressStaticFiles(KBModel model);
+		void Cancel();
+	}
+}

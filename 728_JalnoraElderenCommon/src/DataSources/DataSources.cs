@@ -13,6 +13,7 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 using Jalnora.Common.Tracing;
 using Newtonsoft.Json;
 using System.Xml.XPath;

@@ -9,6 +9,7 @@ using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 using Newtonsoft.Json;
 using Jalnora.Elderen.Common.Services;
 

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Services;
 using System.Linq;

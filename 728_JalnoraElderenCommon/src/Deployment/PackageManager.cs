@@ -7,6 +7,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common.Resources;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Deployment
 {

@@ -8,6 +8,7 @@ using System.Xml;
 using System.Xml.Xsl;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Generics;
 using Jalnora.Common.Exceptions;

@@ -1,5 +1,6 @@
 using Jalnora.Common.Tracing;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Templates
 {

@@ -11,6 +11,7 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Udm.Framework;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.ToWikiPackage
 {

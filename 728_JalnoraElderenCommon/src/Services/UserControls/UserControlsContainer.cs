@@ -13,6 +13,7 @@ using Jalnora.Common.Helpers.Prolog;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.IPC;
 using Jalnora.Common.Properties;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;

@@ -8,7 +8,8 @@ using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Properties;
+using Jalnora.Architecture.Common;
+using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Common.Objects
 {
@@ -148,7 +149,7 @@ namespace Jalnora.Elderen.Common.Objects
 		public static DataProvider ResolveName(Module fromModule, string name)
 		{
 			ResolveResult result;
-			ObjectsCollection<DataProvider> collection = fromModule.Model.GetObjects<DataProvider>();
+			IKBModelObjects<DataProvider> collection = fromModule.Model.GetObjects<DataProvider>();
 			if (collection.ResolveName(fromModule, name, out result))
 			{
 				return (DataProvider)result.Match;
@@ -159,7 +160,7 @@ namespace Jalnora.Elderen.Common.Objects
 		public static EntityKey ResolveNameKey(Module fromModule, string name)
 		{
 			ResolveKeyResult result;
-			ObjectsCollection<DataProvider> collection = fromModule.Model.GetObjects<DataProvider>();
+			IKBModelObjects<DataProvider> collection = fromModule.Model.GetObjects<DataProvider>();
 			if (collection.ResolveName(fromModule, name, out result))
 			{
 				return result.Match;

@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types.Structure;
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Diagnostics;
@@ -8,6 +7,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Elderen.Common.Parts.Structure;
 using Jalnora.Elderen.Common.Resources;
+using Jalnora.Elderen.Common.Parts;
 
 namespace Jalnora.Elderen.Common.Objects
 {

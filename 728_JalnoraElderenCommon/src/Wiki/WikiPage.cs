@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
-using Jalnora.Architecture.Common.Attributes;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
@@ -16,6 +15,7 @@ using Jalnora.Common;
 using Jalnora.Common.Helpers.Compression;
 using Jalnora.Common.Helpers;
 using Jalnora.Wiki.Common;
+using BinaryStream = Jalnora.Common.BinaryStream;
 
 namespace Jalnora.Elderen.Common.Wiki
 {

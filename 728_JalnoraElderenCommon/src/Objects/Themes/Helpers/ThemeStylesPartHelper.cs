@@ -13,15 +13,15 @@ using Jalnora.Common;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Cache;
-using Jalnora.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects.Themes.Engine;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
+using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
+using BinaryStream = Jalnora.Common.BinaryStream;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.Helpers
 {

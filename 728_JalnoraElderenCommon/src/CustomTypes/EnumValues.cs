@@ -16,7 +16,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 	/// </summary>
 	[Serializable]
 	[TypeConverter(typeof(EnumValuesConverter))]
-	[Common.Properties.CustomPropertyFeel]
+	[Jalnora.Common.Properties.CustomPropertyFeel]
 	public class EnumValues : IHasEntityReferences
 	{
 		private List<EnumValue> m_Values = new List<EnumValue>();

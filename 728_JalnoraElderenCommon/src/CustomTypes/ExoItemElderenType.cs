@@ -12,7 +12,7 @@ using System.Globalization;
 namespace Jalnora.Elderen.Common.CustomTypes
 {
 	[TypeConverter(typeof(ExoItemElderenTypeConverter))]
-	[Common.Properties.CustomPropertyFeel(Suggest = true, AutoCompleteSource = AutoCompleteSource.CustomSource)]
+	[Jalnora.Common.Properties.CustomPropertyFeel(Suggest = true, AutoCompleteSource = AutoCompleteSource.CustomSource)]
 	[UIValidator(typeof(ExoItemElderenTypeUIValidResolver))]
 	public class ExoItemElderenType : PropertiesElderenType
 	{

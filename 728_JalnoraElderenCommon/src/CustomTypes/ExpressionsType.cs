@@ -13,7 +13,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 	/// A parseable string that carries its parser type.
 	/// </summary>
 	[TypeConverter(typeof(ExpressionsConverter))]
-	[Common.Properties.CustomPropertyFeel(Suggest = true)]
+	[Jalnora.Common.Properties.CustomPropertyFeel(Suggest = true)]
 	[Serializable]
 	public class ExpressionsType : ParseableString
 	{

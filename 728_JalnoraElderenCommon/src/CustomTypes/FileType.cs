@@ -9,7 +9,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 	/// A file path property with file-system autocomplete in the grid.
 	/// </summary>
 	[Serializable]
-	[Common.Properties.CustomPropertyFeel(Suggest = true, AutoCompleteSource=System.Windows.Forms.AutoCompleteSource.FileSystem)]
+	[Jalnora.Common.Properties.CustomPropertyFeel(Suggest = true, AutoCompleteSource=System.Windows.Forms.AutoCompleteSource.FileSystem)]
 	[TypeConverter(typeof(FileTypeConverter))]
 	public class FileType
 	{

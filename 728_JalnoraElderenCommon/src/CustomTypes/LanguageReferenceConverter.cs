@@ -49,7 +49,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
             System.Collections.ArrayList languages = new System.Collections.ArrayList();
             // GetModel is dereferenced directly, so a context without a model throws here; only a
             // null design model is tolerated.
-            KBModel model = context.GetModel().GetDesignModel();
+            KBModel model = Jalnora.Architecture.Common.Helpers.PropertyContextHelper.GetModel(context).GetDesignModel();
             Language currentLanguage = null;
             // When the edited object is itself a Language, candidates that would form a parent
             // cycle with it are filtered out.
@@ -111,7 +111,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
                 return null;
 
             //convertimos
-            KBModel model = context.GetModel().GetDesignModel();
+            KBModel model = Jalnora.Architecture.Common.Helpers.PropertyContextHelper.GetModel(context).GetDesignModel();
             LanguageReference langRef = new LanguageReference();
             bool calculateById = false;
             // Reference equality with the invariant culture picks the stored-id form; any other

@@ -132,7 +132,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
                     // becomes "a.png".
                     strValue = strValue.Substring(4, strValue.Length - 4 - 1);
 
-                    KBModel model = context.GetModel();
+                    KBModel model = Jalnora.Architecture.Common.Helpers.PropertyContextHelper.GetModel(context);
                     if (model != null)
                     {
                         // Creates the image in the model from the path; a null key leaves kbImage
@@ -160,7 +160,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
                     // key instead of being lost.
                     if (!BLServices.IsKnowledgeManagerAvailable)
                     {
-                        KBModel model = context.GetModel();
+                        KBModel model = Jalnora.Architecture.Common.Helpers.PropertyContextHelper.GetModel(context);
                         Guid gImage; string imageName;
                         if (GetObjectInfoFromCompositeKey(strValue, out gImage, out imageName))
                             return new LocalizableImageReference(new KBObjectNameKey(model, gImage, new QualifiedName(imageName)));
@@ -177,7 +177,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
         {
             if (value is KBObjectReference)
             {
-                KBModel model = context.GetModel();
+                KBModel model = Jalnora.Architecture.Common.Helpers.PropertyContextHelper.GetModel(context);
                 KBObjectReference image = (KBObjectReference)value;
                 KBObject kbObj = ContextWebProp.GetKBObject(context);
 

@@ -13,7 +13,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 	/// <summary>
 	/// Base para tipos de tamaños, decimales, signed, et, sirve igual para variables qattributos dominios y estructuras
 	/// </summary>
-	public abstract class PropertiesGenexusType : CompositeTypeBase, IModelable, IHasEntityReferences, IElderenType, IChildrenVisibleDescriptor
+	public abstract class PropertiesElderenType : CompositeTypeBase, IModelable, IHasEntityReferences, IElderenType, IChildrenVisibleDescriptor
 	{
 		/// <summary>
 		/// Positions in m_PropertyNames. The names there must follow this order: length, decimals,
@@ -29,10 +29,50 @@ namespace Jalnora.Elderen.Common.CustomTypes
 		protected string m_Name;
 		protected string m_Description;
 
-		public PropertiesGenexusType(PropertiesObject propObj, string[] props, bool allowCollection)
+		public PropertiesElderenType(PropertiesObject propObj, string[] props, bool allowCollection)
 			: base(propObj, props)
 		{
 			m_AllowCollection = allowCollection;
+		}
+
+		/// <summary>
+		/// Creates a type of class T bound to typedObj, as ElderenType.Create does for ElderenType;
+		/// T's constructor takes the PropertiesObject and may be protected.
+		/// </summary>
+		public static T Create<T>(PropertiesObject typedObj) where T : PropertiesElderenType
+		{
+			return (T)System.Activator.CreateInstance(typeof(T), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new object[] { typedObj }, null);
+		}
+
+		public static T Create<T>(PropertiesObject typedObj, AttCustomType type) where T : PropertiesElderenType
+		{
+			eDBType dbType = (eDBType)type.DataType;
+			T result = Create<T>(typedObj);
+			result.DataType = dbType;
+			result.Content = ElderenTypeFactory.GetContentFromGuid(dbType, type.Guid);
+			return result;
+		}
+
+		public static T Create<T>(PropertiesObject typedObj, eDBType type) where T : PropertiesElderenType
+		{
+			T result = Create<T>(typedObj);
+			result.DataType = type;
+			return result;
+		}
+
+		public static T Create<T>(PropertiesObject typedObj, eDBType type, object content) where T : PropertiesElderenType
+		{
+			T result = Create<T>(typedObj, type);
+			result.Content = content;
+			return result;
+		}
+
+		/// <summary>
+		/// The name itself is stored as content, as ElderenType.CreateFromObject does.
+		/// </summary>
+		public static T CreateFromObject<T>(object typedObj, string objName, eDBType type) where T : PropertiesElderenType
+		{
+			return Create<T>(PropertiesObject.GetFrom(typedObj), type, objName);
 		}
 
 		#region IChildrenVisibleDescriptor Members

@@ -455,7 +455,7 @@ namespace Jalnora.Elderen.Common.Helpers
 				isWeb = data.IsWeb;
 				classes = data.Classes.Select(c => c.ThemeClassName);
 				ThemeName = data.DisplayName;
-				values = data.JsonValues?.Keys ?? Enumerable.Empty<string>();
+				values = data.JsonValues?.Keys ?? System.Linq.Enumerable.Empty<string>();
 				Help = data.ExportHelp;
 			}
 
@@ -908,7 +908,7 @@ namespace Jalnora.Elderen.Common.Helpers
 
 		public string ExportClassesList()
 		{
-			var collection = Enumerable.Empty<string>();
+			var collection = System.Linq.Enumerable.Empty<string>();
 			foreach (var byType in map.Values)
 			{
 				foreach (var byValues in byType.Values)
@@ -926,7 +926,7 @@ namespace Jalnora.Elderen.Common.Helpers
 		public IEnumerable<IDesignSystemToJsonResolver> GetJsonResolvers(IDesignSystemProperties.Type type, DesignStylesListenerImpl.Property property)
 		{
 			return TryGetData(type, property.Name, out var byName) ?
-				byName.Select(d => d.JsonResolver).Where(r => r != null) : Enumerable.Empty <IDesignSystemToJsonResolver>();
+				byName.Select(d => d.JsonResolver).Where(r => r != null) : System.Linq.Enumerable.Empty <IDesignSystemToJsonResolver>();
 		}
 		public IEnumerable<string> GetJsonNames(IDesignSystemProperties.Type type, string name)
 		{
@@ -1439,7 +1439,7 @@ namespace Jalnora.Elderen.Common.Helpers
 		public IEnumerable<PropDefinition> GetDefinitions()
 		{
 			var props = new Dictionary<string, PropertyInfo>();
-			var list = Enumerable.Empty<string>();
+			var list = System.Linq.Enumerable.Empty<string>();
 
 			foreach (var kvp in map)
 			{

@@ -12,7 +12,24 @@ namespace Jalnora.Architecture.UI.Framework.Language
 		/// </summary>
 		public enum ChoiceType
 		{
-			None
+			None,
+			objAttribute,
+			objFormData,
+			objFunction,
+			objProcedure,
+			objSDT,
+			objTransaction,
+			objVariable,
+			objWebAPI,
+			objWorkAPI,
+			objWebComponent,
+			objDomain,
+			objExternalObject,
+			objRules,
+			objNoneKBObject,
+			objDevice,
+			objSDPanel,
+			objDashboard
 		}
 	}
 }

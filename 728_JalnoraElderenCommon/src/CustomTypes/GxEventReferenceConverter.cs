@@ -14,6 +14,7 @@ using Jalnora.Elderen.Common.Parts.WebForm;
 using System.Linq;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Helpers;
+using KBObjectHelper = Jalnora.Elderen.Common.Helpers.KBObjectHelper;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {

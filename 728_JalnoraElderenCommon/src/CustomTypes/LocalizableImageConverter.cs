@@ -28,6 +28,8 @@ using Jalnora.Elderen.Common.Resources;
 using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.BL.Framework.Services;
+using Theme = Jalnora.Elderen.Common.Objects.Theme;
+using Language = Jalnora.Elderen.Common.Objects.Language;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {

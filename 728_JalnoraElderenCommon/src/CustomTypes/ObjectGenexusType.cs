@@ -47,7 +47,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 		/// <summary>
 		/// Derived from DataType on every read, so it has no setter.
 		/// </summary>
-		public Jalnora.Elderen.Common.DataTypeCategory TypeCategory
+		public DataTypeCategory TypeCategory
 		{
 			get
 			{

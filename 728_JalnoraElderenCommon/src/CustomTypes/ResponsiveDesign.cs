@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {

@@ -275,7 +275,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
                 return null;
             }
 
-            private static IEnumerable<DataTypeDefinition> ConvertActualTypes(IList<GenericGenexusType> actualTypes)
+            private static IEnumerable<DataTypeDefinition> ConvertActualTypes(IList<GenericElderenType> actualTypes)
             {
                 foreach (var a in actualTypes)
                 {

@@ -3,8 +3,8 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Kmw;
-using Jalnora.Grammar;
 using Jalnora.Elderen.Common.Objects;
+using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 
 namespace Jalnora.Elderen.Common.Parts
 {

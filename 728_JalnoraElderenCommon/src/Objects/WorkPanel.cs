@@ -9,14 +9,12 @@ using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Encoding;
-using Jalnora.Common.Helpers.L2P;
 using Jalnora.Common.Helpers.IO;
 using System.Runtime.InteropServices;
-using Jalnora.Elderen.Common.Parts.Conditions;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects
 {

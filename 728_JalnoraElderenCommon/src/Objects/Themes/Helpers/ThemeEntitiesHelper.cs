@@ -5,7 +5,6 @@ using System.Xml;
 
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
@@ -19,6 +18,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.Helpers
 {

@@ -8,8 +8,8 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
 using System.Collections;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Objects.Gui;
 
+using Attribute = System.Attribute;
 namespace Jalnora.Elderen.Common.Resolvers.Handlers
 {
 	/// <summary>

@@ -103,6 +103,10 @@ namespace Jalnora.Architecture.Common.Services
 			IdentityOnlyAndAllowSameName,
 			IdentityThenName,
 			OverwriteIdentityByName,
+			AllowRenameKeepGuid,
+			RequireExact,
+			FromXml,
+			FromNameAttribute,
 		}
 
 		public enum ModelIdentityType
@@ -120,13 +124,16 @@ namespace Jalnora.Architecture.Common.Services
 		{
 			Update,
 			Keep,
-			ReplaceAll
+			ReplaceAll,
+			ImportOnlyNewTranslations,
+			KeepCurrentTranslations
 		}
 
 		public enum ThemeOptions
 		{
 			Overwrite,
-			IncrementalIntegration
+			IncrementalIntegration,
+			Update
 		}
 
 		public enum ThemeClassConflict
@@ -140,7 +147,9 @@ namespace Jalnora.Architecture.Common.Services
 			Overwrite,
 			IncrementalIntegration,
 			ImportDefaultContent,
-			OverwriteEvenDefaultContent
+			OverwriteEvenDefaultContent,
+			Normal,
+			NoAuto
 		}
 
 		public enum TableStructureOptions
@@ -152,7 +161,8 @@ namespace Jalnora.Architecture.Common.Services
 		public enum ImagesOptions
 		{
 			Overwrite,
-			IncrementalIntegration
+			IncrementalIntegration,
+			ReplaceImages
 		}
 
 		/// <summary>

@@ -293,7 +293,7 @@ namespace Jalnora.Elderen.Common.Commands
                     var words = desc.Split(DATA_SEPARATOR);
                     commandSets.Add(new CommandSet()
                     {
-                        Name = StringEscape.Unescape(words[0]),
+                        Name = StringEscape.Unescape(words[0], ESCAPE_CHAR),
                         Scope = words.Length > 1 && int.TryParse(words[1], out int scope) ? (Scope)scope : Scope.BuildAll,
                         DefaultEnable = words.Length > 2 ? words[2].Equals(YES) : true,
                         NotDefaultEnable = words.Length > 3 ? new HashSet<string>(words.Skip(3)) : null

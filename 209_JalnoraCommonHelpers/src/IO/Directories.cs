@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+
+namespace Jalnora.Common.Helpers.IO
+{
+	/// <summary>
+	/// Copies and empties folder trees.
+	/// </summary>
+	public static class Directories
+	{
+		[Flags]
+		public enum CopyOptions
+		{
+			None = 0,
+			/// <summary>Files already in the target are replaced; otherwise they are kept.</summary>
+			OverwriteExisting = 1
+		}
+
+		/// <summary>
+		/// Copies the files of the source tree into the target tree, creating its folders.
+		/// </summary>
+		public static void CopyFiles(DirectoryInfo source, DirectoryInfo target, CopyOptions options)
+		{
+			Directory.CreateDirectory(target.FullName);
+			foreach (FileInfo file in source.GetFiles())
+			{
+				string destination = Path.Combine(target.FullName, file.Name);
+				if ((options & CopyOptions.OverwriteExisting) != 0 || !File.Exists(destination))
+					file.CopyTo(destination, true);
+			}
+			foreach (DirectoryInfo folder in source.GetDirectories())
+				CopyFiles(folder, new DirectoryInfo(Path.Combine(target.FullName, folder.Name)), options);
+		}
+
+		/// <summary>
+		/// Deletes the files matching the pattern, and with recursive those of the subfolders too
+		/// (the folders themselves stay).
+		/// </summary>
+		public static void CleanupDirectory(DirectoryInfo folder, string searchPattern, bool recursive)
+		{
+			if (!folder.Exists)
+				return;
+			foreach (FileInfo file in folder.GetFiles(searchPattern, recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly))
+			{
+				file.Attributes = FileAttributes.Normal;
+				file.Delete();
+			}
+		}
+	}
+}

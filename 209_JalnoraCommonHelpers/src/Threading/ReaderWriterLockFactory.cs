@@ -115,7 +115,15 @@ namespace Jalnora.Common.Helpers.Threading
 			/// <summary>
 			/// Do not apply lock
 			/// </summary>
-			NO_LOCK
+			NO_LOCK,
+			/// <summary>
+			/// No policy chosen yet
+			/// </summary>
+			None,
+			/// <summary>
+			/// Locks are taken and released on the thread that makes the calls
+			/// </summary>
+			ThreadAffinity
 		} ;
 
 		/// <summary>

@@ -301,7 +301,7 @@ namespace Jalnora.Elderen.Common.Build
 					strExit = "(1)";
 					KillProcess();
 				}
-				catch (SharedMemoryException e)
+				catch (Jalnora.Common.Helpers.SharedMemory.SharedMemoryException e)
 				{
 					strExit = "(" + e.Message + ")";
 					KillProcess();

@@ -213,8 +213,8 @@ namespace Jalnora.Elderen.Common.Build
 			ParallelProcessingSectionName = parallelProcessingSectionName ?? "multi";
 			m_ParallelBatchWorkerInfo.Clear();
 
-			ParallelProcessingSegment = IPCService.SegmentFactory.CreateSegment(GetParallelProcessingSegment(Process.GetCurrentProcess().Id, ParallelProcessingBatchId), SharedMemoryCreationFlag.Passive, 327680);
-			if (ParallelProcessingSegment.ActualCreationFlag != SharedMemoryCreationFlag.Created)
+			ParallelProcessingSegment = IPCService.SegmentFactory.CreateSegment(GetParallelProcessingSegment(Process.GetCurrentProcess().Id, ParallelProcessingBatchId), SharedMemoryCreationFlag.AttachOrCreate, 327680);
+			if (ParallelProcessingSegment.ActualCreationFlag != SharedMemoryCreationFlag.Create)
 			{
 				ParallelProcessingSegment.Dispose();
 				throw new InvalidOperationException("Parallel Batch could not create SHM segment");
@@ -783,7 +783,7 @@ namespace Jalnora.Elderen.Common.Build
 					if (batchId != CurrentBatchId)
 					{
 						CleanupLocalInfo();
-						using (ISegment segment = IPCService.SegmentFactory.CreateSegment(GetParallelProcessingSegment(clientProcessId, batchId), SharedMemoryCreationFlag.Open, 0))
+						using (ISegment segment = IPCService.SegmentFactory.CreateSegment(GetParallelProcessingSegment(clientProcessId, batchId), SharedMemoryCreationFlag.Attach, 0))
 						{
 							ParallelProcessingInitData initData = segment.GetData(new StreamingContext(StreamingContextStates.All, new ParallelProcessingSerializationContext(model))) as ParallelProcessingInitData;
 							Func<ParallelProcessingInfo, IParallelProcessingLocalInfo> initAction = initData.InitializationAction;

@@ -93,7 +93,7 @@ namespace Jalnora.Elderen.Common.Commands
 					{
 
 						SetCancelation(CalroRaServices.Generators.Cancel);
-						((IDictionary<string, object>)SharedMemory.InProcessBag.GetBag("SpecifyGenerateCommand")).Remove("GxObjectList");
+						((IDictionary<string, object>)Jalnora.Common.Helpers.SharedMemory.InProcessBag.GetBag("SpecifyGenerateCommand")).Remove("GxObjectList");
 
 						// Non-short-circuit & so Generate runs even when GenerateResources fails;
 						// both must succeed.

@@ -38,7 +38,7 @@ namespace Jalnora.Elderen.Common.Commands
 		{
 			// Must be stored before Generate, which reads the list from the
 			// "SmartDevicesGenerator" bag.
-			SharedMemory.InProcessBag.GetBag("SmartDevicesGenerator")["GxObjectList"] = m_List;
+			Jalnora.Common.Helpers.SharedMemory.InProcessBag.GetBag("SmartDevicesGenerator")["GxObjectList"] = m_List;
 			return CalroRaServices.Generators.Generate(m_Model, SmartDevicesGeneratorId, false);
 		}
 

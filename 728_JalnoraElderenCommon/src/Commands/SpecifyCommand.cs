@@ -54,7 +54,7 @@ namespace Jalnora.Elderen.Common.Commands
 			using (EventsService.Events.ScopedParticipation(this))
 			using (new ScopedValuesCache())
 			{
-				SharedMemory.InProcessBag.GetBag("SpecifyGenerateCommand")["GxObjectList"] = m_ObjectListCommand;
+				Jalnora.Common.Helpers.SharedMemory.InProcessBag.GetBag("SpecifyGenerateCommand")["GxObjectList"] = m_ObjectListCommand;
 				ScopedValuesCache.SetValue(m_Model, "SpecHelper", m_ObjectListCommand.SpecHelper);
 				// A null list means specify the whole model; it also turns off OnNewSpecObject
 				// tracking.

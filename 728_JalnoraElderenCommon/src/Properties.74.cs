@@ -2,14 +2,12 @@ using System;
 using Jalnora.Common;
 using Jalnora.Common.Language;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Xml.Linq;
-using Jalnora.Common.Collections.Wrappers;
 using Jalnora.Common.Properties;
 using System.Drawing;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Objects.Procedure;
+using static Jalnora.Elderen.Common.Objects.Procedure;
 using Jalnora.Common.Collections;
 
 namespace Jalnora.Elderen.Common

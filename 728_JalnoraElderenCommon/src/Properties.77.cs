@@ -1,35 +1,22 @@
 using System;
 using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Design;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Architecture.Common.Location;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.Common.Validations;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Architecture.Common.Objects.NativeResources;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Architecture.UI.Framework.Controls;
 using System.Windows.Forms;
-using Jalnora.Architecture.Language.Parser.Grammar;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Common;
-using Jalnora.Common.Services;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Annotations;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Architecture.Common.Forms;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Common.Facilities;
 
 namespace Jalnora.Elderen.Common
 {
@@ -84,7 +71,6 @@ namespace Jalnora.Elderen.Common
 			/// ReturnOnClick has only its key and accessors. Unlike the other keys in this class,
 			/// it has no DisplayName.
 			/// </summary>
-			public const System.String ReturnOnClick = "ReturnOnClick";
 			public static System.Boolean GetReturnOnClick(IPropertyBag properties)
 			{
 				return properties.GetPropertyValue<System.Boolean>(ReturnOnClick);
@@ -99,7 +85,6 @@ namespace Jalnora.Elderen.Common
 			/// "Source". If a key string is edited, values saved under the old key are no longer
 			/// read by these helpers.
 			/// </summary>
-			public const System.String Source = "src";
 			public static string Source_DisplayName { get { return "Source"; } }
 			public static System.String GetSource(IPropertyBag properties)
 			{
@@ -113,7 +98,6 @@ namespace Jalnora.Elderen.Common
 			/// DisplayName returns the key itself, so editing the key also changes the name shown.
 			/// Visible below works the same way.
 			/// </summary>
-			public const System.String Srcname = "srcname";
 			public static string Srcname_DisplayName { get { return Srcname; } }
 			public static System.String GetSrcname(IPropertyBag properties)
 			{
@@ -127,7 +111,6 @@ namespace Jalnora.Elderen.Common
 			/// The tooltip is stored under "title", the same key HTMLLINK and HTMLSFL use for their
 			/// tooltips.
 			/// </summary>
-			public const System.String Tooltiptext = "title";
 			public static string Tooltiptext_DisplayName { get { return "Tooltiptext"; } }
 			public static System.String GetTooltiptext(IPropertyBag properties)
 			{
@@ -137,7 +120,6 @@ namespace Jalnora.Elderen.Common
 			{
 				properties.SetPropertyValue(Tooltiptext, value);
 			}
-			public const System.String UseMap = "useMap";
 			public static string UseMap_DisplayName { get { return "UseMap"; } }
 			public static System.String GetUseMap(IPropertyBag properties)
 			{
@@ -147,7 +129,6 @@ namespace Jalnora.Elderen.Common
 			{
 				properties.SetPropertyValue(UseMap, value);
 			}
-			public const System.String Visible = "visible";
 			public static string Visible_DisplayName { get { return Visible; } }
 			public static System.Boolean GetVisible(IPropertyBag properties)
 			{
@@ -160,7 +141,6 @@ namespace Jalnora.Elderen.Common
 			/// <summary>
 			/// Vspace is read and written as an Int32.
 			/// </summary>
-			public const System.String Vspace = "vspace";
 			public static string Vspace_DisplayName { get { return "VSpace"; } }
 			public static System.Int32 GetVspace(IPropertyBag properties)
 			{
@@ -174,7 +154,6 @@ namespace Jalnora.Elderen.Common
 			/// Width is stored under "width" and handled as a String, not a number like Vspace.
 			/// HTMLSFL keeps its width under a different key, "GxWidth".
 			/// </summary>
-			public const System.String Width = "width";
 			public static string Width_DisplayName { get { return "Width"; } }
 			public static System.String GetWidth(IPropertyBag properties)
 			{

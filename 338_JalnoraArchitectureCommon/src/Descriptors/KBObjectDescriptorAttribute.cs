@@ -38,5 +38,21 @@ namespace Jalnora.Architecture.Common.Descriptors
 		public string Description { get; set; }
 
 		public ModuleAssociation ModuleAssociation { get; set; }
+
+		public ModuleInterfaceType ModuleInterfaceType { get; set; }
+
+		public ObjectCacheType CacheType { get; set; }
+
+		public string CompatibilityPrefix { get; set; }
+
+		/// <summary>
+		/// The text shown for Namespace where object types are grouped by it.
+		/// </summary>
+		public string NamespaceDescription { get; set; }
+
+		/// <summary>
+		/// As KBObjectDescriptor.SupportDefault: true unless the type says otherwise.
+		/// </summary>
+		public bool SupportDefault { get; set; } = true;
 	}
 }

@@ -10,11 +10,11 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.Services;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using System.Linq;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Helpers;
+using KBObjectHelper = Jalnora.Elderen.Common.Helpers.KBObjectHelper;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {

@@ -4,14 +4,11 @@ using Jalnora.Common;
 using Jalnora.Common.Controls;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
-using Jalnora.Elderen.Common.Collections.Propertied;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Impl.Properties;
-using Jalnora.Elderen.Common.IPCUtil;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Types;
 using System;
@@ -21,12 +18,11 @@ using System.Drawing;
 using System.Linq;
 using System.Xml;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Extensions;
 
 namespace Jalnora.Elderen.Common.Entities
 {
 	[TypeDescriptionProvider(typeof(ExtenderTypeDescriptionProvider<GxDataStore>))]
-	[Helpers.Kmw.KmwElement(Name = "DataStore")]
+	[Jalnora.Common.Helpers.Kmw.KmwElement(Name = "DataStore")]
 	public class GxDataStore : IExtendsProperties, IDescriptive, IDescriptive2
 	{
 		/// <summary>
@@ -56,12 +52,12 @@ namespace Jalnora.Elderen.Common.Entities
 
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Name")]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Name")]
 		public DataStoreCategory Category { get; set; }
 		
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Guid")]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Guid")]
 		public Guid CategoryGuid { get { return Category.Guid; } }
 	
 
@@ -77,7 +73,7 @@ namespace Jalnora.Elderen.Common.Entities
 		}
 
 		[Browsable(false)]
-		[Helpers.Kmw.KmwElement]
+		[Jalnora.Common.Helpers.Kmw.KmwElement]
 		public int Dbms
 		{
 			get { return m_DBMS; }

@@ -4,8 +4,7 @@ using System.ComponentModel;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
-using Jalnora.Elderen.Common.IPCUtil;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
@@ -13,7 +12,7 @@ using Jalnora.Udm.Framework;
 namespace Jalnora.Elderen.Common.Entities
 {
 	[TypeDescriptionProvider(typeof(ExtenderTypeDescriptionProvider<GxDeploymentUnit>))]
-	[Helpers.Kmw.KmwElement(Name = "DeployUnit")]
+	[Jalnora.Common.Helpers.Kmw.KmwElement(Name = "DeployUnit")]
 	public class GxDeploymentUnit : IExtendsPropertiesMultiple, IDescriptive, IExtendsProperties, IDescriptive2, IModelable
 	{
 		/// <summary>
@@ -38,12 +37,12 @@ namespace Jalnora.Elderen.Common.Entities
 
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Name")]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Name")]
 		public DeploymentUnitCategory Category { get; set; }
 
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Guid")]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Guid")]
 		public Guid CategoryGuid { get { return Category.Guid; } }
 
 		[Browsable(false)]
@@ -59,7 +58,7 @@ namespace Jalnora.Elderen.Common.Entities
 		}
 
 		[Browsable(false)]
-		[Helpers.Kmw.KmwElement(UseElementRoot = false)]
+		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false)]
 		public PropertiesObject Properties
 		{
 			get { return (PropertiesObject)GetDeployUnitPropertiesExtender(); }

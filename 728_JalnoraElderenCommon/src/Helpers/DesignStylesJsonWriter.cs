@@ -1,11 +1,10 @@
 using Jalnora.Architecture.Common.Location;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Diagnostics.EventArguments;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resources;
 using Elderen.Design.Grammars;

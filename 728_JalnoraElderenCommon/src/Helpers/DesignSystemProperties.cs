@@ -1,20 +1,14 @@
-using Jalnora.Architecture.Common.Constants;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.UI;
-using Jalnora.Architecture.Language.Descriptors;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Framework.Environment;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.Resolvers;
-using Jalnora.Common.Services;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
@@ -30,14 +24,9 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Common.Helpers;
-using Jalnora.Elderen.Common.Helpers.Wcf;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 
-using Jalnora.Architecture.Common.Attributes;
-using Jalnora.Common.Dependency;
-using Jalnora.Architecture.Language.PackageDistributor;
 using Theme = Jalnora.Elderen.Common.Properties.Theme;
 namespace Jalnora.Elderen.Common.Helpers
 {
@@ -466,7 +455,7 @@ namespace Jalnora.Elderen.Common.Helpers
 				isWeb = data.IsWeb;
 				classes = data.Classes.Select(c => c.ThemeClassName);
 				ThemeName = data.DisplayName;
-				values = data.JsonValues?.Keys ?? Enumerable.Empty<string>();
+				values = data.JsonValues?.Keys ?? System.Linq.Enumerable.Empty<string>();
 				Help = data.ExportHelp;
 			}
 
@@ -919,7 +908,7 @@ namespace Jalnora.Elderen.Common.Helpers
 
 		public string ExportClassesList()
 		{
-			var collection = Enumerable.Empty<string>();
+			var collection = System.Linq.Enumerable.Empty<string>();
 			foreach (var byType in map.Values)
 			{
 				foreach (var byValues in byType.Values)
@@ -937,7 +926,7 @@ namespace Jalnora.Elderen.Common.Helpers
 		public IEnumerable<IDesignSystemToJsonResolver> GetJsonResolvers(IDesignSystemProperties.Type type, DesignStylesListenerImpl.Property property)
 		{
 			return TryGetData(type, property.Name, out var byName) ?
-				byName.Select(d => d.JsonResolver).Where(r => r != null) : Enumerable.Empty <IDesignSystemToJsonResolver>();
+				byName.Select(d => d.JsonResolver).Where(r => r != null) : System.Linq.Enumerable.Empty <IDesignSystemToJsonResolver>();
 		}
 		public IEnumerable<string> GetJsonNames(IDesignSystemProperties.Type type, string name)
 		{
@@ -1450,7 +1439,7 @@ namespace Jalnora.Elderen.Common.Helpers
 		public IEnumerable<PropDefinition> GetDefinitions()
 		{
 			var props = new Dictionary<string, PropertyInfo>();
-			var list = Enumerable.Empty<string>();
+			var list = System.Linq.Enumerable.Empty<string>();
 
 			foreach (var kvp in map)
 			{

@@ -4,25 +4,20 @@ using System.Runtime.InteropServices;
 using System.Diagnostics;
 using System.Linq;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Elderen.Common.Core.JSon;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.IO;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Services;
 using System.IO;
-using Jalnora.Elderen.Common.ModelParts.JSon;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.Architecture.Common.HistoryDiff;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Tracing;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

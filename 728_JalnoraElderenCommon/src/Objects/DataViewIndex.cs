@@ -11,29 +11,20 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.Common.Attributes;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Parts;
-using Jalnora.Architecture.Common.Xml;
-using Jalnora.FIFactory.KB.Descriptors;
-using Jalnora.Architecture.Common.Utils;
-using Jalnora.Architecture.Common.Merges.Policies;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Resources;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Interfaces;
-using Jalnora.Elderen.Common.Helpers.Composition;
-using Jalnora.Elderen.Common.Helpers.Resolvers;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Elderen.Common.Helpers.Attributes;
 using Jalnora.Udm.Framework;
+using Messages = Jalnora.Elderen.Common.Resources.Messages;
 
 namespace Jalnora.Elderen.Common.Objects
 {

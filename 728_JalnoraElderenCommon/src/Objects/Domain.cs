@@ -2,18 +2,14 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Framework.Commands;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Types.Domains;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Architecture.Common;
-using Jalnora.Common.Helpers.Types.Domains;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Elderen.Common.Objects.Handlers;
 using Jalnora.Common;
-using Jalnora.Architecture.Common.Categories;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Modules;
@@ -21,42 +17,26 @@ using Jalnora.Architecture.Language.Services;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Types;
 using System.Linq;
-using Jalnora.Elderen.Common.Entities.Mobile;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Elderen.Common.Objects.Transactions;
-using Jalnora.Elderen.Common.Projections;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Architecture.BL.Framework.Factories;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using Jalnora.Common.Framework.Sdt;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Objects.Patterns;
-using Jalnora.Elderen.Common.Descriptors;
-using Jalnora.Elderen.Common.Helpers.Debugging.Structures;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Descriptors;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Architecture.Common.Services.Builders;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Elderen.Common.Parts.ExternalObject;
-using Jalnora.Elderen.Common.Objects.Types;
 using Jalnora.Elderen.Common.Resources;
-using Jalnora.Elderen.Common.Categories;
-using Jalnora.Elderen.Common.Parts.Procedure;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Elderen.Common.Objects.Handlers;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Converters;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Writers;
 using Jalnora.Common;
 
 namespace Jalnora.Elderen.Common.Objects
@@ -111,7 +91,7 @@ namespace Jalnora.Elderen.Common.Objects
 
 		#region UDM Entity Events
 
-		protected override void OnBeforeSaveKBObject(KBObjectEventArgs args)
+		protected internal override void OnBeforeSaveKBObject(KBObjectEventArgs args)
 		{
 			base.OnBeforeSaveKBObject(args);
             // Runs after the base handler so theme class references are made consistent just
@@ -491,7 +471,7 @@ namespace Jalnora.Elderen.Common.Objects
 		}
 
 		#region UDM Entity Events
-		protected override void OnBeforeSaveKBObject(KBObjectEventArgs args)
+		protected internal override void OnBeforeSaveKBObject(KBObjectEventArgs args)
 		{
 			base.OnBeforeSaveKBObject(args);
             // Runs after the base save handler so the generic-type flag is persisted along with

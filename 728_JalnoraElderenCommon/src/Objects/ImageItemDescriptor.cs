@@ -7,33 +7,23 @@ using System.Xml.Schema;
 using Jalnora.Common;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Drawing;
-using Jalnora.Common.Resources.Interfaces;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.Serialization;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Common.Helpers.EldeRen;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Whats;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Udm.Framework;
 using System.Runtime.InteropServices;
-using Jalnora.Common.Controls.Design;
 using System.Drawing.Design;
-using Jalnora.Architecture.Common.Search;
 using System.Collections;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Common.Framework.Services;
-using Jalnora.Architecture.Common.Helpers.Compression;
-using Jalnora.Common.Controls.Treeviews;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
 using System.Windows.Forms;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Helpers.Kmp;
 using System.Drawing;
 using System.Security;
 
@@ -118,6 +108,10 @@ namespace Jalnora.Elderen.Common.Objects
 		public struct KeyId : IXmlSerializable
 		{
 			public int Id { get; set; }
+			/// <summary>
+			/// No image or language: id 0, the value ReadXml falls back to.
+			/// </summary>
+			public static KeyId None => 0;
 			public static implicit operator int(KeyId keyId) => keyId.Id;
 			public static implicit operator KeyId(int id) => new KeyId { Id = id };
 			XmlSchema IXmlSerializable.GetSchema() => null;

@@ -6,11 +6,11 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Elderen.Common.Parts.Attribute;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Entities;
 
+using KBObjectHelper = Jalnora.Elderen.Common.Helpers.KBObjectHelper;
 namespace Jalnora.Elderen.Common.Resolvers
 {
 	public class WndCaptionExpressionDefaultResolver : IDefaultResolver

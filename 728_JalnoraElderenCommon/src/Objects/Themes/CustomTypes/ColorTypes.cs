@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Resources;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Common.Helpers.ColorData;
+using Jalnora.Common.Helpers;
 using Jalnora.Common.Exceptions;
 using System.Drawing.Design;
 
@@ -60,7 +60,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
 			return true;
 		}
 
-		public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, Attribute[] attributes)
+		public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, System.Attribute[] attributes)
 		{
 			return TypeDescriptor.GetProperties(value, false);
 		}

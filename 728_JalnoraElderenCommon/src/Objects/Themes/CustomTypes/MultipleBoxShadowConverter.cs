@@ -5,15 +5,12 @@ using System.Globalization;
 using System.Reflection;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.Framework.GxClasses;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Object;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.Layout;
-using Jalnora.Elderen.Common.Parts.SD;
 
 namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
 {
@@ -28,7 +25,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
             return true;
 		}
 
-        public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, Attribute[] attributes)
+        public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, System.Attribute[] attributes)
 		{
 			// Sub-properties come from the value itself, so the grid lists whatever descriptors
 			// the composite object exposes.

@@ -19,6 +19,9 @@ namespace Jalnora.Common
         Export,
         Object,
         Design,
+        // A value being set back to its default, and one whose settings are being changed.
+        Resetting,
+        Changing,
         // The names the knowledge base objects and their history use: an object as loaded (or
         // just saved) is unchanged, the same state the store calls valid; an edit is a
         // modification; a removal is the store's deletion.

@@ -20,7 +20,7 @@ namespace Jalnora.Elderen.Common
 		/// the string constant declared just above it. Changing a constant's text therefore points
 		/// its accessor at a different stored entry.
 		/// </summary>
-		public static class ActionGroupClassThemeStyle
+		public static partial class ActionGroupClassThemeStyle
 		{
 			/// <summary>
 			/// CanRename is stored as bool and, unlike the other keys, has no _DisplayName property

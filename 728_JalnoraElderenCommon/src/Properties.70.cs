@@ -851,16 +851,16 @@ namespace Jalnora.Elderen.Common
 
 			public static string ColumnClass_DisplayName		{		   	get { return "Column Class"; 		} 		}
 
-			public static GridColumnClassThemeStyle GetColumnClass(IPropertyBag properties)
+			public static CustomTypes.GridColumnClassThemeStyle GetColumnClass(IPropertyBag properties)
 			{
-				return properties.GetPropertyValue<GridColumnClassThemeStyle>(ColumnClass);
+				return properties.GetPropertyValue<CustomTypes.GridColumnClassThemeStyle>(ColumnClass);
 			}
 
 			/// <summary>
 			/// The column class is stored as a GridColumnClassThemeStyle value itself. The other
 			/// linked classes below are stored as class references instead.
 			/// </summary>
-			public static void SetColumnClass(IPropertyBag properties, GridColumnClassThemeStyle value)
+			public static void SetColumnClass(IPropertyBag properties, CustomTypes.GridColumnClassThemeStyle value)
 			{
 				properties.SetPropertyValue(ColumnClass, value);
 			}

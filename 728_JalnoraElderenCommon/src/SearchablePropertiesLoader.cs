@@ -7,7 +7,7 @@ namespace Jalnora.Elderen.Common
 	/// Holds the fixed table of searchable setting names and the values each may take. There is no
 	/// state, so every instance yields the same table.
 	/// </summary>
-	public class SearchablePropertiesLoader
+	public partial class SearchablePropertiesLoader
 	{
 		/// <summary>
 		/// Builds a new dictionary on every call. A caller can change the returned lists without

@@ -57,19 +57,19 @@ namespace Jalnora.Elderen.Common
 		{
 			switch (retCode)
 			{
-				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.SPEC_OK:
+				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.SpecOK:
 					Status = SPEC_RESULT_OK;
 					break;
-				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.SPEC_NOGEN:
+				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.SpecOK_NoGen:
 					Status = SPEC_RESULT_NOGEN;
 					break;
-				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.SPEC_OK_W:
+				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.WithWarnings:
 					Status = SPEC_RESULT_OK_W;
 					break;
-				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.SPEC_NOGEN_SPC:
+				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.WithWarnings_NoGen:
 					Status = SPEC_RESULT_NOGEN_SPC;
 					break;
-				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.SPEC_FAILED:
+				case Jalnora.Common.Helpers.Build.BuildResponseOptionRetCode.WithErrors:
 					Status = SPEC_RESULT_FAILED;
 					break;
 			}

@@ -45,5 +45,10 @@ namespace Jalnora.Common.Helpers.IO
 		{
 			get { return GetFileFlag("ShowPropertyErrors.flag"); }
 		}
+
+		public static bool ModelIniOnlyCurrent
+		{
+			get { return GetFileFlag("ModelIniOnlyCurrent.flag"); }
+		}
 	}
 }

@@ -50,5 +50,10 @@ namespace Jalnora.Common.Helpers.IO
 		{
 			get { return GetFileFlag("ShowChromiumDevTools.flag"); }
 		}
+
+		public static bool ModelIniOnlyCurrent
+		{
+			get { return GetFileFlag("ModelIniOnlyCurrent.flag"); }
+		}
 	}
 }

@@ -16,5 +16,16 @@ namespace Jalnora.Common.Helpers.Generics
 			object[] attributes = provider.GetCustomAttributes(typeof(T), true);
 			return attributes.Length > 0 ? (T)attributes[0] : null;
 		}
+		/// <summary>
+		/// All attributes of type T (inherited ones included).
+		/// </summary>
+		public static T[] GetAttributes<T>(this ICustomAttributeProvider provider) where T : Attribute
+		{
+			object[] attributes = provider.GetCustomAttributes(typeof(T), true);
+			T[] result = new T[attributes.Length];
+			for (int i = 0; i < attributes.Length; i++)
+				result[i] = (T)attributes[i];
+			return result;
+		}
 	}
 }

@@ -73,5 +73,32 @@ namespace Jalnora.Common.Helpers.Strings
 		{
 			return string.Format(CultureInfo.InvariantCulture, format, args);
 		}
+		/// <summary>
+		/// The words of a name, split as GetDescription splits them ("CustomerNameCollection" gives
+		/// "Customer", "Name", "Collection").
+		/// </summary>
+		public static string[] GetNameComponents(string name)
+		{
+			string description = GetDescription(name);
+			return string.IsNullOrEmpty(description) ? new string[0] : description.Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
+		}
+
+		/// <summary>
+		/// The text form of an integer in data type definitions (digits only).
+		/// </summary>
+		public const string IntegerRegularExpression = "[0-9]+";
+
+		public static string FormatInteger(int value)
+		{
+			return value.ToString(CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>
+		/// Reads an integer written by FormatInteger; false, with 0, when the text is not one.
+		/// </summary>
+		public static bool ParseInteger(string text, out int value)
+		{
+			return int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
+		}
 	}
 }

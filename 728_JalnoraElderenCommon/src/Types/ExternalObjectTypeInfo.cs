@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Architecture.Language;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;

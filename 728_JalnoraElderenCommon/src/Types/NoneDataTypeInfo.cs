@@ -10,7 +10,7 @@ namespace Jalnora.Elderen.Common.Types
 	/// Stands for the absence of a type: it has no members, and its setters and Model throw
 	/// GxException.
 	/// </summary>
-	internal class NoneDataTypeInfo : ITypedObjectInfo
+	internal class NoneDataTypeInfo : ITypedObjectInfo, ITypedObject
 	{
 		/// <summary>
 		/// This field is public and not readonly, so a change here renames every None info.

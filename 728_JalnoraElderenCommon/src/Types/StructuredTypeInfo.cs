@@ -99,11 +99,11 @@ namespace Jalnora.Elderen.Common.Types
 			bool isCollectionItem = false;
 			if (m_Trn != null)
 			{
-				m_Item = StructureInfoProvider.GetItem(m_Trn.Instance, Key, out isCollectionItem, out infoType);
+				m_Item = StructureInfoProvider.GetItem(m_Trn.Instance, Key, ref isCollectionItem, ref infoType);
 			}
 			else
 			{
-				m_Item = StructureInfoProvider.GetItem(Model, Key, out isCollectionItem, out infoType);
+				m_Item = StructureInfoProvider.GetItem(Model, Key, ref isCollectionItem, ref infoType);
 			}
 
 			if (m_Item != null)
@@ -445,7 +445,7 @@ namespace Jalnora.Elderen.Common.Types
 					if (Key.Type == typeof(SDTItemEntity).GUID)
 					{
 						bool isCollection = false;
-						ISDTStructureItem item = SDTLoader.GetItem(Model, Key.Key, out isCollection);
+						ISDTStructureItem item = SDTLoader.GetItem(Model, Key.Key, ref isCollection);
 						if (item != null && isCollection)
 						{
 							AttCustomType customType = item.ItemEntity.GetPropertyValue<AttCustomType>("ATTCUSTOMTYPE");

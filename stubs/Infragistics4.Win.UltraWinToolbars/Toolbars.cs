@@ -70,6 +70,9 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
+        /// <summary>Starts a group as drawn: a separator goes before it unless it is the first tool in its menu or toolbar.</summary>
+        public bool IsFirstInGroupResolved { get { return InstanceProps.IsFirstInGroup && Index > 0; } }
+
         /// <summary>Shown: the instance is not hidden and its shared props are visible.</summary>
         public bool VisibleResolved
         {
@@ -230,8 +233,23 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Contains(ToolBase tool) { return m_Tools.Contains(tool); }
         internal List<ToolBase> List { get { return m_Tools; } }
 
-        public IEnumerator<ToolBase> GetEnumerator() { return m_Tools.GetEnumerator(); }
+        public ToolEnumerator GetEnumerator() { return new ToolEnumerator(m_Tools.GetEnumerator()); }
+        IEnumerator<ToolBase> IEnumerable<ToolBase>.GetEnumerator() { return GetEnumerator(); }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    /// <summary>Walks the tools of a tools collection in order.</summary>
+    public class ToolEnumerator : IEnumerator<ToolBase>
+    {
+        List<ToolBase>.Enumerator m_Inner;
+
+        internal ToolEnumerator(List<ToolBase>.Enumerator inner) { m_Inner = inner; }
+
+        public ToolBase Current { get { return m_Inner.Current; } }
+        object System.Collections.IEnumerator.Current { get { return Current; } }
+        public bool MoveNext() { return m_Inner.MoveNext(); }
+        public void Reset() { ((System.Collections.IEnumerator)m_Inner).Reset(); }
+        public void Dispose() { m_Inner.Dispose(); }
     }
 
     public class ToolsCollection : ToolsCollectionBase
@@ -342,6 +360,15 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public void ShowPopup() { ShowPopup(Cursor.Position); }
 
+        /// <summary>A shown menu is built again from its tools' current captions and states; a hidden one is built when it shows.</summary>
+        public void DirtyMetrics()
+        {
+            if (m_Shown == null || !m_Shown.Visible) return;
+            ContextMenuStrip fresh = UltraToolbarsManager.BuildMenu(Tools);
+            m_Shown.Items.Clear();
+            foreach (ToolStripItem item in fresh.Items.Cast()) m_Shown.Items.Add(item);
+        }
+
         public void ClosePopup()
         {
             if (m_Shown != null && m_Shown.Visible) m_Shown.Close();
@@ -441,6 +468,20 @@ namespace Infragistics.Win.UltraWinToolbars
         public string SettingsKey { get; set; }
         public int ShowFullMenusDelay { get; set; }
         public Size ImageSizeSmall { get; set; } = new Size(16, 16);
+
+        /// <summary>Holds the layout of the container the toolbars dock in until the matching EndUpdate; calls nest.</summary>
+        public void BeginUpdate()
+        {
+            if (m_UpdateCount++ == 0 && DockWithinContainer != null) DockWithinContainer.SuspendLayout();
+        }
+
+        public void EndUpdate()
+        {
+            if (m_UpdateCount == 0) return;
+            if (--m_UpdateCount == 0 && DockWithinContainer != null) DockWithinContainer.ResumeLayout();
+        }
+
+        int m_UpdateCount;
         public event ToolClickEventHandler ToolClick;
         public event ToolEventHandler AfterToolActivate;
         public event ToolEventHandler AfterToolDeactivate;

@@ -105,6 +105,12 @@ namespace Infragistics.Win
     }
 
     /// <summary>The element of a whole control, which tracks the element the mouse last entered.</summary>
+    /// <summary>An element drawn and clicked as a button (a tab's close button, the tab area's scroll and list buttons).</summary>
+    public class ButtonUIElementBase : UIElement
+    {
+        public ButtonUIElementBase(UIElement parent, Rectangle rect, Control control, object context) : base(parent, rect, control, context) { }
+    }
+
     public class ControlUIElementBase : UIElement
     {
         public ControlUIElementBase(Control control, object context) : base(null, control != null ? control.ClientRectangle : Rectangle.Empty, control, context) { }

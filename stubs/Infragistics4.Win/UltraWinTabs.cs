@@ -13,17 +13,17 @@ namespace Infragistics.Win.UltraWinTabs
         public object TabItem { get; private set; }
     }
 
-    public class TabCloseButtonUIElement : UIElement
+    public class TabCloseButtonUIElement : ButtonUIElementBase
     {
         public TabCloseButtonUIElement(UIElement parent, Rectangle rect) : base(parent, rect, parent != null ? parent.Control : null, null) { }
     }
 
-    public class TabScrollButtonUIElement : UIElement
+    public class TabScrollButtonUIElement : ButtonUIElementBase
     {
         public TabScrollButtonUIElement(UIElement parent, Rectangle rect) : base(parent, rect, parent != null ? parent.Control : null, null) { }
     }
 
-    public class TabListButtonUIElement : UIElement
+    public class TabListButtonUIElement : ButtonUIElementBase
     {
         public TabListButtonUIElement(UIElement parent, Rectangle rect, TabManager tabManager) : base(parent, rect, parent != null ? parent.Control : null, null) { TabManager = tabManager; }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Jalnora.Architecture.UI.Framework;
+using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Common.Framework.Commands;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
@@ -12,6 +13,23 @@ namespace Jalnora.FrameworkDE
 	/// </summary>
 	public abstract class BaseMenuListAppearancePopup : PopupMenuTool
 	{
+		protected BaseMenuListAppearance m_App;
+
+		protected BaseMenuListAppearancePopup(string key, IAppearance appearance)
+			: base(key)
+		{
+			m_App = new BaseMenuListAppearance(GetTools);
+			if (appearance != null)
+			{
+				m_App.ItemsAppearance = appearance;
+			}
+		}
+
+		/// <summary>
+		/// Makes the new instance for Clone(bool), which then copies this tool's state into it.
+		/// </summary>
+		protected abstract BaseMenuListAppearancePopup Clone();
+
 		protected override void InitializeFrom(ToolBase sourceTool, bool cloneNewInstance)
 		{
 			base.InitializeFrom(sourceTool, cloneNewInstance);
@@ -19,9 +37,7 @@ namespace Jalnora.FrameworkDE
 
 		protected sealed override ToolBase Clone(bool cloneNewInstance)
 		{
-			// Creates an instance of the runtime type through its constructor that takes a key, so
-			// every subclass must declare a public constructor taking a key.
-			BaseMenuListAppearancePopup obj = (BaseMenuListAppearancePopup)Activator.CreateInstance(GetType(), Key);
+			BaseMenuListAppearancePopup obj = Clone();
 			obj.InitializeFrom(this, cloneNewInstance);
 			return obj;
 		}

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using Infragistics.Win.UltraWinToolbars;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.FrameworkDE.ToolbarService;
 using System.Drawing;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.FrameworkDE.Controls;
 using Jalnora.FrameworkDE.Commands;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Main;
 using System.Windows.Forms;
 
 namespace Jalnora.FrameworkDE

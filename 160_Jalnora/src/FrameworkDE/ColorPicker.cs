@@ -7,7 +7,21 @@ namespace Jalnora.FrameworkDE
 {
 	public partial class ColorPicker : PopupColorPickerTool, IGxTool, IMenuItem
 	{
-		public CommandKey CommandKey => Tag as CommandKey;
+		public ColorPicker(string key)
+			: base(key)
+		{
+		}
+
+		/// <summary>
+		/// The command key is kept in Tag, which clones copy.
+		/// </summary>
+		public ColorPicker(string key, CommandKey cmdKey)
+			: base(key)
+		{
+			Tag = cmdKey;
+		}
+
+		public CommandKey CommandKey => (CommandKey)Tag;
 
 		public object Value
 		{

@@ -10,6 +10,20 @@ namespace Jalnora.FrameworkDE
 {
 	public partial class ComboList : ComboBoxTool, IGxTool, IMenuItem, IComboItem
 	{
+		public ComboList(string key)
+			: base(key)
+		{
+		}
+
+		/// <summary>
+		/// The command key is kept in Tag, which clones copy.
+		/// </summary>
+		public ComboList(string key, CommandKey cmdKey)
+			: base(key)
+		{
+			Tag = cmdKey;
+		}
+
 		/// <summary>
 		/// Wraps a list item, so image and colour changes are written straight to that item's
 		/// appearance.
@@ -52,7 +66,7 @@ namespace Jalnora.FrameworkDE
 			}
 		}
 
-		public CommandKey CommandKey => Tag as CommandKey;
+		public CommandKey CommandKey => (CommandKey)Tag;
 
 		public object Value
 		{

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Jalnora.Common.Classes.Reflection;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Infragistics.Win.UltraWinToolbars;
 using Jalnora.Common.Framework.Commands;

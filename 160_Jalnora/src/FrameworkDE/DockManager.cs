@@ -2,11 +2,9 @@ using System;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinDock;
 using System.Windows.Forms;
-using Jalnora.Common.Helpers.Logging;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabs;
 using System.Drawing;
-using Jalnora.Common.Helpers.Painting;
 using Jalnora.FrameworkDE.Resources;
 using System.Runtime.Serialization;
 using Jalnora.Common.Helpers.GDI;
@@ -79,6 +77,18 @@ namespace Jalnora.FrameworkDE
         {
             return false;
         }
+        #endregion
+
+        #region IUIElementCursorFilter Members
+
+        /// <summary>
+        /// No element gets a cursor of its own from here: null keeps each element's default.
+        /// </summary>
+        public System.Windows.Forms.Cursor BeforeSetCursor(UIElement element)
+        {
+            return null;
+        }
+
         #endregion
 
         #region IUIElementDrawFilter Members

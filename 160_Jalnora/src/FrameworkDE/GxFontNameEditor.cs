@@ -246,7 +246,10 @@ namespace Jalnora.FrameworkDE
 				
 				try
 				{
-					curFont.ToLogFont(logFont);
+					// LOGFONT is a struct: ToLogFont fills a boxed copy, which is read back.
+					object boxedLogFont = logFont;
+					curFont.ToLogFont(boxedLogFont);
+					logFont = (LOGFONT)boxedLogFont;
 
 					// Character set 0x02 is the symbol set, whose names would draw as glyphs
 					// rather than readable text.

@@ -92,7 +92,7 @@ namespace Jalnora.FrameworkDE
 
 		public void Clear()
 		{
-			((ToolbarTools)this.toolbar.Tools).Clear();
+			this.toolbar.Tools.Clear();
 		}
 
 		public void AddItem(Jalnora.Architecture.UI.Framework.Controls.IMenuListItem toolbarItem)
@@ -228,7 +228,7 @@ namespace Jalnora.FrameworkDE
 			{
 				sourceApp = this.m_app;
 			}
-			return new Jalnora.Architecture.UI.Framework.Controls.Appearance(sourceApp).InternalAppearance;
+			return new Jalnora.FrameworkDE.Appearance(sourceApp).InternalAppearance;
 		}
 	}
 }

@@ -8,7 +8,21 @@ namespace Jalnora.FrameworkDE
 {
 	public partial class MenuButton : ButtonTool, IMenuItem, IMenuListItem
 	{
-		public CommandKey CommandKey => Tag as CommandKey;
+		public MenuButton(string key)
+			: base(key)
+		{
+		}
+
+		/// <summary>
+		/// The command key is kept in Tag, which clones copy.
+		/// </summary>
+		public MenuButton(string key, CommandKey cmdKey)
+			: base(key)
+		{
+			Tag = cmdKey;
+		}
+
+		public CommandKey CommandKey => (CommandKey)Tag;
 
 		public string Text => SharedProps.Caption;
 

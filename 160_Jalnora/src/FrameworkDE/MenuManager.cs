@@ -17,7 +17,6 @@ namespace Jalnora.FrameworkDE
     using Jalnora.Common.Helpers.Reflection;
     using Jalnora.Architecture.UI.Framework;
     using Jalnora.Architecture.UI.Framework.Controls;
-    using Jalnora.Architecture.UI.Framework.CommandMapping;
     using Jalnora.Architecture.Common.Services;
     using Jalnora.Architecture.Common.Packages;
 

@@ -6,7 +6,21 @@ namespace Jalnora.FrameworkDE
 {
 	public partial class StateButton : StateButtonTool, IGxTool, IMenuItem
 	{
-		public CommandKey CommandKey => Tag as CommandKey;
+		public StateButton(string key)
+			: base(key)
+		{
+		}
+
+		/// <summary>
+		/// The command key is kept in Tag, which clones copy.
+		/// </summary>
+		public StateButton(string key, CommandKey cmdKey)
+			: base(key)
+		{
+			Tag = cmdKey;
+		}
+
+		public CommandKey CommandKey => (CommandKey)Tag;
 
 		public object Value
 		{

@@ -3,6 +3,7 @@ using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Common.Framework.Commands;
+using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 
@@ -10,18 +11,32 @@ namespace Jalnora.FrameworkDE
 {
 	public partial class TextButton : TextBoxTool, IGxTool, IMenuItem
 	{
+		public TextButton(string key)
+			: base(key)
+		{
+		}
+
+		/// <summary>
+		/// The command key is kept in Tag, which clones copy.
+		/// </summary>
+		public TextButton(string key, CommandKey cmdKey)
+			: base(key)
+		{
+			Tag = cmdKey;
+		}
+
 		public CommandKey CommandKey
 		{
 			get
 			{
-				// The key is null unless the active form is a TextView, so callers must handle a
-				// missing command.
-				TextView textView = DocumentManager.ActiveForm as TextView;
+				// The key is empty unless the active document window provides fonts, so callers
+				// must handle a missing command.
+				IFontProvider textView = Form.ActiveForm?.ActiveMdiChild as IFontProvider;
 				if (textView == null)
 				{
-					return null;
+					return default(CommandKey);
 				}
-				return ((IFontProvider)textView).GetFontCommandKey();
+				return textView.GetFontCommandKey();
 			}
 		}
 

@@ -11,10 +11,10 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 
 using Jalnora.Architecture.UI.Framework.Commands;
-using Jalnora.Architecture.UI.Framework.Items;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Cache;
 

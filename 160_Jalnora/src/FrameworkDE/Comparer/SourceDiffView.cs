@@ -9,8 +9,6 @@ using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services.Comparer;
 using Jalnora.Common.Controls;
 using Jalnora.FrameworkDE.Comparer.Controls;
-using Jalnora.FrameworkDE.Language;
-using Jalnora.FrameworkDE.Properties;
 using Jalnora.FrameworkDE.Text;
 using Jalnora.Architecture.UI.Framework;
 

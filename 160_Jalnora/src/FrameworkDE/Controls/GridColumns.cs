@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
+using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.FrameworkDE.Resources;

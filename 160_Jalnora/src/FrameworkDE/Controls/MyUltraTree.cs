@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinTree;
 
 using Jalnora.FrameworkDE.Resources;
 using Jalnora.Common.Helpers.GDI;
-using Jalnora.Common.Windows;
 
 namespace Jalnora.FrameworkDE.Controls
 {

@@ -3,15 +3,14 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Jalnora.Architecture.Common.Services;
-using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Common.Resources;
 using Jalnora.Common.Localization;
-using Jalnora.Common.Attributes;
-using Jalnora.Common.Constants;
 using Jalnora.Common.Controls.Editors;
+using Jalnora.Common.Controls.Editors.ColorEditor;
+using Jalnora.Common.Attributes;
 using Jalnora.FrameworkDE.Resources;
 
 namespace Jalnora.FrameworkDE.Controls

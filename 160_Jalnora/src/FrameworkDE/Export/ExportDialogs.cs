@@ -3,13 +3,12 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using Jalnora.Common.Helpers.FileSystem;
-using Jalnora.Common.Resources;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
 
 using Jalnora.FrameworkDE.Resources;
 using Jalnora.Common.Helpers;
+using Jalnora.Common.Helpers.FileSystem;
 using System.IO;
 
 namespace Jalnora.FrameworkDE.Export

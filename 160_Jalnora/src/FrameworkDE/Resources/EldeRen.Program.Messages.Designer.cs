@@ -32,6 +32,42 @@ namespace Jalnora.FrameworkDE.Resources {
             }
         }
         
+        public static string AllFilesFilterDescription {
+            get {
+                return ResourceManager.GetString("AllFilesFilterDescription", resourceCulture);
+            }
+        }
+        
+        public static string CatProperties {
+            get {
+                return ResourceManager.GetString("CatProperties", resourceCulture);
+            }
+        }
+        
+        public static string Properties {
+            get {
+                return ResourceManager.GetString("Properties", resourceCulture);
+            }
+        }
+        
+        public static string ExportWindowTitle {
+            get {
+                return ResourceManager.GetString("ExportWindowTitle", resourceCulture);
+            }
+        }
+        
+        public static string XmlFilesFilterDescription {
+            get {
+                return ResourceManager.GetString("XmlFilesFilterDescription", resourceCulture);
+            }
+        }
+        
+        public static string XpzFilesFilterDescription {
+            get {
+                return ResourceManager.GetString("XpzFilesFilterDescription", resourceCulture);
+            }
+        }
+        
         public static string BLK {
             get {
                 return ResourceManager.GetString("BLK", resourceCulture);

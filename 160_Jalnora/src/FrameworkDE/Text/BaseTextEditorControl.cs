@@ -8,6 +8,7 @@ using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Common.Framework.Commands;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Common.Diagnostics;

@@ -61,5 +61,11 @@ namespace Jalnora.Architecture.Language.Parser
 		Blockchain = 53,
 		ComputeVariableValue = 54,
 		Genexus = 55,
+		// The condition and parameter grammars of the text editor controls; their values were
+		// made for this build, after those h728c adds (56-64).
+		Conditions = 65,
+		ProcedureConditions = 66,
+		DataSelectorConditions = 67,
+		DataSelectorParameters = 68,
 	}
 }

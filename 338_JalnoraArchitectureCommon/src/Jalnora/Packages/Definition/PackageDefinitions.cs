@@ -18,7 +18,8 @@ namespace Jalnora.Packages.Definition
 	public enum CommandDefinitionImageType
 	{
 		ico,
-		list
+		list,
+		Standard
 	}
 
 	[Serializable]
@@ -41,7 +42,8 @@ namespace Jalnora.Packages.Definition
 	{
 		text,
 		image,
-		imageAndText
+		imageAndText,
+		CheckBox
 	}
 
 	[Serializable]
@@ -59,7 +61,8 @@ namespace Jalnora.Packages.Definition
 	[XmlType(AnonymousType = true, Namespace = "http://schemas.elderen.com/addin/v1.0")]
 	public enum PopupContext
 	{
-		selection
+		selection,
+		All
 	}
 
 	[Serializable]

@@ -72,5 +72,11 @@ namespace Jalnora.Architecture.Language.Parser
 		sdtItem = 62,
 		Action = 63,
 		StructureItem = 64,
+		// The condition and parameter grammars of the text editor controls; their values were
+		// made for this build, after those above (56-64).
+		Conditions = 65,
+		ProcedureConditions = 66,
+		DataSelectorConditions = 67,
+		DataSelectorParameters = 68,
 	}
 }

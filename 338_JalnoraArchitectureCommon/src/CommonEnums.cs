@@ -52,6 +52,18 @@ namespace Jalnora.Architecture.Common
 		/// <summary>Object exposes interfaces (and is listed without folders).</summary>
 		HasInterfaces = 0x2000,
 
+		/// <summary>Object is not shown in the folder view.</summary>
+		NotInFolderView = 0x4000,
+
+		/// <summary>Object is not opened or edited directly (only through the object that holds it).</summary>
+		BlockDirectAccess = 0x8000,
+
+		/// <summary>Object is one of the catalog's own (not listed among a category's members).</summary>
+		Catalogable = 0x10000,
+
+		/// <summary>Object type is exported (its namespace is not offered as a local one).</summary>
+		Exportable = 0x20000,
+
 		/// <summary>No flag set.</summary>
 		None = 0,
 

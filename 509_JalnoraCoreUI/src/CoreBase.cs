@@ -420,7 +420,7 @@ namespace Jalnora.Core.UI
 
 		public bool HandleNewModel(CommandData commandData)
 		{
-			return ModelManager.Create() != null;
+			return Managers.ModelManager.Create() != null;
 		}
 
 		public bool HandleNewObject(CommandData commandData)
@@ -926,7 +926,7 @@ namespace Jalnora.Core.UI
             if (commandDispatcher != null && commandDispatcher.QueryObjectDefinedPackage(kbObject, CommandKeys.Core.LocateInFolderView, commandData, ref status))
                 return true;
             status.State = kbObject == null || kbObject.TypeDescriptor == null ||
-				               kbObject.TypeDescriptor.Flags.HasFlag(KBObjectTypeFlags.NotInFolderView)
+				               kbObject.TypeDescriptor.Flags.HasFlag(ObjectTypeFlags.NotInFolderView)
 					               ? CommandState.Invisible
 					               : CommandState.Enabled;
 			return true;
@@ -959,7 +959,7 @@ namespace Jalnora.Core.UI
                 return true;
 			status.State = CommandState.Enabled;
             // kbObject.TypeDescriptor is read without a null check here, unlike the other queries.
-            if (kbObject == null || kbObject is Folder || kbObject.Model.IsReadOnly || kbObject.TypeDescriptor.Flags.HasFlag(KBObjectTypeFlags.BlockDirectAccess))
+            if (kbObject == null || kbObject is Folder || kbObject.Model.IsReadOnly || kbObject.TypeDescriptor.Flags.HasFlag(ObjectTypeFlags.BlockDirectAccess))
                 status.State = CommandState.Invisible;
             return true;
 		}
@@ -1054,7 +1054,7 @@ namespace Jalnora.Core.UI
 					environmentService.OnActiveViewChanged(docMdiView);
 			}
 			else if (!(e.Tab.Form is MdiChildWindow))
-				EditorServicesHelper.UpdateServices();
+				EditorServicesHelper.UpdateServices(null);
 		}
 
 		[EventSubscriptionAttribute("event://KnowledgeBase/BeforeCloseKB")]
@@ -1078,7 +1078,7 @@ namespace Jalnora.Core.UI
 		    {
 		        IPropertyService propertyService = UIServices.Property;
                 propertyService.GetPropertyInspector().Clear();
-                ITrackSelection trackSelection = UIServices.TrackSelection;
+                ITrackSelectionService trackSelection = UIServices.TrackSelection;
                 trackSelection.OnSelectChange(null);
             }
 		    catch 

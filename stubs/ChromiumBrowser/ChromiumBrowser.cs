@@ -133,6 +133,28 @@ namespace ChromiumBrowser
 
 		public void SelectAll() { ExecCommand("SelectAll"); }
 
+		public void Cut() { ExecCommand("Cut"); }
+
+		public void Paste() { ExecCommand("Paste"); }
+
+		/// <summary>Calls a function of the page's script with the arguments given, once the page can take it.</summary>
+		public void ExecuteMethodAsync(string method, params object[] args)
+		{
+			if (m_Browser.Document != null)
+				BeginInvokeIfHandle(() => m_Browser.Document.InvokeScript(method, args));
+		}
+
+		/// <summary>Calls a function of the page's script and gives back what it returns (null with no page).</summary>
+		public object InvokeMethod(string method, params object[] args)
+		{
+			return m_Browser.Document == null ? null : m_Browser.Document.InvokeScript(method, args);
+		}
+
+		/// <summary>WebBrowser keeps no browser process to end: nothing to shut down.</summary>
+		public static void Shutdown()
+		{
+		}
+
 		public void ShowPrintDialog() { m_Browser.ShowPrintDialog(); }
 
 		public void ExecuteJavaScriptAsync(string code)

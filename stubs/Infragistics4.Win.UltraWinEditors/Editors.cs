@@ -18,6 +18,9 @@ namespace Infragistics.Win.UltraWinEditors
 
         public void Clear() { m_TextBox.Clear(); }
 
+        /// <summary>The look the editor is drawn in (the stand-in draws a plain text box whatever it is).</summary>
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+
         public UltraTextEditor()
         {
             m_ButtonsRight = new ButtonsCollection(this);

@@ -95,5 +95,14 @@ namespace Jalnora.Common.Helpers.Build
 		/// Ask remote builder to exit
 		/// </summary>
 		Exit,
+
+		/// <summary>
+		/// Build all (what the error list reloads after).
+		/// </summary>
+		All,
+		/// <summary>
+		/// Specify.
+		/// </summary>
+		Specify,
 	}
 }

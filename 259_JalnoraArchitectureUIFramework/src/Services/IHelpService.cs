@@ -13,5 +13,6 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		void AddFilter(string name, string value);
 		bool RemoveFilter(string name);
 		void ShowContent(string keyword);
+		void ShowContent(string keyword, string filterName, string filterValue);
 	}
 }

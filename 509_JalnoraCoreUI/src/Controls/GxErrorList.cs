@@ -144,7 +144,7 @@ namespace Jalnora.Core.UI.Controls
 						// Entries whose object no longer exists in the model are skipped.
 						if (model.Objects.Exists(entity.Key))
 						{
-							string fullSpec = Jalnora.Common.Helpers.Convert.ToString(entity.Data.GetBytes());
+							string fullSpec = Jalnora.Common.Helpers.Convert.ToString(entity.Data.ToArray());
 							ObjectSpec objectSpec;
 							using (TextReader reader = new StringReader(fullSpec))
 							{

@@ -275,6 +275,31 @@ namespace Jalnora.Core.UI.Controls
 			return pane;
 		}
 
+		/// <summary>Shows the output of that id, remembering the one shown before it.</summary>
+		public void SelectOutput(string outputId)
+		{
+			MonacoPane pane;
+			if (m_Panes.TryGetValue(outputId, out pane) && pane != m_ActivePane)
+			{
+				m_PreviousPane = m_ActivePane;
+				UIServices.Environment.Invoke(new System.Action(() => ActivePane = pane));
+			}
+		}
+
+		/// <summary>While the output of that id is shown, goes back to the one shown before it.</summary>
+		public void UnselectOutput(string outputId)
+		{
+			MonacoPane pane;
+			if (m_Panes.TryGetValue(outputId, out pane) && pane == m_ActivePane && m_PreviousPane != null)
+			{
+				MonacoPane previous = m_PreviousPane;
+				m_PreviousPane = null;
+				UIServices.Environment.Invoke(new System.Action(() => ActivePane = previous));
+			}
+		}
+
+		private MonacoPane m_PreviousPane;
+
 		public IEnumerable<string> OutputIds
 		{
 			get

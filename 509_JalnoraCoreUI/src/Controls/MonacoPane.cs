@@ -284,7 +284,7 @@ namespace Jalnora.Core.UI.Controls
 
 		public void AddAppender(string loggerName, IAppender appender)
 		{
-			((Logger)m_Log.Logger).AddAppender(appender);
+			((log4net.Repository.Hierarchy.Logger)m_Log.Logger).AddAppender(appender);
 		}
 
 		private bool SetupLog()

@@ -216,7 +216,7 @@ namespace Jalnora.Core.UI.Dialogs
 				// Each namespace is yielded once, case-insensitively, from its first
 				// non-exportable descriptor. The iterator is lazy, so every enumeration queries
 				// the package manager again.
-				if (!namespaces.Contains(objDescriptor.Namespace) && ((objDescriptor.Flags & KBComposableEntityFlags.Exportable) != KBComposableEntityFlags.Exportable))
+				if (!namespaces.Contains(objDescriptor.Namespace) && ((objDescriptor.Flags & Jalnora.Architecture.Common.ObjectTypeFlags.Exportable) != Jalnora.Architecture.Common.ObjectTypeFlags.Exportable))
 				{
 					yield return new KeyValuePair<string, string>(objDescriptor.Namespace, objDescriptor.NamespaceDescription);
 					namespaces.Add(objDescriptor.Namespace);

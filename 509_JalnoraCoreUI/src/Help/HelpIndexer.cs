@@ -7,6 +7,8 @@ using System.ComponentModel;
 using Lucene.Net.Analysis.Standard;
 using Lucene.Net.Analysis;
 using Lucene.Net.Documents;
+using FSDirectory = Lucene.Net.Store.FSDirectory;
+using Lucene.Net.Util;
 using System.Text.RegularExpressions;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.IO;
@@ -62,7 +64,7 @@ namespace Jalnora.Core.UI.Help
         {
             // An index directory whose flag file is still present counts as missing. A run that
             // stopped midway is therefore rebuilt, not searched.
-            return IndexReader.IndexExists(m_IndexPath) && !File.Exists(m_IndexingFlag);
+            return DirectoryReader.IndexExists(FSDirectory.Open(m_IndexPath)) && !File.Exists(m_IndexingFlag);
         }
 
         /// <summary>
@@ -109,7 +111,7 @@ namespace Jalnora.Core.UI.Help
 
             // If the old index directory can't be removed, the rebuild is abandoned and false is
             // returned.
-            if (IndexReader.IndexExists(IndexPath))
+            if (DirectoryReader.IndexExists(FSDirectory.Open(IndexPath)))
             {
                 try
                 {
@@ -193,7 +195,7 @@ namespace Jalnora.Core.UI.Help
             {
                 // The create flag (true) starts an empty index at the path, replacing anything
                 // already there.
-                IndexWriter writer = new IndexWriter(IndexPath, new StandardAnalyzer(), true);
+                IndexWriter writer = new IndexWriter(FSDirectory.Open(IndexPath), new IndexWriterConfig(LuceneVersion.LUCENE_48, new StandardAnalyzer(LuceneVersion.LUCENE_48)) { OpenMode = OpenMode.CREATE });
 
                 string path;
                 if (HelpSettings.Settings.TryGetLocalFullDirectory(out path))
@@ -234,11 +236,11 @@ namespace Jalnora.Core.UI.Help
                                         try
                                         {
                                             Document doc = new Document();
-                                            doc.Add(Field.Text(FIELD_NAME, Path.GetFileNameWithoutExtension(htmlFile), false));
-                                            doc.Add(Field.Text(FIELD_TYPE, "html", false));
+                                            doc.Add(new TextField(FIELD_NAME, Path.GetFileNameWithoutExtension(htmlFile), Field.Store.YES));
+                                            doc.Add(new TextField(FIELD_TYPE, "html", Field.Store.YES));
                                             // Stored but not indexed: the location comes back with
                                             // each hit but can't be searched.
-                                            doc.Add(Field.UnIndexed(FIELD_LOCATION, htmlFile.Substring(path.Length)));
+                                            doc.Add(new StoredField(FIELD_LOCATION, htmlFile.Substring(path.Length)));
 
                                             string header;
                                             string content;
@@ -247,8 +249,8 @@ namespace Jalnora.Core.UI.Help
                                             // Header and content are stored as well as tokenized,
                                             // because the searcher reads them back to build
                                             // previews.
-                                            doc.Add(Field.Text(FIELD_HEADER, header));
-                                            doc.Add(Field.Text(FIELD_CONTENT, content));
+                                            doc.Add(new TextField(FIELD_HEADER, header, Field.Store.YES));
+                                            doc.Add(new TextField(FIELD_CONTENT, content, Field.Store.YES));
 
                                             writer.AddDocument(doc);
                                         }
@@ -269,10 +271,10 @@ namespace Jalnora.Core.UI.Help
                     }
 
                     // Optimize runs only when the settings yielded a directory setting.
-                    writer.Optimize();
+                    writer.ForceMerge(1);
                 }
 
-                writer.Close();
+                writer.Dispose();
             }
             catch (Exception ex)
             {

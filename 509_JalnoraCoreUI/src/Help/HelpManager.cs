@@ -81,9 +81,9 @@ namespace Jalnora.Core.UI.Help
                 // template such as "{1}{2}{0}.html", base C:\Help and key intro, the result is
                 // C:\Help\intro.html.
                 string uri = string.Format(DefaultTemplate, pageKey, BaseUrl, UrlSeparator);
-                // Under IfNoLocalExist, a local page that isn't on disk switches to the online
+                // Under LocalAndOnline, a local page that isn't on disk switches to the online
                 // template, which gets no separator.
-                if (Option == HelpSettings.HelpLoadingOption.IfNoLocalExist && !File.Exists(HelpSettings.Settings.GetLocalFullPath(uri)))
+                if (Option == HelpSettings.HelpLoadingOption.LocalAndOnline && !File.Exists(HelpSettings.Settings.GetLocalFullPath(uri)))
                 {
                     uri = string.Format(OnlineTemplate, pageKey, BaseUrl, null);
                 }

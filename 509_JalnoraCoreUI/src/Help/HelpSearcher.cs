@@ -4,7 +4,10 @@ using Lucene.Net.Search;
 using Lucene.Net.Documents;
 using Lucene.Net.Analysis.Standard;
 using Lucene.Net.Analysis;
-using Lucene.Net.QueryParsers;
+using Lucene.Net.QueryParsers.Classic;
+using Lucene.Net.Index;
+using Lucene.Net.Store;
+using Lucene.Net.Util;
 using Lucene.Net.Search.Highlight;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
@@ -131,7 +134,7 @@ namespace Jalnora.Core.UI.Help
                     {
                         // The searcher is opened per search and closed in the finally block, so
                         // the index files aren't held open between searches.
-                        indexSearcher = new IndexSearcher(HelpIndexer.IndexPath);
+                        indexSearcher = new IndexSearcher(DirectoryReader.Open(FSDirectory.Open(HelpIndexer.IndexPath)));
                     }
                     catch (Exception exp)
                     {
@@ -140,8 +143,8 @@ namespace Jalnora.Core.UI.Help
                     }
                     try
                     {
-                        Analyzer analyzer = new StandardAnalyzer();
-                        QueryParser qp = new QueryParser(HelpIndexer.FIELD_CONTENT, analyzer);
+                        Analyzer analyzer = new StandardAnalyzer(LuceneVersion.LUCENE_48);
+                        QueryParser qp = new QueryParser(LuceneVersion.LUCENE_48, HelpIndexer.FIELD_CONTENT, analyzer);
                         if (request.SearchInHeader)
                         {
                             // With SearchInHeader, the text becomes a phrase query; quotes were
@@ -156,17 +159,17 @@ namespace Jalnora.Core.UI.Help
                         Query luceneQuery = qp.Parse(text);
 
                         //search indexdb
-                        Hits luceneSearchResult = indexSearcher.Search(luceneQuery);
-                        ret = new List<IHelpSearchResult>(luceneSearchResult.Length());
-                        if (luceneSearchResult.Length() > 0)
+                        ScoreDoc[] luceneSearchResult = indexSearcher.Search(luceneQuery, Math.Max(1, indexSearcher.IndexReader.MaxDoc)).ScoreDocs;
+                        ret = new List<IHelpSearchResult>(luceneSearchResult.Length);
+                        if (luceneSearchResult.Length > 0)
                         {
                             // A highlighter is built only when at least one tag is given. A
                             // missing tag counts as empty.
                             Highlighter h = (string.IsNullOrEmpty(request.HighlightPreTag) && string.IsNullOrEmpty(request.HighlightPostTag)) ?
                                     null : new Highlighter(new QueryHighlightExtractor(luceneQuery, analyzer, request.HighlightPreTag ?? string.Empty, request.HighlightPostTag ?? string.Empty), request.SearchInHeader);
-                            for (int i = 0; i < luceneSearchResult.Length(); i++)
+                            for (int i = 0; i < luceneSearchResult.Length; i++)
                             {
-                                ret.Add(new HelpSearchResult(luceneSearchResult.Doc(i), h));
+                                ret.Add(new HelpSearchResult(indexSearcher.Doc(luceneSearchResult[i].Doc), h));
                             }
                         }
                     }
@@ -177,7 +180,7 @@ namespace Jalnora.Core.UI.Help
                     finally
                     {
                         if (indexSearcher != null)
-                            indexSearcher.Close();
+                            indexSearcher.IndexReader.Dispose();
                     }
 
                 }

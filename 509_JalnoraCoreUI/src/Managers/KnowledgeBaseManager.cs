@@ -549,7 +549,7 @@ namespace Jalnora.Core.UI.Managers
 								// try to connect anyway:
 								string origHost = exception.ConnectionInfo.HostName;
 								exception.ConnectionInfo.Directory = kbPath;
-								exception.ConnectionInfo.HostName = Environment.MachineName;
+								exception.ConnectionInfo.HostName = System.Environment.MachineName;
 								// The host is replaced only when the server instance is exactly
 								// the old host or that host followed by a backslash. For example,
 								// with old host "PC1" and this machine "PC2", "PC1\SQL" becomes

@@ -171,7 +171,7 @@ namespace Jalnora.Core.UI.Recents
 						 // in dark red bold but remain clickable.
 						 if (apExit == null)
 						 {
-							 apExit = new Appearance();
+							 apExit = new Jalnora.FrameworkDE.Appearance();
 							 apExit.FontColor = System.Drawing.Color.DarkRed;
 							 apExit.FontBold = true;
 						 }

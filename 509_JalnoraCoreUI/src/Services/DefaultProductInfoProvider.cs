@@ -92,5 +92,21 @@ namespace Jalnora.Core.UI.Services
 		public virtual void OnAuthorizationRequired()
 		{
 		}
+		/// <summary>
+		/// With no product, there is no landing page, no page after a knowledge base is created
+		/// and no default category.
+		/// </summary>
+		public virtual StartPageSettings GetLandingPage()
+		{
+			return null;
+		}
+		public virtual StartPageSettings GetAfterKBCreatedPage()
+		{
+			return null;
+		}
+		public virtual string GetDefaultCategoryName()
+		{
+			return null;
+		}
 	}
 }

@@ -82,6 +82,18 @@ namespace Jalnora.Core.UI.Services
 			return Output.GetOutput(outputId);
 		}
 
+		public void SelectOutput(string outputId)
+		{
+			if (Output != null)
+				Output.SelectOutput(outputId);
+		}
+
+		public void UnselectOutput(string outputId)
+		{
+			if (Output != null)
+				Output.UnselectOutput(outputId);
+		}
+
 		public IEnumerable<string> OutputIds
 		{
 			get

@@ -88,6 +88,11 @@ namespace Jalnora.Core.UI.Services
 			return GetProductInfoProvider().GetAfterKBCreatedPage();
 		}
 
+		public string GetDefaultCategoryName()
+		{
+			return GetProductInfoProvider().GetDefaultCategoryName();
+		}
+
 		/// <summary>
 		/// The product provider is checked on every call, so one registered later is picked up
 		/// without restarting the service.

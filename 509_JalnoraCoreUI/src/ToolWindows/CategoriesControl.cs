@@ -74,7 +74,7 @@ namespace Jalnora.Core.UI.ToolWindows
 			public override IEnumerable<BaseNodeInfo> GetChildren()
 			{
 				return m_Object.Model.Objects.GetChildren(m_Object)
-					.Where(obj => (obj.TypeDescriptor.Flags & VisibilityFlags.Catalogable) != VisibilityFlags.Catalogable)
+					.Where(obj => (obj.TypeDescriptor.Flags & ObjectTypeFlags.Catalogable) != ObjectTypeFlags.Catalogable)
 					.Where(obj => UIServices.Objects.IsVisible(obj))
 					.Select(obj => new ObjectNodeInfo(obj, KBCategory.MemberType.None))
 					.Cast<BaseNodeInfo>();

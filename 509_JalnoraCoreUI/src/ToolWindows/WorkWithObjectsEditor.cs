@@ -87,7 +87,7 @@ namespace Jalnora.Core.UI.ToolWindows
 			// Services are unavailable in the designer, so event wiring is skipped there.
 			if (LicenseManager.UsageMode != LicenseUsageMode.Designtime)
 			{
-				UIServices.Events.Participate(this);
+				Jalnora.Architecture.Common.Events.EventsService.Events.Participate(this);
 				UIServices.KB.CurrentModelChanged += KB_CurrentModelChanged;
 			}
 

@@ -24,7 +24,7 @@ namespace Jalnora.Common.Framework.Commands
 
 		public CommandData() : this(null) {}
 
-		public CommandData(object[] parameters)
+		public CommandData(params object[] parameters)
 		{
 			// Parameters is never null after construction; a missing array becomes an empty one.
 			m_Parameters = parameters ?? new object[] {};
@@ -87,7 +87,9 @@ namespace Jalnora.Common.Framework.Commands
 
 		public enum CmdContextType
 		{
-			none, selection
+			none, selection,
+			// the kinds of context 509's output panes give the compare command
+			SelectionTarget, Command, ExplicitContext
 		}
 
 		public static CommandData Empty

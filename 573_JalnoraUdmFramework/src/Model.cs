@@ -238,6 +238,12 @@ namespace Jalnora.Udm.Framework
 			return entity != null && entity.TryGetCustomProperty(propId, out value);
 		}
 
+		/// <summary>Every reference to the entity of the key.</summary>
+		public IEnumerable<EntityReference> GetReferencesTo(EntityKey entityKey)
+		{
+			return GetReferencesTo(entityKey, (int)ReferenceType.All);
+		}
+
 		/// <summary>The references to the entity of the key, of one link type (ReferenceType.All for every one).</summary>
 		public virtual IEnumerable<EntityReference> GetReferencesTo(EntityKey entityKey, int linkType)
 		{

@@ -11,7 +11,7 @@ namespace Jalnora.Architecture.UI.Framework.Objects
 		KBObjectPart Part { get; }
 		Guid Type { get; }
 		string Description { get; }
-		bool Dirty { get; }
+		bool Dirty { get; set; }
 		bool Visible { get; }
 		IGxDocument GetDocument();
 		void CreateDefault();

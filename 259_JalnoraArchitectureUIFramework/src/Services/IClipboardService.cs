@@ -14,6 +14,9 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		void AddData(KBObject obj);
 		void AddData(IEnumerable<KBObject> objects);
 		void AddData<TData>(TData obj) where TData : class;
+		void SetData<TData>(TData obj) where TData : class;
+		void AddData(string format, bool autoConvert, object data);
+		void SetData(string format, bool autoConvert, object data);
 		bool HasObjects();
 		bool HasObjects(Guid[] objClasses);
 		IEnumerable<KBObject> GetObjects();

@@ -24,6 +24,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		/// that proposed name.
 		/// </summary>
 		KBObject Copy(KBObject kbObject);
+		KBObject Copy(KBObject kbObject, IKBObjectParent destinationParent);
 		KBObject Copy(KBObject kbObject, IKBObjectParent destinationParent, string destinationName);
 		bool Delete(KBObject obj);
 		bool Delete(ICollection<KBObject> objects);

@@ -115,7 +115,7 @@ namespace Jalnora.Architecture.Common.Modules
         #endregion
 
         #region ObjectVisibility related methods
-        public static bool HasObjectVisibilityProperty(IKBObject obj)
+        public static bool HasObjectVisibilityProperty(this IKBObject obj)
         {
             return UsesGlobalName(obj.TypeDescriptor.Type);
         }

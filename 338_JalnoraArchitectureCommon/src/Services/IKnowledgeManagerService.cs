@@ -26,6 +26,12 @@ namespace Jalnora.Architecture.Common.Services
 		/// <returns>The lazy enumeration of all the Export Items</returns>
 		IEnumerable<IExportItem> ExploreDocument(XmlReader reader, ImportOptions options);
 
+		/// <summary>A copy of the object, not yet saved (as 188's KnowledgeManagerService makes it).</summary>
+		KBObject Clone(KBObject obj);
+
+		/// <summary>Makes that revision of the object the active one in the model.</summary>
+		bool SetAsActive(KBModel model, KBObject obj);
+
 		/// <summary>
 		/// Event raised before a knowledge base Import/Export operation.
 		/// </summary>

@@ -141,10 +141,10 @@ namespace Jalnora.Core.UI.Dialogs
 			// 
 			// pictureBox1
 			// 
-			this.pictureBox1.ErrorImage = Resources.ErrorUnknownItem;
-			this.pictureBox1.Image = GdiHelper.ResizeImage(Resources.StatusWarning, ScreenDPI.GetSize(new System.Drawing.Size(32, 32)));
+			this.pictureBox1.ErrorImage = Properties.Resources.ErrorUnknownItem;
+			this.pictureBox1.Image = GdiHelper.ResizeImage(Properties.Resources.StatusWarning, ScreenDPI.GetSize(new System.Drawing.Size(32, 32)));
 			resources.ApplyResources(this.pictureBox1, "pictureBox1");
-			this.pictureBox1.InitialImage = GdiHelper.ResizeImage(Resources.StatusWarning, ScreenDPI.GetSize(new System.Drawing.Size(32, 32)));
+			this.pictureBox1.InitialImage = GdiHelper.ResizeImage(Properties.Resources.StatusWarning, ScreenDPI.GetSize(new System.Drawing.Size(32, 32)));
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.TabStop = false;
 			// 

@@ -388,7 +388,7 @@ namespace Jalnora.Core.UI.Dialogs
 
 				if (!result.IsValidSQLVersion)
 				{
-					StandardMessageBox.Error(Messages.FormatServerIsNotValid(connectionEditor.ServerName));
+					StandardMessageBox.Error(Messages.FormatServerIsNotValid(connectionEditor.ServerName, connectionEditor.MinimumSupportedVersion()));
 					return false;
 				}
 

@@ -164,6 +164,9 @@ namespace Jalnora.Core.UI.Dialogs
             m_GetItemsWorker.WorkerSupportsCancellation = true;
         }
 
+        /// <summary>Raised when the server turns out not to let its knowledge bases be explored.</summary>
+        public event EventHandler<bool> SupportExploreRemoteKb;
+
         private void SupportsExploreRemoteKb(object sender, bool supportExploreRemoteKb)
         {
             // Only the unsupported case is handled here; a true value changes nothing.

@@ -37,6 +37,24 @@ namespace Jalnora.Core.UI.Resources {
             }
         }
         
+        public static string GroupedbyDate {
+            get {
+                return ResourceManager.GetString("GroupedbyDate", resourceCulture);
+            }
+        }
+
+        public static string GroupedbyType {
+            get {
+                return ResourceManager.GetString("GroupedbyType", resourceCulture);
+            }
+        }
+
+        public static string Ungrouped {
+            get {
+                return ResourceManager.GetString("Ungrouped", resourceCulture);
+            }
+        }
+
         /// <summary>
         ///   Looks up a localized string similar to .
         /// </summary>

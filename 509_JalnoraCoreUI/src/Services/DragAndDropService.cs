@@ -87,7 +87,7 @@ namespace Jalnora.Core.UI.Services
 			// list rather than in a list keyed by the generic type name.
 			if (obj is KBObject)
 			{
-				AddData(container, (KBObject)obj);
+				AddData(container, (KBObject)(object)obj);
 				return;
 			}
 			else if (obj is IEnumerable<KBObject>)

@@ -28,7 +28,7 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Common.Tracing;
 using Jalnora.Core.UI;
 using Jalnora.Core.UI.Configuration;
@@ -256,6 +256,11 @@ namespace Jalnora.Core.UI.Services
 			return null;
 		}
 
+		public KBObject Copy(KBObject kbObject, IKBObjectParent destinationParent)
+		{
+			return Copy(kbObject, destinationParent, null);
+		}
+
 		public KBObject Copy(KBObject kbObject, IKBObjectParent destinationParent, string destinationName)
 		{
 			if (!OnBefore(BeforeCopyKBObject, kbObject))
@@ -338,6 +343,11 @@ namespace Jalnora.Core.UI.Services
 		/// <param name="obj"> El objeto del Knowledge Base a copiar.</param>
 		/// <param name="parent">El modulo en el que se copiara el objeto.</param>
 		/// <returns>Un texto que actua como nombre para el objeto copia.</returns>
+		public string GetCopyName(KBObject kbObject)
+		{
+			return GetCopyName(kbObject, kbObject.Module);
+		}
+
 		public string GetCopyName(KBObject obj, Module parent)
 		{
 			string name = obj.Name;
@@ -510,7 +520,7 @@ namespace Jalnora.Core.UI.Services
 
 					g.Save();
 
-					iconToUse = b.ToIcon();
+					iconToUse = Jalnora.Common.Helpers.GDI.GdiHelper.ToIcon(b);
 				}
 
 				// Another thread may have cached the same combination while this one drew. In that

@@ -82,7 +82,7 @@ namespace Jalnora.Core.UI.Services
                     {
                         toRemove.Add(item.Name);
                         // Set union, so a child already present is not added twice.
-                        item.Categories.UnionWith(m_pendingsCategories[item.Name]);
+                        item.Categories.AddRange(System.Linq.Enumerable.Except(m_pendingsCategories[item.Name], item.Categories));
                     }
                 }
                 foreach (string name in toRemove)

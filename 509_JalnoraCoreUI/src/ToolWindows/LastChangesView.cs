@@ -13,7 +13,6 @@ using Jalnora.Udm.Framework;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Common.Framework.Commands;
 using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.SmartParts;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Common.Properties;

@@ -50,5 +50,11 @@ namespace Jalnora.Common.Helpers.IO
 		{
 			get { return GetFileFlag("ShowChromiumDevTools.flag"); }
 		}
+
+		/// <summary>Start pages on any host get the build and feed headers (for testing a start page).</summary>
+		public static bool StartPageTest
+		{
+			get { return GetFileFlag("StartPageTest.flag"); }
+		}
 	}
 }

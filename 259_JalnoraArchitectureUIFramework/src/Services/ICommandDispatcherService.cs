@@ -16,6 +16,8 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		void Dispatch(ICommandTarget target, CommandKey key, CommandData commandData);
 		CommandStatus GetCommandStatus(CommandKey cmdKey);
 		CommandStatus GetCommandStatus(CommandKey cmdKey, bool forceQueryState);
+		IEnumerable<CommandStatus> GetCommandStatus(IEnumerable<CommandKey> cmdKeys);
+		IEnumerable<CommandStatus> GetCommandStatus(IEnumerable<CommandKey> cmdKeys, bool forceQueryState);
 		bool QueryObjectDefinedPackage(KBObject obj, CommandKey cmdKey, CommandData commandData, ref CommandStatus status);
 	}
 }

@@ -27,6 +27,12 @@ namespace Jalnora.Common.Collections
                 list[i] = sorted[i];
         }
 
+        /// <summary>The items of the first list that the second also holds, in the first's order.</summary>
+        public static IList<T> Intersect<T>(IList<T> first, IList<T> second)
+        {
+            return first.Intersect(second).ToList();
+        }
+
         public static bool IsIntersectionNonEmpty<T>(IEnumerable<T> first, IEnumerable<T> second)
         {
             return first.Intersect(second).Any();

@@ -179,7 +179,7 @@ namespace Jalnora.Core.UI.Controls
             this.gxWebControl1.HandleContextMenu = false;
             this.gxWebControl1.Name = "gxWebControl1";
             this.gxWebControl1.ObjectForScripting = null;
-            this.gxWebControl1.BrowserBeforeNavigate += new Jalnora.FrameworkDE.WebUtils.BeforeNavigateEventHandler(this.gxWebControl1_BrowserBeforeNavigate);
+            this.gxWebControl1.BrowserBeforeNavigate += this.gxWebControl1_BrowserBeforeNavigate;
             this.gxWebControl1.BrowserStatusTextChange += new Jalnora.FrameworkDE.WebUtils.TextEventHandler(this.gxWebControl1_BrowserStatusTextChange);
             this.gxWebControl1.BrowserNavigateError += new Jalnora.FrameworkDE.WebUtils.NavigateErrorEventHandler(this.gxWebControl1_BrowserNavigateError);
             this.gxWebControl1.BrowserNewWindow += new Jalnora.FrameworkDE.WebUtils.NewWindowEventHandler(this.gxWebControl1_BrowserNewWindow);

@@ -23,7 +23,7 @@ namespace Jalnora.Core.UI.Services
 {
     public class DCOStartPageService : AbstractService, IStartPageService
     {
-        private Jalnora.Core.UI.Controls.WebBrowserToolWindow m_StartPage;
+        private Jalnora.Core.UI.Controls.WebBrowser m_StartPage;
 
         public DCOStartPageService()
         {
@@ -45,17 +45,24 @@ namespace Jalnora.Core.UI.Services
         }
         #endregion
 
+        /// <summary>Whether the start page shows its own context menu.</summary>
+        public bool HandleContextMenu
+        {
+            get { return StartPage.HandleContextMenu; }
+            set { StartPage.HandleContextMenu = value; }
+        }
+
         /// <summary>
         /// Created lazily on first use. The navigate-error handler is attached only at creation, so
         /// it is never added twice.
         /// </summary>
-        private WebBrowserToolWindow StartPage
+        private Jalnora.Core.UI.Controls.WebBrowser StartPage
 		{
 			get
                 {
 				if (this.m_StartPage == null)
                     {
-					this.m_StartPage = new WebBrowserToolWindow();
+					this.m_StartPage = new Jalnora.Core.UI.Controls.WebBrowser();
 					this.m_StartPage.NavigateErrorEvent += new NavigateErrorEventHandler(StartPage_NavigateErrorEvent);
 				}
 				return this.m_StartPage;

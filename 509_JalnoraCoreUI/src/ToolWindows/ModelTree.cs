@@ -2233,7 +2233,7 @@ namespace Jalnora.Core.UI.ToolWindows
 				return;
 
 			// The compound takes precedence over the plain parent as the object's tree parent.
-			IEntity parent = obj.Compound ?? obj.Parent;
+			Jalnora.Udm.Framework.Entity parent = obj.Compound ?? obj.Parent;
 			Guid parentGuid = parent != null ? parent.Guid : Guid.Empty;
 
 			bool didRemove = false;

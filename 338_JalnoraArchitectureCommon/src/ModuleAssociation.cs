@@ -53,6 +53,11 @@ namespace Jalnora.Architecture.Common
 		/// <summary>
 		/// The object can hold other objects.
 		/// </summary>
-		Container = 0x40
+		Container = 0x40,
+
+		/// <summary>
+		/// Objects of the type are not placed in modules at all.
+		/// </summary>
+		NotApplicable = 0x80
 	}
 }

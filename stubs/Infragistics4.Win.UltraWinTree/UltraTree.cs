@@ -119,6 +119,12 @@ namespace Infragistics.Win.UltraWinTree
             Sort();
         }
 
+        /// <summary>Sorts those nodes (and, with recursive, their descendants) again: the TreeView sorts the whole tree, which includes them.</summary>
+        public void RefreshSort(TreeNodesCollection nodes, bool recursive)
+        {
+            RefreshSort();
+        }
+
         sealed class Comparison : System.Collections.IComparer
         {
             readonly int m_Sign;

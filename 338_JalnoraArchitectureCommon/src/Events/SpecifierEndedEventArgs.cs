@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Common.Helpers.Build;
-using Jalnora.Elderen.Common;
 
 namespace Jalnora.Architecture.Common.Events
 {

@@ -49,6 +49,11 @@ namespace Jalnora.Architecture.Common.Resources
 			get { return Draw(g => { g.FillPolygon(Brushes.SeaGreen, new[] { new Point(1, 4), new Point(9, 4), new Point(14, 8), new Point(9, 12), new Point(1, 12) }); g.FillRectangle(Brushes.White, 3, 7, 6, 2); g.FillRectangle(Brushes.White, 5, 5, 2, 6); }); }
 		}
 
+		public static Icon DeleteCategory
+		{
+			get { return Draw(g => { g.FillPolygon(Brushes.SeaGreen, new[] { new Point(1, 4), new Point(9, 4), new Point(14, 8), new Point(9, 12), new Point(1, 12) }); g.FillRectangle(Brushes.White, 3, 7, 6, 2); }); }
+		}
+
 		public static Icon SetRootCategory
 		{
 			get { return Draw(g => { g.FillPolygon(Brushes.SeaGreen, new[] { new Point(1, 4), new Point(9, 4), new Point(14, 8), new Point(9, 12), new Point(1, 12) }); g.FillRectangle(Brushes.Goldenrod, 1, 13, 14, 2); }); }

@@ -454,6 +454,12 @@ namespace Jalnora.Architecture.Common.Objects
             return FixEntityReferences(KB.GetModelCrossReferenceFrom(this, fromKey, toTypes), linkType);
         }
 
+        /// <summary>The categories of the model that are in no other category (the tops of the category tree).</summary>
+        public IEnumerable<KBCategory> GetRootCategories()
+        {
+            return KBCategory.GetAll(this).Where(category => !category.Categories.Any());
+        }
+
         public IEnumerable<EntityReference> GetReferencesTo(EntityKey toKey, int linkType, IEnumerable<Guid> fromTypes)
         {
             return FixEntityReferences(KB.GetModelCrossReferenceTo(this, fromTypes, toKey), linkType);

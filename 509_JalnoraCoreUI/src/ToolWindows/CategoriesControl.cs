@@ -873,7 +873,7 @@ namespace Jalnora.Core.UI.ToolWindows
 			{
 				categoryTree.SelectedNodes[0].Expanded = true;
 				var newCat = new KBCategory(UIServices.KB.CurrentModel);
-				newCat.Name = CoreBase.Core.GetDefaultName(UIServices.KB.CurrentModel, KBObjectDescriptor.Get<KBCategory>());
+				newCat.Name = KBObjectDescriptor.Get<KBCategory>().Provider.GetDefaultName(UIServices.KB.CurrentModel, KBObjectDescriptor.Get<KBCategory>());
 				CategoryNodeInfo parentInfo;
 				// Only a standard category becomes the parent; from the all-categories root the
 				// new category is top-level.

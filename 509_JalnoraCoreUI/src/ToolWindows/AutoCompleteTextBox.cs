@@ -305,7 +305,7 @@ namespace Jalnora.Core.UI.ToolWindows
 			// either window hides it.
 			if (m_Toolbox == null)
 			{
-				m_Toolbox = new ToolWindows.AutoCompleteForm();
+				m_Toolbox = new AutoCompleteForm();
 				m_Toolbox.Namespaces = m_Namespaces;
 				m_Toolbox.Location = textBox1.PointToScreen(new Point(0, textBox1.Height));
 				m_Toolbox.Owner = UIServices.Environment.MainWindow as Form;
@@ -407,7 +407,7 @@ namespace Jalnora.Core.UI.ToolWindows
 		private bool m_IgnoreFocus;
 		private bool m_IgnoreTextChanges;
 		private BackgroundWorker m_SearchWorker;
-		private ToolWindows.AutoCompleteForm m_Toolbox;
+		private AutoCompleteForm m_Toolbox;
 		private KBObject m_KBObject;
 		private List<KeyValuePair<string, string>> m_Namespaces;
 		private IContainer components;

@@ -102,7 +102,7 @@ namespace Jalnora.Core.UI.Dialogs
 
 		private UltraToolTipManager ultraToolTipManager1;
 
-		private ListView listView1;
+		private System.Windows.Forms.ListView listView1;
 
 		private ModuleFolderEdit editParent;
 
@@ -846,7 +846,7 @@ namespace Jalnora.Core.UI.Dialogs
 			tblTypes = new TableLayoutPanel();
 			trvObjType = new TreeView();
 			lblSelectCategory = new Label();
-			listView1 = new ListView();
+			listView1 = new System.Windows.Forms.ListView();
 			toolStrip1 = new ToolStrip();
 			toolStripButton1 = new ToolStripButton();
 			lblSelectType = new Label();

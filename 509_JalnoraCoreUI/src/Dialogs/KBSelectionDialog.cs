@@ -591,7 +591,7 @@ namespace Jalnora.Core.UI.Dialogs
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private ToolStripButton btn_AddCategory;
         private UltraPanel kbsPanel;
-        private ListView lstKBs;
+        private System.Windows.Forms.ListView lstKBs;
         private ColumnHeader columnHeader1;
         private PictureBox busyIndicator;
         private UltraLabel lblEmptyServer;

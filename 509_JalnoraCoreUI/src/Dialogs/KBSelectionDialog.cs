@@ -164,6 +164,9 @@ namespace Jalnora.Core.UI.Dialogs
             m_GetItemsWorker.WorkerSupportsCancellation = true;
         }
 
+        /// <summary>Raised when the server turns out not to let its knowledge bases be explored.</summary>
+        public event EventHandler<bool> SupportExploreRemoteKb;
+
         private void SupportsExploreRemoteKb(object sender, bool supportExploreRemoteKb)
         {
             // Only the unsupported case is handled here; a true value changes nothing.
@@ -588,7 +591,7 @@ namespace Jalnora.Core.UI.Dialogs
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private ToolStripButton btn_AddCategory;
         private UltraPanel kbsPanel;
-        private ListView lstKBs;
+        private System.Windows.Forms.ListView lstKBs;
         private ColumnHeader columnHeader1;
         private PictureBox busyIndicator;
         private UltraLabel lblEmptyServer;

@@ -74,7 +74,7 @@ namespace Jalnora.Core.UI.ToolWindows
 			public override IEnumerable<BaseNodeInfo> GetChildren()
 			{
 				return m_Object.Model.Objects.GetChildren(m_Object)
-					.Where(obj => (obj.TypeDescriptor.Flags & VisibilityFlags.Catalogable) != VisibilityFlags.Catalogable)
+					.Where(obj => (obj.TypeDescriptor.Flags & ObjectTypeFlags.Catalogable) != ObjectTypeFlags.Catalogable)
 					.Where(obj => UIServices.Objects.IsVisible(obj))
 					.Select(obj => new ObjectNodeInfo(obj, KBCategory.MemberType.None))
 					.Cast<BaseNodeInfo>();
@@ -873,7 +873,7 @@ namespace Jalnora.Core.UI.ToolWindows
 			{
 				categoryTree.SelectedNodes[0].Expanded = true;
 				var newCat = new KBCategory(UIServices.KB.CurrentModel);
-				newCat.Name = CoreBase.Core.GetDefaultName(UIServices.KB.CurrentModel, KBObjectDescriptor.Get<KBCategory>());
+				newCat.Name = KBObjectDescriptor.Get<KBCategory>().Provider.GetDefaultName(UIServices.KB.CurrentModel, KBObjectDescriptor.Get<KBCategory>());
 				CategoryNodeInfo parentInfo;
 				// Only a standard category becomes the parent; from the all-categories root the
 				// new category is top-level.

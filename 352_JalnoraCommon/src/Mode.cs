@@ -26,6 +26,10 @@ namespace Jalnora.Common
         // A value being set back to its default, and one whose settings are being changed.
         Resetting,
         Changing,
+        // A part whose sub-parts (e.g. its forms) no longer follow their default; an entity that
+        // can only be read.
+        Legacy,
+        RO,
         // The names the knowledge base objects and their history use: an object as loaded (or
         // just saved) is unchanged, the same state the store calls valid; an edit is a
         // modification; a removal is the store's deletion.

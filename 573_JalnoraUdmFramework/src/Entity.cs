@@ -329,14 +329,14 @@ namespace Jalnora.Udm.Framework
 		{
 			using (MemoryStream ms = new MemoryStream(data))
 			{
-				DeserializeData(new BinaryStream(ms));
+				DeserializeData(Jalnora.Common.BinaryStream.FromStream(ms));
 			}
 		}
 
 		/// <summary>Deserializes entity data from a stream.</summary>
 		/// <param name="data">Data to deserialize from.</param>
 		/// <returns>True if final data position reached.</returns>
-		protected virtual bool DeserializeData(BinaryStream data)
+		protected virtual bool DeserializeData(Jalnora.Common.BinaryStream data)
 		{
 			return true;
 		}

@@ -83,7 +83,7 @@ namespace Jalnora.Architecture.Common.Parts
 		/// <summary>
 		/// Reports success for any stream without reading from it.
 		/// </summary>
-		protected override bool DeserializeData(Jalnora.Udm.Framework.BinaryStream data)
+		protected override bool DeserializeData(Jalnora.Common.BinaryStream data)
 		{
 			return true;
 		}

@@ -53,7 +53,7 @@ namespace Jalnora.Elderen.Common.Entities
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
 		[Jalnora.Common.Helpers.Kmw.KmwElement(UseElementRoot = false, Name = "Name")]
-		public DataStoreCategory Category { get; set; }
+		public Objects.DataStoreCategory Category { get; set; }
 		
 		[Browsable(false)]
 		[IgnoreModelIniGeneration]
@@ -147,7 +147,7 @@ namespace Jalnora.Elderen.Common.Entities
 			writer.WriteEndElement();
 		}
 
-		public void Deserialize(XmlNode node, DataStoreCategory category)
+		public void Deserialize(XmlNode node, Objects.DataStoreCategory category)
 		{
 			Category = category;
 			// Reset first so the setter below always runs and rebuilds properties. The default

@@ -21,6 +21,7 @@ using Jalnora.Common.Tracing;
 
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
+using DataStoreCategory = Jalnora.Elderen.Common.Objects.DataStoreCategory;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.CustomTypes;

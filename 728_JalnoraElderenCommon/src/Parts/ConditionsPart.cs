@@ -43,7 +43,7 @@ namespace Jalnora.Elderen.Common.Parts
 			Engine = null;
 		}
 
-		protected override void AfterSaveKBObject()
+		protected internal override void AfterSaveKBObject()
 		{
 			base.AfterSaveKBObject ();
 			// The engine is dropped after a save so later reads do not reuse state built before

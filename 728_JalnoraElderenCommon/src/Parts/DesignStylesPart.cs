@@ -117,7 +117,7 @@ namespace Jalnora.Elderen.Common.Parts
         #endregion
 
         #region Architecture
-        protected override void BeforeSaveKBObject()
+        protected internal override void BeforeSaveKBObject()
         {
             base.BeforeSaveKBObject();
             // Classes are reparsed from the current source and each DesignSystemClass is saved, so
@@ -129,7 +129,7 @@ namespace Jalnora.Elderen.Common.Parts
             }
         }
 
-        protected override void AfterSaveKBObject()
+        protected internal override void AfterSaveKBObject()
         {
             // Clear parents references
             IEntityCollection parents = ((Entity)KBObject).GetReferencesTo();

@@ -15,6 +15,7 @@ using Jalnora.Common.Language;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.Styles;
 using Jalnora.Udm.Framework;
+using BinaryStream = Jalnora.Common.BinaryStream;
 
 namespace Jalnora.Elderen.Common.Parts
 {
@@ -42,7 +43,7 @@ namespace Jalnora.Elderen.Common.Parts
 		/// Inherited tokens are dropped after a save so the next read rebuilds them from the saved
 		/// source.
 		/// </summary>
-		protected override void AfterSaveKBObject()
+		protected internal override void AfterSaveKBObject()
 		{
 			CleanInheritedTokens();
 			base.AfterSaveKBObject();

@@ -284,7 +284,7 @@ namespace Jalnora.Elderen.Common.Parts
         /// <summary>
         /// Lets the editor save changed modules before the owning object is saved.
         /// </summary>
-        protected override void BeforeSaveKBObject()
+        protected internal override void BeforeSaveKBObject()
         {
             if (this.Editor != null)
                 this.Editor.SaveChangedModules();

@@ -47,7 +47,7 @@ namespace Jalnora.Elderen.Common.Parts
 			}
 		}
 
-		protected override void BeforeSaveKBObject()
+		protected internal override void BeforeSaveKBObject()
 		{
 			base.BeforeSaveKBObject();
 

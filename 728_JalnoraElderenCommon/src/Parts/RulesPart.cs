@@ -41,7 +41,7 @@ namespace Jalnora.Elderen.Common.Parts
             Engine = null;
         }
 
-        protected override void AfterSaveKBObject()
+        protected internal override void AfterSaveKBObject()
         {
             base.AfterSaveKBObject();
             this.Engine = null;

@@ -22,6 +22,7 @@ using Jalnora.Common.Location;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;
+using BinaryStream = Jalnora.Common.BinaryStream;
 using Jalnora.Udm.Framework.References;
 using JalnoraTrace = System.Diagnostics.Trace;
 using Convert = Jalnora.Common.Helpers.Convert;

@@ -11,6 +11,7 @@ using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Helpers;
 using System.Linq;
 using Jalnora.Udm.Framework;
+using BinaryStream = Jalnora.Common.BinaryStream;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Udm.Framework.References;

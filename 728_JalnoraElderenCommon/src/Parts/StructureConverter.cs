@@ -7,6 +7,7 @@ using Jalnora.Common.Helpers.Xml;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects.Sdt;
 using Jalnora.Udm.Framework;
+using BinaryStream = Jalnora.Common.BinaryStream;
 using System.Xml;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;

@@ -153,7 +153,7 @@ namespace Jalnora.Elderen.Common.Parts
 			Root.AfterSaveTableData();
 		}
 
-		protected override void AfterSaveKBObject()
+		protected internal override void AfterSaveKBObject()
 		{
 			AfterNormalization();
 		}

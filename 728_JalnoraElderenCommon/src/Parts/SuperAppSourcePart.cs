@@ -13,6 +13,7 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
+using BinaryStream = Jalnora.Common.BinaryStream;
 using Jalnora.Udm.Framework.References;
 using EldeRen.Grammar.SuperAppSource;
 using EldeRen.Grammar.Utils;

@@ -58,7 +58,7 @@ namespace Jalnora.Elderen.Common.Parts
 
 		#region Save, Delete
 
-		protected override void BeforeSaveKBObject()
+		protected internal override void BeforeSaveKBObject()
 		{
 			base.BeforeSaveKBObject();
 

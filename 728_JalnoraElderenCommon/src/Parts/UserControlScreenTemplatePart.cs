@@ -8,6 +8,7 @@ using Jalnora.Common;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common.Objects.UserControls;
 using Jalnora.Udm.Framework;
+using BinaryStream = Jalnora.Common.BinaryStream;
 using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Common.Properties;

@@ -780,7 +780,7 @@ namespace Jalnora.Elderen.Common.Objects
 				}
 
 				TemplateGroup tg = new TemplateGroupFile(System.IO.Path.Combine(PathHelper.StartupPath, "ImagesTokensGenerator.stg"), '$', '$');
-				Template t = tg.GetInstanceOf("generate_images");
+				Antlr4.StringTemplate.Template t = tg.GetInstanceOf("generate_images");
 
 				t.Add("images", images);
 				string imageTokenGenerated = t.Render();

@@ -221,7 +221,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes
 				if (theme == null)
 					throw new ArgumentNullException("theme", "Not a theme");
 
-				if (theme.Type == eThemeType.Mobile)
+				if (theme.Type == Elderen.Common.Properties.Theme.Type_Enum.Smartdevice)
 					return;
 
 				WriteButtonBaseClasses(writer);

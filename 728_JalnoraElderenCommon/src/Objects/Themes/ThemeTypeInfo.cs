@@ -99,7 +99,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes
 				List<IUserControlThemeExtension> extensions;
 				
 				// SD themes take SD extensions; every other theme type takes web extensions.
-				if (Owner.Type == ThemeType.ThemeSD)
+				if (Owner.Type == Elderen.Common.Properties.Theme.Type_Enum.Smartdevice)
 				{
 					extensions = CalroRaServices.UserControlsManager.GetSDThemesExtensions(Owner.Model);
 				}
@@ -301,7 +301,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes
 		{
 			StyleMapper styleMapper = StyleMapper.FromTheme(Owner);
 			TemplateGroup group = new TemplateGroupFile(Path.Combine(PathHelper.TemplatesPath, "SDThemeCSSTmpl.stg"));
-			Template template = group.GetInstanceOf("g_style");
+			Antlr4.StringTemplate.Template template = group.GetInstanceOf("g_style");
 			// Fails early when the template group has no g_style template.
 			if (template == null)
 			{

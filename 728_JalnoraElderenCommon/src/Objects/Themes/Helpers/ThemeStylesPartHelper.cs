@@ -847,7 +847,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.Helpers
                 themeStylesDocument.LoadXml(Encoding.UTF8.GetString(data));
 
                 Theme theme = part.KBObject as Theme;
-                if (theme != null && theme.Type == ThemeType.SD_THEME)
+                if (theme != null && theme.Type == Elderen.Common.Properties.Theme.Type_Enum.Smartdevice)
                 {
                     // Outer-most theme styles first (only inner-most were allowed previously).
                     var themeStylesToRename = new Dictionary<string, string>(StringComparer.InvariantCultureIgnoreCase);

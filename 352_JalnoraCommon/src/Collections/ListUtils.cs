@@ -31,5 +31,30 @@ namespace Jalnora.Common.Collections
         {
             return first.Intersect(second).Any();
         }
+
+        /// <summary>
+        /// True when every item of items is in list (in any order).
+        /// </summary>
+        public static bool ContainsAll<T>(IEnumerable<T> list, IEnumerable<T> items)
+        {
+            HashSet<T> set = new HashSet<T>(list);
+            return items.All(set.Contains);
+        }
+
+        /// <summary>
+        /// True when both hold the same elements, in any order and ignoring repeats.
+        /// </summary>
+        public static bool SameElements<T>(IEnumerable<T> first, IEnumerable<T> second)
+        {
+            return new HashSet<T>(first).SetEquals(second);
+        }
+
+        /// <summary>
+        /// True when both hold the same elements in the same order.
+        /// </summary>
+        public static bool SameList<T>(IEnumerable<T> first, IEnumerable<T> second)
+        {
+            return first.SequenceEqual(second);
+        }
     }
 }

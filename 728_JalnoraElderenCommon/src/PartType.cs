@@ -12,6 +12,7 @@ namespace Jalnora.Elderen.Common
         public static readonly Guid ServiceGroupSource = typeof(Parts.ServiceGroupSourcePart).GUID;
         public static readonly Guid SuperAppSource = typeof(Parts.SuperAppSourcePart).GUID;
         public static readonly Guid UrlRewriteSource = typeof(Parts.UrlRewriteSourcePart).GUID;
+        public static readonly Guid UITestSDSourcePart = typeof(Parts.UITestSDSourcePart).GUID;
 
         public static readonly Guid Conditions = typeof(Parts.ConditionsPart).GUID;
         public static readonly Guid DataSelectorStructure = typeof(Parts.DataSelectorStructurePart).GUID;

@@ -97,7 +97,7 @@ namespace Jalnora.Elderen.Common.Controls
 		{
 			get
 			{
-				foreach (string key in ColorData.SVGColorList.Keys)
+				foreach (string key in ColorData.SVGColorList)
 					yield return key;
 				if (this.m_ShowTransparentColor)
 					yield return TRANSPARENT_COLOR;

@@ -130,7 +130,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 								typed = ControlParentResolver.Instance.GetParent(propertyBag, "ControlType") as ITypedObject;
 							// For structured types the description comes from the field the bag
 							// refers to, when that field has a standard type.
-							if (StructureHelper.IsStructuredType((eDBType)ctb.DataType) && typed != null)
+							if (StructureHelper.IsStructuredType((eDBType)ctb.DataType, null) && typed != null)
 							{
 								typed = COL_COUNTDefaultResolver.GetFieldIfNeeded(propertyBag, typed);
 								if (BasicDataTypeInfo.IsStandardType(typed.Type))

@@ -17,7 +17,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 			// external object. Every other type, including an unresolved reference, is applicable.
 			AttCustomType attCustomType = properties.GetPropertyValue<AttCustomType>("ATTCUSTOMTYPE");
 
-			if (attCustomType.DataType == eDBType.EXTERNAL_OBJECT)
+			if ((eDBType)attCustomType.DataType == eDBType.EXTERNAL_OBJECT)
 			{
 
 				KBModel model = ResolverHelper.GetModel(properties);

@@ -28,7 +28,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 			else
 			{
 				// Boolean attributes use "false" as the unchecked value.
-				if (propertyValue2 != null && propertyValue2.DataType == eDBType.Boolean)
+				if (propertyValue2 != null && (eDBType)propertyValue2.DataType == eDBType.Boolean)
 				{
 					value = "false";
 					return true;

@@ -28,7 +28,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 
 			if (isEnumerated)
 			{
-				eDBType declaredType = properties.GetPropertyValue<AttCustomType>("ATTCUSTOMTYPE").DataType;
+				eDBType declaredType = (eDBType)properties.GetPropertyValue<AttCustomType>("ATTCUSTOMTYPE").DataType;
 				var definedValues = properties.GetPropertyValue<EnumValues>("IDEnumDefinedValues");
 
 				IEnumerable<string> values;

@@ -72,7 +72,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 		public bool GetDefaultValue(IPropertyBag properties, out object value)
 		{
 			// Without a theme parent for this control property, there is no default.
-			IPropertyBag parent = ControlThemeParentResolver.Instance.GetParent(properties, m_ControlPropertyName);
+			IPropertyBag parent = ControlThemeParentResolver.Instance.GetParent(properties, m_ControlPropertyName) as IPropertyBag;
 			if (parent != null)
 			{
 				string cssValue = PropertyAccessor.GetValueString(parent, m_ThemePropertyName);

@@ -11,5 +11,13 @@ namespace Jalnora.Common.Helpers.Guids
 		{
 			return Guid.TryParse(value, out guid);
 		}
+
+		/// <summary>
+		/// The Guid as 32 hex digits with no braces or dashes, e.g. for a key derived from it.
+		/// </summary>
+		public static string Stringify(Guid guid)
+		{
+			return guid.ToString("N");
+		}
 	}
 }

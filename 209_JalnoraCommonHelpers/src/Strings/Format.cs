@@ -73,5 +73,27 @@ namespace Jalnora.Common.Helpers.Strings
 		{
 			return string.Format(CultureInfo.InvariantCulture, format, args);
 		}
+
+		/// <summary>
+		/// The text as an identifier: every character that is not a letter, digit or underscore
+		/// becomes the replacement, and the replacement goes first when the text starts with a
+		/// digit, e.g. "my-app 2" with "_" gives "my_app_2" and "2go" gives "_2go".
+		/// </summary>
+		public static string MakeIdentifier(string text, string replacement)
+		{
+			if (string.IsNullOrEmpty(text))
+				return text;
+			System.Text.StringBuilder identifier = new System.Text.StringBuilder(text.Length + 1);
+			if (char.IsDigit(text[0]))
+				identifier.Append(replacement);
+			foreach (char c in text)
+			{
+				if (char.IsLetterOrDigit(c) || c == '_')
+					identifier.Append(c);
+				else
+					identifier.Append(replacement);
+			}
+			return identifier.ToString();
+		}
 	}
 }

@@ -41,6 +41,31 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("GdiDeveloper.flag"); }
 		}
 
+		public static bool AndroidNoCompile
+		{
+			get { return GetFileFlag("AndroidNoCompile.flag"); }
+		}
+
+		public static bool DuplicateDescription
+		{
+			get { return GetFileFlag("DuplicateDescription.flag"); }
+		}
+
+		public static bool ShowObsoleteGX
+		{
+			get { return GetFileFlag("ShowObsoleteGX.flag"); }
+		}
+
+		public static bool WindowsGenerator
+		{
+			get { return GetFileFlag("WindowsGenerator.flag"); }
+		}
+
+		public static bool AppleHiddenGenerators
+		{
+			get { return GetFileFlag("AppleHiddenGenerators.flag"); }
+		}
+
 		public static bool ShowPropertyErrors
 		{
 			get { return GetFileFlag("ShowPropertyErrors.flag"); }

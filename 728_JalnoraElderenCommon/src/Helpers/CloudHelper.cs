@@ -159,7 +159,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			Encoding enc = Encoding.UTF8;
 			using (MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider())
 			{
-				hash = Convert.ToBase64String(md5.ComputeHash(enc.GetBytes(uniqueCloudId)));
+				hash = System.Convert.ToBase64String(md5.ComputeHash(enc.GetBytes(uniqueCloudId)));
 			}
 			hash = Regex.Replace(hash, @"[^\w]", "");
 			return "u" + hash.Substring(0, 15);

@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using DesignSystem = Jalnora.Elderen.Common.Objects.DesignSystem;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

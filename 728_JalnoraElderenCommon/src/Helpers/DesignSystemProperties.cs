@@ -28,6 +28,7 @@ using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 
 using Theme = Jalnora.Elderen.Common.Properties.Theme;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 namespace Jalnora.Elderen.Common.Helpers
 {
 	public class DesignSystemProperties
@@ -1492,7 +1493,7 @@ namespace Jalnora.Elderen.Common.Helpers
 
 
 			var selector = new PropDefinition(SELECTOR_NAME, typeof(string));
-			selector.Resolvers.Add(ReadOnlyResolver.AlwaysReadOnly);
+			selector.Resolvers.Add(Jalnora.Common.Properties.Resolvers.ReadOnlyResolver.AlwaysReadOnly);
 			// The selector and every property take their defaults from the InheritedValues of a
 			// PropertiesObjectWithInheritedValues, so inherited values show as defaults and not as
 			// set values.

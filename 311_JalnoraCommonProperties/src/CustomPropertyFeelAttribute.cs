@@ -18,7 +18,9 @@ namespace Jalnora.Common.Properties
         {
             Default,
             Link,
-            Bitmap
+            Bitmap,
+            Disabled,
+            Expandable
         };
     }
 }

@@ -15,8 +15,6 @@ using Jalnora.Elderen.Common.Types;
 using System.Windows.Forms;
 
 using TT = Jalnora.Elderen.Common.Types;
-using OP = Jalnora.Common.TypeConverters.OPConverters;
-using LC = Jalnora.Common.Helpers.LicenseUtility;
 
 namespace Jalnora.Elderen.Common
 {

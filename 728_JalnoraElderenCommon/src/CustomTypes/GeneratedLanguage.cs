@@ -37,7 +37,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 
         protected override bool GetDefinitionFromIdentifier(ITypeDescriptorContext context, int identifier, ref LanguageDefinition definition)
         {
-            ModelDefinition genDefinition = ModelDefinitionsManager.GetLanguageDefinition(identifier);
+            ModelSelectorDefinition genDefinition = ModelDefinitionsManager.GetLanguageDefinition(identifier);
             if (genDefinition != null)
             {
                 // Success is reported whenever the manager returns a definition.
@@ -50,7 +50,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 
         protected override bool GetDefinitionFromName(ITypeDescriptorContext context, string name, ref LanguageDefinition definition)
         {
-            ModelDefinition genDefinition = ModelDefinitionsManager.GetLanguageFromName(name);
+            ModelSelectorDefinition genDefinition = ModelDefinitionsManager.GetLanguageFromName(name);
             if (genDefinition != null)
             {
                 definition = genDefinition as LanguageDefinition;

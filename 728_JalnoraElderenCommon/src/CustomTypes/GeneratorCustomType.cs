@@ -34,7 +34,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
         {
             // Lookups by identifier and by name go through the manager rather than the standard
             // list, so a stored value can resolve even when it is not offered in the list.
-            ModelDefinition genDefinition = ModelDefinitionsManager.GetGeneratorDefinition(identifier);
+            ModelSelectorDefinition genDefinition = ModelDefinitionsManager.GetGeneratorDefinition(identifier);
             if (genDefinition != null)
             {
                 definition = genDefinition as GeneratorDefinition;
@@ -46,7 +46,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 
         protected override bool GetDefinitionFromName(ITypeDescriptorContext context, string name, ref GeneratorDefinition definition)
         {
-            ModelDefinition genDefinition = ModelDefinitionsManager.GetGeneratorFromName(name);
+            ModelSelectorDefinition genDefinition = ModelDefinitionsManager.GetGeneratorFromName(name);
             if (genDefinition != null)
             {
                 definition = genDefinition as GeneratorDefinition;
@@ -76,7 +76,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 
         protected override bool GetDefinitionFromIdentifier(ITypeDescriptorContext context, int identifier, ref GeneratorDefinition definition)
         {
-            ModelDefinition genDefinition = ModelDefinitionsManager.GetGeneratorDefinition(identifier);
+            ModelSelectorDefinition genDefinition = ModelDefinitionsManager.GetGeneratorDefinition(identifier);
             if (genDefinition != null)
             {
                 definition = genDefinition as GeneratorDefinition;
@@ -88,7 +88,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 
         protected override bool GetDefinitionFromName(ITypeDescriptorContext context, string name, ref GeneratorDefinition definition)
         {
-            ModelDefinition genDefinition = ModelDefinitionsManager.GetGeneratorFromName(name);
+            ModelSelectorDefinition genDefinition = ModelDefinitionsManager.GetGeneratorFromName(name);
             if (genDefinition != null)
             {
                 definition = genDefinition as GeneratorDefinition;

@@ -16,5 +16,6 @@ namespace Jalnora.Architecture.Language
         Callable = 16,
         Found = 32,
         Generable = 64,
+        Available = 128,
     }
 }

@@ -301,6 +301,15 @@ namespace Jalnora.Elderen.Common.Types
 			return GetTypeInfo(kind);
 		}
 
+		/// <summary>
+		/// As for the custom type that the data type stands for.
+		/// </summary>
+		public ITypedObjectInfo GetObjectInfo(KBModel model, IDataType type)
+		{
+			IElderenType elderenType = type as IElderenType;
+			return GetObjectInfo(model, elderenType != null ? CreateAttCustomType(elderenType) : GetTypeByType(type.DataType));
+		}
+
 		public ITypedObjectInfo GetObjectInfo(KBModel model, ExternalObject exo)
 		{
 			return ExternalObjectInfoProvider.GetDatatype(model, exo.QualifiedName.ToString());

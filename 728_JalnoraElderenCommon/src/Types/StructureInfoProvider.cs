@@ -513,7 +513,7 @@ namespace Jalnora.Elderen.Common.Types
 			return string.Format("[{0},{1},{2}]", (object)ObjClass.ToShortObjClass(objKey.Type), objKey.Id, additionalInfo == null ? "0" : additionalInfo);
 		}
 
-		public static CustomTypes.ExoItemGenexusType GetTypeFromProlog(KBModel model, string specType)
+		public static CustomTypes.ExoItemElderenType GetTypeFromProlog(KBModel model, string specType)
 		{
 			// Accepts "[type,id,info]" with optional whitespace. info is greedy and may itself
 			// contain commas and brackets, so a level key such as "[3,5]" stays whole.
@@ -570,7 +570,7 @@ namespace Jalnora.Elderen.Common.Types
 			}
 
 			StructureTypeReference reference = new StructureTypeReference(guidType, intId, additionalInfo);
-			return CustomTypes.ExoItemGenexusType.Create(null, itemType, StructureTypeReference.SerializeToString(reference));
+			return CustomTypes.ExoItemElderenType.Create(null, itemType, StructureTypeReference.SerializeToString(reference));
 		}
 	}
 }

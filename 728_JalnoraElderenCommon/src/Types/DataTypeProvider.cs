@@ -310,6 +310,15 @@ namespace Jalnora.Elderen.Common.Types
 			return GetObjectInfo(model, elderenType != null ? CreateAttCustomType(elderenType) : GetTypeByType(type.DataType));
 		}
 
+		/// <summary>
+		/// The domain's type when a domain id is given (not 0), else as for the custom type.
+		/// </summary>
+		public ITypedObjectInfo GetObjectInfo(KBModel model, int basedOnDomain, AttCustomType type)
+		{
+			Domain domain = basedOnDomain != 0 ? Domain.Get(model, basedOnDomain) : null;
+			return domain != null ? new DomainClassDefinition(domain) : GetObjectInfo(model, type);
+		}
+
 		public ITypedObjectInfo GetObjectInfo(KBModel model, ExternalObject exo)
 		{
 			return ExternalObjectInfoProvider.GetDatatype(model, exo.QualifiedName.ToString());

@@ -700,7 +700,7 @@ namespace Jalnora.Elderen.Common.Commands
 						// This acquires the same state and transaction as the AcquireLockCommand
 						// inside the chain, and it is released in finally on every path.
 						KBStateManager.AcquireState("CopyModel", m_BaseArgs.DesignModel, m_TrnGuid);
-						if (m_BeforeCallback != null && BuildCommandFilter.IsEnabled(m_CustomBuild, "BeforeBuildEvent", Elderen.Common.Resources.Messages.BeforeBuildEventDescription, btnEnabled: true))
+						if (m_BeforeCallback != null && BuildCommandFilter.IsEnabled(m_CustomBuild, "BeforeBuildEvent", Elderen.Common.Resources.Messages.BeforeBuildEventDescription, before: true))
 						{
 							m_BeforeCallback(m_BaseArgs);
 						}

@@ -179,7 +179,7 @@ namespace Jalnora.Elderen.Common.Commands
         /// Moves the id to the front or the end of the stored list with a fresh description. With a
         /// null set every command counts as enabled.
         /// </summary>
-        public static bool IsEnabled(CommandSet set, string id, string description, bool before)
+        public static bool IsEnabled(CommandSet set, string id, string description, bool before = false)
         {
             CommandData data;
             data = s_Commands.FirstOrDefault(d => id.Equals(d.Id));

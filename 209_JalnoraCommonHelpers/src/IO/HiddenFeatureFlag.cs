@@ -45,5 +45,15 @@ namespace Jalnora.Common.Helpers.IO
 		{
 			get { return GetFileFlag("ShowPropertyErrors.flag"); }
 		}
+
+		public static bool CSSNewGen
+		{
+			get { return GetFileFlag("CSSNewGen.flag"); }
+		}
+
+		public static bool FindingNemo
+		{
+			get { return GetFileFlag("FindingNemo.flag"); }
+		}
 	}
 }

@@ -10,6 +10,7 @@ using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Udm.Framework;
+using DataStoreCategory = Jalnora.Elderen.Common.Objects.DataStoreCategory;
 
 namespace Jalnora.Elderen.Common.KMW
 {

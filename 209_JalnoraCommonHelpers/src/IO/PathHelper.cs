@@ -54,6 +54,30 @@ namespace Jalnora.Common.Helpers.IO
 		}
 
 		/// <summary>
+		/// The company, product and version that name the product's data folders (as in
+		/// UserAppDataPath), passed on to the processes the product starts.
+		/// </summary>
+		public static string DataPathCompanyName
+		{
+			get { return Application.CompanyName; }
+		}
+
+		public static string DataPathProductName
+		{
+			get { return Application.ProductName; }
+		}
+
+		public static string DataPathProductVersion
+		{
+			get { return Application.ProductVersion; }
+		}
+
+		/// <summary>
+		/// The product flavor, empty unless the starting program sets one.
+		/// </summary>
+		public static string DataProductFlavor { get; set; } = string.Empty;
+
+		/// <summary>
 		/// Makes and returns a new, empty folder under the system temporary folder, named after name.
 		/// </summary>
 		public static string CreateTemporaryPath(string name)

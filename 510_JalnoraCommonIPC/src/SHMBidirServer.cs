@@ -11,6 +11,13 @@ namespace Jalnora.Common.IPC
 		}
 
 		/// <summary>
+		/// Waits on the given process only (no thread).
+		/// </summary>
+		public SHMBidirServer(String QueueName, Process waitingProcess) : this(QueueName, waitingProcess, null)
+		{
+		}
+
+		/// <summary>
 		/// Sends on ".Q1" and receives on ".Q2", creating each segment if no peer has yet.
 		/// </summary>
 		public SHMBidirServer(String QueueName, Process waitingProcess, Thread waitingThread)

@@ -451,7 +451,7 @@ namespace Jalnora.Elderen.Common.Build
 							{
 								modelId = (int)((object[])response.Object)[0];
 								EntityKey modelKey = (EntityKey)((object[])response.Object)[1];
-								KBModel model = daemon.KB.Models.Get<KBModel>(EntityKey.CreateKey<KBModel>(modelId));
+								KBModel model = daemon.KB.Models.Get(EntityKey.CreateKey<KBModel>(modelId));
 								KBModel designModel = model.GetDesignModel();
  								OfflineDatabase syncObjects = null;
 								string syncXml = (response.Object as object[])[3] as string;
@@ -480,7 +480,7 @@ namespace Jalnora.Elderen.Common.Build
 								{
 									if (!m_ResourceGenerated)
 									{
-										CalroRaServices.Generators.GenerateResources(daemon.KB.Models.Get<KBModel>(EntityKey.CreateKey<KBModel>(modelId)));
+										CalroRaServices.Generators.GenerateResources(daemon.KB.Models.Get(EntityKey.CreateKey<KBModel>(modelId)));
 										m_ResourceGenerated = true;
 									}
 								}
@@ -490,7 +490,7 @@ namespace Jalnora.Elderen.Common.Build
 									{
 										if (ConcurrentGeneration && m_ObjectsToSpecifyCount > 1)
 										{
-											GenDaemonClient.GenerateGroup(genId, daemon.KB.Models.Get<KBModel>(EntityKey.CreateKey<KBModel>(modelId)), objClass, objId, sFiles, IsBuildWithTheseOnly(daemonParams));
+											GenDaemonClient.GenerateGroup(genId, daemon.KB.Models.Get(EntityKey.CreateKey<KBModel>(modelId)), objClass, objId, sFiles, IsBuildWithTheseOnly(daemonParams));
 										}
 									}
 								}
@@ -511,7 +511,7 @@ namespace Jalnora.Elderen.Common.Build
 								{
 									m_ObjectsToSpecifyCount++;
 								}
-								OnAddSpecObject(daemon.KB.Models.Get<KBModel>(EntityKey.CreateKey<KBModel>(modelId)), objectKey);
+								OnAddSpecObject(daemon.KB.Models.Get(EntityKey.CreateKey<KBModel>(modelId)), objectKey);
 								break;
 							}
 						case BuildResponseOption.DoneGenerate:
@@ -520,7 +520,7 @@ namespace Jalnora.Elderen.Common.Build
 								modelId = (int)((object[])response.Object)[1];
 								objectKey = (EntityKey)((object[])response.Object)[4];
 								if (objectKey != null && PackageManager.Manager.IsKBObject(objectKey.Type))
-									OnNewSpecObject(daemon.KB.Models.Get<KBModel>(EntityKey.CreateKey<KBModel>(modelId)), objectKey);
+									OnNewSpecObject(daemon.KB.Models.Get(EntityKey.CreateKey<KBModel>(modelId)), objectKey);
 								break;
 							}
 						case BuildResponseOption.SancthomPart:
@@ -628,7 +628,7 @@ namespace Jalnora.Elderen.Common.Build
 						int sdtId = (int)((object[])response.Object)[2];
 						string dpName = (response.Object as object[])[3] as string;
 
-						KBModel model = daemon.KB.Models.Get<KBModel>(EntityKey.CreateKey<KBModel>(modelId));
+						KBModel model = daemon.KB.Models.Get(EntityKey.CreateKey<KBModel>(modelId));
 						KBModel designModel = model.GetDesignModel();
 						DataProvider dataProvider = DataProvider.Get(designModel, dpId);
 

@@ -54,7 +54,7 @@ namespace Jalnora.Elderen.Common.Commands
 			BuildOptions = options;
 			// The call tree mode comes from a user setting and defaults to full references when
 			// unset.
-			m_CallTreeType = (CallTreeType)ConfigurationHelper.GetUserSetting("CallTreeForBuild", (int)CallTreeType.FullReferences);
+			m_CallTreeType = (CallTreeType)ConfigurationHelper.GetUserSetting("CallTreeForBuild", (int)CallTreeType.Full);
 			// Left null when the generators service does not implement IGeneratorsService2.
 			if (CalroRaServices.Generators is IGeneratorsService2 generatorsService2)
 				m_RequiredTypes = new HashSet<Guid>(generatorsService2.Generators.SelectMany(gen => gen.Objects));
@@ -454,7 +454,7 @@ namespace Jalnora.Elderen.Common.Commands
 		IEnumerable<EntityKeyReference> FlattenReferences(IEnumerable<EntityKey> rootObjKeys)
 		{
 			Func<EntityKey, bool> referenceFilter;
-			if (m_CallTreeType == CallTreeType.ClassicReferences)
+			if (m_CallTreeType == CallTreeType.StopOnMainObjects)
 			{
 				referenceFilter = key => !IsMain(key) && IsGenerable(key);
 			}

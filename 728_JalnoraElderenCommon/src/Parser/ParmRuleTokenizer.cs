@@ -135,7 +135,7 @@ namespace Jalnora.Elderen.Common.Parser
                         }
                     case TokensIds.ATTRIBUTE:
                         {
-                            Current.AddParameter(Attribute.Get(Info.Model, nId), ParameterAccess);
+                            Current.AddParameter(Attribute.Get(Info.Model, nId), ParameterAccess, false);
                             
                             break;
                         }

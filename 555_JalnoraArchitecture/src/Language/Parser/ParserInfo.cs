@@ -44,6 +44,10 @@ namespace Jalnora.Architecture.Language.Parser
 		public Guid PartType { get; set; }
 		public Module CurrentModule { get; set; }
 		public ParserEnvironments Environment { get; set; }
+		/// <summary>
+		/// The editor document being parsed, when there is one; it supplies variables and controls.
+		/// </summary>
+		public ICodeDocument CodeDocument { get; set; }
 		public ParserInfoFlags Flags { get { return m_Flags; } }
 
 		/// <summary>

@@ -167,6 +167,15 @@ namespace Jalnora.Architecture.Common.Objects
         {
             get { return PackageManager.Manager.GetKBModelDescriptor(this); }
         }
+
+        /// <summary>
+        /// The folder of the model's specification output, relative to the KB location
+        /// ("GXSPC" and the model id in three digits).
+        /// </summary>
+        public string SpecPath
+        {
+            get { return string.Format("GXSPC{0:D3}", Id); }
+        }
         
         /// <summary>
         /// The folder is moved only when both paths stay under the KB location, the old folder

@@ -36,7 +36,7 @@ namespace Parts.Tests
         }
 
         [Fact]
-        public void Serialize_WritesTheTreeUnderTheTagNames_AndDeserializeReadsTheName()
+        public void Serialize_WritesTheTreeUnderTheClassNamesWithTheirNames()
         {
             Level root = new Level("root");
             root.Items.Add(new Leaf("a"));

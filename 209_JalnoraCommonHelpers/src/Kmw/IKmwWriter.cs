@@ -32,7 +32,13 @@ namespace Jalnora.Common.Helpers.Kmw
 		Name,
 
 		/// <summary>The value is written as an attribute of the KMW element.</summary>
-		KmwAttribute
+		KmwAttribute,
+
+		/// <summary>Old names: CDATA is CData; Content is the element's text content; Enumerate
+		/// writes a collection's items one after another.</summary>
+		CDATA = CData,
+		Content,
+		Enumerate
 	}
 
 	/// <summary>
@@ -50,7 +56,10 @@ namespace Jalnora.Common.Helpers.Kmw
 		Full,
 
 		/// <summary>The object belongs to its owner and is written in full inside it.</summary>
-		Local
+		Local,
+
+		/// <summary>The object is written as a reference to its entity.</summary>
+		EntityReference = Reference
 	}
 
 	/// <summary>

@@ -37,6 +37,9 @@ namespace Jalnora.Architecture.Common.Objects
 		/// 645 is 512 + 128 + 4 + 1: NoChildrenInModuleInterface, ReferencesAsGuids, FullContent
 		/// and NoMetadata.
 		/// </summary>
-		Checksum = 645
+		Checksum = 645,
+		// Serializing for the Excel mapping export, and with the wiki option (documentation as wiki text).
+		ForExcelMapping = 1024,
+		WikiOption = 2048
 	}
 }

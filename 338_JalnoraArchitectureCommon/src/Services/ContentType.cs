@@ -7,6 +7,11 @@ namespace Jalnora.Architecture.Common.Services
 	{
 		HTML,
 		PlainText,
-		Custom
+		Custom,
+		// Plain is the plain text above; a reference to an entity and source code are kinds of
+		// their own.
+		Plain = PlainText,
+		EntityReference,
+		Code
 	}
 }

@@ -13,6 +13,8 @@ namespace Jalnora.Common.Diagnostics
 		Information = 3,
 		Info = Information,
 		Verbose = 4,
-		Debug = 5
+		Debug = 5,
+		// A level whose messages are not reported at all.
+		Hidden = 6
 	}
 }

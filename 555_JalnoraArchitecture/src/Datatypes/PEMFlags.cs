@@ -18,5 +18,7 @@ namespace Jalnora.Architecture.Datatypes
         Inherited = 32,
         Editable = 64,
         IncludeContainedInDatatype = 128,
+        // Only the members that take arguments (methods), not the plain properties.
+        OnlyArguments = 256,
     }
 }

@@ -13,5 +13,8 @@ namespace Jalnora.Architecture.Datatypes
         Any = 2,
         None = Common,
         Inline = 3,
+        // Members of any visibility, and private members only.
+        All = Any,
+        Private = 4,
     }
 }

@@ -18,6 +18,19 @@ namespace Jalnora.Udm.Framework.References
         /// </summary>
         WeakExternal,
         /// <summary>
+        /// The kinds of link the parts record: where a name is declared, a use, the first
+        /// (initial) reference, a reference to a whole object, a strong one, an attribute set in
+        /// an index, and a part's reference to an object or to another part.
+        /// </summary>
+        DeclaredIn,
+        Uses,
+        Initial,
+        Object,
+        Strong,
+        SetInIndex,
+        PartToObject,
+        PartToPart,
+        /// <summary>
         /// No reference.
         /// </summary>
         None = -1,

@@ -16,6 +16,8 @@ namespace Jalnora.Elderen.Common.Entities
 	/// </summary>
 	public enum GeneratorType
 	{
+		// No generator of its own: the one the environment gives by default.
+		SystemDefault = 0,
 		RPG = 5,
 		CBL = 6,
 		VbCS = 7,

@@ -23,6 +23,10 @@ namespace Jalnora.Elderen.Common.Types
         CTRL_CONTHOLD = 31, CTRL_USER_CONTROL = 33, CTRL_GROUP = 34, CTRL_TABLE_ROW = 35,
         CTRL_TABLE_CELL = 36, CTRL_DIV = 37, CTRL_SEARCH = 38, CTRL_APPBAR = 39, CTRL_LAYOUT = 40, CTRL_MENU = 41,
         CTRL_MENUITEM = 42,
+        // Controls of attributes that pick a value from a fixed set (options, rating, check box,
+        // color, 24-hour date, button list, web combo); values made for this build.
+        CTRL_OPTION = 43, CTRL_RATING = 44, CTRL_CHECKBOX = 45, CTRL_COLOR = 46, CTRL_DATE24 = 47,
+        CTRL_BTNLIST = 48, CTRL_WCOMBO = 49,
         /// <summary>
         /// CTRL_qty takes the next value after 42, which is 43. CTRL_UNKNOWN is the same value.
         /// </summary>

@@ -41,6 +41,8 @@ namespace Jalnora.Architecture.Language.Parser
 
 		string ConvertSourceToString(ParserInfo info, string source);
 
+		string ConvertStringToSource(ParserInfo info, string text);
+
 		string ConvertSourceToProlog(ParserInfo info, string text, bool ignorePosition);
 
 		bool ConvertToSource(out string source);

@@ -78,5 +78,9 @@ namespace Jalnora.Architecture.Language.Parser
 		ProcedureConditions = 66,
 		DataSelectorConditions = 67,
 		DataSelectorParameters = 68,
+		// The C# source of a data provider and the order clause of a data selector; values made
+		// for this build.
+		CSharp = 90,
+		DataSelectorOrder = 91,
 	}
 }

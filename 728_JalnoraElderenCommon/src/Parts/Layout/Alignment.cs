@@ -9,6 +9,7 @@ namespace Jalnora.Elderen.Common.Parts.Layout
 	[Serializable]
 	public enum Alignment
 	{
+		None = 0,
 		TopLeft = 1,
 		TopCenter = 2,
 		TopRight = 4,

@@ -14,6 +14,7 @@ namespace Jalnora.Elderen.Common.Parts.Layout
 		Slant,
 		BackSlant,
 		Horizontal,
-		Vertical
+		Vertical,
+		None
 	}
 }

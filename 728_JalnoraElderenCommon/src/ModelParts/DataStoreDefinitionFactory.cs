@@ -3,7 +3,6 @@ using System.Drawing;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Layout;
 using Jalnora.Elderen.Common.Entities;
 
 namespace Jalnora.Elderen.Common.ModelParts

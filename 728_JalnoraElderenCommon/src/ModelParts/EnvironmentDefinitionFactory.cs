@@ -1,7 +1,7 @@
 using System.Drawing;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Services.CalroRaServices;
+using static Jalnora.Elderen.Common.Services.CalroRaServices;
 
 namespace Jalnora.Elderen.Common.ModelParts
 {

@@ -10,7 +10,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Elderen.Common.Engine;
 
 namespace Jalnora.Elderen.Common.Parts
 {

@@ -102,7 +102,7 @@ namespace Jalnora.Elderen.Common.Parts
 			xtw.WriteAttributeString("Version", CurrCondVersion.ToString());
 
 			Architecture.Language.Parser.ParserInfo pi = new Architecture.Language.Parser.ParserInfo(condition.Structure.KBObject, Architecture.Language.Parser.ParserType.CSharp);
-			xtw.WriteCData(Helpers.SourceHelper.ToStorage(new DataSelectorConditionSourceTypeConverter().ConvertTo(condition.Source, typeof(string)) as string, pi));
+			xtw.WriteCData(SourceHelper.ToStorage(new DataSelectorConditionSourceTypeConverter().ConvertTo(condition.Source, typeof(string)) as string, pi));
 
 			xtw.WriteEndElement();
 		}
@@ -119,7 +119,7 @@ namespace Jalnora.Elderen.Common.Parts
 			{
 				xtw.WriteStartElement("OrderCondition");
 				Architecture.Language.Parser.ParserInfo pi = new Architecture.Language.Parser.ParserInfo(order.Structure.KBObject, Architecture.Language.Parser.ParserType.CSharp);
-				xtw.WriteCData(Helpers.SourceHelper.ToStorage(order.Order.ConditionSource, pi));
+				xtw.WriteCData(SourceHelper.ToStorage(order.Order.ConditionSource, pi));
 				xtw.WriteEndElement();
 			}
 			xtw.WriteEndElement();
@@ -312,7 +312,7 @@ namespace Jalnora.Elderen.Common.Parts
 					if (xmlDocHelper.ReadAttribute("Version", out nVersion) && nVersion == 1)
 					{
 						Architecture.Language.Parser.ParserInfo pi = new Architecture.Language.Parser.ParserInfo(parentLevel.Structure.KBObject, Jalnora.Architecture.Language.Parser.ParserType.CSharp);
-						source = Helpers.SourceHelper.FromStorage(node.InnerText, pi);
+						source = SourceHelper.FromStorage(node.InnerText, pi);
 					}
 					else if (!xmlDocHelper.ReadAttribute("Source", out source))
 						throw new GxException(Messages.MEMissingConditionSourceInDataSelectorDefinition);
@@ -371,7 +371,7 @@ namespace Jalnora.Elderen.Common.Parts
 
 							case "OrderCondition":
 								Architecture.Language.Parser.ParserInfo pi = new Architecture.Language.Parser.ParserInfo(parentLevel.Structure.KBObject, Jalnora.Architecture.Language.Parser.ParserType.CSharp);
-								conditionalSource = Helpers.SourceHelper.FromStorage(orderedItemNode.InnerText, pi);
+								conditionalSource = SourceHelper.FromStorage(orderedItemNode.InnerText, pi);
 								break;
 						}
 					}

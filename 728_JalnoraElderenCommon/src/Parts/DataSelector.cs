@@ -12,7 +12,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Architecture.Common.Parts;
-using Jalnora.Elderen.Common.CategoriesRepository;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Language.Parser;

@@ -13,7 +13,6 @@ using Jayrock.Json;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Language;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Parts.Styles;
 using Jalnora.Udm.Framework;
 using BinaryStream = Jalnora.Common.BinaryStream;
 

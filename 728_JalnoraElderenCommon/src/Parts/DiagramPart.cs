@@ -346,7 +346,7 @@ namespace Jalnora.Elderen.Common.Parts
                     typeName = string.Format("{0}[[{1}, {2}]]", m.Groups["type"], m.Groups["itemtype"].Value, ConvertAssemblyInfo(m.Groups["assembly"].Value));
 
                 assemblyName = this.ConvertAssemblyInfo(assemblyName);
-                return Type.GetType(System.Reflection.Assembly.CreateQualifiedName(assemblyName, typeName));
+                return System.Type.GetType(System.Reflection.Assembly.CreateQualifiedName(assemblyName, typeName));
             }
 
             #region Singleton

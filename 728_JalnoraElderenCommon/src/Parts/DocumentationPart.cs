@@ -15,7 +15,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Elderen.Common.Managers;
 using Jalnora.Common.Helpers;
 using System.Linq;
 

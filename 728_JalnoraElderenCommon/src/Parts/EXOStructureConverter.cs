@@ -5,7 +5,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Parts.ExternalObject;
 using System.Xml;
-using Jalnora.Elderen.Common.Parts.Common;
 
 namespace Jalnora.Elderen.Common.Parts
 {

@@ -6,7 +6,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
 using Jalnora.Common;
-using Jalnora.Elderen.Common.Storage;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resources;

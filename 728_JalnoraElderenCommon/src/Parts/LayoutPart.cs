@@ -312,7 +312,7 @@ namespace Jalnora.Elderen.Common.Parts
 					typeName = string.Format("{0}[[{1}, {2}]]", match.Groups["type"], match.Groups["itemtype"].Value, ConvertAssemblyInfo(match.Groups["assembly"].Value));
 				}
 				assemblyName = ConvertAssemblyInfo(assemblyName);
-				return Type.GetType(System.Reflection.Assembly.CreateQualifiedName(assemblyName, typeName));
+				return System.Type.GetType(System.Reflection.Assembly.CreateQualifiedName(assemblyName, typeName));
 			}
 		}
 

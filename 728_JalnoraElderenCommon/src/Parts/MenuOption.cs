@@ -1,6 +1,6 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties.MNUOPTION;
+using static Jalnora.Elderen.Common.Properties.MNUOPTION;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;

@@ -12,8 +12,6 @@ using System.Xml;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Resources;
-using Jalnora.Elderen.Common.Types.Collections;
-using Jalnora.Elderen.Common.Types.Membership;
 
 namespace Jalnora.Elderen.Common.Parts 
 {

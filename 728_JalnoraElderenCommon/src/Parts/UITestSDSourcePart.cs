@@ -8,6 +8,7 @@ namespace Jalnora.Elderen.Common.Parts {
 	using Jalnora.Common.Diagnostics;
 	using Jalnora.Elderen.Common.Services.UITestSD;
 	using Jalnora.Udm.Framework;
+	using BinaryStream = Jalnora.Common.BinaryStream;
 
 	[Guid("675F3F74-5F5C-4254-A6E3-D056A385D545")]
 	[KBObjectPartDescriptor("UITestSDSource", "Jalnora.Elderen.Common.Resources.Images, UITestSDSourcePart", Description = "Source")]

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Services.ControlDefinition;
+using static Jalnora.Elderen.Common.Services.ControlDefinition;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Common.Properties;
 

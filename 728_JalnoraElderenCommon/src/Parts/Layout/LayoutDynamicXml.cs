@@ -10,7 +10,7 @@ using System.Text.RegularExpressions;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 
 namespace Jalnora.Elderen.Common.Parts.Layout
 {

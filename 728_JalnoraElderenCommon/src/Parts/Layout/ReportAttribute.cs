@@ -15,13 +15,12 @@ namespace Jalnora.Elderen.Common.Parts.Layout
     using Jalnora.Elderen.Common.CustomTypes;
 	using Jalnora.Elderen.Common.Types;
 	using Jalnora.Elderen.Common.Objects;
+	using Strings = Jalnora.Common.Helpers.Strings;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Architecture.Language.Parser;
 	using Jalnora.Elderen.Common.Services;
 	using Jalnora.Common.Language.Resources;
 	using System.ComponentModel;
-	using Jalnora.Architecture.Common.Objects.Events;
-    using Jalnora.Common.Strings;
 
 	[Serializable, ObjectPropertyDefinition("RPT_ATT", DefinitionLoader = "Jalnora.Elderen.Resolvers.RPT_ATTDefinitionLoader, Jalnora.Elderen.Resolvers")]
 	public class ReportAttribute : ReportBindableElement, IModelable

@@ -21,14 +21,10 @@ namespace Jalnora.Elderen.Common.Parts.Layout
     using Jalnora.Elderen.Common.Controls;
 	using Jalnora.Common.Language.Resources;
 
-	using Jalnora.Common.Language.ClientServer.Parser;
 
 	using System.Xml.Serialization;
-	using Jalnora.Common.Language.ClientServer;
-    using Jalnora.Elderen.Common.Services.Language;
-    using Jalnora.Elderen.Common.Parts.Variables.Collection;
-    using Jalnora.Common.Strings;
     using Jalnora.Elderen.Common.Objects;
+    using Strings = Jalnora.Common.Helpers.Strings;
 
 	[Serializable]
 	public class ReportBand : ReportComponent, IReportBand, ISpecifiableControl

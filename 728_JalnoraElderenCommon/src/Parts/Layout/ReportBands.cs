@@ -3,7 +3,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Layout.Converters;
 
 namespace Jalnora.Elderen.Common.Parts.Layout
 {

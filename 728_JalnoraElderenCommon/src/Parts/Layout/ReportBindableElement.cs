@@ -11,10 +11,6 @@ namespace Jalnora.Elderen.Common.Parts.Layout
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Common.Controls;
 	using Jalnora.Common.Language.Resources;
-	using Jalnora.Architecture.Language.Designer.Bricks;
-	using Jalnora.Architecture.Common.PropertiesEditor;
-	using Jalnora.Architecture.Language.Designer;
-	using Jalnora.Common.Language.UI.Resources;
 	using Jalnora.Common.Properties;
 
 	/// <summary>

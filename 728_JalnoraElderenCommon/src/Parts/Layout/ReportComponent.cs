@@ -24,7 +24,6 @@ namespace Jalnora.Elderen.Common.Parts.Layout
     using Jalnora.Elderen.Common.Controls;
     using Jalnora.Common.Diagnostics;
     using Jalnora.Architecture.Datatypes;
-    using Jalnora.Common.Strings;
 
 	[Serializable, ObjectPropertyDefinition("RPT_CTRL", DefinitionLoader = "Jalnora.Elderen.Resolvers.RPT_CTRLDefinitionLoader, Jalnora.Elderen.Resolvers")]
 	abstract public class ReportComponent : PropertiesObject, IReportComponent, IGxControl, ITypedObjectInfo, IBaseInfo, ISerializable, IDescriptive

@@ -10,7 +10,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Descriptors;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resources;

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Descriptors;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Services;

@@ -12,7 +12,6 @@ using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Properties;
 
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Descriptors;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Services;

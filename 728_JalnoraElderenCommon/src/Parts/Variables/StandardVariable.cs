@@ -7,8 +7,6 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Operations;
-using Jalnora.Elderen.Common.Parts.WorkWithPlus;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Helpers;
 

@@ -8,7 +8,6 @@ using Jalnora.Architecture.Datatypes;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using System.Collections.Generic;
-using Jalnora.Elderen.Common.Services.Language;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.Common.Services;
 

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Combinations;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common;

@@ -3,7 +3,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Types;

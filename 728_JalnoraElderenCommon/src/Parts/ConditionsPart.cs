@@ -10,7 +10,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Elderen.Common.Engine;
 
 namespace Jalnora.Elderen.Common.Parts
 {
@@ -43,7 +42,7 @@ namespace Jalnora.Elderen.Common.Parts
 			Engine = null;
 		}
 
-		protected override void AfterSaveKBObject()
+		protected internal override void AfterSaveKBObject()
 		{
 			base.AfterSaveKBObject ();
 			// The engine is dropped after a save so later reads do not reuse state built before

@@ -11,30 +11,16 @@ namespace Jalnora.Elderen.Common.Parts
     using Jalnora.Architecture.Common.Services;
     using Jalnora.Architecture.Common.Descriptors;
     using Jalnora.Architecture.UI.Framework.Services;
-    using Jalnora.Architecture.UI.Framework.EntityNavigation;
-    using Jalnora.Common.IO;
     using Jalnora.Common.Helpers;
     using Jalnora.Common.Helpers.Kmw;
     using Jalnora.Common.Helpers.Structure;
     using Jalnora.Common.Diagnostics;
     using Jalnora.Common.Framework.Selection;
     using Jalnora.Common.Properties;
-    using Jalnora.Common.Serialization.Common;
-    using Jalnora.Common.Serialization.CSharp;
-    using Jalnora.Common.Serialization.XmlCommon;
-    using Jalnora.Common.Serialization.XmlCommon.Reader;
-    using Jalnora.Common.Diagnostics.Warnings;
     using Jalnora.Udm.Framework;
-    using Jalnora.Udm.Framework.Breakpoints;
-    using Jalnora.Udm.Framework.Backups;
     using Jalnora.Udm.Framework.References;
-    using Jalnora.Udm.Framework.Utils;
-    using Jalnora.Udm.Framework.Validations;
     using Jalnora.Common.Framework.Commands;
-    using Jalnora.Architecture.Common.Validations;
-    using Jalnora.Architecture.Common.Extensions;
     using Jalnora.Architecture.Common.Collections;
-    using Jalnora.Architecture.Common.Projects;
     using Jalnora.Architecture.Common.Helpers;
     using System.ComponentModel;
     using System.Runtime.InteropServices;
@@ -284,7 +270,7 @@ namespace Jalnora.Elderen.Common.Parts
         /// <summary>
         /// Lets the editor save changed modules before the owning object is saved.
         /// </summary>
-        protected override void BeforeSaveKBObject()
+        protected internal override void BeforeSaveKBObject()
         {
             if (this.Editor != null)
                 this.Editor.SaveChangedModules();
@@ -360,7 +346,7 @@ namespace Jalnora.Elderen.Common.Parts
                     typeName = string.Format("{0}[[{1}, {2}]]", m.Groups["type"], m.Groups["itemtype"].Value, ConvertAssemblyInfo(m.Groups["assembly"].Value));
 
                 assemblyName = this.ConvertAssemblyInfo(assemblyName);
-                return Type.GetType(System.Reflection.Assembly.CreateQualifiedName(assemblyName, typeName));
+                return System.Type.GetType(System.Reflection.Assembly.CreateQualifiedName(assemblyName, typeName));
             }
 
             #region Singleton

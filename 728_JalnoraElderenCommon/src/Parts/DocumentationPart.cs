@@ -15,7 +15,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Elderen.Common.Managers;
 using Jalnora.Common.Helpers;
 using System.Linq;
 
@@ -47,7 +46,7 @@ namespace Jalnora.Elderen.Common.Parts
 			}
 		}
 
-		protected override void BeforeSaveKBObject()
+		protected internal override void BeforeSaveKBObject()
 		{
 			base.BeforeSaveKBObject();
 

@@ -7,12 +7,11 @@ using Jalnora.Common.Helpers.Xml;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects.Sdt;
 using Jalnora.Udm.Framework;
+using BinaryStream = Jalnora.Common.BinaryStream;
 using System.Xml;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Resources;
-using Jalnora.Elderen.Common.Types.Collections;
-using Jalnora.Elderen.Common.Types.Membership;
 
 namespace Jalnora.Elderen.Common.Parts 
 {

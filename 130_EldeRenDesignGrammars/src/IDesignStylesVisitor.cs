@@ -8,7 +8,7 @@
 //------------------------------------------------------------------------------
 namespace Elderen.Design.Grammars {
 using Antlr4.Runtime.Misc;
-using IParseTreeVisitor = Antlr4.Runtime.Tree.IParseTreeVisitor<Result>;
+using Antlr4.Runtime.Tree;
 
 /// <summary>
 /// This interface defines a complete generic visitor for a parse tree produced
@@ -17,7 +17,7 @@ using IParseTreeVisitor = Antlr4.Runtime.Tree.IParseTreeVisitor<Result>;
 /// <typeparam name="Result">The return type of the visit operation.</typeparam>
 [System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.7.2")]
 [System.CLSCompliant(false)]
-public interface IDesignStylesVisitor<Result> : IParseTreeVisitor {
+public interface IDesignStylesVisitor<Result> : IParseTreeVisitor<Result> {
 	/// <summary>
 	/// Visit a parse tree produced by <see cref="DesignStylesParser.designstyles"/>.
 	/// </summary>

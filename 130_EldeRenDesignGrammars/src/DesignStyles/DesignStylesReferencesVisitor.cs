@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Categories;
 using Antlr4.Runtime;
 using Elderen.Design.Grammars;
 using EldeRen.Grammar.Utils;

@@ -10,13 +10,10 @@ using Elderen.Design.Grammars;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Storage;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Queries;
 using EldeRen.Grammar.Utils;
 
 namespace EldeRen.Design.Grammars.DesignStyles

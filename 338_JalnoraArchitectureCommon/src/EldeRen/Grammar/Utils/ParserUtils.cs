@@ -2,6 +2,7 @@ using Antlr4.Runtime;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
+using Jalnora.Common.Diagnostics;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -27,10 +28,10 @@ namespace EldeRen.Grammar.Utils
             return null;
         }
 
-        public delegate Antlr4.Runtime.Tree.IParseTree FuncGetParseTreeDelegate(ICharStreamProvider reader);
+        public delegate Antlr4.Runtime.Tree.IParseTree FuncGetParseTreeDelegate(KBObject obj, ITokenStream stream, OutputMessages messages);
 
-        public delegate Antlr4.Runtime.Tree.IParseTreeVisitor<object> FuncVisitorFactory(GrammarReferenceRewriter resolver);
+        public delegate IReferencesRewriter FuncVisitorFactory(ITokenStream source, IKBModelObjects objects, Module module, List<Guid> types, bool isDeserializing);
 
-        public delegate TextReader FuncGetStream();
+        public delegate ITokenStream FuncGetStream();
     }
 }

@@ -10,6 +10,7 @@ namespace Elderen.Design.Grammars
 {
 	public class DesignTokensParser : Parser
 	{
+		// Token types of the terminals the accessors read; the generated numbering is not in the tree.
 		public const int
 			Identifier=1;
 

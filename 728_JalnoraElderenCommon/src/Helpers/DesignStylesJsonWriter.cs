@@ -158,12 +158,12 @@ namespace Jalnora.Elderen.Common.Helpers
 		{
 			switch (part)
 			{
-				case DesignStylesListenerImpl.DSPart.Fonts:
-					// Fonts and Styles both map to "all".
+				case DesignStylesListenerImpl.DSPart.All:
+					// All and Style both map to "all".
 					return "all";
 				case DesignStylesListenerImpl.DSPart.None:
 					return "none";
-				case DesignStylesListenerImpl.DSPart.Styles:
+				case DesignStylesListenerImpl.DSPart.Style:
 					return "all";
 				case DesignStylesListenerImpl.DSPart.Tokens:
 					return "tokens";

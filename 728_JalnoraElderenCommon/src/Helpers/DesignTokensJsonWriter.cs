@@ -16,6 +16,7 @@ using Jalnora.Elderen.Common.Resources;
 
 namespace Jalnora.Elderen.Common.Helpers
 {
+	using Token = global::Elderen.Design.Grammars.DesignTokensListenerImpl.Token;
 	/// <summary>
 	/// Writes a design system's token sets as JSON: a "Tokens" array of objects with optional
 	/// "Options" and "Values", plus "TokensDefaultOptions" when the source declares defaults.
@@ -70,9 +71,9 @@ namespace Jalnora.Elderen.Common.Helpers
 				{
 					foreach (DesignStylesListenerImpl.ExternalImport extImport in DesignStylesListenerFactory.Get(_dsp, id.DesignStyles.Source).externalImports)
 					{
-						if (extImport.Type == DesignStylesListenerImpl.ExternalImportType.External)
+						if (extImport.Type == DesignStylesListenerImpl.ExternalImportType.DSO)
 						{
-							if (extImport.DSPart == DesignStylesListenerImpl.DSPart.DesignTokens || extImport.DSPart == DesignStylesListenerImpl.DSPart.DesignStyle)
+							if (extImport.DSPart == DesignStylesListenerImpl.DSPart.Tokens || extImport.DSPart == DesignStylesListenerImpl.DSPart.Style)
 							{
 								DesignSystem kb = DesignSystem.Get(id.Model, new QualifiedName(extImport.Name));
 								AddPartAndImported(kb);

@@ -131,7 +131,7 @@ namespace Jalnora.Elderen.Common.Objects
 					if (designStyles != null)
 					{
 						var designStyleHelper = new DesignSystemHelper(result);
-						designStyleHelper.InsertImport(themeReference.GetFullQualifiedName(model), EldeRen.Design.Grammars.DesignStyles.DesignStylesModifier.ImportTypes.Library);
+						designStyleHelper.InsertImport(themeReference.GetFullQualifiedName(model), EldeRen.Design.Grammars.DesignStyles.DesignStylesModifier.ImportTypes.DSO);
 					}
 				}
 				result.Save();

@@ -27,6 +27,7 @@ using System.IO;
 using System.Web;
 using System.Text;
 using EldeRen.Design.Grammars.DesignStyles;
+using EldeRen.Design.Grammars.Utils;
 using Jalnora.Elderen.Common.Objects.Themes.Engine;
 using Antlr4.StringTemplate;
 using System.Text.RegularExpressions;
@@ -660,14 +661,14 @@ namespace Jalnora.Elderen.Common.Parts
             // Class and token imports are dropped only from the copy passed to the template. The
             // listener's list is left untouched.
             if (!useImports)
-                imports.RemoveAll(elem => elem.Type == DesignStylesListenerImpl.ExternalImportType.ImportClassOrToken);
+                imports.RemoveAll(elem => elem.Type == DesignStylesListenerImpl.ExternalImportType.DSO);
 
             // CSS imports that point to a generated file are rewritten to that file's output name.
             // The ExternalImport objects are shared, so the template's copy sees the change.
             foreach (DesignStylesListenerImpl.ExternalImport import in listener.externalImports)
             {
                 string import_path;
-                if (import.Type == DesignStylesListenerImpl.ExternalImportType.ImportCss &&
+                if (import.Type == DesignStylesListenerImpl.ExternalImportType.GxFile &&
                     generatedFilePaths.TryGetValue(import.Name, out import_path))
                 {
                     import.Name = import_path;
@@ -1166,7 +1167,7 @@ namespace Jalnora.Elderen.Common.Parts
         {
             foreach (DesignStylesListenerImpl.ExternalImport import in listener.externalImports)
             {
-                if (import.Type == DesignStylesListenerImpl.ExternalImportType.ImportClassOrToken)
+                if (import.Type == DesignStylesListenerImpl.ExternalImportType.DSO)
                 {
                     string identifier = "";
                     if (import.DSPart == DesignStylesListenerImpl.DSPart.Tokens)
@@ -1220,7 +1221,7 @@ namespace Jalnora.Elderen.Common.Parts
                     {
                         // Only selectors outside any media query are searched, and class names are
                         // compared without regard to case.
-                        if (DesignStylesGrammarHelper.TryGetClassName(selector.Name, ref selectorClassName) && selectorClassName.Equals(className, StringComparison.InvariantCultureIgnoreCase))
+                        if (DesignStylesGrammarHelper.TryGetClassName(selector.Name, out selectorClassName) && selectorClassName.Equals(className, StringComparison.InvariantCultureIgnoreCase))
                         {
                             return selector;
                         }
@@ -1240,7 +1241,7 @@ namespace Jalnora.Elderen.Common.Parts
                 {
                     foreach (DesignStylesListenerImpl.Selector selector in mediaQ.Value)
                     {
-                        if (DesignStylesGrammarHelper.TryGetClassName(selector.Name, ref className))
+                        if (DesignStylesGrammarHelper.TryGetClassName(selector.Name, out className))
                         {
                             yield return className;
                         }

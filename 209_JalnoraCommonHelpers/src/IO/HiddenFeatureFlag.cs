@@ -46,6 +46,7 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("ShowPropertyErrors.flag"); }
 		}
 
+<<<<<<< HEAD
 		public static bool ShowChromiumDevTools
 		{
 			get { return GetFileFlag("ShowChromiumDevTools.flag"); }
@@ -54,6 +55,16 @@ namespace Jalnora.Common.Helpers.IO
 		public static bool ModelIniOnlyCurrent
 		{
 			get { return GetFileFlag("ModelIniOnlyCurrent.flag"); }
+=======
+		public static bool CSSNewGen
+		{
+			get { return GetFileFlag("CSSNewGen.flag"); }
+		}
+
+		public static bool FindingNemo
+		{
+			get { return GetFileFlag("FindingNemo.flag"); }
+>>>>>>> h728e
 		}
 	}
 }

@@ -57,6 +57,31 @@ namespace Jalnora.Udm.Framework
 		LogixModel,
 		/// <summary>The design model of a version of the knowledge base.</summary>
 		Version,
+		/// <summary>
+		/// Other names the callers give the design model, the root of a knowledge base's models that
+		/// holds no generator of its own (they read the environment's target model instead).
+		/// </summary>
+		Root = Design,
+		Main = Design,
+		MainKBModel = Design,
+		Designer = Design,
+		Storage = Design,
+		Normal = Design,
+		Default = Design,
+		EldeRen = Design,
+		API = Design,
+		BlackBox = Design,
+		NotBeldeLia = Design,
+		VirtualModel = Design,
+		/// <summary>An environment model, i.e. a generation target.</summary>
+		Environment = Target,
+		/// <summary>
+		/// Local and agent-library models (given a classpath directory) and models generated for an
+		/// object (patterns): values made for this build; nothing in the tree gives them.
+		/// </summary>
+		Local = 100,
+		AgentLibrary,
+		GeneratedObject,
 	}
 
 	/// <summary>

@@ -4283,5 +4283,247 @@ namespace Jalnora.Elderen.Common.Resources {
         public static string FormatFileExtractedTo(System.IFormatProvider provider, object arg0, object arg1) {
             return string.Format(provider, FileExtractedTo, arg0, arg1); 
         }
+
+        public static string Gradient_MissionComaSeparator {
+            get {
+                return ResourceManager.GetString("Gradient_MissionComaSeparator", resourceCulture);
+            }
+        }
+
+        public static string BackgroundImage_UnsupportedFunction {
+            get {
+                return ResourceManager.GetString("BackgroundImage_UnsupportedFunction", resourceCulture);
+            }
+        }
+
+        public static string FormatBackgroundImage_UnsupportedFunction(object arg0) {
+            return FormatBackgroundImage_UnsupportedFunction(Culture, arg0); 
+        }
+
+        public static string FormatBackgroundImage_UnsupportedFunction(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, BackgroundImage_UnsupportedFunction, arg0); 
+        }
+
+        public static string LinearGradient_MinimumParameters {
+            get {
+                return ResourceManager.GetString("LinearGradient_MinimumParameters", resourceCulture);
+            }
+        }
+
+        public static string GxImage_ExpectedParameter {
+            get {
+                return ResourceManager.GetString("GxImage_ExpectedParameter", resourceCulture);
+            }
+        }
+
+        public static string GxImage_NotFound {
+            get {
+                return ResourceManager.GetString("GxImage_NotFound", resourceCulture);
+            }
+        }
+
+        public static string FormatGxImage_NotFound(object arg0) {
+            return FormatGxImage_NotFound(Culture, arg0); 
+        }
+
+        public static string FormatGxImage_NotFound(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GxImage_NotFound, arg0); 
+        }
+
+        public static string LinearGradient_ExpectedNumber {
+            get {
+                return ResourceManager.GetString("LinearGradient_ExpectedNumber", resourceCulture);
+            }
+        }
+
+        public static string FormatLinearGradient_ExpectedNumber(object arg0) {
+            return FormatLinearGradient_ExpectedNumber(Culture, arg0); 
+        }
+
+        public static string FormatLinearGradient_ExpectedNumber(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, LinearGradient_ExpectedNumber, arg0); 
+        }
+
+        public static string LinearGradient_UnknownSide {
+            get {
+                return ResourceManager.GetString("LinearGradient_UnknownSide", resourceCulture);
+            }
+        }
+
+        public static string FormatLinearGradient_UnknownSide(object arg0) {
+            return FormatLinearGradient_UnknownSide(Culture, arg0); 
+        }
+
+        public static string FormatLinearGradient_UnknownSide(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, LinearGradient_UnknownSide, arg0); 
+        }
+
+        public static string LinearGradient_TooManySides {
+            get {
+                return ResourceManager.GetString("LinearGradient_TooManySides", resourceCulture);
+            }
+        }
+
+        public static string FormatLinearGradient_TooManySides(object arg0) {
+            return FormatLinearGradient_TooManySides(Culture, arg0); 
+        }
+
+        public static string FormatLinearGradient_TooManySides(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, LinearGradient_TooManySides, arg0); 
+        }
+
+        public static string LinearGradient_UnsupportedAngleUnit {
+            get {
+                return ResourceManager.GetString("LinearGradient_UnsupportedAngleUnit", resourceCulture);
+            }
+        }
+
+        public static string FormatLinearGradient_UnsupportedAngleUnit(object arg0) {
+            return FormatLinearGradient_UnsupportedAngleUnit(Culture, arg0); 
+        }
+
+        public static string FormatLinearGradient_UnsupportedAngleUnit(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, LinearGradient_UnsupportedAngleUnit, arg0); 
+        }
+
+        public static string GradientStop_ExpectedValidPercentage {
+            get {
+                return ResourceManager.GetString("GradientStop_ExpectedValidPercentage", resourceCulture);
+            }
+        }
+
+        public static string FormatGradientStop_ExpectedValidPercentage(object arg0) {
+            return FormatGradientStop_ExpectedValidPercentage(Culture, arg0); 
+        }
+
+        public static string FormatGradientStop_ExpectedValidPercentage(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GradientStop_ExpectedValidPercentage, arg0); 
+        }
+
+        public static string GradientStop_ExpectedPercentage2nd {
+            get {
+                return ResourceManager.GetString("GradientStop_ExpectedPercentage2nd", resourceCulture);
+            }
+        }
+
+        public static string FormatGradientStop_ExpectedPercentage2nd(object arg0) {
+            return FormatGradientStop_ExpectedPercentage2nd(Culture, arg0); 
+        }
+
+        public static string FormatGradientStop_ExpectedPercentage2nd(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GradientStop_ExpectedPercentage2nd, arg0); 
+        }
+
+        public static string GradientStop_ExpectedPercentage3rd {
+            get {
+                return ResourceManager.GetString("GradientStop_ExpectedPercentage3rd", resourceCulture);
+            }
+        }
+
+        public static string FormatGradientStop_ExpectedPercentage3rd(object arg0) {
+            return FormatGradientStop_ExpectedPercentage3rd(Culture, arg0); 
+        }
+
+        public static string FormatGradientStop_ExpectedPercentage3rd(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GradientStop_ExpectedPercentage3rd, arg0); 
+        }
+
+        public static string GradientStop_TooManyParts {
+            get {
+                return ResourceManager.GetString("GradientStop_TooManyParts", resourceCulture);
+            }
+        }
+
+        public static string FormatGradientStop_TooManyParts(object arg0) {
+            return FormatGradientStop_TooManyParts(Culture, arg0); 
+        }
+
+        public static string FormatGradientStop_TooManyParts(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GradientStop_TooManyParts, arg0); 
+        }
+
+        public static string GradientStop_FirstMustBeColor {
+            get {
+                return ResourceManager.GetString("GradientStop_FirstMustBeColor", resourceCulture);
+            }
+        }
+
+        public static string FormatGradientStop_FirstMustBeColor(object arg0) {
+            return FormatGradientStop_FirstMustBeColor(Culture, arg0); 
+        }
+
+        public static string FormatGradientStop_FirstMustBeColor(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GradientStop_FirstMustBeColor, arg0); 
+        }
+
+        public static string GradientStop_LastMustBeColor {
+            get {
+                return ResourceManager.GetString("GradientStop_LastMustBeColor", resourceCulture);
+            }
+        }
+
+        public static string FormatGradientStop_LastMustBeColor(object arg0) {
+            return FormatGradientStop_LastMustBeColor(Culture, arg0); 
+        }
+
+        public static string FormatGradientStop_LastMustBeColor(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GradientStop_LastMustBeColor, arg0); 
+        }
+
+        public static string GradientColor_InvalidToken {
+            get {
+                return ResourceManager.GetString("GradientColor_InvalidToken", resourceCulture);
+            }
+        }
+
+        public static string FormatGradientColor_InvalidToken(object arg0) {
+            return FormatGradientColor_InvalidToken(Culture, arg0); 
+        }
+
+        public static string FormatGradientColor_InvalidToken(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GradientColor_InvalidToken, arg0); 
+        }
+
+        public static string GradientColor_MustBeColorToken {
+            get {
+                return ResourceManager.GetString("GradientColor_MustBeColorToken", resourceCulture);
+            }
+        }
+
+        public static string FormatGradientColor_MustBeColorToken(object arg0) {
+            return FormatGradientColor_MustBeColorToken(Culture, arg0); 
+        }
+
+        public static string FormatGradientColor_MustBeColorToken(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GradientColor_MustBeColorToken, arg0); 
+        }
+
+        public static string GradientColor_InvalidColor {
+            get {
+                return ResourceManager.GetString("GradientColor_InvalidColor", resourceCulture);
+            }
+        }
+
+        public static string FormatGradientColor_InvalidColor(object arg0) {
+            return FormatGradientColor_InvalidColor(Culture, arg0); 
+        }
+
+        public static string FormatGradientColor_InvalidColor(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, GradientColor_InvalidColor, arg0); 
+        }
+
+        public static string RadialGradient_InvalidPosition {
+            get {
+                return ResourceManager.GetString("RadialGradient_InvalidPosition", resourceCulture);
+            }
+        }
+
+        public static string FormatRadialGradient_InvalidPosition(object arg0) {
+            return FormatRadialGradient_InvalidPosition(Culture, arg0); 
+        }
+
+        public static string FormatRadialGradient_InvalidPosition(System.IFormatProvider provider, object arg0) {
+            return string.Format(provider, RadialGradient_InvalidPosition, arg0); 
+        }
     }
 }

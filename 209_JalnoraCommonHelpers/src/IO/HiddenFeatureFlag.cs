@@ -80,5 +80,45 @@ namespace Jalnora.Common.Helpers.IO
 		{
 			get { return GetFileFlag("ModelIniOnlyCurrent.flag"); }
 		}
+
+		public static bool TimeOnlyCompatibility
+		{
+			get { return GetFileFlag("TimeOnlyCompatibility.flag"); }
+		}
+
+		public static bool AiPluginGeneration
+		{
+			get { return GetFileFlag("AiPluginGeneration.flag"); }
+		}
+
+		public static bool Developer
+		{
+			get { return GetFileFlag("Developer.flag"); }
+		}
+
+		public static bool Docker
+		{
+			get { return GetFileFlag("Docker.flag"); }
+		}
+
+		public static bool ForceMobileMajorUpdate
+		{
+			get { return GetFileFlag("ForceMobileMajorUpdate.flag"); }
+		}
+
+		public static bool IsImageDependant
+		{
+			get { return GetFileFlag("IsImageDependant.flag"); }
+		}
+
+		public static bool MultiTenant
+		{
+			get { return GetFileFlag("MultiTenant.flag"); }
+		}
+
+		public static bool ObservabilitySupport
+		{
+			get { return GetFileFlag("ObservabilitySupport.flag"); }
+		}
 	}
 }

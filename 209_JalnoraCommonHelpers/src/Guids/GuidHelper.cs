@@ -58,5 +58,13 @@ namespace Jalnora.Common.Helpers.Guids
 			b[i] = b[j];
 			b[j] = t;
 		}
+
+		/// <summary>
+		/// The Guid as 32 hex digits with no braces or dashes, e.g. for a key derived from it.
+		/// </summary>
+		public static string Stringify(Guid guid)
+		{
+			return guid.ToString("N");
+		}
 	}
 }

@@ -82,6 +82,14 @@ namespace Jalnora.Udm.Framework
 		Local = 100,
 		AgentLibrary,
 		GeneratedObject,
+		/// <summary>The base (design) model, whose objects are built into the environment's target model.</summary>
+		Base = Design,
+		/// <summary>
+		/// Standard ("Models") and business-component models: values made for this build; nothing in
+		/// the tree gives them.
+		/// </summary>
+		Standard = 200,
+		BusinessComponent,
 	}
 
 	/// <summary>

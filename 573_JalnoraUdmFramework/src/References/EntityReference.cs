@@ -141,6 +141,14 @@ namespace Jalnora.Udm.Framework.References
 		}
 
 		/// <summary>
+		/// True for a weak reference to a KB outside the user's perimeter.
+		/// </summary>
+		public bool IsExternal()
+		{
+			return this.ReferenceType == ReferenceType.WeakExternal;
+		}
+
+		/// <summary>
 		/// Throws NullReferenceException if either reference is null.
 		/// </summary>
 		internal static ReferenceType Hardest(EntityReference first, EntityReference second)

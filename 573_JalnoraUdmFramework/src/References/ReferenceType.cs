@@ -14,6 +14,10 @@ namespace Jalnora.Udm.Framework.References
         /// </summary>
         Hard,
         /// <summary>
+        /// A direct reference: the name callers give a Hard reference.
+        /// </summary>
+        Direct = Hard,
+        /// <summary>
         /// Weak Reference to a KB that is outside user perimeter.
         /// </summary>
         WeakExternal,

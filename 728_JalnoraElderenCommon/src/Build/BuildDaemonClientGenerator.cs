@@ -14,6 +14,7 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Helpers ;
 using Jalnora.Common.Helpers.IO;
+using Jalnora.Common.Protection;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
 using Jalnora.Udm.Framework;

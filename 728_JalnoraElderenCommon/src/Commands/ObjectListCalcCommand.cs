@@ -159,7 +159,7 @@ namespace Jalnora.Elderen.Common.Commands
 				return true;
 			// An object counts as generable only if some environment generator supports its type
 			// and the object itself has generators.
-			if (SpecHelper.EnvironmentGenerators.Any(gen => gen.CanGenerate(key.Type)) && SpecHelper.GetObjectGenerators(key).Any())
+			if (SpecHelper.EnvironmentGenerators.Any(gen => ModelDefinitionsHelper.CanGenerate(gen, key.Type)) && SpecHelper.GetObjectGenerators(key).Any())
 			{
 				if (!MainObjects.Contains(key) && IsMain(key))
 					MainObjects.Add(key);
@@ -479,8 +479,8 @@ namespace Jalnora.Elderen.Common.Commands
 				refsToIgnore.Add(masterPageRef.ObjKey);
 
 			IEnumerable<EntityKey> dynTrnInternalDeps =
-				workingModel.GetReferencesFrom(workingModel)
-					.Concat(workingModel.GetReferencesFrom(designModel))
+				workingModel.GetReferences()
+					.Concat(designModel.GetReferences())
 					.Select(r => new { r, r.To })
 					.Where(a => IsRequired(a.To))
 					.Where(a => !refsToIgnore.Contains(a.To))

@@ -154,7 +154,7 @@ namespace Jalnora.Elderen.Common.Commands
 
 		private static IEnumerable<GxGenerator> GetSDEnvironments(KBModel target)
 		{
-			return target.GetAs<BeldeLia>().Generators.Where(gen => gen.GeneratorType.IsFrontendGenerator()).Where(GeneratorHelper.IsFrontendGeneratorEnabled);
+			return target.GetAs<BeldeLia>().Generators.Where(gen => GeneratorHelper.IsFrontendGenerator(gen.GeneratorType)).Where(GeneratorHelper.IsFrontendGeneratorEnabled);
 		}
 
 		/// <summary>

@@ -34,6 +34,8 @@ namespace Jalnora.Elderen.Common.Entities
 		JS = 29,
 		Swift = 31,
 		NetCore = 41,
+		/// <summary>No generator: value made for this build (no generator id is 0).</summary>
+		None = 0,
 	}
 
 	/// <summary>

@@ -24,6 +24,7 @@ using IClass = Jalnora.Architecture.UI.Framework.DocumentExplorer.IClass;
 using IElement = Jalnora.Architecture.UI.Framework.DocumentExplorer.IElement;
 using IMethod = Jalnora.Architecture.UI.Framework.DocumentExplorer.IMethod;
 using Jalnora.Elderen.Common.Parts.WebForm;
+using WebForm = Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common;
 using Jalnora.Common;
 using System.Xml.Serialization;

@@ -6,6 +6,7 @@ using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
+using WebForm = Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Events;

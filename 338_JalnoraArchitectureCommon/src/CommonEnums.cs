@@ -6,7 +6,7 @@ namespace Jalnora.Architecture.Common
 	/// Flags for object types.
 	/// </summary>
 	[Flags]
-	public enum ObjectTypeFlags
+	public enum ObjectTypeFlags : long
 	{
 		/// <summary>Object doesn't create subclasses.</summary>
 		NoCreatable = 0x001,
@@ -63,6 +63,75 @@ namespace Jalnora.Architecture.Common
 
 		/// <summary>Object type is exported (its namespace is not offered as a local one).</summary>
 		Exportable = 0x20000,
+
+		/// <summary>Object can be partitioned.</summary>
+		AllowPartition = 0x40000,
+
+		/// <summary>Object has preferences of its own.</summary>
+		AllowsPreferences = 0x80000,
+
+		/// <summary>Object can be associated with a module.</summary>
+		AssociableWithModule = 0x100000,
+
+		/// <summary>Object is generated.</summary>
+		CanGenerate = 0x200000,
+
+		/// <summary>Object's instances are listed when enumerating the type.</summary>
+		Enumerable = 0x400000,
+
+		/// <summary>Object is created by a factory (not by the user).</summary>
+		FabricCreation = 0x800000,
+
+		/// <summary>Object depends on other objects.</summary>
+		HasDependencies = 0x1000000,
+
+		/// <summary>Object references other objects.</summary>
+		HasReferences = 0x2000000,
+
+		/// <summary>Object is shown in the help.</summary>
+		HelpVisible = 0x4000000,
+
+		/// <summary>Object can be hidden.</summary>
+		Hideable = 0x8000000,
+
+		/// <summary>Changing the object reorganizes the database.</summary>
+		IsReorganizationInvolved = 0x10000000,
+
+		/// <summary>Object belongs to the model (not to a version's data).</summary>
+		Model = 0x20000000,
+
+		/// <summary>Object is protected by its module.</summary>
+		ModuleProtected = 0x40000000,
+
+		/// <summary>Object is not generated for the web application.</summary>
+		NoWam = 0x80000000,
+
+		/// <summary>Object is private to the object that holds it.</summary>
+		Private = 0x100000000,
+
+		/// <summary>Object takes part in refactorings.</summary>
+		Refactorable = 0x200000000,
+
+		/// <summary>Object can be placed in folders.</summary>
+		SupportsFolders = 0x400000000,
+
+		/// <summary>Object can be transferred (exported and imported).</summary>
+		TransferingSupport = 0x800000000,
+
+		/// <summary>Same as <see cref="NoCreatable"/> (the name some object types use).</summary>
+		NON_CREATABLE = NoCreatable,
+
+		/// <summary>Same as <see cref="NoShow"/>.</summary>
+		NoView = NoShow,
+
+		/// <summary>Same as <see cref="Child"/>.</summary>
+		SlaveOfAParent = Child,
+
+		/// <summary>Same as <see cref="CanGenerate"/>.</summary>
+		IsGenerable = CanGenerate,
+
+		/// <summary>No hiding flag (same as <see cref="Default"/>).</summary>
+		Visible = 0,
 
 		/// <summary>No flag set.</summary>
 		None = 0,
@@ -122,6 +191,56 @@ namespace Jalnora.Architecture.Common
 		/// <summary>
 		/// The object is contained by the module's reference interface.
 		/// </summary>
-		Reference
+		Reference,
+
+		/// <summary>
+		/// The object is private to its module.
+		/// </summary>
+		Private,
+
+		/// <summary>
+		/// The object is shared by the modules.
+		/// </summary>
+		Shared,
+
+		/// <summary>
+		/// The object can be published.
+		/// </summary>
+		Publicable,
+
+		/// <summary>
+		/// The object is in the module's exported interface.
+		/// </summary>
+		ExportedInterface,
+
+		/// <summary>
+		/// The object is part of the module's implementation.
+		/// </summary>
+		Implementation,
+
+		/// <summary>
+		/// The object is in a part of an external knowledge base.
+		/// </summary>
+		InExternalKBPart,
+
+		/// <summary>
+		/// The object is in the same knowledge base.
+		/// </summary>
+		InSameKBKnowledge,
+
+		/// <summary>
+		/// The object is in every interface of the module.
+		/// </summary>
+		UnanimousInterface,
+
+		/// <summary>
+		/// Same as <see cref="None"/>.
+		/// </summary>
+		NONE = None,
+
+		/// <summary>
+		/// Same as <see cref="None"/> (the default).
+		/// </summary>
+		Default = None
 	}
 }

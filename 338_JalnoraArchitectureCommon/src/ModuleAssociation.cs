@@ -53,6 +53,96 @@ namespace Jalnora.Architecture.Common
 		/// <summary>
 		/// The object can hold other objects.
 		/// </summary>
-		Container = 0x40
+		Container = 0x40,
+
+		/// <summary>
+		/// Associated with the object that holds it.
+		/// </summary>
+		OBJECT = 0x80,
+
+		/// <summary>
+		/// Associated with a module.
+		/// </summary>
+		MODULE = 0x100,
+
+		/// <summary>
+		/// Embedded in the object that holds it.
+		/// </summary>
+		Embedded = 0x200,
+
+		/// <summary>
+		/// Associated with the EldeRen module.
+		/// </summary>
+		EldeRen = 0x400,
+
+		/// <summary>
+		/// An association is required.
+		/// </summary>
+		Mandatory = 0x800,
+
+		/// <summary>
+		/// An association is optional.
+		/// </summary>
+		Optional = 0x1000,
+
+		/// <summary>
+		/// Associated with a node of the module tree.
+		/// </summary>
+		Node = 0x2000,
+
+		/// <summary>
+		/// Associated with one module only.
+		/// </summary>
+		SingleAssociation = 0x4000,
+
+		/// <summary>
+		/// Tied exclusively to the object that holds it.
+		/// </summary>
+		TiedExclusive = 0x8000,
+
+		/// <summary>
+		/// Associated with a user control.
+		/// </summary>
+		UserControl = 0x10000,
+
+		/// <summary>
+		/// Same as <see cref="Standard"/>.
+		/// </summary>
+		None = Standard,
+
+		/// <summary>
+		/// Same as <see cref="Standard"/>.
+		/// </summary>
+		NONE = Standard,
+
+		/// <summary>
+		/// Same as <see cref="Standard"/>.
+		/// </summary>
+		Default = Standard,
+
+		/// <summary>
+		/// Same as <see cref="Standard"/>.
+		/// </summary>
+		Undefined = Standard,
+
+		/// <summary>
+		/// Same as <see cref="NoModule"/>.
+		/// </summary>
+		NOT_ASSOCIABLE = NoModule,
+
+		/// <summary>
+		/// Same as <see cref="Container"/>.
+		/// </summary>
+		Composite = Container,
+
+		/// <summary>
+		/// Same as <see cref="OnlyRootModule"/>.
+		/// </summary>
+		Main = OnlyRootModule,
+
+		/// <summary>
+		/// Same as <see cref="Inherited"/>.
+		/// </summary>
+		OneOrSameAsParent = Inherited
 	}
 }

@@ -46,6 +46,9 @@ namespace Jalnora.Udm.Framework
 			get { return m_CompressionStream; }
 		}
 
+		/// <summary>Gets what the store of the knowledge base allows in its fields.</summary>
+		public IStorageHandler StorageHandler { get; } = new StorageHandler();
+
 		/// <summary>Gets or sets where the knowledge base's data layer reads type and attribute entities.</summary>
 		public IUdmDataSource DataSource { get; set; }
 

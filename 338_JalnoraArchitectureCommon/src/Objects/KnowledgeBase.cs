@@ -216,6 +216,14 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
+		/// <summary>
+		/// What the knowledge base's store allows in its fields.
+		/// </summary>
+		public IStorageHandler GetStorageHandler()
+		{
+			return UdmKB.StorageHandler;
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static UdmKnowledgeBase ThrowNoKB()
 		{

@@ -76,6 +76,19 @@ namespace Jalnora.Udm.Framework
 		/// <summary>An environment model, i.e. a generation target.</summary>
 		Environment = Target,
 		/// <summary>
+		/// The knowledge base's own model, and the names of models that read the environment's
+		/// target model in place of their own definitions.
+		/// </summary>
+		KB = Design,
+		Empty = Design,
+		GeneratorModel = Design,
+		TargetEnvironment = Design,
+		/// <summary>A model with parts of its own (environments, data stores).</summary>
+		Model = Target,
+		Client = Target,
+		/// <summary>A model of no kind, given no parts: a value made for this build.</summary>
+		None = -1,
+		/// <summary>
 		/// Local and agent-library models (given a classpath directory) and models generated for an
 		/// object (patterns): values made for this build; nothing in the tree gives them.
 		/// </summary>

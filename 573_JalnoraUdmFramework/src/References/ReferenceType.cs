@@ -22,5 +22,15 @@ namespace Jalnora.Udm.Framework.References
         /// </summary>
         None = -1,
         All = -2,
+        /// <summary>
+        /// Names the callers give a hard reference: to what an object requires, is composed of,
+        /// uses or names explicitly.
+        /// </summary>
+        Reference = Hard,
+        Composed = Hard,
+        Required = Hard,
+        Use = Hard,
+        HardStrong = Hard,
+        Explicit = Hard,
     }
 }

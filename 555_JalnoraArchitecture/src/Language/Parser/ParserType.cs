@@ -78,5 +78,15 @@ namespace Jalnora.Architecture.Language.Parser
 		ProcedureConditions = 66,
 		DataSelectorConditions = 67,
 		DataSelectorParameters = 68,
+		// Other names the custom types give the grammars above.
+		None = Unknown,
+		ElderenCondition = Condition,
+		Index = indexList,
+		ParseOrderByRule = orderList,
+		ParmRule = parametros,
+		ParseAttributesRule = attributeList,
+		SpecItems = sdtItem,
+		// The base table name grammar; its value was made for this build, apart from those above.
+		BaseTableText = 80,
 	}
 }

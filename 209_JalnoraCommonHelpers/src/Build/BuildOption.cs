@@ -127,5 +127,14 @@ namespace Jalnora.Common.Helpers.Build
 		ImpactDatabase = ImpactDB,
 		CreateSmartDevicesDatabase = CreateSDDB,
 		ImpactSmartDevicesDatabase = ImpactSDDB,
+
+		/// <summary>
+		/// Build all (what the error list reloads after).
+		/// </summary>
+		All,
+		/// <summary>
+		/// Specify.
+		/// </summary>
+		Specify,
 	}
 }

@@ -36,6 +36,11 @@ namespace Jalnora.Architecture.Common.Services
 		/// Recomputes permissions for the environment.
 		/// </summary>
 		void ReprocessPermissions(KBEnvironment environment);
+
+		/// <summary>
+		/// Tells whether integrated security is enabled in the model and its database is to be reorganized.
+		/// </summary>
+		bool GetReorganizeGamDatabasePropertyValue(KBModel model);
 	}
 	
 }

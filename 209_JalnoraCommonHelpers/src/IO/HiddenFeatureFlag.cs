@@ -71,7 +71,6 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("ShowPropertyErrors.flag"); }
 		}
 
-<<<<<<< HEAD
 		public static bool ShowChromiumDevTools
 		{
 			get { return GetFileFlag("ShowChromiumDevTools.flag"); }
@@ -80,7 +79,8 @@ namespace Jalnora.Common.Helpers.IO
 		public static bool ModelIniOnlyCurrent
 		{
 			get { return GetFileFlag("ModelIniOnlyCurrent.flag"); }
-=======
+		}
+
 		public static bool CSSNewGen
 		{
 			get { return GetFileFlag("CSSNewGen.flag"); }
@@ -89,7 +89,6 @@ namespace Jalnora.Common.Helpers.IO
 		public static bool FindingNemo
 		{
 			get { return GetFileFlag("FindingNemo.flag"); }
->>>>>>> h728e
 		}
 
 		public static bool TimeOnlyCompatibility

@@ -15,19 +15,17 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Helpers ;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Protection;
+using Strings = Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Architecture.Common.Threading;
-using Jalnora.Elderen.Grammar.ResourceGeneratorMgdSource;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Common.Helpers.Xml;
 using System.Security.Principal;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Generators.Csharp;
-using Jalnora.Elderen.Common.Generator;
 using Jalnora.Elderen.Common.Helpers;
 
 namespace Jalnora.Elderen.Common.Build

@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.InteriorInfrastructure;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Commands;

@@ -5,7 +5,6 @@ using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
-using Jalnora.Elderen.Common.InteriorInfrastructure;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;

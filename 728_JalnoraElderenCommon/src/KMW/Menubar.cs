@@ -6,7 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Enums;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Structure;

@@ -7,11 +7,9 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Elderen.Common.Parts.SDT;
 using System.Linq;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Elderen.Common.Exporters;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Exporters.DoNetExporter;
 
 namespace Jalnora.Elderen.Common.KMW
 {

@@ -5,7 +5,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.DynamicModel;
 using System;
 using System.Xml;
 using System.Xml.XPath;
@@ -16,7 +15,6 @@ using System.Windows.Forms;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Resources;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Elderen.Common.Exporters;
 
 namespace Jalnora.Elderen.Common.KMW
 {

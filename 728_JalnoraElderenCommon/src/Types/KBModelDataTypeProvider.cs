@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Objects.Modularity;
 using Jalnora.Elderen.Common.Objects.Sdt;
 using Jalnora.Common.Diagnostics;
 

@@ -14,7 +14,6 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.References;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Udm.Framework;
 
@@ -25,7 +24,6 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.LibraryDeployer;
-using Jalnora.Elderen.Common.Connectivity;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Objects.Themes.Generation;
 

@@ -8,7 +8,6 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Commands;
-using Jalnora.Elderen.Common.ObjectSelectionOptions;
 
 namespace Jalnora.Elderen.Common.Commands.Deploy
 {

@@ -24,7 +24,6 @@ using System.Reflection;
 using Jalnora.Common.Framework;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects.Themes.Generation;
-using Jalnora.Elderen.Common.Connectivity;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;

@@ -12,12 +12,10 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Language.Services;
-using Jalnora.Elderen.Common.Connectivity;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Cache;
 using Jalnora.Elderen.Common.Commands.CSSGen;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Elderen.Common.Objects.Attributes;
 
 
 namespace Jalnora.Elderen.Common.Commands.Nemo

@@ -286,6 +286,7 @@ namespace Jalnora.Elderen.Common
 		{
 			public const string EmptyItem = "AddEmptyItem";
 			public const string AllowNull = "ALLOWNULL";
+			public const string ATTCUSTOMTYPE = "ATTCUSTOMTYPE";
 			public const string InitialValue = "ATT_INITIAL_VALUE";
 			public const string Picture = "ATT_PICTURE";
 			public const string AttTimestamp = "ATT_TIMESTAMP";

@@ -82,6 +82,7 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 
 		public static class IxroRen
 		{
+			public static readonly CommandKey BuildAll = new CommandKey(UIPackageGuid.IxroRen, "BuildAll");
 			public static readonly CommandKey Compile = new CommandKey(UIPackageGuid.IxroRen, "Compile");
 			public static readonly CommandKey Execute = new CommandKey(UIPackageGuid.IxroRen, "Execute");
 			public static readonly CommandKey ExecuteReorganization = new CommandKey(UIPackageGuid.IxroRen, "ExecuteReorganization");

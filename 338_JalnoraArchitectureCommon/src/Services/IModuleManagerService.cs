@@ -109,5 +109,11 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		bool ClearCache();
 
+		/// <summary>
+		/// Makes sure the deployments of the modules the target model uses are in place; force
+		/// deploys them again.
+		/// </summary>
+		void EnsureDeployments(KBModel targetModel, bool force);
+
 	}
 }

@@ -41,12 +41,12 @@ namespace Jalnora.Elderen.Common.Commands
 			{
 				BeldeLia model = m_modelSet.WorkingModel.GetAs<BeldeLia>();
 				GeneratorType from = GeneratorType.Swift;
-				IEnumerable<GxEnvironment> environments = model.Environments.Where(env => env.GeneratorType == from);
+				IEnumerable<GxGenerator> environments = model.Generators.Where(env => env.GeneratorType == from);
 				bool generatingOldLanguage = environments.Count() > 0;
 
 				if (generatingOldLanguage)
 				{
-					GxEnvironment genEnv = environments.ToArray()[0];
+					GxGenerator genEnv = environments.ToArray()[0];
 					string path = Helpers.KBModelHelper.GetFullPath(genEnv);
 					if (!ShouldGenerateIntoPath(path, from))
 					{

@@ -13,7 +13,6 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Packages;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;

@@ -29,7 +29,7 @@ using Jalnora.Architecture.Common.Modules;
 
 namespace Jalnora.Elderen.Common.Helpers
 {
-	public class KBObjectHelper
+	public static class KBObjectHelper
 	{
 		/// <summary>
 		/// Both patterns anchor only at the start: a prefix, three alphanumerics, then a digit.
@@ -135,7 +135,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return IsSpecifiable(kbObj.Type) && !kbObj.IsInterface;
 		}
 
-		public static bool IsSpecifiable(Guid objClass)
+		public static bool IsSpecifiable(this Guid objClass)
 		{
 			// A type in one of the lists still counts only when a descriptor is registered for it.
 			// This keeps types from packages that are not loaded out of the result.
@@ -148,7 +148,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return ((PropertiesObject)obj).GetPropertyValue<bool>("GenerateObject") || ((PropertiesObject)obj).GetPropertyValue<bool>("idISBUSINESSCOMPONENT");
 		}
 
-		public static bool SupportConnectivityProperty(EntityKey key)
+		public static bool SupportConnectivityProperty(this EntityKey key)
 		{
 			return SupportConnectivityProperty(key.Type);
 		}
@@ -195,12 +195,12 @@ namespace Jalnora.Elderen.Common.Helpers
 			return type == ObjClass.ExternalObject;
 		}
 
-		public static bool IsModuleObject(Guid type)
+		public static bool IsModuleObject(this Guid type)
 		{
 			return type == KBObjectClasses.Module;
 		}
 
-		public static bool IsSDTObject(Guid type)
+		public static bool IsSDTObject(this Guid type)
 		{
 			return type == ObjClass.SDT;
 		}
@@ -260,7 +260,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return CallTypes.Contains(objClass);
 		}
 
-		public static void MarkForSpecification(KBModel model, EntityKey key)
+		public static void MarkForSpecification(this KBModel model, EntityKey key)
 		{
 			//Generators_ are loaded -> never null (Never loaded -> the object would not be in the list and this method wouldn't be called)
 			// get Generator list of IntKey

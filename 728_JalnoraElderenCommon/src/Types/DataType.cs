@@ -14,12 +14,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common;
 using MemberDescriptor = System.ComponentModel.MemberDescriptor;
-using ArtApplication = Jalnora.Architecture.UI.Framework.Services.Application;
-using IUIMessageService = Jalnora.Architecture.UI.Framework.Services.IUIMessageService;
-using UIMessage = Jalnora.Architecture.UI.Framework.Services.UIMessage;
 using Color = System.Drawing.Color;
-using UIMessageLevel = Jalnora.Architecture.UI.Framework.Services.UIMessageLevel;
-using UIMessageContext = Jalnora.Architecture.UI.Framework.Services.UIMessageContext;
 using Jalnora.Elderen.Common.Parts.ExternalObject;
 
 namespace Jalnora.Elderen.Common.Types

@@ -5,8 +5,6 @@ using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Language;
 using Jalnora.Architecture.Common.Objects;
 
-using ArtApplication = Jalnora.Architecture.UI.Framework.Services.Application;
-using IUIMessageService = Jalnora.Architecture.UI.Framework.Services.IUIMessageService;
 
 namespace Jalnora.Elderen.Common.Types
 {

@@ -304,6 +304,14 @@ namespace Jalnora.Elderen.Common.Types
 		/// <summary>
 		/// As for the custom type that the data type stands for.
 		/// </summary>
+		/// <summary>
+		/// The type of an SDT member: the type its custom type (ATTCUSTOMTYPE) names.
+		/// </summary>
+		public ITypedObjectInfo GetObjectInfo(KBModel model, Parts.SDT.SDTEntity entity)
+		{
+			return GetObjectInfo(model, entity.GetPropertyValue<AttCustomType>(Properties.SDTITEM.DataType));
+		}
+
 		public ITypedObjectInfo GetObjectInfo(KBModel model, IDataType type)
 		{
 			IElderenType elderenType = type as IElderenType;

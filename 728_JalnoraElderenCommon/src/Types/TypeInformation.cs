@@ -22,7 +22,7 @@ namespace Jalnora.Elderen.Common.Types
 		readonly SDTItem mItem;
 
 		public SDTItemTypeInfo(SDTItem item)
-			: base(item.SDT.Module, new StructureTypeReference(item.ItemEntity.Type, item.ItemEntity.Id), item.Name, item.IsCollection)
+			: base(item.SDT.Module, new StructureTypeReference(item.ItemEntity.Key.Type, item.ItemEntity.Id), item.Name, item.IsCollection)
 		{
 			mItem = item;
 			base.m_Item = mItem;
@@ -34,7 +34,7 @@ namespace Jalnora.Elderen.Common.Types
 		/// </summary>
 		protected override eDBType GetInfoType()
 		{
-			AttCustomType customType = m_Item.Content.GetPropertyValue<AttCustomType>(Properties.SDTItem.ATTCUSTOMTYPE);
+			AttCustomType customType = m_Item.Content.GetPropertyValue<AttCustomType>(Properties.SDTITEM.DataType);
 			if (customType != null)
 			{
 				return (eDBType)customType.DataType;

@@ -113,7 +113,7 @@ namespace Jalnora.Architecture.Common.Services
 		/// Makes sure the deployments of the modules the target model uses are in place; force
 		/// deploys them again.
 		/// </summary>
-		void EnsureDeployments(KBModel targetModel, bool force);
+		void EnsureDeployments(Jalnora.Architecture.Common.Objects.KBModel targetModel, bool force);
 
 	}
 }

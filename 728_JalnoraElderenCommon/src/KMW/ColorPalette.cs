@@ -14,7 +14,7 @@ namespace Jalnora.Elderen.Common.KMW
 {
 	public class ColorPalette
 	{
-		public static Guid GetGuidForTheme(Theme theme, out string colorPaletteName)
+		public static Guid GetGuidForTheme(Objects.Theme theme, out string colorPaletteName)
 		{
 			return GetGuidForTheme(theme.Model, theme.Guid, theme.Name, out colorPaletteName);
 		}

@@ -151,7 +151,7 @@ namespace Jalnora.Elderen.Common.KMW
 					}
 					// A reused index loses its description and its members, so that only the
 					// imported ones remain.
-					index.Properties.ResetProperty("description");
+					index.ResetProperty("description");
 					index.IndexStructure.Members.Clear();
 					part.Dirty = true;
 				}

@@ -34,7 +34,7 @@ namespace Jalnora.Elderen.Common.Types
 		/// </summary>
 		protected override eDBType GetInfoType()
 		{
-			AttCustomType customType = m_Item.Content.GetPropertyValue<AttCustomType>(Properties.SDTITEM.DataType);
+			AttCustomType customType = mItem.ItemEntity.GetPropertyValue<AttCustomType>(Properties.SDTITEM.DataType);
 			if (customType != null)
 			{
 				return (eDBType)customType.DataType;

@@ -41,6 +41,12 @@ namespace Jalnora.Common
         Add = New,
         Added = New,
         Edit = Modified,
-        Removed = Deleted
+        Removed = Deleted,
+        // An object as the store holds it (the valid state); a new one, under its upper-case name.
+        UpToDate = Valid,
+        NEW = New,
+        // An object being read while its knowledge base loads (a value of its own, past the
+        // members above).
+        LoadKB = 32
     }
 }

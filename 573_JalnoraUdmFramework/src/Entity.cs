@@ -1807,10 +1807,14 @@ namespace Jalnora.Udm.Framework
 			Set = 4096,
 			/// <summary>Something was created or updated.</summary>
 			CreateOrUpdate = 8192,
+			/// <summary>The entity is affected by a change made elsewhere (e.g. to what it is based on).</summary>
+			Affected = 16384,
+			/// <summary>The version of the entity's data changed.</summary>
+			DataVersionID = 32768,
 			/// <summary>The same as Contents.</summary>
 			Content = Contents,
 			/// <summary>Any of the modifications above.</summary>
-			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged | Update | ModifiedAfterInstantiation | Instance | Changed | Set | CreateOrUpdate
+			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged | Update | ModifiedAfterInstantiation | Instance | Changed | Set | CreateOrUpdate | Affected | DataVersionID
 		}
 
 		/// <summary>

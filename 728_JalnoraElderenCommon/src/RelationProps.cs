@@ -6,7 +6,8 @@ namespace Jalnora.Elderen.Common
 	public enum RelationType
 	{
 		Subordination = 1,
-		Superordination = 2
+		Superordination = 2,
+		Both = Subordination | Superordination
 	}
 	
 	public enum SubordinationKind

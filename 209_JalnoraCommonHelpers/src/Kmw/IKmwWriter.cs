@@ -32,7 +32,12 @@ namespace Jalnora.Common.Helpers.Kmw
 		Name,
 
 		/// <summary>The value is written as an attribute of the KMW element.</summary>
-		KmwAttribute
+		KmwAttribute,
+
+		/// <summary>The same as <see cref="Element"/>: the value is written as a child element (the default).</summary>
+		ElementGroupChild = Element,
+		INNER_NODE = Element,
+		None = Element
 	}
 
 	/// <summary>

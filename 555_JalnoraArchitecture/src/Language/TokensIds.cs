@@ -282,5 +282,8 @@ namespace Jalnora.Architecture.Language
 		CRT_VARIABLE,
 		BLANK,
 		ATTRIBUTE,
+		// A macro named in a formula; and the attribute token under the name formulas give it.
+		ELDEREN_MACRO,
+		ELDEREN_ATTRIBUTE = ATTRIBUTE,
 	}
 }

@@ -35,7 +35,11 @@ namespace Jalnora.Udm.Framework.Exceptions
 			/// <summary>
 			/// The name is reserved.
 			/// </summary>
-			Reserved
+			Reserved,
+			/// <summary>
+			/// The same as <see cref="Reserved"/>.
+			/// </summary>
+			ReservedName = Reserved
 		}
 
 		/// <summary>

@@ -14,6 +14,10 @@ namespace Jalnora.Udm.Framework.References
         /// </summary>
         Hard,
         /// <summary>
+        /// A reference by key to an object that must exist: the same as a hard reference.
+        /// </summary>
+        Key = Hard,
+        /// <summary>
         /// Weak Reference to a KB that is outside user perimeter.
         /// </summary>
         WeakExternal,

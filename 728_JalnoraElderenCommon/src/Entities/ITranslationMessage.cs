@@ -34,6 +34,9 @@ namespace Jalnora.Elderen.Common.Entities
 		JS = 29,
 		Swift = 31,
 		NetCore = 41,
+		// The names some callers give the Java generators (web, and Windows for the office).
+		Java = JavaWeb,
+		JavaOffice = JavaWin,
 	}
 
 	/// <summary>

@@ -75,7 +75,7 @@ namespace Jalnora.Elderen.Common.Objects
             if (parent is SDTItem)
                 return ((SDTItem)parent).Model;
             if (parent is SDTItemEntity)
-                return ((SDTItemEntity)parent).Model;
+                return (KBModel)((SDTItemEntity)parent).Model;
             if (parent is Variable)
                 return ((Variable)parent).Model;
             return null;

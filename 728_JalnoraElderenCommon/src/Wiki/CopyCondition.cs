@@ -10,7 +10,9 @@ namespace Jalnora.Elderen.Common.Wiki
     {
         No,
         Always,
-        Newer
+        Newer,
+        // Copies whatever is there, the same as Always.
+        Overwrite = Always
     }
 
     /// <summary>

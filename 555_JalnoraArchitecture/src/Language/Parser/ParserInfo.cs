@@ -38,6 +38,14 @@ namespace Jalnora.Architecture.Language.Parser
 			CurrentObject = obj;
 		}
 
+		/// <summary>
+		/// Parses in a part of an object, given by the part's type.
+		/// </summary>
+		public ParserInfo(KBObject obj, ParserType type, Guid partType) : this(obj, type)
+		{
+			PartType = partType;
+		}
+
 		public KBModel Model { get; set; }
 		public ParserType Type { get; set; }
 		public KBObject CurrentObject { get; set; }

@@ -78,5 +78,7 @@ namespace Jalnora.Architecture.Language.Parser
 		ProcedureConditions = 66,
 		DataSelectorConditions = 67,
 		DataSelectorParameters = 68,
+		// The grammar of stencil sources; its value was made for this build, after those above.
+		Stencil = 69,
 	}
 }

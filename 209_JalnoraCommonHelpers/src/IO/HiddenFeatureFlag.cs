@@ -36,11 +36,6 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("UseSemVersion.flag"); }
 		}
 
-		public static bool CSSNewGen
-		{
-			get { return GetFileFlag("CSSNewGen.flag"); }
-		}
-
 		public static bool GdiDeveloper
 		{
 			get { return GetFileFlag("GdiDeveloper.flag"); }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using StyleClass = Jalnora.Elderen.Common.Objects.Themes.Helpers.CssParser.StyleClass;
 
 namespace Jalnora.Elderen.Common.Objects.Themes
 {

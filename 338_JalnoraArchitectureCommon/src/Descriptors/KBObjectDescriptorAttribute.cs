@@ -18,6 +18,14 @@ namespace Jalnora.Architecture.Common.Descriptors
 			Icon = icon;
 		}
 
+		/// <summary>
+		/// A type known by more than one id: the first is its id, all of them are in Ids.
+		/// </summary>
+		public KBObjectDescriptorAttribute(string[] ids, string name, string defaultName, string icon) : this(ids[0], name, defaultName, icon)
+		{
+			Ids = ids;
+		}
+
 		public KBObjectDescriptorAttribute(string id, string name, string defaultName, string icon, ObjectTypeFlags flags) : this(id, name, defaultName, icon)
 		{
 			Flags = flags;
@@ -25,9 +33,11 @@ namespace Jalnora.Architecture.Common.Descriptors
 
 		public string Id { get; private set; }
 
+		public string[] Ids { get; private set; }
+
 		public string Name { get; private set; }
 
-		public string DefaultName { get; private set; }
+		public string DefaultName { get; set; }
 
 		public string Icon { get; private set; }
 

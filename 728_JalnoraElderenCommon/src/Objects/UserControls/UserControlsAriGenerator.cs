@@ -402,7 +402,7 @@ namespace Jalnora.Elderen.Common.Objects.UserControls
 							dataType = "[o('" + filter + "'),0,0,0]";
 							if (model != null)
 							{
-								foreach (KBObject attribute in model.Objects.GetByName(null, Jalnora.Elderen.Common.Objects.ObjClass.SDT, filter))
+								foreach (KBObject attribute in model.Objects.GetByName(null, Jalnora.Elderen.Common.ObjClass.SDT, filter))
 								{
 									SDT sdt = attribute as SDT;
 									if (sdt != null && sdt.SDTStructure.Root.GetPropertyValue<bool>("AttCollection"))

@@ -143,7 +143,7 @@ namespace Jalnora.Elderen.Common.Entities
 		{
 			PropDefinitionCollection dpuDefinitions = new PropDefinitionCollection();
 			PropDefinition nameDefinition = new PropDefinition("Name", typeof(string)) { DisplayName = "Name" };
-			nameDefinition.Resolvers.Add(new NameResolver(this));
+			nameDefinition.Resolvers.Add((IResolver)new NameResolver(this));
 			dpuDefinitions.Add(nameDefinition);
 			return dpuDefinitions;
 		}

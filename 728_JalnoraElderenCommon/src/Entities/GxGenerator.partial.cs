@@ -437,7 +437,7 @@ namespace Jalnora.Elderen.Common.Entities
 			{
 				DisplayName = "Name",
 			};
-			nameProp.Resolvers.Add(new NameResolver(this));
+			nameProp.Resolvers.Add((IResolver)new NameResolver(this));
 			result.Add(nameProp);
 			
 
@@ -449,14 +449,14 @@ namespace Jalnora.Elderen.Common.Entities
 				DisplayName = Model.GetPropertyDefinition("UserInterface").DisplayName
 			};
 			propUI.Resolvers.Add(trialReadOnlyResolver);
-			propUI.Resolvers.Add(new UserInterfaceResolver(this));
+			propUI.Resolvers.Add((IResolver)new UserInterfaceResolver(this));
 			result.Add(propUI);
 
 			PropDefinition language = new PropDefinition("GeneratedLanguage", typeof(Jalnora.Elderen.Common.CustomTypes.GeneratedLanguage))
 			{
 				DisplayName = Model.GetPropertyDefinition("GeneratedLanguage").DisplayName
 			};
-			language.Resolvers.Add(new LanguageResolver(this));
+			language.Resolvers.Add((IResolver)new LanguageResolver(this));
 			// GeneratedLanguage is re-resolved when UserInterface changes, because valid languages
 			// depend on it.
 			language.Resolvers.AddDependency("UserInterface");

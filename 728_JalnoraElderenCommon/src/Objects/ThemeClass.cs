@@ -138,9 +138,19 @@ namespace Jalnora.Elderen.Common.Objects
 			base.Save(preferences);
 		}
 
+		internal void InternalSave()
+		{
+			ExecuteInternalOperation(delegate() { Save(); });
+		}
+
 		internal void InternalSave(KBObjectSavePreferences preferences)
 		{
 			ExecuteInternalOperation(delegate() { Save(preferences); });
+		}
+
+		internal void InternalDelete()
+		{
+			ExecuteInternalOperation(delegate() { Delete(); });
 		}
 
 		/// <summary>

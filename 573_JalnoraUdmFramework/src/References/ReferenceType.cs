@@ -18,6 +18,10 @@ namespace Jalnora.Udm.Framework.References
         /// </summary>
         Direct = Hard,
         /// <summary>
+        /// A reference by key to an object that must exist: the same as a hard reference.
+        /// </summary>
+        Key = Hard,
+        /// <summary>
         /// Weak Reference to a KB that is outside user perimeter.
         /// </summary>
         WeakExternal,

@@ -36,6 +36,9 @@ namespace Jalnora.Elderen.Common.Entities
 		NetCore = 41,
 		/// <summary>No generator: value made for this build (no generator id is 0).</summary>
 		None = 0,
+		// The names some callers give the Java generators (web, and Windows for the office).
+		Java = JavaWeb,
+		JavaOffice = JavaWin,
 	}
 
 	/// <summary>

@@ -88,5 +88,7 @@ namespace Jalnora.Architecture.Language.Parser
 		SpecItems = sdtItem,
 		// The base table name grammar; its value was made for this build, apart from those above.
 		BaseTableText = 80,
+		// The grammar of stencil sources; its value was made for this build, after those above.
+		Stencil = 69,
 	}
 }

@@ -78,7 +78,7 @@ namespace Jalnora.Common.Helpers.Xml
 				return defaultValue;
 		}
 
-		public static bool SelectSingleNode(XPathNavigator nav, string xpath, out XPathNavigator node)
+		public static bool SelectSingleNode(this XPathNavigator nav, string xpath, out XPathNavigator node)
 		{
 			node = null;
 

@@ -699,7 +699,7 @@ namespace Jalnora.Elderen.Common.KMW
 		private static void ConvertFromSchemaVersion1To2(ThemeStylesPart part, XmlDocument document)
 		{
 			Objects.Theme theme = part.KBObject as Objects.Theme;
-			if (theme != null && theme.Type == ThemeType.WebForm)
+			if (theme != null && theme.Type == Properties.Theme.Type_Enum.Web)
 			{
 				// Old names are matched without regard to case when PredefinedTypes entries are
 				// remapped below.

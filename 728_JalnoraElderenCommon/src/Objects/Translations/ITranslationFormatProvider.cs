@@ -1,3 +1,5 @@
+using Jalnora.Architecture.Common.Services;
+
 namespace Jalnora.Elderen.Common.Objects.Translations
 {
 	/// <summary>
@@ -14,5 +16,15 @@ namespace Jalnora.Elderen.Common.Objects.Translations
 		/// The extension (without the dot) of the files in this format.
 		/// </summary>
 		string FileExtension { get; }
+
+		/// <summary>
+		/// Reads the translations of the options' file into the language, reporting to output; true when done.
+		/// </summary>
+		bool Import(ImportFromFileOptions options, IOutputTarget output);
+
+		/// <summary>
+		/// Writes the translations the options select to their file, reporting to output; true when done.
+		/// </summary>
+		bool Export(ExportToFileOptions options, IOutputTarget output);
 	}
 }

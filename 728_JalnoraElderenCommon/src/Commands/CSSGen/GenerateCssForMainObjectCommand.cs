@@ -23,7 +23,6 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.LibraryDeployer;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Objects.Themes.Generation;
 

@@ -110,14 +110,14 @@ namespace Jalnora.Elderen.Common.KMW
 			XPathNavigator xPathForHelpElement = xPath.SelectSingleNode("Help");
 			if (xPathForHelpElement != null)
 			{
-				bool compatible = Jalnora.Elderen.Common.Parts.Help.ReadCompatibility(xPathForHelpElement);
+				bool compatible = Help.ReadCompatibility(xPathForHelpElement);
 				ITypeDescriptorContext newContext = new Jalnora.Common.Properties.TypeDescriptorContext(null, variable);
 				TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(KBObjectReference));
 
 				foreach (XPathNavigator xPathHelpItem in xPathForHelpElement.SelectChildren("HelpItem", ""))
 				{
 					HelpItem helpItem = null;
-					if (Jalnora.Elderen.Common.Parts.Help.ReadItem(model, null, xPathHelpItem, newContext, converter, compatible, out helpItem) && (helpItem != null))
+					if (Help.ReadItem(model, null, xPathHelpItem, newContext, converter, compatible, out helpItem) && (helpItem != null))
 					{
 						variable.HelpItems.Add(helpItem.Language.EntityKey.ToString(), helpItem);
 					}

@@ -41,6 +41,16 @@ namespace Jalnora.Elderen.Common.Parts
 			m_Variables.Add(variable);
 		}
 
+		/// <summary>
+		/// Adds a new variable of that name and id (0 takes the next free id) and gives it back.
+		/// </summary>
+		public Variable Add(string name, int id)
+		{
+			Variable variable = new Variable(name, this) { Id = id };
+			Add(variable);
+			return variable;
+		}
+
 		public void Remove(Variable variable)
 		{
 			m_Variables.Remove(variable);

@@ -76,16 +76,18 @@ namespace Jalnora.Udm.Framework
 		/// <summary>An environment model, i.e. a generation target.</summary>
 		Environment = Target,
 		/// <summary>
-		/// The knowledge base's own model, and the names of models that read the environment's
-		/// target model in place of their own definitions.
+		/// The knowledge base's own model, which holds the environment and data store parts.
 		/// </summary>
 		KB = Design,
-		Empty = Design,
-		GeneratorModel = Design,
-		TargetEnvironment = Design,
-		/// <summary>A model with parts of its own (environments, data stores).</summary>
-		Model = Target,
-		Client = Target,
+		Model = Design,
+		Client = Design,
+		/// <summary>
+		/// Names of an environment model, which reads the model it targets in place of its own
+		/// definitions.
+		/// </summary>
+		Empty = Target,
+		GeneratorModel = Target,
+		TargetEnvironment = Target,
 		/// <summary>A model of no kind, given no parts: a value made for this build.</summary>
 		None = -1,
 		/// <summary>

@@ -267,6 +267,27 @@ namespace Jalnora.Elderen.Common
 			}
 		}
 
+		[Browsable(false), IgnoreModelIniGeneration]
+		public IEnumerable<GxEnvironment> Environments
+		{
+			get { return m_Model.Parts.Get<EnvironmentsPart>().Environments; }
+		}
+
+		/// <summary>
+		/// The environment of the model's default environment category; null as Generator.
+		/// </summary>
+		[Browsable(false), IgnoreModelIniGeneration]
+		public GxEnvironment Environment
+		{
+			get
+			{
+				GxGeneratorReference genRef = m_Model.GetPropertyValue<GxGeneratorReference>("DefaultEnvironment");
+				if (genRef == null)
+					return null;
+				return m_Model.Parts.Get<EnvironmentsPart>().GetEnvironment(genRef.Id);
+			}
+		}
+
 		[IgnoreModelIniGeneration]
 		public GxGenerator ReorgGenerator
 		{

@@ -645,18 +645,18 @@ using Jalnora.Udm.Framework.Multiuser;  namespace Jalnora.Elderen.Common.Entitie
             PropDefinitionCollection propDefCol = new PropDefinitionCollection();
 
             PropDefinition nameProp = new PropDefinition("Name", typeof(string)) { DisplayName = "Name" };
-            nameProp.Resolvers.Add(new NameResolver(this));
+            nameProp.Resolvers.Add((IResolver)new NameResolver(this));
             propDefCol.Add(nameProp);
 
             CheckIfTrialReadonlyResolver readonlyResolver = new CheckIfTrialReadonlyResolver();
 
             PropDefinition userInterfaceProp = new PropDefinition("UserInterface", typeof(UserInterfaceType)) { DisplayName = Model.GetPropertyDefinition("UserInterface").DisplayName };
             userInterfaceProp.Resolvers.Add(readonlyResolver);
-            userInterfaceProp.Resolvers.Add(new UserInterfaceResolver(this));
+            userInterfaceProp.Resolvers.Add((IResolver)new UserInterfaceResolver(this));
             propDefCol.Add(userInterfaceProp);
 
             PropDefinition generatedLanguageProp = new PropDefinition("GeneratedLanguage", typeof(GeneratedLanguage)) { DisplayName = Model.GetPropertyDefinition("GeneratedLanguage").DisplayName };
-            generatedLanguageProp.Resolvers.Add(new LanguageResolver(this));
+            generatedLanguageProp.Resolvers.Add((IResolver)new LanguageResolver(this));
             // The language default depends on UserInterface and is re-resolved when that value
             // changes.
             generatedLanguageProp.Resolvers.AddDependency("UserInterface");

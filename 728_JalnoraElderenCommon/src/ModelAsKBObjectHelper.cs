@@ -240,7 +240,7 @@ namespace Jalnora.Elderen.Common
 
 			foreach(GxDataStore store in part.DataStores)
 			{
-				StructNode storeNode = new StructNode(store.DataStoreCategory.Id.ToString(), store.DataStoreCategory.Id.ToString(), new string[] { store.DataStoreCategory.Name }, GxDataStore.GetIcon(store.Dbms));
+				StructNode storeNode = new StructNode(store.Category.Id.ToString(), store.Category.Id.ToString(), new string[] { store.Category.Name }, GxDataStore.GetIcon(store.Dbms));
 				string outValue;
 				// Properties whose definition carries Export set to "false" are passed as the
 				// filter for the extended info.

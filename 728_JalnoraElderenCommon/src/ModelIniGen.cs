@@ -16,6 +16,7 @@ using System.Threading;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Helpers.IO;
 using static Jalnora.Common.Properties.PropertyManager;
+using DataStoreCategory = Jalnora.Elderen.Common.Objects.DataStoreCategory;
 
 namespace Jalnora.Elderen.Common
 {

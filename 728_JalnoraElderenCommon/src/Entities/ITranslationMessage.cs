@@ -34,6 +34,25 @@ namespace Jalnora.Elderen.Common.Entities
 		JS = 29,
 		Swift = 31,
 		NetCore = 41,
+		/// <summary>The .NET generator under the name of its framework version.</summary>
+		Net_20 = CSharpWeb,
+		/// <summary>
+		/// The preview, documentation and text generators, and the obsolete ones the helpers still
+		/// name: values made for this build, apart from the fixed ids above.
+		/// </summary>
+		JSPreview = 101,
+		HTML = 102,
+		KnowledgeBase = 103,
+		Docs = 104,
+		AbstractLanguage = 105,
+		Report_ASC = 106,
+		Report_HTML = 107,
+		Report_XML = 108,
+		TSM_MobilePhone = 109,
+		SamsungSmartPhone = 110,
+		WindowsCE = 111,
+		Visual_Prolog_6 = 112,
+		StarletDotNet = 113,
 	}
 
 	/// <summary>

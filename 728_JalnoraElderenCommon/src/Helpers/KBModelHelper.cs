@@ -20,6 +20,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Types;
+using DataStoreCategory = Jalnora.Elderen.Common.Objects.DataStoreCategory;
 
 namespace Jalnora.Elderen.Common.Helpers
 {

@@ -45,6 +45,30 @@ namespace Jalnora.Elderen.Common.Resources
 			}
 		}
 
+		public static System.Drawing.Icon Control
+		{
+			get
+			{
+				return (System.Drawing.Icon)ResourceManager.GetObject("Control", resourceCulture);
+			}
+		}
+
+		public static System.Drawing.Icon Environments
+		{
+			get
+			{
+				return (System.Drawing.Icon)ResourceManager.GetObject("Environments", resourceCulture);
+			}
+		}
+
+		public static System.Drawing.Icon Function
+		{
+			get
+			{
+				return (System.Drawing.Icon)ResourceManager.GetObject("Function", resourceCulture);
+			}
+		}
+
 		public static System.Drawing.Icon ConditionsPart
 		{
 			get

@@ -20,6 +20,13 @@ namespace Jalnora.Architecture.Language.Parser
 		ENV_CLIENT = 32,
 		ENV_JAVA = 64,
 		ENV_CSHARP = 128,
-		ENV_ALL = ENV_SERVER | ENV_CLIENT | ENV_JAVA | ENV_CSHARP
+		ENV_ALL = ENV_SERVER | ENV_CLIENT | ENV_JAVA | ENV_CSHARP,
+		// Other names the signature and rule definitions give the environments above.
+		Windows = Win,
+		WinAndInternet = Web,
+		Console = Text,
+		BusinessComponent = TransactionBusinessComponent,
+		AllEnvironments = All,
+		AllObjects = All,
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Common;
+using Jalnora.Elderen.Common.Parts;
 
 namespace Jalnora.Elderen.Common
 {

@@ -12,5 +12,8 @@ namespace Jalnora.Udm.Framework.References
 		public const int Category = 3;
 
 		public const int UsedEntity = 4;
+
+		/// <summary>A value made for this build, after those above.</summary>
+		public const int UsedClass = 5;
 	}
 }

@@ -24,7 +24,7 @@ namespace Jalnora.Udm.Framework.References
         All = -2,
         /// <summary>
         /// Names the callers give a hard reference: to what an object requires, is composed of,
-        /// uses or names explicitly.
+        /// uses, extends or names explicitly.
         /// </summary>
         Reference = Hard,
         Composed = Hard,
@@ -32,5 +32,8 @@ namespace Jalnora.Udm.Framework.References
         Use = Hard,
         HardStrong = Hard,
         Explicit = Hard,
+        References = Hard,
+        Extends = Hard,
+        DesignSystem = Hard,
     }
 }

@@ -54,7 +54,7 @@ namespace Jalnora.Elderen.Common.Commands
 			BuildOptions = options;
 			// The call tree mode comes from a user setting and defaults to full references when
 			// unset.
-			m_CallTreeType = (CallTreeType)ConfigurationHelper.GetUserSetting("CallTreeForBuild", (int)CallTreeType.FullReferences);
+			m_CallTreeType = (CallTreeType)ConfigurationHelper.GetUserSetting("CallTreeForBuild", (int)CallTreeType.Full);
 			// Left null when the generators service does not implement IGeneratorsService2.
 			if (CalroRaServices.Generators is IGeneratorsService2 generatorsService2)
 				m_RequiredTypes = new HashSet<Guid>(generatorsService2.Generators.SelectMany(gen => gen.Objects));
@@ -159,7 +159,7 @@ namespace Jalnora.Elderen.Common.Commands
 				return true;
 			// An object counts as generable only if some environment generator supports its type
 			// and the object itself has generators.
-			if (SpecHelper.EnvironmentGenerators.Any(gen => gen.CanGenerate(key.Type)) && SpecHelper.GetObjectGenerators(key).Any())
+			if (SpecHelper.EnvironmentGenerators.Any(gen => ModelDefinitionsHelper.CanGenerate(gen, key.Type)) && SpecHelper.GetObjectGenerators(key).Any())
 			{
 				if (!MainObjects.Contains(key) && IsMain(key))
 					MainObjects.Add(key);
@@ -454,7 +454,7 @@ namespace Jalnora.Elderen.Common.Commands
 		IEnumerable<EntityKeyReference> FlattenReferences(IEnumerable<EntityKey> rootObjKeys)
 		{
 			Func<EntityKey, bool> referenceFilter;
-			if (m_CallTreeType == CallTreeType.ClassicReferences)
+			if (m_CallTreeType == CallTreeType.StopOnMainObjects)
 			{
 				referenceFilter = key => !IsMain(key) && IsGenerable(key);
 			}
@@ -479,8 +479,8 @@ namespace Jalnora.Elderen.Common.Commands
 				refsToIgnore.Add(masterPageRef.ObjKey);
 
 			IEnumerable<EntityKey> dynTrnInternalDeps =
-				workingModel.GetReferencesFrom(workingModel)
-					.Concat(workingModel.GetReferencesFrom(designModel))
+				workingModel.GetReferences()
+					.Concat(designModel.GetReferences())
 					.Select(r => new { r, r.To })
 					.Where(a => IsRequired(a.To))
 					.Where(a => !refsToIgnore.Contains(a.To))

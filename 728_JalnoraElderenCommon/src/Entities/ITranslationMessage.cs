@@ -53,6 +53,8 @@ namespace Jalnora.Elderen.Common.Entities
 		WindowsCE = 111,
 		Visual_Prolog_6 = 112,
 		StarletDotNet = 113,
+		/// <summary>No generator: value made for this build (no generator id is 0).</summary>
+		None = 0,
 	}
 
 	/// <summary>

@@ -301,6 +301,24 @@ namespace Jalnora.Elderen.Common.Types
 			return GetTypeInfo(kind);
 		}
 
+		/// <summary>
+		/// As for the custom type that the data type stands for.
+		/// </summary>
+		public ITypedObjectInfo GetObjectInfo(KBModel model, IDataType type)
+		{
+			IElderenType elderenType = type as IElderenType;
+			return GetObjectInfo(model, elderenType != null ? CreateAttCustomType(elderenType) : GetTypeByType(type.DataType));
+		}
+
+		/// <summary>
+		/// The domain's type when a domain id is given (not 0), else as for the custom type.
+		/// </summary>
+		public ITypedObjectInfo GetObjectInfo(KBModel model, int basedOnDomain, AttCustomType type)
+		{
+			Domain domain = basedOnDomain != 0 ? Domain.Get(model, basedOnDomain) : null;
+			return domain != null ? new DomainClassDefinition(domain) : GetObjectInfo(model, type);
+		}
+
 		public ITypedObjectInfo GetObjectInfo(KBModel model, ExternalObject exo)
 		{
 			return ExternalObjectInfoProvider.GetDatatype(model, exo.QualifiedName.ToString());

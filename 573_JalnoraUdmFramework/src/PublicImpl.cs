@@ -57,6 +57,8 @@ namespace Jalnora.Udm.Framework
 		LogixModel,
 		/// <summary>The design model of a version of the knowledge base.</summary>
 		Version,
+		/// <summary>A branch is a version's model, kept in step with the design model.</summary>
+		Branch = Version,
 		/// <summary>
 		/// Other names the callers give the design model, the root of a knowledge base's models that
 		/// holds no generator of its own (they read the environment's target model instead).

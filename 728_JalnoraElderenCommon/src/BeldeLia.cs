@@ -402,7 +402,7 @@ namespace Jalnora.Elderen.Common
 			List<GeneratorType> objGenList = new List<GeneratorType>();
 			GeneratorsPart gensPart = target.Parts.Get<GeneratorsPart>(); // for performance
 			IList<GeneratorType> generatorsForConnectivity = null;
-			var modelGenerators = from gen in target.GetModelGeneratorTypes()
+			var modelGenerators = from gen in SpecificationListHelper.GetModelGeneratorTypes(target)
 								  where ModelDefinitionsHelper.CanGenerate(gen, objKey.Type)
 								  select gen;
 			IList<GeneratorType> modelGeneratorsAllowedForObject = modelGenerators.ToList();
@@ -578,7 +578,7 @@ namespace Jalnora.Elderen.Common
                 {
                     // All callers have been seen. A transaction reached by an SD generator also
                     // gets the model's default generator.
-                    if (currentKey.Type == ObjClass.Transaction && !objGenList.Contains(objGeneratorType) && objGenList.AnySDGenerator())
+                    if (currentKey.Type == ObjClass.Transaction && !objGenList.Contains(objGeneratorType) && SpecificationListHelper.AnySDGenerator(objGenList))
                     {
                         objGenList.Add(objGeneratorType);
                     }

@@ -431,7 +431,7 @@ namespace Jalnora.Common.Helpers.GDI
 		/// Converts an image to an icon, optionally resizing it to conform to
 		/// system requirements
 		/// </summary>
-		public static Icon ToIcon(Image bmp, TransformOptions options = TransformOptions.KeepOriginalDimensions)
+		public static Icon ToIcon(this Image bmp, TransformOptions options = TransformOptions.KeepOriginalDimensions)
 		{
 			MultiIcon multiico = new MultiIcon();
 			SingleIcon singleico = multiico.Add("dummy");

@@ -22,5 +22,7 @@ namespace Jalnora.Architecture.Common.Objects
 	{
 		ReadPart,
 		ReadProperties,
+		/// <summary>The name callers give the action after the properties are read.</summary>
+		AfterRead = ReadProperties,
 	}
 }

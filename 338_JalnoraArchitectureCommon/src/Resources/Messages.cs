@@ -95,6 +95,11 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("InvalidModelType", resourceCulture), arg0);
 		}
 
+		public static string FormatMECanNotConvertValueForType(object arg0)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("MECanNotConvertValueForType", resourceCulture), arg0);
+		}
+
 		public static string FormatCannotDeleteIndividualInterfaceObject(object arg0)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("CannotDeleteIndividualInterfaceObject", resourceCulture), arg0);

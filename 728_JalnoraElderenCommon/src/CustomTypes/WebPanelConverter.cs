@@ -12,6 +12,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
+using KBObjectHelper = Jalnora.Elderen.Common.Helpers.KBObjectHelper;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {

@@ -158,12 +158,12 @@ namespace Jalnora.Elderen.Common.Helpers
 			return IsSDObject(type) || type == ObjClass.Procedure || type == ObjClass.DataProvider || type == ObjClass.Transaction;
 		}
 
-		public static bool IsSDObject(EntityKey key)
+		public static bool IsSDObject(this EntityKey key)
 		{
 			return IsSDObject(key.Type);
 		}
 
-		public static bool IsSDObject(Guid type)
+		public static bool IsSDObject(this Guid type)
 		{
 			return type == ObjClass.Dashboard || type == ObjClass.WorkWithDevices || type == ObjClass.SDPanel;
 		}
@@ -173,7 +173,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return type == ObjClass.WebPanel;
 		}
 
-		public static bool HasWebInterface(Guid type)
+		public static bool HasWebInterface(this Guid type)
 		{
 			// This throws if no descriptor is registered for the type, because Get's result is
 			// used without a null check.
@@ -185,7 +185,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return type == ObjClass.WorkPanel || type == ObjClass.Menubar || type == ObjClass.Menu;
 		}
 
-		internal static bool IsTextScreenObject(Guid type)
+		internal static bool IsTextScreenObject(this Guid type)
 		{
 			return type == ObjClass.WorkPanel || type == ObjClass.Procedure || type == ObjClass.Menu;
 		}
@@ -210,12 +210,12 @@ namespace Jalnora.Elderen.Common.Helpers
 			return type == ObjClass.API;
 		}
 
-		public static bool IsResource(KBObject kbObj)
+		public static bool IsResource(this KBObject kbObj)
 		{
 			return IsResource(kbObj.Key);
 		}
 
-		public static bool IsResource(EntityKey key)
+		public static bool IsResource(this EntityKey key)
 		{
 			return IsResource(key.Type);
 		}
@@ -255,7 +255,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			}
 		}
 
-		public static bool IsCallable(Guid objClass)
+		public static bool IsCallable(this Guid objClass)
 		{
 			return CallTypes.Contains(objClass);
 		}
@@ -329,7 +329,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return IsPrompt(obj);
 		}
 
-		public static bool IsPrompt(KBObject kbObjRef)
+		public static bool IsPrompt(this KBObject kbObjRef)
 		{
 			if (!MayBePrompt(kbObjRef.Type))
 				return false;
@@ -714,7 +714,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return kbObj;
 		}
 
-		internal static bool HasGenerateExclusion(KBModel model, EntityKey objKey, StoredValuesCache storedCache)
+		internal static bool HasGenerateExclusion(this KBModel model, EntityKey objKey, StoredValuesCache storedCache)
 		{
 			return IsSpecifiable(objKey.Type) && !GenerateObject(model, objKey, storedCache) && !IsBusinessComponent(model, objKey, storedCache);
 		}
@@ -802,7 +802,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			}
 		}
 
-		public static bool HasCallInterface(EntityKey refKey)
+		public static bool HasCallInterface(this EntityKey refKey)
 		{
 			return IsCallable(refKey.Type) || refKey.Type == ObjClass.ThemeClass || refKey.Type == ObjClass.DataSelector || refKey.Type == ObjClass.SDT;
 		}

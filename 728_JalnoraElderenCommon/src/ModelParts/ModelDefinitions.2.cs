@@ -12,7 +12,7 @@ using Jalnora.Elderen.Common.Parts;
 
 namespace Jalnora.Elderen.Common.ModelParts
 {
-    public class ModelDefinitionsHelper
+    public static class ModelDefinitionsHelper
     {
         /// <summary>
         /// Falls back to Windows when the generator is unknown, has no form class, or the form
@@ -38,7 +38,7 @@ namespace Jalnora.Elderen.Common.ModelParts
         /// Order matters: web and win object checks win over the frontend, smart device and module
         /// rules, so a web object is only judged by whether the generator is a web generator.
         /// </summary>
-        public static bool CanGenerate(GeneratorType genType, Guid objType)
+        public static bool CanGenerate(this GeneratorType genType, Guid objType)
         {
             if (KBObjectHelper.IsWebObject(objType))
                 return GeneratorHelper.IsWebGenerator(genType);

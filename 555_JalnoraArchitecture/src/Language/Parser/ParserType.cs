@@ -86,6 +86,7 @@ namespace Jalnora.Architecture.Language.Parser
 		ParmRule = parametros,
 		ParseAttributesRule = attributeList,
 		SpecItems = sdtItem,
+		Unique = attributeList,
 		// The base table name grammar; its value was made for this build, apart from those above.
 		BaseTableText = 80,
 	}

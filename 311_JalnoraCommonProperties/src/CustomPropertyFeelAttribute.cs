@@ -20,7 +20,8 @@ namespace Jalnora.Common.Properties
             Link,
             Bitmap,
             Disabled,
-            Expandable
+            Expandable,
+            PlusButton
         };
     }
 }

@@ -160,7 +160,11 @@ namespace Jalnora.Architecture.Common
 		/// <summary>
 		/// El objeto es visible por su módulo contenedor y por cualquier módulo que dependa del mismo.
 		/// </summary>
-		Internal = 1 << 1
+		Internal = 1 << 1,
+		/// <summary>
+		/// Nombre que los llamadores dan a Private.
+		/// </summary>
+		PRIVATE = Private,
 	}
 
 	/// <summary>

@@ -42,6 +42,19 @@ namespace Jalnora.Common.Helpers.Guids
 		}
 
 		/// <summary>
+		/// The byte-wise exclusive or of two Guids: the same pair, in either order, always gives the
+		/// same Guid.
+		/// </summary>
+		public static Guid XOR(Guid a, Guid b)
+		{
+			byte[] x = a.ToByteArray();
+			byte[] y = b.ToByteArray();
+			for (int i = 0; i < x.Length; i++)
+				x[i] ^= y[i];
+			return new Guid(x);
+		}
+
+		/// <summary>
 		/// Between Guid's little-endian byte layout and the RFC's network order.
 		/// </summary>
 		private static void SwapByteOrder(byte[] guid)

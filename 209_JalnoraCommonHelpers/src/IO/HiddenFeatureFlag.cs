@@ -86,6 +86,11 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("CSSNewGen.flag"); }
 		}
 
+		public static bool BuildPublicUnreachablesInSubModules
+		{
+			get { return GetFileFlag("BuildPublicUnreachablesInSubModules.flag"); }
+		}
+
 		public static bool FindingNemo
 		{
 			get { return GetFileFlag("FindingNemo.flag"); }

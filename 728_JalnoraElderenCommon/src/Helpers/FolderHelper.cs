@@ -23,7 +23,7 @@ namespace Jalnora.Elderen.Common.Helpers
             // A null or empty name never creates anything and returns the model's root folder.
             if (!string.IsNullOrEmpty(name))
             {
-                ret = Jalnora.Architecture.Common.Objects.Folder.Get(model, name);
+                ret = Jalnora.Architecture.Common.Objects.Folder.Get(model, new Jalnora.Architecture.Common.Objects.QualifiedName(name));
 
                 if (ret == null)
                 {

@@ -573,7 +573,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return string.Format("obj_sub_parm_i({0}, {1}, {2})", PrologFormat.ToString(kbObject.Name), subName, result);
 		}
 
-		private static string GetParameters(KBObject kbObject, IEnumerable<Signature> signatures, Func<RuleDefinition, bool> valid, ref int parmCount, bool withAttributeInfo)
+		private static string GetParameters(KBObject kbObject, IEnumerable<Signature> signatures, Func<RuleDefinition, bool> valid, ref int parmCount, bool withAttributeInfo = false)
 		{
 			if (signatures == null)
 				return string.Empty;

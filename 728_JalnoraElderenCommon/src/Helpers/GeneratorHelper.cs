@@ -25,7 +25,7 @@ namespace Jalnora.Elderen.Common.Helpers
 	/// Maps generator kinds to generated file names, module artifacts, Gradle runs and web app
 	/// names.
 	/// </summary>
-	public static class GeneratorHelper
+	public class GeneratorHelper
 	{
 		#region GenTypeId constants
 		const int GEN_EXT_ID = 0;
@@ -114,7 +114,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			}
 			return false;
 		}
-		public static bool IsFrontendGenerator(this GeneratorType genType)
+		public static bool IsFrontendGenerator(GeneratorType genType)
 		{
 			switch (genType)
 			{
@@ -154,7 +154,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			}
 			return true;
 		}
-		public static bool IsFrontendGeneratorEnabled(this GxGenerator gen)
+		public static bool IsFrontendGeneratorEnabled(GxGenerator gen)
 		{
 			// A generator with no property bag counts as disabled.
 			return gen.Properties != null && gen.Properties.GetPropertyValue<bool>("SD_GENERATOR_ENABLED");

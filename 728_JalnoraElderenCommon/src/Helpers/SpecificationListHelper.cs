@@ -280,7 +280,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			IEnumerable<GxGenerator> generators = model.Parts.Get<GeneratorsPart>().Generators;
 			if (filterDisabledSD)
 			{
-				generators = generators.Where(gen => !gen.GeneratorType.IsFrontendGenerator() || gen.IsFrontendGeneratorEnabled());
+				generators = generators.Where(gen => !GeneratorHelper.IsFrontendGenerator(gen.GeneratorType) || GeneratorHelper.IsFrontendGeneratorEnabled(gen));
 			}
 			return generators;
 		}
@@ -301,14 +301,14 @@ namespace Jalnora.Elderen.Common.Helpers
 			List<GxGenerator> list = GetModelGenerators(target, filterDisabledSD: false).ToList();
 			if (list.Any(gen => gen.GeneratorType == GeneratorType.SmartDevices))
 			{
-				list = list.FindAll(gen => gen.GeneratorType.IsFrontendGenerator());
+				list = list.FindAll(gen => GeneratorHelper.IsFrontendGenerator(gen.GeneratorType));
 				if (includeEnabled && !includeDisabled)
 				{
 					list = list.FindAll(GeneratorHelper.IsFrontendGeneratorEnabled);
 				}
 				else if (!includeEnabled && includeDisabled)
 				{
-					list = list.FindAll(gen => !gen.IsFrontendGeneratorEnabled());
+					list = list.FindAll(gen => !GeneratorHelper.IsFrontendGeneratorEnabled(gen));
 				}
 				return list.Select(gen => gen.GeneratorType);
 			}
@@ -734,7 +734,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			{
 				// An online front-end default generator is never added for a procedure or data
 				// provider caller.
-				if (GetConnectivitySupport(key, targetModel, storedCache) == "idOnline" && defaultGen.IsFrontendGenerator())
+				if (GetConnectivitySupport(key, targetModel, storedCache) == "idOnline" && GeneratorHelper.IsFrontendGenerator(defaultGen))
 					return;
 
 				if (GetExposeAsService(key, targetModel, storedCache))

@@ -1,4 +1,3 @@
-extern alias GxEncryptx;
 
 using System;
 using System.Drawing;
@@ -11,7 +10,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Common.Properties;
-using GxEncrypt = GxEncryptx::GxEncrypt;
 using Jalnora.Common.Helpers.Structure;
 
 using Jalnora.Common.Helpers;

@@ -8,7 +8,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Architecture.Common.Services;
-using ConversionUtil;
 using Jalnora.Architecture.Language.Services;
 using System.Xml;
 using XmlConvert = System.Xml.XmlConvert;

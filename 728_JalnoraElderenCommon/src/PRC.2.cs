@@ -5,7 +5,6 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Properties;
 using System.Windows.Forms;
 using Jalnora.Common.Exceptions;
-using XPath = Jalnora.Architecture.Common.XPath.XPath;
 using Jalnora.Common.Resources;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.Common.Helpers;

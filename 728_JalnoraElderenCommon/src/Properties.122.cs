@@ -4,7 +4,6 @@ using Jalnora.Common.Collections;
 using System.Drawing.Design;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Wiki.Services;
 using System.Drawing;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Structure;
@@ -19,8 +18,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Entities;
 using System.Xml.XPath;
 using Jalnora.Elderen.Common.CustomTypes;
-using PropertyCategory=Jalnora.Architecture.Common.Categories.PropertyCategory;
-using PropertyCategories=Jalnora.Architecture.Common.Categories.PropertyCategories;
 namespace Jalnora.Elderen.Common
 {
   public static partial class Properties

@@ -666,6 +666,9 @@ namespace Jalnora.Elderen.Common
             #endregion
 
             #region ElderenIdeConnectionString
+            /// <summary>The stored name of the property, as Properties.95.cs gives it.</summary>
+            public const string ElderenIdeConnectionString = "IDE_ConnectionString";
+
             public static string ElderenIdeConnectionString_DisplayName
             {
                 get { return "Elderen IDE Connection String"; }

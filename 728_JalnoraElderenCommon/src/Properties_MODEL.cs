@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 
 using Jalnora.Udm.Framework;
-using Attributes = Jalnora.Architecture.Common.Attributes;
 using System.Drawing.Design;
 
 using Jalnora.Elderen.Common.Objects;

@@ -10,7 +10,6 @@ using System.ComponentModel;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Wiki.Services;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Udm.Framework;
 using System.Globalization;

@@ -17,6 +17,15 @@ namespace Jalnora.Common.Helpers.Generics
 			return attributes.Length > 0 ? (T)attributes[0] : null;
 		}
 		/// <summary>
+		/// The first attribute of type T on the field of an enum value, or null when there is none
+		/// (or the value names no field).
+		/// </summary>
+		public static T GetAttribute<T>(Enum value) where T : Attribute
+		{
+			FieldInfo field = value.GetType().GetField(value.ToString());
+			return field != null ? field.GetAttribute<T>() : null;
+		}
+		/// <summary>
 		/// All attributes of type T (inherited ones included).
 		/// </summary>
 		public static T[] GetAttributes<T>(this ICustomAttributeProvider provider) where T : Attribute

@@ -761,7 +761,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return qName.Replace(@".", Path.DirectorySeparatorChar.ToString());
 		}
 
-		public static string SignificantQualifiedName(KBObject kbObject)
+		public static string SignificantQualifiedName(this KBObject kbObject)
 		{
 			return ObjectModuleHelper.SignificantQualifiedName(kbObject).Replace(@".", @"\");
 		}

@@ -58,6 +58,14 @@ namespace Jalnora.Elderen.Common.Parts
 			set { m_Content = value; OnStructureChanged(); }
 		}
 
+		/// <summary>
+		/// Callers cast a structure's attribute to the attribute it holds; null stays null.
+		/// </summary>
+		public static explicit operator Attribute(TransactionAttribute transactionAttribute)
+		{
+			return transactionAttribute?.Attribute;
+		}
+
 		public override string Name
 		{
 			get { return (m_Content != null) ? m_Content.Name : string.Empty; }

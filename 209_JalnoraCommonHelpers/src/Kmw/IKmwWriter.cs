@@ -37,8 +37,13 @@ namespace Jalnora.Common.Helpers.Kmw
 		/// <summary>Old names: CDATA is CData; Content is the element's text content; Enumerate
 		/// writes a collection's items one after another.</summary>
 		CDATA = CData,
-		Content,
-		Enumerate
+		Content = KmwAttribute + 1,
+		Enumerate = KmwAttribute + 2,
+
+		/// <summary>The same as <see cref="Element"/>: the value is written as a child element (the default).</summary>
+		ElementGroupChild = Element,
+		INNER_NODE = Element,
+		None = Element
 	}
 
 	/// <summary>

@@ -464,7 +464,7 @@ namespace Jalnora.Elderen.Common
 		/// <summary>
 		/// Class that defines GX properties for Report Layout object.
 		/// </summary>
-		public static class RPT_LAYOUT
+		public static partial class RPT_LAYOUT
 		{
 			/// <summary>
 			/// Gets the name of the AttributeFont property: "RPT_ATT_FONT".

@@ -7,7 +7,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 		/// <summary>
 		/// The value is looked up again when the attribute or the column attribute changes.
 		/// </summary>
-		private string[] m_dependencies = new string[] { Jalnora.Elderen.Common.Parms.Pname.AttID, Jalnora.Elderen.Common.Properties.Domain.ColAttId };
+		private string[] m_dependencies = new string[] { Jalnora.Elderen.Common.Parms.Pname.AttID, PropertyNames.ColAttId };
 
 		#region IDefaultResolver2 Members
 

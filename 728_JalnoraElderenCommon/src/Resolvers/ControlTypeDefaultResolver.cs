@@ -6,6 +6,7 @@ using Jalnora.Elderen.Common.Parts;
 using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers.Attributes;
 using Jalnora.Elderen.Common.Services;
+using TransactionAttribute = Jalnora.Elderen.Common.Parts.TransactionAttribute;
 
 
 namespace Jalnora.Elderen.Common.Resolvers

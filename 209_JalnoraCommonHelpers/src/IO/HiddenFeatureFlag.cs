@@ -120,5 +120,15 @@ namespace Jalnora.Common.Helpers.IO
 		{
 			get { return GetFileFlag("ObservabilitySupport.flag"); }
 		}
+
+		public static bool CSSNewGen
+		{
+			get { return GetFileFlag("CSSNewGen.flag"); }
+		}
+
+		public static bool FindingNemo
+		{
+			get { return GetFileFlag("FindingNemo.flag"); }
+		}
 	}
 }

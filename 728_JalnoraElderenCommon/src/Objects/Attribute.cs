@@ -43,6 +43,9 @@ namespace Jalnora.Elderen.Common.Objects
 	[ObjectBaseType(ObjectBaseTypeValue.Basic)]
 	public class Attribute : KBObject, IDomainTypedObject
 	{
+		/// <summary>The name of the enumerated values property ("IDEnumDefinedValues").</summary>
+		public const string IDEnumDefinedValues = "IDEnumDefinedValues";
+
 		public Attribute(KBModel model)
             : base(model, typeof(Attribute).GUID)
 		{

@@ -46,6 +46,21 @@ namespace Jalnora.Elderen.Common.Helpers
 		}
 
 		/// <summary>
+		/// The folder of an environment's generated files, as for its generator.
+		/// </summary>
+		public static string GetFullPath(GxEnvironment env)
+		{
+			string fullPath = GetFullPath(env.Model);
+
+			if (GeneratorHelper.IsWebGenerator(env.GeneratorType))
+				fullPath = System.IO.Path.Combine(fullPath, WEB_DIR);
+			else if (GeneratorHelper.HasDataPathSuffix(env.GeneratorType))
+				fullPath = System.IO.Path.Combine(fullPath, GeneratorHelper.DataPathSuffix(env.GeneratorType));
+
+			return fullPath;
+		}
+
+		/// <summary>
 		/// Fills config in place and returns that same instance; with no data store the config is
 		/// left untouched and null is returned.
 		/// </summary>

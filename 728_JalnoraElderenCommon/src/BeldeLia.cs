@@ -691,28 +691,6 @@ namespace Jalnora.Elderen.Common
 			get { return m_Model.Parts.Get<DataStoresPart>().DataStores; }
 		}
 
-		/// <summary>
-		/// The model's environment of its default environment category ("DefaultEnvironment"); null
-		/// when the model names none or holds no environment of that category.
-		/// </summary>
-		[IgnoreModelIniGeneration]
-		[Browsable(false)]
-		public GxEnvironment Environment
-		{
-			get
-			{
-				GxGeneratorReference genRef = m_Model.GetPropertyValue<GxGeneratorReference>("DefaultEnvironment");
-				return genRef == null ? null : m_Model.Parts.Get<EnvironmentsPart>().GetEnvironment(genRef.Id);
-			}
-		}
-
-		[IgnoreModelIniGeneration]
-		[Browsable(false)]
-		public IEnumerable<GxEnvironment> Environments
-		{
-			get { return m_Model.Parts.Get<EnvironmentsPart>().Environments; }
-		}
-
 		[IgnoreModelIniGeneration]
 		[Browsable(false)]
 		public IEnumerable<GxDeploymentUnit> DeploymentUnits

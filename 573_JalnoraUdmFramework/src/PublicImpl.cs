@@ -76,12 +76,35 @@ namespace Jalnora.Udm.Framework
 		/// <summary>An environment model, i.e. a generation target.</summary>
 		Environment = Target,
 		/// <summary>
+		/// The knowledge base's own model, which holds the environment and data store parts.
+		/// </summary>
+		KB = Design,
+		Model = Design,
+		Client = Design,
+		/// <summary>
+		/// Names of an environment model, which reads the model it targets in place of its own
+		/// definitions.
+		/// </summary>
+		Empty = Target,
+		GeneratorModel = Target,
+		TargetEnvironment = Target,
+		/// <summary>A model of no kind, given no parts: a value made for this build.</summary>
+		None = -1,
+		/// <summary>
 		/// Local and agent-library models (given a classpath directory) and models generated for an
 		/// object (patterns): values made for this build; nothing in the tree gives them.
 		/// </summary>
 		Local = 100,
 		AgentLibrary,
 		GeneratedObject,
+		/// <summary>The base (design) model, whose objects are built into the environment's target model.</summary>
+		Base = Design,
+		/// <summary>
+		/// Standard ("Models") and business-component models: values made for this build; nothing in
+		/// the tree gives them.
+		/// </summary>
+		Standard = 200,
+		BusinessComponent,
 	}
 
 	/// <summary>

@@ -81,6 +81,16 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("ModelIniOnlyCurrent.flag"); }
 		}
 
+		public static bool CSSNewGen
+		{
+			get { return GetFileFlag("CSSNewGen.flag"); }
+		}
+
+		public static bool FindingNemo
+		{
+			get { return GetFileFlag("FindingNemo.flag"); }
+		}
+
 		public static bool TimeOnlyCompatibility
 		{
 			get { return GetFileFlag("TimeOnlyCompatibility.flag"); }
@@ -119,16 +129,6 @@ namespace Jalnora.Common.Helpers.IO
 		public static bool ObservabilitySupport
 		{
 			get { return GetFileFlag("ObservabilitySupport.flag"); }
-		}
-
-		public static bool CSSNewGen
-		{
-			get { return GetFileFlag("CSSNewGen.flag"); }
-		}
-
-		public static bool FindingNemo
-		{
-			get { return GetFileFlag("FindingNemo.flag"); }
 		}
 	}
 }

@@ -10,6 +10,8 @@ namespace Jalnora.Common.Helpers.IO
 		V30,
 		V35,
 		V40,
-		Current
+		Current,
+		/// <summary>The runtime version of framework 4.0 (v4.0.30319).</summary>
+		Version4030319 = V40
 	}
 }

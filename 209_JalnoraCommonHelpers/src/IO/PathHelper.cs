@@ -38,6 +38,43 @@ namespace Jalnora.Common.Helpers.IO
 		}
 
 		/// <summary>
+		/// The install folder of the files a new knowledge base is started from (e.g. the Web
+		/// folder's .xpz files). The folder name is made for this build; nothing in the tree gives it.
+		/// </summary>
+		public static string KBStartupPath
+		{
+			get { return Path.Combine(StartupPath, "KBStartup"); }
+		}
+
+		/// <summary>
+		/// The path with every character a path cannot hold replaced by replacement.
+		/// </summary>
+		public static string GetValidPath(string path, string replacement)
+		{
+			foreach (char c in Path.GetInvalidPathChars())
+				path = path.Replace(c.ToString(), replacement);
+			return path;
+		}
+
+		/// <summary>
+		/// The install folder of a .NET Framework version, beside the running runtime's folder
+		/// (Current gives the running runtime's own folder).
+		/// </summary>
+		public static string GetFrameworkPath(FrameworkVersion version)
+		{
+			string runtime = System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory().TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+			switch (version)
+			{
+				case FrameworkVersion.V11: return Path.Combine(Path.GetDirectoryName(runtime), "v1.1.4322");
+				case FrameworkVersion.V20: return Path.Combine(Path.GetDirectoryName(runtime), "v2.0.50727");
+				case FrameworkVersion.V30: return Path.Combine(Path.GetDirectoryName(runtime), "v3.0");
+				case FrameworkVersion.V35: return Path.Combine(Path.GetDirectoryName(runtime), "v3.5");
+				case FrameworkVersion.V40: return Path.Combine(Path.GetDirectoryName(runtime), "v4.0.30319");
+				default: return runtime;
+			}
+		}
+
+		/// <summary>
 		/// The bin folder of the web application when the code runs inside one, else StartupPath.
 		/// </summary>
 		public static string WebBinPath

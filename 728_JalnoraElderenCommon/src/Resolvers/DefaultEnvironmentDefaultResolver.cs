@@ -17,7 +17,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 			if (model == null)
 				return false;
 
-			GeneratorCategory[] categories = GeneratorCategory.GetCategories(model);
+			GeneratorCategory[] categories = GeneratorCategory.GetCategories(model).ToArray();
 			for (int i = 0; i < categories.Length; i++)
 			{
 				GeneratorCategory category = categories[i];

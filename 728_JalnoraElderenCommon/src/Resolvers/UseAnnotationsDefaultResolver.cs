@@ -9,7 +9,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 		{
 			get
 			{
-				return JavaCompilerDefaultResolver.TomcatVersion;
+				return JavaCompilerDefaultResolver.TomcatVersion.ToString("0.0###", System.Globalization.CultureInfo.InvariantCulture);
 			}
 		}
 		#endregion

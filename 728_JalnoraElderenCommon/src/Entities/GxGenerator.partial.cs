@@ -359,6 +359,14 @@ namespace Jalnora.Elderen.Common.Entities
 		}
 
 		/// <summary>
+		/// The generator property's value as text (as its converter writes it).
+		/// </summary>
+		public string GetValueString(string name)
+		{
+			return Properties.GetPropertyValueString(name);
+		}
+
+		/// <summary>
 		/// The Generator entry is applied first, as it rebuilds the property set; everything else
 		/// is collected and applied in one go afterwards.
 		/// </summary>

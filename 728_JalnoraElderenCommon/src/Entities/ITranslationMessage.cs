@@ -36,6 +36,9 @@ namespace Jalnora.Elderen.Common.Entities
 		NetCore = 41,
 		/// <summary>The .NET generator under the name of its framework version.</summary>
 		Net_20 = CSharpWeb,
+		CS_NET_Framework = CSharpWeb,
+		/// <summary>The C++ (ODBC) generator: value made for this build; nothing in the tree gives it.</summary>
+		CPP_ODBC = 114,
 		/// <summary>
 		/// The preview, documentation and text generators, and the obsolete ones the helpers still
 		/// name: values made for this build, apart from the fixed ids above.

@@ -26,5 +26,13 @@ namespace Jalnora.Elderen.Common.Services
 		void GenerateRuntimeConfiguration(KBModel model);
 
 		void CopyResources(KBModel model);
+
+		/// <summary>
+		/// The assembly references, package references and files the model's cloud services add to
+		/// its generated application (as 776's CloudServicesManagerService gives them).
+		/// </summary>
+		string GetReferences(KBModel model);
+		string GetPackageReferences(KBModel model);
+		string GetFiles(KBModel model);
 	}
 }

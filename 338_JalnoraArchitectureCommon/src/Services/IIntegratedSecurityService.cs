@@ -14,6 +14,12 @@ namespace Jalnora.Architecture.Common.Services
 		bool DefineAPI(KBEnvironment environment, bool force);
 		void RegisterType(Guid objectType);
 		/// <summary>
+		/// Whether the object's type was registered with RegisterType, and whether the object's
+		/// permissions are given automatically (as 731's IntegratedSecurityService answers them).
+		/// </summary>
+		bool IsObjectTypeRegistered(KBObject kbObject);
+		bool HasAutomaticPermissions(KBObject obj);
+		/// <summary>
 		/// Tells whether the named datastore is the one used for integrated security.
 		/// </summary>
 		bool IsIntegratedSecurityDatastore(string datastoreName);

@@ -120,6 +120,12 @@ namespace Jalnora.Architecture.Common.Services
 		void ImportInPart(XmlReader streamReader, KBObjectPart part);
 
 		/// <summary>
+		/// Imports an export file into the model with the given options; true when it succeeded
+		/// (as 188's KnowledgeManagerService implements it).
+		/// </summary>
+		bool ImportFile(string sFileURL, KBModel model, ImportOptions options);
+
+		/// <summary>
 		/// Writes an entity, a part or any serializable object of the model in export format.
 		/// </summary>
 		void Serialize(KBModel model, Entity obj, TextWriter textWriter, SerializationContext context);

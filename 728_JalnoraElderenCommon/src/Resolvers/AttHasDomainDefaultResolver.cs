@@ -14,7 +14,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 			
 			// A domain key, or a variable it is based on that has a typed object, marks the
 			// attribute as based on a domain.
-			if (properties.GetPropertyValue<EntityKey>(Domain.DomainKey) != null)
+			if (properties.GetPropertyValue<EntityKey>(Properties.ATT.Domain) != null)
 			{
 				value = true;
 			}

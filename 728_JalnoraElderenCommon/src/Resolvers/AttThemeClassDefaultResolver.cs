@@ -93,7 +93,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 							if (t.ThemeStyles.PredefinedStyles.TryGetValue(className, out ThemeClassReferenceList subStyle))
 								attBaseClass = subStyle;
 							else
-								Trace.WriteLine(Genexus.Common.Resources.Messages.FormatThemePredefinedClassNotFound(t.GetFullName(), className));
+								Trace.WriteLine(Resources.Messages.FormatThemePredefinedClassNotFound(t.GetFullName(), className));
 						}
 					}
 				}

@@ -32,7 +32,7 @@ namespace Jalnora.Elderen.Common.Resolvers
                 if (idEMPTY_BEHAVIOR == "idNB_BlankasNull")
                 {
                     AttCustomType customType = properties.GetPropertyValue<AttCustomType>("ATTCUSTOMTYPE");
-                    if (customType != null && customType.DataType == (int)Types.eDbType.CHARACTER)
+                    if (customType != null && customType.DataType == (int)eDBType.CHARACTER)
                     {
                         value = "Blank";
                         return true;

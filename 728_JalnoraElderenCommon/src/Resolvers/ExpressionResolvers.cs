@@ -150,7 +150,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 
 		internal static string GetClasspathDir(BeldeLia beldeLia, IPropertyBag properties)
 		{
-			GxGenerator gxGenerator = properties.GetPropertyValue<GxGenerator>(Entities.PropertyNames.GX_GENERATOR_PROP);
+			GxGenerator gxGenerator = properties.GetPropertyValue<GxGenerator>(PropertyNames.GX_GENERATOR_PROP);
 			// Android generators resolve their own path; every other generator, or none, uses the
 			// web target path.
 			if (gxGenerator?.GeneratorType == GeneratorType.Android)

@@ -13,7 +13,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 		public bool IsApplicable(IPropertyBag properties)
 		{
 			var manager = properties as PropertyManager;
-			return manager != null && WebForm.MultiForm.All.Any(handler => handler.IsRootGrid(manager.Owner));
+			return manager != null && Parts.WebForm.MultiForm.All.Any(handler => handler.IsRootGrid(manager.Owner));
 		}
 
 		public string[] GetDependencies()

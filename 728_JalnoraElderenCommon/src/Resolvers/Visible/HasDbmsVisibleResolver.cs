@@ -37,7 +37,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Visible
 
 		private bool HasSpecificDbms(KBModel target)
 		{
-            return target.GetAs<Entities.BeldeLia>().DataStores.Any(ds => ds.Dbms == (int)Dbms);
+            return target.GetAs<BeldeLia>().DataStores.Any(ds => ds.Dbms == (int)Dbms);
 		}
 	}
 }

@@ -66,7 +66,7 @@ namespace Jalnora.Elderen.Common.Controls
             }
 
             // An invalid color gets a light gray cross over its swatch.
-            if (c.Color.Type == ColorType2Type.Invalid)
+            if (c.Color.Type == ColorType2Enum.Unknown)
             {
                 g.DrawLine(Pens.LightGray, rect.Left, rect.Top, rect.Right, rect.Bottom);
                 g.DrawLine(Pens.LightGray, rect.Left, rect.Bottom, rect.Right, rect.Top);

@@ -75,7 +75,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 			ctb = propertyBag.GetPropertyValue("ATTCUSTOMTYPE") as AttCustomType; 
 			if(ctb == null)
 			{
-				object obj = m_parent.GetParent(propertyBag, ControlTypeProperty.PROP_NAME);
+				object obj = m_parent.GetParent(propertyBag, PropertyNames.ControlType);
 				if (obj != null)
 					ctb = PropertyAccessor.GetValue(obj, "ATTCUSTOMTYPE") as AttCustomType;
 			}
@@ -753,7 +753,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 				KBModel model = ResolverHelper.GetModel(propertyBag);
 				if (model != null)
 				{
-					DesignModel dmodel = model.GetDesignModel();
+					KBModel dmodel = model.GetDesignModel();
 					return dmodel.GetPropertyValue<string>("idEMPTY_BEHAVIOR") == "idNB_Ver8AndPrior";
 				}
 			}

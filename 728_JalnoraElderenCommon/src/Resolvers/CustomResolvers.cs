@@ -176,7 +176,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 		{
 			get
 			{
-				return Jalnora.Elderen.Common.ContextManager.Instance;
+				return Jalnora.Elderen.Common.Resolvers.ContextManager.Instance;
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 		{
 			get
 			{
-				return Jalnora.Elderen.Common.ContextManager.RuntimeInstance;
+				return Jalnora.Elderen.Common.Resolvers.ContextManager.RuntimeInstance;
 			}
 		}
 

@@ -26,5 +26,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 			None = 0,
 			Domain = 1,
 			Attribute = 2,
+			/// <summary>A structured data type: a value made for this build; nothing in the tree gives it.</summary>
+			SDT = 3,
 	}
 }

@@ -132,7 +132,7 @@ namespace Jalnora.Elderen.Common.Controls
 				// With no menubar part of its own, the object can still use a referenced menubar,
 				// but only when the reference option is Customize.
 				MenubarReference menuRef = obj.GetPropertyValue<MenubarReference>("MENUBAR");
-				if (menuRef != null && menuRef.Option == MenuReferenceOption.Customize)
+				if (menuRef != null && menuRef.Option == MenubarReference.MenubarOptions.Object)
 				{
 					menuPart = menuRef.GetKBObject(obj.Model).Parts.Get<MenubarPart>();
 				}

@@ -14,7 +14,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Types;
-using Variable = Jalnora.Elderen.Common.Parts.VariablesPart.Variable;
+using Variable = Jalnora.Elderen.Common.Variable;
 
 using Jalnora.Common.Tracing;
 using Jalnora.Architecture.Common.Services;

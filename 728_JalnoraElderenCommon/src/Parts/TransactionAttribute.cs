@@ -109,6 +109,15 @@ namespace Jalnora.Elderen.Common.Parts
 			get { return TableAttribute != null; }
 		}
 
+		/// <summary>
+		/// True when the level has a table and the attribute is not one of its columns: its value
+		/// is inferred from another table (through a foreign key) or computed.
+		/// </summary>
+		public bool IsInferred
+		{
+			get { return Parent != null && Parent.AssociatedTable != null && TableAttribute == null; }
+		}
+
 		public bool IsForeignKey
 		{
 			get

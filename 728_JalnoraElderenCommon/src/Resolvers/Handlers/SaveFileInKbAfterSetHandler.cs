@@ -80,7 +80,7 @@ namespace Jalnora.Elderen.Common.Resolvers.Handlers
 				wikiFile.BlobPart.SetPropertyValue("FileExtension", new FileInfo(path).Extension);
 				// Without settings on the property descriptor, the defaults extract the file for
 				// the web generators into a "private" folder.
-				SaveFileInKbAfterSetHandlerSettingsAttribute extractAttr = properties.GetDescriptorSettings<SaveFileInKbAfterSetHandlerSettingsAttribute>(e.Name) ??
+				SaveFileInKbAfterSetHandlerSettingsAttribute extractAttr = PropertiesHelper.GetDescriptorSettings<SaveFileInKbAfterSetHandlerSettingsAttribute>(properties, e.Name) ??
 						SaveFileInKbAfterSetHandlerSettingsAttribute.DefaultSettings;
 				foreach (var p in SaveFileInKbAfterSetHandlerSettingsAttribute.ExtractPropertiesMap)
 				{

@@ -89,5 +89,9 @@ namespace Jalnora.Architecture.Language.Parser
 		Unique = attributeList,
 		// The base table name grammar; its value was made for this build, apart from those above.
 		BaseTableText = 80,
+		// The C# source of a data provider and the order clause of a data selector; values made
+		// for this build.
+		CSharp = 90,
+		DataSelectorOrder = 91,
 	}
 }

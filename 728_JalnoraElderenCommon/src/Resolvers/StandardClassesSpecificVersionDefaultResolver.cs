@@ -18,7 +18,7 @@ namespace Jalnora.Elderen.Common.Resolvers
                 {
                     model = model.Environment.TargetModel;
                 }
-                value = Run.GetStandardClassesVersion(model);
+                value = CalroRaServices.Run.GetStandardClassesVersion(model);
                 return true;
             }
             else

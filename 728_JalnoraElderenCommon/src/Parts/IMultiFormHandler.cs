@@ -63,5 +63,8 @@ namespace Jalnora.Elderen.Common.Parts
 		IEnumerable<IGxControl> GetControls(KBObjectPart webForm, XmlElement formElem, bool includeForm);
 
 		IEnumerable<EntityReference> GetReferences(KBObject kbObject, XmlElement formElem);
+
+		/// <summary>True when the property owner is a grid with no grid among its ancestors.</summary>
+		bool IsRootGrid(object propertyOwner);
 	}
 }

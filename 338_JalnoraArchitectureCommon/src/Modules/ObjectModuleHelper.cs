@@ -65,14 +65,6 @@ namespace Jalnora.Architecture.Common.Modules
             return (behavior & ModuleAssociation.Global) == ModuleAssociation.Global;
         }
 
-        /// <summary>
-        /// True when the object is its model's root module.
-        /// </summary>
-        public static bool IsRootModule(this KBObject kbObject)
-        {
-            return kbObject is Module module && module.IsRoot;
-        }
-
         public static bool OnlyRootModule(this KBObject kbObject)
         {
             return OnlyRootModule(kbObject.TypeDescriptor.Type);

@@ -38,7 +38,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 					if (objList.Count() == 1)
 						replicatorProc = objList.First() as Procedure;
 					else
-						replicatorProc = objList.Where(x => x.Parent.IsRootModule()).FirstOrDefault() as Procedure;
+						replicatorProc = objList.Where(x => ObjectModuleHelper.IsRootModule(x.Parent)).FirstOrDefault() as Procedure;
 				}
 			}
 

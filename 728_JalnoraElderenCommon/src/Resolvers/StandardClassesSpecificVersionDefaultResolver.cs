@@ -18,7 +18,7 @@ namespace Jalnora.Elderen.Common.Resolvers
                 {
                     model = model.Environment.TargetModel;
                 }
-                value = CalroRaServices.Run.GetStandardClassesVersion(model);
+                value = Services.CalroRaServices.Run.GetStandardClassesVersion(model);
                 return true;
             }
             else

@@ -13,6 +13,7 @@ namespace Jalnora.Common.Diagnostics
 		Information = 3,
 		Info = Information,
 		Verbose = 4,
-		Debug = 5
+		Debug = 5,
+		Message = Information
 	}
 }

@@ -18,5 +18,15 @@ namespace Jalnora.Architecture.Datatypes
         Inherited = 32,
         Editable = 64,
         IncludeContainedInDatatype = 128,
+        // The filters the class definitions pass: declared (not hidden) members, hidden ones,
+        // public ones, and the kinds of member a call may name.
+        OnlyDeclarations = Visible,
+        HiddenMembers = NonVisible,
+        OnlyPublic = Visible,
+        PublicParts = Visible,
+        PublicAccess = Visible,
+        UseClassModifiers = 256,
+        Method = 512,
+        Procedure = 1024,
     }
 }

@@ -13,5 +13,9 @@ namespace Jalnora.Architecture.Datatypes
         Any = 2,
         None = Common,
         Inline = 3,
+        NotSpecified = Any,
+        Unknown = Any,
+        FamilyConstructor = 4,
+        NoReturn = 5,
     }
 }

@@ -18,5 +18,9 @@ namespace Jalnora.Architecture.Datatypes
         Datatype = 6,
         Field = 7,
         ModuleFree = 8,
+        None = All,
+        Member = All,
+        Variable = Property,
+        Procedure = 9,
     }
 }

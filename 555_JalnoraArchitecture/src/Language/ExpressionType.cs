@@ -94,6 +94,7 @@ namespace Jalnora.Architecture.Language
         /// </summary>
         Error = 0x4000000000000000,
         IsRule = 0x8000000000000000,
+        Group = OutputName,
         Program = ProgramName,
         CallableProgram = ProgramName,
         ExternalProgram = ProgramName,

@@ -17,5 +17,13 @@ namespace Jalnora.Architecture.Language
         Found = 32,
         Generable = 64,
         Available = 128,
+        Normal = Valid,
+        Obsolete = Deprecated,
+        Active = 256,
+        Visible = 512,
+        Primary = 1024,
+        Implemented = 2048,
+        InBody = 4096,
+        NonOverridable = 8192,
     }
 }

@@ -282,5 +282,14 @@ namespace Jalnora.Architecture.Language
 		CRT_VARIABLE,
 		BLANK,
 		ATTRIBUTE,
+		// The comparison and the names that the property and prefix nodes of the common
+		// language take (Jalnora.Core.Tokens gives them as ints).
+		GREATEREQUAL,
+		PROP_NAME,
+		EXTERNAL_PROGRAM_NAME,
+		INTERNAL_PROGRAM_NAME,
+		CONDITION_NAME,
+		SOURCE_NAME,
+		PREFIX,
 	}
 }

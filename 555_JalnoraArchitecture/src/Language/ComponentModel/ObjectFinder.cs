@@ -24,6 +24,10 @@ namespace Jalnora.Architecture.Language.ComponentModel
 		/// between Object Types
 		/// </summary>
 		public abstract ResolveResult GetCallableObject(Module fromModule, string name);
+		/// <summary>
+		/// As GetCallableObject, with more object types taken as callable.
+		/// </summary>
+		public abstract ResolveResult ResolveCallableObject(Module fromModule, string name, Guid[] additionalTypes);
 		public abstract bool IsValidCallableType(Guid type);
 
 	}//class

@@ -6,9 +6,30 @@ namespace Jalnora.Architecture.Language.Helpers
 	public static class TypeHelper
 	{
 		/// <summary>
+		/// ValidateType's maxlevel that checks the node's own level and its operands', with no
+		/// depth limit (BLFunction takes -1 and -2 as no limit).
+		/// </summary>
+		public const int CURRENT_LEVEL = -2;
+
+		/// <summary>
+		/// The expected type a parenthesis validates its content with.
+		/// </summary>
+		public const ExpressionType PARENTHESIS = ExpressionType.OpenParenthesis;
+
+		/// <summary>
+		/// The kinds of a plain value: numbers, characters, strings and dates.
+		/// </summary>
+		public const ExpressionType SIMPLE_TYPE = ExpressionType.Number | ExpressionType.Character | ExpressionType.String | ExpressionType.DateConstant;
+
+		/// <summary>
+		/// The kinds a decimal value satisfies.
+		/// </summary>
+		public const ExpressionType DECIMAL_TYPE = ExpressionType.Numeric;
+
+		/// <summary>
 		/// Name match ignores case; null modifiers give false.
 		/// </summary>
-		public static bool HasModifier(IEnumerable<IModifierDefinition> modifiers, string modifierName)
+		public static bool HasModifier(this IEnumerable<IModifierDefinition> modifiers, string modifierName)
 		{
 			if (modifiers!=null)
 			{
@@ -24,7 +45,7 @@ namespace Jalnora.Architecture.Language.Helpers
 		/// <summary>
 		/// Value match ignores case, but the name lookup in GetModifierValues does not.
 		/// </summary>
-		public static bool HasModifierValue(IEnumerable<IModifierDefinition> modifiers, string name, string value)
+		public static bool HasModifierValue(this IEnumerable<IModifierDefinition> modifiers, string name, string value)
 		{
 			foreach(string v in TypeHelper.GetModifierValues(modifiers, name))
 			{
@@ -38,7 +59,7 @@ namespace Jalnora.Architecture.Language.Helpers
 		/// Yields the values of every modifier with this exact, case-sensitive name, in order, so
 		/// duplicates add their values together.
 		/// </summary>
-		public static IEnumerable<string> GetModifierValues(IEnumerable<IModifierDefinition> modifiers, string modifierName)
+		public static IEnumerable<string> GetModifierValues(this IEnumerable<IModifierDefinition> modifiers, string modifierName)
 		{
 			if (modifiers!=null)
 			{

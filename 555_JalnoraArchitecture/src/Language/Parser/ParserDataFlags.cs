@@ -38,5 +38,7 @@ namespace Jalnora.Architecture.Language.Parser
 		StatementsCondition = 1L << 26,
 		SupportsMissingObject = 1L << 27,
 		TranslationValidationError = 1L << 28,
+		AllowsDefaultOutput = 1L << 29,
+		Silent = SilentMode,
 	}
 }

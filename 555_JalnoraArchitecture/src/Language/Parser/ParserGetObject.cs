@@ -8,6 +8,8 @@ namespace Jalnora.Architecture.Language.Parser
 		None,
 		Default,
 		AllObjects,
-		FirstRevision
+		FirstRevision,
+		Resolve,
+		ResolveWithoutIDE
 	}
 }

@@ -47,6 +47,24 @@ namespace Jalnora.Architecture.Language.Parser
 		public ParserInfoFlags Flags { get { return m_Flags; } }
 
 		/// <summary>
+		/// The finders of attributes and objects by name that this parse shares; ValidationData
+		/// makes them on first use.
+		/// </summary>
+		public ComponentModel.AttributeFinder AttributeFinder { get; set; }
+		public ComponentModel.ObjectFinder ObjectFinder { get; set; }
+
+		/// <summary>
+		/// The object of that type (any type when null) that name resolves to as seen from
+		/// fromModule (the model's root module when null); null when none or ambiguous.
+		/// </summary>
+		public KBObject ResolveObject(Module fromModule, Guid? type, string name)
+		{
+			if (fromModule == null)
+				fromModule = Model?.RootModule;
+			return fromModule == null ? null : KBObject.ResolveName(fromModule, type, name);
+		}
+
+		/// <summary>
 		/// A null value removes the key, so a later read gets the type's default again.
 		/// </summary>
 		public void SetContextInfo(string key, object value)

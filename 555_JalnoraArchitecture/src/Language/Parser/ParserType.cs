@@ -78,5 +78,15 @@ namespace Jalnora.Architecture.Language.Parser
 		ProcedureConditions = 66,
 		DataSelectorConditions = 67,
 		DataSelectorParameters = 68,
+		// The report and panel grammars and the unvalidated forms of the rules, events and
+		// condition grammars, and the SD action and event grammars; their values were made for this
+		// build, after those above (56-68).
+		Report = 69,
+		Panel = 70,
+		RuleLangNonValidated = 71,
+		EventsNonValidated = 72,
+		ConditionNonValidated = 73,
+		SDAction = 74,
+		SDEvent = 75,
 	}
 }

@@ -4,6 +4,7 @@ using Jalnora.Common.Language.Resources;
 using Jalnora.Common.Language.Parser;
 using Jalnora.Common.Language.Parser.Helpers;
 using Jalnora.Architecture.Language;
+using Jalnora.Core;
 using Jalnora.Architecture.Language.TypeInfo;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Data;

@@ -71,7 +71,7 @@ namespace Jalnora.Common.Language.Parser.Objects
 		{
 			if (Name.Token == -1)  //Only in "the first level"
 			{
-				Name.Token	= TokensIds.RULE;
+				Name.Token	= (int)TokensIds.RULE;
 			}
 			base.Tokenize(tokenhandler, validationdata);
 			if (Conditions != null)
@@ -149,20 +149,20 @@ namespace Jalnora.Common.Language.Parser.Objects
 					// does no harm.
 					if ((ruledefinition.ConditionType & RulePredicate.When) == RulePredicate.When)
 					{
-						validConditions.Add(TokensIds.ON_EXCEPTION_EXPRESSION);
+						validConditions.Add((int)TokensIds.ON_EXCEPTION_EXPRESSION);
 					}
 					if ((ruledefinition.ConditionType & RulePredicate.WhenDuplicate) == RulePredicate.WhenDuplicate)
 					{
-						validConditions.Add(TokensIds.WHEN_DUPLICATE);
-						validConditions.Add(TokensIds.ON_EXCEPTION_EXPRESSION);
+						validConditions.Add((int)TokensIds.WHEN_DUPLICATE);
+						validConditions.Add((int)TokensIds.ON_EXCEPTION_EXPRESSION);
 					}
 					List<int> definedConditions	= new List<int>();
 					// Both checks run on every condition. Each one acts only when the token
 					// matches, so a condition with any other token passes here without a check.
 					foreach (BLObjectBase condition in conditions)
 					{
-						returnValue = IsValidCondition(condition, TokensIds.ON_EXCEPTION_EXPRESSION, validationdata, validConditions, definedConditions)	&& returnValue;
-						returnValue = IsValidCondition(condition, TokensIds.WHEN_DUPLICATE, validationdata, validConditions, definedConditions)			&& returnValue;
+						returnValue = IsValidCondition(condition, (int)TokensIds.ON_EXCEPTION_EXPRESSION, validationdata, validConditions, definedConditions)	&& returnValue;
+						returnValue = IsValidCondition(condition, (int)TokensIds.WHEN_DUPLICATE, validationdata, validConditions, definedConditions)			&& returnValue;
 					}
 				}
 				else

@@ -74,7 +74,7 @@ namespace Jalnora.Common.Language.Parser.Objects
 			{
 				bool	isValidatedAsCommand	= false;
 				ExpressionType resolvedExpressionType	= ExpressionType.None;
-				if (Token == TokensIds.ON_EXCEPTION_EXPRESSION)
+				if (Token == (int)TokensIds.ON_EXCEPTION_EXPRESSION)
 				{
 					resolvedExpressionType	= ExpressionType.WhenExceptionErrorMessage;
 					// Parent is the conditions collection, and its parent is the rule. An "on"

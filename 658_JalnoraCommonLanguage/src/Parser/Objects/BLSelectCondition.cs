@@ -36,11 +36,11 @@ namespace Jalnora.Common.Language.Parser.Objects
 			// A forced-order expression is rewritten to a plain ORDER token before base
 			// validation. The command's name is rewritten too, so both tokenize the same way. The
 			// node is changed in place, so later passes see ORDER.
-			if (Condition != null && Condition.Token == TokensIds.FORCED_ORDER_EXPRESSION)
+			if (Condition != null && Condition.Token == (int)TokensIds.FORCED_ORDER_EXPRESSION)
 			{
-				Condition.Token	= TokensIds.ORDER;
+				Condition.Token	= (int)TokensIds.ORDER;
 				if (Condition is IParserCommandUsing)
-					(Condition as IParserCommandUsing).Name.Token = TokensIds.ORDER;
+					(Condition as IParserCommandUsing).Name.Token = (int)TokensIds.ORDER;
 			}
 			return base.Validate(validationdata, expectedtype);
 		}

@@ -38,7 +38,7 @@ namespace Jalnora.Common.Language.Parser.Objects
 		#region IParserNode Members
 		public override void Tokenize(IParserTokenizer tokenhandler, IParserData validationdata)
 		{				
-			if (Token == TokensIds.OBJECT_NAME)
+			if (Token == (int)TokensIds.OBJECT_NAME)
 			{
 				KBObject obj	= Tag as KBObject;
 				if (obj == null)
@@ -58,9 +58,9 @@ namespace Jalnora.Common.Language.Parser.Objects
 				{
 					int partId;
 					if(validationdata.TryGetObjectClass(obj, out partId))
-						tokenhandler.SetToken(TokensIds.PART, Row, CharPosition, null, partId);
+						tokenhandler.SetToken((int)TokensIds.PART, Row, CharPosition, null, partId);
 					else
-						tokenhandler.SetToken(TokensIds.PART, Row, CharPosition, obj.Type.ToString(), 0);
+						tokenhandler.SetToken((int)TokensIds.PART, Row, CharPosition, obj.Type.ToString(), 0);
 					
 					// Returns early so the base does not add a second token for the same text.
 					tokenhandler.SetToken(Token, Row, CharPosition, Text, obj.Id);
@@ -82,7 +82,7 @@ namespace Jalnora.Common.Language.Parser.Objects
 			bool	returnValue	= true;
 			// Starts out as a plain string, and turns into an object reference only on the branch
 			// below.
-			Token = TokensIds.STRING_CONSTANT;
+			Token = (int)TokensIds.STRING_CONSTANT;
 			Code = ExpressionType.StringConstant;
 			if ((expectedtype & (ExpressionType.ObjectReference | ExpressionType.StringObjectReference)) != 0) // Can be resolved to an String Constant or to an ObjectReference (ex: FileAsChar(EldeRen.Programs.xpmversion.xpm) )
 			{
@@ -118,7 +118,7 @@ namespace Jalnora.Common.Language.Parser.Objects
 				{
 					validationdata.WriteMessage(System.Diagnostics.TraceLevel.Info, Row, CharPosition, Msg.FormatSRC0246_CallToBeDefinedObject(this.Text), null);
 				}
-				Token = TokensIds.OBJECT_NAME;
+				Token = (int)TokensIds.OBJECT_NAME;
 				Code = ExpressionType.ObjectReference;
 				Tag = obj;
 			}

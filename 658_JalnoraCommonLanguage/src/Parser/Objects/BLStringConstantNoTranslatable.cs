@@ -28,7 +28,7 @@ namespace Jalnora.Common.Language.Parser.Objects
 			// Code and Token are set after the check, which undoes the object-reference state the
 			// base may have set.
 			Code	= ExpressionType.StringConstant;
-			Token	= TokensIds.NON_TRANSLATABLE;
+			Token	= (int)TokensIds.NON_TRANSLATABLE;
 			return returnValue;
 		}
 

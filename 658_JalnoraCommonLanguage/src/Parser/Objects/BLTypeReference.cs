@@ -48,7 +48,7 @@ namespace Jalnora.Common.Language.Parser.Objects
 			bool returnValue = base.Validate(validationdata, expectedtype);
 			// Reset on every validation so a failed lookup does not leave an old id behind.
 			this.m_TypeReference = null;
-			this.Token = TokensIds.TYPE_VALUE;
+			this.Token = (int)TokensIds.TYPE_VALUE;
 			KBObject currentobject = validationdata.Info.CurrentObject;
 			ITypedObjectInfo classinfo = null;
 			// Inside a transaction, a name whose base is the transaction's own name is resolved as

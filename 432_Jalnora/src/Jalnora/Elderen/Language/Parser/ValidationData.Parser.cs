@@ -9,7 +9,6 @@ using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.ComponentModel;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.Parser.Objects;
-using Jalnora.Architecture.Common.Objects.Collections;
 using Jalnora.Common.Collections;
 
 using Jalnora.Common.Diagnostics;

@@ -16,7 +16,9 @@ namespace Jalnora.Common.Helpers.Dates
             MDY,
             MDY2,
             DMY,
-            DMY2
+            DMY2,
+            // Year, month, day: the Ansi order.
+            DTYMD = Ansi
         }
 
         // Ansi    YY/MM/dd

@@ -28,5 +28,16 @@ namespace Jalnora.Common.Diagnostics
 		public Guid ReferencedClass { get; set; }
 		public int ReferencedId { get; set; }
 		public int ReferenceLinkType { get; set; }
+
+		/// <summary>
+		/// The kinds of link a reference stands for (ReferenceLinkType); 1 is the plain use of an
+		/// object, the link type references take when none is given. UseBaseTable's value was made
+		/// for this build.
+		/// </summary>
+		public static class LinkType
+		{
+			public const int UseObject = 1;
+			public const int UseBaseTable = 2;
+		}
 	}
 }

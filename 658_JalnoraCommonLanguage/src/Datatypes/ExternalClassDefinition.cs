@@ -325,6 +325,19 @@ namespace Jalnora.Common.Language.Datatypes
 			return m_TypeId;
 		}
 
+		/// <summary>
+		/// The class's "id" modifier as a number (GetClassByTypeId finds the class by it); 0 when it
+		/// has none or it is no number.
+		/// </summary>
+		public int TypeId
+		{
+			get
+			{
+				int id;
+				return int.TryParse(GetTypeId(), out id) ? id : 0;
+			}
+		}
+
 		public override RuntimeControlType Type { get { return RuntimeControlType.Class; } }
 
 		public override int Id { get { return 0; } }

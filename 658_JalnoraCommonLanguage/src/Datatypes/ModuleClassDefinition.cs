@@ -190,7 +190,7 @@ namespace Jalnora.Common.Language.Datatypes
 				else if (startingWith.Length < 2)
 					objects = Current.Members.Where((obj) => obj.Name.StartsWith(startingWith, StringComparison.InvariantCultureIgnoreCase));
 				else
-					objects = Current.Model.Objects.GetByPartialName(Enumerable.Empty<string>(), startingWith).Where((obj) => obj.Module.Key == Current.Key);
+					objects = Current.Model.Objects.GetByPartialName(System.Linq.Enumerable.Empty<string>(), startingWith).Where((obj) => obj.Module.Key == Current.Key);
 
 				// The member list is built once and kept in m_Members; later calls return the
 				// stored sequence. Objects for which CreateMemberInfo returns null, or whose type

@@ -15,6 +15,7 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Types;
+using ParserFlags = Jalnora.Architecture.Language.Parser.ParserDataFlags;
 
 namespace Jalnora.Common.Language.Datatypes
 {
@@ -32,7 +33,7 @@ namespace Jalnora.Common.Language.Datatypes
 			Model = model;
 		}
 
-		public ProgramMethodWrapper(KBModel model, IMethodInfo data, KBObject program, IParserData validationData)
+		public ProgramMethodWrapper(KBModel model, IMethodInfo data, KBObject program, IParserData validationData = null)
 			: this(model)
 		{
 			Data = data;

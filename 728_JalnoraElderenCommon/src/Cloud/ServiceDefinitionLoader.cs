@@ -1,7 +1,5 @@
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.XML;
-using Jalnora.Elderen.Common.Cloud.Services;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

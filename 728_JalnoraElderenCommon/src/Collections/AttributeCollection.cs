@@ -1,6 +1,5 @@
 using Jalnora.Common.Collections;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Classes;
 
 namespace Jalnora.Elderen.Common.Collections
 {

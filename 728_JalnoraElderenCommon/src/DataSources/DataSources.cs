@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Packaging;
 using System.Xml.Serialization;
-using Jalnora.Architecture.BL.Framework.Models;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
@@ -17,10 +14,8 @@ using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 using Jalnora.Common.Tracing;
 using Newtonsoft.Json;
 using System.Xml.XPath;
-using Jalnora.Elderen.Common.Helpers.TaggedPropertiesComment;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.PackageManagement;
 
 namespace Jalnora.Elderen.Common.DataSources
 {

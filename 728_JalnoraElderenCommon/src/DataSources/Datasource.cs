@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using TypeLoader = Jalnora.Common.Properties.TypeLoader;

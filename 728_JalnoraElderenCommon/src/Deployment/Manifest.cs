@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Common.Framework.Storage;
 using Jalnora.Common.Properties;
 using System.ComponentModel;
 

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Location;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Location;
-using Jalnora.Common.Reporting;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Elderen.Common.Location

@@ -1,5 +1,4 @@
 using Jalnora.Common.Helpers.Assemblies;
-using Jalnora.Elderen.Common.Generators;
 using Jalnora.Elderen.Common.Objects;
 using System;
 

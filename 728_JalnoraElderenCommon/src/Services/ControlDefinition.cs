@@ -16,13 +16,11 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Tracing;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Common.Forms;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Language;
 using System.Xml.Serialization;
-using Jalnora.Elderen.Common.Parts.WebForm.Code;
 
 namespace Jalnora.Elderen.Common.Services
 {

@@ -1,8 +1,5 @@
-using Jalnora.Elderen.Common.Objects.Deploy;
-using Jalnora.Architecture.UI.Framework.Services.GxSelectObjectDialog;
 using System.Windows.Forms;
 using Jalnora.Elderen.Common;
-using Jalnora.UI.UIMaster;
 
 namespace Jalnora.Elderen.Common.Services
 {

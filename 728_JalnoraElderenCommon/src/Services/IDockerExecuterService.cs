@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Common.Properties;
 

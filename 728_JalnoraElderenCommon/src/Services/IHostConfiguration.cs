@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Jalnora.Elderen.Common.Objects.Deploy;
 
 namespace Jalnora.Elderen.Common.Services
 {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Events;
-using Jalnora.Common.Helpers.Collections;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Services;
 using Jalnora.Common.Helpers.Threading;
 
 namespace Jalnora.Elderen.Common.Services

@@ -1,5 +1,4 @@
 using Antlr4.StringTemplate;
-using Jalnora.Elderen.Common.TemplateEngine;
 
 namespace Jalnora.Elderen.Common.Services
 {

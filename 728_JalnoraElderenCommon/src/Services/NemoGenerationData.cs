@@ -3,7 +3,6 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Source;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
 using System.IO;

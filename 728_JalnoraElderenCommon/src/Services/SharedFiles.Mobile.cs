@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Source;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Design;

@@ -18,6 +18,10 @@ namespace Jalnora.Elderen.Common.Types
         GenericType = (1 << 6),    // Collection, Array
         ExternalObject = (1 << 7),
         NoneType = (1 << 8),
+        // The bases of programs, external classes and object references; not in All.
+        Program = (1 << 9),
+        ExternalClass = (1 << 10),
+        GXObject = (1 << 11),
         /// <summary>
         /// Equals 511 (0x1FF), all nine bits. None, which is 0, is not part of it.
         /// </summary>

@@ -26,6 +26,13 @@ namespace Jalnora.Elderen.Common.Types
         /// <summary>
         /// CTRL_qty takes the next value after 42, which is 43. CTRL_UNKNOWN is the same value.
         /// </summary>
-        CTRL_qty, CTRL_UNKNOWN = CTRL_qty
+        CTRL_qty, CTRL_UNKNOWN = CTRL_qty,
+        Unknown = CTRL_UNKNOWN,
+        GxTextBlock = CTRL_TEXT,
+        /// <summary>
+        /// The kinds of the common language's typed objects that are no control: a class, the
+        /// modules, a transaction level; their values were made for this build, after CTRL_qty.
+        /// </summary>
+        Class = 44, Modules = 45, TransactionLevel = 46
     }
 }

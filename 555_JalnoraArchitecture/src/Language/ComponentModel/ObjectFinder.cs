@@ -27,7 +27,7 @@ namespace Jalnora.Architecture.Language.ComponentModel
 		/// <summary>
 		/// As GetCallableObject, with more object types taken as callable.
 		/// </summary>
-		public abstract ResolveResult ResolveCallableObject(Module fromModule, string name, Guid[] additionalTypes);
+		public abstract ResolveResult ResolveCallableObject(Module fromModule, string name, params Guid[] additionalTypes);
 		public abstract bool IsValidCallableType(Guid type);
 
 	}//class

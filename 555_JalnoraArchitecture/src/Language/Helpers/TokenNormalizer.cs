@@ -110,7 +110,7 @@ namespace Jalnora.Architecture.Language.Helpers
 			return xStr;
 		}
 
-		public static string Normalize(string word, int tokenId, ExpressionType code)
+		public static string Normalize(string word, int tokenId, ExpressionType code = ExpressionType.None)
 		{
 			return Normalize(word, (TokensIds)tokenId, code);
 		}

@@ -40,5 +40,7 @@ namespace Jalnora.Architecture.Language.Parser
 		TranslationValidationError = 1L << 28,
 		AllowsDefaultOutput = 1L << 29,
 		Silent = SilentMode,
+		Procedures = 1L << 30,
+		Sdt = 1L << 31,
 	}
 }

@@ -8,5 +8,11 @@ namespace Jalnora.Architecture.Language.Parser
 	{
 		public bool LookForDefinition { get; set; }
 		public bool Normalized { get; set; }
+
+		/// <summary>
+		/// Named switches that hold while one step of the parse runs (its callers add and remove
+		/// them around it).
+		/// </summary>
+		public System.Collections.Generic.Dictionary<string, object> Context { get; } = new System.Collections.Generic.Dictionary<string, object>();
 	}
 }

@@ -80,7 +80,7 @@ namespace Jalnora.Common.Language.Parser.Objects
 		{
 			// The composite cache covers the whole validation of the target, operator and
 			// expression.
-			using (new CompositeCache())
+			using (new Jalnora.Architecture.Common.Objects.KBObject.CompositeCache())
 			{
 				bool isvalid = true;
 

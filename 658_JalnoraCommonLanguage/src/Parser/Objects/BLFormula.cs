@@ -8,6 +8,7 @@ using Jalnora.Architecture.Language.Parser.Factories;
 using Jalnora.Common.Language.Resources;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Objects;
+using Formula = Jalnora.Architecture.Language.Parser.Data.Formula;
 
 
 namespace Jalnora.Common.Language.Parser.Objects

@@ -21,7 +21,6 @@ using Jalnora.Elderen.Common.Controls;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Language.Parser;
-using Jalnora.Elderen.Language.TypeInfo;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Language.Parser.Helpers;
 using Jalnora.Common.Language.Parser.Resolvers;

@@ -12,7 +12,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Web;
 using Jalnora.Elderen.Common.Parser.PEMDefinitions;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common.Properties;

@@ -1,9 +1,7 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Object;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using System;
-using Jalnora.Architecture.Common.Environment;
 
 namespace Jalnora.Common.Resolvers
 {

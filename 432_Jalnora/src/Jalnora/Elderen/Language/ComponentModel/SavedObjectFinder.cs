@@ -106,7 +106,7 @@ namespace Jalnora.Elderen.Language.ComponentModel
             return GetObjectFromTypes(fromModule, name, GetProgramTypes());
         }
 
-        public override ResolveResult ResolveCallableObject(Module fromModule, string name, Guid[] additionalTypes)
+        public override ResolveResult ResolveCallableObject(Module fromModule, string name, params Guid[] additionalTypes)
         {
             List<Guid> extended = new List<Guid>(GetProgramTypes());
             if (additionalTypes != null)

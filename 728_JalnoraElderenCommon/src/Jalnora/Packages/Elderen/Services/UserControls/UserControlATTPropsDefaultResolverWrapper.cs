@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Jalnora.Common.Helpers.Object;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts.WebForm;
 

@@ -8,6 +8,7 @@ using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Properties;
 using System.ComponentModel;
+using Directories = Jalnora.Common.Helpers.IO.Directories;
 
 namespace Jalnora.Elderen.Common.Deployment
 {

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using Directories = Jalnora.Common.Helpers.IO.Directories;
 
 namespace Jalnora.Elderen.Common.Services
 {

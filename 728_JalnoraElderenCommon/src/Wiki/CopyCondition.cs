@@ -10,7 +10,9 @@ namespace Jalnora.Elderen.Common.Wiki
     {
         No,
         Always,
-        Newer
+        Newer,
+        // The names the deployment and the property resolvers use.
+        None = No
     }
 
     /// <summary>
@@ -20,7 +22,7 @@ namespace Jalnora.Elderen.Common.Wiki
     {
         Any,
         CSharp,
-        Java
-
+        Java,
+        All = Any
     }
 }

@@ -21,6 +21,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Language;
 using System.Xml.Serialization;
+using Jalnora.Common.Helpers.Serialization;
 
 namespace Jalnora.Elderen.Common.Services
 {

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Management;
+
+namespace Jalnora.Common.Helpers
+{
+	public static class ProcessUtility
+	{
+		/// <summary>
+		/// Kills the process and every process it started, children first; processes that have
+		/// already exited are skipped.
+		/// </summary>
+		public static void KillTree(Process process)
+		{
+			foreach (int childId in GetChildIds(process.Id))
+			{
+				try
+				{
+					KillTree(Process.GetProcessById(childId));
+				}
+				catch (ArgumentException)
+				{
+					// The child exited meanwhile.
+				}
+			}
+			if (!process.HasExited)
+				process.Kill();
+		}
+
+		/// <summary>
+		/// The ids of the processes whose parent is id: read from /proc where the system has it,
+		/// else asked of WMI.
+		/// </summary>
+		private static List<int> GetChildIds(int id)
+		{
+			List<int> children = new List<int>();
+			if (Directory.Exists("/proc"))
+			{
+				foreach (string dir in Directory.GetDirectories("/proc"))
+				{
+					int pid;
+					if (!int.TryParse(Path.GetFileName(dir), out pid))
+						continue;
+					try
+					{
+						// stat is "pid (name) state ppid ...", the name may hold blanks.
+						string stat = File.ReadAllText(Path.Combine(dir, "stat"));
+						string[] fields = stat.Substring(stat.LastIndexOf(')') + 2).Split(' ');
+						if (int.Parse(fields[1]) == id)
+							children.Add(pid);
+					}
+					catch (IOException)
+					{
+						// The process exited meanwhile.
+					}
+				}
+			}
+			else
+			{
+				using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select ProcessID From Win32_Process Where ParentProcessID=" + id))
+				{
+					foreach (ManagementObject mo in searcher.Get())
+						children.Add(Convert.ToInt32(mo["ProcessID"]));
+				}
+			}
+			return children;
+		}
+	}
+}

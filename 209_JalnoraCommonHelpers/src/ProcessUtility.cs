@@ -62,7 +62,7 @@ namespace Jalnora.Common.Helpers
 				using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select ProcessID From Win32_Process Where ParentProcessID=" + id))
 				{
 					foreach (ManagementObject mo in searcher.Get())
-						children.Add(Convert.ToInt32(mo["ProcessID"]));
+						children.Add(System.Convert.ToInt32(mo["ProcessID"]));
 				}
 			}
 			return children;

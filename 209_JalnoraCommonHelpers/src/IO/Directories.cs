@@ -19,7 +19,7 @@ namespace Jalnora.Common.Helpers.IO
 		/// <summary>
 		/// Copies the files of the source tree into the target tree, creating its folders.
 		/// </summary>
-		public static void CopyFiles(DirectoryInfo source, DirectoryInfo target, CopyOptions options)
+		public static void CopyFiles(DirectoryInfo source, DirectoryInfo target, CopyOptions options = CopyOptions.None)
 		{
 			Directory.CreateDirectory(target.FullName);
 			foreach (FileInfo file in source.GetFiles())
@@ -30,6 +30,23 @@ namespace Jalnora.Common.Helpers.IO
 			}
 			foreach (DirectoryInfo folder in source.GetDirectories())
 				CopyFiles(folder, new DirectoryInfo(Path.Combine(target.FullName, folder.Name)), options);
+		}
+
+		/// <summary>
+		/// The files of the folder (not its subfolders) that match any of the semicolon-separated
+		/// patterns, each file once.
+		/// </summary>
+		public static System.Collections.Generic.IEnumerable<FileInfo> GetFilesByPattern(DirectoryInfo folder, string patterns)
+		{
+			System.Collections.Generic.HashSet<string> seen = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
+			foreach (string pattern in patterns.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				foreach (FileInfo file in folder.GetFiles(pattern.Trim()))
+				{
+					if (seen.Add(file.FullName))
+						yield return file;
+				}
+			}
 		}
 
 		/// <summary>

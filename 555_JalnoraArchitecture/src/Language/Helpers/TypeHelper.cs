@@ -7,7 +7,8 @@ namespace Jalnora.Architecture.Language.Helpers
 	{
 		/// <summary>
 		/// ValidateType's maxlevel that checks the node's own level and its operands', with no
-		/// depth limit (BLFunction takes -1 and -2 as no limit).
+		/// depth limit: -2, the common language's condition level (BLFunction takes -1 and -2 as no
+		/// limit).
 		/// </summary>
 		public const int CURRENT_LEVEL = -2;
 

@@ -42,5 +42,7 @@ namespace Jalnora.Architecture.Language.Parser
 		Silent = SilentMode,
 		Procedures = 1L << 30,
 		Sdt = 1L << 31,
+		SDTInstance = 1L << 32,
+		NestedCall = 1L << 33,
 	}
 }

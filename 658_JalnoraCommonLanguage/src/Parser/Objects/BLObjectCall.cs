@@ -9,6 +9,7 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language.TypeInfo;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Datatypes;
+using ValidationFlags = Jalnora.Architecture.Language.Parser.ParserDataFlags;
 
 namespace Jalnora.Common.Language.Parser.Objects
 {

@@ -20,6 +20,8 @@ namespace Jalnora.Elderen.Common.Parts.Layout
 		BottomRight = 1024,
 		TopJustify = 2048,
 		MiddleJustify = 4096,
-		BottomJustify = 8096
+		BottomJustify = 8096,
+		// No bit: an alignment not set yet.
+		NotSet = 0
 	}
 }

@@ -9,6 +9,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Elderen.Common.Types;
+using Padding = Jalnora.Elderen.Common.Parts.Layout.Padding;
 
 namespace Jalnora.MelviVanmon.Parts.Layout
 {

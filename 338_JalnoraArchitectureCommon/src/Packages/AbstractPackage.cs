@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Jalnora.Common.Properties;
 using System.Xml.XPath;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
@@ -13,9 +15,10 @@ namespace Jalnora.Architecture.Common.Packages
 	/// Initialize to Close, and giving no types, properties, operations or declarations unless a
 	/// package overrides them.
 	/// </summary>
-	public abstract class AbstractPackage : IGxPackage
+	public abstract class AbstractPackage : IGxPackage, IPropertiesProvider
 	{
 		private IGxServiceProvider m_Services;
+		private Dictionary<string, PropertiesDefinition> m_PropertiesDefinitions;
 
 		public virtual Guid Id
 		{
@@ -33,7 +36,33 @@ namespace Jalnora.Architecture.Common.Packages
 		public virtual IObjectTypeProvider GetObjectTypeProvider() { return null; }
 		public virtual IModelPartTypeProvider GetModelPartTypeProvider() { return null; }
 		public virtual IObjectPartTypeProvider GetObjectPartTypeProvider() { return null; }
-		public virtual IPropertiesProvider GetPropertiesProvider() { return null; }
+		/// <summary>
+		/// The package itself once AddPropertiesDefinition gave it properties, else none.
+		/// </summary>
+		public virtual IPropertiesProvider GetPropertiesProvider() { return m_PropertiesDefinitions != null ? this : null; }
+
+		/// <summary>
+		/// Extends the objects of the type (by name, ignoring case) with the definition's
+		/// properties; a later definition for the same type replaces the earlier one.
+		/// </summary>
+		public void AddPropertiesDefinition(string type, PropertiesDefinition definition)
+		{
+			if (m_PropertiesDefinitions == null)
+				m_PropertiesDefinitions = new Dictionary<string, PropertiesDefinition>(StringComparer.OrdinalIgnoreCase);
+			m_PropertiesDefinitions[type] = definition;
+		}
+
+		bool IPropertiesProvider.HasExtendedProperties(string type)
+		{
+			return m_PropertiesDefinitions != null && m_PropertiesDefinitions.ContainsKey(type);
+		}
+
+		PropertiesDefinition IPropertiesProvider.GetDefinition(string objectType)
+		{
+			PropertiesDefinition definition = null;
+			m_PropertiesDefinitions?.TryGetValue(objectType, out definition);
+			return definition;
+		}
 		public virtual IOperationTypeProvider GetOperationTypeProvider() { return null; }
 		public virtual Package GetPackageDeclarations() { return null; }
 

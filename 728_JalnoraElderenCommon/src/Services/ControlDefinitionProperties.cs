@@ -8,7 +8,6 @@ namespace Jalnora.Elderen.Common.Services
 	using Jalnora.Architecture.Language.Services;
 	using Jalnora.Common.Controls;
     using Jalnora.Common.Properties;
-    using Jalnora.Elderen.Common.Expressions.Nodes;
 
 	using System.Xml.Serialization;
 

@@ -4,17 +4,13 @@ namespace Jalnora.Elderen.Common.Services
 
 	using System.Windows.Forms;
 
-	using Jalnora.Architecture.Common.Controls;
-	using Jalnora.Architecture.Common.Helpers.UI;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Architecture.Common.Services;
 	using Jalnora.Elderen.Common.Objects;
 	using Jalnora.Architecture.UI.Framework.Services;
 	using Jalnora.Common.Controls;
-	using Jalnora.Common.Generics;
 	using Jalnora.Common.Helpers.Structure;
 	using Jalnora.Elderen.Common.Parts.WebForm;
-	using Jalnora.Elderen.Common.Objects.Patterns;
 	using Jalnora.Elderen.Common.Types;
 	using Jalnora.Elderen.Common.CustomTypes;
 

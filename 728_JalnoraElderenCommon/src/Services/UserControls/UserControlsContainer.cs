@@ -21,11 +21,11 @@ using Jalnora.Packages.Elderen.Services.UserControls;
 
 using Jalnora.Elderen.Common.Helpers;
 
-using ControlsResolversFactory = Jalnora.Elderen.Common.Objects.Property.ControlsResolversFactory;
+using ControlsResolversFactory = Jalnora.Elderen.Common.Services.ControlsResolversFactory;
 
 namespace Jalnora.Elderen.Common.Services.UserControls
 {
-	public class UserControlsContainer : Packages.Elderen.Services.UserControls.IUserControlsContainer
+	public class UserControlsContainer : Jalnora.Packages.Elderen.Services.UserControls.IUserControlsContainer
 	{
 		private Dictionary<string, ControlDefinition> m_Definitions;
 		private Dictionary<int, ControlDefinition> m_DefinitionsById;

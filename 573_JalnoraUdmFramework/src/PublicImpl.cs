@@ -57,6 +57,8 @@ namespace Jalnora.Udm.Framework
 		LogixModel,
 		/// <summary>The design model of a version of the knowledge base.</summary>
 		Version,
+		/// <summary>No type given; such a model stands for its environment's target model.</summary>
+		Undefined = -1,
 	}
 
 	/// <summary>

@@ -1,4 +1,5 @@
 using Antlr4.StringTemplate;
+using Template = Antlr4.StringTemplate.Template;
 
 namespace Jalnora.Elderen.Common.Services
 {

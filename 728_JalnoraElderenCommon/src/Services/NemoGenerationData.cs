@@ -5,6 +5,7 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
+using Jalnora.Udm.Framework;
 using System.IO;
 
 namespace Jalnora.Elderen.Common.Services

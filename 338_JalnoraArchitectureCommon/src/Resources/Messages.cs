@@ -45,6 +45,11 @@ namespace Jalnora.Architecture.Common.Resources
 			return string.Format(resourceCulture, ResourceManager.GetString("ObjectFullName", resourceCulture), arg0, arg1);
 		}
 
+		public static string FormatObjectPartPosition(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("ObjectPartPosition", resourceCulture), arg0, arg1);
+		}
+
 		public static string FormatDesignModelName(object arg0)
 		{
 			return string.Format(resourceCulture, ResourceManager.GetString("DesignModelName", resourceCulture), arg0);

@@ -43,6 +43,11 @@ namespace Jalnora.Architecture.Common.Services
 		bool GetIsImporting(KnowledgeBase kb);
 
 		/// <summary>
+		/// Reads the objects, actions and identity map of an export file without importing it.
+		/// </summary>
+		void ExploreExport(string sFile, KBModel model, ExploreExportOptions options, out IList<IExportItem> objects, out IList<ExportAction> actions, out IList<KMW.IdentityMapItem> idMap);
+
+		/// <summary>
 		/// Returns if the knowledge manager is exporting in the given knowledge base.
 		/// </summary>
 		/// <param name="kb">Target knowledge base where the export operation is executed.</param>

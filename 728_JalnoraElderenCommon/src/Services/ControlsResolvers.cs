@@ -29,7 +29,7 @@ namespace Jalnora.Elderen.Common.Services
 
 		 static private IVisibleResolver m_noVisible = VisibleResolver.AlwaysInvisible;
 
-		 static private IReadOnlyResolver m_readonly = Jalnora.Common.Properties.ReadOnlyResolver.AlwaysReadOnly;
+		 static private IReadOnlyResolver m_readonly = Jalnora.Common.Properties.Resolvers.ReadOnlyResolver.AlwaysReadOnly;
 
 		 static private IDefaultResolver m_controlName = new ControlNameDefaultResolver();
 

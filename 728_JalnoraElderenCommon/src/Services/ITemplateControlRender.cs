@@ -1,5 +1,4 @@
 using Antlr4.StringTemplate;
-using Template = Antlr4.StringTemplate.Template;
 
 namespace Jalnora.Elderen.Common.Services
 {
@@ -8,6 +7,6 @@ namespace Jalnora.Elderen.Common.Services
     /// </summary>
     public interface ITemplateControlRender
     {
-        Template GetTemplate(string name);
+        Antlr4.StringTemplate.Template GetTemplate(string name);
     }
 }

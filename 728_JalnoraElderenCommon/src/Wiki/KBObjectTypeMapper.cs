@@ -55,13 +55,13 @@ namespace Jalnora.Elderen.Common.Wiki
 
 		public static string GetWikiType(KBObject obj)
 		{
-			// Types outside the known set fall back to a descriptor attribute on the runtime
-			// class, then to the type Guid in text form.
+			// Types outside the known set fall back to the descriptor registered for the type,
+			// then to the type Guid in text form.
 			KBObjectDescriptor descriptor = KnownTypes.ContainsKey(obj.Type) ? KnownTypes[obj.Type] : null;
 
 			if (descriptor == null)
 			{
-				descriptor = TypeDescriptor.GetAttributes(obj.GetType())[typeof(KBObjectDescriptor)] as KBObjectDescriptor;
+				descriptor = KBObjectDescriptor.GetFromType(obj.Type);
 			}
 
 			if (descriptor == null)

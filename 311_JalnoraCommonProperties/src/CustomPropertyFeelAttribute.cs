@@ -20,7 +20,9 @@ namespace Jalnora.Common.Properties
             Link,
             Bitmap,
             Disabled,
-            Expandable
+            Expandable,
+            // The value is edited with the property's own editor inside the grid.
+            UseEditorInPropertyGrid
         };
     }
 }

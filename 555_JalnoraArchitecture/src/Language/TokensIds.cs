@@ -291,5 +291,7 @@ namespace Jalnora.Architecture.Language
 		CONDITION_NAME,
 		SOURCE_NAME,
 		PREFIX,
+		// A name that may be an attribute or the alias of one (the PEM check settles it).
+		NAME_AND_ALIAS,
 	}
 }

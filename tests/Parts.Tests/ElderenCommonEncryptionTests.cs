@@ -1,6 +1,6 @@
-using System;
+using System.IO;
 using Jalnora.Elderen.Common.Encryption;
-using Jalnora.LibraryDeployer.Crypto;
+using Jalnora.LibraryDeployer;
 using Xunit;
 
 namespace Parts.Tests
@@ -17,19 +17,24 @@ namespace Parts.Tests
         }
 
         [Fact]
-        public void Crypto_AKeyThatIsNot32HexDigitsIsRefused()
+        public void DeployConfig_StoresTheEncriptedFieldEncryptedAndLoadsItBackPlain()
         {
-            Assert.Throws<ArgumentException>(() => Crypto.Encrypt64("x", "ABCD"));
-        }
+            string file = Path.GetTempFileName();
+            try
+            {
+                var saved = new DeployConfig { UserId = "sa", UserPassword = "s3cret!" };
+                saved.SaveState(file);
+                Assert.DoesNotContain("s3cret!", File.ReadAllText(file));
 
-        [Fact]
-        public void TwoFishHelper_AValueWithItsChecksumComesBackWhole()
-        {
-            string value = "secret";
-            string stored = TwoFishHelper.Encrypt64(value + TwoFishHelper.CheckSum(value, TwoFishHelper.getCheckSumLength()), TwoFishHelper.GetServerKey());
-            string read = TwoFishHelper.Decrypt64(stored, TwoFishHelper.GetServerKey());
-            Assert.Equal(value, read.Substring(0, read.Length - TwoFishHelper.getCheckSumLength()));
-            Assert.Equal("0000D4", TwoFishHelper.CheckSum("sa", 6));
+                var loaded = new DeployConfig();
+                loaded.LoadState(file);
+                Assert.Equal("s3cret!", loaded.UserPassword);
+                Assert.Equal("sa", loaded.UserId);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
     }
 }

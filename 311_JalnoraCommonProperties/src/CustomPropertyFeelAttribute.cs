@@ -21,7 +21,9 @@ namespace Jalnora.Common.Properties
             Bitmap,
             Disabled,
             Expandable,
-            PlusButton
+            PlusButton,
+            // The value is edited with the property's own editor inside the grid.
+            UseEditorInPropertyGrid
         };
     }
 }

@@ -107,6 +107,8 @@ namespace Jalnora.Udm.Framework
 		/// </summary>
 		Standard = 200,
 		BusinessComponent,
+		/// <summary>No type given; such a model stands for its environment's target model.</summary>
+		Undefined = -1,
 	}
 
 	/// <summary>

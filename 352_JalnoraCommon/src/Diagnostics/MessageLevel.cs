@@ -15,6 +15,7 @@ namespace Jalnora.Common.Diagnostics
 		Verbose = 4,
 		Debug = 5,
 		// A level whose messages are not reported at all.
-		Hidden = 6
+		Hidden = 6,
+		Message = Information
 	}
 }

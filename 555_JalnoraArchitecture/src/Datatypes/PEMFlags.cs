@@ -20,5 +20,15 @@ namespace Jalnora.Architecture.Datatypes
         IncludeContainedInDatatype = 128,
         // Only the members that take arguments (methods), not the plain properties.
         OnlyArguments = 256,
+        // The filters the class definitions pass: declared (not hidden) members, hidden ones,
+        // public ones, and the kinds of member a call may name.
+        OnlyDeclarations = Visible,
+        HiddenMembers = NonVisible,
+        OnlyPublic = Visible,
+        PublicParts = Visible,
+        PublicAccess = Visible,
+        UseClassModifiers = 2048,
+        Method = 512,
+        Procedure = 1024,
     }
 }

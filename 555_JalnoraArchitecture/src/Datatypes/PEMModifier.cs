@@ -16,5 +16,9 @@ namespace Jalnora.Architecture.Datatypes
         // Members of any visibility, and private members only.
         All = Any,
         Private = 4,
+        NotSpecified = Any,
+        Unknown = Any,
+        FamilyConstructor = 6,
+        NoReturn = 5,
     }
 }

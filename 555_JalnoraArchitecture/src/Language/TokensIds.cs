@@ -284,6 +284,17 @@ namespace Jalnora.Architecture.Language
 		ATTRIBUTE,
 		// A macro named in a formula; and the attribute token under the name formulas give it.
 		ELDEREN_MACRO,
+		// The comparison and the names that the property and prefix nodes of the common
+		// language take (Jalnora.Core.Tokens gives them as ints).
+		GREATEREQUAL,
+		PROP_NAME,
+		EXTERNAL_PROGRAM_NAME,
+		INTERNAL_PROGRAM_NAME,
+		CONDITION_NAME,
+		SOURCE_NAME,
+		PREFIX,
+		// A name that may be an attribute or the alias of one (the PEM check settles it).
+		NAME_AND_ALIAS,
 		ELDEREN_ATTRIBUTE = ATTRIBUTE,
 	}
 }

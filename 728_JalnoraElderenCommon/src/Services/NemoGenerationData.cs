@@ -3,9 +3,9 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Source;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
+using Jalnora.Udm.Framework;
 using System.IO;
 
 namespace Jalnora.Elderen.Common.Services

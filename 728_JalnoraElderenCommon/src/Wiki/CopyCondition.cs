@@ -12,7 +12,9 @@ namespace Jalnora.Elderen.Common.Wiki
         Always,
         Newer,
         // Copies whatever is there, the same as Always.
-        Overwrite = Always
+        Overwrite = Always,
+        // The names the deployment and the property resolvers use.
+        None = No
     }
 
     /// <summary>
@@ -22,7 +24,7 @@ namespace Jalnora.Elderen.Common.Wiki
     {
         Any,
         CSharp,
-        Java
-
+        Java,
+        All = Any
     }
 }

@@ -38,5 +38,11 @@ namespace Jalnora.Architecture.Language.Parser
 		StatementsCondition = 1L << 26,
 		SupportsMissingObject = 1L << 27,
 		TranslationValidationError = 1L << 28,
+		AllowsDefaultOutput = 1L << 29,
+		Silent = SilentMode,
+		Procedures = 1L << 30,
+		Sdt = 1L << 31,
+		SDTInstance = 1L << 32,
+		NestedCall = 1L << 33,
 	}
 }

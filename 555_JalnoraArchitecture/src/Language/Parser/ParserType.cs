@@ -95,5 +95,15 @@ namespace Jalnora.Architecture.Language.Parser
 		BaseTableText = 80,
 		// The grammar of stencil sources; its value was made for this build, after those above.
 		Stencil = 69,
+		// The report and panel grammars and the unvalidated forms of the rules, events and
+		// condition grammars, and the SD action and event grammars; their values were made for this
+		// build, after those above.
+		Report = 92,
+		Panel = 93,
+		RuleLangNonValidated = 94,
+		EventsNonValidated = 95,
+		ConditionNonValidated = 96,
+		SDAction = 97,
+		SDEvent = 98,
 	}
 }

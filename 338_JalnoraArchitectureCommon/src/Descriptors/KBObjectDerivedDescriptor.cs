@@ -219,7 +219,24 @@ namespace Jalnora.Architecture.Common.Descriptors
         }
     }
 
+    /// <summary>
+    /// A part descriptor made from another descriptor (a model part shown as an object part).
+    /// </summary>
     public class KBObjectPartDerivedDescriptor : KBObjectPartDescriptor
     {
+        public KBObjectPartDerivedDescriptor(string name, string iconResource)
+        {
+            Name = name;
+            IconResource = iconResource;
+        }
+
+        public string IconResource { get; set; }
+
+        public string HelpString { get; set; }
+
+        public System.Reflection.Assembly ResourceAssembly { get; set; }
+
+        /// <summary>The class of the parts described.</summary>
+        public Type Type { get; set; }
     }
 }

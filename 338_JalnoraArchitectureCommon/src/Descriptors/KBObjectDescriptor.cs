@@ -13,6 +13,28 @@ namespace Jalnora.Architecture.Common.Descriptors
 {
 	public class KBObjectDescriptor : KBComposableEntityDescriptor
 	{
+		public KBObjectDescriptor()
+		{
+		}
+
+		/// <summary>
+		/// A descriptor given in code: its id as a Guid string, its icon as "ResourceClass, ImageName"
+		/// read from resourceType's assembly.
+		/// </summary>
+		public KBObjectDescriptor(string id, string name, string description, string iconResource, ObjectTypeFlags flags, Type resourceType)
+		{
+			this.id = new Guid(id);
+			Name = name;
+			Description = description;
+			IconResource = iconResource;
+			Flags = flags;
+			ResourceAssembly = resourceType?.Assembly;
+		}
+
+		public string IconResource { get; set; }
+
+		public System.Reflection.Assembly ResourceAssembly { get; set; }
+
 		public virtual void Initialize(KBObject obj)
 		{
 		}

@@ -22,6 +22,17 @@ namespace Jalnora.Architecture.Common.Descriptors
 			Icon = icon;
 		}
 
+		/// <summary>
+		/// resourceType is the resource class whose assembly holds the icon.
+		/// </summary>
+		public KBObjectPartDescriptorAttribute(string name, string icon, Type resourceType)
+			: this(name, icon)
+		{
+			ResourceType = resourceType;
+		}
+
+		public Type ResourceType { get; private set; }
+
 		public string Icon { get; private set; }
 
 		public string Name { get; private set; }

@@ -58,7 +58,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 		public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
 		{
 			KBModel model = ContextWebProp.GetModel(context);
-			Design designDom = model.GetDesignModel();
+			KBModel designDom = model.GetDesignModel();
 
 			m_LastValues.Clear();
 

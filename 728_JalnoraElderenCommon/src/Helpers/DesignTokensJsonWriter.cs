@@ -274,7 +274,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			{
 				IPosition position = new SourcePosition(_kbObjectPart, item.position.StartLine, item.position.StartColumn);
 				string message = Messages.FormatMTD0003_InvalidTokenPropertyValue(item.value, item.caption);
-				_output.Add(new OutputError(Common.MetadataErrorCode.MTD0003_InvalidTokenPropertyValue, message, MessageLevel.Error, position));
+				_output.Add(new OutputError(MetadataErrorCode.MTD0003_InvalidTokenPropertyValue, message, MessageLevel.Error, position));
 			}
 		}
 

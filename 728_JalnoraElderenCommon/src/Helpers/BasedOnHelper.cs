@@ -9,12 +9,12 @@ using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 
 namespace Jalnora.Elderen.Common.Helpers
 {
-	public class BasedOnHelper
+	public static class BasedOnHelper
 	{
 		/// <summary>
 		/// Returns 0 when there is no based-on reference or it has no key.
 		/// </summary>
-		public static int GetBasedOnDomainId(PropertiesObject propertiesObject)
+		public static int GetBasedOnDomainId(this PropertiesObject propertiesObject)
 		{
 			BasedOnReference bor = GetBasedOnDomain(propertiesObject);
 			if ((bor != null) && (bor.Key != null))
@@ -61,7 +61,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			return basedOn;
 		}
 
-		public static BasedOnReference GetBasedOn(PropertiesObject propertiesObject)
+		public static BasedOnReference GetBasedOn(this PropertiesObject propertiesObject)
 		{
 			return GetBasedOn(Jalnora.Architecture.Common.Helpers.PropertyContextHelper.GetModel(propertiesObject), propertiesObject);
 		}

@@ -160,6 +160,11 @@ namespace Jalnora.Common.Properties
 			LoadFromPropDefinition(propDefFileName, objectClass, baseType);
 		}
 
+		public void AddDefinition(string name, Type type, object defaultValue)
+		{
+			AddDefinition(name, type, defaultValue, null);
+		}
+
 		public void AddDefinition(string name, Type type, object defaultValue, Attribute[] attributes)
 		{
 			AddDefinition(name, type, defaultValue, attributes, null);

@@ -833,7 +833,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes
 			}
 			TypeDescriptorContext context = new TypeDescriptorContext(GetPropertyDescriptor(propName), manager);
 			Image imageToScaleIn = Image.Get(PropertyContextHelper.GetModel(context), imageReference.EntityKey.Id);
-			ImageItemDescriptor imageItemDescriptor = imageToScaleIn.GetDescriptorImageFor(Part.KBObject.Key);
+			ImageItemDescriptor imageItemDescriptor = imageToScaleIn.GetDescriptorImageFor(Part.KBObject);
 			if (imageItemDescriptor != null)
 			{
 				object obj = manager.GetPropertyDefinition(propName).PropertyConverter.ConvertTo(context, System.Globalization.CultureInfo.InvariantCulture, imageReference, typeof(CssString));

@@ -286,7 +286,7 @@ namespace Jalnora.Elderen.Common.Objects.Sdt
 
             if (currentLevel.Parent != null)
             {
-                result &= GetLevelName(currentLevel.Parent, ref levelName);
+                result &= GetLevelName((SDTLevel)currentLevel.Parent, ref levelName);
             }
 
             return result;

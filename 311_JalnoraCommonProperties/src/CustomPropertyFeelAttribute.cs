@@ -18,7 +18,10 @@ namespace Jalnora.Common.Properties
         {
             Default,
             Link,
-            Bitmap
+            Bitmap,
+            Disabled,
+            Expandable,
+            PlusButton
         };
     }
 }

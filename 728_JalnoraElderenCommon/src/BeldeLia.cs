@@ -267,6 +267,27 @@ namespace Jalnora.Elderen.Common
 			}
 		}
 
+		[Browsable(false), IgnoreModelIniGeneration]
+		public IEnumerable<GxEnvironment> Environments
+		{
+			get { return m_Model.Parts.Get<EnvironmentsPart>().Environments; }
+		}
+
+		/// <summary>
+		/// The environment of the model's default environment category; null as Generator.
+		/// </summary>
+		[Browsable(false), IgnoreModelIniGeneration]
+		public GxEnvironment Environment
+		{
+			get
+			{
+				GxGeneratorReference genRef = m_Model.GetPropertyValue<GxGeneratorReference>("DefaultEnvironment");
+				if (genRef == null)
+					return null;
+				return m_Model.Parts.Get<EnvironmentsPart>().GetEnvironment(genRef.Id);
+			}
+		}
+
 		[IgnoreModelIniGeneration]
 		public GxGenerator ReorgGenerator
 		{
@@ -381,7 +402,7 @@ namespace Jalnora.Elderen.Common
 			List<GeneratorType> objGenList = new List<GeneratorType>();
 			GeneratorsPart gensPart = target.Parts.Get<GeneratorsPart>(); // for performance
 			IList<GeneratorType> generatorsForConnectivity = null;
-			var modelGenerators = from gen in target.GetModelGeneratorTypes()
+			var modelGenerators = from gen in SpecificationListHelper.GetModelGeneratorTypes(target)
 								  where ModelDefinitionsHelper.CanGenerate(gen, objKey.Type)
 								  select gen;
 			IList<GeneratorType> modelGeneratorsAllowedForObject = modelGenerators.ToList();
@@ -557,7 +578,7 @@ namespace Jalnora.Elderen.Common
                 {
                     // All callers have been seen. A transaction reached by an SD generator also
                     // gets the model's default generator.
-                    if (currentKey.Type == ObjClass.Transaction && !objGenList.Contains(objGeneratorType) && objGenList.AnySDGenerator())
+                    if (currentKey.Type == ObjClass.Transaction && !objGenList.Contains(objGeneratorType) && SpecificationListHelper.AnySDGenerator(objGenList))
                     {
                         objGenList.Add(objGeneratorType);
                     }

@@ -41,6 +41,31 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("GdiDeveloper.flag"); }
 		}
 
+		public static bool AndroidNoCompile
+		{
+			get { return GetFileFlag("AndroidNoCompile.flag"); }
+		}
+
+		public static bool DuplicateDescription
+		{
+			get { return GetFileFlag("DuplicateDescription.flag"); }
+		}
+
+		public static bool ShowObsoleteGX
+		{
+			get { return GetFileFlag("ShowObsoleteGX.flag"); }
+		}
+
+		public static bool WindowsGenerator
+		{
+			get { return GetFileFlag("WindowsGenerator.flag"); }
+		}
+
+		public static bool AppleHiddenGenerators
+		{
+			get { return GetFileFlag("AppleHiddenGenerators.flag"); }
+		}
+
 		public static bool ShowPropertyErrors
 		{
 			get { return GetFileFlag("ShowPropertyErrors.flag"); }
@@ -61,9 +86,54 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("CSSNewGen.flag"); }
 		}
 
+		public static bool BuildPublicUnreachablesInSubModules
+		{
+			get { return GetFileFlag("BuildPublicUnreachablesInSubModules.flag"); }
+		}
+
 		public static bool FindingNemo
 		{
 			get { return GetFileFlag("FindingNemo.flag"); }
+		}
+
+		public static bool TimeOnlyCompatibility
+		{
+			get { return GetFileFlag("TimeOnlyCompatibility.flag"); }
+		}
+
+		public static bool AiPluginGeneration
+		{
+			get { return GetFileFlag("AiPluginGeneration.flag"); }
+		}
+
+		public static bool Developer
+		{
+			get { return GetFileFlag("Developer.flag"); }
+		}
+
+		public static bool Docker
+		{
+			get { return GetFileFlag("Docker.flag"); }
+		}
+
+		public static bool ForceMobileMajorUpdate
+		{
+			get { return GetFileFlag("ForceMobileMajorUpdate.flag"); }
+		}
+
+		public static bool IsImageDependant
+		{
+			get { return GetFileFlag("IsImageDependant.flag"); }
+		}
+
+		public static bool MultiTenant
+		{
+			get { return GetFileFlag("MultiTenant.flag"); }
+		}
+
+		public static bool ObservabilitySupport
+		{
+			get { return GetFileFlag("ObservabilitySupport.flag"); }
 		}
 	}
 }

@@ -137,6 +137,14 @@ namespace Jalnora.Common.Helpers.IO
 		public static string DataProductFlavor { get; set; } = string.Empty;
 
 		/// <summary>
+		/// The system temporary folder, ending with a separator (callers append names to it).
+		/// </summary>
+		public static string TemporaryPath
+		{
+			get { return Path.GetTempPath(); }
+		}
+
+		/// <summary>
 		/// Makes and returns a new, empty folder under the system temporary folder, named after name.
 		/// </summary>
 		public static string CreateTemporaryPath(string name)

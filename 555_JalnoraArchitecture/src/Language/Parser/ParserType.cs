@@ -78,6 +78,8 @@ namespace Jalnora.Architecture.Language.Parser
 		ProcedureConditions = 66,
 		DataSelectorConditions = 67,
 		DataSelectorParameters = 68,
+		// The grammar of stencil sources; its value was made for this build, after those above.
+		Stencil = 69,
 		// Other names the custom types give the grammars above.
 		None = Unknown,
 		ElderenCondition = Condition,

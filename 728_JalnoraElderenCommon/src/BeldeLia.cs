@@ -714,13 +714,6 @@ namespace Jalnora.Elderen.Common
 
 		[IgnoreModelIniGeneration]
 		[Browsable(false)]
-		public IEnumerable<GxEnvironment> Environments
-		{
-			get { return m_Model.Parts.Get<EnvironmentsPart>().Environments; }
-		}
-
-		[IgnoreModelIniGeneration]
-		[Browsable(false)]
 		public IEnumerable<GxDeploymentUnit> DeploymentUnits
 		{
 			get { return m_Model.Parts.Get<DeploymentUnitsPart>().DeploymentUnits; }

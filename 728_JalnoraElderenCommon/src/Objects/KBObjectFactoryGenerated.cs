@@ -230,7 +230,7 @@ namespace Jalnora.Elderen.Common.Objects
     [KBObjectCompositionAttribute(true, typeof(Jalnora.Elderen.Common.Parts.ProcedurePart), typeof(Jalnora.Elderen.Common.Parts.LayoutPart), typeof(Jalnora.Elderen.Common.Parts.RulesPart), typeof(Jalnora.Elderen.Common.Parts.ConditionsPart), typeof(Jalnora.Elderen.Common.Parts.VariablesPart), typeof(Jalnora.Elderen.Common.Parts.HelpPart), typeof(Jalnora.Elderen.Common.Parts.DocumentationPart)
 	)]
 	[Jalnora.Common.Properties.ObjectPropertyDefinition("PRC", DefinitionLoader = "Jalnora.Elderen.Resolvers.PRCDefinitionLoader, Jalnora.Elderen.Resolvers")]
-    public class Procedure : KBObject, Jalnora.Elderen.Common.Objects.IExposableService
+    public class Procedure : KBObject, Jalnora.Elderen.Common.Objects.IExposableService, Jalnora.Elderen.Common.Objects.ICallableInfo, Jalnora.Elderen.Common.Objects.IPublicMethodsInfo
 	{
         #region Overrides
         private Jalnora.Elderen.Common.Helpers.ObjectInterfaceHelper m_InterfaceHelper;

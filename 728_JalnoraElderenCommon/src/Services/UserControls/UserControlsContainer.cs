@@ -25,7 +25,7 @@ using ControlsResolversFactory = Jalnora.Elderen.Common.Objects.Property.Control
 
 namespace Jalnora.Elderen.Common.Services.UserControls
 {
-	public class UserControlsContainer : Packages.Elderen.Services.UserControls.IUserControlsContainer
+	public class UserControlsContainer : Jalnora.Packages.Elderen.Services.UserControls.IUserControlsContainer
 	{
 		private Dictionary<string, ControlDefinition> m_Definitions;
 		private Dictionary<int, ControlDefinition> m_DefinitionsById;

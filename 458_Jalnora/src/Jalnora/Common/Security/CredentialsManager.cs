@@ -167,7 +167,7 @@ namespace Jalnora.Common.Security
         public static readonly string LEGACY_OBROLIO_CREDENTIAL_TARGET = "ObroLio - GeneXus account";
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool GetGeneXusAccountCredentials(Credential credential, out string userName, out string oauthToken)
+        internal static bool GetEldeRenAccountCredentials(Credential credential, out string userName, out string oauthToken)
         {
 
             // credential must not be null, or a NullReferenceException is thrown. The method
@@ -178,7 +178,7 @@ namespace Jalnora.Common.Security
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-		internal static Credential GetGeneXusAccountCredentials() 
+		internal static Credential GetEldeRenAccountCredentials() 
 		{
             Credential credential;
 			// Returns null when no store reports a successful read. It can also return null after
@@ -196,7 +196,7 @@ namespace Jalnora.Common.Security
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool AskGeneXusAccountCredentials(IWin32Window owner, bool alwaysPrompt, out Credential credential, out bool canceledDlg, CredentialsDialogSettings settings)
+        internal static bool AskEldeRenAccountCredentials(IWin32Window owner, bool alwaysPrompt, out Credential credential, out bool canceledDlg, CredentialsDialogSettings settings)
         {
             credential = null;
             canceledDlg = false;

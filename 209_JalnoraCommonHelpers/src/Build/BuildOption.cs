@@ -127,6 +127,7 @@ namespace Jalnora.Common.Helpers.Build
 		ImpactDatabase = ImpactDB,
 		CreateSmartDevicesDatabase = CreateSDDB,
 		ImpactSmartDevicesDatabase = ImpactSDDB,
+
 		/// <summary>
 		/// Build all (what the error list reloads after).
 		/// </summary>

@@ -14,6 +14,12 @@ namespace Jalnora.Architecture.Common.Services
 		bool DefineAPI(KBEnvironment environment, bool force);
 		void RegisterType(Guid objectType);
 		/// <summary>
+		/// Whether the object's type was registered with RegisterType, and whether the object's
+		/// permissions are given automatically (as 731's IntegratedSecurityService answers them).
+		/// </summary>
+		bool IsObjectTypeRegistered(KBObject kbObject);
+		bool HasAutomaticPermissions(KBObject obj);
+		/// <summary>
 		/// Tells whether the named datastore is the one used for integrated security.
 		/// </summary>
 		bool IsIntegratedSecurityDatastore(string datastoreName);
@@ -36,6 +42,11 @@ namespace Jalnora.Architecture.Common.Services
 		/// Recomputes permissions for the environment.
 		/// </summary>
 		void ReprocessPermissions(KBEnvironment environment);
+
+		/// <summary>
+		/// Tells whether integrated security is enabled in the model and its database is to be reorganized.
+		/// </summary>
+		bool GetReorganizeGamDatabasePropertyValue(KBModel model);
 	}
 	
 }

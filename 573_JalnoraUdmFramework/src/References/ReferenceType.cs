@@ -14,6 +14,10 @@ namespace Jalnora.Udm.Framework.References
         /// </summary>
         Hard,
         /// <summary>
+        /// A direct reference: the name callers give a Hard reference.
+        /// </summary>
+        Direct = Hard,
+        /// <summary>
         /// Weak Reference to a KB that is outside user perimeter.
         /// </summary>
         WeakExternal,
@@ -35,5 +39,18 @@ namespace Jalnora.Udm.Framework.References
         /// </summary>
         None = -1,
         All = -2,
+        /// <summary>
+        /// Names the callers give a hard reference: to what an object requires, is composed of,
+        /// uses, extends or names explicitly.
+        /// </summary>
+        Reference = Hard,
+        Composed = Hard,
+        Required = Hard,
+        Use = Hard,
+        HardStrong = Hard,
+        Explicit = Hard,
+        References = Hard,
+        Extends = Hard,
+        DesignSystem = Hard,
     }
 }

@@ -20,6 +20,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Types;
+using DataStoreCategory = Jalnora.Elderen.Common.Objects.DataStoreCategory;
 
 namespace Jalnora.Elderen.Common.Helpers
 {
@@ -34,6 +35,21 @@ namespace Jalnora.Elderen.Common.Helpers
 		}
 
 		public static string GetFullPath(GxGenerator env)
+		{
+			string fullPath = GetFullPath(env.Model);
+
+			if (GeneratorHelper.IsWebGenerator(env.GeneratorType))
+				fullPath = System.IO.Path.Combine(fullPath, WEB_DIR);
+			else if (GeneratorHelper.HasDataPathSuffix(env.GeneratorType))
+				fullPath = System.IO.Path.Combine(fullPath, GeneratorHelper.DataPathSuffix(env.GeneratorType));
+
+			return fullPath;
+		}
+
+		/// <summary>
+		/// The folder of an environment's generated files, as for its generator.
+		/// </summary>
+		public static string GetFullPath(GxEnvironment env)
 		{
 			string fullPath = GetFullPath(env.Model);
 

@@ -82,5 +82,16 @@ namespace Jalnora.Architecture.Language.Parser
 		// for this build.
 		CSharp = 90,
 		DataSelectorOrder = 91,
+		// Other names the custom types give the grammars above.
+		None = Unknown,
+		ElderenCondition = Condition,
+		Index = indexList,
+		ParseOrderByRule = orderList,
+		ParmRule = parametros,
+		ParseAttributesRule = attributeList,
+		SpecItems = sdtItem,
+		Unique = attributeList,
+		// The base table name grammar; its value was made for this build, apart from those above.
+		BaseTableText = 80,
 	}
 }

@@ -59,6 +59,8 @@ namespace Jalnora.Udm.Framework
 		Version,
 		/// <summary>A branch is a version's model, kept in step with the design model.</summary>
 		Branch = Version,
+		/// <summary>A version's model as its history shows it, beside the root's.</summary>
+		Public = Version,
 		/// <summary>
 		/// Other names the callers give the design model, the root of a knowledge base's models that
 		/// holds no generator of its own (they read the environment's target model instead).

@@ -492,6 +492,21 @@ namespace Jalnora.Common.Helpers.GDI
 			{
 				return null;
 			}
+			const TransformOptions copyOptions = TransformOptions.Grayscale | TransformOptions.TransparentBackground;
+			if ((options & copyOptions) != 0)
+			{
+				// The copy is new each time and not cached; the bitmap it is drawn from is.
+				Bitmap source = ToBitmap(ico, options & ~copyOptions);
+				Bitmap copy = new Bitmap(source.Width, source.Height, PixelFormat.Format32bppArgb);
+				using (Graphics g = Graphics.FromImage(copy))
+				using (var attributes = new ImageAttributes())
+				{
+					if ((options & TransformOptions.Grayscale) != 0)
+						attributes.SetColorMatrix(new ColorMatrix(new[] { new[] { .3f, .3f, .3f, 0, 0 }, new[] { .59f, .59f, .59f, 0, 0 }, new[] { .11f, .11f, .11f, 0, 0 }, new[] { 0f, 0, 0, 1, 0 }, new[] { 0f, 0, 0, 0, 1 } }));
+					g.DrawImage(source, new Rectangle(0, 0, source.Width, source.Height), 0, 0, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
+				}
+				return copy;
+			}
 			Dictionary<Size, Bitmap> hc;
 			// Only the outer cache is locked; the per-icon size dictionary is read and written
 			// outside the lock.
@@ -855,7 +870,12 @@ namespace Jalnora.Common.Helpers.GDI
 			/// <summary>
 			/// Scales to DefaultImageSize height keeping the width proportional.
 			/// </summary>
-			ImposeDpiIconHeight
+			ImposeDpiIconHeight,
+			/// <summary>
+			/// Flags added to one of the above: a gray copy, drawn on a transparent background.
+			/// </summary>
+			Grayscale = 0x100,
+			TransparentBackground = 0x200
 		}
 
 		static FieldInfo iconHandle;

@@ -11,7 +11,9 @@ namespace Jalnora.Architecture.Common.Cache
 		public enum UpdateType
 		{
 			Incremental,
-			Full
+			Full,
+			/// <summary>Another name the tool windows give an incremental update.</summary>
+			Updated = Incremental
 		}
 
 		readonly BaseCollection<EntityKey> added;

@@ -19,7 +19,11 @@ namespace Jalnora.Architecture.Common.Objects
             Strong,
             Weak,
             Auto,
-            BySurrogateKey
+            BySurrogateKey,
+            // Kinds the tool windows ask for: a surrogate that keeps only the type and key, and one
+            // for the latest changes view.
+            TypeOnly,
+            LatestChangesView
         }
 
         /// <summary>

@@ -30,6 +30,14 @@ namespace Jalnora.Architecture.Common.Packages
 			set { m_Services = value; }
 		}
 
+		/// <summary>
+		/// Reserves one output type for this package (see IGxPackageManager.ReserveOutputTypeRange).
+		/// </summary>
+		protected void RegisterOutputType(int outputType, CopyToTarget copyToTarget, bool versionIndependent)
+		{
+			PackageManager.Manager.ReserveOutputTypeRange(outputType, 1, copyToTarget, versionIndependent, Id);
+		}
+
 		public virtual IObjectTypeProvider GetObjectTypeProvider() { return null; }
 		public virtual IModelPartTypeProvider GetModelPartTypeProvider() { return null; }
 		public virtual IObjectPartTypeProvider GetObjectPartTypeProvider() { return null; }

@@ -19,6 +19,9 @@ namespace Jalnora.Architecture.Common.Packages
 		/// <summary>
 		/// Always is 3, the union of IfDesign (1) and IfPrototype (2).
 		/// </summary>
-		Always = IfDesign | IfPrototype
+		Always = IfDesign | IfPrototype,
+		/// <summary>Other names the packages give Never and Always.</summary>
+		None = Never,
+		Standard = Always
 	}
 }

@@ -17,6 +17,10 @@ namespace Jalnora.Architecture.Common.Services
 		/// Converts the tables of the knowledge base at kbLocation.
 		/// </summary>
 		bool ConvertKBTablesFromYi(string kbLocation);
+		/// <summary>
+		/// Converts the knowledge base that info connects to from fromVersion; false when it failed.
+		/// </summary>
+		bool Convert(SourceKBVersion fromVersion, Jalnora.Udm.Layers.Common.KBConnectionInfo info);
 		event KBConversionNewTaskHandler NewTask;
 		event KBConversionTaskStepHandler Step;
 		event KBConversionInteractiveHandler InteractiveRequest;

@@ -87,6 +87,26 @@ namespace Jalnora.Architecture.UI.Framework.Helper
 		}
 
 		/// <summary>
+		/// With restartTimer false, a run already pending keeps its time and takes the callback
+		/// along, so calls coming faster than dueTime still run every dueTime.
+		/// </summary>
+		public void AddCallBack(Action callback, int dueTime, bool restartTimer)
+		{
+			lock (m_thisLock)
+			{
+				bool pending = m_CallBackList.Count > 0;
+				if (!m_CallBackList.Contains(callback))
+				{
+					this.m_CallBackList.Add(callback);
+				}
+				if (!m_Executing && (restartTimer || !pending))
+				{
+					TriggerTime(dueTime);
+				}
+			}
+		}
+
+		/// <summary>
 		/// Replaces any pending timer, so each new call pushes the run back (debounce). The period
 		/// of -1 fires once.
 		/// </summary>

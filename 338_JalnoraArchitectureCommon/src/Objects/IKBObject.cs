@@ -34,6 +34,7 @@ namespace Jalnora.Architecture.Common.Objects
 		EntityKey ParentKey { get;}
 
 		EntityKey ModuleKey { get;}
+		Module Module { get; }
 		/// <summary>
 		/// Chain of module keys leading to the object.
 		/// </summary>

@@ -92,29 +92,12 @@ namespace Jalnora.Core.UI.Controls
 			}
 			else
 			{
-				var item = gxWebControl1.Document.GetElementById(id);
-				if (item != null)
-				{
-					item.InnerHtml = val;
-				}
+				// The Chromium control holds no HtmlDocument: the page is changed by script.
+				var json = new System.Web.Script.Serialization.JavaScriptSerializer();
+				gxWebControl1.ExecuteJavaScriptAsync("var item = document.getElementById(" + json.Serialize(id) + "); if (item != null) { item.innerHTML = " + json.Serialize(val) + "; }");
 				if (refreshImages)
 				{
-					try
-					{
-						foreach (System.Windows.Forms.HtmlElement image in gxWebControl1.Document.Images)
-						{
-							string src = image.GetAttribute("src");
-							int markPos = src.LastIndexOf('?');
-							if (markPos >= 0)
-							{
-								src = src.Substring(0, markPos);
-							}
-							image.SetAttribute("src", src + "?" + DateTime.Now.Ticks);
-						}
-					}
-					catch
-					{
-					}
+					gxWebControl1.ExecuteJavaScriptAsync("for (var image of document.images) { var src = image.getAttribute('src'); var markPos = src.lastIndexOf('?'); if (markPos >= 0) { src = src.substring(0, markPos); } image.setAttribute('src', src + '?" + DateTime.Now.Ticks + "'); }");
 				}
 			}
 		}
@@ -123,11 +106,12 @@ namespace Jalnora.Core.UI.Controls
 		{
 			if (args == null)
 			{
-				gxWebControl1.Document.InvokeScript(scriptName);
+				gxWebControl1.ExecuteJavaScriptAsync(scriptName + "()");
 			}
 			else
 			{
-				gxWebControl1.Document.InvokeScript(scriptName, args);
+				var json = new System.Web.Script.Serialization.JavaScriptSerializer();
+				gxWebControl1.ExecuteJavaScriptAsync(scriptName + "(" + string.Join(",", Array.ConvertAll(args, json.Serialize)) + ")");
 			}
 		}
 
@@ -311,15 +295,17 @@ namespace Jalnora.Core.UI.Controls
 			}
 			else if (cmdKey == CommandKeys.Core.Find)
 			{
-				return InteropHelper.ExecCmd(gxWebControl1.Document, InteropHelper.MiscCommandTarget.OLECMDID_FIND);
+				return gxWebControl1.Exec(cmdKey, commandData);
 			}
 			else if(cmdKey == CommandKeys.Core.Copy)
 			{
-				return InteropHelper.ExecCmd(gxWebControl1.Document, InteropHelper.MiscCommandTarget.OLECMDID_COPY);
+				gxWebControl1.Copy();
+				return true;
 			}
 			else if(cmdKey == CommandKeys.Core.SelectAll)
 			{
-				return InteropHelper.ExecCmd(gxWebControl1.Document, InteropHelper.MiscCommandTarget.OLECMDID_SELECTALL);
+				gxWebControl1.SelectAll();
+				return true;
 			}
 			else if (cmdKey == CommandKeys.Core.Print)
 			{

@@ -72,6 +72,13 @@ namespace Jalnora.FrameworkDE.Resources
 			}
 		}
 
+		/// <summary>
+		/// InternalMessages holds no captions for the explorer bar, so its built-in ones stay.
+		/// </summary>
+		public static void LoadUltraWinExplorerBarResources()
+		{
+		}
+
 		public static void LoadWinResources()
 		{
 			if (!m_WinResourcesLoad)

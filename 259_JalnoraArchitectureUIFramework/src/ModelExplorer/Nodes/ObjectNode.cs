@@ -118,7 +118,16 @@ namespace Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes
             get { return ObjectData.Type; }
         }
 
-        public KBObjectSurrogate ObjectData { get; }
+        public KBObjectSurrogate ObjectData { get; private set; }
+
+        /// <summary>
+        /// Takes the object as it is now, so the node's text and state icon are read afresh.
+        /// </summary>
+        public void RefreshKBObject(KBObject obj)
+        {
+            ObjectData = new KBObjectSurrogate(obj, KBObjectSurrogate.ReferenceType.BySurrogateKey);
+            m_KBObjectStateInfo = null;
+        }
 
         public KBObject Object
         {

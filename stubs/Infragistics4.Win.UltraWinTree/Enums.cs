@@ -16,7 +16,7 @@ namespace Infragistics.Win.UltraWinTree
     public enum UltraTreeDisplayStyle { Default, Standard, WindowsVista }
     public enum NodeState { Expanded, Collapsed, Selected, Active }
     [System.Flags]
-    public enum UltraTreeState { None = 0, Editing = 1 }
+    public enum UltraTreeState { None = 0, Editing = 1, DragDropAutoExecuting = 2 }
     public class ColumnSettings
     {
         public TabNavigation TabNavigation { get; set; }

@@ -111,7 +111,7 @@ namespace Jalnora.Core.UI.Services
 			{
 				RedirectOpen(ref obj, ref options);
 			}
-			KBState state = KBStateManager.GetCurrentState(obj.KB.Location, obj.Model.Id);
+			string state = KBStateManager.GetCurrentState(obj.KB.Location, obj.Model.Id);
 			if (obj.IsReadOnly)
 			{
 				options.ReadOnly = true;

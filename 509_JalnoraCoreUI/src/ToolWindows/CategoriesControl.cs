@@ -1023,7 +1023,7 @@ namespace Jalnora.Core.UI.ToolWindows
 		private void BtnAddCategoryClick(object sender, EventArgs e)
 		{
 			// Ignored while the tree is running an automatic drag and drop.
-			if ((categoryTree.CurrentState & WindowLayoutState.DragDropAutoExecuting) != WindowLayoutState.DragDropAutoExecuting)
+			if ((categoryTree.CurrentState & UltraTreeState.DragDropAutoExecuting) != UltraTreeState.DragDropAutoExecuting)
 				UIServices.CommandDispatcher.Dispatch(CommandKeys.Core.NewCategory);
 		}
 		#region Edit
@@ -1389,7 +1389,7 @@ namespace Jalnora.Core.UI.ToolWindows
 				// non-built-in category.
 				case Keys.Return:							//ENTER key
 					if (IsCommandEnabled(CommandKeys.Core.NewCategory) &&
-						(categoryTree.CurrentState & WindowLayoutState.DragDropAutoExecuting) != WindowLayoutState.DragDropAutoExecuting)
+						(categoryTree.CurrentState & UltraTreeState.DragDropAutoExecuting) != UltraTreeState.DragDropAutoExecuting)
 					{
 						ExecNewCategory(); e.Handled = true;
 					}

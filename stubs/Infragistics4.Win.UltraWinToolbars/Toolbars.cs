@@ -326,6 +326,11 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public delegate void ToolDropdownEventHandler(object sender, ToolDropdownEventArgs e);
 
+    /// <summary>A popup the manager shows (a popup menu tool's menu).</summary>
+    public class PopupControlBase : ContextMenuStrip
+    {
+    }
+
     public class PopupMenuTool : ToolBase
     {
         ContextMenuStrip m_Shown;
@@ -368,6 +373,8 @@ namespace Infragistics.Win.UltraWinToolbars
             m_Shown.Items.Clear();
             foreach (ToolStripItem item in fresh.Items.Cast()) m_Shown.Items.Add(item);
         }
+
+        internal ContextMenuStrip Shown { get { return m_Shown; } }
 
         public void ClosePopup()
         {
@@ -521,6 +528,21 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         /// <summary>A context menu of the popup menu tool's instances; null for a key that is no popup menu tool.</summary>
+        /// <summary>The popups of the manager's popup menu tools that are open now.</summary>
+        public List<PopupControlBase> PopupControls
+        {
+            get
+            {
+                List<PopupControlBase> open = new List<PopupControlBase>();
+                foreach (ToolBase tool in Tools)
+                {
+                    PopupMenuTool menu = tool as PopupMenuTool;
+                    if (menu != null && menu.Shown != null && menu.Shown.Visible) open.Add((PopupControlBase)menu.Shown);
+                }
+                return open;
+            }
+        }
+
         public ToolStripDropDown GetPopup(string key)
         {
             PopupMenuTool popup = Tools[key] as PopupMenuTool;
@@ -529,7 +551,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal static ContextMenuStrip BuildMenu(ToolsCollection tools)
         {
-            ContextMenuStrip menu = new ContextMenuStrip();
+            ContextMenuStrip menu = new PopupControlBase();
             foreach (ToolBase instance in tools)
             {
                 if (!instance.VisibleResolved) continue;

@@ -12,6 +12,7 @@ using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.UI.Framework.Language;
 using Jalnora.Architecture.UI.Framework.Objects;
+using Jalnora.Core.UI.Commands;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
@@ -28,7 +29,7 @@ namespace Jalnora.Core.UI.Documents
    /// Read-only information part shown beside an object's real parts. It has no KBObjectPart of its
    /// own, so Part is null and GetData returns the whole object.
    /// </summary>
-   class GxDocInfoPart : IGxDocumentPart
+   class GxDocInfoPart : IGxDocumentPart, IViewed
    {
       private readonly GxDocument m_Parent;
       private readonly KBObject m_Object;

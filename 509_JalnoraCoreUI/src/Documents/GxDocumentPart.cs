@@ -29,7 +29,7 @@ namespace Jalnora.Core.UI.Documents
    /// Editable wrapper for one KBObjectPart of a GxDocument. Its name, icon and visibility come
    /// from the part type's descriptor.
    /// </summary>
-   public class GxDocumentPart : IGxDocumentPart, ILanguageSupport
+   public class GxDocumentPart : IGxDocumentPart, ILanguageSupport, IViewed
    {
       #region IGxDocumentPart Members
       private readonly GxDocument m_Parent;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,6 +14,11 @@ namespace Jalnora.FrameworkDE.Controls
 	{
 		private ArrayList m_SelectedNodes = new ArrayList();
 		private TreeNode m_LastNode;
+
+		/// <summary>
+		/// Raised after a click changed the selected nodes.
+		/// </summary>
+		public event EventHandler SelectedNodesChanged;
 
 		public ArrayList SelectedNodes
 		{
@@ -51,6 +57,7 @@ namespace Jalnora.FrameworkDE.Controls
 			}
 			m_LastNode = e.Node;
 			PaintNodes(m_SelectedNodes, true);
+			SelectedNodesChanged?.Invoke(this, EventArgs.Empty);
 		}
 
 		/// <summary>

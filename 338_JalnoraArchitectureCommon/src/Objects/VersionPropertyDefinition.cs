@@ -15,7 +15,7 @@ namespace Jalnora.Architecture.Common.Objects
 
 		public string DerivedType
 		{
-			get { return KBObject.ObjectDerivedType; }
+			get { return "DerivedType"; }
 		}
 	}
 }

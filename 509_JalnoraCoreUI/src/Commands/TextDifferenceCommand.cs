@@ -26,7 +26,7 @@ namespace Jalnora.Core.UI.Commands
 
 		public override bool Do()
 		{
-			ITextComparisonService comparison = Services.GetService<ITextComparisonService>();
+			ITextComparisonService comparison = Jalnora.Architecture.Common.Services.Services.GetService<ITextComparisonService>();
 			string source = m_OtherText != null ? m_OtherText.ToString() : (m_Part.Part as ISource)?.Source;
 			if (comparison == null || source == null || m_Text == null)
 				return false;

@@ -152,7 +152,7 @@ namespace Jalnora.Core.UI.ToolWindows
 			}
 			// Packages found on disk but not loaded are listed unchecked. They are added to the
 			// catalog as ManualDisabled, so saving keeps them off unless the user checks them.
-			InstalledPackageCatalog uninstalled = PackageManager.Manager.ScanPackages(null, PackageManager.Manager.PackagesDirectory, false);
+			PackagesCatalog uninstalled = PackageManager.Manager.ScanPackages(null, PackageManager.Manager.PackagesDirectory, false);
 			foreach (InstalledPackage p in uninstalled.Packages)
 			{
 				if (!m_installedPackages.ContainsKey(p.Type))

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Architecture.Common.Services
 {

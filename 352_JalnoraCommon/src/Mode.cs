@@ -49,6 +49,11 @@ namespace Jalnora.Common
         // An object as the store holds it (the valid state); a new one, under its upper-case name.
         UpToDate = Valid,
         NEW = New,
+        // The upper-case names the SDT structure gives its items' entities: a new item, one as
+        // saved, one removed.
+        INSERT = New,
+        DEFAULT = Valid,
+        DELETE = Deleted,
         // An object being read while its knowledge base loads (a value of its own, past the
         // members above).
         LoadKB = 32

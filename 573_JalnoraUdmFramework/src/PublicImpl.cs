@@ -75,6 +75,12 @@ namespace Jalnora.Udm.Framework
 		BlackBox = Design,
 		NotBeldeLia = Design,
 		VirtualModel = Design,
+		/// <summary>
+		/// A module's model, read in from another knowledge base: it stores no generators of its own
+		/// and references the design model's categories.
+		/// </summary>
+		Reference = External,
+		Module = External,
 		/// <summary>An environment model, i.e. a generation target.</summary>
 		Environment = Target,
 		/// <summary>

@@ -48,7 +48,7 @@ namespace Jalnora.Architecture.Common.Objects
         public const string CONTEXT_SERIALIZATION_MODE = "KBObjectSerializationMode";
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool HasOption(SerializationContext context, SerializationMode option)
+        public static bool HasOption(this SerializationContext context, SerializationMode option)
         {
             return true;
         }

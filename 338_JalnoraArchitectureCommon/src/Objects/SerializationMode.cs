@@ -40,6 +40,15 @@ namespace Jalnora.Architecture.Common.Objects
 		Checksum = 645,
 		// Serializing for the Excel mapping export, and with the wiki option (documentation as wiki text).
 		ForExcelMapping = 1024,
-		WikiOption = 2048
+		WikiOption = 2048,
+		/// <summary>
+		/// Names the parts give: the ordinary mode; a source written with its references as
+		/// Guids; the extended table information; and the values of a form extracted with their
+		/// objects as Guid strings (the last two are values made for this build).
+		/// </summary>
+		Normal = Default,
+		Source = ReferencesAsGuids,
+		Extended = 4096,
+		ExtractObjects = 8192
 	}
 }

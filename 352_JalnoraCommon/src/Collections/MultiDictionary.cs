@@ -64,6 +64,15 @@ namespace Jalnora.Common.Collections
             return false;
         }
 
+        /// <summary>
+        /// Whether the value stands under that key.
+        /// </summary>
+        public bool ContainsValue(TKey key, TValue value)
+        {
+            BaseCollection<TValue> values;
+            return m_Values.TryGetValue(key, out values) && values.Contains(value);
+        }
+
         public bool TryGetFirstValue(TKey key, out TValue value)
         {
             BaseCollection<TValue> values;

@@ -18,5 +18,9 @@ namespace Jalnora.Architecture.Datatypes
         Datatype = 6,
         Field = 7,
         ModuleFree = 8,
+        // The plural names a control's member lists are asked for under.
+        Properties = Property,
+        Methods = Method,
+        Events = Event,
     }
 }

@@ -7,6 +7,9 @@ namespace Jalnora.Udm.Framework.References
 	{
 		public const int UsedObject = 1;
 
+		/// <summary>The name a model part gives a use of a category (EnvironmentsPart writes it as 1).</summary>
+		public const int Uses = UsedObject;
+
 		public const int Parent = 2;
 
 		public const int Category = 3;

@@ -56,5 +56,14 @@ namespace Jalnora.Udm.Framework.References
         References = Hard,
         Extends = Hard,
         DesignSystem = Hard,
+        /// <summary>
+        /// More names the parts give: a structure declaring its attributes (where they are
+        /// declared), and a hard reference to a table's attribute, a theme's color, a user control
+        /// and an object a URL rewrite calls.
+        /// </summary>
+        Declaration = DeclaredIn,
+        Case = Hard,
+        General = Hard,
+        ExplicitCall = Hard,
     }
 }

@@ -10,6 +10,7 @@ using System.Xml;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Templates.Definition;
 using Jalnora.Common.Collections;

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Xml;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Templates.Definition;
@@ -198,7 +199,7 @@ namespace Jalnora.Elderen.Common.ModelParts
 		{
 			LoadGenerators();
 
-			KBModel designModel = ((KBPart<KBModel>)this).Model.GetDesignModel();
+			KBModel designModel = Model.GetDesignModel();
 			GeneratorCategory generatorCategory = GeneratorCategory.GetCategory(designModel, categoryName);
 			if (generatorCategory == null)
 			{
@@ -227,7 +228,7 @@ namespace Jalnora.Elderen.Common.ModelParts
 		{
 			lock (m_Lock)
 			{
-				GxGenerator newEnvironment = GxGenerator.Create(((KBPart<KBModel>)this).Model);
+				GxGenerator newEnvironment = GxGenerator.Create(Model);
 				newEnvironment.Category = category;
 				if (generator == Entities.GeneratorType.SystemDefault)
 				{
@@ -566,9 +567,9 @@ namespace Jalnora.Elderen.Common.ModelParts
         private Dictionary<int, GeneratorCategory> GetAllCategories()
 		{
 			Dictionary<int, GeneratorCategory> availableCategories = new Dictionary<int, GeneratorCategory>();
-			foreach (GeneratorCategory cat in GeneratorCategory.GetCategories(((KBPart<KBModel>)this).KB, ((KBPart<KBModel>)this).Model.GetDesignModel()))
+			foreach (GeneratorCategory cat in GeneratorCategory.GetCategories(KB, Model.GetDesignModel()))
 			{
-				GeneratorCategory clone = new GeneratorCategory(((KBPart<KBModel>)this).Model.GetDesignModel());
+				GeneratorCategory clone = new GeneratorCategory(Model.GetDesignModel());
 				Entity.Load(clone, ((Entity)cat).Key);
 				Entity.LoadFrom<GeneratorCategory>(clone, cat);
 				clone.IsDefault = cat.IsDefault;
@@ -608,13 +609,13 @@ namespace Jalnora.Elderen.Common.ModelParts
             if (Model.Type == ModelType.Module)
             {
                 references = references.Concat(GeneratorCategory.GetAll(Model.GetDesignModel())
-                                .Select(cat => new EntityReference(Model, Key, ((Entity)cat).Key, LinkTypes.ExternalReference)));
+                                .Select(cat => new EntityReference(Model, Key, ((Entity)cat).Key, LinkType.Uses, ReferenceType.Explicit)));
             }
 
 			references = references.Concat(Generators.SelectMany(
 				env => PropertyReferences.GetReferences(Model, ((Entity)Model).Key, env.Properties),
 				(env, r) =>
-					new EntityReference(r.Model, r.From, r.To, r.LinkType, r.LinkTypeInfo)
+					new EntityReference(r.Model, r.From, r.To, r.LinkType, r.LinkTypeInfo, ReferenceType.Explicit)
 				));
 			return references;
 		}

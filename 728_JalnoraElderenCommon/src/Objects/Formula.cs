@@ -133,6 +133,14 @@ namespace Jalnora.Elderen.Common.Objects
 			return (converter.ConvertFrom(context, CultureInfo.InvariantCulture, value) as Formula);
 		}
 
+		/// <summary>
+		/// A formula of the attribute with no attribute collection as its scope.
+		/// </summary>
+		public static Formula Parse(string value, Attribute attribute)
+		{
+			return Parse(value, attribute, null);
+		}
+
 		public override string ToString()
 		{
 			FormulaConverter converter = new FormulaConverter();

@@ -251,7 +251,7 @@ namespace Jalnora.Elderen.Common.Parts
 				// duplicates.
 				if (dictIndexes.ContainsKey(index.Name))
 				{
-					output.Add(new OutputError(Genexus.Common.Resources.Messages.FormatDuplicateIndexName(index.Name), new Jalnora.Architecture.Common.Location.KBObjectPosition(this)));
+					output.Add(new OutputError(Jalnora.Elderen.Common.Resources.Messages.FormatDuplicateIndexName(index.Name), new Jalnora.Architecture.Common.Location.KBObjectPosition(this)));
 					isValid = false;
 				}
 				dictIndexes[index.Name] = index.Name;

@@ -77,12 +77,12 @@ namespace Jalnora.Elderen.Common.Parts
 				att = Jalnora.Elderen.Common.Objects.Attribute.Get(DataView.Model, attributeId);
 				if(att == null)
 				{
-					throw new GxException(Genexus.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(attributeId, DataView.Name));
+					throw new GxException(Jalnora.Elderen.Common.Resources.Messages.FormatAttributeInStructureDoesNotExist(attributeId, DataView.Name));
 				}
 			}
 			else
 			{
-				throw new GxException(Genexus.Common.Resources.Messages.FormatAttributeInStructureMissing(DataView.Name));
+				throw new GxException(Jalnora.Elderen.Common.Resources.Messages.FormatAttributeInStructureMissing(DataView.Name));
 			}
 			DataViewAttribute dvAtt = new DataViewAttribute(this, att);
 			string extName;

@@ -266,7 +266,7 @@ namespace Jalnora.Elderen.Common.Parts
 		/// </summary>
 		internal static TransactionAttribute GetTransactionAttribute(IPropertyBag properties, bool considerAbstractLayout)
 		{
-			StructurePart structure = ContextWebProp.GetStructurePart(new TypeDescriptorContext(edo: null, po: properties));
+			StructurePart structure = ContextWebProp.GetStructurePart(new TypeDescriptorContext(null, properties));
 			if (structure != null)
 			{
 				AttributeVariableReference attReference = properties.GetPropertyValue<AttributeVariableReference>("AttID") ??
@@ -333,7 +333,7 @@ namespace Jalnora.Elderen.Common.Parts
 				{
 					// Levels that contain levels recurse without measuring labels. Leaf levels
 					// take up one grid height plus its insets, if it fits.
-					if (innerLevel.Levels.Count > 0)
+					if (innerLevel.Levels.Count() > 0)
 					{
 						int tmpMaxLabels = -1;
 						CalcMaxLabels(innerLevel, helper, descAttNames, ref y, ref tmpMaxLabels);

@@ -89,7 +89,7 @@ namespace Jalnora.Elderen.Common.Parts
                 // The generator template file is read from the startup folder on every call and
                 // uses '$' as both delimiters.
                 TemplateGroupFile templates = new TemplateGroupFile(Path.Combine(PathHelper.StartupPath, "DesignElementsGenerator.stg"), '$', '$');
-                Template gens = templates.GetInstanceOf("generate_generator");
+                Antlr4.StringTemplate.Template gens = templates.GetInstanceOf("generate_generator");
                 gens.Add("elements", listener);
                 TemplateGroupString overrides = new TemplateGroupString(gens.Render());
                 baseGroup.ImportTemplates(overrides);
@@ -131,7 +131,7 @@ namespace Jalnora.Elderen.Common.Parts
         /// <summary>
         /// A template name defined in the overrides always wins over the base file.
         /// </summary>
-        public override Template GetInstanceOf(String name)
+        public override Antlr4.StringTemplate.Template GetInstanceOf(String name)
         {
             if (overridesImplementation.IsDefined(name))
             {

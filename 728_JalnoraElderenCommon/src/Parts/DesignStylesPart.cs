@@ -133,7 +133,7 @@ namespace Jalnora.Elderen.Common.Parts
         protected internal override void AfterSaveKBObject()
         {
             // Clear parents references
-            IEntityCollection parents = ((Entity)KBObject).GetReferencesTo();
+            IEnumerable<EntityReference> parents = ((Entity)KBObject).GetReferencesTo();
             // Every design system that references this one has its cached inherited classes and
             // tokens cleared, so it picks up the newly saved styles.
             foreach (EntityReference reference in parents)
@@ -270,7 +270,7 @@ namespace Jalnora.Elderen.Common.Parts
         {
             List<string> childrenDSONames = new List<string>();
             parentDSOs.Add(KBObject.QualifiedNameString.ToLower().Trim());
-            IEntityCollection parents = ((Entity)KBObject).GetReferencesTo();
+            IEnumerable<EntityReference> parents = ((Entity)KBObject).GetReferencesTo();
             foreach (EntityReference reference in parents)
             {
                 if (reference.From.Type == typeof(DesignSystem).GUID)
@@ -727,7 +727,7 @@ namespace Jalnora.Elderen.Common.Parts
             TemplateGroup stg = new TemplateGroupFile(Path.Combine(PathHelper.StartupPath, "DesignStylesGenerator.stg"), '$', '$');
 
             
-            Template template = stg.GetInstanceOf("generate_styles");
+            Antlr4.StringTemplate.Template template = stg.GetInstanceOf("generate_styles");
             template.Add("imports", imports);
             template.Add("importTokens", useImports);
             template.Add("importedDSOs", null);

@@ -238,7 +238,7 @@ namespace Jalnora.Elderen.Common.Parts
         {
             foreach (EntityKey key in this.GetReferencedEntities())
                 if (this.KBObject.Key != key)
-                    yield return new Jalnora.Udm.Framework.References.EntityReference(this.KBObject.Model, this.KBObject.Key, key);
+                    yield return new Jalnora.Udm.Framework.References.EntityReference(this.KBObject.Model, this.KBObject.Key, new Jalnora.Udm.Framework.References.EntityReferenceTo(key));
 
             yield break;
         }

@@ -19,5 +19,41 @@ namespace Jalnora.Elderen.Common.Parts
 	{
 		public MenubarPart(KBObject kbObject) : this(typeof(MenubarPart).GUID, kbObject) { }
 		protected MenubarPart(Guid partGuid, KBObject kbObject) : base(partGuid, kbObject) { }
+
+		private readonly List<MenuBarOption> m_Mainbar = new List<MenuBarOption>();
+		private readonly List<MenuBarOption> m_Toolbar = new List<MenuBarOption>();
+		private int m_LastModification;
+
+		/// <summary>
+		/// The menubar object the part belongs to.
+		/// </summary>
+		public KBObject Menubar
+		{
+			get { return KBObject; }
+		}
+
+		public List<MenuBarOption> Mainbar
+		{
+			get { return m_Mainbar; }
+		}
+
+		public List<MenuBarOption> Toolbar
+		{
+			get { return m_Toolbar; }
+		}
+
+		/// <summary>
+		/// A random hash renewed on each change, as in WinFormPart; it only tells that something changed.
+		/// </summary>
+		internal int LastModification
+		{
+			get { return m_LastModification; }
+		}
+
+		protected override void InternalSetModeModified(Udm.Framework.Entity.Modification modification, object data)
+		{
+			base.InternalSetModeModified(modification, data);
+			m_LastModification = Guid.NewGuid().GetHashCode();
+		}
 	}
 }

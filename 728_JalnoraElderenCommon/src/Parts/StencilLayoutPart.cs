@@ -321,7 +321,7 @@ namespace Jalnora.Elderen.Common.Parts
 					if (isCustomType)
 					{
 						string sdtName = type.Split(':')[1];
-						SDT sdt = SDT.Get(kbModel, new QualifiedName(ObjClass.SDT, sdtName));
+						Jalnora.Elderen.Common.Objects.SDT sdt = Jalnora.Elderen.Common.Objects.SDT.Get(kbModel, new QualifiedName(ObjClass.SDT, sdtName));
 						// No variable is created when the named structured type is not found.
 						if (sdt == null)
 							continue;

@@ -16,6 +16,7 @@ namespace Jalnora.Elderen.Common.Parts.Layout
 	using Jalnora.Elderen.Common.Types;
 	using Jalnora.Elderen.Common.Objects;
 	using Jalnora.Architecture.Common.Objects;
+	using Jalnora.Architecture.Common.Services;
 	using Jalnora.Architecture.Language.Parser;
 	using Jalnora.Elderen.Common.Services;
 	using Jalnora.Common.Language.Resources;

@@ -233,7 +233,7 @@ namespace Jalnora.Elderen.Common.Parts.Layout
 			{
 				// Setting an explicit width or height switches the paper size to Custom, so the
 				// value is not overridden by a standard size.
-				PaperSize = Properties.RPT_LAYOUT.PaperSize_Enum.Custom; SetPropertyValue("RPT_PAPER_WIDTH", value);
+				PaperSize = Jalnora.Elderen.Common.Properties.RPT_LAYOUT.PaperSize_Enum.Custom; SetPropertyValue("RPT_PAPER_WIDTH", value);
 			}
 		}
 
@@ -254,7 +254,7 @@ namespace Jalnora.Elderen.Common.Parts.Layout
 			get { return GetPropertyValue<int>("RPT_PAPER_HEIGHT"); }
 			set
 			{
-				PaperSize = Properties.RPT_LAYOUT.PaperSize_Enum.Custom; SetPropertyValue("RPT_PAPER_HEIGHT", value);
+				PaperSize = Jalnora.Elderen.Common.Properties.RPT_LAYOUT.PaperSize_Enum.Custom; SetPropertyValue("RPT_PAPER_HEIGHT", value);
 			}
 		}
 

@@ -62,6 +62,11 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 
         private Guid m_OldGuid;
 
+        internal void SetId(int id)
+        {
+            Id = id;
+        }
+
         internal void ResetGuid()
         {
             // With no recorded identifier, a fresh Guid is generated instead of restoring

@@ -32,7 +32,7 @@ namespace Jalnora.Elderen.Common.Parts.WebForm
 {
 	public class WebFormHelper
 	{
-		internal class WebGxControl : PEMClassDefinition, IGxControl
+		internal class WebGxControl : PEMClassDefinition, IGxControl, Jalnora.Common.Properties.IExtendsPropertiesObject
 		{
 			private readonly string m_Name;
 			private RuntimeControlType m_Type;
@@ -148,7 +148,7 @@ namespace Jalnora.Elderen.Common.Parts.WebForm
 
 				// Members from the runtime control type come after the tag's own properties.
 				// Callers that take the first match by name therefore see the tag property first.
-				Jalnora.Architecture.Datatypes.ITypedObjectInfo typedObj = DataTypeProvider.GetProvider(Parent.KBObject.Model).GetControlType(Parent.KBObject, Type);
+				Jalnora.Architecture.Datatypes.ITypedObjectInfo typedObj = DataTypeProvider.GetProvider(Parent.KBObject.Model).GetControlType(Parent.KBObject, (int)Type);
 				if (typedObj != null)
 				{
 					foreach (Jalnora.Architecture.Datatypes.IMemberInfo member in typedObj.GetPEMsByType(type, modifier, flags))

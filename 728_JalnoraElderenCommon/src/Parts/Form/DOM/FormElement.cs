@@ -24,7 +24,7 @@ namespace Jalnora.Elderen.Common.Parts.Form.DOM
 	/// The base for form controls. Its properties come from the control's property definition, and
 	/// its events and methods come from the runtime control type.
 	/// </summary>
-	public abstract class FormElement : PropertiesObject, IElementVisitable, IGxControl, ITypedObjectInfo
+	public abstract class FormElement : PropertiesObject, IElementVisitable, IGxControl, ITypedObjectInfo, IControl
 	{
 		private FormElement m_Parent;
 		private List<ObjectPropertyDefinition> m_Properties;
@@ -209,7 +209,7 @@ namespace Jalnora.Elderen.Common.Parts.Form.DOM
 			}
 
 			//Event and Methods from Control
-			ITypedObjectInfo rt = Common.Types.DataTypeProvider.GetProvider(Model).GetControlType(KBObject, Type);
+			ITypedObjectInfo rt = Common.Types.DataTypeProvider.GetProvider(Model).GetControlType(KBObject, (int)Type);
 			if (rt != null)
 			{
 				foreach (IMemberInfo mi in rt.GetPEMsByType(type, modifier, flags))

@@ -160,7 +160,7 @@ namespace Jalnora.Common.Properties
 			LoadFromPropDefinition(propDefFileName, objectClass, baseType);
 		}
 
-		public void AddDefinition(string name, Type type, object defaultValue, Attribute[] attributes)
+		public void AddDefinition(string name, Type type, object defaultValue, params Attribute[] attributes)
 		{
 			AddDefinition(name, type, defaultValue, attributes, null);
 		}

@@ -575,7 +575,7 @@ namespace Jalnora.Common.Properties
 		/// Called by the .Net PropertyGrid.
 		/// Gets all the properties of the class PropertiesObject.
 		/// </summary>
-		public PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+		public PropertyDescriptorCollection GetProperties(params Attribute[] attributes)
 		{
 			PropertyDescriptorCollection ds;
 			DescriptorCacheType cacheType = GetDescriptorCacheType(attributes);
@@ -1396,6 +1396,14 @@ namespace Jalnora.Common.Properties
 		public void AddDefinition(PropDefinition definition)
 		{
 			Manager.AddDefinition(definition);
+		}
+
+		/// <summary>
+		/// Removes the property definition of that name from the current definition.
+		/// </summary>
+		public void RemoveDefinition(string name)
+		{
+			Manager.RemoveDefinition(name);
 		}
 
 		public void AddDefinitions(IEnumerable<PropDefinition> definitions)

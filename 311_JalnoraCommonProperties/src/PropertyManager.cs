@@ -170,6 +170,14 @@ namespace Jalnora.Common.Properties
 			}
 		}
 
+		internal void RemoveDefinition(string name)
+		{
+			lock (this)
+			{
+				m_Properties.Remove(name);
+			}
+		}
+
 		public event PropertyValueChangedHandler OnValueChanged;
 		public event PropertyCauseDependantValidation OnHasDependant;
 		public event PropertyValueErrorHandler OnValueError;

@@ -31,6 +31,16 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("DisableXmlBookmarking.flag"); }
 		}
 
+		public static bool SkipWebGridTitleConversion
+		{
+			get { return GetFileFlag("SkipWebGridTitleConversion.flag"); }
+		}
+
+		public static bool DisableValidationWebLayout
+		{
+			get { return GetFileFlag("DisableValidationWebLayout.flag"); }
+		}
+
 		public static bool UseSemVersion
 		{
 			get { return GetFileFlag("UseSemVersion.flag"); }

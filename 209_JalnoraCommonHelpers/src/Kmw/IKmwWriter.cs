@@ -43,7 +43,9 @@ namespace Jalnora.Common.Helpers.Kmw
 		/// <summary>The same as <see cref="Element"/>: the value is written as a child element (the default).</summary>
 		ElementGroupChild = Element,
 		INNER_NODE = Element,
-		None = Element
+		None = Element,
+		/// <summary>The same as <see cref="String"/>: the value is written as its string form.</summary>
+		KmwString = String
 	}
 
 	/// <summary>

@@ -12,6 +12,11 @@ namespace Jalnora.Common.Helpers.Kmw
 			UseRoot = true;
 		}
 
+		public KmwCollectionAttribute(string name) : base(name)
+		{
+			UseRoot = true;
+		}
+
 		public bool UseRoot
 		{
 			get;

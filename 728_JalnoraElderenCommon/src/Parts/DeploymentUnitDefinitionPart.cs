@@ -100,7 +100,7 @@ namespace Jalnora.Elderen.Common.Parts
 		/// Writes each member as a "Member" element holding an "object" value; values that are not
 		/// members fall back to the default serializer.
 		/// </summary>
-		private class KmwDefinitionMembersSerializer : KmwElementSerializer
+		private class KmwDefinitionMembersSerializer : KmwDefaultSerializer
 		{
 			public override bool Serialize(object container, string property, Type type, object value, IKmwWriter writer, KmwElementAttribute options, Jalnora.Common.Helpers.Kmw.SerializationContext context)
 			{

@@ -10,7 +10,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Generators.Resources;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;

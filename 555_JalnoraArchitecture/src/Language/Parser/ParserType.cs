@@ -95,5 +95,7 @@ namespace Jalnora.Architecture.Language.Parser
 		BaseTableText = 80,
 		// The grammar of stencil sources; its value was made for this build, after those above.
 		Stencil = 69,
+		// A program's source (a field specifier written as procedure code).
+		Prg = Procedure,
 	}
 }

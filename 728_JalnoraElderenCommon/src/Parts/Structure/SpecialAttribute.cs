@@ -160,7 +160,7 @@ namespace Jalnora.Elderen.Common.Parts.Structure
 
 		public static implicit operator Jalnora.Elderen.Common.Objects.Attribute(SpecialAttribute attribute)
 		{
-			return attribute != null ? attribute.Attribute : null;
+			return attribute != null ? (Jalnora.Elderen.Common.Objects.Attribute)attribute.Attribute : null;
 		}
 	}
 }

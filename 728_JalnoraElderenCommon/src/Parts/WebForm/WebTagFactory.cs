@@ -92,7 +92,7 @@ namespace Jalnora.Elderen.Common.Parts.WebForm
                     type = (WebTagType)TypeDescriptor.GetConverter(typeof(WebTagType)).ConvertFromString(controlType.ToString());
                     return new WebTagUserElement(node, kbObj, type, ctrlDef.Name, isReadonly);
                 }
-				else if (controlType != GxControlType.UNKNOWN)
+				else if (controlType != GxControlType.Unknown)
 				{
 					type = (WebTagType)TypeDescriptor.GetConverter(typeof(WebTagType)).ConvertFromString(controlType.ToString());
 					propObj = GxControlHelper.GetPropObj(controlType);

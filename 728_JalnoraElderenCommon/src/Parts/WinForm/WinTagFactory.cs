@@ -333,7 +333,7 @@ namespace Jalnora.Elderen.Common.Parts.WinForm
 
 						if (BaseControlInfo != null)
 						{
-							foreach (IMemberInfo ev in BaseControlInfo.GetPEMsByType( PEMType.Event ) )
+							foreach (IMemberInfo ev in BaseControlInfo.GetPEMsByType( PEMType.Event, PEMModifier.Any ) )
 							{
 								m_events.Add(ev);
 							}
@@ -354,7 +354,7 @@ namespace Jalnora.Elderen.Common.Parts.WinForm
 
 						if ( BaseControlInfo != null )
 						{
-							foreach( IMemberInfo met in BaseControlInfo.GetPEMsByType( PEMType.Method ))
+							foreach( IMemberInfo met in BaseControlInfo.GetPEMsByType( PEMType.Method, PEMModifier.Any ))
 							{
 								m_methods.Add(met);
 							}

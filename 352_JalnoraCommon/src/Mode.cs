@@ -54,6 +54,8 @@ namespace Jalnora.Common
         INSERT = New,
         DEFAULT = Valid,
         DELETE = Deleted,
+        // A theme's palette color whose name was changed (its ThemeColor is renamed on save).
+        ChangeName = Modified,
         // An object being read while its knowledge base loads (a value of its own, past the
         // members above).
         LoadKB = 32

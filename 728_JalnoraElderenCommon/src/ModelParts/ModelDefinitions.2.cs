@@ -18,20 +18,20 @@ namespace Jalnora.Elderen.Common.ModelParts
         /// Falls back to Windows when the generator is unknown, has no form class, or the form
         /// class names no FormType member, since the parse failure is swallowed.
         /// </summary>
-        public static Form.FormType GetFormType(int generatorId)
+        public static Parts.Form.FormType GetFormType(int generatorId)
         {
             GeneratorDefinition generatorDefinition = ModelDefinitionsManager.GetGeneratorDefinition(generatorId);
             if (!string.IsNullOrEmpty(generatorDefinition?.FormClass))
             {
                 try
                 {
-                    return (Form.FormType)Enum.Parse(typeof(Form.FormType), generatorDefinition.FormClass);
+                    return (Parts.Form.FormType)Enum.Parse(typeof(Parts.Form.FormType), generatorDefinition.FormClass);
                 }
                 catch
                 {
                 }
             }
-            return Form.FormType.Windows;
+            return Parts.Form.FormType.Windows;
         }
 
         /// <summary>

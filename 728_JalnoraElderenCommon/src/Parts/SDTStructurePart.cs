@@ -204,7 +204,7 @@ namespace Jalnora.Elderen.Common.Parts
 		{
 			// Component entities are captured before base.Delete, which may detach them from the
 			// part.
-			List<Entity> vectorEntities = KB.GetComponentEntities(this).ToList();
+			List<Entity> vectorEntities = Model.KB.GetComponentEntities(this).ToList();
 
 			base.Delete();
 			DeleteRemovedItems(vectorEntities);

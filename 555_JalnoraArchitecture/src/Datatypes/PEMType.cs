@@ -22,5 +22,9 @@ namespace Jalnora.Architecture.Datatypes
         Member = All,
         Variable = Property,
         Procedure = 9,
+        // The plural names a control's member lists are asked for under.
+        Properties = Property,
+        Methods = Method,
+        Events = Event,
     }
 }

@@ -105,5 +105,7 @@ namespace Jalnora.Architecture.Language.Parser
 		ConditionNonValidated = 96,
 		SDAction = 97,
 		SDEvent = 98,
+		// A program's source (a field specifier written as procedure code).
+		Prg = Procedure,
 	}
 }

@@ -295,6 +295,33 @@ namespace Jalnora.Architecture.Language
 		PREFIX,
 		// A name that may be an attribute or the alias of one (the PEM check settles it).
 		NAME_AND_ALIAS,
+		// The words of the service group and super app sources (579's tokenizers give them to the
+		// source editor) and the module names that go before an object's name.
+		SERVICE_GROUP_NAME,
+		SERVICE_GROUP_END,
+		SERVICE_GROUP_ENTRY_NAME,
+		SERVICE_GROUP_ENTRY_END,
+		SERVICE_NAME,
+		SERVICE_END,
+		SERVICE_ATTRIBUTE_NAME,
+		STRINGSINGLE,
+		LPAR,
+		RPAR,
+		VARIABLE_PARM,
+		TRUE,
+		FALSE,
+		VARIABLE_OR_ATT,
+		PARAM_SEPARATOR,
+		CONSTANT,
+		MAPPING,
+		NEW_VARIABLE,
+		IMPLEMENTATION,
+		OPEN_PARENTHESIS,
+		CLOSE_PARENTHESIS,
+		EXECUTE_FOR,
+		ID_MODULE,
+		TYPE_MODULE,
+		MODULE,
 		ELDEREN_ATTRIBUTE = ATTRIBUTE,
 	}
 }

@@ -4,11 +4,7 @@ using Antlr4.Runtime;
 using Antlr4.Runtime.Misc;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Actions;
-using Jalnora.Common.Helpers.Reference;
-using EldeRen.Grammar.Progress;
 using EldeRen.Grammar.Utils;
-using EldeRen.Grammar.WebPanelSource;
 using Guid = System.Guid;
 
 namespace EldeRen.Grammar.UrlRewriteSource

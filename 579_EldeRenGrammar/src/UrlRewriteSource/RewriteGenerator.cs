@@ -4,13 +4,9 @@ using System.Linq;
 using System.Text;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Misc;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
-using EldeRen.Grammar.Progress;
 using EldeRen.Grammar.Utils;
-using EldeRen.Grammar.WebPanelSource;
-using Jalnora.Common.Helpers.Reference;
 
 namespace EldeRen.Grammar.UrlRewriteSource
 {

@@ -17,6 +17,7 @@ using EldeRen.Grammar.Utils;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Types;
+using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Common.Collections;
@@ -174,7 +175,7 @@ namespace Jalnora.Elderen.Common.Parts
 			try
 			{
 
-				IList<ServiceGroupToken> tokens = m_Parser.TokenizePart(info, modelObjects, info.CurrentModule,
+				IEnumerable<ServiceGroupToken> tokens = m_Parser.TokenizePart(info, modelObjects, info.CurrentModule,
 					AllowedTypes, AllowedConstantTypes, source, tokenizer, output);
 
 				foreach (ServiceGroupToken token in tokens)
@@ -193,13 +194,13 @@ namespace Jalnora.Elderen.Common.Parts
 						int objClass;
 						if (ObjClass.TryToShortObjClass(kbObject.Type, out objClass))
 						{
-							tokenizer.SetToken(TokensIds.TYPE_MODULE, token.row, token.col, null, objClass);
+							tokenizer.SetToken((int)TokensIds.TYPE_MODULE, token.row, token.col, null, objClass);
 						}
 						else
 						{
-							tokenizer.SetToken(TokensIds.TYPE_MODULE, token.row, token.col, kbObject.Type.ToString(), 0);
+							tokenizer.SetToken((int)TokensIds.TYPE_MODULE, token.row, token.col, kbObject.Type.ToString(), 0);
 						}
-						tokenizer.SetToken(TokensIds.MODULE, token.row, token.col, kbObject.Name, kbObject.Id);
+						tokenizer.SetToken((int)TokensIds.MODULE, token.row, token.col, kbObject.Name, kbObject.Id);
 					}
 					else
 					{

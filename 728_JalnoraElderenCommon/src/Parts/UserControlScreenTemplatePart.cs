@@ -16,6 +16,7 @@ using Jalnora.Common.Helpers.IO;
 using System.Xml;
 using EldeRen.Grammar.UserControlSource;
 using EldeRen.Grammar;
+using UCProperty = EldeRen.Grammar.UserControlSource.UCProperty;
 using Jalnora.Common.Diagnostics;
 
 namespace Jalnora.Elderen.Common.Parts
@@ -77,7 +78,7 @@ namespace Jalnora.Elderen.Common.Parts
 			{
 				try
 				{
-					if (UserControlParserUtils.GetTemplates(sourceData, ref _templates, ref stoppedAt))
+					if (UserControlParserUtils.GetTemplates(sourceData, out _templates, out stoppedAt))
 					{
 						if (stoppedAt > 0)
 							sourceData = Source.Substring(0, stoppedAt);

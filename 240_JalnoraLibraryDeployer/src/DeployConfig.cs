@@ -42,6 +42,9 @@ namespace Jalnora.LibraryDeployer
 		public string JdbcDriver, JdbcUrl;
 		public string Classpath;
 		public string InterpreterPath;
+		public string Provider;
+		public bool JdbcUniqueName;
+		public string JdbcLogPath;
 
 		/// <summary>
 		/// New configurations overwrite the settings file by default.

@@ -278,7 +278,7 @@ namespace Jalnora.Common.Properties
 		/// <summary>
 		/// Store of the properties values. Contained by the PropertiesObject.
 		/// </summary>
-		protected internal IPropertyBag InternalBag
+		protected internal PropertyStore InternalBag
 		{
 			get { return m_PropertyStore; }
 		}

@@ -135,11 +135,11 @@ namespace Jalnora.Udm.Framework
 			return UdmModel.GetObject(entity);
 		}
 
-		/// <summary>Stores the date of an output of the entity, for all its versions; stored output data is kept.</summary>
-		public void SaveEntityDate(EntityKey key, int outputTypeId, int outputTypeVersion, DateTime outputTimestamp)
+		/// <summary>Stores the date of an output of the entity, for all its versions; stored output data is kept. A null date is stored as the earliest one (0), older than any change.</summary>
+		public void SaveEntityDate(EntityKey key, int outputTypeId, int outputTypeVersion, DateTime? outputTimestamp)
 		{
 			EntityOutputStorage output = Storage.GetVersionIndependentOutput(key.UdmTypeId, key.UdmEntityId, outputTypeId);
-			Storage.SetVersionIndependentOutput(key.UdmTypeId, key.UdmEntityId, outputTypeId, outputTypeVersion, (uint)new DateTimeOffset(outputTimestamp).ToUnixTimeSeconds(), output?.CompressedData);
+			Storage.SetVersionIndependentOutput(key.UdmTypeId, key.UdmEntityId, outputTypeId, outputTypeVersion, outputTimestamp.HasValue ? (uint)new DateTimeOffset(outputTimestamp.Value).ToUnixTimeSeconds() : 0, output?.CompressedData);
 		}
 
 		/// <summary>The date of an output of the entity for all its versions, when stored with the output type's version.</summary>
@@ -152,6 +152,15 @@ namespace Jalnora.Udm.Framework
 		public bool LoadEntityDate(EntityKey key, int outputTypeId, int outputTypeVersion, int versionId, out DateTime outputTimestamp)
 		{
 			return ReadDate(Storage.GetVersionDependentOutput(key.UdmTypeId, key.UdmEntityId, versionId, outputTypeId), outputTypeVersion, out outputTimestamp);
+		}
+
+		/// <summary>The output of the entity for all its versions, whatever output type version it was stored with.</summary>
+		public bool LoadLastEntityOutput(EntityKey key, int outputTypeId, out DateTime outputTimestamp, out byte[] data)
+		{
+			EntityOutputStorage output = Storage.GetVersionIndependentOutput(key.UdmTypeId, key.UdmEntityId, outputTypeId);
+			bool found = ReadDate(output, output != null ? output.TypeVersion : 0, out outputTimestamp);
+			data = found && output.CompressedData != null ? KB.CompressionStream.Decompress(output.CompressedData) : null;
+			return found;
 		}
 
 		/// <summary>The output of one version of the entity, when stored with the output type's version.</summary>

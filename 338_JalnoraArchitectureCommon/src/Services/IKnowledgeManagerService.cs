@@ -26,6 +26,9 @@ namespace Jalnora.Architecture.Common.Services
 		/// <returns>The lazy enumeration of all the Export Items</returns>
 		IEnumerable<IExportItem> ExploreDocument(XmlReader reader, ImportOptions options);
 
+		/// <summary>Imports the exported XML of the navigator into the given model (as 188's KnowledgeManagerService does).</summary>
+		void ImportInModel(KBModel designModel, System.Xml.XPath.XPathNavigator navigator, KBModel model, OutputMessages messages, string[] ignoredProperties, ImportOptions options);
+
 		/// <summary>A copy of the object, not yet saved (as 188's KnowledgeManagerService makes it).</summary>
 		KBObject Clone(KBObject obj);
 

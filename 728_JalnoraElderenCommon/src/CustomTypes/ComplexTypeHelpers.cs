@@ -11,6 +11,7 @@ using Jalnora.Udm.Framework;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {
+	using RelationType = Jalnora.Udm.Framework.References.RelationType;
 	/// <summary>
 	/// Inherits from OrderType but overrides ParserType, so its text is parsed as an attribute list
 	/// rather than an order.

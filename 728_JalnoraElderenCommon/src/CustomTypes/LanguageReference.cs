@@ -12,6 +12,7 @@ using Jalnora.Udm.Framework.References;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {
+    using Language = Jalnora.Elderen.Common.Objects.Language;
     /// <summary>
     /// Reference to a Language KB object by key. The name is kept for display.
     /// </summary>

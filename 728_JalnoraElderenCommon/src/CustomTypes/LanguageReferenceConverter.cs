@@ -13,6 +13,7 @@ using Jalnora.Udm.Framework;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {
+    using Language = Jalnora.Elderen.Common.Objects.Language;
     /// <summary>
     /// Property-grid converter for a single LanguageReference; the invariant culture reads and
     /// writes the stored form, any other culture uses the language name.

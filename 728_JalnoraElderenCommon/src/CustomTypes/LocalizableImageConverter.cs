@@ -29,10 +29,10 @@ using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.BL.Framework.Services;
 using Theme = Jalnora.Elderen.Common.Objects.Theme;
-using Language = Jalnora.Elderen.Common.Objects.Language;
 
 namespace Jalnora.Elderen.Common.CustomTypes
 {
+    using Language = Jalnora.Elderen.Common.Objects.Language;
     /// <summary>
     /// Image reference that can also stand for "no image"; the None singleton and the Empty key
     /// both mean none.

@@ -905,7 +905,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 				if (baseClass != null)
 				{
 					yield return baseClass;
-					foreach (var item in baseClass.GetAllDecendants())
+					foreach (ThemeClass item in baseClass.GetAllDecendants())
 					{
 						yield return item;
 					}

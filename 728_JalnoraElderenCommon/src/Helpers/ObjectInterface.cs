@@ -182,7 +182,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			// need only a one-way key check.
 			if (savedDynProps == null || savedDynProps.Count != currentDynProps.Count)
 			{
-				TraceManager.DebugF($"{obj?.GetFullName() ?? "<null object>"} has dynamic properties differences.{Environment.NewLine}" +
+				TraceManager.Debug($"{obj?.GetFullName() ?? "<null object>"} has dynamic properties differences.{Environment.NewLine}" +
 					$"savedDynProps:{string.Join(", ", savedDynProps?.Keys ?? Enumerable.Empty<string>())}{Environment.NewLine}currentDynProps:{string.Join(", ", currentDynProps.Keys)}");
 				return true;
 			}

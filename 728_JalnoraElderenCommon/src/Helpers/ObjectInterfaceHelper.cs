@@ -308,7 +308,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			/// </summary>
 			protected override void LoadTypeProperties(PropertiesObject item)
 			{
-				TypeProperties = ExoItemGenexusType.s_GxTypeProps;
+				TypeProperties = ExoItemElderenType.s_GxTypeProps;
 				m_Mapping.Add("ExoItemLength", "Length");
 				m_Mapping.Add("ExoItemDecimals", "Decimals");
 				m_Mapping.Add("ExoItemSigned", "Signed");
@@ -322,7 +322,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			protected override object ConvertFrom(PropertiesObject item, AttCustomType type)
 			{
 				TypeDescriptorContext context = new TypeDescriptorContext(item.GetPropertyDescriptor(TypePropertyName), item);
-				return new ExoItemGenexusTypeConverter().ConvertFrom(context, CultureInfo.InvariantCulture, type);
+				return new ExoItemElderenTypeConverter().ConvertFrom(context, CultureInfo.InvariantCulture, type);
 			}
 			protected override void SetAdditionalTypeProperties(PropertiesObject item, PropertiesObject boObj)
 			{

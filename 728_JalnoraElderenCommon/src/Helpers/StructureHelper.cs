@@ -146,7 +146,7 @@ namespace Jalnora.Elderen.Common.Helpers
 			{
 				string parentName = "";
 				if (level.Parent != null)
-					parentName = GetComposedName(level.Parent);
+					parentName = GetComposedName((SDTLevel)level.Parent);
 
 				return parentName + "." + (level.IsCollection ? level.CollectionItemName : level.Name);
 			}

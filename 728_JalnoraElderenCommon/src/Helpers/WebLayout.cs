@@ -263,7 +263,7 @@ namespace Jalnora.Elderen.Common.Helpers {
 			// The name is mapped through Variables.VariableName before use. After that a variable
 			// is written exactly like an attribute, as a data tag whose "attribute" holds the
 			// mapped name.
-			return AttributeOrVariable(Elderen.Common.Services.Variables.VariableName(name), themeClass, labelCaption, controlInfo, customProperties);
+			return AttributeOrVariable(Variables.VariableName(name), themeClass, labelCaption, controlInfo, customProperties);
 		}
 		#endregion
 
@@ -429,7 +429,7 @@ namespace Jalnora.Elderen.Common.Helpers {
 		public static string SimpleGridVariable(string name, string themeClass, string title, ControlInfo controlInfo, Dictionary<string, object> customProperties) {
 			// As with Variable, the name is mapped first and then written as an ordinary simple
 			// grid item.
-			return SimpleGridAttributeOrVariable(Elderen.Common.Services.Variables.VariableName(name), themeClass, title, controlInfo, customProperties);
+			return SimpleGridAttributeOrVariable(Variables.VariableName(name), themeClass, title, controlInfo, customProperties);
 		}
 
 		/// <summary>

@@ -115,7 +115,7 @@ namespace Jalnora.Elderen.Common.Helpers
 		/// </summary>
 		public static string Variable(string name, string themeClass, Point location, Size? size, ControlInfo controlInfo, Dictionary<string, object> properties)
 		{
-			return AttributeOrVariable(Jalnora.Elderen.Common.Variables.VariableName(name), themeClass, location, size, controlInfo, properties);
+			return AttributeOrVariable(Variables.VariableName(name), themeClass, location, size, controlInfo, properties);
 		}
 
 		private static string AttributeOrVariable(string identifier, string themeClass, Point location, Size? size, ControlInfo controlInfo, Dictionary<string, object> properties)
@@ -220,7 +220,7 @@ namespace Jalnora.Elderen.Common.Helpers
 
 		public static string GridVariable(string name, string themeClass, int? columnWidth, string title, bool? visible, ControlInfo controlInfo, Dictionary<string, object> properties)
 		{
-			return GridColumn(Jalnora.Elderen.Common.Variables.VariableName(name), themeClass, columnWidth, title, visible, controlInfo, properties);
+			return GridColumn(Variables.VariableName(name), themeClass, columnWidth, title, visible, controlInfo, properties);
 		}
 
 		/// <summary>

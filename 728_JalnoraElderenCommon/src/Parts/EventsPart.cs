@@ -19,5 +19,34 @@ namespace Jalnora.Elderen.Common.Parts
 	{
 		public EventsPart(KBObject kbObject) : this(typeof(EventsPart).GUID, kbObject) { }
 		protected EventsPart(Guid partGuid, KBObject kbObject) : base(partGuid, kbObject) { }
+
+		/// <summary>
+		/// The names the source's "Event" lines define, as written: user events quoted, the others
+		/// (standard and control events) bare.
+		/// </summary>
+		IEnumerable<string> DefinedEventNames()
+		{
+			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(Source ?? string.Empty, @"^[ \t]*Event[ \t]+('[^'\r\n]*'|""[^""\r\n]*""|[^\s/]+)", System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+				yield return m.Groups[1].Value;
+		}
+
+		public IEnumerable<string> GetStandardEventsNames()
+		{
+			return DefinedEventNames().Where(name => name[0] != '\'' && name[0] != '"');
+		}
+
+		public IEnumerable<string> GetUserEventsNames()
+		{
+			return DefinedEventNames().Where(name => name[0] == '\'' || name[0] == '"');
+		}
+
+		/// <summary>
+		/// The spelling the source defines for the event, matched without regard to case; the
+		/// name itself when the source defines no such event.
+		/// </summary>
+		public string GetDefinedEventName(string name)
+		{
+			return DefinedEventNames().FirstOrDefault(defined => string.Compare(defined, name, true) == 0) ?? name;
+		}
 	}
 }

@@ -124,6 +124,24 @@ namespace Jalnora.Elderen.Common.Types
 			return factory.Create(CreateAttCustomType(info));
 		}
 
+		/// <summary>
+		/// The values of a typed object's generic parameter Type properties (the definitions that
+		/// list their companion properties), or null when it has none.
+		/// </summary>
+		public static IList<GenericElderenType> GetGenericActualTypes(ITypedObject typedObj)
+		{
+			Jalnora.Common.Properties.PropertiesObject propObj = typedObj as Jalnora.Common.Properties.PropertiesObject;
+			if (propObj == null)
+				return null;
+			List<GenericElderenType> types = null;
+			foreach (Jalnora.Common.Properties.PropDefinition def in propObj.PropDefinitionCollection)
+			{
+				if (def.HasFlag(Jalnora.Elderen.Common.Parts.ExternalObject.ExternalObjectGenericTypesExtendProperties.FLAG_PROPS) &&
+					propObj.GetPropertyValue(def.Name) is GenericElderenType type)
+					(types ?? (types = new List<GenericElderenType>())).Add(type);
+			}
+			return types;
+		}
 		#endregion
 
 		#region Names and descriptions

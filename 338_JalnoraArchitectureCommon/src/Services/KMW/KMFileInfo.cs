@@ -16,5 +16,8 @@ namespace Jalnora.Architecture.Common.Services.KMW
 		{
 			get { return m_FileName; }
 		}
+
+		public int MajorVersion { get; set; }
+		public int MinorVersion { get; set; }
 	}
 }

@@ -13,7 +13,7 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 	/// (SDTItemEntity), which is saved on its own.
 	/// </summary>
 	[KmwElement("Item")]
-	public class SDTItem : LeafItem<SDTItemEntity>, ISDTStructureItem
+	public class SDTItem : LeafItem<SDTItemEntity>, ISDTStructureItem, ITypedObject
 	{
 		readonly SDTStructurePart m_Structure;
 
@@ -88,9 +88,15 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 			set { m_Content.Decimals = value; }
 		}
 
+		public int Id
+		{
+			get { return m_Content.Id; }
+		}
+
 		public bool Signed
 		{
 			get { return m_Content.Signed; }
+			set { SetPropertyValue("Signed", value); }
 		}
 
 		public bool IsCollection

@@ -17,6 +17,12 @@ namespace Jalnora.Architecture.Common.Services
 	public enum DependencyType
 	{
 		ReferencedBy,
-		ReferencesTo
+		ReferencesTo,
+		/// <summary>
+		/// The link type of a web component's references, as 728's WebPanelReferencesHelper asks
+		/// KBObject.GetReferences for it: a value made for this build; nothing writes such links
+		/// yet, so the lookup finds none.
+		/// </summary>
+		WebComponent = 100
 	}
 }

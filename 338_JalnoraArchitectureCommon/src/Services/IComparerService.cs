@@ -19,6 +19,10 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		bool AreEqualInProperties(PropertiesObject left, PropertiesObject right, ComparePropertiesOptions propertiesOptions=null);
 		/// <summary>
+		/// Tells whether two objects hold the same content (properties and compared parts).
+		/// </summary>
+		bool AreEqualInContent(KBObject left, KBObject right, CompareObjectOptions objectOptions);
+		/// <summary>
 		/// Tells whether the given part of the given object type takes part in comparison.
 		/// </summary>
 		bool ShouldComparePart(Guid objType, Guid partType);

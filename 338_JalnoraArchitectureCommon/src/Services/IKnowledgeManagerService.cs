@@ -128,6 +128,11 @@ namespace Jalnora.Architecture.Common.Services
 		/// Reads the exported content of an object or of one of its parts into it.
 		/// </summary>
 		void ImportInObject(XmlReader streamReader, KBObject obj);
+		void ImportInObject(string file, KBObject obj);
+		/// <summary>
+		/// Writes the given objects of the model to an export file; false when the export fails.
+		/// </summary>
+		bool Export(KBModel model, IEnumerable<KBObject> objects, String outputFile, ExportOptions options);
 		void ImportInPart(XmlReader streamReader, KBObjectPart part);
 
 		/// <summary>

@@ -295,6 +295,20 @@ namespace Jalnora.Architecture.Language
 		PREFIX,
 		// A name that may be an attribute or the alias of one (the PEM check settles it).
 		NAME_AND_ALIAS,
+		// The kinds of token a formula holds (FormulaConverter writes each kind back as text):
+		// words and symbols, keywords, attributes, the type link that names the kind of the next
+		// object, and the objects, structured types and modules named.
+		Base,
+		BinFunction,
+		PropAccessor,
+		Precedence,
+		Keyword,
+		Att,
+		SubForFollowUp,
+		VrtLink,
+		Image,
+		Sdttype,
+		Module,
 		ELDEREN_ATTRIBUTE = ATTRIBUTE,
 	}
 }

@@ -67,6 +67,16 @@ namespace Jalnora.Elderen.Common.Entities
 		private int m_DBMS;
 		private string m_FriendlyName;
 
+		/// <summary>
+		/// DBMS identifiers (the values of Dbms) that callers compare against.
+		/// </summary>
+		public static class DBMS
+		{
+			public const int PostgreSQL = 15;
+			// Made for this build; nothing in the tree gives the SQL Azure identifier.
+			public const int SQLAzure = 23;
+		}
+
 		public GxDataStore(KBModel model)
 		{
 			m_Model = new WeakReference<KBModel>(model);

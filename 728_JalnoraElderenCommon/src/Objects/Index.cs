@@ -384,7 +384,7 @@ namespace Jalnora.Elderen.Common.Objects
 			empty.Name = ci.Name;
 			CompareObjectOptions options = CompareObjectOptions.Default;
 			options.CompareEvenIfDifferentObjects = true;
-			return Services.TryGetService<IComparerService>().AreEqualInContent(empty, ci, options);
+			return Jalnora.Architecture.Common.Services.Services.TryGetService<IComparerService>().AreEqualInContent(empty, ci, options);
 		}
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 			var model = propertyBag == null ? null : PropertyContextHelper.GetModel(propertyBag);
 			var langRef = value as LanguageReference;
 
-			return langRef != null && model != null && Language.Get(model, langRef.ObjKey.Id) != null;
+			return langRef != null && model != null && Objects.Language.Get(model, langRef.ObjKey.Id) != null;
 		}
 
 		public string[] GetDependencies()

@@ -340,7 +340,7 @@ namespace Jalnora.Elderen.Common.Commands.DesignSystems
 		{
 			var env = obj.Model.Environment;
 			// The object's own LanguageFor property wins over the KB translate-to language.
-			languageName = ((Language)obj.GetPropertyValue("LanguageFor"))?.Name;
+			languageName = ((Objects.Language)obj.GetPropertyValue("LanguageFor"))?.Name;
 			if (languageName == null)
 			{
 				LanguageReference langReference = obj.KB.Properties.GetPropertyValue("TranslateToLanguageId") as LanguageReference;

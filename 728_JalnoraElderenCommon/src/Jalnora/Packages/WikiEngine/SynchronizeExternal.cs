@@ -1,6 +1,5 @@
 using Jalnora.Common.Controls;
 using Jalnora.Common.Properties;
-using Jalnora.Wiki.Services;
 
 
 namespace Jalnora.Packages.WikiEngine

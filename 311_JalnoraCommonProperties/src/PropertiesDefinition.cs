@@ -653,6 +653,16 @@ namespace Jalnora.Common.Properties
 			return m_Definitions.ContainsKey(objClass);
 		}
 
+		/// <summary>
+		/// The definition already loaded for the object class; null when none was loaded.
+		/// </summary>
+		public static PropertiesDefinition GetDefinition(string objClass)
+		{
+			PropertiesDefinition defs;
+			m_Definitions.TryGetValue(objClass, out defs);
+			return defs;
+		}
+
 		public static PropertiesDefinition GetDefinition(string objClass, string loader)
 		{
 			PropertiesDefinition defs;

@@ -309,6 +309,19 @@ namespace Jalnora.Architecture.Language
 		Image,
 		Sdttype,
 		Module,
+		// The kinds of name the common language's attribute-name node marks (the token classes of
+		// Jalnora.Architecture.Language.Parser.Tokens give them as ints).
+		EXTERNAL_OBJECT_REFERENCE,
+		IMAGE_NAME,
+		COLOR_DEFINITION,
+		ENUMERATED_DOMAIN,
+		USER_CONTROL,
+		CUSTOM_TYPE_NAME,
+		ARRAY_NAME,
+		VARIABLE_ALIAS,
+		// A numeric constant, and the index marker of a for-each (BaseTokenIds, UDMTokens).
+		NUMBER_CONSTANT,
+		FOR_EACH_INDEX,
 		ELDEREN_ATTRIBUTE = ATTRIBUTE,
 	}
 }

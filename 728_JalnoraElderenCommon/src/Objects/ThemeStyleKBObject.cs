@@ -56,7 +56,7 @@ namespace Jalnora.Elderen.Common.Objects
 				KBModel model = this.Model;
 				if (model != null)
 				{
-					foreach (var reference in this.GetReferencesTo(References.Parent))
+					foreach (var reference in this.GetReferencesTo(LinkType.Parent))
 					{
 						ThemeStyleKBObject themeStyle = KBObject.Get(model, reference.From) as ThemeStyleKBObject;
 						if (themeStyle != null)

@@ -17,6 +17,8 @@ using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Language.Parser.Data;
+using Jalnora.Architecture.Language.Parser.Tokens;
+using Jalnora.Architecture.Language.Conventions;
 using Jalnora.Udm.Framework;
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 

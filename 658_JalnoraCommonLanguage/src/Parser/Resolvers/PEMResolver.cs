@@ -31,7 +31,7 @@ namespace Jalnora.Common.Language.Parser.Resolvers
 		/// <param name="target"></param>
 		/// <returns></returns>
 		///////////////////////////////////////////////////////////////////////////////////////////////////////
-		public static ITypedObjectInfo GetDefinition(KBModel model, IParserWord target, IParserData valdata, Dictionary<ExpressionType, object> refObjects)
+		public static ITypedObjectInfo GetDefinition(KBModel model, IParserWord target, IParserData valdata, Dictionary<ExpressionType, object> refObjects = null)
 		{
 			return GetDefinition(model, target.Code, target, valdata, refObjects);
 		}

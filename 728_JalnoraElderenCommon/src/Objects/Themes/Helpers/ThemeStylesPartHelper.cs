@@ -1086,7 +1086,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.Helpers
                     foreach (PaletteColor paletteColor in theme.ColorPalette.ThemeColors.PaletteColors)
                     {
                         IDictionary<string, string[]> defaultClassStyleColors;
-                        if (paletteColor.Color.Type != ColorType.RGB
+                        if (paletteColor.Color.Type != ColorType2Enum.Custom
                             && s_OldBasicColors.TryGetValue(paletteColor.Name, out defaultClassStyleColors))
                         {
                             foreach (KeyValuePair<string, string[]> defaultColors in defaultClassStyleColors)

@@ -119,9 +119,9 @@ namespace Jalnora.Elderen.Common.Objects.Themes.Serialization
 			if (colors == null)
 				throw new ArgumentNullException("collection");
 
-			// Palette entries whose colour type is Stdcolor are left out of the export.
+			// Palette entries holding a standard (named) colour are left out of the export.
 			foreach(PaletteColor color in colors)
-				if (color.Color.Type != ColorComponentType.Stdcolor)
+				if (color.Color.Type != CustomTypes.ColorType2Enum.Named)
 					yield return color;
 		}
 	}

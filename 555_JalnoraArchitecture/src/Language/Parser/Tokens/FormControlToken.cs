@@ -1,0 +1,13 @@
+using Jalnora.Architecture.Language;
+
+namespace Jalnora.Architecture.Language.Parser.Tokens
+{
+	/// <summary>
+	/// Token id the parser gives a name that refers to a control of the form. The number is this build's own (a TokensIds value, so it
+	/// differs from every other token id): made for this build; nothing in the tree gives it.
+	/// </summary>
+	public static class FormControlToken
+	{
+		public const int TOKEN = (int)TokensIds.FORMCONTROL;
+	}
+}

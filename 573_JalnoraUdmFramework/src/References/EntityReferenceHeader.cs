@@ -37,11 +37,41 @@ namespace Jalnora.Udm.Framework.References
 
 		/// <summary>
 		/// The detail text for the given side's type; empty when the reference has none for it.
+		/// For the other end's type, a detail map registered for that type makes the text.
 		/// </summary>
 		public string Detail(Guid type)
 		{
+			Func<EntityReferenceHeader, string> map;
+			lock (s_DetailMaps)
+				s_DetailMaps.TryGetValue(type, out map);
+			if (map != null && type == Key.Type)
+				return map(this);
 			string detail;
 			return m_Details.TryGetValue(type, out detail) ? detail : string.Empty;
+		}
+
+		/// <summary>
+		/// The other end's name as the reference gives it.
+		/// </summary>
+		public string FullName
+		{
+			get
+			{
+				string name;
+				return m_Details.TryGetValue(Key.Type, out name) ? name : string.Empty;
+			}
+		}
+
+		private static readonly Dictionary<Guid, Func<EntityReferenceHeader, string>> s_DetailMaps = new Dictionary<Guid, Func<EntityReferenceHeader, string>>();
+
+		/// <summary>
+		/// Registers how the detail text of a reference whose other end is of the given type is
+		/// made (e.g. a table adds the access modes of the link to its name).
+		/// </summary>
+		public static void AddDetailMap(Guid type, Func<EntityReferenceHeader, string> map)
+		{
+			lock (s_DetailMaps)
+				s_DetailMaps[type] = map;
 		}
 	}
 }

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 
 using System.Collections;
 using System.IO;
-using RemoteServices;
 
 
 namespace Jalnora.Elderen.Common.Cloud

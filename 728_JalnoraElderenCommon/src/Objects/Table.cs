@@ -311,7 +311,7 @@ namespace Jalnora.Elderen.Common.Objects
 		{
 			bool renameFailed = false;
 
-			IEntityCollection<Index> entities = model.GetObjects<Index>();
+			IKBModelObjects<Index> entities = model.GetObjects<Index>();
 			IEnumerable<Index> indexes = entities.GetByPartialName(TemporalIndexPrefix);
 
             foreach (Index idx in indexes)

@@ -295,6 +295,33 @@ namespace Jalnora.Architecture.Language
 		PREFIX,
 		// A name that may be an attribute or the alias of one (the PEM check settles it).
 		NAME_AND_ALIAS,
+		// The kinds of token a formula holds (FormulaConverter writes each kind back as text):
+		// words and symbols, keywords, attributes, the type link that names the kind of the next
+		// object, and the objects, structured types and modules named.
+		Base,
+		BinFunction,
+		PropAccessor,
+		Precedence,
+		Keyword,
+		Att,
+		SubForFollowUp,
+		VrtLink,
+		Image,
+		Sdttype,
+		Module,
+		// The kinds of name the common language's attribute-name node marks (the token classes of
+		// Jalnora.Architecture.Language.Parser.Tokens give them as ints).
+		EXTERNAL_OBJECT_REFERENCE,
+		IMAGE_NAME,
+		COLOR_DEFINITION,
+		ENUMERATED_DOMAIN,
+		USER_CONTROL,
+		CUSTOM_TYPE_NAME,
+		ARRAY_NAME,
+		VARIABLE_ALIAS,
+		// A numeric constant, and the index marker of a for-each (BaseTokenIds, UDMTokens).
+		NUMBER_CONSTANT,
+		FOR_EACH_INDEX,
 		ELDEREN_ATTRIBUTE = ATTRIBUTE,
 	}
 }

@@ -693,7 +693,7 @@ namespace Jalnora.Elderen.Common.Objects
 			return GenerateAnyStylesImagesTokensCSS(model, null, false);
         }
 
-        internal static (string,string) GenerateAnyStylesImagesTokensCSS(KBModel model, string basePath, bool saveImages)
+        internal static (string filePath, string content) GenerateAnyStylesImagesTokensCSS(KBModel model, string basePath, bool saveImages)
         {
 			// The method returns inside the first iteration of this loop. Only the first language
 			// from Language.GetAll produces a CSS file. (null, null) is returned only when the

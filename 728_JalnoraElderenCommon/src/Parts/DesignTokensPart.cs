@@ -222,11 +222,11 @@ namespace Jalnora.Elderen.Common.Parts
 
 		public void SaveImagesTo(string basePath)
 		{
-			var result = Jalnora.Elderen.Common.Objects.Image.GenerateAnyStylesImagesTokensCSS(this.Model, basePath, calculated: true);
+			var result = Jalnora.Elderen.Common.Objects.Image.GenerateAnyStylesImagesTokensCSS(this.Model, basePath, saveImages: true);
 			if (result.filePath != null)
 				File.WriteAllText(result.filePath, result.content);
 
-			foreach (var lang in Language.GetAll(this.Model))
+			foreach (var lang in Objects.Language.GetAll(this.Model))
 			{
 				List<string> allImagesNames;
 				GenerateImages(this.KBObject.QualifiedName.ToString(), lang.Name, basePath, true, out allImagesNames);
@@ -306,7 +306,7 @@ namespace Jalnora.Elderen.Common.Parts
 						bool islanguageds = descrimg.Language.Id != 0;
 						if (islanguageds)
 						{
-							langname = Language.Get(m, descrimg.Language.Id)?.Name;
+							langname = Objects.Language.Get(m, descrimg.Language.Id)?.Name;
 							langname = langname == "" ? "" : langname + "/";
 						}
 
@@ -368,7 +368,7 @@ namespace Jalnora.Elderen.Common.Parts
 						// Uses the cached listener without reparsing, so a source must already
 						// have been parsed here or this call throws.
 						IDictionary<string, string> defaultOptions = GetListener().DefaultOptions;
-						var pairs = ImageItemDescriptor.GetOptionsPairs(descrimg.Options, throwIfHasError: true);
+						var pairs = ImageItemDescriptor.GetOptionsPairs(descrimg.Options);
 						if (pairs.Any())
 						{
 							listOptions.AddRange(pairs.Select((opt) =>

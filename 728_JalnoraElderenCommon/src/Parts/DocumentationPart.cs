@@ -54,7 +54,7 @@ namespace Jalnora.Elderen.Common.Parts
 			// stored bytes always hold the converted text.
 			if (Page != null)
 			{
-				Page.StorableContent = Page.Converter.ToSave(Page.StorableContent);
+				Page.StorableContent = Page.Converter.ToToBeDefined(Page.StorableContent);
 			}
 		}
 

@@ -363,7 +363,7 @@ namespace Jalnora.Elderen.Common.Parts
 								// "Name" gives "Customer.Name".
 								RuleDefinition rd = new RuleDefinition(levelName + "." + item.Name);
 								SDTItemEntity itemEntity = item.SDTItemEntity;
-								RuleDefinition.ParameterDefinition pd = new RuleDefinition.ParameterDefinition(itemEntity.CustomType, itemEntity.Length, itemEntity.Decimals, itemEntity.Signed, RuleDefinition.ParameterAccess.PARM_INOUT, true, item.Name, item.Description, item.IsCollection);
+								RuleDefinition.ParameterDefinition pd = new RuleDefinition.ParameterDefinition(itemEntity.CustomType, itemEntity.Length, itemEntity.Decimals, itemEntity.Signed, RuleDefinition.ParameterAccess.PARM_INOUT, true, item.Name, item.Description, item.IsCollection, item.IsCollection ? -1 : 0, 0);
 								rd.AddParameter(pd);
 								m_Parms.Add(new Signature(this.SDT, rd));
 							}

@@ -887,11 +887,11 @@ namespace Jalnora.Elderen.Common.Parts
                         new StructureTypeReference(structure.EntityKey.Type, structure.EntityKey.Id));
                     if (structure.EntityKey.Type == ObjClass.Transaction)
                     {
-                        returnVariable.SetPropertyValue("ATTCUSTOMTYPE", new AttCustomType(serializedType, (int)Basetype.BASEDONREFERENCE));
+                        returnVariable.SetPropertyValue("ATTCUSTOMTYPE", new AttCustomType(serializedType, (int)eDBType.GX_BUSCOMP));
                     }
                     else
                     {
-                        returnVariable.SetPropertyValue("ATTCUSTOMTYPE", new AttCustomType(serializedType, (int)Basetype.STRUCTURE));
+                        returnVariable.SetPropertyValue("ATTCUSTOMTYPE", new AttCustomType(serializedType, (int)eDBType.GX_SDT));
                     }
                     returnVariable.IsCollection = kbObject.GetPropertyValue<bool>("OutputCollection");
                     return returnVariable;

@@ -189,7 +189,7 @@ namespace Jalnora.Elderen.Common.Parts
 			{
 				// Global colors add no reference; the others reference their ThemeColor when it
 				// still exists.
-				if (col.Color.Type != ThemeColor.Type.Global)
+				if (col.Color.Type != Objects.Themes.CustomTypes.ColorType2Enum.Global)
 				{
 					ThemeColor themeColor = ThemeColor.Get(this.Model, col.Id);
 					if (themeColor != null)

@@ -188,7 +188,7 @@ namespace Jalnora.Elderen.Common.Parts.WebForm
 				if (tag.Type == WebTagType.Column && tag.Properties.IsPropertyDefault("ColTitleExpression"))
 				{
 					AttributeVariableReference colAtt = tag.Properties.GetPropertyValue<AttributeVariableReference>("ColAttId");
-					if (colAtt != null && colAtt.TypedObject != null && colAtt.TypedObject.Type.IsStructuredType())
+					if (colAtt != null && colAtt.TypedObject != null && StructureHelper.IsStructuredType(colAtt.TypedObject.Type, null))
 					{
 						string fieldSpecifier = PropertyAccessor.GetValueString(tag.Properties, "FieldSpecifier");
 						if (!string.IsNullOrEmpty(fieldSpecifier))

@@ -9,6 +9,8 @@ namespace Jalnora.Elderen.Common.Objects.Themes.CustomTypes
 		Palette,
 		Named,
 		Unknown,
-		Custom
+		Custom,
+		// Made for this build; nothing in the tree gives it: the kind ThemeColorsPart names for global colors.
+		Global
 	}
 }

@@ -447,7 +447,7 @@ namespace Jalnora.Common.Helpers.GDI
 					singleico.CreateFrom(scaled, IconOutputFormat.Vista);
 				}
 			}
-			else if (options == TransformOptions.ImposeDpiIconSize)
+			else if (options == TransformOptions.ImposeDpiIconSize || (options & TransformOptions.All) != 0)
 			{
 				using (Bitmap scaled = GdiHelper.ResizeImage(bmp, ScreenDPI.DefaultImageSize))
 				{
@@ -875,7 +875,14 @@ namespace Jalnora.Common.Helpers.GDI
 			/// Flags added to one of the above: a gray copy, drawn on a transparent background.
 			/// </summary>
 			Grayscale = 0x100,
-			TransparentBackground = 0x200
+			TransparentBackground = 0x200,
+			/// <summary>
+			/// Fit flags for ToIcon (made for this build; nothing in the tree gives them): the image
+			/// is fitted to the DPI icon size.
+			/// </summary>
+			Center = 0x400,
+			Stretch = 0x800,
+			All = Center | Stretch
 		}
 
 		static FieldInfo iconHandle;

@@ -672,7 +672,7 @@ namespace Jalnora.Common.Language.Datatypes
 					}
 				}
 
-				if (target != null && target.Code == GxTokenClass.Name)
+				if (target != null && target.Code == ExpressionType.AttributeName)
 				{
 					IParserAttributeName attName = target as IParserAttributeName;
 					if (attName != null)

@@ -23,7 +23,7 @@ namespace Jalnora.Elderen.Common.Helpers
 	/// Writes design-style JSON members into a caller-owned writer; the caller must already have an
 	/// object open, since members are written without a surrounding object.
 	/// </summary>
-	public class DesignStylesJsonWriter
+	public class DesignStylesJsonWriter : IWriterForResolver
 	{
 		/// <summary>
 		/// Describes the property list currently being written, so resolver callbacks (WriteCheck,
@@ -138,6 +138,54 @@ namespace Jalnora.Elderen.Common.Helpers
 		public IEnumerable<string> GetNames(DesignStylesListenerImpl.Property property) => dsp.GetJsonNames(resolverContext.Type, property.Name);
 
 		public KBModel Model => dsp.Model;
+
+		/// <summary>
+		/// Valid when the property's value gives a JSON value under one of the JSON names of the
+		/// property called name (resolvers pass another name, e.g. background-color for background).
+		/// </summary>
+		public bool Validate(string name, DesignStylesListenerImpl.Property property, out string validateMessage)
+		{
+			bool ok = dsp.GetJsonNames(resolverContext.Type, name).Any(jsonName => dsp.GetJsonValue(resolverContext.Type, jsonName, isWeb, property) != null);
+			validateMessage = ok ? null : Messages.FormatMTD0002_InvalidClassPropertyValue(property.Value, property.Name, resolverContext.SelectorName);
+			return ok;
+		}
+
+		public bool ValidateBase(DesignStylesListenerImpl.Property property, out string validateMessage) => Validate(property.Name, property, out validateMessage);
+
+		/// <summary>
+		/// Writes the property's value under the JSON names of the property called name, as a
+		/// property without resolver is written, unless the user set that property explicitly.
+		/// Returns whether a member was written.
+		/// </summary>
+		public bool WriteCheck(string name, DesignStylesListenerImpl.Property property)
+		{
+			if (resolverContext.Properties.Find(pr => pr.Name == name) != null && name != property.Name)
+				return false;
+			bool ok = false;
+			foreach (string jsonName in dsp.GetJsonNames(resolverContext.Type, name))
+			{
+				string value = dsp.GetJsonValue(resolverContext.Type, jsonName, isWeb, property);
+				if (value != null)
+				{
+					ok = true;
+					writer.WriteMember(jsonName);
+					writer.WriteString(value);
+				}
+			}
+			return ok;
+		}
+
+		public bool WriteBase(DesignStylesListenerImpl.Property property) => WriteCheck(property.Name, property);
+
+		/// <summary>
+		/// Writes value (lists, objects with their public properties) as the member name.
+		/// </summary>
+		public void WriteObject(string name, object value)
+		{
+			writer.WriteMember(name);
+			using (JsonTextReader reader = new JsonTextReader(new StringReader(Jayrock.Json.Conversion.JsonConvert.ExportToString(value))))
+				writer.WriteFromReader(reader);
+		}
 
 		private string ImportTypeToJsonString(DesignStylesListenerImpl.ExternalImportType type)
 		{

@@ -579,7 +579,7 @@ namespace Jalnora.Elderen.Common.ModelParts
 						// Only user categories keep the source generator when copyMappings is set;
 						// smart device generators are always kept; all others get 0, the model's
 						// generator.
-						int generator = (!copyMappings || !current.EnvironmentCategory.IsUser) ? ((current.GeneratorType == Entities.GeneratorType.SmartDevices || Helpers.GeneratorHelper.IsSmartDeviceGenerator(current.GeneratorType)) ? current.Generator : 0) : current.Generator;
+						int generator = (!copyMappings || !current.EnvironmentCategory.IsUser) ? ((current.GeneratorType == Entities.GeneratorType.SmartDevices || Helpers.GeneratorHelper.IsFrontendGenerator(current.GeneratorType)) ? current.Generator : 0) : current.Generator;
 						this.AddEnvironment(current.EnvironmentCategory, generator);
 						flag = true;
 					}

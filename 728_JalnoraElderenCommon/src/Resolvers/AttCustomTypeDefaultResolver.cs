@@ -25,7 +25,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 			
 			// With no parent, or a parent that is not a PropertiesObject, an unspecified custom
 			// type is returned rather than null.
-			value = new AttCustomType(null, AttCustomType.ePointerSpec.Not_Specified);
+			value = new AttCustomType(null, (int)eDBType.NONE);
 			return true;
 		}
 

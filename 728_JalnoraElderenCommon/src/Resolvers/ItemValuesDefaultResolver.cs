@@ -58,9 +58,9 @@ namespace Jalnora.Elderen.Common.Resolvers
                     if (att != null)
                     {
                         object inputTypeValue = att.GetPropertyValue("InputType");
-                        // A Combo attribute gives its own ControlItemValues; any other attribute
-                        // gives a reference to itself.
-                        if (inputTypeValue!=null && inputTypeValue is int && (int)inputTypeValue == (int)AttributeInputType.Combo)
+                        // A Combo attribute (InputType Descriptions) gives its own ControlItemValues;
+                        // any other attribute gives a reference to itself.
+                        if (inputTypeValue!=null && inputTypeValue is int && (int)inputTypeValue == Properties.ATT.InputType_Values.Descriptions)
                         {
                             value = att.GetPropertyValue("ControlItemValues") as AttributeVariableReference;
                             return true;

@@ -18,7 +18,7 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 	[ObjectPropertyDefinition("SDTITEM", DefinitionLoader="Jalnora.Elderen.Resolvers.SDTITEMDefinitionLoader, Jalnora.Elderen.Resolvers")]
 	[KmwElement(Name="ItemInfo", IgnoreElementList="type,lastUpdate,user")]
 	[KBEntityDescriptor("SDTItemEntity")]
-	public class SDTItemEntity : SDTEntity
+	public class SDTItemEntity : SDTEntity, ITypedObject
 	{
 		internal SDTItemEntity(SDTStructurePart part)
 			: base(part, typeof(SDTItemEntity).GUID)
@@ -54,6 +54,12 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 		public bool Signed
 		{
 			get { return GetPropertyValue<bool>("Signed"); }
+			set { SetPropertyValue("Signed", value); }
+		}
+
+		Jalnora.Architecture.Common.Objects.KBModel Jalnora.Architecture.Common.Objects.IModelable.Model
+		{
+			get { return (Jalnora.Architecture.Common.Objects.KBModel)Model; }
 		}
 
 		public bool IsCollection

@@ -772,7 +772,7 @@ namespace Jalnora.Elderen.Common.Objects.Themes.Helpers
 			ThemeClass themeClass = KBObject.Get(model, key) as ThemeClass;
 			if (themeClass != null)
 			{
-				foreach (Udm.Framework.References.EntityReference reference in themeClass.GetReferencesTo(References.Types.Ancestor))
+				foreach (Udm.Framework.References.EntityReference reference in themeClass.GetReferencesTo(Udm.Framework.References.LinkType.Parent))
 				{
 					// Descendants are deleted before their ancestor; visitedKeys stops a class
 					// being handled twice when several keys share a subtree.

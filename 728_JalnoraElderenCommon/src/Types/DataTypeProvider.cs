@@ -152,6 +152,21 @@ namespace Jalnora.Elderen.Common.Types
 			return BasicDataTypeInfo.Types(m_Model).TryGetValue(type, out info) ? info.Name : type.ToString();
 		}
 
+		/// <summary>
+		/// The Prolog term of a parameter's type in a rule's parm list, after the type facts the
+		/// specifier asserts: t(Key,Length,Decimals,Signed,Rows,Cols,Collection,[Generics]), where
+		/// Key is the eDBType code of a simple type or the "[shortType,id,info]" key of a structured
+		/// one, the flags are 1 or 0 and Generics are the generic types' terms. The term's layout is
+		/// made for this build; nothing in the tree gives it.
+		/// </summary>
+		public string GetTypeToProlog(KBModel model, AttCustomType type, int length, int decimals, bool signed, int rows, int cols, bool isCollection, IEnumerable<IElderenType> genericTypes)
+		{
+			eDBType dataType = type != null ? (eDBType)type.DataType : eDBType.NONE;
+			object key = (StructureHelper.IsStructuredType(dataType, type?.Guid) ? StructureInfoProvider.GetKeyToProlog(model, type) : null) ?? (object)(int)dataType;
+			IEnumerable<string> generics = (genericTypes ?? Enumerable.Empty<IElderenType>()).Select(g => GetTypeToProlog(model, new AttCustomType(g), g.Length, g.Decimals, g.Signed, 0, 0, g.IsCollection, null));
+			return string.Format("t({0},{1},{2},{3},{4},{5},{6},[{7}])", key, length, decimals, signed ? 1 : 0, rows, cols, isCollection ? 1 : 0, string.Join(",", generics));
+		}
+
 		public string GetTypeName(KBModel model, IGenexusType type)
 		{
 			if (StructureHelper.IsStructuredType(type.DataType, type.Content))

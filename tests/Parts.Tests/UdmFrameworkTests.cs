@@ -31,9 +31,9 @@ namespace Parts.Tests
 				return Encoding.UTF8.GetBytes(Text);
 			}
 
-			protected override bool DeserializeData(Jalnora.Udm.Framework.BinaryStream data)
+			protected override bool DeserializeData(Jalnora.Common.BinaryStream data)
 			{
-				Text = Encoding.UTF8.GetString(data.ReadBytes((int)data.Length));
+				Text = Encoding.UTF8.GetString(data.GetBytes());
 				return true;
 			}
 		}

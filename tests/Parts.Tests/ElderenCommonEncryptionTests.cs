@@ -22,11 +22,11 @@ namespace Parts.Tests
             string file = Path.GetTempFileName();
             try
             {
-                var saved = new DeployConfig { UserId = "sa", UserPassword = "s3cret!" };
+                var saved = new DeployConfig("deploy") { UserId = "sa", UserPassword = "s3cret!" };
                 saved.SaveState(file);
                 Assert.DoesNotContain("s3cret!", File.ReadAllText(file));
 
-                var loaded = new DeployConfig();
+                var loaded = new DeployConfig("deploy");
                 loaded.LoadState(file);
                 Assert.Equal("s3cret!", loaded.UserPassword);
                 Assert.Equal("sa", loaded.UserId);

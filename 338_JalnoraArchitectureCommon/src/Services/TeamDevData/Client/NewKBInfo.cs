@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Drawing;
+
 namespace Jalnora.Architecture.Common.Services.TeamDevData.Client
 {
 	/// <summary>
@@ -5,5 +8,11 @@ namespace Jalnora.Architecture.Common.Services.TeamDevData.Client
 	/// </summary>
 	public class NewKBInfo
 	{
+		public string Name { get; set; }
+		public Image Image { get; set; }
+		/// <summary>
+		/// The server's tags as group and name pairs; a tag without a group has an empty key.
+		/// </summary>
+		public IEnumerable<KeyValuePair<string, string>> Categories { get; set; }
 	}
 }

@@ -8,5 +8,53 @@ namespace GeneXus.Application
 		/// The messages of the errors met while reading a SOAP/XML message.
 		/// </summary>
 		string sSOAPErrMsg { get; set; }
+
+		/// <summary>
+		/// The error code of the last database operation (0: none).
+		/// </summary>
+		short Gx_err { get; set; }
+
+		/// <summary>
+		/// The message in the given language ("" for the context's own).
+		/// </summary>
+		string GetMessage(string id, string language);
+
+		/// <summary>
+		/// A property of the context's language: code, date_fmt, time_fmt, decimal_point,
+		/// thousand_sep or rtl.
+		/// </summary>
+		string GetLanguageProperty(string property);
+
+		string GetLanguage();
+
+		/// <summary>
+		/// Switches to the named language: 0 when the language is known, else non-zero and the
+		/// language stays as it was.
+		/// </summary>
+		int SetLanguage(string language);
+
+		string GetTheme();
+		void SetTheme(string theme);
+
+		/// <summary>
+		/// The theme the context uses until one is set.
+		/// </summary>
+		void SetDefaultTheme(string theme);
+
+		/// <summary>
+		/// Starts a context that runs a submitted (background) call with the caller's language and
+		/// theme.
+		/// </summary>
+		void SetSubmitInitialConfig(IGxContext callerContext);
+
+		/// <summary>
+		/// The folder the application's files are in.
+		/// </summary>
+		string GetPhysicalPath();
+
+		/// <summary>
+		/// The build number that a script's URL carries so that browsers fetch a changed script.
+		/// </summary>
+		string GetBuildNumber(int buildNumber);
 	}
 }

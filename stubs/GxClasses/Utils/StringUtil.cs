@@ -72,5 +72,112 @@ namespace GeneXus.Utils
 		{
 			return value ? "true" : "false";
 		}
+
+		/// <summary>
+		/// The part of the text from the 1-based start, of at most the given length; what lies
+		/// outside the text is left out.
+		/// </summary>
+		public static string Substring(string s, int start, int length)
+		{
+			s = s ?? string.Empty;
+			int from = Math.Max(start, 1) - 1;
+			int to = Math.Min(s.Length, start - 1 + length);
+			return from >= to ? string.Empty : s.Substring(from, to - from);
+		}
+
+		public static string Lower(string s)
+		{
+			return (s ?? string.Empty).ToLowerInvariant();
+		}
+
+		public static string Upper(string s)
+		{
+			return (s ?? string.Empty).ToUpperInvariant();
+		}
+
+		/// <summary>
+		/// "true" (any case, blanks around) or "1" is true; anything else false.
+		/// </summary>
+		public static bool StrToBool(string s)
+		{
+			s = Trim(s);
+			return string.Equals(s, "true", StringComparison.OrdinalIgnoreCase) || s == "1";
+		}
+
+		public static string StringReplace(string s, string oldValue, string newValue)
+		{
+			s = s ?? string.Empty;
+			return string.IsNullOrEmpty(oldValue) ? s : s.Replace(oldValue, newValue ?? string.Empty);
+		}
+
+		/// <summary>
+		/// The 1-based position of the searched text in the text, looking from the 1-based start;
+		/// 0 when it isn't there.
+		/// </summary>
+		public static int StringSearch(string s, string searched, int start)
+		{
+			s = s ?? string.Empty;
+			int from = Math.Max(start, 1) - 1;
+			if (string.IsNullOrEmpty(searched) || from > s.Length)
+			{
+				return 0;
+			}
+			return s.IndexOf(searched, from, StringComparison.Ordinal) + 1;
+		}
+
+		/// <summary>
+		/// Str with the given decimal point and, where one is given, the thousands grouped by the
+		/// separator.
+		/// </summary>
+		public static string NToC(decimal value, int length, int decimals, string decimalPoint, string thousandSeparator)
+		{
+			string s = Str(value, length, decimals).Trim();
+			if (s.StartsWith("*"))
+			{
+				return Str(value, length, decimals);
+			}
+			string sign = s.StartsWith("-") ? "-" : string.Empty;
+			string digits = s.Substring(sign.Length);
+			int point = digits.IndexOf('.');
+			string whole = point < 0 ? digits : digits.Substring(0, point);
+			string fraction = point < 0 ? string.Empty : digits.Substring(point + 1);
+			if (!string.IsNullOrEmpty(thousandSeparator))
+			{
+				for (int i = whole.Length - 3; i > 0; i -= 3)
+				{
+					whole = whole.Insert(i, thousandSeparator);
+				}
+			}
+			s = sign + whole + (point < 0 ? string.Empty : decimalPoint + fraction);
+			return s.PadLeft(length);
+		}
+
+		public static string LTrimStr(decimal value, int length, int decimals)
+		{
+			return LTrim(Str(value, length, decimals));
+		}
+
+		/// <summary>
+		/// The text filled on the left with the fill text's first character up to the length.
+		/// </summary>
+		public static string PadL(string s, int length, string fill)
+		{
+			s = s ?? string.Empty;
+			return string.IsNullOrEmpty(fill) ? s : s.PadLeft(length, fill[0]);
+		}
+
+		/// <summary>
+		/// The text with %1 to %9 replaced by the given values.
+		/// </summary>
+		public static string Format(string format, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
+		{
+			string[] values = { p1, p2, p3, p4, p5, p6, p7, p8, p9 };
+			string s = format ?? string.Empty;
+			for (int i = values.Length; i >= 1; i--)
+			{
+				s = s.Replace("%" + i, values[i - 1] ?? string.Empty);
+			}
+			return s;
+		}
 	}
 }

@@ -1,0 +1,98 @@
+// Stand-in for GeneXus.Application.GxContext of GxClasses.dll, the runtime library of the
+// generated programs: the context a main program makes, with its error state, language and theme
+// from the application's settings (appSettings LANGUAGE and THEME).
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using GeneXus.Configuration;
+using GeneXus.Resources;
+
+namespace GeneXus.Application
+{
+	public class GxContext : IGxContext
+	{
+		/// <summary>
+		/// The properties of the languages the runtime knows, by name.
+		/// </summary>
+		private static readonly Dictionary<string, Dictionary<string, string>> languages = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase)
+		{
+			["English"] = new Dictionary<string, string> { ["code"] = "en", ["date_fmt"] = "MDY", ["time_fmt"] = "12", ["decimal_point"] = ".", ["thousand_sep"] = ",", ["rtl"] = "false" },
+			["Spanish"] = new Dictionary<string, string> { ["code"] = "es", ["date_fmt"] = "DMY", ["time_fmt"] = "24", ["decimal_point"] = ",", ["thousand_sep"] = ".", ["rtl"] = "false" },
+		};
+
+		private string language;
+		private string theme;
+		private string defaultTheme;
+
+		public GxContext()
+		{
+			language = ConfigurationManager.AppSettings["LANGUAGE"];
+			if (language == null || !languages.ContainsKey(language))
+			{
+				language = "English";
+			}
+			theme = ConfigurationManager.AppSettings["THEME"];
+		}
+
+		public string sSOAPErrMsg { get; set; } = string.Empty;
+
+		public short Gx_err { get; set; }
+
+		public string GetMessage(string id, string language)
+		{
+			return GXResourceManager.GetMessage(id, string.IsNullOrEmpty(language) ? this.language : language);
+		}
+
+		public string GetLanguageProperty(string property)
+		{
+			string value;
+			return languages[language].TryGetValue(property ?? string.Empty, out value) ? value : string.Empty;
+		}
+
+		public string GetLanguage()
+		{
+			return language;
+		}
+
+		public int SetLanguage(string language)
+		{
+			if (language == null || !languages.ContainsKey(language))
+			{
+				return 1;
+			}
+			this.language = language;
+			return 0;
+		}
+
+		public string GetTheme()
+		{
+			return string.IsNullOrEmpty(theme) ? defaultTheme : theme;
+		}
+
+		public void SetTheme(string theme)
+		{
+			this.theme = theme;
+		}
+
+		public void SetDefaultTheme(string theme)
+		{
+			defaultTheme = theme;
+		}
+
+		public void SetSubmitInitialConfig(IGxContext callerContext)
+		{
+			SetLanguage(callerContext.GetLanguage());
+			theme = callerContext.GetTheme();
+		}
+
+		public string GetPhysicalPath()
+		{
+			return Preferences.ApplicationPath;
+		}
+
+		public string GetBuildNumber(int buildNumber)
+		{
+			return buildNumber.ToString();
+		}
+	}
+}

@@ -1,0 +1,39 @@
+// Stand-in for GeneXus.Encryption.Crypto of GxClasses.dll, the runtime library of the generated
+// programs: the keys and the Base64 encryption that the generated web objects call, over
+// CryptoImpl.
+using System;
+using System.Security.Cryptography;
+
+namespace GeneXus.Encryption
+{
+	public static class Crypto
+	{
+		public static string GetServerKey()
+		{
+			return CryptoImpl.GetServerKey();
+		}
+
+		/// <summary>
+		/// A new random 128-bit key as 32 hex digits, as the keys CryptoImpl takes.
+		/// </summary>
+		public static string GetEncryptionKey()
+		{
+			byte[] key = new byte[16];
+			using (RandomNumberGenerator random = RandomNumberGenerator.Create())
+			{
+				random.GetBytes(key);
+			}
+			return BitConverter.ToString(key).Replace("-", string.Empty);
+		}
+
+		public static string Encrypt64(string value, string key)
+		{
+			return CryptoImpl.Encrypt64(value, key);
+		}
+
+		public static string Decrypt64(string value, string key)
+		{
+			return CryptoImpl.Decrypt64(value, key);
+		}
+	}
+}

@@ -1,0 +1,34 @@
+// Stand-in for GeneXus.Utils.GXUtil of GxClasses.dll, the runtime library of the generated
+// programs: the general helpers of the generated code.
+using System;
+using System.Diagnostics;
+
+namespace GeneXus.Utils
+{
+	public static class GXUtil
+	{
+		/// <summary>
+		/// Writes the exception to the event log under the given source; where the machine has no
+		/// event log (or the source can't be made), it goes to the trace instead.
+		/// </summary>
+		public static void SaveToEventLog(string source, Exception e)
+		{
+			try
+			{
+				EventLog.WriteEntry(source, e.ToString(), EventLogEntryType.Error);
+			}
+			catch (Exception)
+			{
+				Trace.TraceError("{0}: {1}", source, e);
+			}
+		}
+
+		/// <summary>
+		/// The text escaped for a URL (blanks as %20).
+		/// </summary>
+		public static string UrlEncode(string s)
+		{
+			return Uri.EscapeDataString(s ?? string.Empty);
+		}
+	}
+}

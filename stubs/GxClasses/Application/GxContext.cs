@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using GeneXus.Configuration;
 using GeneXus.Resources;
+using GeneXus.Utils;
 
 namespace GeneXus.Application
 {
@@ -37,6 +38,8 @@ namespace GeneXus.Application
 		public string sSOAPErrMsg { get; set; } = string.Empty;
 
 		public short Gx_err { get; set; }
+
+		public LocalUtil localUtil { get; } = new LocalUtil();
 
 		public string GetMessage(string id, string language)
 		{

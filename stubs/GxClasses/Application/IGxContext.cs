@@ -1,5 +1,7 @@
 // Stand-in for GeneXus.Application.IGxContext of GxClasses.dll, the runtime library of the
 // generated programs: the context a generated object runs in.
+using GeneXus.Utils;
+
 namespace GeneXus.Application
 {
 	public interface IGxContext
@@ -13,6 +15,11 @@ namespace GeneXus.Application
 		/// The error code of the last database operation (0: none).
 		/// </summary>
 		short Gx_err { get; set; }
+
+		/// <summary>
+		/// The conversions of the context's language.
+		/// </summary>
+		LocalUtil localUtil { get; }
 
 		/// <summary>
 		/// The message in the given language ("" for the context's own).

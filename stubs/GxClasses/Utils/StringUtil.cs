@@ -74,14 +74,14 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>
-		/// The part of the text from the 1-based start, of at most the given length; what lies
-		/// outside the text is left out.
+		/// The part of the text from the 1-based start, of at most the given length (-1: to the
+		/// end); what lies outside the text is left out.
 		/// </summary>
 		public static string Substring(string s, int start, int length)
 		{
 			s = s ?? string.Empty;
 			int from = Math.Max(start, 1) - 1;
-			int to = Math.Min(s.Length, start - 1 + length);
+			int to = length == -1 ? s.Length : Math.Min(s.Length, start - 1 + length);
 			return from >= to ? string.Empty : s.Substring(from, to - from);
 		}
 

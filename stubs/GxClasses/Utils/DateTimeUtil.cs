@@ -1,0 +1,76 @@
+// Stand-in for GeneXus.Utils.DateTimeUtil of GxClasses.dll, the runtime library of the generated
+// programs: the date functions of the generated code. An empty date is DateTime.MinValue; the
+// "2" conversions are those of JSON and REST (ISO 8601: yyyy-MM-dd and yyyy-MM-ddTHH:mm:ss).
+using System;
+using System.Globalization;
+using GeneXus.Application;
+
+namespace GeneXus.Utils
+{
+	public static class DateTimeUtil
+	{
+		/// <summary>
+		/// The date orders a language's date_fmt names; MapDateFormat and MapDateTimeFormat give
+		/// the index that LocalUtil takes.
+		/// </summary>
+		internal static readonly string[] DateOrders = { "MDY", "DMY", "YMD" };
+
+		private static readonly string[] dateTimeFormats = { "yyyy-MM-dd'T'HH:mm:ss", "yyyy-MM-dd'T'HH:mm:ss.fff", "yyyy-MM-dd'T'HH:mm", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd" };
+
+		public static int MapDateFormat(string dateFormat)
+		{
+			return Math.Max(Array.IndexOf(DateOrders, (dateFormat ?? string.Empty).Trim().ToUpperInvariant()), 0);
+		}
+
+		public static int MapDateTimeFormat(string dateFormat)
+		{
+			return MapDateFormat(dateFormat);
+		}
+
+		/// <summary>
+		/// The date of a yyyy-MM-dd text; an empty or wrong text gives the empty date.
+		/// </summary>
+		public static DateTime CToD2(string value)
+		{
+			DateTime date;
+			return DateTime.TryParseExact(StringUtil.Trim(value), "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : DateTime.MinValue;
+		}
+
+		/// <summary>
+		/// The date and time of an ISO text (a date alone is at midnight); an empty or wrong text
+		/// gives the empty date.
+		/// </summary>
+		public static DateTime CToT2(string value)
+		{
+			DateTime date;
+			return DateTime.TryParseExact(StringUtil.Trim(value), dateTimeFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : DateTime.MinValue;
+		}
+
+		public static DateTime CToT2(string value, IGxContext context)
+		{
+			return CToT2(value);
+		}
+
+		public static string DToC2(DateTime date)
+		{
+			return date == DateTime.MinValue ? string.Empty : date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+		}
+
+		public static string TToC2(DateTime date)
+		{
+			return date == DateTime.MinValue ? string.Empty : date.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
+		public static string TToC2(DateTime date, IGxContext context)
+		{
+			return TToC2(date);
+		}
+
+		public static int Year(DateTime date) { return date == DateTime.MinValue ? 0 : date.Year; }
+		public static int Month(DateTime date) { return date == DateTime.MinValue ? 0 : date.Month; }
+		public static int Day(DateTime date) { return date == DateTime.MinValue ? 0 : date.Day; }
+		public static int Hour(DateTime date) { return date.Hour; }
+		public static int Minute(DateTime date) { return date.Minute; }
+		public static int Second(DateTime date) { return date.Second; }
+	}
+}

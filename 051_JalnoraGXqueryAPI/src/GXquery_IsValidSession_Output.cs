@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.XML;
 using GeneXus.Search;
 using System.Reflection;

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using GeneXus.Config;
 using GeneXus.Utils;
 namespace Jalnora.GXquery.SD {
 	public class gxdomaingxqueryfiltertype

@@ -5,7 +5,6 @@ using GeneXus.Resources;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;

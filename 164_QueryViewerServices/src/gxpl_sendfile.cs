@@ -3,7 +3,6 @@ using System.Runtime;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Band;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

@@ -6,7 +6,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
-using GeneXus.Cryptography;
 using GeneXus.Web.Security;
 namespace QueryViewer.Services
 {

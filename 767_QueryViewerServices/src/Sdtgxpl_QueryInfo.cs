@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System.Xml;
 using System.Runtime.Serialization;
 using GeneXus.Programs;

@@ -5,7 +5,6 @@ namespace QueryViewer.Services
 	using GeneXus.Resources;
 	using GeneXus.Application;
 	using GeneXus.Metadata;
-	using GeneXus.Cryptography;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Search;

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using System;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.XML;
 using System.Drawing.Drawing2D;
 using GeneXus.Encrypt;

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using GeneXus.Configuration;
 using GeneXus.Resources;
 using GeneXus.Utils;
@@ -20,6 +21,17 @@ namespace GeneXus.Application
 			["English"] = new Dictionary<string, string> { ["code"] = "en", ["date_fmt"] = "MDY", ["time_fmt"] = "12", ["decimal_point"] = ".", ["thousand_sep"] = ",", ["rtl"] = "false" },
 			["Spanish"] = new Dictionary<string, string> { ["code"] = "es", ["date_fmt"] = "DMY", ["time_fmt"] = "24", ["decimal_point"] = ",", ["thousand_sep"] = ".", ["rtl"] = "false" },
 		};
+
+		[ThreadStatic]
+		private static GxContext current;
+
+		/// <summary>
+		/// The context of the running thread, made on its first use.
+		/// </summary>
+		public static GxContext Current
+		{
+			get { return current ?? (current = new GxContext()); }
+		}
 
 		private string language;
 		private string theme;
@@ -91,6 +103,27 @@ namespace GeneXus.Application
 		public string GetPhysicalPath()
 		{
 			return Preferences.ApplicationPath;
+		}
+
+		/// <summary>
+		/// The image file named imageName (any extension) in the theme's folder under
+		/// Resources in the application's folder, else in Resources itself, as a path relative
+		/// to the application's folder with '/'.
+		/// </summary>
+		public string GetImagePath(string imageName, string kbId, string theme)
+		{
+			string resources = Path.Combine(GetPhysicalPath(), "Resources");
+			foreach (string folder in new[] { Path.Combine(resources, theme ?? string.Empty), resources })
+			{
+				if (Directory.Exists(folder))
+				{
+					foreach (string file in Directory.GetFiles(folder, imageName + ".*"))
+					{
+						return file.Substring(GetPhysicalPath().Length).TrimStart(Path.DirectorySeparatorChar, '/').Replace(Path.DirectorySeparatorChar, '/');
+					}
+				}
+			}
+			return string.Empty;
 		}
 
 		public string GetBuildNumber(int buildNumber)

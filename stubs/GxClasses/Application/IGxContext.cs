@@ -60,6 +60,11 @@ namespace GeneXus.Application
 		string GetPhysicalPath();
 
 		/// <summary>
+		/// The address of the named image of the theme ("" when the application has none).
+		/// </summary>
+		string GetImagePath(string imageName, string kbId, string theme);
+
+		/// <summary>
 		/// The build number that a script's URL carries so that browsers fetch a changed script.
 		/// </summary>
 		string GetBuildNumber(int buildNumber);

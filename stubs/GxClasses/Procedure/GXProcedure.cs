@@ -2,6 +2,8 @@
 // generated programs: the base of the generated procedures (their context, whether they run as
 // the main program, and their end).
 using System.Diagnostics;
+using System.Globalization;
+using System.Threading;
 using GeneXus.Application;
 
 namespace GeneXus.Procedure
@@ -23,6 +25,21 @@ namespace GeneXus.Procedure
 		/// Sets the procedure's variables to their starting values.
 		/// </summary>
 		public abstract void initialize();
+
+		/// <summary>
+		/// The callback run on a pool thread with the culture of the thread that queued it.
+		/// </summary>
+		protected WaitCallback PropagateCulture(WaitCallback callback)
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
+			return state =>
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+				Thread.CurrentThread.CurrentUICulture = uiCulture;
+				callback(state);
+			};
+		}
 
 		/// <summary>
 		/// Ends the procedure: a main program writes out the log its errors went to; a procedure

@@ -158,11 +158,12 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>
-		/// The text filled on the left with the fill text's first character up to the length.
+		/// The text, its blanks trimmed, filled on the left with the fill text's first character up
+		/// to the length (a number from Str becomes zero-padded).
 		/// </summary>
 		public static string PadL(string s, int length, string fill)
 		{
-			s = s ?? string.Empty;
+			s = Trim(s);
 			return string.IsNullOrEmpty(fill) ? s : s.PadLeft(length, fill[0]);
 		}
 

@@ -1,8 +1,16 @@
 // Stand-in for GeneXus.Utils.GxUserType of GxClasses.dll, the runtime library of the generated
-// programs: the base of the generated structured data types (SDTs).
+// programs: the base of the generated structured data types (SDTs). Each type writes its JSON in
+// ToJSON, property by property; reading JSON and the XML forms that a type doesn't write itself
+// go through its gxTpr_ properties and their XmlElement names.
+using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.XML;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace GeneXus.Utils
 {
@@ -13,22 +21,276 @@ namespace GeneXus.Utils
 		/// <summary>
 		/// The JSON object that ToJSON fills, property by property.
 		/// </summary>
-		private readonly Dictionary<string, object> jsonObj = new Dictionary<string, object>();
+		private JObject jsonObj = new JObject();
 
-		public abstract string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace);
-		public abstract void FromXml(string s, string name);
-		public abstract short readxml(GXXMLReader oReader, string sName);
-		public abstract void writexml(GXXMLWriter oWriter, string sName, string sNameSpace);
-		public abstract void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState);
-		public abstract void ToJSON();
-		public abstract void ToJSON(bool includeState);
+		private readonly HashSet<string> dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+		protected virtual GXTypeInfo TypeInfo { get; set; }
+
+		private GXTypeInfo Info
+		{
+			get
+			{
+				if (TypeInfo == null)
+					TypeInfo = new GXTypeInfo(GetType());
+				return TypeInfo;
+			}
+		}
+
+		/// <summary>
+		/// The property name that a JSON name stands for, or null when it is the same.
+		/// </summary>
+		public virtual string JsonMap(string value)
+		{
+			return null;
+		}
+
+		public virtual bool ShouldSerializeSdtJson()
+		{
+			return true;
+		}
+
+		protected void SetDirty(string name)
+		{
+			dirty.Add(name);
+		}
+
+		public bool IsDirty(string name)
+		{
+			return dirty.Contains(name);
+		}
+
+		public virtual void ToJSON()
+		{
+			ToJSON(true);
+		}
+
+		/// <summary>
+		/// By default every gxTpr_ property, under its name without the prefix.
+		/// </summary>
+		public virtual void ToJSON(bool includeState)
+		{
+			foreach (KeyValuePair<string, PropertyInfo> property in Info.Properties)
+				AddObjectProperty(property.Key, property.Value.GetValue(this, null), includeState);
+		}
 
 		/// <summary>
 		/// Sets a property of the JSON object; a second call with the same name replaces the value.
 		/// </summary>
 		protected void AddObjectProperty(string name, object value, bool includeState)
 		{
-			jsonObj[name] = value;
+			jsonObj[name] = ToJToken(value);
+		}
+
+		protected void AddObjectProperty(string name, object value)
+		{
+			AddObjectProperty(name, value, true);
+		}
+
+		public JObject GetJSONObject()
+		{
+			jsonObj = new JObject();
+			ToJSON();
+			return jsonObj;
+		}
+
+		public string ToJSonString()
+		{
+			return GetJSONObject().ToString(Formatting.None);
+		}
+
+		/// <summary>
+		/// Reads the properties that the JSON text names; false when the text is no JSON object.
+		/// </summary>
+		public bool FromJSonString(string s)
+		{
+			JObject obj;
+			try
+			{
+				obj = JObject.Parse(s);
+			}
+			catch (JsonException)
+			{
+				return false;
+			}
+			FromJSONObject(obj);
+			return true;
+		}
+
+		public void FromJSONObject(JObject obj)
+		{
+			foreach (JProperty item in obj.Properties())
+			{
+				PropertyInfo property;
+				if (Info.Properties.TryGetValue(JsonMap(item.Name) ?? item.Name, out property))
+					SetFromJToken(this, property, item.Value);
+			}
+		}
+
+		internal static void SetFromJToken(object target, PropertyInfo property, JToken value)
+		{
+			if (typeof(IGxCollection).IsAssignableFrom(property.PropertyType))
+			{
+				IGxCollection collection = (IGxCollection)property.GetValue(target, null);
+				collection.Clear();
+				if (value is JArray)
+					collection.FromJSONObject((JArray)value);
+			}
+			else if (typeof(GxUserType).IsAssignableFrom(property.PropertyType))
+			{
+				if (value is JObject)
+					((GxUserType)property.GetValue(target, null)).FromJSONObject((JObject)value);
+			}
+			else if (property.CanWrite)
+				property.SetValue(target, FromJToken(value, property.PropertyType), null);
+		}
+
+		/// <summary>
+		/// The value of a JSON token as the given type: a structured type or collection is made and
+		/// read, a simple value converted.
+		/// </summary>
+		internal static object FromJToken(JToken value, Type type)
+		{
+			if (typeof(GxUserType).IsAssignableFrom(type))
+			{
+				GxUserType sdt = (GxUserType)Activator.CreateInstance(type);
+				if (value is JObject)
+					sdt.FromJSONObject((JObject)value);
+				return sdt;
+			}
+			if (type == typeof(string))
+				return value.Type == JTokenType.Null ? string.Empty : value.ToString();
+			if (type == typeof(DateTime))
+				return value.Type == JTokenType.Date ? (DateTime)value : DateFromString(value.ToString());
+			if (type == typeof(Guid))
+				return Guid.Parse(value.ToString());
+			if (type == typeof(bool))
+				return value.Type == JTokenType.Boolean ? (bool)value : string.Equals(value.ToString(), "true", StringComparison.OrdinalIgnoreCase);
+			if (type == typeof(object))
+				return ((JValue)value).Value;
+			return Convert.ChangeType(value.ToString(), type, CultureInfo.InvariantCulture);
+		}
+
+		private static DateTime DateFromString(string s)
+		{
+			DateTime date;
+			return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : DateTime.MinValue;
+		}
+
+		internal static JToken ToJToken(object value)
+		{
+			if (value == null)
+				return JValue.CreateNull();
+			if (value is GxUserType)
+				return ((GxUserType)value).GetJSONObject();
+			if (value is IGxCollection)
+				return ((IGxCollection)value).GetJSONObject();
+			if (value is DateTime)
+				return new JValue(((DateTime)value).ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture));
+			return new JValue(value);
+		}
+
+		/// <summary>
+		/// The XML of the type, as the XmlSerializer writes it from the attributes on its properties.
+		/// </summary>
+		public virtual string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
+		{
+			GXXMLWriter writer = new GXXMLWriter();
+			writexml(writer, name, sNameSpace, includeState);
+			string xml = writer.ResultingString;
+			return includeHeader ? "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + xml : xml;
+		}
+
+		public virtual void FromXml(string s, string name)
+		{
+			if (s.Trim().Length == 0)
+				return;
+			GXXMLReader reader = new GXXMLReader(s);
+			readxml(reader, name);
+		}
+
+		/// <summary>
+		/// The element name of a property: its XmlElement name, else its name without the prefix.
+		/// </summary>
+		private static string ElementName(KeyValuePair<string, PropertyInfo> property)
+		{
+			XmlElementAttribute element = (XmlElementAttribute)Attribute.GetCustomAttribute(property.Value, typeof(XmlElementAttribute));
+			return element != null && !string.IsNullOrEmpty(element.ElementName) ? element.ElementName : property.Key;
+		}
+
+		/// <summary>
+		/// Reads the children of the current element into the properties they name; the count read,
+		/// or minus the number of children read when one names no property.
+		/// </summary>
+		public virtual short readxml(GXXMLReader oReader, string sName)
+		{
+			short count = 1;
+			string tagName = oReader.Name;
+			if (oReader.IsSimple != 0)
+				return count;
+			count = oReader.Read();
+			short children = 0;
+			while ((oReader.Name != tagName || oReader.NodeType == GXXMLReader.ElementType) && count > 0)
+			{
+				children++;
+				bool readOk = false;
+				foreach (KeyValuePair<string, PropertyInfo> property in Info.Properties)
+				{
+					if (ElementName(property) != oReader.LocalName)
+						continue;
+					readOk = true;
+					Type type = property.Value.PropertyType;
+					if (typeof(GxUserType).IsAssignableFrom(type))
+						count = ((GxUserType)property.Value.GetValue(this, null)).readxml(oReader, oReader.Name);
+					else if (typeof(IGxCollection).IsAssignableFrom(type))
+						count = ((IGxCollection)property.Value.GetValue(this, null)).readxmlcollection(oReader, oReader.Name, null);
+					else if (property.Value.CanWrite)
+						property.Value.SetValue(this, FromJToken(new JValue(oReader.Value), type), null);
+					break;
+				}
+				if (!readOk)
+				{
+					if (context != null)
+						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + tagName + Environment.NewLine;
+					return (short)-children;
+				}
+				count = oReader.Read();
+			}
+			return count;
+		}
+
+		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
+		{
+			writexml(oWriter, sName, sNameSpace, true);
+		}
+
+		/// <summary>
+		/// Writes an element of the given name (by default the type's XmlRoot name) holding one
+		/// child a property.
+		/// </summary>
+		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
+		{
+			if (string.IsNullOrEmpty(StringUtil.RTrim(sName)))
+			{
+				XmlRootAttribute root = (XmlRootAttribute)Attribute.GetCustomAttribute(GetType(), typeof(XmlRootAttribute));
+				sName = root != null ? root.ElementName : GetType().Name;
+			}
+			oWriter.WriteStartElement(sName);
+			if (!string.IsNullOrEmpty(sNameSpace) && !sNameSpace.StartsWith("[*:nosend]", StringComparison.Ordinal))
+				oWriter.WriteAttribute("xmlns", sNameSpace);
+			foreach (KeyValuePair<string, PropertyInfo> property in Info.Properties)
+			{
+				if (Attribute.IsDefined(property.Value, typeof(XmlIgnoreAttribute)))
+					continue;
+				object value = property.Value.GetValue(this, null);
+				if (value is GxUserType)
+					((GxUserType)value).writexml(oWriter, ElementName(property), "[*:nosend]", sIncludeState);
+				else if (value is IGxCollection)
+					((IGxCollection)value).writexmlcollection(oWriter, ElementName(property), "[*:nosend]", null, "[*:nosend]");
+				else
+					oWriter.WriteElement(ElementName(property), ToJToken(value).ToString());
+			}
+			oWriter.WriteEndElement();
 		}
 	}
 }

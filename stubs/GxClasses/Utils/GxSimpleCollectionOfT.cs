@@ -1,0 +1,195 @@
+// Stand-in for GeneXus.Utils.GxSimpleCollection<T> of GxClasses.dll, the runtime library of the
+// generated programs: a list numbered from 1 that sorts by its items' properties and reads and
+// writes itself in XML and JSON.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GeneXus.XML;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace GeneXus.Utils
+{
+	public class GxSimpleCollection<T> : List<T>, IGxCollection
+	{
+		public virtual Type ItemType
+		{
+			get { return typeof(T); }
+		}
+
+		/// <summary>
+		/// Adds the item at the end; its index from 0.
+		/// </summary>
+		public virtual int Add(object item)
+		{
+			base.Add((T)item);
+			return Count - 1;
+		}
+
+		/// <summary>
+		/// Removes the item at the given index from 0.
+		/// </summary>
+		public new virtual void RemoveAt(int index)
+		{
+			base.RemoveAt(index);
+		}
+
+		public new virtual void Clear()
+		{
+			base.Clear();
+		}
+
+		/// <summary>
+		/// The item at the given position; the generated programs number the items from 1.
+		/// </summary>
+		public object Item(int index)
+		{
+			return this[index - 1];
+		}
+
+		public void RemoveItem(int index)
+		{
+			RemoveAt(index - 1);
+		}
+
+		/// <summary>
+		/// The position of the item, from 1; 0 when it isn't there.
+		/// </summary>
+		public int IndexOf(object item)
+		{
+			return item is T ? base.IndexOf((T)item) + 1 : 0;
+		}
+
+		/// <summary>
+		/// Sorts by the comma-separated item properties that the order names, a name in brackets
+		/// descending; an empty order sorts simple items by their value.
+		/// </summary>
+		public void Sort(string order)
+		{
+			List<T> items = this.ToList();
+			IOrderedEnumerable<T> sorted = null;
+			foreach (string part in (order ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				string name = part.Trim();
+				bool descending = name.StartsWith("[") && name.EndsWith("]");
+				if (descending)
+					name = name.Substring(1, name.Length - 2).Trim();
+				Func<T, object> key = KeyOf(name);
+				sorted = sorted == null
+					? (descending ? items.OrderByDescending(key) : items.OrderBy(key))
+					: (descending ? sorted.ThenByDescending(key) : sorted.ThenBy(key));
+			}
+			if (sorted == null)
+				sorted = items.OrderBy(item => (object)item);
+			List<T> result = sorted.ToList();
+			base.Clear();
+			AddRange(result);
+		}
+
+		private static Func<T, object> KeyOf(string name)
+		{
+			System.Reflection.PropertyInfo property = typeof(T).GetProperty("gxTpr_" + name,
+				System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
+			if (property == null)
+				return item => (object)item;
+			return item => property.GetValue(item, null);
+		}
+
+		/// <summary>
+		/// Reads the item elements inside the current element: 1 or more on success, or minus the
+		/// number of items read when one fails.
+		/// </summary>
+		public short readxmlcollection(GXXMLReader oReader, string sName, string itemName)
+		{
+			short count = 1;
+			string tagName = oReader.Name;
+			if (oReader.IsSimple != 0)
+				return count;
+			count = oReader.Read();
+			short items = 0;
+			while ((oReader.Name != tagName || oReader.NodeType == GXXMLReader.ElementType) && count > 0)
+			{
+				items++;
+				object item;
+				if (typeof(GxUserType).IsAssignableFrom(ItemType))
+				{
+					GxUserType sdt = (GxUserType)Activator.CreateInstance(ItemType);
+					if (sdt.readxml(oReader, oReader.Name) <= 0)
+						return (short)-items;
+					item = sdt;
+				}
+				else
+					item = GxUserType.FromJToken(new JValue(oReader.Value), ItemType);
+				Add(item);
+				count = oReader.Read();
+			}
+			return count;
+		}
+
+		/// <summary>
+		/// Writes an element of the given name holding one item element a item.
+		/// </summary>
+		public void writexmlcollection(GXXMLWriter oWriter, string sName, string sNameSpace, string itemName, string itemNameSpace)
+		{
+			oWriter.WriteStartElement(sName);
+			if (!string.IsNullOrEmpty(sNameSpace) && !sNameSpace.StartsWith("[*:nosend]", StringComparison.Ordinal))
+				oWriter.WriteAttribute("xmlns", sNameSpace);
+			string name = string.IsNullOrEmpty(itemName) ? DefaultItemName : itemName;
+			foreach (T item in this)
+			{
+				GxUserType sdt = item as GxUserType;
+				if (sdt != null)
+					sdt.writexml(oWriter, name, itemNameSpace);
+				else
+					oWriter.WriteElement(name, GxUserType.ToJToken(item).ToString());
+			}
+			oWriter.WriteEndElement();
+		}
+
+		/// <summary>
+		/// The item element name when the caller names none: the item type's name without "Sdt".
+		/// </summary>
+		protected virtual string DefaultItemName
+		{
+			get { return ItemType.Name.StartsWith("Sdt", StringComparison.Ordinal) ? ItemType.Name.Substring(3) : "item"; }
+		}
+
+		public JArray GetJSONObject()
+		{
+			JArray array = new JArray();
+			foreach (T item in this)
+				array.Add(GxUserType.ToJToken(item));
+			return array;
+		}
+
+		public void FromJSONObject(JArray array)
+		{
+			foreach (JToken token in array)
+				Add(GxUserType.FromJToken(token, ItemType));
+		}
+
+		public string ToJSonString()
+		{
+			return GetJSONObject().ToString(Formatting.None);
+		}
+
+		/// <summary>
+		/// Replaces the items with those of the JSON array; false when the text is no JSON array.
+		/// </summary>
+		public bool FromJSonString(string json)
+		{
+			JArray array;
+			try
+			{
+				array = JArray.Parse(json);
+			}
+			catch (JsonException)
+			{
+				return false;
+			}
+			Clear();
+			FromJSONObject(array);
+			return true;
+		}
+	}
+}

@@ -1,0 +1,33 @@
+// Stand-in for GeneXus.Utils.IGxCollection of GxClasses.dll, the runtime library of the generated
+// programs: a collection of the generated code, numbered from 1, that sorts by its items'
+// properties and reads and writes itself in XML and JSON.
+using System;
+using System.Collections;
+using GeneXus.XML;
+
+namespace GeneXus.Utils
+{
+	public interface IGxCollection : IEnumerable
+	{
+		int Count { get; }
+		/// <summary>
+		/// The type of the items.
+		/// </summary>
+		Type ItemType { get; }
+		int Add(object item);
+		object Item(int index);
+		void Clear();
+		void RemoveItem(int index);
+		int IndexOf(object item);
+		void Sort(string order);
+		short readxmlcollection(GXXMLReader oReader, string sName, string itemName);
+		void writexmlcollection(GXXMLWriter oWriter, string sName, string sNameSpace, string itemName, string itemNameSpace);
+		string ToJSonString();
+		bool FromJSonString(string json);
+		/// <summary>
+		/// The items as a JSON array.
+		/// </summary>
+		Newtonsoft.Json.Linq.JArray GetJSONObject();
+		void FromJSONObject(Newtonsoft.Json.Linq.JArray array);
+	}
+}

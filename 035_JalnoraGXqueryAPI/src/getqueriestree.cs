@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
 namespace Jalnora.GXquery.API{

@@ -5,7 +5,6 @@ using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Attributes;
 namespace Jalnora.GXquery.API

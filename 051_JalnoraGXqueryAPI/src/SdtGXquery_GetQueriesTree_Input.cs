@@ -12,7 +12,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NXtier.ADO;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Web.Security;

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Reflection;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using GeneXus.Reorg;
 using GeneXus.Storage;
 using GeneXus.Application;
 using GeneXus.Resources;

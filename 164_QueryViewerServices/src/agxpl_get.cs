@@ -15,7 +15,6 @@ namespace QueryViewer.Services
 	using GeneXus.Http.Server;
 	using System.Data.SqlTypes;
 	using System.Xml.Serialization;
-	using GeneXus.Data.Types;
 	using GxClasses.Framework;
 	using GeneXus.Http.Client;
 

@@ -17,7 +17,6 @@ namespace QueryViewer.Services
 	using System.Data;
 	using System.Data.SqlTypes;
 	using System.Xml.Serialization;
-	using GeneXus.Data.Types;
 	using GxClasses.Framework;
 	using GeneXus.Http.Client;
 

@@ -8,7 +8,6 @@ using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs.genexusreporting;
-using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;

@@ -5,7 +5,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web;

@@ -15,7 +15,6 @@ using GeneXus.Mail;
 using GeneXus.Mail.Model;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Services;

@@ -12,7 +12,6 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Reorg;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;

@@ -11,7 +11,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Utils;

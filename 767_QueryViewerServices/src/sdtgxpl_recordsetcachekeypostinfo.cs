@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -5,7 +5,6 @@ namespace Jalnora.GXquery.SD
    using GeneXus.Http.Server;
    using System.Xml.Serialization;
    using GeneXus.Utils;
-   using GeneXus.Reorg;
    using GeneXus.Configuration;
    using GeneXus.Search;
    using GxClasses.Web;

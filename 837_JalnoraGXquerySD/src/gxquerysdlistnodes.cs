@@ -4,9 +4,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
-using GeneXus.Data.Api;
-using GeneXus.Reorg;
 using System.Threading;
 using GeneXus.Exceptions;
 namespace Jalnora.GXquery.SD

@@ -4,10 +4,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
-using GeneXus.Data.Api;
 using GeneXus.Http;
-using GeneXus.Reorg;
 using System.Threading;
 using GeneXus.Exceptions;
 namespace Jalnora.GXquery.SD

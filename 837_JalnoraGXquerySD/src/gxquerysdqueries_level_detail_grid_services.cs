@@ -5,7 +5,6 @@ using System.Web;
 using System.ServiceModel.Activation;
 using System.ServiceModel.Web;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Http;

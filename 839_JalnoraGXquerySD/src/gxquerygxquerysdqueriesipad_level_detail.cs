@@ -6,7 +6,6 @@ using System.ServiceModel.Web;
 using GeneXus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Web.Security;

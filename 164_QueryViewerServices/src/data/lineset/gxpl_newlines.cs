@@ -4,7 +4,6 @@ namespace QueryViewer.Services.data.lineset
    using GeneXus.Resources;
    using GeneXus.Application;
    using GeneXus.Data.NTier;
-   using GeneXus.Reorg;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using GeneXus.Web;

@@ -1,0 +1,78 @@
+// Stand-in for GeneXus.Data.ADO.GxDataStore of GxClasses.dll, the runtime library of the
+// generated programs: a data store whose connection is PostgreSQL through Npgsql, built from
+// the program's settings "Connection-<Name>-Datasource", "-Port", "-DB", "-User",
+// "-Password" and "-Opts" (appSettings of the file that Config.ConfigFileName names).
+using System;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using GeneXus.Configuration;
+using Npgsql;
+
+namespace GeneXus.Data.ADO
+{
+	public class GxDataStore : IGxDataStore
+	{
+		private NpgsqlConnection connection;
+
+		public GxDataStore(string name)
+		{
+			Name = name;
+		}
+
+		public string Name { get; }
+
+		public DbConnection Connection
+		{
+			get
+			{
+				if (connection == null)
+					connection = new NpgsqlConnection(ConnectionString(Name));
+				if (connection.State != ConnectionState.Open)
+					connection.Open();
+				return connection;
+			}
+		}
+
+		public void Close()
+		{
+			if (connection == null)
+				return;
+			connection.Close();
+			connection.Dispose();
+			connection = null;
+		}
+
+		/// <summary>
+		/// The connection string of the data store <paramref name="name"/>, from its settings;
+		/// a store whose settings give no data source can't be connected.
+		/// </summary>
+		internal static string ConnectionString(string name)
+		{
+			string host = Setting(name, "Datasource");
+			if (string.IsNullOrEmpty(host))
+				throw new ConfigurationErrorsException("No setting Connection-" + name + "-Datasource names the server of data store " + name + ".");
+			var builder = new NpgsqlConnectionStringBuilder { Host = host };
+			string port = Setting(name, "Port");
+			if (!string.IsNullOrEmpty(port))
+				builder.Port = int.Parse(port);
+			builder.Database = Setting(name, "DB");
+			builder.Username = Setting(name, "User");
+			builder.Password = Setting(name, "Password");
+			string opts = Setting(name, "Opts");
+			string cs = builder.ConnectionString;
+			return string.IsNullOrEmpty(opts) ? cs : cs + ";" + opts;
+		}
+
+		internal static string Setting(string name, string key)
+		{
+			return AppSettings()["Connection-" + name + "-" + key]?.Value;
+		}
+
+		internal static KeyValueConfigurationCollection AppSettings()
+		{
+			var map = new ExeConfigurationFileMap { ExeConfigFilename = Config.ConfigFileName };
+			return ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).AppSettings.Settings;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+// Stand-in for GeneXus.Data.IGxDataStore of GxClasses.dll, the runtime library of the
+// generated programs: one data store (a named database connection) of a program's context.
+using System.Data.Common;
+
+namespace GeneXus.Data
+{
+	public interface IGxDataStore
+	{
+		/// <summary>The data store's name, as the program's settings name it ("Default", …).</summary>
+		string Name { get; }
+
+		/// <summary>The store's ADO.NET connection, opened on first use from the settings.</summary>
+		DbConnection Connection { get; }
+
+		/// <summary>Closes the store's connection, if it was opened.</summary>
+		void Close();
+	}
+}

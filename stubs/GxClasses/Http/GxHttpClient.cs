@@ -1,0 +1,111 @@
+// Stand-in for GeneXus.Http.Client.GxHttpClient of GxClasses.dll, the runtime library of the
+// generated programs: the HTTP client a procedure fills (host, port, headers, body) and runs,
+// here sending a real request through System.Net.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Text;
+using GeneXus.Application;
+
+namespace GeneXus.Http.Client
+{
+	public class GxHttpClient
+	{
+		readonly IGxContext context;
+		readonly List<KeyValuePair<string, string>> headers = new List<KeyValuePair<string, string>>();
+		readonly StringBuilder body = new StringBuilder();
+		string response = string.Empty;
+
+		public GxHttpClient(IGxContext context)
+		{
+			this.context = context;
+			Port = 80;
+		}
+
+		public string Host { get; set; }
+		public int Port { get; set; }
+		/// <summary>1 for https, 0 for http.</summary>
+		public short Secure { get; set; }
+		public string BaseURL { get; set; }
+		/// <summary>0 when the last request got a 2xx answer; else the status code, or 1 when no answer came.</summary>
+		public short ErrCode { get; private set; }
+		public string ErrDescription { get; private set; } = string.Empty;
+
+		public void AddHeader(string name, string value)
+		{
+			headers.Add(new KeyValuePair<string, string>(name, value));
+		}
+
+		public void AddString(string text)
+		{
+			body.Append(text);
+		}
+
+		string Url(string name)
+		{
+			string baseUrl = (BaseURL ?? string.Empty).Trim('/');
+			string path = (name ?? string.Empty).TrimStart('/');
+			string url = (Secure == 1 ? "https" : "http") + "://" + Host + ":" + Port + "/";
+			if (baseUrl.Length > 0)
+				url += baseUrl + "/";
+			return url + path;
+		}
+
+		public void Execute(string method, string name)
+		{
+			ErrCode = 0;
+			ErrDescription = string.Empty;
+			response = string.Empty;
+			try
+			{
+				HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url(name));
+				request.Method = method;
+				foreach (KeyValuePair<string, string> header in headers)
+				{
+					if (string.Equals(header.Key, "Content-type", StringComparison.OrdinalIgnoreCase))
+						request.ContentType = header.Value;
+					else
+						request.Headers[header.Key] = header.Value;
+				}
+				if (body.Length > 0 && method != "GET")
+				{
+					byte[] bytes = Encoding.UTF8.GetBytes(body.ToString());
+					request.ContentLength = bytes.Length;
+					using (Stream stream = request.GetRequestStream())
+						stream.Write(bytes, 0, bytes.Length);
+				}
+				using (HttpWebResponse answer = (HttpWebResponse)request.GetResponse())
+					response = Read(answer);
+			}
+			catch (WebException e) when (e.Response is HttpWebResponse failed)
+			{
+				ErrCode = (short)(int)failed.StatusCode;
+				ErrDescription = failed.StatusDescription;
+				response = Read(failed);
+			}
+			catch (Exception e)
+			{
+				ErrCode = 1;
+				ErrDescription = e.Message;
+			}
+			finally
+			{
+				body.Clear();
+				headers.Clear();
+			}
+		}
+
+		static string Read(HttpWebResponse answer)
+		{
+			using (StreamReader reader = new StreamReader(answer.GetResponseStream(), Encoding.UTF8))
+				return reader.ReadToEnd();
+		}
+
+		/// <summary>The body of the last answer.</summary>
+		public override string ToString()
+		{
+			return response;
+		}
+	}
+}

@@ -1,0 +1,30 @@
+// Stand-in for GeneXus.Utils.GxFile of GxClasses.dll, the runtime library of the generated
+// programs: a file named by its Source, a relative one taken from the base directory given.
+using System.IO;
+
+namespace GeneXus.Utils
+{
+	public class GxFile
+	{
+		readonly string baseDirectory;
+
+		public GxFile(string baseDirectory)
+		{
+			this.baseDirectory = baseDirectory ?? string.Empty;
+		}
+
+		public string Source { get; set; } = string.Empty;
+
+		public string Separator => Path.DirectorySeparatorChar.ToString();
+
+		public string GetAbsoluteName()
+		{
+			return Path.GetFullPath(Path.IsPathRooted(Source) ? Source : Path.Combine(baseDirectory, Source));
+		}
+
+		public bool Exists()
+		{
+			return Source.Length > 0 && File.Exists(GetAbsoluteName());
+		}
+	}
+}

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Programs;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;

@@ -5,7 +5,6 @@ using System.Collections;
 using System.ServiceModel;
 using System.Xml.Schema;
 using System.Reflection;
-using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Reflection;
 using GeneXus.Utils;

@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using System.Reflection;
 using System.ServiceModel;
-using GeneXus.Programs;
 namespace Jalnora.GXquery.API
 {
    /// <summary>

@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using GeneXus.Programs;
 namespace Jalnora.GXquery.API
 {
    /// <summary>

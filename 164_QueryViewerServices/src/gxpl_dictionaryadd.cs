@@ -34,8 +34,6 @@ using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Programs;
-using GeneXus.Programs.genexusqueryviewermodel;
 namespace QueryViewer.Services
 {
 /// <summary>

@@ -7,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexusreporting;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;

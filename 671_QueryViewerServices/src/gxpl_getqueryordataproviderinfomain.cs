@@ -9,7 +9,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXusXmlSerializer;
 using System.Web.Services.Protocols;
-using GeneXus.Programs;
 namespace QueryViewer.Services
 {
 	/// <summary>

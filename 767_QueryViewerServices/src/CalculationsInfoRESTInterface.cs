@@ -9,7 +9,6 @@ using System.Web.SessionState;
 using System.Xml;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Programs;
 using GeneXus.Services;
 using GeneXus.Http;
 namespace QueryViewer.Services

@@ -11,7 +11,6 @@ using System.ServiceModel.Web;
 using System.ServiceModel.Activation;
 using System.Runtime.Serialization.Json;
 using System.Web.SessionState;
-using GeneXus.Programs;
 namespace QueryViewer.Services
 {
 	#region class definition

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Reflection;

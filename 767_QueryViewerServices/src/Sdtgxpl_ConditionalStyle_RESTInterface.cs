@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using System.Web.SessionState;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Programs;
 using GeneXus.Services;
 using GeneXus.Http;
 namespace QueryViewer.Services

@@ -6,7 +6,6 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Programs;
 using GeneXus.Utils;
 
 namespace QueryViewer.Services

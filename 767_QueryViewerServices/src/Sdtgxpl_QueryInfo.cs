@@ -9,7 +9,6 @@ using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using System.Xml;
 using System.Runtime.Serialization;
-using GeneXus.Programs;
 namespace QueryViewer.Services
 {
 	/// <summary>

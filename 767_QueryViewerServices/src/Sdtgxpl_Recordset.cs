@@ -25,10 +25,7 @@ using GeneXus.WebControls;
 using GeneXus.WebSocket;
 using GeneXus.WebSocket.Connections;
 using GeneXus.Metadata;
-using GeneXus.Programs;
 using QueryViewer.Services;
-using GeneXus.Programs.querydataservices;
-using GeneXus.Programs.querydataservices_services;
 using querydataservices;
 namespace QueryViewer.Services
 {

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using System.ServiceModel;
-using GeneXus.Programs;
 namespace QueryViewer.Services
 {
    /// <summary>

@@ -9,7 +9,6 @@ using System.ServiceModel;
 using System.ServiceModel.Activation;
 using System.ServiceModel.Web;
 using System.Xml.Serialization;
-using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Security;

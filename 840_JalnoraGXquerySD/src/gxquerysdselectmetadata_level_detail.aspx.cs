@@ -11,7 +11,6 @@ using System.Web.Script.Serialization;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using GeneXus.Programs;
 using Jalnora.GXquery.SD;
 namespace Jalnora.GXquery.SD
 {

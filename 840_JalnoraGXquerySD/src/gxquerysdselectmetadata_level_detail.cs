@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using System;
 using System.Threading;
 using System.Xml.Serialization;
-using GeneXus.Programs;
 using Jalnora.GXquery.SD;
 using System.Web.Services;
 using System.ServiceModel;

@@ -35,8 +35,6 @@ using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Programs;
-using GeneXus.Programs.genexusqueryviewermodel;
 namespace QueryViewer.Services.data.lineset
 {
 /// <summary>

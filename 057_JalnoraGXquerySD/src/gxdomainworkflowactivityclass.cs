@@ -12,7 +12,6 @@ namespace Jalnora.GXquery.SD
 	using GeneXus.Search;
 	using GeneXus.Utils;
 	using GeneXus.WebControls;
-	using AjaxPro;
 	
 	/// <summary>
 	/// Maps activity-class codes to message keys. Keys are boxed shorts and must be looked up with

@@ -12,7 +12,6 @@ namespace Jalnora.GXquery.SD
 	using GeneXus.Search;
 	using GeneXus.Utils;
 	using GeneXus.WebControls;
-	using AjaxPro;
 	
 	/// <summary>
 	/// Maps assignment-change codes 1 to 8 to message keys. Each code names the kind of assignee

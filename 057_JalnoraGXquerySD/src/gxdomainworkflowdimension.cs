@@ -12,7 +12,6 @@ namespace Jalnora.GXquery.SD
 	using GeneXus.Search;
 	using GeneXus.Utils;
 	using GeneXus.WebControls;
-	using AjaxPro;
 	
 	/// <summary>
 	/// Maps dimension codes to message keys. Code 0 is a real value here, not an unset marker.

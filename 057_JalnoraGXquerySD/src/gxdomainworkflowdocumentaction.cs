@@ -12,7 +12,6 @@ namespace Jalnora.GXquery.SD
 	using GeneXus.Search;
 	using GeneXus.Utils;
 	using GeneXus.WebControls;
-	using AjaxPro;
 	
 	/// <summary>
 	/// Maps document-action codes 1 to 4 to message keys. These are stored values, so existing

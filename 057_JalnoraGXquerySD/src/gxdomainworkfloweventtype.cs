@@ -12,7 +12,6 @@ namespace Jalnora.GXquery.SD
 	using GeneXus.Search;
 	using GeneXus.Utils;
 	using GeneXus.WebControls;
-	using AjaxPro;
 	
 	/// <summary>
 	/// Maps event-type codes to message keys. The codes are sparse, with gaps after 7 and between

@@ -4,6 +4,7 @@ using System;
 using System.Net;
 using System.Web;
 using GeneXus.Application;
+using GeneXus.Http;
 
 namespace GeneXus.Utils
 {
@@ -14,12 +15,29 @@ namespace GeneXus.Utils
 		protected bool RunAsMain = true;
 		string objectName;
 
+		/// <summary>Whether the service asks its caller to be authenticated (a service overrides it).</summary>
+		protected virtual bool IntegratedSecurityEnabled => false;
+		protected virtual GAMSecurityLevel IntegratedSecurityLevel => GAMSecurityLevel.SecurityLow;
+
+		/// <summary>A service without integrated security needs no caller; one with it is refused
+		/// (401), since this stand-in has no security server to check the caller's token against.</summary>
+		protected bool IsAuthenticated()
+		{
+			if (!IntegratedSecurityEnabled)
+				return true;
+			HttpResponse response = HttpContext.Current?.Response;
+			if (response != null)
+				response.StatusCode = (int)HttpStatusCode.Unauthorized;
+			return false;
+		}
+
 		/// <summary>Takes the name of the object the call runs and the request's headers; the
-		/// answer is not cached.</summary>
-		protected void ProcessHeaders(string name)
+		/// answer is not cached. The call goes on (true).</summary>
+		protected bool ProcessHeaders(string name)
 		{
 			objectName = name;
 			HttpContext.Current?.Response.Cache.SetCacheability(HttpCacheability.NoCache);
+			return true;
 		}
 
 		/// <summary>Turns a failure into an HTTP 500 answer whose body is the error as JSON.</summary>

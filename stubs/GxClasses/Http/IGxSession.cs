@@ -1,0 +1,10 @@
+// Stand-in for GeneXus.Http.IGxSession of GxClasses.dll, the runtime library of the generated
+// programs: the web session a program keeps its values in, by key.
+namespace GeneXus.Http
+{
+	public interface IGxSession
+	{
+		string Get(string key);
+		void Set(string key, string value);
+	}
+}

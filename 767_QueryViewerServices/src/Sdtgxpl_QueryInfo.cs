@@ -8,7 +8,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using System.Xml;
 using System.Runtime.Serialization;
-using GeneXus.Programs;
 namespace QueryViewer.Services
 {
 	/// <summary>

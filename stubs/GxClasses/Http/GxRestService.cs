@@ -1,0 +1,64 @@
+// Stand-in for GeneXus.Utils.GxRestService of GxClasses.dll, the runtime library of the generated
+// programs: the base of the generated REST services (WCF endpoints run in the ASP.NET context).
+using System;
+using System.Net;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
+
+namespace GeneXus.Utils
+{
+	public class GxRestService : System.Web.SessionState.IRequiresSessionState
+	{
+		protected IGxContext context;
+		/// <summary>Whether the worker closes the context's connections in its own cleanup.</summary>
+		protected bool RunAsMain = true;
+		string objectName;
+
+		/// <summary>Whether the service asks its caller to be authenticated (a service overrides it).</summary>
+		protected virtual bool IntegratedSecurityEnabled => false;
+		protected virtual GAMSecurityLevel IntegratedSecurityLevel => GAMSecurityLevel.SecurityLow;
+
+		/// <summary>A service without integrated security needs no caller; one with it is refused
+		/// (401), since this stand-in has no security server to check the caller's token against.</summary>
+		protected bool IsAuthenticated()
+		{
+			if (!IntegratedSecurityEnabled)
+				return true;
+			HttpResponse response = HttpContext.Current?.Response;
+			if (response != null)
+				response.StatusCode = (int)HttpStatusCode.Unauthorized;
+			return false;
+		}
+
+		/// <summary>Takes the name of the object the call runs and the request's headers; the
+		/// answer is not cached. The call goes on (true).</summary>
+		protected bool ProcessHeaders(string name)
+		{
+			objectName = name;
+			HttpContext.Current?.Response.Cache.SetCacheability(HttpCacheability.NoCache);
+			return true;
+		}
+
+		/// <summary>Turns a failure into an HTTP 500 answer whose body is the error as JSON.</summary>
+		protected void WebException(Exception e)
+		{
+			HttpResponse response = HttpContext.Current?.Response;
+			if (response == null)
+				throw new InvalidOperationException(objectName, e);
+			response.StatusCode = (int)HttpStatusCode.InternalServerError;
+			response.ContentType = "application/json";
+			response.Write("{\"error\":{\"code\":\"500\",\"message\":" + JsonString(e.Message) + "}}");
+		}
+
+		static string JsonString(string text)
+		{
+			return "\"" + (text ?? string.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n") + "\"";
+		}
+
+		protected void Cleanup()
+		{
+			objectName = null;
+		}
+	}
+}

@@ -518,7 +518,7 @@ namespace Jalnora.GXquery.SD
 					}
 					// The root listing is asked for here, and the result can be replaced just
 					// below.
-					AV16Nodes = AV11GXquerySession.getqueriestree(AV19parentNodeType, AV18parmParentNodeName, ref  AV9Errors);
+					AV16Nodes = AV11GXquerySession.getqueriestree(AV19parentNodeType, AV21parentNodeName, out  AV9Errors);
 					if ( StringUtil.StrCmp(AV19parentNodeType, "Root") == 0 )
 					{
 						// If the root holds exactly one node, that level is skipped and the
@@ -527,7 +527,7 @@ namespace Jalnora.GXquery.SD
 						if ( AV16Nodes.Count == 1 )
 						{
 							AV16Nodes.Clear();
-							AV16Nodes = AV11GXquerySession.getqueriestree("MyQueries", "", ref  AV9Errors);
+							AV16Nodes = AV11GXquerySession.getqueriestree("MyQueries", "", out  AV9Errors);
 						}
 					}
 				}
@@ -535,7 +535,7 @@ namespace Jalnora.GXquery.SD
 				{
 					// With search text, the tree is not browsed. All queries are flattened into
 					// Query nodes and then filtered by name.
-					AV26Queries = AV11GXquerySession.getqueries("AllQueries", ref  AV9Errors);
+					AV26Queries = AV11GXquerySession.getqueries("AllQueries", out  AV9Errors);
 					/* Execute user subroutine: 'RECOLLECT_QUERIES_SELECTED' */
 					S111 ();
 					if (returnInSub)
@@ -556,7 +556,7 @@ namespace Jalnora.GXquery.SD
 			{
 				// Recent queries are always shown as a flat list. Search filtering is applied only
 				// when search text is present.
-				AV26Queries = AV11GXquerySession.getqueries("OnlyMyRecentQueries", ref  AV9Errors);
+				AV26Queries = AV11GXquerySession.getqueries("OnlyMyRecentQueries", out  AV9Errors);
 				/* Execute user subroutine: 'RECOLLECT_QUERIES_SELECTED' */
 				S111 ();
 				if (returnInSub)

@@ -7,6 +7,7 @@ using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Services.Comparer;
+using Jalnora.FrameworkDE.FindReplace;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Xunit;

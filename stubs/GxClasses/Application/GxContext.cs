@@ -36,6 +36,7 @@ namespace GeneXus.Application
 		private string language;
 		private string theme;
 		private string defaultTheme;
+		private bool isDSO;
 
 		public GxContext()
 		{
@@ -92,6 +93,12 @@ namespace GeneXus.Application
 		public void SetDefaultTheme(string theme)
 		{
 			defaultTheme = theme;
+		}
+
+		public void SetDefaultTheme(string theme, bool isDSO)
+		{
+			defaultTheme = theme;
+			this.isDSO = isDSO;
 		}
 
 		public void SetSubmitInitialConfig(IGxContext callerContext)

@@ -49,6 +49,12 @@ namespace GeneXus.Application
 		void SetDefaultTheme(string theme);
 
 		/// <summary>
+		/// The theme the context uses until one is set; the flag tells whether the theme is a
+		/// design-system one (kept with it).
+		/// </summary>
+		void SetDefaultTheme(string theme, bool isDSO);
+
+		/// <summary>
 		/// Starts a context that runs a submitted (background) call with the caller's language and
 		/// theme.
 		/// </summary>

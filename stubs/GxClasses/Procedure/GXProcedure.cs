@@ -29,7 +29,7 @@ namespace GeneXus.Procedure
 		/// <summary>
 		/// The callback run on a pool thread with the culture of the thread that queued it.
 		/// </summary>
-		protected WaitCallback PropagateCulture(WaitCallback callback)
+		public static WaitCallback PropagateCulture(WaitCallback callback)
 		{
 			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
 			CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
@@ -39,6 +39,52 @@ namespace GeneXus.Procedure
 				Thread.CurrentThread.CurrentUICulture = uiCulture;
 				callback(state);
 			};
+		}
+
+		/// <summary>
+		/// Runs the procedure's work; the procedures that don't name it keep their own.
+		/// </summary>
+		protected virtual void ExecutePrivate()
+		{
+		}
+
+		/// <summary>
+		/// Closes what the procedure opened and ends it.
+		/// </summary>
+		public virtual void cleanup()
+		{
+		}
+
+		/// <summary>
+		/// Runs a submitted call on a pool thread, with the caller's culture.
+		/// </summary>
+		protected void Submit(WaitCallback callback, object state)
+		{
+			ThreadPool.QueueUserWorkItem(PropagateCulture(callback), state);
+		}
+
+		/// <summary>
+		/// Submits this procedure's own work (its ExecutePrivate) to run on a pool thread.
+		/// </summary>
+		protected void SubmitImpl()
+		{
+			initialize();
+			Submit(state => ((GXProcedure)state).ExecutePrivate(), this);
+		}
+
+		/// <summary>
+		/// Closes the cursors the procedure left open; it keeps none of its own past its end.
+		/// </summary>
+		protected void CloseCursors()
+		{
+		}
+
+		/// <summary>
+		/// Ends the procedure (see exitApplication).
+		/// </summary>
+		protected void ExitApp()
+		{
+			exitApplication();
 		}
 
 		/// <summary>

@@ -130,5 +130,14 @@ namespace GeneXus.Application
 		{
 			return buildNumber.ToString();
 		}
+
+		private GeneXus.Http.IGxSession session;
+
+		public GeneXus.Http.IGxSession GetSession()
+		{
+			if (session == null)
+				session = new GeneXus.Http.GxSession();
+			return session;
+		}
 	}
 }

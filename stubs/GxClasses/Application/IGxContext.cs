@@ -68,5 +68,10 @@ namespace GeneXus.Application
 		/// The build number that a script's URL carries so that browsers fetch a changed script.
 		/// </summary>
 		string GetBuildNumber(int buildNumber);
+
+		/// <summary>
+		/// The web session of the context: its values by key.
+		/// </summary>
+		GeneXus.Http.IGxSession GetSession();
 	}
 }

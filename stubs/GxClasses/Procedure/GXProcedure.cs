@@ -17,9 +17,10 @@ namespace GeneXus.Procedure
 		protected IGxContext context;
 
 		/// <summary>
-		/// Whether the procedure runs as the main program (it made its own context).
+		/// Whether the procedure runs as the main program (it made its own context); a caller that
+		/// runs a procedure for a service sets it.
 		/// </summary>
-		protected bool IsMain;
+		public bool IsMain;
 
 		/// <summary>
 		/// Sets the procedure's variables to their starting values.

@@ -16,6 +16,6 @@ namespace GeneXus.Utils
 		/// <summary>
 		/// The wrapped structured data type.
 		/// </summary>
-		public T Sdt { get; set; }
+		public GxUserType Sdt { get; set; }
 	}
 }

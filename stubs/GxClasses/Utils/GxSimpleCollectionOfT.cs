@@ -29,6 +29,57 @@ namespace GeneXus.Utils
 		/// <summary>
 		/// Removes the item at the given index from 0.
 		/// </summary>
+		/// <summary>
+		/// Puts the item at the given position from 1; 0 (or past the end) adds it at the end.
+		/// </summary>
+		public void Add(object item, int index)
+		{
+			if (index < 1 || index > Count)
+				base.Add((T)item);
+			else
+				Insert(index - 1, (T)item);
+		}
+
+		/// <summary>
+		/// The item at the given position from 1, as a string.
+		/// </summary>
+		public string GetString(int index)
+		{
+			return Convert.ToString(Item(index), System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>
+		/// The items as the objects of the other module that they wrap (an item that wraps none is
+		/// given as it is); setting it replaces the items with wrappers of the given objects.
+		/// </summary>
+		public object ExternalInstance
+		{
+			get
+			{
+				System.Collections.ArrayList list = new System.Collections.ArrayList();
+				foreach (T item in this)
+					list.Add(item is IGxExternalObject ? ((IGxExternalObject)(object)item).ExternalInstance : item);
+				return list;
+			}
+			set
+			{
+				Clear();
+				if (value == null)
+					return;
+				foreach (object external in (System.Collections.IEnumerable)value)
+				{
+					if (typeof(IGxExternalObject).IsAssignableFrom(ItemType))
+					{
+						IGxExternalObject item = (IGxExternalObject)Activator.CreateInstance(ItemType);
+						item.ExternalInstance = external;
+						Add(item);
+					}
+					else
+						Add(external);
+				}
+			}
+		}
+
 		public new virtual void RemoveAt(int index)
 		{
 			base.RemoveAt(index);
@@ -171,6 +222,22 @@ namespace GeneXus.Utils
 		public string ToJSonString()
 		{
 			return GetJSONObject().ToString(Formatting.None);
+		}
+
+		public string ToJSonString(bool includeState)
+		{
+			return ToJSonString();
+		}
+
+		/// <summary>
+		/// As FromJSonString(json), telling why in the messages (when given) when the text can't be read.
+		/// </summary>
+		public bool FromJSonString(string json, GXBaseCollection<SdtMessages_Message> Messages)
+		{
+			bool ok = FromJSonString(json);
+			if (!ok && Messages != null)
+				Messages.Add(SdtMessages_Message.Error("FromJsonError", "The text is no JSON array"));
+			return ok;
 		}
 
 		/// <summary>

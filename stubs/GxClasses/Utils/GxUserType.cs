@@ -100,6 +100,32 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>
+		/// The JSON text of the type, with or without the state of a business component.
+		/// </summary>
+		public string ToJSonString(bool includeState)
+		{
+			jsonObj = new JObject();
+			ToJSON(includeState);
+			return jsonObj.ToString(Formatting.None);
+		}
+
+		public string ToJSonString(bool includeState, bool includeNonInitialized)
+		{
+			return ToJSonString(includeState);
+		}
+
+		/// <summary>
+		/// As FromJSonString(s), telling why in the messages (when given) when the text can't be read.
+		/// </summary>
+		public bool FromJSonString(string s, GXBaseCollection<SdtMessages_Message> Messages)
+		{
+			bool ok = FromJSonString(s);
+			if (!ok && Messages != null)
+				Messages.Add(SdtMessages_Message.Error("FromJsonError", "The text is no JSON object of " + GetType().Name));
+			return ok;
+		}
+
+		/// <summary>
 		/// Reads the properties that the JSON text names; false when the text is no JSON object.
 		/// </summary>
 		public bool FromJSonString(string s)

@@ -15,6 +15,15 @@ namespace GeneXus.Utils
 		/// </summary>
 		Type ItemType { get; }
 		int Add(object item);
+		/// <summary>
+		/// Puts the item at the given position from 1; 0 adds it at the end.
+		/// </summary>
+		void Add(object item, int index);
+		string GetString(int index);
+		/// <summary>
+		/// The items as the objects of the other module that they wrap.
+		/// </summary>
+		object ExternalInstance { get; set; }
 		object Item(int index);
 		void Clear();
 		void RemoveItem(int index);

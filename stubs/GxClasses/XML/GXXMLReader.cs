@@ -72,6 +72,22 @@ namespace GeneXus.XML
 		}
 
 		/// <summary>
+		/// The number of attributes of the current element.
+		/// </summary>
+		public int AttributeCount
+		{
+			get { return Node == null || NodeType != ElementType ? 0 : Node.Attributes().Count(); }
+		}
+
+		/// <summary>
+		/// The XML of the current element, itself included.
+		/// </summary>
+		public string ReadRawXML()
+		{
+			return Node == null ? string.Empty : Node.ToString(SaveOptions.DisableFormatting);
+		}
+
+		/// <summary>
 		/// Moves to the next node: 1 when there is one, 0 at the end of the document.
 		/// </summary>
 		public short Read()

@@ -1,0 +1,22 @@
+// Stand-in for GeneXus.Http.GxWebSession of GxClasses.dll, the runtime library of the generated
+// programs: the session of a context, its values by key (an unset key gives an empty string).
+using System.Collections.Generic;
+
+namespace GeneXus.Http
+{
+	public class GxSession : IGxSession
+	{
+		private readonly Dictionary<string, string> values = new Dictionary<string, string>();
+
+		public string Get(string key)
+		{
+			string value;
+			return values.TryGetValue(key, out value) ? value : string.Empty;
+		}
+
+		public void Set(string key, string value)
+		{
+			values[key] = value;
+		}
+	}
+}

@@ -96,7 +96,10 @@ namespace Parts.Tests
             filter.writexml(writer, "", "");
 
             var read = new SdtUserFilterSDT();
-            Assert.Equal(1, read.readxml(new GXXMLReader(writer.ResultingString), ""));
+            var reader = new GXXMLReader();
+            reader.OpenFromString(writer.ResultingString);
+            reader.Read();
+            Assert.Equal(1, read.readxml(reader, ""));
             Assert.Equal("ann", read.gxTpr_Name);
             Assert.True(read.gxTpr_Isdeleted);
             Assert.Equal(42, read.gxTpr_Roleid);

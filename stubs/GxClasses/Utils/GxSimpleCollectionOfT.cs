@@ -49,6 +49,32 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>
+		/// The number at the given position from 1.
+		/// </summary>
+		public T GetNumeric(int index)
+		{
+			return (T)Item(index);
+		}
+
+		/// <summary>
+		/// The date and time at the given position from 1.
+		/// </summary>
+		public DateTime GetDatetime(int index)
+		{
+			return Convert.ToDateTime(Item(index), System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>
+		/// A new collection holding the same items.
+		/// </summary>
+		public GxSimpleCollection<T> Clone()
+		{
+			GxSimpleCollection<T> copy = (GxSimpleCollection<T>)Activator.CreateInstance(GetType());
+			copy.AddRange(this);
+			return copy;
+		}
+
+		/// <summary>
 		/// The items as the objects of the other module that they wrap (an item that wraps none is
 		/// given as it is); setting it replaces the items with wrappers of the given objects.
 		/// </summary>

@@ -231,7 +231,9 @@ namespace GeneXus.Utils
 		{
 			if (s.Trim().Length == 0)
 				return;
-			GXXMLReader reader = new GXXMLReader(s);
+			GXXMLReader reader = new GXXMLReader();
+			reader.OpenFromString(s);
+			reader.Read();
 			readxml(reader, name);
 		}
 

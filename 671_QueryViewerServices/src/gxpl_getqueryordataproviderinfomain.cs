@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXusXmlSerializer;
 using System.Web.Services.Protocols;
 namespace QueryViewer.Services
 {

@@ -121,7 +121,7 @@ void executePrivate( )
 GXt_Sdtgxpl_CacheKey1 = AV24CacheKey;
 // The cache key is built from both the name and the id. The same name with a different id gets a
 // separate cache entry.
-new QueryViewer.Services.metadata.gxpl_getdashboardinfocachekey(context ).execute(  AV17ObjectName,  AV8Alt_ObjectId, out  GXt_Sdtgxpl_CacheKey1) ;
+new QueryViewer.Services.gxpl_getdashboardinfocachekey(context ).execute(  AV17ObjectName,  AV8Alt_ObjectId, out  GXt_Sdtgxpl_CacheKey1) ;
 AV24CacheKey = GXt_Sdtgxpl_CacheKey1;
 GXt_boolean2 = AV12Found;
 new QueryViewer.Services.gxpl_readfromapplicationcache(context ).execute(  AV24CacheKey, out  AV25CacheValue, out  GXt_boolean2) ;

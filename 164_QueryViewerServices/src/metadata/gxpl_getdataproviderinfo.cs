@@ -93,7 +93,7 @@ namespace QueryViewer.Services.metadata {
         GXt_Sdtgxpl_CacheKey1 = AV28CacheKey;
         // The sort options are part of the cache key, so one provider can have several cached
         // entries, one per output type.
-        new QueryViewer.Services.metadata.gxpl_getdataproviderinfocachekey(context ).execute(  AV12DataproviderName,  AV31IgnoreType,  AV30IgnoreAxis, out  GXt_Sdtgxpl_CacheKey1) ;
+        new QueryViewer.Services.gxpl_getdataproviderinfocachekey(context ).execute(  AV12DataproviderName,  AV31IgnoreType,  AV30IgnoreAxis, out  GXt_Sdtgxpl_CacheKey1) ;
         AV28CacheKey = GXt_Sdtgxpl_CacheKey1;
         GXt_boolean2 = AV10Found;
         new QueryViewer.Services.metadata.gxpl_readfromapplicationcache(context ).execute(  AV28CacheKey, out  AV29CacheValue, out  GXt_boolean2) ;

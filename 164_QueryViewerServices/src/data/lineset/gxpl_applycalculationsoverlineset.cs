@@ -139,7 +139,7 @@ namespace QueryViewer.Services.data.lineset {
                        // Lines with data field index 0 are treated as matching every field.
                        if ( ( AV11Line_.gxTpr_Header.gxTpr_Datafieldnameindex == AV10FieldInfo.gxTpr_Datafieldnameindex ) || ( AV11Line_.gxTpr_Header.gxTpr_Datafieldnameindex == 0 ) )
                        {
-                          new QueryViewer.Services.data.lineset.gxpl_getcurrentcalculatedvalue(context ).execute(  AV10FieldInfo.gxTpr_Field,  ref AV13RollingCursor) ;
+                          new QueryViewer.Services.gxpl_getcurrentcalculatedvalue(context ).execute(  AV10FieldInfo.gxTpr_Field,  ref AV13RollingCursor) ;
                           // Only the last lap writes a result, so earlier laps only build up the
                           // cursor's state.
                           if ( ! AV20IsSubtotal )

@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XMLSerialize;
-using QueryViewer.Services.Common;
 namespace QueryViewer.Services.data.recordset
 {
    /// <summary>

@@ -96,7 +96,7 @@ namespace QueryViewer.Services.metadata {
         new QueryViewer.Services.gxpl_getdataproviderinfocachekey(context ).execute(  AV12DataproviderName,  AV31IgnoreType,  AV30IgnoreAxis, out  GXt_Sdtgxpl_CacheKey1) ;
         AV28CacheKey = GXt_Sdtgxpl_CacheKey1;
         GXt_boolean2 = AV10Found;
-        new QueryViewer.Services.metadata.gxpl_readfromapplicationcache(context ).execute(  AV28CacheKey, out  AV29CacheValue, out  GXt_boolean2) ;
+        new QueryViewer.Services.gxpl_readfromapplicationcache(context ).execute(  AV28CacheKey, out  AV29CacheValue, out  GXt_boolean2) ;
         AV10Found = GXt_boolean2;
         if ( AV10Found )
         {
@@ -179,7 +179,7 @@ namespace QueryViewer.Services.metadata {
            // next call.
            if ( AV10Found )
            {
-              new QueryViewer.Services.metadata.gxpl_writetoapplicationcache(context ).execute(  AV28CacheKey,  AV11DataproviderInfo.ToJSonString(false, true)) ;
+              new QueryViewer.Services.gxpl_writetoapplicationcache(context ).execute(  AV28CacheKey,  AV11DataproviderInfo.ToJSonString(false, true)) ;
            }
         }
         cleanup();

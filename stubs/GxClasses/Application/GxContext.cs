@@ -146,5 +146,54 @@ namespace GeneXus.Application
 				session = new GeneXus.Http.GxSession();
 			return session;
 		}
+
+		private static System.Web.HttpContext Http
+		{
+			get { return System.Web.HttpContext.Current; }
+		}
+
+		public bool isAjaxRequest()
+		{
+			return Http != null && Http.Request.Headers["X-Requested-With"] == "XMLHttpRequest";
+		}
+
+		public string GetCookie(string name)
+		{
+			System.Web.HttpCookie cookie = Http == null ? null : Http.Request.Cookies[name];
+			return cookie == null ? string.Empty : cookie.Value;
+		}
+
+		public short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure)
+		{
+			if (Http == null)
+				return 1;
+			System.Web.HttpCookie cookie = new System.Web.HttpCookie(name, value) { Secure = secure == 1 };
+			if (!string.IsNullOrEmpty(path))
+				cookie.Path = path;
+			if (!string.IsNullOrEmpty(domain))
+				cookie.Domain = domain;
+			if (expires != DateTime.MinValue)
+				cookie.Expires = expires;
+			Http.Response.Cookies.Add(cookie);
+			return 0;
+		}
+
+		public short GetHttpSecure()
+		{
+			return (short)(Http != null && Http.Request.IsSecureConnection ? 1 : 0);
+		}
+
+		public string wjLoc { get; set; } = string.Empty;
+
+		public bool WillRedirect()
+		{
+			return !string.IsNullOrEmpty(wjLoc);
+		}
+
+		public void Redirect(string url)
+		{
+			if (Http != null)
+				Http.Response.Redirect(url, false);
+		}
 	}
 }

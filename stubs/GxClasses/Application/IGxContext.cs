@@ -1,5 +1,6 @@
 // Stand-in for GeneXus.Application.IGxContext of GxClasses.dll, the runtime library of the
 // generated programs: the context a generated object runs in.
+using System;
 using GeneXus.Utils;
 
 namespace GeneXus.Application
@@ -79,5 +80,42 @@ namespace GeneXus.Application
 		/// The web session of the context: its values by key.
 		/// </summary>
 		GeneXus.Http.IGxSession GetSession();
+
+		/// <summary>
+		/// Whether the request being served is an AJAX call (it carries X-Requested-With:
+		/// XMLHttpRequest).
+		/// </summary>
+		bool isAjaxRequest();
+
+		/// <summary>
+		/// The value of the request's cookie of that name ("" when it has none).
+		/// </summary>
+		string GetCookie(string name);
+
+		/// <summary>
+		/// Adds a cookie to the response (an empty path, domain or a minimum date leaves that part
+		/// unset; secure 1 sends it over HTTPS only); 0 when it was set.
+		/// </summary>
+		short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure);
+
+		/// <summary>
+		/// 1 when the request came over HTTPS, else 0.
+		/// </summary>
+		short GetHttpSecure();
+
+		/// <summary>
+		/// The address the response is to be redirected to once the program ends ("" for none).
+		/// </summary>
+		string wjLoc { get; set; }
+
+		/// <summary>
+		/// Whether a redirection (wjLoc) waits to be sent.
+		/// </summary>
+		bool WillRedirect();
+
+		/// <summary>
+		/// Redirects the response being served to the address.
+		/// </summary>
+		void Redirect(string url);
 	}
 }

@@ -14,7 +14,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.XML;
 using GeneXus.Db;
-using Jalnora.Security;
 namespace Jalnora.GXquery.SD
 {
    /// <summary>

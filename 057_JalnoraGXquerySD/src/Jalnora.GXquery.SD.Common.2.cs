@@ -55,7 +55,7 @@ namespace Jalnora.GXquery.SD
 			// are added through that base class.
 			foreach (string sortedValue in tempValues)
 			{
-				((System.Collections.ArrayList)(value)).Add(sortedValue);
+				value.Add(sortedValue);
 			}
 			return value;
 		}
@@ -107,7 +107,7 @@ namespace Jalnora.GXquery.SD
 			tempValues.Sort();
 			foreach (string sortedValue in tempValues)
 			{
-				((System.Collections.ArrayList)(value)).Add(sortedValue);
+				value.Add(sortedValue);
 			}
 			return value;
 		}
@@ -137,7 +137,7 @@ namespace Jalnora.GXquery.SD
 			tempValues.Sort();
 			foreach (string sortedValue in tempValues)
 			{
-				((System.Collections.ArrayList)(value)).Add(sortedValue);
+				value.Add(sortedValue);
 			}
 			return value;
 		}
@@ -168,7 +168,7 @@ namespace Jalnora.GXquery.SD
 			// numeric type. Mixed key types would already make Sort throw.
 			foreach (short sortedValue in tempValues)
 			{
-				((System.Collections.ArrayList)(value)).Add(sortedValue);
+				value.Add(sortedValue);
 			}
 			return value;
 		}
@@ -196,7 +196,7 @@ namespace Jalnora.GXquery.SD
 			tempValues.Sort();
 			foreach (string sortedValue in tempValues)
 			{
-				((System.Collections.ArrayList)(value)).Add(sortedValue);
+				value.Add(sortedValue);
 			}
 			return value;
 		}
@@ -223,7 +223,7 @@ namespace Jalnora.GXquery.SD
 			tempValues.Sort();
 			foreach (short sortedValue in tempValues)
 			{
-				((System.Collections.ArrayList)(value)).Add(sortedValue);
+				value.Add(sortedValue);
 			}
 			return value;
 		}
@@ -260,7 +260,7 @@ namespace Jalnora.GXquery.SD
 			tempValues.Sort();
 			foreach (string sortedValue in tempValues)
 			{
-				((System.Collections.ArrayList)(value)).Add(sortedValue);
+				value.Add(sortedValue);
 			}
 			return value;
 		}

@@ -4,7 +4,6 @@ namespace Jalnora.GXquery.SD
 	using System.Collections;
 	using Jalnora.Elderen.Common;
 	using System.Web.Services.Protocols;
-	using Jalnora.Elderen.Common.Interfaces;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Procedure;

@@ -103,7 +103,7 @@ namespace Jalnora.GXquery.SD {
          AV30GXqueryQuery.gxTpr_Session = AV11GXquerySession;
          // Errors are collected into AV9Errors and not passed to the caller. On failure the caller
          // sees only whatever info object getinformation returns.
-         AV24GXqueryQueryInfo = AV30GXqueryQuery.getinformation( ref  AV9Errors) ;
+         AV24GXqueryQueryInfo = AV30GXqueryQuery.getinformation( out  AV9Errors) ;
          cleanup();
       }
 

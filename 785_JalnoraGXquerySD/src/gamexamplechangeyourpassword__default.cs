@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Win.Grid;
-using Jalnora.GXquery.SD.QueryDataTier;
 namespace Jalnora.GXquery.SD {
 public class gamexamplechangeyourpassword__default : DataStoreHelperBase , IDataStoreHelper
 {

@@ -87,7 +87,7 @@ namespace Jalnora.GXquery.SD
          AV12GXquerySession = GXt_SdtGXquerySession1;
          // Errors reported by getmetadatas are collected in AV18Errors and not returned; a failing
          // call leaves callers with whatever collection it returns.
-         AV11metadatas = AV12GXquerySession.getmetadatas(ref  AV18Errors) ;
+         AV11metadatas = AV12GXquerySession.getmetadatas(out  AV18Errors) ;
          cleanup();
       }
 

@@ -22,7 +22,6 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Mime;
 using GeneXus.Xml;
-using GXquerySD;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.ServiceModel.Activation;

@@ -14,6 +14,8 @@ namespace GeneXus.Utils
 		/// <summary>Whether the worker closes the context's connections in its own cleanup.</summary>
 		protected bool RunAsMain = true;
 		string objectName;
+		/// <summary>The prefix of the permission names of the service's objects (its callers set it).</summary>
+		protected string permissionPrefix;
 
 		/// <summary>Whether the service asks its caller to be authenticated (a service overrides it).</summary>
 		protected virtual bool IntegratedSecurityEnabled => false;

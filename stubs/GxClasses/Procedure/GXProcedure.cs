@@ -43,6 +43,14 @@ namespace GeneXus.Procedure
 		}
 
 		/// <summary>
+		/// Closes what the procedure opened and ends it; a procedure overrides it.
+		/// </summary>
+		public virtual void cleanup()
+		{
+			exitApplication();
+		}
+
+		/// <summary>
 		/// Ends the procedure: a main program writes out the log its errors went to; a procedure
 		/// called by another leaves that to its caller.
 		/// </summary>

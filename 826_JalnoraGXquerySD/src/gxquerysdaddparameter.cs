@@ -14,7 +14,6 @@ using GeneXus.Utils;
 using GeneXus.Security;
 using GeneXus.Services;
 using Jalnora.GXquery.SD;
-using Jalnora.GXquery.SD.Common;
 namespace Jalnora.GXquery.SD
 {
 	public class gxquerysdaddparameter : GXProcedure

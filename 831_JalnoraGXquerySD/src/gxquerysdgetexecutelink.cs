@@ -94,7 +94,7 @@ namespace Jalnora.GXquery.SD
 
       void executePrivate( )
       {
-         AV15GAMSession = new SdtGAMSession(context).get(ref  AV14GAMErrors);
+         AV15GAMSession = new SdtGAMSession(context).get(out  AV14GAMErrors);
          AV9GAMToken = AV15GAMSession.gxTpr_Token;
          AV18GAMRepository = new SdtGAMRepository(context).get();
          AV17RepositoryName = AV18GAMRepository.gxTpr_Name;

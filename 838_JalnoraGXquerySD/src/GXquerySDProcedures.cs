@@ -369,7 +369,7 @@ namespace Jalnora.GXquery.SD
 			AV9GXquerySession.gxTpr_Sessioncontext.deserialize(AV10Session_String);
 			// The GAM session token is copied into the query session, and the connection details
 			// are built separately from the current HTTP request.
-			AV12GAMSession = new SdtGAMSession(context).get(ref AV13GAMErrors);
+			AV12GAMSession = new SdtGAMSession(context).get(out AV13GAMErrors);
 			AV9GXquerySession.gxTpr_Sessiontoken = AV12GAMSession.gxTpr_Token;
 			GXt_SdtGXquery1 = AV8GXquery;
 			new gxquerysdsetconnectioninformation(context ).execute( out  GXt_SdtGXquery1) ;

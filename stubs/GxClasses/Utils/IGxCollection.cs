@@ -32,7 +32,9 @@ namespace GeneXus.Utils
 		short readxmlcollection(GXXMLReader oReader, string sName, string itemName);
 		void writexmlcollection(GXXMLWriter oWriter, string sName, string sNameSpace, string itemName, string itemNameSpace);
 		string ToJSonString();
+		string ToJSonString(bool includeState);
 		bool FromJSonString(string json);
+		bool FromJSonString(string json, GXBaseCollection<SdtMessages_Message> Messages);
 		/// <summary>
 		/// The items as a JSON array.
 		/// </summary>

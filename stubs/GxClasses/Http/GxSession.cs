@@ -1,4 +1,4 @@
-// Stand-in for GeneXus.Http.GxWebSession of GxClasses.dll, the runtime library of the generated
+// Stand-in for the web session of GxClasses.dll (GeneXus.Http), the runtime library of the generated
 // programs: the session of a context, its values by key (an unset key gives an empty string).
 using System.Collections.Generic;
 

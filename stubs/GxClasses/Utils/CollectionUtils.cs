@@ -15,7 +15,7 @@ namespace GeneXus.Utils
 		{
 			if (externalList == null)
 				return null;
-			return new ArrayList(new ArrayList((ICollection)externalList));
+			return new ArrayList((ICollection)externalList);
 		}
 
 		/// <summary>

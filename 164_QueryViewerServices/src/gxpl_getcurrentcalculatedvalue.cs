@@ -164,7 +164,7 @@ namespace QueryViewer.Services
          {
             if ( AV12RollingCursor.gxTpr_Currentindexwithingroup <= AV12RollingCursor.gxTpr_Calculatedvalues.Count )
             {
-               AV12RollingCursor.gxTpr_Currentcalculatedvalue = AV12RollingCursor.gxTpr_Calculatedvalues.GetNumeric(AV12RollingCursor.gxTpr_Currentindexwithingroup);
+               AV12RollingCursor.gxTpr_Currentcalculatedvalue = AV12RollingCursor.gxTpr_Calculatedvalues.GetNumeric((int)(AV12RollingCursor.gxTpr_Currentindexwithingroup));
             }
             else
             {

@@ -117,7 +117,7 @@ namespace QueryViewer.Services
 			// DesigntimeFields is passed so each grouping field can be tied back to its index in
 			// the design-time field list.
 			new gxpl_getfieldnameindexeswithanygroupingoption(context ).execute( AV8Fields,  AV11DesigntimeFields, out  GXt_objcol_Sdtgxpl_GroupingField1) ;
-			AV10SpecialFieldsInfo.gxTpr_Groupingfields = GXt_objcol_Sdtgxpl_GroupingField1;
+			AV10SpecialFieldsInfo.gxTpr_Groupingfieldsinfo = GXt_objcol_Sdtgxpl_GroupingField1;
 			GXt_boolean2 = false;
 			// The count-field decision depends on the caller's flag, the fields and the data info,
 			// so all three must describe the same query.

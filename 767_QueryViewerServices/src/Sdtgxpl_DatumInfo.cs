@@ -76,6 +76,10 @@ namespace QueryViewer.Services
 
 
          AddObjectProperty("Position", gxTpr_Position, false);
+         if ( gxTv_Sdtgxpl_DatumInfo_Axis != null )
+         {
+            AddObjectProperty("Axis", gxTv_Sdtgxpl_DatumInfo_Axis, false);
+         }
          return  ;
       }
       [SoapElement(ElementName="DataField")]
@@ -123,6 +127,25 @@ namespace QueryViewer.Services
 
       }
 
+      [SoapElement(ElementName="Axis")]
+      [XmlElement(ElementName="Axis")]
+      public Sdtgxpl_Field_Axis gxTpr_Axis
+      {
+         get {
+            if ( gxTv_Sdtgxpl_DatumInfo_Axis == null )
+            {
+               gxTv_Sdtgxpl_DatumInfo_Axis = new Sdtgxpl_Field_Axis(context);
+            }
+            return gxTv_Sdtgxpl_DatumInfo_Axis ;
+         }
+
+         set {
+            gxTv_Sdtgxpl_DatumInfo_Axis = value;
+            SetDirty("Axis");
+         }
+
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          bool ret ;
@@ -163,6 +186,8 @@ namespace QueryViewer.Services
 
 
       protected long gxTv_Sdtgxpl_DatumInfo_Position ;
+
+      protected Sdtgxpl_Field_Axis gxTv_Sdtgxpl_DatumInfo_Axis = null;
 
    }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Utils;
 using GeneXus.Application;
 #pragma warning disable 1591

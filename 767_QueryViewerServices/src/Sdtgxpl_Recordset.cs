@@ -26,7 +26,6 @@ using GeneXus.WebSocket;
 using GeneXus.WebSocket.Connections;
 using GeneXus.Metadata;
 using QueryViewer.Services;
-using querydataservices;
 namespace QueryViewer.Services
 {
 	[XmlSerializerFormat]

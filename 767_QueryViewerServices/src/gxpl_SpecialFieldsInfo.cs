@@ -64,14 +64,14 @@ namespace QueryViewer.Services
 		[  XmlArray( ElementName = "GroupingFieldsInfo"  )]
 		[  XmlArrayItem( ElementName = "GroupingFieldInfo" , IsNullable=false )]
 		[ SoapElement( ElementName = "GroupingFieldsInfo" )]
-		public GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingFieldInfo> gxTpr_Groupingfieldsinfo_GXBaseCollection
+		public GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingField> gxTpr_Groupingfieldsinfo_GXBaseCollection
 		{
 			get {
 				// The list is built on demand without clearing the null flag or marking the field
 				// dirty.
 				if ( gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo == null )
 				{
-					gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo = new GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingFieldInfo>( context, "gxpl_GroupingFieldInfo", "");
+					gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo = new GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingField>( context, "gxpl_GroupingField", "");
 				}
 				return gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo  ;
 			}
@@ -83,14 +83,14 @@ namespace QueryViewer.Services
 
 		[SoapIgnore]
 		[XmlIgnore]
-		public GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingFieldInfo> gxTpr_Groupingfieldsinfo
+		public GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingField> gxTpr_Groupingfieldsinfo
 		{
 			get {
 				// Reading here clears the null flag and marks Groupingfieldsinfo dirty, even if
 				// nothing changes.
 				if ( gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo == null )
 				{
-					gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo = new GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingFieldInfo>( context, "gxpl_GroupingFieldInfo", "");
+					gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo = new GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingField>( context, "gxpl_GroupingField", "");
 				}
 				gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo_N = false;
 				SetDirty("Groupingfieldsinfo");
@@ -117,7 +117,7 @@ namespace QueryViewer.Services
 		public bool ShouldSerializegxTpr_Groupingfieldsinfo_GXBaseCollection_Json()
 		{
 			// An empty list is treated like a missing one, so REST output leaves it out.
-			return (gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo != null) && ((GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingFieldInfo>)gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo).Count > 0 ;
+			return (gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo != null) && ((GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingField>)gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo).Count > 0 ;
 		}
 
 		[  XmlElement( ElementName = "QuantityFieldNeeded"   )]
@@ -173,7 +173,7 @@ namespace QueryViewer.Services
  		protected bool gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo_N;
  		protected bool gxTv_Sdtgxpl_SpecialFieldsInfo_Quantityfieldneeded;
  		protected bool gxTv_Sdtgxpl_SpecialFieldsInfo_Somedatafieldneeded;
-   		protected GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingFieldInfo> gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo=null ;
+   		protected GXBaseCollection<QueryViewer.Services.Sdtgxpl_GroupingField> gxTv_Sdtgxpl_SpecialFieldsInfo_Groupingfieldsinfo=null ;
 		#endregion
 	}
 
@@ -192,13 +192,13 @@ namespace QueryViewer.Services
 
 		#region Rest Properties
 		[DataMember(Name="GroupingFieldsInfo" , Order=0, EmitDefaultValue=false )]
-		public GxGenericCollection<Sdtgxpl_GroupingFieldInfo_RESTInterface> gxTpr_Groupingfieldsinfo
+		public GxGenericCollection<Sdtgxpl_GroupingField_RESTInterface> gxTpr_Groupingfieldsinfo
 		{
 			get {
 				// Returns null for a missing or empty list so that EmitDefaultValue=false drops
 				// the member.
 				if (sdt.ShouldSerializegxTpr_Groupingfieldsinfo_GXBaseCollection_Json()) 
-					return new GxGenericCollection<Sdtgxpl_GroupingFieldInfo_RESTInterface>(sdt.gxTpr_Groupingfieldsinfo); 
+					return new GxGenericCollection<Sdtgxpl_GroupingField_RESTInterface>(sdt.gxTpr_Groupingfieldsinfo); 
 				return null;
 			}
 			set { 

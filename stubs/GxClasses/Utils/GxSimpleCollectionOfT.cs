@@ -245,6 +245,30 @@ namespace GeneXus.Utils
 				Add(GxUserType.FromJToken(token, ItemType));
 		}
 
+		/// <summary>
+		/// The numbers as texts of the given length and decimals (as Str gives them, trimmed), the
+		/// way REST sends numeric lists.
+		/// </summary>
+		public GxSimpleCollection<string> ToStringCollection(int length, int decimals)
+		{
+			GxSimpleCollection<string> texts = new GxSimpleCollection<string>();
+			foreach (T item in this)
+				texts.Add(StringUtil.Str(Convert.ToDecimal(item, System.Globalization.CultureInfo.InvariantCulture), length, decimals).Trim());
+			return texts;
+		}
+
+		/// <summary>
+		/// Replaces the items with the numbers that the texts hold.
+		/// </summary>
+		public void FromStringCollection(GxSimpleCollection<string> texts)
+		{
+			Clear();
+			if (texts == null)
+				return;
+			foreach (string text in texts)
+				base.Add((T)Convert.ChangeType(NumberUtil.Val(text), typeof(T), System.Globalization.CultureInfo.InvariantCulture));
+		}
+
 		public string ToJSonString()
 		{
 			return GetJSONObject().ToString(Formatting.None);

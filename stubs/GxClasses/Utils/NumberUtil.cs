@@ -7,9 +7,15 @@ namespace GeneXus.Utils
 	public static class NumberUtil
 	{
 		/// <summary>
-		/// The number written in the text, with the given decimal separator; text that is no
+		/// The number written in the text, with the given decimal separator (a point when none is
+		/// given); text that is no
 		/// number gives 0.
 		/// </summary>
+		public static decimal Val(string text)
+		{
+			return Val(text, ".");
+		}
+
 		public static decimal Val(string text, string decimalSeparator)
 		{
 			NumberFormatInfo format = new NumberFormatInfo { NumberDecimalSeparator = decimalSeparator };

@@ -7,6 +7,7 @@ using System.Web;
 using System.Reflection;
 using System.Threading;
 using Jalnora.Architecture.Common.Services;
+using CommonServices = Jalnora.Architecture.Common.CommonServices;
 using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.GXquery.Common

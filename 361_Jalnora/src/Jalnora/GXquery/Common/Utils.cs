@@ -1,4 +1,4 @@
-using EldeRen.Encryption;
+using Jalnora.Elderen.Common.Encryption;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

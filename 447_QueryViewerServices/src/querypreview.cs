@@ -11,6 +11,7 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
+using Jalnora.GXquery.SD;
 using System;
 using System.Xml.Serialization;
 namespace QueryViewer.Services

@@ -190,10 +190,138 @@ namespace GeneXus.Application
 			return !string.IsNullOrEmpty(wjLoc);
 		}
 
+		/// <summary>
+		/// An AJAX request gets the redirection as a command of its JSON answer.
+		/// </summary>
 		public void Redirect(string url)
 		{
-			if (Http != null)
+			if (isAjaxRequest())
+				httpAjaxContext.AddCommand("redirect", url);
+			else if (Http != null)
 				Http.Response.Redirect(url, false);
+		}
+
+		public bool OutputEnabled { get; set; } = true;
+
+		public bool JsOutputEnabled { get; set; } = true;
+
+		public bool isSpaRequest()
+		{
+			return Http != null && string.Equals(Http.Request.Headers["X-SPA-Request"], "true", StringComparison.OrdinalIgnoreCase);
+		}
+
+		public void WriteHtmlText(string text)
+		{
+			if (OutputEnabled && Http != null)
+				Http.Response.Write(text);
+		}
+
+		public void WriteHtmlTextNl(string text)
+		{
+			WriteHtmlText(text + "\n");
+		}
+
+		public void SendWebValue(string value)
+		{
+			WriteHtmlText(System.Web.HttpUtility.HtmlEncode(value));
+		}
+
+		public void skipLines(int lines)
+		{
+			for (int i = 0; i < lines; i++)
+				WriteHtmlText("\n");
+		}
+
+		private readonly HashSet<string> scriptsWritten = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+		public void AddJavascriptSource(string file, string query, bool userDefined, bool deferred)
+		{
+			if (JsOutputEnabled && scriptsWritten.Add(file))
+				WriteHtmlTextNl("<script type=\"text/javascript\" src=\"" + System.Web.HttpUtility.HtmlAttributeEncode(file + query) + "\"" + (deferred ? " defer" : string.Empty) + "></script>");
+		}
+
+		public void CloseHtmlHeader()
+		{
+			WriteHtmlTextNl("</head>");
+		}
+
+		private GeneXus.Http.HttpAjaxContext ajaxContext;
+
+		public GeneXus.Http.HttpAjaxContext httpAjaxContext
+		{
+			get { return ajaxContext ?? (ajaxContext = new GeneXus.Http.HttpAjaxContext(this)); }
+		}
+
+		public string getJSONResponse()
+		{
+			return httpAjaxContext.ToJSON();
+		}
+
+		public void DispatchAjaxCommands()
+		{
+			if (Http != null)
+				Http.Response.Write(httpAjaxContext.ToJSON());
+		}
+
+		public short wbHandled { get; set; }
+		public short nUserReturn { get; set; }
+		public short wbGlbDoneStart { get; set; }
+
+		public msglist GX_msglist { get; set; } = new msglist();
+
+		private bool wrapped;
+
+		public void SetWrapped(bool wrapped)
+		{
+			this.wrapped = wrapped;
+		}
+
+		public string GetRequestMethod()
+		{
+			return Http == null ? string.Empty : Http.Request.HttpMethod;
+		}
+
+		private string UserAgent
+		{
+			get { return Http == null ? string.Empty : Http.Request.UserAgent ?? string.Empty; }
+		}
+
+		public int GetBrowserType()
+		{
+			return UserAgent.Contains("MSIE") || UserAgent.Contains("Trident/") ? 1 : 0;
+		}
+
+		public string GetBrowserVersion()
+		{
+			System.Text.RegularExpressions.Match match = System.Text.RegularExpressions.Regex.Match(UserAgent, @"MSIE (\d+\.\d+)|Trident/.*rv:(\d+\.\d+)");
+			return match.Success ? (match.Groups[1].Success ? match.Groups[1].Value : match.Groups[2].Value) : string.Empty;
+		}
+
+		/// <summary>
+		/// Every browser but Internet Explorer before 8 keeps local storage.
+		/// </summary>
+		public bool IsLocalStorageSupported()
+		{
+			decimal version;
+			return GetBrowserType() != 1 || !decimal.TryParse(GetBrowserVersion(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out version) || version >= 8;
+		}
+
+		public void PushCurrentUrl()
+		{
+			if (Http == null)
+				return;
+			string visited = GetSession().Get("GX_URL_STACK");
+			GetSession().Set("GX_URL_STACK", (visited.Length == 0 ? string.Empty : visited + "\n") + Http.Request.RawUrl);
+		}
+
+		public GeneXus.Http.Server.GxHttpResponse GX_webresponse
+		{
+			get { return new GeneXus.Http.Server.GxHttpResponse(this); }
+		}
+
+		public bool ExposeMetadata()
+		{
+			return ConfigurationManager.AppSettings["EXPOSE_METADATA"] == "true";
 		}
 	}
 }

@@ -117,5 +117,91 @@ namespace GeneXus.Application
 		/// Redirects the response being served to the address.
 		/// </summary>
 		void Redirect(string url);
+
+		// The web page layer: what a generated web panel writes and reads through its context.
+
+		/// <summary>
+		/// Whether the page's output (WriteHtmlText and what writes through it) reaches the response.
+		/// </summary>
+		bool OutputEnabled { get; set; }
+
+		/// <summary>
+		/// Whether AddJavascriptSource writes its script tags.
+		/// </summary>
+		bool JsOutputEnabled { get; set; }
+
+		/// <summary>
+		/// Whether the request asks for the page's content only (header X-SPA-Request: true).
+		/// </summary>
+		bool isSpaRequest();
+
+		void WriteHtmlText(string text);
+		void WriteHtmlTextNl(string text);
+
+		/// <summary>
+		/// Writes a value as HTML text (encoded).
+		/// </summary>
+		void SendWebValue(string value);
+
+		void skipLines(int lines);
+
+		/// <summary>
+		/// Writes the script tag of a file once per request (query is appended to its address).
+		/// </summary>
+		void AddJavascriptSource(string file, string query, bool userDefined, bool deferred);
+
+		void CloseHtmlHeader();
+
+		/// <summary>
+		/// The values the request's AJAX answer (a JSON object) carries.
+		/// </summary>
+		GeneXus.Http.HttpAjaxContext httpAjaxContext { get; }
+
+		string getJSONResponse();
+
+		/// <summary>
+		/// Writes the AJAX answer's commands (a pending redirection) to the response.
+		/// </summary>
+		void DispatchAjaxCommands();
+
+		short wbHandled { get; set; }
+		short nUserReturn { get; set; }
+		short wbGlbDoneStart { get; set; }
+
+		/// <summary>
+		/// The messages the page shows.
+		/// </summary>
+		msglist GX_msglist { get; set; }
+
+		/// <summary>
+		/// Marks the page as written inside another page's response.
+		/// </summary>
+		void SetWrapped(bool wrapped);
+
+		string GetRequestMethod();
+
+		/// <summary>
+		/// 1 for Internet Explorer, else 0.
+		/// </summary>
+		int GetBrowserType();
+
+		/// <summary>
+		/// The version of Internet Explorer the request names ("" for other browsers).
+		/// </summary>
+		string GetBrowserVersion();
+
+		bool IsLocalStorageSupported();
+
+		/// <summary>
+		/// Keeps the request's address in the session's list of visited addresses.
+		/// </summary>
+		void PushCurrentUrl();
+
+		GeneXus.Http.Server.GxHttpResponse GX_webresponse { get; }
+
+		/// <summary>
+		/// Whether pages name their generator in a meta tag (setting EXPOSE_METADATA).
+		/// </summary>
+		bool ExposeMetadata();
 	}
 }

@@ -1,0 +1,59 @@
+// Stand-in for GeneXus.WebControls.GxWebStd of GxClasses.dll, the runtime library of the
+// generated programs: writes a web page's standard HTML elements to the context's response.
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.WebControls
+{
+	public static class GxWebStd
+	{
+		static string Attr(string value) => HttpUtility.HtmlAttributeEncode(value ?? string.Empty);
+
+		/// <summary>A hidden input; in an AJAX request a hidden value of the JSON answer.</summary>
+		public static void gx_hidden_field(IGxContext context, string name, string value)
+		{
+			if (context.isAjaxRequest())
+				context.httpAjaxContext.ajax_rsp_assign_hidden(name, value);
+			else
+				context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"/>");
+		}
+
+		public static void gx_boolean_hidden_field(IGxContext context, string name, bool value)
+		{
+			gx_hidden_field(context, name, StringUtil.BoolToStr(value));
+		}
+
+		/// <summary>Opens the document and its head with the form's meta tags (name= and http-equiv=).</summary>
+		public static void gx_html_headers(IGxContext context, int doctype, string styleSheet, string jsFile, GxMetaItems meta, GxMetaItems metaEquiv, bool isMasterPage)
+		{
+			context.WriteHtmlTextNl("<!DOCTYPE html>");
+			context.WriteHtmlTextNl("<html" + (context.GetLanguageProperty("rtl") == "true" ? " dir=\"rtl\"" : string.Empty) + ">");
+			context.WriteHtmlTextNl("<head>");
+			context.WriteHtmlTextNl("<meta charset=\"utf-8\"/>");
+			foreach (KeyValuePair<string, string> item in meta.Items)
+				context.WriteHtmlTextNl("<meta name=\"" + Attr(item.Key) + "\" content=\"" + Attr(item.Value) + "\"/>");
+			foreach (KeyValuePair<string, string> item in metaEquiv.Items)
+				context.WriteHtmlTextNl("<meta http-equiv=\"" + Attr(item.Key) + "\" content=\"" + Attr(item.Value) + "\"/>");
+		}
+
+		/// <summary>The element that shows the context's messages.</summary>
+		public static void gx_msg_list(IGxContext context, string internalName, int displayMode, string style, string cssClass, string prefix, string isMasterPage)
+		{
+			context.WriteHtmlText("<div id=\"" + Attr(prefix + "gxErrorViewer") + "\" class=\"" + Attr(string.IsNullOrEmpty(cssClass) ? "gx_ev" : cssClass) + "\" data-display-mode=\"" + displayMode + "\">");
+			foreach (string message in context.GX_msglist)
+				context.WriteHtmlText("<span>" + HttpUtility.HtmlEncode(message) + "</span>");
+			context.WriteHtmlTextNl("</div>");
+		}
+
+		/// <summary>Sends the pending redirection, if any; true when it did.</summary>
+		public static bool gx_redirect(IGxContext context)
+		{
+			if (!context.WillRedirect())
+				return false;
+			context.Redirect(context.wjLoc);
+			return true;
+		}
+	}
+}

@@ -64,8 +64,11 @@ namespace GeneXus.Http
 			string named = request.QueryString[name];
 			if (named != null)
 				return named;
-			nextPar = 1;
-			return PositionalPar(0);
+			// In an AJAX event the first positional parameter is the event's marker, so a read
+			// after the mode is set gives the page's first parameter, the one after it.
+			int first = ajaxMode == AjaxMode.Event || isFullAjaxMode() ? 1 : 0;
+			nextPar = first + 1;
+			return PositionalPar(first);
 		}
 
 		int nextPar;
@@ -343,10 +346,17 @@ namespace GeneXus.Http
 			GxWebStd.gx_hidden_field(context, "GX_SRV_CMDS", (string)JObject.Parse(context.getJSONResponse())["gxCommands"].ToString(Newtonsoft.Json.Formatting.None));
 		}
 
-		/// <summary>The page's attribute values (hidden GXState, JSON).</summary>
+		/// <summary>Writes the page's hidden values as hidden inputs (read back by cgiGet on the
+		/// next post), and its attribute values as the hidden GXState (JSON); an AJAX answer carries
+		/// them in its JSON instead.</summary>
 		public void SendState()
 		{
 			GxWebStd.gx_hidden_field(context, "GXState", context.httpAjaxContext.Values.ToString(Newtonsoft.Json.Formatting.None));
+			if (context.isAjaxRequest())
+				return;
+			foreach (KeyValuePair<string, JToken> hidden in context.httpAjaxContext.Hiddens)
+				context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(hidden.Key) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(hidden.Key)
+					+ "\" value=\"" + HttpUtility.HtmlAttributeEncode((string)hidden.Value) + "\"/>");
 		}
 
 		/// <summary>Ends the response of the request this handler serves.</summary>

@@ -55,8 +55,8 @@ namespace GeneXus.Http
 			hiddens[name] = value;
 		}
 
-		/// <summary>A structure kept in the page: a hidden field holding its JSON (read back by
-		/// cgiGet on the next post), or a hidden value of the AJAX answer.</summary>
+		/// <summary>A structure kept in the page: a hidden value holding its JSON (read back by
+		/// cgiGet on the next post).</summary>
 		public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
 		{
 			GxWebStd.gx_hidden_field(context, name, ToToken(sdt).ToString(Newtonsoft.Json.Formatting.None));
@@ -69,6 +69,9 @@ namespace GeneXus.Http
 
 		/// <summary>The attribute values, for the page's state.</summary>
 		public JObject Values => values;
+
+		/// <summary>The page's hidden values.</summary>
+		public JObject Hiddens => hiddens;
 
 		public string ToJSON()
 		{

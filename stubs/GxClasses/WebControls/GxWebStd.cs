@@ -11,13 +11,11 @@ namespace GeneXus.WebControls
 	{
 		static string Attr(string value) => HttpUtility.HtmlAttributeEncode(value ?? string.Empty);
 
-		/// <summary>A hidden input; in an AJAX request a hidden value of the JSON answer.</summary>
+		/// <summary>A hidden value of the page: kept in the context until the form's end writes it
+		/// (SendState), or sent in the AJAX answer; a later value of the same name replaces it.</summary>
 		public static void gx_hidden_field(IGxContext context, string name, string value)
 		{
-			if (context.isAjaxRequest())
-				context.httpAjaxContext.ajax_rsp_assign_hidden(name, value);
-			else
-				context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"/>");
+			context.httpAjaxContext.ajax_rsp_assign_hidden(name, value);
 		}
 
 		public static void gx_boolean_hidden_field(IGxContext context, string name, bool value)

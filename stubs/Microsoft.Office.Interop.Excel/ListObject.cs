@@ -1,0 +1,16 @@
+// Stands in for Microsoft.Office.Interop.Excel (the Excel host, which is not rebuilt and no registry serves):
+// a table (list object) of a worksheet: where it starts and its comment.
+namespace Microsoft.Office.Interop.Excel
+{
+	public class ListObject
+	{
+		public ListObject(Range start)
+		{
+			Start = start;
+		}
+
+		public Range Start { get; private set; }
+
+		public string Comment { get; set; }
+	}
+}

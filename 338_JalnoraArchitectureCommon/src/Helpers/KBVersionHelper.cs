@@ -466,10 +466,10 @@ namespace Jalnora.Architecture.Common.Helpers
 			}
 			// Reuses an existing mirror when the suggested mirror is the active model and its last
 			// version is the active version. No new version is created or saved in that case.
-			if (version.SuggestedMirror != null && version.SuggestedMirror.Guid == KB.DesignModel.Guid && version.SuggestedMirror.LastVersion == KBVersion.GetActive(KB))
+			if (version.SuggestedMirror != null && version.SuggestedMirror.Guid == KB.DesignModel.Guid && version.SuggestedMirror.KBVersion == KBVersion.GetActive(KB))
 			{
 				KB.MirrorManager.GetMirrorVersion(version);
-				return version.SuggestedMirror.LastVersion;
+				return version.SuggestedMirror.KBVersion;
 			}
 
 			// The mirror keeps the source description and takes the source version as its parent.

@@ -20,6 +20,10 @@ namespace Jalnora.Architecture.Common.Objects
 		/// Free-form string pairs attached to the version; the property can be written.
 		/// </summary>
 		IDictionary<string, string> ContextualInfo { get; set; }
+		/// <summary>
+		/// The knowledge base the version belongs to.
+		/// </summary>
+		KnowledgeBase KB { get; }
 	}
 	/// <summary>
 	/// Version settings kept apart from the public IKBVersion contract.

@@ -1093,6 +1093,11 @@ namespace Jalnora.Architecture.Common.Objects
             set { SetPropertyValue("ReadOnly", value); }
         }
 
+        /// <summary>
+        /// Whether this model is frozen; a frozen mirror model is not shown in the explorer.
+        /// </summary>
+        public bool Frozen { get; set; }
+
         [Browsable(false)]
         public bool IsVirtual { get; set; }
 

@@ -53,6 +53,11 @@ namespace Jalnora.Architecture.Common.Objects
 			}
 		}
 
+		/// <summary>
+		/// The mirror model suggested for this version (see KBMirrorManager); null when none is known.
+		/// </summary>
+		public KBModel SuggestedMirror { get; internal set; }
+
 		public override string GetFullName()
 		{
 			return Messages.VersionBranch + " '" + this.Name + "'";
@@ -900,6 +905,9 @@ namespace Jalnora.Architecture.Common.Objects
 
 			[System.ComponentModel.Browsable(false)]
 			public IDictionary<string, string> ContextualInfo { get; set; }
+
+			[System.ComponentModel.Browsable(false)]
+			public KnowledgeBase KB { get; set; }
 		}
 	}
 }

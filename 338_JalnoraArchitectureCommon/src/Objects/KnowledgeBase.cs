@@ -389,6 +389,37 @@ namespace Jalnora.Architecture.Common.Objects
 		}
 
 		/// <summary>
+		/// The add-ins of this knowledge base (audit, history), looked up by type.
+		/// </summary>
+		public KBAddIns AddIns { get; } = new KBAddIns();
+
+		/// <summary>
+		/// Keeps track of the mirror versions of this knowledge base's versions.
+		/// </summary>
+		public KBMirrorManager MirrorManager { get; } = new KBMirrorManager();
+
+		/// <summary>
+		/// How this knowledge base was loaded; null unless set.
+		/// </summary>
+		public KBLoadType LoadType { get; set; }
+
+		/// <summary>
+		/// Whether the active design model belongs to the trunk version.
+		/// </summary>
+		public bool IsTrunkVersion
+		{
+			get { return IsModelTrunk(DesignModel); }
+		}
+
+		/// <summary>
+		/// Saves the knowledge base's own properties.
+		/// </summary>
+		public void Save()
+		{
+			Properties.Save();
+		}
+
+		/// <summary>
 		/// A new version under parent: its model is a copy of the model with modelGuid, or an empty
 		/// model when the knowledge base has none with that Guid.
 		/// </summary>

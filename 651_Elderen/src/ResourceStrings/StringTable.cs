@@ -1,11 +1,14 @@
-/// <summary>
-/// Looks up the hidden strings by their offset. Their decoder is not in the tree, so every
-/// lookup gives an empty string.
-/// </summary>
-internal static class StringTable
+namespace fSXDa7xV83eBFZD8ls
 {
-    internal static string Get(int offset)
+    /// <summary>
+    /// Looks up the hidden strings by their offset. Their decoder is not in the tree, so every
+    /// lookup gives an empty string.
+    /// </summary>
+    internal static class StringTable
     {
-        return string.Empty;
+        internal static string Get(int offset)
+        {
+            return string.Empty;
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.UI.Framework.Objects;
+using Jalnora.Architecture.UI.Framework.Controls;
 
 namespace Jalnora.Architecture.UI.Framework.Packages
 {
@@ -12,5 +13,6 @@ namespace Jalnora.Architecture.UI.Framework.Packages
 	{
 		IGxView GetView(Guid partId);
 		IGxPartController GetViewController(Guid partId);
+		IToolWindow CreateToolWindow(Guid toolWindowId);
 	}
 }

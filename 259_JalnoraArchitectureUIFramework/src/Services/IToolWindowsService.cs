@@ -11,7 +11,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
     /// </summary>
     public enum ToolWindowDockLocation
     {
-        Left, Right, Top, Bottom, Float, Navigator, AttachedLeft, AttachedRight, AttachedBottom, Mdi
+        Left, Right, Top, Bottom, Float, Navigator, AttachedLeft, AttachedRight, AttachedBottom, Mdi, Default
     }
     /// <summary>
     /// Tool windows are managed by Guid once they have been added.

@@ -24,5 +24,17 @@ namespace Jalnora.Packages.Definition
 
 		[XmlArrayItem("Command", IsNullable = false)]
 		public CommandDefinition[] Commands;
+
+		[XmlArrayItem("Group", IsNullable = false)]
+		public Group[] Groups;
+
+		[XmlArrayItem("Resource", IsNullable = false)]
+		public Resource[] Resources;
+
+		[XmlArrayItem("ToolWindow", IsNullable = false)]
+		public ToolWindow[] ToolWindows;
+
+		[XmlAttribute]
+		public string name;
 	}
 }

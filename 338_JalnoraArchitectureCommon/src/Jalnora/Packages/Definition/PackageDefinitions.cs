@@ -71,7 +71,9 @@ namespace Jalnora.Packages.Definition
 	public enum ResourceType
 	{
 		images,
-		strings
+		strings,
+		NORMAL,
+		CORE
 	}
 
 	[Serializable]
@@ -83,6 +85,11 @@ namespace Jalnora.Packages.Definition
 		top,
 		left,
 		right,
-		navigator
+		navigator,
+		DockedLeft,
+		DockedRight,
+		DockedBottom,
+		DockedTop,
+		DockedGeneral
 	}
 }

@@ -8,12 +8,27 @@ namespace Jalnora.Common.Helpers
 {
 	public static class ProcessUtility
 	{
+		private static readonly HashSet<int> s_KeepAliveIds = new HashSet<int>();
+
+		/// <summary>
+		/// Registers a process that must outlive this one: KillTree leaves it (and what it
+		/// started) running.
+		/// </summary>
+		public static void AddKeepAliveProcessGlobal(int processId)
+		{
+			lock (s_KeepAliveIds)
+				s_KeepAliveIds.Add(processId);
+		}
+
 		/// <summary>
 		/// Kills the process and every process it started, children first; processes that have
 		/// already exited are skipped.
 		/// </summary>
 		public static void KillTree(Process process)
 		{
+			lock (s_KeepAliveIds)
+				if (s_KeepAliveIds.Contains(process.Id))
+					return;
 			foreach (int childId in GetChildIds(process.Id))
 			{
 				try

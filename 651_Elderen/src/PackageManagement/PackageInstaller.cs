@@ -343,7 +343,7 @@ namespace PackageManagement
 								{
 									string assembly = package.GetType().Assembly.FullName;
 									PackagesCatalog packagesCatalog = PackagesCatalog.Load();
-									using (List<InstalledPackage>.Enumerator enumerator2 = packagesCatalog.Packages.GetEnumerator())
+									using (IEnumerator<InstalledPackage> enumerator2 = packagesCatalog.Packages.GetEnumerator())
 									{
 										while (enumerator2.MoveNext())
 										{

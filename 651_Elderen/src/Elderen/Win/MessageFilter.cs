@@ -12,9 +12,9 @@ namespace Elderen.Win
 		/// </summary>
 		bool IMessageFilter.PreFilterMessage(ref Message m)
 		{
-			if (m.Msg == (int)Msg.WM_KEYDOWN)
+			if (m.Msg == (int)WindowsMessages.WM_KEYDOWN)
 			{
-				if ((int)m.WParam == (int)Key.VK_F1)
+				if ((int)m.WParam == (int)Keys.F1)
 				{
 					if (!NativeMethods.ControlKeyPressed)
 					{

@@ -542,6 +542,15 @@ namespace Jalnora.Elderen.UI.Resources {
         }
         
         /// <summary>
+        ///   Busca una cadena traducida similar a Showcase.
+        /// </summary>
+        public static string MMShowcase {
+            get {
+                return ResourceManager.GetString("MMShowcase", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Busca una cadena traducida similar a Marketplace.
         /// </summary>
         public static string MMMarketplace {

@@ -39,6 +39,18 @@ namespace HelpMenuHooks
         {
             return true;
         }
+        public virtual bool SupportCategory(KBObjectCategoryDescriptor category, Jalnora.Architecture.Common.Objects.KBModel model)
+        {
+            return SupportCategory(category);
+        }
+        public virtual bool SupportObject(KBObjectDescriptor type, Jalnora.Architecture.Common.Objects.KBModel model)
+        {
+            return SupportObject(type);
+        }
+        public virtual bool IsPartVisible(Jalnora.Architecture.Common.Objects.KBObjectPart part)
+        {
+            return IsPartVisible(part.Type);
+        }
 
         public virtual void ExtendHelpMenu(IDynamicMenuList menuList)
         {

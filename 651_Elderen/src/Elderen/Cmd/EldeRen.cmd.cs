@@ -21,11 +21,9 @@ namespace Elderen.Cmd
 	using Jalnora.Architecture.Common;
 	using Jalnora.Architecture.Common.Packages;
 	using Jalnora.Architecture.Common.Objects;
-	using Jalnora.Architecture.Common.Solutions;
 	using Jalnora.Architecture.Common.Descriptors;
 
 	using Jalnora.Common.Properties;
-	using Microsoft.Practices.CompositeUI.Services;
 	using Jalnora.Common.Localization;
 
 	public class  GeneXusMain

@@ -85,6 +85,21 @@ namespace Elderen.Win
 			return true;
 		}
 
+		public virtual bool SupportCategory(Jalnora.Architecture.Common.Descriptors.KBObjectCategoryDescriptor category, KBModel model)
+		{
+			return SupportCategory(category);
+		}
+
+		public virtual bool SupportObject(Jalnora.Architecture.Common.Descriptors.KBObjectDescriptor type, KBModel model)
+		{
+			return SupportObject(type);
+		}
+
+		public virtual bool IsPartVisible(KBObjectPart part)
+		{
+			return IsPartVisible(part.Type);
+		}
+
 		public virtual void ExtendHelpMenu(IDynamicMenuList dynamicMenu)
 		{
 			// Each link runs the OpenPath command, so if that command is not supported no links

@@ -59,5 +59,28 @@ namespace Parts.Tests
 			// "BaseName, Assembly" loads the base name from that assembly; CORE resources give the strings.
 			Assert.Equal("The method or operation is not implemented.", builder.Resolver.GetString("ConnectorExceptions.NotImplementedException"));
 		}
+
+		// A resource whose assembly is missing ends the resource loop (what was read before stays)
+		// and a tool window naming an unknown service is skipped: both are only logged.
+		[Fact]
+		public void BadResourcesAndToolWindowsAreLoggedAndTheMenusStillLoad()
+		{
+			const string declaration =
+				"<Package xmlns='http://schemas.elderen.com/addin/v1.0' name='TestPackage'>" +
+				"  <Menus><Menu id='TestMenu' type='toolbar'/></Menus>" +
+				"  <Resources>" +
+				"    <Resource name='Jalnora.Udm.Layers.BL.Resources.Runtime, Parts' type='CORE'/>" +
+				"    <Resource name='Test.Strings, NoSuchAssembly' type='CORE'/>" +
+				"  </Resources>" +
+				"  <ToolWindows><ToolWindow title='TestWindow' service='NoSuchService'/></ToolWindows>" +
+				"</Package>";
+			Package definition = (Package)new XmlSerializer(typeof(Package)).Deserialize(new StringReader(declaration));
+			RecordingBuilder builder = new RecordingBuilder();
+
+			new PackageDeclarationLoader().Load(definition, typeof(TestPackage).Assembly, new TestPackage(), new Dictionary<string, IGxService>(), builder);
+
+			Assert.Equal("TestMenu", Assert.Single(builder.Menus).id);
+			Assert.Equal("The method or operation is not implemented.", builder.Resolver.GetString("ConnectorExceptions.NotImplementedException"));
+		}
 	}
 }

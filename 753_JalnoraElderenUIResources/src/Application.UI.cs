@@ -1,15 +1,9 @@
 using System;
 using System.Text;
-using Jalnora.Common.Framework.Application;
-using Jalnora.Common.Framework.Packaging;
-using Jalnora.Common.Framework.Forms;
 using System.Drawing;
-using Jalnora.Common.Framework.Services;
 using Jalnora.Elderen.UI.Resources;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Forms;
-using Jalnora.Architecture.Common.Constants;
 using Jalnora.Architecture.Common.Services;
 
 namespace Jalnora.Elderen.UI.Resources

@@ -6,6 +6,15 @@ namespace Comzept.Genesis.NetRix.ComInterop.Interop
 	{
 		private HtmlAgilityPack.HtmlDocument m_Document;
 
+		public HTMLDocument()
+		{
+		}
+
+		internal HTMLDocument(HtmlAgilityPack.HtmlDocument document)
+		{
+			m_Document = document;
+		}
+
 		public void InitNew()
 		{
 			m_Document = new HtmlAgilityPack.HtmlDocument();
@@ -17,6 +26,11 @@ namespace Comzept.Genesis.NetRix.ComInterop.Interop
 		{
 			HtmlAgilityPack.HtmlNode body = m_Document?.DocumentNode.SelectSingleNode("//body");
 			return body == null ? null : new HTMLElement(body);
+		}
+
+		public IHTMLElement CreateElement(string eTag)
+		{
+			return new HTMLElement(m_Document.CreateElement(eTag));
 		}
 	}
 }

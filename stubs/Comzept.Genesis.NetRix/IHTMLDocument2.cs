@@ -5,5 +5,8 @@ namespace Comzept.Genesis.NetRix.ComInterop.Interop
 	public interface IHTMLDocument2
 	{
 		IHTMLElement GetBody();
+
+		/// <summary>A new element of the tag, not yet placed in the document.</summary>
+		IHTMLElement CreateElement(string eTag);
 	}
 }

@@ -56,7 +56,7 @@ namespace Jalnora.Elderen.UI.Common.Editor
 
 				if (node is ITypedASTNode)
 				{
-					ElderenType gxType;
+					IElderenType gxType;
 					if (((ITypedASTNode)node).TryGetType(out gxType))
 						items.Add(DataTypeProvider.CreateAttCustomType(gxType).GetDescription(m_model));
 					else

@@ -467,7 +467,7 @@ namespace Jalnora.Elderen.UI.Common.MsHtml
 		public static bool IsUserControl(KBObject kbObj, IHTMLElement elem, int nColumn)
 		{
 			bool isUserControl = false;
-			if (GetControlType(elem) == GxControlType.GridColumn)
+			if (GetControlType(elem) == GxControlType.Column)
 			{
 				Hashtable props = new Hashtable();
 				SerializeFromHtml(elem, props, nColumn);
@@ -554,7 +554,7 @@ namespace Jalnora.Elderen.UI.Common.MsHtml
             {
                 return HtmlFactory.StringToControlType(value[0].ToString());
             }
-            return GxControlType.None;
+            return GxControlType.Unknown;
 		}
 
 		#endregion

@@ -11,18 +11,12 @@ using Comzept.Genesis.NetRix.ComInterop.Interop;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Collections;
-using Jalnora.Architecture.Common.Categories;
 using Jalnora.Architecture.UI.Framework.Editors;
-using Jalnora.Common.Classes;
 using Jalnora.Architecture.UI.Framework.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Exceptions;
-using Jalnora.Architecture.Common.Enums;
-using Jalnora.Elderen.Common.Objects.Clipboard;
-using Jalnora.Common.Framework.Storage;
-using Jalnora.Architecture.UI.Framework.Importing;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Elderen.Common;
 

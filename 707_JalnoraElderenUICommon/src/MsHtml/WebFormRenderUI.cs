@@ -401,7 +401,7 @@ namespace Jalnora.Elderen.UI.Common.MsHtml
 
 			protected override string GetPropObj()
 			{
-				return GxControlHelper.GetPropObj(GxControlType.GridColumn);
+				return GxControlHelper.GetPropObj(GxControlType.Column);
 			}
 
 			protected override void SerializeFromHtml(Hashtable propsTable)

@@ -60,6 +60,10 @@ namespace ActiproSoftware.SyntaxEditor
         public event EditorViewMouseEventHandler ViewMouseDown;
         public event EditorViewMouseEventHandler ViewMouseHover;
         public event EventHandler DocumentModifiedChanged;
+        /// <summary>Raised after each change of the document's text.</summary>
+        public event DocumentModificationEventHandler DocumentTextChanged;
+
+        public IntelliPrompt IntelliPrompt { get; } = new IntelliPrompt();
 
         public Document Document
         {
@@ -191,6 +195,7 @@ namespace ActiproSoftware.SyntaxEditor
 
         void DocumentTextChangedHandler(object sender, DocumentTextChangedEventArgs e)
         {
+            DocumentTextChanged?.Invoke(this, new DocumentModificationEventArgs(e));
             if (!m_EditFromBox)
             {
                 m_TextDirty = true;
@@ -378,7 +383,7 @@ namespace ActiproSoftware.SyntaxEditor
                     line = m_Document.Lines[m_Document.Lines.IndexOf(offset)];
                 }
             }
-            return new EditorViewMouseEventArgs(SelectedView, e, new HitTestResult(offset, line));
+            return new EditorViewMouseEventArgs(SelectedView, e, new HitTestResult(offset, line, SelectedView, offset < 0 ? null : m_Document.Tokens.GetTokenAtOffset(offset)));
         }
 
         void TextBoxMouseDown(object sender, MouseEventArgs e)
@@ -424,6 +429,20 @@ namespace ActiproSoftware.SyntaxEditor
                 box.ScrollToCaret();
                 SyntaxEditor.ShowSelection();
             }
+        }
+
+        /// <summary>Puts the text in place of the selection; the caret ends after it.</summary>
+        public bool ReplaceSelectedText(DocumentModificationType type, string text)
+        {
+            return SyntaxEditor.Document.ReplaceText(type, Selection.TextRange, text);
+        }
+
+        /// <summary>The bounds, in the editor's client coordinates, of the character at the offset.</summary>
+        public Rectangle GetCharacterBounds(int offset)
+        {
+            RichTextBox box = SyntaxEditor.TextBox;
+            Point location = box.GetPositionFromCharIndex(SyntaxEditor.ToViewOffset(offset));
+            return new Rectangle(location, new Size(Math.Max(1, box.Font.Height / 2), box.Font.Height));
         }
 
         public void GoToLine(int lineIndex)
@@ -594,11 +613,17 @@ namespace ActiproSoftware.SyntaxEditor
 
     public class HitTestResult
     {
-        public HitTestResult(int offset, DocumentLine documentLine)
+        public HitTestResult(int offset, DocumentLine documentLine, EditorView view = null, IToken token = null)
         {
             Offset = offset;
             DocumentLine = documentLine;
+            View = view;
+            Token = token;
         }
+
+        public EditorView View { get; }
+        /// <summary>The token under the point; null when the point hits no character.</summary>
+        public IToken Token { get; }
 
         /// <summary>The offset of the character under the point, or -1 when there is none.</summary>
         public int Offset { get; }
@@ -608,6 +633,21 @@ namespace ActiproSoftware.SyntaxEditor
     public delegate void SelectionEventHandler(object sender, SelectionEventArgs e);
     public delegate void EditorViewEventHandler(object sender, EditorViewEventArgs e);
     public delegate void EditorViewMouseEventHandler(object sender, EditorViewMouseEventArgs e);
+    public delegate void DocumentModificationEventHandler(object sender, DocumentModificationEventArgs e);
+
+    public class DocumentModificationEventArgs : EventArgs
+    {
+        public DocumentModificationEventArgs(DocumentTextChangedEventArgs change)
+        {
+            Offset = change.Offset;
+            RemovedLength = change.RemovedLength;
+            InsertedLength = change.InsertedLength;
+        }
+
+        public int Offset { get; }
+        public int RemovedLength { get; }
+        public int InsertedLength { get; }
+    }
 
     public class SelectionEventArgs : EventArgs
     {
@@ -635,12 +675,16 @@ namespace ActiproSoftware.SyntaxEditor
             : base(view)
         {
             Button = mouse.Button;
+            Clicks = mouse.Clicks;
             X = mouse.X;
             Y = mouse.Y;
             HitTestResult = hitTestResult;
         }
 
         public MouseButtons Button { get; }
+        public int Clicks { get; }
+        /// <summary>Set by a handler to keep the editor from acting on the click itself.</summary>
+        public bool Cancel { get; set; }
         public int X { get; }
         public int Y { get; }
         public HitTestResult HitTestResult { get; }

@@ -17,6 +17,9 @@ namespace ActiproSoftware.SyntaxEditor
         bool IsWhitespace { get; }
         bool IsComment { get; }
         bool IsDocumentEnd { get; }
+        TextRange TextRange { get; }
+        /// <summary>The style the token is shown in; with no language loaded, every token shows in the default style.</summary>
+        HighlightingStyle HighlightingStyle { get; }
     }
 
     internal class Token : IToken
@@ -35,6 +38,8 @@ namespace ActiproSoftware.SyntaxEditor
         public bool IsWhitespace => Key == "WhitespaceToken" || Key == "LineTerminatorToken";
         public bool IsComment => false;
         public bool IsDocumentEnd => Key == "DocumentEndToken";
+        public TextRange TextRange => new TextRange(StartOffset, EndOffset);
+        public HighlightingStyle HighlightingStyle => new HighlightingStyle("DefaultStyle", "Default", System.Drawing.Color.Empty, System.Drawing.Color.Empty);
     }
 
     public class TokenCollection : IEnumerable<IToken>
@@ -122,6 +127,20 @@ namespace ActiproSoftware.SyntaxEditor
         public bool GoToNextTokenWithKey(string key)
         {
             for (int i = m_Index + 1; i < m_Tokens.Count; i++)
+            {
+                if (m_Tokens[i].Key == key)
+                {
+                    m_Index = i;
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>Moves to the previous token with the key; when there is none the stream stays where it was.</summary>
+        public bool GoToPreviousTokenWithKey(string key)
+        {
+            for (int i = m_Index - 1; i >= 0; i--)
             {
                 if (m_Tokens[i].Key == key)
                 {

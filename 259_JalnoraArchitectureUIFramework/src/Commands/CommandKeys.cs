@@ -88,8 +88,17 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey ExecuteReorganization = new CommandKey(UIPackageGuid.IxroRen, "ExecuteReorganization");
 			public static readonly CommandKey Generate = new CommandKey(UIPackageGuid.IxroRen, "Generate");
 			public static readonly CommandKey InsertToolboxItem = new CommandKey(UIPackageGuid.IxroRen, "InsertToolboxItem");
+			public static readonly CommandKey SelectEvents = new CommandKey(UIPackageGuid.IxroRen, "SelectEvents");
+			public static readonly CommandKey SelectVariables = new CommandKey(UIPackageGuid.IxroRen, "SelectVariables");
 			public static readonly CommandKey ViewLastNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewLastNavigation");
 			public static readonly CommandKey ViewNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewNavigation");
+		}
+
+		public static class TextEditor
+		{
+			public static readonly CommandKey AddVariable = new CommandKey(UIPackageGuid.TextEditor, "AddVariable");
+			public static readonly CommandKey DefineSelectedObject = new CommandKey(UIPackageGuid.TextEditor, "DefineSelectedObject");
+			public static readonly CommandKey LocateInForm = new CommandKey(UIPackageGuid.TextEditor, "LocateInForm");
 		}
 	}
 }

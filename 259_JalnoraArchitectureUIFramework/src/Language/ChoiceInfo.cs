@@ -29,7 +29,23 @@ namespace Jalnora.Architecture.UI.Framework.Language
 			objNoneKBObject,
 			objDevice,
 			objSDPanel,
-			objDashboard
+			objDashboard,
+			EventChoice,
+			EventSuffixChoice
 		}
+
+		/// <summary>
+		/// The name shown in the choice list.
+		/// </summary>
+		public string Name { get; set; }
+
+		/// <summary>
+		/// The text the choice inserts; empty when picking it inserts nothing more.
+		/// </summary>
+		public string Text { get; set; }
+
+		public string Description { get; set; }
+
+		public ChoiceType Type { get; set; }
 	}
 }

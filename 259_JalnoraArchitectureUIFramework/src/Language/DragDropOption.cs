@@ -7,5 +7,14 @@ namespace Jalnora.Architecture.UI.Framework.Language
 	/// </summary>
 	public class DragDropOption
 	{
+		public DragDropOption(Guid id, string name)
+		{
+			Id = id;
+			Name = name;
+		}
+
+		public Guid Id { get; private set; }
+
+		public string Name { get; private set; }
 	}
 }

@@ -68,6 +68,14 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 			set { m_Content.Name = value; }
 		}
 
+		/// <summary>
+		/// The level's path from the top level, its names joined by dots (e.g. "Invoice.Lines").
+		/// </summary>
+		public string FullName
+		{
+			get { return Parent is SDTLevel ? ((SDTLevel)Parent).FullName + "." + Name : Name; }
+		}
+
 		public string Description
 		{
 			get { return GetPropertyValue<string>("Description"); }

@@ -93,6 +93,22 @@ namespace Jalnora.Elderen.Common.Parts.Variables
 		}
 
 		/// <summary>
+		/// Whether the name is one of the standard variables of the part's object type.
+		/// </summary>
+		public static bool IsNewStandard(VariablesPart part, string name)
+		{
+			return part != null && part.KBObject != null && name != null && GetStandardVariablesNames(part.KBObject.Type).Contains(name, StringComparer.OrdinalIgnoreCase);
+		}
+
+		/// <summary>
+		/// A new standard variable of the part's object type (not added to the part).
+		/// </summary>
+		public static Variable DefineNewStandard(VariablesPart part, string name)
+		{
+			return DefineStandard(part, name);
+		}
+
+		/// <summary>
 		/// Gives a standard variable read under another spelling its standard name.
 		/// </summary>
 		public static void UpdateStandard(Variable variable)

@@ -408,11 +408,12 @@ namespace Jalnora.FrameworkDE.Text
 		}
 
 		/// <summary>
-		/// The plain editor answers only for select-variables, as m_SelectVariablesState says.
+		/// The plain editor answers only for select-variables, once a derived editor has set
+		/// m_SelectVariablesState.
 		/// </summary>
 		protected virtual bool QueryCommandState(CommandKey cmdKey, CommandData commandData, ref CommandStatus status)
 		{
-			if (cmdKey == CommandKeys.IxroRen.SelectVariables)
+			if (cmdKey == CommandKeys.IxroRen.SelectVariables && m_SelectVariablesStateUpToDate)
 			{
 				status.Enable(m_SelectVariablesState);
 				return true;

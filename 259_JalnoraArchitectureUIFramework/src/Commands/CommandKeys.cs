@@ -87,9 +87,9 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey Execute = new CommandKey(UIPackageGuid.IxroRen, "Execute");
 			public static readonly CommandKey ExecuteReorganization = new CommandKey(UIPackageGuid.IxroRen, "ExecuteReorganization");
 			public static readonly CommandKey Generate = new CommandKey(UIPackageGuid.IxroRen, "Generate");
-			public static readonly CommandKey InsertToolboxItem = new CommandKey(UIPackageGuid.IxroRen, "InsertToolboxItem");
 			public static readonly CommandKey SelectEvents = new CommandKey(UIPackageGuid.IxroRen, "SelectEvents");
 			public static readonly CommandKey SelectVariables = new CommandKey(UIPackageGuid.IxroRen, "SelectVariables");
+			public static readonly CommandKey InsertToolboxItem = new CommandKey(UIPackageGuid.IxroRen, "InsertToolboxItem");
 			public static readonly CommandKey ViewLastNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewLastNavigation");
 			public static readonly CommandKey ViewNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewNavigation");
 		}

@@ -1,0 +1,93 @@
+// Stand-in for Northwoods.Go.GoLink of Northwoods.Go.dll: a stroke joining a port of one node to a
+// port of another; the ports know the link while it joins them.
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+
+namespace Northwoods.Go
+{
+	public class GoLink : GoStroke, IGoLink
+	{
+		private GoPort m_FromPort;
+		private GoPort m_ToPort;
+
+		public bool Orthogonal { get; set; }
+		public bool Relinkable { get; set; } = true;
+
+		public GoPort FromPort
+		{
+			get { return m_FromPort; }
+			set
+			{
+				if (m_FromPort != null) m_FromPort.RemoveLink(this);
+				m_FromPort = value;
+				if (m_FromPort != null) m_FromPort.AddLink(this);
+			}
+		}
+
+		public GoPort ToPort
+		{
+			get { return m_ToPort; }
+			set
+			{
+				if (m_ToPort != null) m_ToPort.RemoveLink(this);
+				m_ToPort = value;
+				if (m_ToPort != null) m_ToPort.AddLink(this);
+			}
+		}
+
+		public IGoNode FromNode { get { return m_FromPort != null ? m_FromPort.Node : null; } }
+		public IGoNode ToNode { get { return m_ToPort != null ? m_ToPort.Node : null; } }
+		public GoObject GoObject { get { return this; } }
+
+		public override RectangleF Bounds
+		{
+			get
+			{
+				if (m_FromPort == null || m_ToPort == null)
+					return base.Bounds;
+				PointF a = End(m_FromPort, m_FromPort.FromSpot), b = End(m_ToPort, m_ToPort.ToSpot);
+				return RectangleF.FromLTRB(Math.Min(a.X, b.X), Math.Min(a.Y, b.Y), Math.Max(a.X, b.X), Math.Max(a.Y, b.Y));
+			}
+			set { base.Bounds = value; }
+		}
+
+		private static PointF End(GoPort port, int spot)
+		{
+			return port.GetSpotLocation(spot == NoSpot ? Middle : spot);
+		}
+
+		/// <summary>Points one step out of a port along the side its spot names.</summary>
+		private static PointF Out(PointF p, int spot, float d)
+		{
+			switch (spot)
+			{
+				case MiddleTop: return new PointF(p.X, p.Y - d);
+				case MiddleBottom: return new PointF(p.X, p.Y + d);
+				case MiddleLeft: return new PointF(p.X - d, p.Y);
+				case MiddleRight: return new PointF(p.X + d, p.Y);
+				default: return p;
+			}
+		}
+
+		public override void Paint(Graphics g, GoView view)
+		{
+			if (m_FromPort == null || m_ToPort == null || Pen == null)
+				return;
+			PointF a = End(m_FromPort, m_FromPort.FromSpot), b = End(m_ToPort, m_ToPort.ToSpot);
+			float d = Math.Max(Math.Abs(b.X - a.X), Math.Abs(b.Y - a.Y)) / 2;
+			PointF c1 = Out(a, m_FromPort.FromSpot, d), c2 = Out(b, m_ToPort.ToSpot, d);
+			using (Pen pen = (Pen)Pen.Clone())
+			{
+				if (pen.Width < 1) pen.Width = 1;
+				if (ToArrow) pen.CustomEndCap = new AdjustableArrowCap(4, 4);
+				if (Style == GoStrokeStyle.Bezier)
+					g.DrawBezier(pen, a, c1, c2, b);
+				else if (Orthogonal)
+					g.DrawLines(pen, new[] { a, new PointF(a.X, b.Y), b });
+				else
+					g.DrawLine(pen, a, b);
+			}
+		}
+	}
+}

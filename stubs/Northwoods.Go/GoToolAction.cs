@@ -1,0 +1,11 @@
+// Stand-in for Northwoods.Go.GoToolAction of Northwoods.Go.dll: the tool that handles the
+// left-button click (selecting under the mouse, then the clicked object's single click).
+namespace Northwoods.Go
+{
+	public class GoToolAction : GoTool
+	{
+		public GoToolAction(GoView view) : base(view)
+		{
+		}
+	}
+}

@@ -136,6 +136,11 @@ namespace Jalnora.Architecture.Common
 		NOT_ASSOCIABLE = NoModule,
 
 		/// <summary>
+		/// Same as <see cref="NoModule"/>: objects of the type stand at the top, outside modules.
+		/// </summary>
+		Top = NoModule,
+
+		/// <summary>
 		/// Same as <see cref="Container"/>.
 		/// </summary>
 		Composite = Container,

@@ -775,6 +775,27 @@ namespace Jalnora.Udm.Framework
 			}
 		}
 
+		/// <summary>Validates a name for this entity, as ValidateName does for its own.</summary>
+		/// <exception cref="Exceptions.EntityInvalidNameException">The name is not valid or is already used.</exception>
+		public void ValidateName(string name)
+		{
+			if (!ShouldValidateName())
+			{
+				return;
+			}
+
+			if (!ValidateNameString(name))
+			{
+				throw new Exceptions.EntityInvalidNameException(ValidNameExpressionMessage(), name, string.IsNullOrEmpty(name) ? Exceptions.EntityInvalidNameException.Reason.Empty : Exceptions.EntityInvalidNameException.Reason.InvalidChars);
+			}
+
+			Entity conflictingEntity;
+			if (!ValidateUniqueName(name, out conflictingEntity))
+			{
+				throw new Exceptions.EntityInvalidNameException(string.Format("An object named '{0}' already exists.", name), name, Exceptions.EntityInvalidNameException.Reason.Duplicated);
+			}
+		}
+
 		protected virtual bool ShouldValidateName()
 		{
 			return true;

@@ -73,6 +73,7 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler ColorChanged;
+        public event EventHandler EditValueChanged;
 
         public Color Color
         {
@@ -83,6 +84,7 @@ namespace DevExpress.XtraEditors
                 m_Color = value;
                 Invalidate();
                 ColorChanged?.Invoke(this, EventArgs.Empty);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 

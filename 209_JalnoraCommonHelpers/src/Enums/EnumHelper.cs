@@ -30,5 +30,19 @@ namespace Jalnora.Common.Helpers.Enums
 				return false;
 			}
 		}
+
+		/// <summary>
+		/// The enum member of a number. False (and the default member) when no member has it.
+		/// </summary>
+		public static bool TryParse<EnumType>(int value, out EnumType result)
+		{
+			if (Enum.IsDefined(typeof(EnumType), value))
+			{
+				result = (EnumType)Enum.ToObject(typeof(EnumType), value);
+				return true;
+			}
+			result = default(EnumType);
+			return false;
+		}
 	}
 }

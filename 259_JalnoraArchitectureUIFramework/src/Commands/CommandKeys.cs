@@ -88,6 +88,7 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey ExecuteReorganization = new CommandKey(UIPackageGuid.IxroRen, "ExecuteReorganization");
 			public static readonly CommandKey Generate = new CommandKey(UIPackageGuid.IxroRen, "Generate");
 			public static readonly CommandKey InsertToolboxItem = new CommandKey(UIPackageGuid.IxroRen, "InsertToolboxItem");
+			public static readonly CommandKey ShowDomains = new CommandKey(UIPackageGuid.IxroRen, "ShowDomains");
 			public static readonly CommandKey ViewLastNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewLastNavigation");
 			public static readonly CommandKey ViewNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewNavigation");
 		}

@@ -10,7 +10,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.UI.Common.Resources;
+using Jalnora.Elderen.UI.Common.Properties;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.UI.Common;
@@ -157,7 +157,7 @@ namespace Jalnora.Elderen.UI.Common.Controls
             switch (type)
             {
                 case "Image":
-                    using (ImportImageFromFile dlg = new ImportImageFromFile())
+                    using (AddExternalImage dlg = new AddExternalImage())
                     {
                         dlg.Model = kb.DesignModel;
 

@@ -5,9 +5,9 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Common.Helpers.Images;
 using Jalnora.Common.Helpers.Enums;
 using Jalnora.Common.Helpers.GDI;
+using Image = System.Drawing.Image;
 
 namespace Jalnora.Elderen.UI.Common.CustomTypes
 {

@@ -3,7 +3,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Exceptions;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Elderen.Common.Wiki;
-using Jalnora.Elderen.UI.Common.Resources;
+using Jalnora.Elderen.UI.Common.Properties;
 
 namespace Jalnora.Elderen.UI.Common.Dialogs
 {

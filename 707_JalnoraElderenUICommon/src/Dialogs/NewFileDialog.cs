@@ -7,10 +7,8 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.DataTypes;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Wiki;
-using Jalnora.Elderen.UI.Common.Resources;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Elderen.UI.Common.Dialogs

@@ -12,15 +12,14 @@ using Jalnora.Common.Helpers.IO;
 
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.UI.Resources;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Architecture.Common;
-using Crownwood.Magic.Docking;
 using Crownwood.Magic.Controls;
 using System.ComponentModel;
 using Image = Jalnora.Elderen.Common.Objects.Image;
 
 namespace Jalnora.Elderen.UI.Common.Dialogs
 {
+	using Language = Jalnora.Elderen.Common.Objects.Language;
 	/// <summary>
 	/// Three-page wizard. Page 0 chooses internal or external, page 1 picks one or more files, page
 	/// 2 names an external reference. Callers read the result properties after DialogResult.OK.

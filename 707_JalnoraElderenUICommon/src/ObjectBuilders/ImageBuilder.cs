@@ -5,11 +5,10 @@ namespace Jalnora.Elderen.UI.Common.ObjectBuilders
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Architecture.UI.Framework.Services;
 	using Jalnora.Common.Diagnostics;
-	using Jalnora.Common.Framework.Resources;
-	using Jalnora.Common.Services;
+	using Jalnora.Architecture.Common;
 	using Jalnora.Elderen.UI.Common;
 	using Jalnora.Elderen.UI.Common.Dialogs;
-	using Jalnora.Elderen.UI.Common.Resources;
+	using Jalnora.Elderen.UI.Common.Properties;
 	using Jalnora.Common.Helpers.IO;
 	using Jalnora.Architecture.Common.Services;
 	using Jalnora.Architecture.Common.Descriptors;

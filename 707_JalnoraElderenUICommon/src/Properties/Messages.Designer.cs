@@ -9,7 +9,7 @@ namespace Jalnora.Elderen.UI.Common.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Messages {
+    internal partial class Messages {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

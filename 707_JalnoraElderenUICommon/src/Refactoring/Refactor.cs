@@ -35,8 +35,8 @@ namespace Jalnora.Elderen.UI.Common.Refactoring
 			ParserInfo parserInfo = editor.GetParserInfo();
 			// The variables part cannot be parsed as statements, so the line is parsed as body
 			// code of the same object.
-			if (parserInfo.Type == ParserType.VariablesPart)
-				parserInfo = new ParserInfo(editor.GetPart().KBObject, ParserType.Body, ((Entity)editor.GetPart()).Type);
+			if (parserInfo.Type == ParserType.Variables)
+				parserInfo = new ParserInfo(editor.GetPart().KBObject, ParserType.ProcedurePart, ((Entity)editor.GetPart()).Type);
 			engine.Validate(parserInfo, curLine);
 			AbstractNode lineNode = ASTNodeFactory.Create(engine.Structure, part, editor.GetVariablesPart(), null);
 
@@ -243,7 +243,7 @@ namespace Jalnora.Elderen.UI.Common.Refactoring
 				}
 				if (!varCreated)
 				{
-					ElderenType guessType;
+					IElderenType guessType;
 					// Numbered fallback name; a known type is appended, for example "parm2_" plus
 					// the type's enum name.
 					Variable var = new Variable(String.Format("parm{0}", varNumber++), vars);

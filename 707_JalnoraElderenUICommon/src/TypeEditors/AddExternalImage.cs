@@ -12,6 +12,7 @@ using Jalnora.Udm.Framework;
 
 namespace Jalnora.Elderen.UI.Common.TypeEditors
 {
+	using Language = Jalnora.Elderen.Common.Objects.Language;
 	/// <summary>
 	/// Dialog for a new external image. OK is enabled only while both name and source are non-empty
 	/// and Model has no image with that name.

@@ -5,6 +5,7 @@ using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Elderen.UI.Common.TypeEditors
 {
+    using Language = Jalnora.Elderen.Common.Objects.Language;
     /// <summary>
     /// Add-image dialog contract. Theme and Language only apply when their matching dependency flag
     /// is set.

@@ -25,6 +25,12 @@ namespace Jalnora.Elderen.Common.Types
         /// <summary>
         /// Equals 511 (0x1FF), all nine bits. None, which is 0, is not part of it.
         /// </summary>
-        All = (Basic | Extended | Domain | Structured | StructuredLevel | BusinessComponent | GenericType | ExternalObject | NoneType)
+        All = (Basic | Extended | Domain | Structured | StructuredLevel | BusinessComponent | GenericType | ExternalObject | NoneType),
+        // The names the UI's type pickers give the data type categories (see DefaultCategories):
+        // a structured data type, a collection, a transaction's level, a domain.
+        StructuredComplex = (Structured | StructuredLevel | BusinessComponent),
+        StructuredCollection = GenericType,
+        StructuredTransaction = StructuredLevel,
+        Name = Domain
     }
 }

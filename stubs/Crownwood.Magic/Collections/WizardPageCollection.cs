@@ -23,6 +23,12 @@ namespace Crownwood.Magic.Collections
             List.Add(page);
         }
 
+        public void AddRange(WizardPage[] pages)
+        {
+            foreach (WizardPage page in pages)
+                Add(page);
+        }
+
         protected override void OnClearComplete()
         {
             Changed?.Invoke(this, EventArgs.Empty);

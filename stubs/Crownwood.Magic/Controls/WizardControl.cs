@@ -220,7 +220,7 @@ namespace Crownwood.Magic.Controls
             }
             buttonTest.Left = 10;
         }
-    }
 
-    public delegate void WizardPageHandler(WizardPage wp, WizardControl wc);
+        public delegate void WizardPageHandler(WizardPage wp, WizardControl wc);
+    }
 }

@@ -9,5 +9,8 @@ namespace Crownwood.Magic.Controls
         public string Title { get; set; } = string.Empty;
         public string SubTitle { get; set; } = string.Empty;
         public string CaptionTitle { get; set; } = string.Empty;
+        public System.Drawing.Color ColorTab { get; set; } = System.Drawing.SystemColors.Control;
+        public bool FullPage { get; set; }
+        public bool Selected { get; set; }
     }
 }

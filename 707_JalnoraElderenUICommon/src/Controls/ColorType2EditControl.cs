@@ -122,17 +122,17 @@ namespace Jalnora.Elderen.UI.Common.Controls
 				// among them, leaves the tabs and pickers unchanged.
 				switch (value.Type)
 				{
-					case ColorType2Enum.PaletteColor:
+					case ColorType2Enum.Palette:
 						tabControl1.SelectedIndex = 0;
 						paletteColorControl1.PaletteId = value.PaletteId;
 						alphaPickerPalette1.Alpha = value.Alpha;
 						break;
-					case ColorType2Enum.NamedColor:
+					case ColorType2Enum.Named:
 						tabControl1.SelectedIndex = 1;
 						namedColorControl1.NamedColor = value.Name;
 						alphaPickerNamed1.Alpha = value.Alpha;
 						break;
-					case ColorType2Enum.RGB:
+					case ColorType2Enum.Custom:
 						tabControl1.SelectedIndex = 2;
 						colorPicker1.Color = value.Color;
 						break;
@@ -146,7 +146,7 @@ namespace Jalnora.Elderen.UI.Common.Controls
 
 			// Mirrors the palette color into the alpha preview and the RGB picker. With no entry
 			// or a NoColor entry, the preview shows no color and the RGB picker resets to white.
-			if (paletteColor != null && paletteColor.Color.Type != ColorType2Enum.NoColor)
+			if (paletteColor != null && paletteColor.Color.Type != ColorType2Enum.None)
 			{
 				var color = (Color)ColorType2Converter.Converter.ConvertTo(paletteColor.Color, typeof(Color));
 				alphaPickerPalette1.SetRgbColor(color);

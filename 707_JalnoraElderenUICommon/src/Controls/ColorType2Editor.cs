@@ -5,6 +5,7 @@ using Jalnora.Common.Controls.Editors.ColorEditor;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Drawing = System.Drawing;
+using ColorTypeEditor = Jalnora.Common.Controls.Editors.ColorEditor.ColorTypeEditor;
 
 namespace Jalnora.Elderen.UI.Common.Controls
 {

@@ -6,6 +6,7 @@ using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Controls.Editors;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
+using ColorTypeEditor = Jalnora.Common.Controls.Editors.ColorEditor.ColorTypeEditor;
 
 namespace Jalnora.Elderen.UI.Common.Controls
 {

@@ -128,10 +128,10 @@ namespace Northwoods.Go
 
 		public override void Paint(Graphics g, GoView view)
 		{
-			// The shape first, then the port, then the label and anything added after, so the text
-			// stays readable.
-			if (m_Shape != null && m_Shape.Visible) m_Shape.Paint(g, view);
+			// The port under the shape (the shape stands for it), then the label and anything added
+			// after, so the text stays readable.
 			if (m_Port != null && m_Port.Visible) m_Port.Paint(g, view);
+			if (m_Shape != null && m_Shape.Visible) m_Shape.Paint(g, view);
 			foreach (GoObject child in this)
 				if (child != m_Shape && child != m_Port && child.Visible)
 					child.Paint(g, view);

@@ -14,16 +14,17 @@ namespace Jalnora.Architecture.Common.Events
 		private Color _color;
 		public IKBVersion Version
 		{
-			get { return default(IKBVersion); }
-			private set { }
+			get { return _version; }
+			private set { _version = value; }
 		}
 		public Color LabelColor
 		{
-			get { return default(Color); }
-			set { }
+			get { return _color; }
+			set { _color = value; }
 		}
 		public VersionNodeColorEventArgs(IKBVersion version)
 		{
+			Version = version;
 		}
 	}
 }

@@ -28,12 +28,13 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
 
 		public void AddPublication(object publisher, EventInfo eventInfo)
 		{
-			eventInfo.AddEventHandler(publisher, Handler(eventInfo));
+			// Publications may be private events, so their accessors are reached non-publicly.
+			eventInfo.GetAddMethod(true).Invoke(publisher, new object[] { Handler(eventInfo) });
 		}
 
 		public void RemovePublication(object publisher, EventInfo eventInfo)
 		{
-			eventInfo.RemoveEventHandler(publisher, Handler(eventInfo));
+			eventInfo.GetRemoveMethod(true).Invoke(publisher, new object[] { Handler(eventInfo) });
 		}
 
 		private Delegate Handler(EventInfo eventInfo)

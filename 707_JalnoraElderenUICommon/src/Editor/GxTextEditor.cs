@@ -380,6 +380,16 @@ namespace Jalnora.Elderen.UI.Common.Editor
 			if (this.m_SyntaxValidator != null)
 				this.m_SyntaxValidator.AddErrorsToEditor();
 		}
+
+		/// <summary>
+		/// Checks the syntax again now (as after a change of the text), e.g. once an object the
+		/// source names has been defined.
+		/// </summary>
+		public void EnableSyntaxChecking()
+		{
+			this.m_modified = true;
+			PerfomValidations();
+		}
 		#endregion
 	
 		protected override void OnSmartIndentedAllDocument(bool indented)

@@ -16,6 +16,14 @@ namespace Jalnora.Architecture.UI.Framework
         /// <summary>
         /// HTML generation through REST services
         /// </summary>
-        HTMLGenerationRESTSupport = 2
+        HTMLGenerationRESTSupport = 2,
+        /// <summary>
+        /// Windows of the application's own design
+        /// </summary>
+        CustomWindowApplication = 3,
+        /// <summary>
+        /// No feature
+        /// </summary>
+        None = -1
     }
 }

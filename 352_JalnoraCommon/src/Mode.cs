@@ -58,6 +58,8 @@ namespace Jalnora.Common
         ChangeName = Modified,
         // An object being read while its knowledge base loads (a value of its own, past the
         // members above).
-        LoadKB = 32
+        LoadKB = 32,
+        // An object shown only to be picked, e.g. in a selector (a value of its own).
+        Select = 33
     }
 }

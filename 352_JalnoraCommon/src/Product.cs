@@ -982,6 +982,12 @@ namespace Jalnora.Common
 
 		public static ProductVersionHelper Info { get; private set; }
 
+		/// <summary>
+		/// The label shown after the version number (e.g. an upgrade's), set by the starting
+		/// program; empty when none.
+		/// </summary>
+		public static string VersionLabel { get; set; } = string.Empty;
+
 		public System.Drawing.Icon ProductIcon { get; set; }
 
 		/// <summary>

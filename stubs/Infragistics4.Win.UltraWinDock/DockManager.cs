@@ -57,6 +57,33 @@ namespace Infragistics.Win.UltraWinDock
         public IUIElementDrawFilter DrawFilter { get; set; }
         public Control HostControl { get; set; }
         public IList<DockableControlPane> ControlPanes { get { return m_Panes; } }
+        /// <summary>Milliseconds before an unpinned pane slides back.</summary>
+        public int AutoHideDelay { get; set; }
+        public DockAreasCollection DockAreas { get; } = new DockAreasCollection();
+
+        /// <summary>The pane whose control holds the focus, or null.</summary>
+        public DockableControlPane ActivePane
+        {
+            get
+            {
+                foreach (DockableControlPane pane in m_Panes)
+                    if (pane.Control != null && pane.Control.ContainsFocus) return pane;
+                return null;
+            }
+        }
+
+        /// <summary>The control pane or the group pane (in the dock areas) with the given key, or null.</summary>
+        public DockablePaneBase PaneFromKey(string key)
+        {
+            foreach (DockableControlPane pane in m_Panes)
+                if (pane.Key == key) return pane;
+            foreach (DockAreaPane area in DockAreas)
+            {
+                DockablePaneBase found = area.PaneFromKey(key);
+                if (found != null) return found;
+            }
+            return null;
+        }
 
         public event UIElementEventHandler MouseEnterElement;
         public event UIElementEventHandler MouseLeaveElement;
@@ -84,7 +111,46 @@ namespace Infragistics.Win.UltraWinDock
     {
     }
 
-    public class DockableControlPane
+    /// <summary>A pane of the dock manager: a control pane, or a group of panes.</summary>
+    public abstract class DockablePaneBase
+    {
+        public string Key { get; set; }
+        public virtual bool IsVisible { get { return true; } }
+    }
+
+    public class DockablePanesCollection : List<DockablePaneBase>
+    {
+    }
+
+    /// <summary>Panes shown together, as tabs (SelectedTabIndex picks the one in front) or side by side.</summary>
+    public class DockableGroupPane : DockablePaneBase
+    {
+        public DockablePanesCollection Panes { get; } = new DockablePanesCollection();
+        public int SelectedTabIndex { get; set; }
+
+        internal DockablePaneBase PaneFromKey(string key)
+        {
+            if (Key == key) return this;
+            foreach (DockablePaneBase pane in Panes)
+            {
+                DockableGroupPane group = pane as DockableGroupPane;
+                DockablePaneBase found = group != null ? group.PaneFromKey(key) : (pane.Key == key ? pane : null);
+                if (found != null) return found;
+            }
+            return null;
+        }
+    }
+
+    /// <summary>The group of panes docked at one side of the host.</summary>
+    public class DockAreaPane : DockableGroupPane
+    {
+    }
+
+    public class DockAreasCollection : List<DockAreaPane>
+    {
+    }
+
+    public class DockableControlPane : DockablePaneBase
     {
         Control m_Control;
         DockableWindow m_Window;
@@ -98,7 +164,6 @@ namespace Infragistics.Win.UltraWinDock
             Control = control;
         }
 
-        public string Key { get; set; }
         public string Text { get; set; }
         /// <summary>Pinned panes stay shown; unpinned ones slide out on demand.</summary>
         public bool Pinned { get; set; } = true;
@@ -134,6 +199,10 @@ namespace Infragistics.Win.UltraWinDock
         }
 
         public void Close() { Close(true); }
+
+        public override bool IsVisible { get { return !Closed; } }
+        public void Pin() { Pinned = true; }
+        public void Unpin() { Pinned = false; }
 
         public void Show()
         {

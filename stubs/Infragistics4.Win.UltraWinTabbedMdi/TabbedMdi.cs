@@ -27,17 +27,40 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public MdiTab Tab { get; private set; }
     }
 
+    /// <summary>The tab's context menu, before it shows: handlers add their items to it.</summary>
+    public class MdiTabContextMenuEventArgs : EventArgs
+    {
+        public MdiTabContextMenuEventArgs(MdiTab tab, ContextMenu contextMenu) { Tab = tab; ContextMenu = contextMenu; }
+        public MdiTab Tab { get; private set; }
+        public ContextMenu ContextMenu { get; private set; }
+    }
+
+    public class TabGroupSettings
+    {
+        public Infragistics.Win.UltraWinTabs.TabCloseButtonLocation CloseButtonLocation { get; set; }
+        public DefaultableBoolean ShowTabListButton { get; set; }
+    }
+
+    public class MdiTabSettings
+    {
+        public DefaultableBoolean DisplayFormIcon { get; set; }
+    }
+
+    public delegate void MdiTabContextMenuEventHandler(object sender, MdiTabContextMenuEventArgs e);
     public delegate void MdiTabEventHandler(object sender, MdiTabEventArgs e);
     public delegate void CancelableMdiTabEventHandler(object sender, CancelableMdiTabEventArgs e);
 
     /// <summary>Follows the MDI parent's children: each gets a tab; activation selects it, closing asks TabClosing first.</summary>
-    public class UltraTabbedMdiManager : Component
+    public class UltraTabbedMdiManager : Component, ISupportInitialize
     {
         readonly Dictionary<Form, MdiTab> m_Tabs = new Dictionary<Form, MdiTab>();
         Form m_MdiParent;
 
         public UltraTabbedMdiManager() { }
         public UltraTabbedMdiManager(IContainer container) { if (container != null) container.Add(this); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public IUIElementCreationFilter CreationFilter { get; set; }
         public IUIElementDrawFilter DrawFilter { get; set; }
@@ -57,6 +80,21 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public event MdiTabEventHandler TabSelected;
         public event CancelableMdiTabEventHandler TabClosing;
         public event MdiTabEventHandler TabClosed;
+        public event MdiTabContextMenuEventHandler InitializeContextMenu;
+
+        /// <summary>Whether the MDI children are shown as tabs (else as plain MDI windows).</summary>
+        public bool Enabled { get; set; } = true;
+        public TabGroupSettings TabGroupSettings { get; } = new TabGroupSettings();
+        public MdiTabSettings TabSettings { get; } = new MdiTabSettings();
+
+        /// <summary>Builds the tab's context menu, lets InitializeContextMenu fill it and shows it at the point of the MDI parent.</summary>
+        public ContextMenu ShowContextMenu(MdiTab tab, System.Drawing.Point position)
+        {
+            ContextMenu menu = new ContextMenu();
+            if (InitializeContextMenu != null) InitializeContextMenu(this, new MdiTabContextMenuEventArgs(tab, menu));
+            if (m_MdiParent != null && m_MdiParent.IsHandleCreated && menu.MenuItems.Count > 0) menu.Show(m_MdiParent, position);
+            return menu;
+        }
 
         public IEnumerable<MdiTab> Tabs { get { return m_Tabs.Values; } }
         public MdiTab ActiveTab { get { return m_MdiParent != null && m_MdiParent.ActiveMdiChild != null ? TabFromForm(m_MdiParent.ActiveMdiChild) : null; } }

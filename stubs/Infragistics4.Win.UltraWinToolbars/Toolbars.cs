@@ -376,6 +376,9 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal ContextMenuStrip Shown { get { return m_Shown; } }
 
+        /// <summary>Whether the menu is shown now.</summary>
+        public bool IsOpen { get { return m_Shown != null && m_Shown.Visible; } }
+
         public void ClosePopup()
         {
             if (m_Shown != null && m_Shown.Visible) m_Shown.Close();

@@ -29,6 +29,12 @@ namespace Jayrock.Json
 			m_Members.Add(name, value);
 		}
 
+		/// <summary>Sets the member, adding it when missing.</summary>
+		public void Put(string name, object value)
+		{
+			m_Members[name] = value;
+		}
+
 		void IDictionary.Add(object key, object value) { m_Members.Add(key, value); }
 		public bool Contains(object key) { return m_Members.Contains(key); }
 		public void Remove(object key) { m_Members.Remove(key); }

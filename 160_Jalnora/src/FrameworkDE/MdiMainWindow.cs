@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 using System.Windows.Forms.Design;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Common.Framework.Commands;
+using Jalnora.FrameworkDE.Controls;
 
 namespace Jalnora.FrameworkDE
 {
@@ -33,11 +37,201 @@ namespace Jalnora.FrameworkDE
 		private readonly Dictionary<Guid, IToolWindow> m_ToolWindows = new Dictionary<Guid, IToolWindow>();
 		private readonly Dictionary<Guid, Control> m_ToolWindowHosts = new Dictionary<Guid, Control>();
 
+		/// <summary>
+		/// Shows the MDI children as tabs.
+		/// </summary>
+		protected TabbedMdiManager tabbedMdiManager;
+
+		/// <summary>
+		/// Holds the docked tool windows' panes.
+		/// </summary>
+		protected DockManager dockManager;
+
+		private readonly GxStatusBar m_StatusBar;
+
 		protected MdiMainWindow()
 		{
 			IsMdiContainer = true;
 			m_ToolBarManager = new ToolBarManager();
 			m_Menu = new MenuManager(m_ToolBarManager);
+			tabbedMdiManager = new TabbedMdiManager();
+			tabbedMdiManager.MdiParent = this;
+			dockManager = new DockManager();
+			dockManager.HostControl = this;
+			m_StatusBar = new GxStatusBar();
+			m_StatusBar.Dock = DockStyle.Bottom;
+			Controls.Add(m_StatusBar);
+		}
+
+		public GxStatusBar StatusBar
+		{
+			get { return m_StatusBar; }
+		}
+
+		/// <summary>
+		/// The dialog shown now by ShowModalDialog, or null.
+		/// </summary>
+		protected Control CurrentModalControl { get; private set; }
+
+		/// <summary>
+		/// The control dropped down now by DropDownControl, or null.
+		/// </summary>
+		protected Control CurrentDropDownControl { get; private set; }
+
+		/// <summary>
+		/// The file the window's layout is kept in between sessions; none when empty.
+		/// </summary>
+		protected virtual string WorkspaceFileName
+		{
+			get { return null; }
+		}
+
+		/// <summary>
+		/// Reads what the derived window added to the workspace file.
+		/// </summary>
+		protected virtual void LoadExtraInfo(XmlNode xmlNode)
+		{
+		}
+
+		/// <summary>
+		/// Writes what the derived window keeps in the workspace file.
+		/// </summary>
+		protected virtual void WriteExtraInfo(XmlTextWriter writer)
+		{
+		}
+
+		/// <summary>
+		/// Called while the window closes; setting e.Cancel keeps it open.
+		/// </summary>
+		protected virtual void OnClose(CancelEventArgs e)
+		{
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			string file = WorkspaceFileName;
+			if (!string.IsNullOrEmpty(file) && File.Exists(file))
+			{
+				XmlDocument doc = new XmlDocument();
+				doc.Load(file);
+				LoadExtraInfo(doc.DocumentElement);
+			}
+			base.OnLoad(e);
+		}
+
+		protected override void OnClosing(CancelEventArgs e)
+		{
+			base.OnClosing(e);
+			OnClose(e);
+			string file = WorkspaceFileName;
+			if (!e.Cancel && !string.IsNullOrEmpty(file))
+			{
+				using (XmlTextWriter writer = new XmlTextWriter(file, System.Text.Encoding.UTF8))
+				{
+					writer.WriteStartElement("Workspace");
+					WriteExtraInfo(writer);
+					writer.WriteEndElement();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Shows a further status bar at the bottom of the window.
+		/// </summary>
+		public void AddStatusBar(IStatusBar statusBar)
+		{
+			Control control = statusBar as Control;
+			if (control != null)
+			{
+				control.Dock = DockStyle.Bottom;
+				Controls.Add(control);
+			}
+		}
+
+		/// <summary>
+		/// Shows the window as an MDI child; toForeground brings it to the front.
+		/// </summary>
+		public void AddWindow(MdiChildWindow window, bool toForeground)
+		{
+			window.MdiParent = this;
+			window.Show();
+			if (toForeground)
+				window.Activate();
+		}
+
+		public void AddMdiToolWindow(IToolWindow toolWindow)
+		{
+			AddMdiToolWindow(toolWindow, true);
+		}
+
+		public void AddMdiToolWindow(IToolWindow toolWindow, bool visible)
+		{
+			AddToolWindow(toolWindow, ToolDockedLocation.Mdi, visible);
+		}
+
+		public void CloseCurrentTab()
+		{
+			if (ActiveMdiChild != null)
+				ActiveMdiChild.Close();
+		}
+
+		public bool ShowToolWindow(Guid toolWindowId, bool focus)
+		{
+			return ShowToolWindow(toolWindowId, focus, CommandData.Empty);
+		}
+
+		/// <summary>
+		/// Shows an added tool window (and gives it the focus when asked); false when it was never added.
+		/// </summary>
+		public bool ShowToolWindow(Guid toolWindowId, bool focus, CommandData data)
+		{
+			Control host;
+			if (!m_ToolWindowHosts.TryGetValue(toolWindowId, out host))
+				return false;
+			host.Show();
+			if (focus)
+				m_ToolWindows[toolWindowId].Control.Focus();
+			return true;
+		}
+
+		/// <summary>
+		/// A docked tool window pinned stays shown; unpinned it is hidden until shown again.
+		/// </summary>
+		public bool PinToolWindow(Guid toolWindowId, bool pin)
+		{
+			Control host;
+			if (!m_ToolWindowHosts.TryGetValue(toolWindowId, out host) || host is Form)
+				return false;
+			host.Visible = pin;
+			return true;
+		}
+
+		public bool HighlightToolWindow(Guid toolWindowId)
+		{
+			return ShowToolWindow(toolWindowId, false);
+		}
+
+		public bool SelectToolWindow(Guid toolWindowId)
+		{
+			return ShowToolWindow(toolWindowId, true);
+		}
+
+		/// <summary>
+		/// Hides an added tool window; false when it was never added.
+		/// </summary>
+		public bool CloseToolWindow(Guid toolWindowId)
+		{
+			Control host;
+			if (!m_ToolWindowHosts.TryGetValue(toolWindowId, out host))
+				return false;
+			host.Hide();
+			return true;
+		}
+
+		public bool IsActiveToolWindow(Guid toolWindowId)
+		{
+			IToolWindow window;
+			return m_ToolWindows.TryGetValue(toolWindowId, out window) && window.Control.ContainsFocus;
 		}
 
 		/// <summary>
@@ -125,7 +319,15 @@ namespace Jalnora.FrameworkDE
 		/// </summary>
 		public DialogResult ShowModalDialog(Form dialog, ShowHandler showHandler)
 		{
-			return showHandler(this);
+			CurrentModalControl = dialog;
+			try
+			{
+				return showHandler(this);
+			}
+			finally
+			{
+				CurrentModalControl = null;
+			}
 		}
 
 		/// <summary>
@@ -133,7 +335,15 @@ namespace Jalnora.FrameworkDE
 		/// </summary>
 		public void DropDownControl(Control control, IWindowsFormsEditorService service)
 		{
-			service.DropDownControl(control);
+			CurrentDropDownControl = control;
+			try
+			{
+				service.DropDownControl(control);
+			}
+			finally
+			{
+				CurrentDropDownControl = null;
+			}
 		}
 
 		private static DockStyle ToDockStyle(ToolDockedLocation location)

@@ -155,17 +155,32 @@ namespace Jalnora.Common.Helpers.IO
 		/// </summary>
 		public static string DataPathCompanyName
 		{
-			get { return Application.CompanyName; }
+			get { return s_CompanyName ?? Application.CompanyName; }
 		}
 
 		public static string DataPathProductName
 		{
-			get { return Application.ProductName; }
+			get { return s_ProductName ?? Application.ProductName; }
 		}
 
 		public static string DataPathProductVersion
 		{
-			get { return Application.ProductVersion; }
+			get { return s_ProductVersion ?? Application.ProductVersion; }
+		}
+
+		private static string s_CompanyName;
+		private static string s_ProductName;
+		private static string s_ProductVersion;
+
+		/// <summary>
+		/// The starting program names the company, product and version of the data folders in
+		/// place of its assembly's; an empty product or version keeps the assembly's.
+		/// </summary>
+		public static void SetAssemblyInfo(string companyName, string productName, string productVersion)
+		{
+			s_CompanyName = string.IsNullOrEmpty(companyName) ? null : companyName;
+			s_ProductName = string.IsNullOrEmpty(productName) ? null : productName;
+			s_ProductVersion = string.IsNullOrEmpty(productVersion) ? null : productVersion;
 		}
 
 		/// <summary>

@@ -15,6 +15,17 @@ namespace Jalnora.Common.Helpers.Threading
 		private readonly List<WorkItem> m_Pending = new List<WorkItem>();
 		private readonly ManualResetEvent m_Idle = new ManualResetEvent(true);
 		private bool m_Shutdown;
+		private static System.Globalization.CultureInfo s_DefaultUICulture;
+
+		/// <summary>
+		/// The UI culture the threads doing the program's work take; unless set, the culture new
+		/// threads get (or else this thread's).
+		/// </summary>
+		public static System.Globalization.CultureInfo DefaultUICulture
+		{
+			get { return s_DefaultUICulture ?? System.Globalization.CultureInfo.DefaultThreadCurrentUICulture ?? System.Globalization.CultureInfo.CurrentUICulture; }
+			set { s_DefaultUICulture = value; }
+		}
 
 		public IWorkItemResult QueueWorkItem(WorkItemCallback callback, object state)
 		{

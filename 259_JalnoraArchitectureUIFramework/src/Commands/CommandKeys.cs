@@ -13,6 +13,11 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 		{
 			public static readonly CommandKey CMDEnvironmentDirectory = new CommandKey(UIPackageGuid.Core, "CMDEnvironmentDirectory");
 			public static readonly CommandKey Close = new CommandKey(UIPackageGuid.Core, "Close");
+			public static readonly CommandKey AboutApplication = new CommandKey(UIPackageGuid.Core, "AboutApplication");
+			public static readonly CommandKey FullScreen = new CommandKey(UIPackageGuid.Core, "FullScreen");
+			public static readonly CommandKey SearchContents = new CommandKey(UIPackageGuid.Core, "SearchContents");
+			public static readonly CommandKey TabbedDocuments = new CommandKey(UIPackageGuid.Core, "TabbedDocuments");
+			public static readonly CommandKey WindowCloseAllButThis = new CommandKey(UIPackageGuid.Core, "WindowCloseAllButThis");
 			public static readonly CommandKey CloseKB = new CommandKey(UIPackageGuid.Core, "CloseKB");
 			public static readonly CommandKey CloseDevTools = new CommandKey(UIPackageGuid.Core, "CloseDevTools");
 			public static readonly CommandKey Contents = new CommandKey(UIPackageGuid.Core, "Contents");

@@ -43,6 +43,14 @@ namespace Jalnora.Architecture.UI.Framework.Packages
 		}
 
 		/// <summary>
+		/// The package runs its own commands.
+		/// </summary>
+		public virtual ICommandTarget GetCommandTarget()
+		{
+			return this;
+		}
+
+		/// <summary>
 		/// The tool window is known by the GUID of its class and created when first asked for.
 		/// </summary>
 		public virtual void AddToolWindow<T>() where T : IToolWindow, new()

@@ -12,5 +12,13 @@ namespace Jalnora.Architecture.UI.Framework.Packages
 	{
 		IGxView GetView(Guid partId);
 		IGxPartController GetViewController(Guid partId);
+		/// <summary>
+		/// Null for a tool window the package does not make.
+		/// </summary>
+		Jalnora.Architecture.UI.Framework.Controls.IToolWindow CreateToolWindow(Guid toolWindowId);
+		/// <summary>
+		/// What runs the package's commands; null when it has none.
+		/// </summary>
+		Jalnora.Common.Framework.Commands.ICommandTarget GetCommandTarget();
 	}
 }

@@ -14,5 +14,6 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		bool RemoveFilter(string name);
 		void ShowContent(string keyword);
 		void ShowContent(string keyword, string filterName, string filterValue);
+		void ShowSearch(IHelpSearchRequest request);
 	}
 }

@@ -12,6 +12,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
 	public interface INavigator
 	{
 		ISelectionContainer CurrentSelection { get; }
+		void Initialize();
 		void OnObjectCreated(KBObject newObj);
 		void OnCurrentModelChanged(KBModel currentModel);
 		bool QuerySelectionSave(ref CommandStatus status);

@@ -10,6 +10,11 @@ namespace Jalnora.Architecture.UI.Framework.Services
 	public interface INewKBItem
 	{
 		string Name { get; }
+		string Description { get; }
+		/// <summary>
+		/// Where the knowledge base is described.
+		/// </summary>
+		string URL { get; }
 		Image Image { get; }
 		IEnumerable<NewKBCategory> Categories { get; }
 	}

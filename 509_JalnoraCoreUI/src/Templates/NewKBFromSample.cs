@@ -125,6 +125,9 @@ namespace Jalnora.Core.UI.Templates
 			}
 
 			public string Name { get; private set; }
+			// the server gives no description or page of a sample
+			public string Description { get { return string.Empty; } }
+			public string URL { get { return string.Empty; } }
 			public Image Image { get; private set; }
 			public IEnumerable<NewKBCategory> Categories { get; private set; }
 		}

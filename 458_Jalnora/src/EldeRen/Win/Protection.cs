@@ -56,6 +56,11 @@ namespace Elderen.Win
 		
 		private static byte _runHandler = 0;
 
+		/// <summary>
+		/// Set from the command line's Learning flag ("Use Trial for learning").
+		/// </summary>
+		public static bool Learning;
+
 		internal static Product EldeRenProduct = Product.EldeRen;
 		internal static Product SmartDevicesProduct = Product.SmartDevices;
 		internal static Product JavaProduct = Product.Java;

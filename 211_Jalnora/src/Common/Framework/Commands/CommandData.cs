@@ -89,7 +89,9 @@ namespace Jalnora.Common.Framework.Commands
 		{
 			none, selection,
 			// the kinds of context 509's output panes give the compare command
-			SelectionTarget, Command, ExplicitContext
+			SelectionTarget, Command, ExplicitContext,
+			// the UI element a command is asked about (e.g. the main window's tab menu)
+			UIContext
 		}
 
 		public static CommandData Empty

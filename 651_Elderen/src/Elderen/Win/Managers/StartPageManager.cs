@@ -15,22 +15,12 @@ using Jalnora.Architecture.Common.Packages;
 using System.Reflection;
 using Microsoft.Win32;
 using Jalnora.Architecture.UI.Framework.Packages;
-using Jalnora.Common.Services;
-using Jalnora.Architecture.Common.Security;
-using Jalnora.Common.Framework.Security;
 using System.Security;
 using Jalnora.Architecture.UI.Framework;
 using System.Xml.Serialization;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Layers.Framework.Content;
-using Jalnora.Architecture.Common.KBModel.Config;
 using Jalnora.Architecture.UI.Framework.Objects;
-using Jalnora.Layers.Framework.Services;
-using Jalnora.Layers.Framework.Session;
-using Jalnora.Udm.Layers.Common.Services;
 using Jalnora.Udm.Framework;
-using Jalnora.Elderen.Common.UDM;
-using Jalnora.Elderen.Common.Objects.Panels;
 using Jalnora.Elderen.Common;
 using System.Text.RegularExpressions;
 using Jalnora.Common.Controls.Basic;
@@ -47,6 +37,7 @@ using Jalnora.Common.Helpers;
 using GeneXusAuthentication;
 using PackageManagement;
 using Localization2;
+using Elderen.Win.Resources;
 
 namespace Elderen.Win.Managers
 {
@@ -134,7 +125,7 @@ namespace Elderen.Win.Managers
 					using (MemoryStream ms = new MemoryStream())
 					{
 						sample.Image.Save(ms, ImageFormat.Png);
-						string image = Convert.ToBase64String(ms.ToArray());
+						string image = System.Convert.ToBase64String(ms.ToArray());
 						writer.WriteElementString(StringLookup.GetString(4798), image);
 						writer.WriteElementString(StringLookup.GetString(4812), image);
 					}

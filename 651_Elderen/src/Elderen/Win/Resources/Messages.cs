@@ -74,6 +74,31 @@ namespace Elderen.Win.Resources
             }
         }
 
+        public static string ExtensionInstallNow
+        {
+            get { return "The extension will be installed now. Do you want to continue?"; }
+        }
+
+        public static string ExtensionInstalledSuccessfullyNeedRestart
+        {
+            get { return "The extension was installed successfully. It will be available after restarting. Do you want to restart now?"; }
+        }
+
+        public static string ErrorInstallingExtension
+        {
+            get { return "An error occurred while installing the extension."; }
+        }
+
+        public static string RestartNeededForUpgrade
+        {
+            get { return "A restart is needed to finish the upgrade. Do you want to restart now?"; }
+        }
+
+        public static string RestartNeededForUninstall
+        {
+            get { return "A restart is needed to finish the uninstall. Do you want to restart now?"; }
+        }
+
         public static string LoadingCore
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -39,7 +39,6 @@ using Guid = System.Guid;
 using Image = System.Drawing.Image;
 using Keys = System.Windows.Forms.Keys;
 using System.Reflection;
-using Jalnora.Utils.Rss;
 using Localization2;
 
 namespace Elderen.Win.UserInterface
@@ -358,7 +357,7 @@ namespace Elderen.Win.UserInterface
 						WindowState = FormWindowState.Maximized;
 
 						using (Authorize auth = new Authorize(
-							(int)Protection.Product.GeneXus,
+							(int)Protection.Product.EldeRen,
 							(byte)Protection.CURRENT_IDE_VERSION))
 						{
 							if (auth.ShowDialog(this) != DialogResult.OK)
@@ -372,7 +371,7 @@ namespace Elderen.Win.UserInterface
 							else
 							{
 								if (!Protection.StartProtection(
-								Protection.Product.GeneXus,
+								Protection.Product.EldeRen,
 								Protection.CURRENT_IDE_VERSION,
 								Protection.CURRENT_IDE_LEVEL))
 								{
@@ -531,9 +530,9 @@ namespace Elderen.Win.UserInterface
 					if (mv.ActiveChildControl != null && mv.ActiveChildControl.ContainsFocus)
 					{
 						// For document parts the editor is returned instead of the host control.
-						if (mv.ActiveChildControl is Jalnora.Core.UI.Documents.DocumentPartControl)
+						if (mv.ActiveChildControl is Jalnora.Core.UI.Documents.DocumentPartFrame)
 						{
-							return (mv.ActiveChildControl as Jalnora.Core.UI.Documents.DocumentPartControl).Editor;
+							return (mv.ActiveChildControl as Jalnora.Core.UI.Documents.DocumentPartFrame).View;
 						}
 						return mv.ActiveChildControl;
 					}

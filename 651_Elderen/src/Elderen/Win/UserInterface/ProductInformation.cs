@@ -6,8 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Errors;
-using Jalnora.Common.Framework.Instance;
 using Jalnora.Common.Configuration;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Architecture.Common.Services;
@@ -89,6 +87,25 @@ namespace Elderen.Win.UserInterface
 		public string FontName
 		{
 			get	{ return "Verdana"; }
+		}
+
+		public string TemplatesPath
+		{
+			get { return Jalnora.Common.Helpers.IO.PathHelper.TemplatesPath; }
+		}
+
+		public string DefaultStyle
+		{
+			get { return null; }
+		}
+
+		public bool SupportOnlyOneDataStore
+		{
+			get { return false; }
+		}
+
+		public void TransformCommand(Jalnora.Packages.Definition.CommandDefinition def)
+		{
 		}
 
 		private string GetLandingPageUrl(int c)

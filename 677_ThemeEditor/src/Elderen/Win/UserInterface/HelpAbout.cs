@@ -1,7 +1,5 @@
 using Jalnora.Common.Framework;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Helpers.Application;
-using Jalnora.Common.Helpers.HTTP;
 using Jalnora.Common.Properties;
 using System;
 using System.ComponentModel;

@@ -11,7 +11,7 @@ namespace Elderen.Win.UserInterface
 		/// </summary>
 		public static string ConceptualNameCode
 		{
-			get { return StringTable.Get(11066); }
+			get { return fSXDa7xV83eBFZD8ls.StringTable.Get(11066); }
 		}
 	}
 }

@@ -11,6 +11,17 @@ namespace Jayrock.Json.Conversion
 			return Import(new JsonTextReader(new StringReader(text)));
 		}
 
+		/// <summary>
+		/// The value must be of the given type (or null), else InvalidCastException.
+		/// </summary>
+		public static object Import(System.Type type, string text)
+		{
+			object value = Import(text);
+			if (value != null && !type.IsInstanceOfType(value))
+				throw new System.InvalidCastException(string.Format("The JSON value is not a {0}.", type.Name));
+			return value;
+		}
+
 		public static object Import(JsonReader reader)
 		{
 			object value;

@@ -23,6 +23,10 @@ namespace Jalnora.Common.Helpers.Protection
 		/// <summary>
 		/// Uninstall.
 		/// </summary>
-		Uninstall = 4
+		Uninstall = 4,
+		/// <summary>
+		/// Licence information (ids and status only).
+		/// </summary>
+		LicenseInformation = 8
 	}
 }

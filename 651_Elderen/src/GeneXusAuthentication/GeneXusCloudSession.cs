@@ -70,12 +70,12 @@ namespace GeneXusAuthentication
         {
             bool success = false;
             result = null;
-            Jalnora.Common.Security.Credential credential = Jalnora.Elderen.Common.Helpers.CredentialsHelper.GetGeneXusAccountCredentials();
+            Jalnora.Common.Security.Credential credential = Jalnora.Elderen.Common.Helpers.CredentialsHelper.GetEldeRenAccountCredentials();
             if (credential != null)
             {
                 string userName;
                 string password;
-                Jalnora.Common.Security.CredentialsManager.GetGeneXusAccountCredentials(credential, out userName, out password);
+                Jalnora.Common.Security.CredentialsManager.GetEldeRenAccountCredentials(credential, out userName, out password);
                 success = TryLoginGeneXus(userName, password, out result);
             }
             return success;
@@ -85,12 +85,12 @@ namespace GeneXusAuthentication
         {
             bool success = false;
             result = null;
-            Jalnora.Common.Security.Credential credential = Jalnora.Elderen.Common.Helpers.CredentialsHelper.GetGeneXusAccountCredentials();
+            Jalnora.Common.Security.Credential credential = Jalnora.Elderen.Common.Helpers.CredentialsHelper.GetEldeRenAccountCredentials();
             if (credential != null)
             {
                 string userName;
                 string password;
-                Jalnora.Common.Security.CredentialsManager.GetGeneXusAccountCredentials(credential, out userName, out password);
+                Jalnora.Common.Security.CredentialsManager.GetEldeRenAccountCredentials(credential, out userName, out password);
                 success = TryLoginMarketplace(userName, password, out result);
             }
             return success;
@@ -308,7 +308,7 @@ namespace GeneXusAuthentication
                 }
                 string userName;
                 string password;
-                if (!Jalnora.Common.Security.CredentialsManager.GetGeneXusAccountCredentials(Jalnora.Elderen.Common.Helpers.CredentialsHelper.GetGeneXusAccountCredentials(false), out userName, out password) || GetCurrentSession().GetAccountName() != userName)
+                if (!Jalnora.Common.Security.CredentialsManager.GetEldeRenAccountCredentials(Jalnora.Elderen.Common.Helpers.CredentialsHelper.GetEldeRenAccountCredentials(false), out userName, out password) || GetCurrentSession().GetAccountName() != userName)
                 {
                     SetCurrentSession(null);
                     return null;

@@ -7,10 +7,8 @@ using System.Text.RegularExpressions;
 using System.Diagnostics;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using Jalnora.Common.Framework.Storage;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.UI.Framework.Packages;
-using Jalnora.UI;
 using Jalnora.Architecture.Common.Objects;
 using System.Globalization;
 using Localization2;
@@ -52,8 +50,8 @@ namespace Licensing
 		{
 			ConfigType configType = default(ConfigType);
 			string configData = null;
-			AuthorizationHelper.GetConfig(ref configType, ref configData);
-			return configType != ConfigType.Network;
+			AuthorizationHelper.GetConfig(out configType, out configData);
+			return configType != ConfigType.Remote;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -35,8 +35,8 @@ namespace Licensing
 		{
 			Jalnora.Common.Helpers.Protection.ConfigType mode = default(Jalnora.Common.Helpers.Protection.ConfigType);
 			string text = null;
-			Jalnora.Common.Helpers.Protection.AuthorizationHelper.GetConfig(ref mode, ref text);
-			return mode != Jalnora.Common.Helpers.Protection.ConfigType.Server;
+			Jalnora.Common.Helpers.Protection.AuthorizationHelper.GetConfig(out mode, out text);
+			return mode != Jalnora.Common.Helpers.Protection.ConfigType.Remote;
 		}
 
 		/// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
+using Elderen.Win.Resources;
 
 namespace Licensing2
 {

@@ -14,6 +14,11 @@ namespace Jalnora.Common.Configuration
 		private static readonly string UserAgent_KnowledgeBase;
 		private static readonly string UserAgent_Web;
 		internal static readonly int GXtech_IDE_Site;
+		/// <summary>
+		/// The user setting that may name another product site than DefaultProductSite.
+		/// </summary>
+		internal const string ProductSite = "ProductSite";
+		internal const string DefaultProductSite = "http://www.products.example";
 		internal static string EncryptForObroLio3(string text)
 		{
 			return null;

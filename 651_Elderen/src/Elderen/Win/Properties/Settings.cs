@@ -62,6 +62,15 @@ namespace Elderen.Win.Properties
 			}
 		}
 
+		[DebuggerNonUserCode, ApplicationScopedSetting, DefaultSettingValue("http://key-requests.example/RequestKey/aupgradeversion.aspx"), SpecialSetting(SpecialSetting.WebServiceUrl)]
+		public string GeneXus_WebUpgradeLicense_UpgradeVersion
+		{
+			get
+			{
+				return (string)this["GeneXus_WebUpgradeLicense_UpgradeVersion"];
+			}
+		}
+
 		[DebuggerNonUserCode, ApplicationScopedSetting, DefaultSettingValue("http://key-requests.example/RequestKey/agenrequestkey.aspx"), SpecialSetting(SpecialSetting.WebServiceUrl)]
 		public string GeneXus_WebAuthorize2_GenRequestKey
 		{

@@ -288,6 +288,11 @@ namespace Elderen.Win.Resources
             }
         }
 
+        public static string Trial_Button_End_And_Return
+        {
+            get { return "End and return"; }
+        }
+
         public static string Trial_Button_Continue
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -304,6 +309,21 @@ namespace Elderen.Win.Resources
             {
                 return ResourceManager.GetString("Trial_Button_Request_New_Authorization", resourceCulture);
             }
+        }
+
+        public static string TimerText
+        {
+            get { return "This window closes in {0} seconds."; }
+        }
+
+        public static string TrialWarning_ExpirationDays
+        {
+            get { return "The trial period of {0} days has ended."; }
+        }
+
+        public static string TrialWarning_ExpirationRights
+        {
+            get { return "The trial has used up its {0} allowed uses."; }
         }
 
         public static string Trial_Fail_Connection
@@ -931,6 +951,16 @@ namespace Elderen.Win.Resources
             {
                 return ResourceManager.GetString("Authorize_Button_Request_Upgrade", resourceCulture);
             }
+        }
+
+        public static string GXaccountCreate
+        {
+            get { return "Create account"; }
+        }
+
+        public static string GXaccountLogin
+        {
+            get { return "Log in"; }
         }
 
         public static string GXaccountCreateUserGreat

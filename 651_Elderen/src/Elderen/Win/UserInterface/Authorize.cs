@@ -53,6 +53,10 @@ namespace Elderen.Win.UserInterface
     private int _lastErrorCode;
     private readonly bool _trialExpired;
     private string _lastPath;
+    // The user-setting keys and the file box's first path: made for this build, nothing in the tree gives them.
+    private const string _checkKey = "Authorize_PendingRequestDate";
+    private const string _lastPathKey = "Authorize_LastPath";
+    private readonly string _genexus = string.Empty;
     /// <summary>
     /// Next-button transition table, indexed by (int)AuthorizeState, so its entries must follow the
     /// enum's declaration order one for one. Adding or reordering a state without updating this
@@ -431,7 +435,7 @@ namespace Elderen.Win.UserInterface
         case AuthorizeState.ConnectionSettings:
           // The chosen proxy mode is applied to both AuthorizationHelper and Protection, so both
           // use the same connection settings.
-          int type = rImplicit.Checked ? (int)ConfigType.UseProxyFromRegistryIE : (int)ConfigType.UseProxyFromParameters;
+          int type = rImplicit.Checked ? (int)ConfigType.Local : (int)ConfigType.Remote;
           AuthorizationHelper.SetConfig((ConfigType)type, tbServer.Text);
           Protection.SetConfig(type, tbServer.Text);
           break;
@@ -762,9 +766,9 @@ namespace Elderen.Win.UserInterface
     {
       ConfigType implicitSetting = default(ConfigType);
       string server = null;
-      AuthorizationHelper.GetConfig(ref implicitSetting, ref server);
-      rImplicit.Checked = (implicitSetting == ConfigType.UseProxyFromRegistryIE);
-      rExplicit.Checked = (implicitSetting == ConfigType.UseProxyFromParameters);
+      AuthorizationHelper.GetConfig(out implicitSetting, out server);
+      rImplicit.Checked = (implicitSetting == ConfigType.Local);
+      rExplicit.Checked = (implicitSetting == ConfigType.Remote);
       tbServer.Text = server;
     }
 

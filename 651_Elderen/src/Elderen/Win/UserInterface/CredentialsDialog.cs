@@ -13,6 +13,7 @@ using Elderen.Win.Managers;
 using Jalnora.Common.Helpers;
 using Elderen.Win.Resources;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using GeneXusAuthentication;
 
 namespace Elderen.Win.UserInterface
@@ -46,11 +47,11 @@ namespace Elderen.Win.UserInterface
 
 			// Prefill from stored account credentials; if none are stored, UserName and
 			// UserPassword stay null and the Load handler shows empty fields.
-			Credential c = CredentialsHelper.GetGeneXusAccountCredentials(false);
+			Credential c = CredentialsHelper.GetEldeRenAccountCredentials(false);
 			if (c != null)
 			{
 				UserName = c.UserName;
-				UserPassword = c.UserPassword;
+				UserPassword = c.SecurePassword;
 			}
 
 			// A null settings argument falls back to the defaults, so later code can dereference
@@ -62,7 +63,7 @@ namespace Elderen.Win.UserInterface
 
 		public string UserName { get; set; }
 
-		public SecureString UserPassword { get; set; }
+		public string UserPassword { get; set; }
 
 		public bool Persist { get; set; }
 
@@ -98,24 +99,7 @@ namespace Elderen.Win.UserInterface
 				txtUserName.Text = this.UserName;
 			}
 
-			if (UserPassword != null)
-			{
-				// The password is turned into a BSTR only long enough to fill the text box, and
-				// the finally block zeroes and frees it even if the assignment throws.
-				IntPtr bstr = Marshal.SecureStringToBSTR(UserPassword);
-				try
-				{
-					txtUserPassword.Text = Marshal.PtrToStringBSTR(bstr);
-				}
-				finally
-				{
-					Marshal.ZeroFreeBSTR(bstr);
-				}
-			}
-			else
-			{
-				txtUserPassword.Text = null;
-			}
+			txtUserPassword.Text = UserPassword;
 			chkSavePassword.Checked = Persist;
 
 			// Cancel is hidden and Login takes its place, so Escape is the only visible way out.
@@ -168,7 +152,7 @@ namespace Elderen.Win.UserInterface
 					// UserName receives the token from the login result, not the typed text, which
 					// is why the Load handler compares the stored token with UserName.
 					this.UserName = a.GetToken();
-					this.UserPassword = Strings.Format.ToSecure(this.txtUserPassword.Text);
+					this.UserPassword = this.txtUserPassword.Text;
 					this.Persist = chkSavePassword.Checked;
 
 					// Save user name and "user name as last used", for the next time we login in

@@ -158,7 +158,7 @@ namespace Elderen.Win.UserInterface
 			{
 				// The list is read back by splitting on ';', so a product name containing that
 				// character would come back split.
-				string permanentlyIgnored = Convert.ToString(string.Join(DlogStrings.getA178(), ignoredProducts));
+				string permanentlyIgnored = System.Convert.ToString(string.Join(DlogStrings.getA178(), ignoredProducts));
 				ConfigurationHelper.SetUserSetting(DlogStrings.getA126(), permanentlyIgnored);
 			}
 			else

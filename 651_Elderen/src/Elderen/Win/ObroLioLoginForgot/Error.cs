@@ -1,0 +1,13 @@
+namespace Elderen.Win.ObroLioLoginForgot
+{
+	/// <summary>
+	/// Stands in for the sign-in web service's reply: an error code (0 means done) and its
+	/// description.
+	/// </summary>
+	public class Error
+	{
+		public short ErrorCod { get; set; }
+
+		public string ErrorDsc { get; set; }
+	}
+}

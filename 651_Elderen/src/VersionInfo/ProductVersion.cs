@@ -22,5 +22,13 @@ namespace ProductInfo
 			}
 			return string.IsNullOrEmpty(version) ? versionName : versionName + " " + version;
 		}
+
+		/// <summary>
+		/// The version number as shown to the user (e.g. on the splash screen); empty when none is set.
+		/// </summary>
+		public static string GetDisplayVersion()
+		{
+			return ProductVersionHelper.Info.Version ?? string.Empty;
+		}
 	}
 }

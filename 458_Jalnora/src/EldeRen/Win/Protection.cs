@@ -57,9 +57,10 @@ namespace Elderen.Win
 		private static byte _runHandler = 0;
 
 		/// <summary>
-		/// Set from the command line's Learning flag ("Use Trial for learning").
+		/// Whether the main window's Load runs the licence dialog and the protection start. Nothing
+		/// in the tree shows what turns it off, so it stays on: the licence check is always run.
 		/// </summary>
-		public static bool Learning;
+		public static bool Learning = true;
 
 		internal static Product EldeRenProduct = Product.EldeRen;
 		internal static Product SmartDevicesProduct = Product.SmartDevices;

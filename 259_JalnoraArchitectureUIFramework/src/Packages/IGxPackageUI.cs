@@ -14,5 +14,9 @@ namespace Jalnora.Architecture.UI.Framework.Packages
 		IGxView GetView(Guid partId);
 		IGxPartController GetViewController(Guid partId);
 		IToolWindow CreateToolWindow(Guid toolWindowId);
+		/// <summary>
+		/// What runs the package's commands; null when it has none.
+		/// </summary>
+		Jalnora.Common.Framework.Commands.ICommandTarget GetCommandTarget();
 	}
 }

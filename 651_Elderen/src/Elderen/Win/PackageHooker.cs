@@ -1,15 +1,12 @@
 using System;
 using System.Data;
 using System.Text;
-using Jalnora.Packages.GeneXus;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Packages.Definition;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Commands;
-using Jalnora.Architecture.UI.Framework.Packages.Step;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Resources;
@@ -17,10 +14,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Framework.Tool;
-using Jalnora.MelviVanmon.Controls;
-using Jalnora.MelviVanmon.Wizard;
-using Elderen.Win.Wizard;
 using Jalnora.Architecture.Common;
 using Licensing;
 using Localization2;
@@ -90,6 +83,21 @@ namespace Elderen.Win
 		public virtual bool IsPartVisible(Guid part)
 		{
 			return true;
+		}
+
+		public virtual bool SupportCategory(Jalnora.Architecture.Common.Descriptors.KBObjectCategoryDescriptor category, KBModel model)
+		{
+			return SupportCategory(category);
+		}
+
+		public virtual bool SupportObject(Jalnora.Architecture.Common.Descriptors.KBObjectDescriptor type, KBModel model)
+		{
+			return SupportObject(type);
+		}
+
+		public virtual bool IsPartVisible(KBObjectPart part)
+		{
+			return IsPartVisible(part.Type);
 		}
 
 		public virtual void ExtendHelpMenu(IDynamicMenuList dynamicMenu)

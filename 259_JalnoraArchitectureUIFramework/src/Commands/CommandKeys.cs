@@ -13,6 +13,11 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 		{
 			public static readonly CommandKey CMDEnvironmentDirectory = new CommandKey(UIPackageGuid.Core, "CMDEnvironmentDirectory");
 			public static readonly CommandKey Close = new CommandKey(UIPackageGuid.Core, "Close");
+			public static readonly CommandKey AboutApplication = new CommandKey(UIPackageGuid.Core, "AboutApplication");
+			public static readonly CommandKey FullScreen = new CommandKey(UIPackageGuid.Core, "FullScreen");
+			public static readonly CommandKey SearchContents = new CommandKey(UIPackageGuid.Core, "SearchContents");
+			public static readonly CommandKey TabbedDocuments = new CommandKey(UIPackageGuid.Core, "TabbedDocuments");
+			public static readonly CommandKey WindowCloseAllButThis = new CommandKey(UIPackageGuid.Core, "WindowCloseAllButThis");
 			public static readonly CommandKey CloseKB = new CommandKey(UIPackageGuid.Core, "CloseKB");
 			public static readonly CommandKey CloseDevTools = new CommandKey(UIPackageGuid.Core, "CloseDevTools");
 			public static readonly CommandKey Contents = new CommandKey(UIPackageGuid.Core, "Contents");
@@ -87,9 +92,19 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey Execute = new CommandKey(UIPackageGuid.IxroRen, "Execute");
 			public static readonly CommandKey ExecuteReorganization = new CommandKey(UIPackageGuid.IxroRen, "ExecuteReorganization");
 			public static readonly CommandKey Generate = new CommandKey(UIPackageGuid.IxroRen, "Generate");
+			public static readonly CommandKey SelectEvents = new CommandKey(UIPackageGuid.IxroRen, "SelectEvents");
+			public static readonly CommandKey SelectVariables = new CommandKey(UIPackageGuid.IxroRen, "SelectVariables");
 			public static readonly CommandKey InsertToolboxItem = new CommandKey(UIPackageGuid.IxroRen, "InsertToolboxItem");
+			public static readonly CommandKey ShowDomains = new CommandKey(UIPackageGuid.IxroRen, "ShowDomains");
 			public static readonly CommandKey ViewLastNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewLastNavigation");
 			public static readonly CommandKey ViewNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewNavigation");
+		}
+
+		public static class TextEditor
+		{
+			public static readonly CommandKey AddVariable = new CommandKey(UIPackageGuid.TextEditor, "AddVariable");
+			public static readonly CommandKey DefineSelectedObject = new CommandKey(UIPackageGuid.TextEditor, "DefineSelectedObject");
+			public static readonly CommandKey LocateInForm = new CommandKey(UIPackageGuid.TextEditor, "LocateInForm");
 		}
 	}
 }

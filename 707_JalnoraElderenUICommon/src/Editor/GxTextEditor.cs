@@ -5,26 +5,19 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.CommandProcessor;
-using Jalnora.Common.Factory;
 using Jalnora.FrameworkDE.Text;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Framework.Context;
 using Jalnora.Common.Location;
 using Jalnora.FrameworkDE.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Dependency;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Variables;
 using Jalnora.Elderen.Common.Parts.Variables;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.UI.Framework.Language;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Language;
-using Jalnora.Elderen.Common.Spec;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.UI.Common.Properties;
 using Jalnora.Common.Framework.Selection;
@@ -379,6 +372,16 @@ namespace Jalnora.Elderen.UI.Common.Editor
 			// validation was skipped.
 			if (this.m_SyntaxValidator != null)
 				this.m_SyntaxValidator.AddErrorsToEditor();
+		}
+
+		/// <summary>
+		/// Checks the syntax again now (as after a change of the text), e.g. once an object the
+		/// source names has been defined.
+		/// </summary>
+		public void EnableSyntaxChecking()
+		{
+			this.m_modified = true;
+			PerfomValidations();
 		}
 		#endregion
 	

@@ -31,6 +31,7 @@ namespace QueryViewer.Services
 			gxTv_SdtPreviewData_Charttype = "";
 			gxTv_SdtPreviewData_Width = "";
 			gxTv_SdtPreviewData_Height = "";
+			gxTv_SdtPreviewData_Fontfamily = "";
 			gxTv_SdtPreviewData_Showdatalabelsin = "";
 			gxTv_SdtPreviewData_Totalforrows = "";
 			gxTv_SdtPreviewData_Totalforcolumns = "";
@@ -81,7 +82,7 @@ namespace QueryViewer.Services
 		}
 
 		/// <summary>
-		/// Writes all 30 members in this order under their external names, such as ObjectName and
+		/// Writes all 32 members in this order under their external names, such as ObjectName and
 		/// PageSize; includeState is not read. A member added to the class is absent from the JSON
 		/// until it is listed here.
 		/// </summary>
@@ -92,6 +93,8 @@ namespace QueryViewer.Services
 			AddObjectProperty("ChartType", gxTpr_Charttype, false);
 			AddObjectProperty("Width", gxTpr_Width, false);
 			AddObjectProperty("Height", gxTpr_Height, false);
+			AddObjectProperty("FontFamily", gxTpr_Fontfamily, false);
+			AddObjectProperty("FontSize", gxTpr_Fontsize, false);
 			AddObjectProperty("Paging", gxTpr_Paging, false);
 			AddObjectProperty("PageSize", gxTpr_Pagesize, false);
 			AddObjectProperty("ShowDataLabelsIn", gxTpr_Showdatalabelsin, false);
@@ -192,6 +195,32 @@ namespace QueryViewer.Services
 			set {
 				gxTv_SdtPreviewData_Height = value;
 				SetDirty("Height");
+			}
+		}
+
+		[SoapElement(ElementName="FontFamily" )]
+		[XmlElement(ElementName="FontFamily"   )]
+		public string gxTpr_Fontfamily
+		{
+			get {
+				return gxTv_SdtPreviewData_Fontfamily; 
+			}
+			set {
+				gxTv_SdtPreviewData_Fontfamily = value;
+				SetDirty("Fontfamily");
+			}
+		}
+
+		[SoapElement(ElementName="FontSize" )]
+		[XmlElement(ElementName="FontSize"   )]
+		public short gxTpr_Fontsize
+		{
+			get {
+				return gxTv_SdtPreviewData_Fontsize; 
+			}
+			set {
+				gxTv_SdtPreviewData_Fontsize = value;
+				SetDirty("Fontsize");
 			}
 		}
 
@@ -570,6 +599,7 @@ namespace QueryViewer.Services
 			gxTv_SdtPreviewData_Charttype = "";
 			gxTv_SdtPreviewData_Width = "";
 			gxTv_SdtPreviewData_Height = "";
+			gxTv_SdtPreviewData_Fontfamily = "";
 			gxTv_SdtPreviewData_Showdatalabelsin = "";
 			gxTv_SdtPreviewData_Totalforrows = "";
 			gxTv_SdtPreviewData_Totalforcolumns = "";
@@ -601,6 +631,8 @@ namespace QueryViewer.Services
 		protected string gxTv_SdtPreviewData_Charttype;
 		protected string gxTv_SdtPreviewData_Width;
 		protected string gxTv_SdtPreviewData_Height;
+		protected string gxTv_SdtPreviewData_Fontfamily;
+		protected short gxTv_SdtPreviewData_Fontsize;
 		/// <summary>
 		/// These fields are protected. Derived code that assigns them directly skips SetDirty, so
 		/// the change is not marked.

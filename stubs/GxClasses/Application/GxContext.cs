@@ -240,6 +240,11 @@ namespace GeneXus.Application
 				WriteHtmlTextNl("<script type=\"text/javascript\" src=\"" + System.Web.HttpUtility.HtmlAttributeEncode(file + query) + "\"" + (deferred ? " defer" : string.Empty) + "></script>");
 		}
 
+		public void AddJavascriptSource(string file, string query)
+		{
+			AddJavascriptSource(file, query, false, false);
+		}
+
 		public void CloseHtmlHeader()
 		{
 			WriteHtmlTextNl("</head>");

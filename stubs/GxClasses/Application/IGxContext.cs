@@ -150,6 +150,11 @@ namespace GeneXus.Application
 		/// </summary>
 		void AddJavascriptSource(string file, string query, bool userDefined, bool deferred);
 
+		/// <summary>
+		/// As above, for a file of the runtime's own (not deferred).
+		/// </summary>
+		void AddJavascriptSource(string file, string query);
+
 		void CloseHtmlHeader();
 
 		/// <summary>

@@ -130,6 +130,12 @@ namespace GeneXus.Http
 			return page + ".aspx" + (query.Length > 0 ? "?" + query : string.Empty);
 		}
 
+		/// <summary>A link to a page of the application, as given ("page.aspx").</summary>
+		public string formatLink(string page)
+		{
+			return page;
+		}
+
 		public void enableOutput() => context.OutputEnabled = true;
 		public void disableOutput() => context.OutputEnabled = false;
 		public bool isOutputEnabled() => context.OutputEnabled;
@@ -192,6 +198,11 @@ namespace GeneXus.Http
 		{
 			using (HMACSHA256 hmac = new HMACSHA256(SigningKey))
 				return Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(prefix + "\n" + (value ?? string.Empty))));
+		}
+
+		public string GetSecureSignedToken(string prefix, string value)
+		{
+			return GetSecureSignedToken(prefix, value, context);
 		}
 
 		public string GetSecureSignedToken(string prefix, bool value, IGxContext context)
@@ -326,6 +337,12 @@ namespace GeneXus.Http
 			styleSheets.Add(file + query);
 		}
 
+		/// <summary>A style sheet of the application's own (not the theme's), written at once.</summary>
+		public void AddStyleSheetFile(string file, string query)
+		{
+			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\"/>");
+		}
+
 		/// <summary>Writes the style sheets added so far (from the theme's folder, Resources).</summary>
 		public void CloseStyles()
 		{
@@ -357,6 +374,12 @@ namespace GeneXus.Http
 			foreach (KeyValuePair<string, JToken> hidden in context.httpAjaxContext.Hiddens)
 				context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(hidden.Key) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(hidden.Key)
 					+ "\" value=\"" + HttpUtility.HtmlAttributeEncode((string)hidden.Value) + "\"/>");
+		}
+
+		/// <summary>Sends what the page has written so far to the client.</summary>
+		public void flushBuffer()
+		{
+			(httpContext ?? HttpContext.Current)?.Response.Flush();
 		}
 
 		/// <summary>Ends the response of the request this handler serves.</summary>

@@ -50,6 +50,13 @@ namespace GeneXus.Http
 			controlProps[property] = value;
 		}
 
+		/// <summary>A property of a user control (a control drawn by its script on the client),
+		/// given with the other controls' properties.</summary>
+		public void ajax_rsp_assign_uc_prop(string prefix, bool isMasterPage, string control, string property, string value)
+		{
+			ajax_rsp_assign_prop(prefix, isMasterPage, control, property, value);
+		}
+
 		public void ajax_rsp_assign_hidden(string name, string value)
 		{
 			hiddens[name] = value;

@@ -18,6 +18,9 @@ namespace Infragistics.Win.UltraWinEditors
 
         public void Clear() { m_TextBox.Clear(); }
 
+        /// <summary>The character shown in place of each typed one (a password box).</summary>
+        public char PasswordChar { get { return m_TextBox.PasswordChar; } set { m_TextBox.PasswordChar = value; } }
+
         /// <summary>The look the editor is drawn in (the stand-in draws a plain text box whatever it is).</summary>
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 

@@ -27,7 +27,9 @@ namespace Infragistics.Win.UltraWinTree
 
         public new TreeNodesCollection Nodes { get { return m_Nodes ?? (m_Nodes = new TreeNodesCollection(base.Nodes, null)); } }
         public SelectedNodesCollection SelectedNodes { get { return m_Selected; } }
-        public Override Override { get; } = new Override();
+        public Override Override { get; set; } = new Override();
+        /// <summary>When the scroll bars show (the tree view shows them when needed unless Hide).</summary>
+        public new Scrollbar Scrollable { get { return base.Scrollable ? Scrollbar.ShowIfNeeded : Scrollbar.Hide; } set { base.Scrollable = value != Scrollbar.Hide; } }
         public IUIElementDrawFilter DrawFilter { get; set; }
         public IUIElementCreationFilter CreationFilter { get; set; }
         public ScrollBarLook ScrollBarLook { get; set; }

@@ -1,5 +1,6 @@
 // Stands in for Microsoft.Office.Interop.Excel (the Excel host, which is not rebuilt and no registry serves):
-// a table (list object) of a worksheet: where it starts and its comment.
+// a table (list object) of a worksheet: where it starts, how many rows (header included) and columns it covers, and
+// its comment.
 namespace Microsoft.Office.Interop.Excel
 {
 	public class ListObject
@@ -12,5 +13,9 @@ namespace Microsoft.Office.Interop.Excel
 		public Range Start { get; private set; }
 
 		public string Comment { get; set; }
+
+		public int RowCount { get; set; }
+
+		public int ColumnCount { get; set; }
 	}
 }

@@ -1,5 +1,5 @@
 // Stands in for Microsoft.Office.Interop.Excel (the Excel host, which is not rebuilt and no registry serves):
-// a workbook holding its worksheets.
+// a workbook holding its worksheets and pivot caches.
 namespace Microsoft.Office.Interop.Excel
 {
 	public class Workbook
@@ -10,5 +10,12 @@ namespace Microsoft.Office.Interop.Excel
 		}
 
 		public Sheets Worksheets { get; private set; }
+
+		private readonly PivotCaches m_PivotCaches = new PivotCaches();
+
+		public PivotCaches PivotCaches()
+		{
+			return m_PivotCaches;
+		}
 	}
 }

@@ -1,5 +1,5 @@
 // Stands in for Microsoft.Office.Interop.Excel (the Excel host, which is not rebuilt and no registry serves):
-// a worksheet holding its cells' values (by row and column, from 1) and its list objects.
+// a worksheet holding its cells' values (by row and column, from 1), its list objects and pivot tables.
 using System.Collections.Generic;
 
 namespace Microsoft.Office.Interop.Excel
@@ -17,6 +17,13 @@ namespace Microsoft.Office.Interop.Excel
 		public Application Application { get; private set; }
 
 		public ListObjects ListObjects { get; private set; }
+
+		private readonly PivotTables m_PivotTables = new PivotTables();
+
+		public PivotTables PivotTables()
+		{
+			return m_PivotTables;
+		}
 
 		/// <summary>
 		/// The cell at row and column (both from 1).

@@ -13,6 +13,16 @@ namespace Microsoft.Office.Tools.Excel
 			m_Controls.Add(name, control);
 		}
 
+		/// <summary>
+		/// A chart of that name placed at the cell, added to the controls.
+		/// </summary>
+		public Chart AddChart(Microsoft.Office.Interop.Excel.Range range, string name)
+		{
+			Chart chart = new Chart { Name = name, Left = range.Left, Top = range.Top };
+			Add(name, chart);
+			return chart;
+		}
+
 		public bool Contains(string name)
 		{
 			return m_Controls.ContainsKey(name);

@@ -1,6 +1,6 @@
 // Stands in for Microsoft.Office.Tools.Excel (the Excel host's extended objects, which no registry serves):
 // a list object bound to a DataTable: RefreshDataRows writes the column names and the rows into
-// the worksheet from the list object's first cell.
+// the worksheet from the list object's first cell (and tell the list object how far it reaches).
 using System.Data;
 
 namespace Microsoft.Office.Tools.Excel
@@ -30,6 +30,8 @@ namespace Microsoft.Office.Tools.Excel
 		public void RefreshDataRows()
 		{
 			Microsoft.Office.Interop.Excel.Range start = InnerObject.Start;
+			InnerObject.RowCount = m_Data.Rows.Count + 1;
+			InnerObject.ColumnCount = m_Data.Columns.Count;
 			for (int c = 0; c < m_Data.Columns.Count; c++)
 			{
 				start.Worksheet.Cells(start.Row, start.Column + c).Value2 = m_Data.Columns[c].ColumnName;

@@ -138,6 +138,28 @@ namespace Jalnora.GXquery.Clients.Excel.AddIn.Helpers
 			}
 		}
 
+		/// <summary>
+		/// A new list object at the range holding the query's result, tagged with the query's name and parameters.
+		/// </summary>
+		public static ListObject CreateListObject(Microsoft.Office.Interop.Excel.Range range, string queryName, IEnumerable<GXqueryRuntimeParameter> parameters, GXqueryPivotTableMetadata metadata, string xmlData)
+		{
+			ListObject listObject = Globals.Factory.GetVstoObject(range.Worksheet.ListObjects.Add(range));
+			RefreshListObject(listObject, queryName, parameters, metadata, xmlData);
+			return listObject;
+		}
+
+		/// <summary>
+		/// The GXquery list object the range is in, or null.
+		/// </summary>
+		public static ListObject GetGXqueryListObject(Microsoft.Office.Interop.Excel.Range range)
+		{
+			Microsoft.Office.Interop.Excel.ListObject item = range.ListObject;
+			if (item == null)
+				return null;
+			ListObject listObject = Globals.Factory.GetVstoObject(item);
+			return IsGXqueryListObject(listObject) ? listObject : null;
+		}
+
 		public static void RefreshListObject(ListObject listObject, string queryName, IEnumerable<GXqueryRuntimeParameter> parameters, GXqueryPivotTableMetadata metadata, string xmlData)
 		{
 			DataTable dataTable = metadata.CreateAndLoadDataTable(xmlData);

@@ -92,6 +92,23 @@ namespace Parts.Tests
             }
         }
 
+        // A key typed in is refused by the protection library (ProtAuth): the key-code step goes
+        // on to its result page showing the failure and the library's reason, and leaves the
+        // product unauthorized.
+        [Fact]
+        public void Authorize_KeyCodeStepReportsARefusedKey()
+        {
+            using (var wizard = new Authorize(1, 15))
+            {
+                Set(wizard, "_next", AuthorizeState.KeyCode);
+                ((TextBox)Get(wizard, "tbCode")).Text = "0000-0000-0000-0000";
+                Click(wizard, "Forward_Click");
+                Assert.Equal(AuthorizeState.KeyCodeResult, State(wizard));
+                Assert.EndsWith(Environment.NewLine + "No licence is available for this product.", (string)Get(wizard, "_description"));
+                Assert.False((bool)Get(wizard, "_authorized"));
+            }
+        }
+
         private static AuthorizeState State(Authorize wizard) => (AuthorizeState)Get(wizard, "_next");
 
         private static object Get(Authorize wizard, string field) =>

@@ -26,7 +26,7 @@ namespace Jalnora.GXquery.API
 			}
 			else
 			{
-				new Jalnora.GXquery.API.setwebsessionvalue(context ).execute(  "GXquerySessionToken",  AV11SessionSDT.gxTpr_Sessioncontext.ToJSonString(false)) ;
+				new Jalnora.GXquery.API.setwebsessionvalue(context ).execute(  "GXquerySessionContext",  AV11SessionSDT.gxTpr_Sessioncontext.ToJSonString(false)) ;
 			}
 			cleanup();
 		}

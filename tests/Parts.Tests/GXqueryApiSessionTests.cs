@@ -177,6 +177,21 @@ namespace Parts.Tests
 		}
 
 		[Fact]
+		public void TheWebSessionKeepsTokenAndContextUnderTheirOwnKeys()
+		{
+			IGxContext context = new GxContext();
+			using (QueryServer server = new QueryServer())
+			{
+				IGxCollection errors;
+				SdtSessionSDT session = Start(context, server, out errors);
+				// getmetadatas, setmetadata and endsession call it with the live session
+				new checksessioncontext(context).execute(ref session);
+				Assert.Equal("tok-1", new getwebsessionvalue(context).executeUdp("GXquerySessionToken"));
+				Assert.Contains("S-42", new getwebsessionvalue(context).executeUdp("GXquerySessionContext"));
+			}
+		}
+
+		[Fact]
 		public void AnEndedSessionSendsNoTokenAndIsReportedInvalid()
 		{
 			IGxContext context = new GxContext();

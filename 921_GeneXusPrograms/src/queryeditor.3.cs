@@ -3,33 +3,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Utils;
 	using GeneXus.Encryption;
 	public partial class queryeditor : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState {
-		private short nDonePA ;
-		private short gxcookieaux ;
-		private string sPrefix ;
-		private string GX_FocusControl ;
-		private string WebComp_Webcompeditview_Component ;
-		private string chkavServerviewisinvalid_Internalname ;
-		private string chkavClientviewisinvalid_Internalname ;
-		private string chkavSqltabjustopened_Internalname ;
-		private string chkavClientsqlisinvalid_Internalname ;
-		private string chkavViewmode_Internalname ;
-		private string chkavServersqlisinvalid_Internalname ;
-		private string chkavIsnewqueryjs_Internalname ;
-		private string chkavSavedisabled_Internalname ;
-		private string chkavRemoveduplicates_Internalname ;
-		private string chkavHasmodifypermission_Internalname ;
-		private string GXKey ;
-		private GeneXus.Http.GXWebComponent WebComp_Webcompeditview ;
-		private GeneXus.WebControls.GXCheckbox chkavServerviewisinvalid ;
-		private GeneXus.WebControls.GXCheckbox chkavClientviewisinvalid ;
-		private GeneXus.WebControls.GXCheckbox chkavSqltabjustopened ;
-		private GeneXus.WebControls.GXCheckbox chkavClientsqlisinvalid ;
-		private GeneXus.WebControls.GXCheckbox chkavViewmode ;
-		private GeneXus.WebControls.GXCheckbox chkavServersqlisinvalid ;
-		private GeneXus.WebControls.GXCheckbox chkavIsnewqueryjs ;
-		private GeneXus.WebControls.GXCheckbox chkavSavedisabled ;
-		private GeneXus.WebControls.GXCheckbox chkavRemoveduplicates ;
-		private GeneXus.WebControls.GXCheckbox chkavHasmodifypermission ;
 		protected void PA0E2( ) {
 			// The setup below runs once per instance; nDonePA is set to 1 at the end, so later
 			// calls skip it entirely.

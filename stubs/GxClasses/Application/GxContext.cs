@@ -328,5 +328,37 @@ namespace GeneXus.Application
 		{
 			return ConfigurationManager.AppSettings["EXPOSE_METADATA"] == "true";
 		}
+	
+		public GeneXus.Data.IGxDataStore GetDataStore(string name)
+		{
+			return GeneXus.Data.NTier.DataStoreUtil.GetDataStore(this, name);
+		}
+
+		public void CloseConnections()
+		{
+			GeneXus.Data.NTier.DataStoreUtil.CloseConnections(this);
+		}
+
+		public void CommitDataStores(string callerName)
+		{
+			foreach (GeneXus.Data.IGxDataStore ds in GeneXus.Data.NTier.DataStoreUtil.Stores(this))
+				ds.Commit();
+		}
+
+		public string convertURL(string path)
+		{
+			if (string.IsNullOrEmpty(path) || Uri.IsWellFormedUriString(path, UriKind.Absolute) || path.StartsWith("/"))
+				return path;
+			string root = System.Web.HttpContext.Current?.Request.ApplicationPath ?? "/";
+			return root.TrimEnd('/') + "/" + path;
+		}
+
+		public string PathToRelativeUrl(string path)
+		{
+			string root = GetPhysicalPath();
+			if (string.IsNullOrEmpty(path) || string.IsNullOrEmpty(root) || !path.StartsWith(root, StringComparison.OrdinalIgnoreCase))
+				return path;
+			return path.Substring(root.Length).TrimStart(Path.DirectorySeparatorChar, '/').Replace(Path.DirectorySeparatorChar, '/');
+		}
 	}
 }

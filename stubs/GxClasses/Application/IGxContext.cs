@@ -208,5 +208,20 @@ namespace GeneXus.Application
 		/// Whether pages name their generator in a meta tag (setting EXPOSE_METADATA).
 		/// </summary>
 		bool ExposeMetadata();
+	
+		/// <summary>The context's data store of that name, made on first request.</summary>
+		GeneXus.Data.IGxDataStore GetDataStore(string name);
+
+		/// <summary>Closes the connections of all the context's data stores.</summary>
+		void CloseConnections();
+
+		/// <summary>Commits the open transactions of all the context's data stores (the program's name is for tracing).</summary>
+		void CommitDataStores(string callerName);
+
+		/// <summary>A path under the application's folder as a URL from the application's root; an absolute URL as it is.</summary>
+		string convertURL(string path);
+
+		/// <summary>A file path under the application's folder as a URL relative to it; any other path as it is.</summary>
+		string PathToRelativeUrl(string path);
 	}
 }

@@ -1,9 +1,45 @@
 // Stand-in for GeneXus.Data.NTier.ADO.CursorDef of GxClasses.dll, the runtime library of the
 // generated programs: the definition (statement and parameters) of a helper's cursor. The
-// parts only build empty arrays of them, so no member is called.
+// generated statements are written for SQL Server ([Name] identifiers, WITH (NOLOCK) hints);
+// the stand-in's data stores are PostgreSQL, so the statement is kept with its identifiers
+// quoted ("Name", the same case: the tables are made with those names) and the hints dropped
+// (WITH (UPDLOCK) becomes FOR UPDATE). Parameters keep their @names, which Npgsql binds.
+using System;
+using System.Text.RegularExpressions;
+
 namespace GeneXus.Data.NTier.ADO
 {
 	public class CursorDef
 	{
+		public CursorDef(string name, string stmt, int errMask, Object[] parmDefs)
+		{
+			Name = name;
+			Statement = ToPostgreSql(stmt);
+			ParmDefs = parmDefs ?? new Object[0];
+		}
+
+		public CursorDef(string name, string stmt, bool forUpdate, int errMask, bool hasNestedCursor,
+			IDataStoreHelper helper, Object[] parmDefs, int fetchSize, int cacheFrequency, bool isForFirst, bool isForFirstOnly)
+			: this(name, stmt, errMask, parmDefs)
+		{
+		}
+
+		public string Name { get; }
+
+		/// <summary>The statement as PostgreSQL runs it.</summary>
+		public string Statement { get; }
+
+		/// <summary>Each parameter's definition: { "@name", SqlDbType, length, decimals }.</summary>
+		public Object[] ParmDefs { get; }
+
+		internal static string ToPostgreSql(string stmt)
+		{
+			if (string.IsNullOrEmpty(stmt))
+				return stmt;
+			bool updLock = Regex.IsMatch(stmt, @"WITH\s*\(\s*UPDLOCK\s*\)", RegexOptions.IgnoreCase);
+			string sql = Regex.Replace(stmt, @"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK)\s*\)", string.Empty, RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[([^\]]+)\]", "\"$1\"").TrimEnd();
+			return updLock ? sql + " FOR UPDATE" : sql;
+		}
 	}
 }

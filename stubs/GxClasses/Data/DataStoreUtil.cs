@@ -53,5 +53,11 @@ namespace GeneXus.Data.NTier
 			foreach (IGxDataStore ds in StoresOf(context).Values)
 				ds.Close();
 		}
+	
+		/// <summary>The data stores the context has made so far.</summary>
+		internal static IEnumerable<IGxDataStore> Stores(IGxContext context)
+		{
+			return StoresOf(context).Values;
+		}
 	}
 }

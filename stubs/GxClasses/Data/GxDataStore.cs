@@ -38,6 +38,7 @@ namespace GeneXus.Data.ADO
 		{
 			if (connection == null)
 				return;
+			transaction = null;
 			connection.Close();
 			connection.Dispose();
 			connection = null;
@@ -73,6 +74,27 @@ namespace GeneXus.Data.ADO
 		{
 			var map = new ExeConfigurationFileMap { ExeConfigFilename = Config.ConfigFileName };
 			return ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).AppSettings.Settings;
+		}
+	
+		private DbTransaction transaction;
+
+		public DbTransaction Transaction
+		{
+			get
+			{
+				if (transaction == null || transaction.Connection == null)
+					transaction = Connection.BeginTransaction();
+				return transaction;
+			}
+		}
+
+		public void Commit()
+		{
+			if (transaction == null)
+				return;
+			if (transaction.Connection != null)
+				transaction.Commit();
+			transaction = null;
 		}
 	}
 }

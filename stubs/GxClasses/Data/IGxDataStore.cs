@@ -14,5 +14,11 @@ namespace GeneXus.Data
 
 		/// <summary>Closes the store's connection, if it was opened.</summary>
 		void Close();
+
+		/// <summary>The store's open transaction, begun on first use; its cursors run inside it.</summary>
+		DbTransaction Transaction { get; }
+
+		/// <summary>Commits the store's open transaction, if any.</summary>
+		void Commit();
 	}
 }

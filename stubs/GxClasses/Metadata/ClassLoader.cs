@@ -21,5 +21,28 @@ namespace GeneXus.Metadata
 			}
 			return null;
 		}
+	
+		/// <summary>
+		/// Makes the type "fullClassName" (of the assembly "assemblyName", or of any loaded one) with
+		/// the constructor arguments and calls its method with args; out and ref values come back
+		/// in args.
+		/// </summary>
+		public static object Execute(string assemblyName, string fullClassName, object[] constructorArgs, string methodName, object[] args)
+		{
+			Type type = null;
+			try
+			{
+				type = System.Reflection.Assembly.Load(assemblyName).GetType(fullClassName, false, true);
+			}
+			catch (System.IO.IOException)
+			{
+			}
+			if (type == null)
+				type = FindType(string.Empty, fullClassName);
+			if (type == null)
+				throw new TypeLoadException("No loaded assembly holds the class " + fullClassName + ".");
+			object instance = Activator.CreateInstance(type, constructorArgs);
+			return type.InvokeMember(methodName, System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase, null, instance, args);
+		}
 	}
 }

@@ -180,5 +180,17 @@ namespace GeneXus.Utils
 			}
 			return s;
 		}
+	
+		/// <summary>The character of that code.</summary>
+		public static string Chr(int code)
+		{
+			return ((char)code).ToString();
+		}
+
+		/// <summary>s1 without its trailing blanks, the separator, then s2.</summary>
+		public static string Concat(string s1, string s2, string separator)
+		{
+			return RTrim(s1) + separator + s2;
+		}
 	}
 }

@@ -1,0 +1,53 @@
+// Stand-in for GeneXus.Data.NTier.DataStoreProvider of GxClasses.dll, the runtime library of the
+// generated programs: runs a generated helper's cursors on the context's "Default" data store,
+// each cursor reading its rows into the program's buffers of the same index.
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier.ADO;
+
+namespace GeneXus.Data.NTier
+{
+	public class DataStoreProvider : IDataStoreProvider
+	{
+		private readonly IGxContext context;
+		private readonly IDataStoreHelper helper;
+		private readonly ICursor[] cursors;
+
+		public DataStoreProvider(IGxContext context, IDataStoreHelper helper, Object[][] buffers)
+		{
+			this.context = context;
+			this.helper = helper;
+			cursors = helper.getCursors();
+			for (int i = 0; i < cursors.Length; i++)
+			{
+				if (cursors[i] is ForEachCursor forEach)
+					forEach.Buffers = buffers[i];
+			}
+		}
+
+		public void execute(int cursor)
+		{
+			execute(cursor, null);
+		}
+
+		public void execute(int cursor, Object[] parms)
+		{
+			((Cursor)cursors[cursor]).Execute(context.GetDataStore("Default"), helper, cursor, parms);
+		}
+
+		public void readNext(int cursor)
+		{
+			((Cursor)cursors[cursor]).ReadNext(helper, cursor);
+		}
+
+		public int getStatus(int cursor)
+		{
+			return cursors[cursor].Status;
+		}
+
+		public void close(int cursor)
+		{
+			((Cursor)cursors[cursor]).Close();
+		}
+	}
+}

@@ -1,0 +1,80 @@
+// Stand-in for GeneXus.Data.NTier.ForEachCursor of GxClasses.dll, the runtime library of the
+// generated programs: a cursor that selects rows and puts each one, as it is read, into the
+// program's buffers through the helper's getResults. The rows are read whole when the cursor
+// runs, so that other cursors may run on the same connection while this one is read.
+using System;
+using System.Collections.Generic;
+using GeneXus.Data.NTier.ADO;
+
+namespace GeneXus.Data.NTier
+{
+	public class ForEachCursor : Cursor, IFieldGetter
+	{
+		private readonly List<Object[]> rows = new List<Object[]>();
+		private int next;
+		private Object[] row;
+		private Object[] buffers;
+
+		public ForEachCursor(CursorDef def) : base(def)
+		{
+		}
+
+		internal Object[] Buffers
+		{
+			set { buffers = value; }
+		}
+
+		internal override void Execute(IGxDataStore ds, IDataStoreHelper helper, int cursor, Object[] parms)
+		{
+			Prepare(ds, helper, cursor, parms);
+			rows.Clear();
+			next = 0;
+			using (var reader = Command.ExecuteReader())
+			{
+				while (reader.Read())
+				{
+					var values = new Object[reader.FieldCount];
+					reader.GetValues(values);
+					rows.Add(values);
+				}
+			}
+			ReadNext(helper, cursor);
+		}
+
+		internal override void ReadNext(IDataStoreHelper helper, int cursor)
+		{
+			if (next < rows.Count)
+			{
+				row = rows[next++];
+				Status = 0;
+				helper.getResults(cursor, this, buffers);
+			}
+			else
+			{
+				Status = 101;
+			}
+		}
+
+		internal override void Close()
+		{
+			rows.Clear();
+			row = null;
+			base.Close();
+		}
+
+		public string getString(int id, int size)
+		{
+			return row[id - 1] is DBNull ? string.Empty : Convert.ToString(row[id - 1]);
+		}
+
+		public short getShort(int id)
+		{
+			return row[id - 1] is DBNull ? (short)0 : Convert.ToInt16(row[id - 1]);
+		}
+
+		public int getInt(int id)
+		{
+			return row[id - 1] is DBNull ? 0 : Convert.ToInt32(row[id - 1]);
+		}
+	}
+}

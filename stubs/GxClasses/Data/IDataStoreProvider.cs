@@ -1,0 +1,15 @@
+// Stand-in for GeneXus.Data.NTier.IDataStoreProvider of GxClasses.dll, the runtime library of
+// the generated programs: what a generated program runs its helper's cursors through.
+using System;
+
+namespace GeneXus.Data.NTier
+{
+	public interface IDataStoreProvider
+	{
+		void execute(int cursor);
+		void execute(int cursor, Object[] parms);
+		void readNext(int cursor);
+		int getStatus(int cursor);
+		void close(int cursor);
+	}
+}

@@ -5,6 +5,7 @@ using GeneXus.Data ;
 using GeneXus.Utils ;
 using GeneXus.WebControls;
 using GeneXus.Http;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class getfullusernamefromguid : GXProcedure
    {

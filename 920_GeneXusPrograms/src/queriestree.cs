@@ -14,6 +14,7 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Web.Security;
 using System.Web.SessionState;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using System;
 using System.Web.SessionState;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	public partial class queryeditor : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -22,6 +22,7 @@ using GeneXus.Utils;
 using GxClasses.Web;
 using GeneXus.WebControls;
 using GeneXus.Http.WebSocket;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	public partial class queryeditor : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

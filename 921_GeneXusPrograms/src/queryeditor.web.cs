@@ -32,6 +32,7 @@ using GeneXus.XMLSerialize;
 using GeneXus.Deploy.AzureFunctions.HttpHandlerFactory;
 using System.Web.SessionState;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	public partial class queryeditor : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

@@ -21,6 +21,7 @@ using System.Xml.Serialization;
 using System.Web;
 using Model;
 using System.Web.UI;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Turns a saved query definition into the event data the preview editor uses: query-level

@@ -13,6 +13,7 @@ using GeneXus.Files;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

@@ -19,6 +19,7 @@ using System.Web.Services.Protocols;
 using System.Web;
 using Model;
 using System.Web.UI;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Replaces each reference "&amp;Name" to the given parameter in free text with its formatted

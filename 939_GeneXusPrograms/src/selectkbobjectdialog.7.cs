@@ -2,6 +2,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using System.Xml.Serialization;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 public partial class selectkbobjectdialog : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -17,6 +17,7 @@ using GeneXus.Metadata;
 using GeneXus.Management;
 using GeneXus.Configuration;
 using GeneXus.Providers;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public partial class selectkbobjectdialog : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

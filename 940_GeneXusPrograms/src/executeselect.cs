@@ -11,6 +11,7 @@ using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Runs one SQL statement on a chosen data store and engine and returns its record set. Inputs

@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Builds an inclusive range filter on an attribute from two query parameters. For example,

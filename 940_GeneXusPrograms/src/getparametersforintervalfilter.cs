@@ -11,6 +11,7 @@ using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Builds the bind parameters for a range filter. Either both bounds are produced or neither.

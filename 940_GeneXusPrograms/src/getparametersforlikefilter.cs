@@ -5,6 +5,7 @@ using System.Web;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
+using Jalnora.GXquery.SD;
 /// <summary>
 /// Builds the parameter list for a "contains" filter: at most one parameter named Value, or none at
 /// all.

@@ -18,6 +18,7 @@ using GeneXus.Orchard;
 using GeneXus.XML;
 using GeneXus.Data.ADO;
 using GeneXus.Printer;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	public partial class selectvaluesdialog : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

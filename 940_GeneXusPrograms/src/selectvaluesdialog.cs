@@ -10,6 +10,7 @@ using System;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public partial class selectvaluesdialog : GXWebComponent, IRequiresSessionState
    {

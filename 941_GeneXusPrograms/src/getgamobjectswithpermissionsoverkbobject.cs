@@ -14,6 +14,7 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Lists users and roles that match a filter. Those named in the include list are always kept;

@@ -18,6 +18,7 @@ using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Security;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

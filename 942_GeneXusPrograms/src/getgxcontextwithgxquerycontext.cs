@@ -20,6 +20,7 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
 	/// <summary>

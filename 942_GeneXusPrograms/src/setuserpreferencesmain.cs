@@ -6,6 +6,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

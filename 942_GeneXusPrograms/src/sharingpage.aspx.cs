@@ -23,6 +23,7 @@ using System.Net;
 using System.Web;
 using System.Web.Compilation;
 using System.Web.Security;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 using Path = System.IO.Path;

@@ -28,6 +28,7 @@ using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Xml;
 using System.Data.SqlTypes;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// This is a web component for the metadata upload dialog. It renders a name field, a repository

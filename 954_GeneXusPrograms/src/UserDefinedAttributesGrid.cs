@@ -15,6 +15,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	public class userdefinedattributesgrid : GXWebComponent, System.Web.SessionState.IRequiresSessionState

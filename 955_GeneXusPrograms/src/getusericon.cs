@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
    /// <summary>

@@ -23,6 +23,7 @@ using GeneXus.Web.SyncServer;
 using GeneXus.Web.Security.Providers;
 using System.Web.UI.WebControls.WebParts;
 using System.Net;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

@@ -4,7 +4,9 @@ using GeneXus.Reorg;
 using System.Web;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using Jalnora.GXquery.SD;
 /// <summary>
 /// Builds the parameter list for a "contains" filter: at most one parameter named Value, or none at

@@ -328,5 +328,10 @@ namespace GeneXus.Application
 		{
 			return ConfigurationManager.AppSettings["EXPOSE_METADATA"] == "true";
 		}
+
+		public bool isSmartDevice()
+		{
+			return UserAgent.Contains("Android") || UserAgent.Contains("iPhone") || UserAgent.Contains("iPad");
+		}
 	}
 }

@@ -208,5 +208,8 @@ namespace GeneXus.Application
 		/// Whether pages name their generator in a meta tag (setting EXPOSE_METADATA).
 		/// </summary>
 		bool ExposeMetadata();
+
+		/// <summary>Whether the request comes from a phone or tablet (its User-Agent says so).</summary>
+		bool isSmartDevice();
 	}
 }

@@ -16,6 +16,7 @@ namespace GeneXus.Http
 		readonly JObject props = new JObject();
 		readonly JObject hiddens = new JObject();
 		readonly JArray commands = new JArray();
+		readonly JArray components = new JArray();
 
 		public HttpAjaxContext(IGxContext context)
 		{
@@ -82,7 +83,17 @@ namespace GeneXus.Http
 
 		public string ToJSON()
 		{
-			return new JObject { ["gxValues"] = values, ["gxProps"] = props, ["gxHiddens"] = hiddens, ["gxCommands"] = commands }.ToString(Newtonsoft.Json.Formatting.None);
+			return new JObject { ["gxValues"] = values, ["gxProps"] = props, ["gxHiddens"] = hiddens, ["gxCommands"] = commands, ["gxComponents"] = components }.ToString(Newtonsoft.Json.Formatting.None);
+		}
+
+		/// <summary>A component drawn alone ("dyncomponent"): the answer names it by its prefix.</summary>
+		public void ajax_rspStartCmp(string prefix)
+		{
+			components.Add(prefix);
+		}
+
+		public void ajax_rspEndCmp()
+		{
 		}
 	}
 }

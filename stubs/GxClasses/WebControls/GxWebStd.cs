@@ -53,5 +53,17 @@ namespace GeneXus.WebControls
 			context.Redirect(context.wjLoc);
 			return true;
 		}
+
+		/// <summary>The class attribute of the element being opened (written after its tag's name).</summary>
+		public static void ClassAttribute(IGxContext context, string cssClass)
+		{
+			context.WriteHtmlText(" class=\"" + Attr(cssClass) + "\"");
+		}
+
+		/// <summary>The page's head, of a page that is no master page.</summary>
+		public static void gx_html_headers(IGxContext context, int doctype, string styleSheet, string jsFile, GxMetaItems meta, GxMetaItems metaEquiv)
+		{
+			gx_html_headers(context, doctype, styleSheet, jsFile, meta, metaEquiv, false);
+		}
 	}
 }

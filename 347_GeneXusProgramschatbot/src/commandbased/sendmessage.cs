@@ -658,7 +658,7 @@ namespace GeneXus.Programs.chatbot.commandbased
 				AV50DynamicParameters.Add(false, 0);
 				AV50DynamicParameters.Add("", 0);
 				AV49DynamicCall.gxTpr_Objectname = AV53ObjToExecute;
-				AV49DynamicCall.execute( ref AV50DynamicParameters, out AV27Messages);
+				AV49DynamicCall.execute( ref AV50DynamicParameters, ref AV27Messages);
 				AV58isError = (bool)(AV50DynamicParameters.Item(2));
 				// A failed validation prints the current response and stops, so the input
 				// redirection and handler are skipped.

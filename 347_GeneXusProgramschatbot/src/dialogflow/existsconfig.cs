@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Programs.chatbot.commons;
 using GeneXus.Core.genexus.common;
-using GeneXus.File;
 using GeneXus.Programs.chatbot;
 using GeneXus.Utils;
 using GeneXus.Core.genexus.common.configuration; using GeneXus.Core;

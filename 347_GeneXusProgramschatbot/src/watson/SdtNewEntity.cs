@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
-using GeneXus.Json;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -56,6 +56,7 @@ namespace GeneXus.Http.Client
 		{
 			ErrCode = 0;
 			ErrDescription = string.Empty;
+			StatusCode = 0;
 			response = string.Empty;
 			try
 			{
@@ -75,12 +76,18 @@ namespace GeneXus.Http.Client
 					using (Stream stream = request.GetRequestStream())
 						stream.Write(bytes, 0, bytes.Length);
 				}
+				if (authorization != null)
+					request.Headers[HttpRequestHeader.Authorization] = authorization;
 				using (HttpWebResponse answer = (HttpWebResponse)request.GetResponse())
+				{
+					StatusCode = (short)(int)answer.StatusCode;
 					response = Read(answer);
+				}
 			}
 			catch (WebException e) when (e.Response is HttpWebResponse failed)
 			{
 				ErrCode = (short)(int)failed.StatusCode;
+				StatusCode = ErrCode;
 				ErrDescription = failed.StatusDescription;
 				response = Read(failed);
 			}
@@ -106,6 +113,18 @@ namespace GeneXus.Http.Client
 		public override string ToString()
 		{
 			return response;
+		}
+
+		/// <summary>The HTTP status of the last answer; 0 when none came.</summary>
+		public short StatusCode { get; private set; }
+
+		string authorization;
+
+		/// <summary>Credentials sent with every request from now on (method 0: Basic).</summary>
+		public void AddAuthentication(int method, string realm, string user, string password)
+		{
+			if (method == 0)
+				authorization = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password));
 		}
 	}
 }

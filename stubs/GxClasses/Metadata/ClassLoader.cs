@@ -1,6 +1,7 @@
 // Stand-in for GeneXus.Metadata.ClassLoader of GxClasses.dll, the runtime library of the generated
 // programs: finds a generated type by its namespace and class name among the loaded assemblies.
 using System;
+using System.Reflection;
 
 namespace GeneXus.Metadata
 {
@@ -20,6 +21,18 @@ namespace GeneXus.Metadata
 					return type;
 			}
 			return null;
+		}
+
+		/// <summary>Makes the object "nspace.className" with the constructor's arguments and runs
+		/// its method with the arguments (what the method gives back through ref and out is put back
+		/// into them); a name no assembly holds throws GxClassLoaderException.</summary>
+		public static void WebExecute(string objectName, string nspace, string className, object[] constructorArgs, string methodName, object[] args)
+		{
+			Type type = FindType(nspace, className);
+			MethodInfo method = type == null ? null : Array.Find(type.GetMethods(BindingFlags.Public | BindingFlags.Instance), m => m.Name == methodName && m.GetParameters().Length == args.Length);
+			if (method == null)
+				throw new GxClassLoaderException("The object " + objectName + " (" + nspace + "." + className + ") was not found");
+			method.Invoke(Activator.CreateInstance(type, constructorArgs), args);
 		}
 	}
 }

@@ -120,11 +120,11 @@ namespace GeneXus.Programs.chatbot.commandbased
 				// Serialized twice: the property bag becomes a string stored under "Context", and
 				// that wrapper is serialized again, so the handler gets {"Context":"<inner
 				// json>"}.
-				new GeneXus.Programs.chatbot.commandbased.customizeserialization(context ).execute(  ref  AV19sContext) ;
+				new GeneXus.Programs.chatbot.customizeserialization(context ).execute(  ref  AV19sContext) ;
 				AV9AuxCustomContext.Clear();
 				AV9AuxCustomContext.Set("Context", AV19sContext);
 				AV19sContext = AV9AuxCustomContext.ToJSonString();
-				new GeneXus.Programs.chatbot.commandbased.customizeserialization(context ).execute(  ref  AV19sContext) ;
+				new GeneXus.Programs.chatbot.customizeserialization(context ).execute(  ref  AV19sContext) ;
 				try
 				{
 					// The same string fills the first three arguments; after the call only the

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Programs.chatbot.commons;
 using GeneXus.Core.genexus.common;
 using GeneXus.Programs.chatbot;
 using GeneXus.Utils;

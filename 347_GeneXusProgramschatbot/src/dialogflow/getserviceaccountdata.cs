@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Programs.chatbot.message;
-using GeneXus.Programs.chatbot.commons;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;

@@ -57,7 +57,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 			return  ;
 		}
 
-		[SoapElement(ElementName="queryInput" , Namespace="")]
+		[SoapElement(ElementName="queryInput")]
 		[XmlElement(ElementName="queryInput"  )]
 		public SdtDialogflowEvent_queryInput gxTpr_Queryinput
 		{

@@ -55,7 +55,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 			return  ;
 		}
 
-		[SoapElement(ElementName="event" , Namespace="")]
+		[SoapElement(ElementName="event")]
 		[XmlElement(ElementName="event"  )]
 		public SdtDialogflowEvent_queryInput_event gxTpr_Event
 		{

@@ -66,7 +66,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 
 		}
 
-		[SoapElement(ElementName="name" , Namespace="")]
+		[SoapElement(ElementName="name")]
 		[XmlElement(ElementName="name"  )]
 		public string gxTpr_Name
 		{
@@ -81,7 +81,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 
 		}
 
-		[SoapElement(ElementName="displayName" , Namespace="")]
+		[SoapElement(ElementName="displayName")]
 		[XmlElement(ElementName="displayName"  )]
 		public string gxTpr_Displayname
 		{

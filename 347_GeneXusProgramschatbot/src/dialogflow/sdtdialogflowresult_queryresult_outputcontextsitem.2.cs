@@ -64,7 +64,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 			return  ;
 		}
 
-		[SoapElement(ElementName="name" , Namespace="")]
+		[SoapElement(ElementName="name")]
 		[XmlElement(ElementName="name"  )]
 		public string gxTpr_Name
 		{
@@ -78,7 +78,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 			}
 		}
 
-		[SoapElement(ElementName="lifespanCount" , Namespace="")]
+		[SoapElement(ElementName="lifespanCount")]
 		[XmlElement(ElementName="lifespanCount"  )]
 		public decimal gxTpr_Lifespancount
 		{
@@ -92,7 +92,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 			}
 		}
 
-		[SoapElement(ElementName="parameters" , Namespace="")]
+		[SoapElement(ElementName="parameters")]
 		[XmlElement(ElementName="parameters"  )]
 		public SdtDialogflowResult_queryResult_outputContextsItem_parameters gxTpr_Parameters
 		{

@@ -91,7 +91,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 
 		}
 
-		[SoapElement(ElementName="GXSetImageResponse" , Namespace="")]
+		[SoapElement(ElementName="GXSetImageResponse")]
 		[XmlElement(ElementName="GXSetImageResponse"  )]
 		public bool gxTpr_Gxsetimageresponse
 		{
@@ -110,7 +110,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 		/// GxUpload marks this as a file or image field. The REST getter falls back to
 		/// GXResponseImage_GXI when this is blank.
 		/// </summary>
-		[SoapElement(ElementName="GXResponseImage" , Namespace="")]
+		[SoapElement(ElementName="GXResponseImage")]
 		[XmlElement(ElementName="GXResponseImage"  )]
 		[GxUpload()]
 		public string gxTpr_Gxresponseimage
@@ -126,7 +126,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 
 		}
 
-		[SoapElement(ElementName="GXResponseImage_GXI" , Namespace="")]
+		[SoapElement(ElementName="GXResponseImage_GXI")]
 		[XmlElement(ElementName="GXResponseImage_GXI"  )]
 		public string gxTpr_Gxresponseimage_gxi
 		{
@@ -145,7 +145,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 		/// Same pairing as GXResponseImage: when this is blank, the REST getter reads GXImage_GXI
 		/// instead.
 		/// </summary>
-		[SoapElement(ElementName="GXImage" , Namespace="")]
+		[SoapElement(ElementName="GXImage")]
 		[XmlElement(ElementName="GXImage"  )]
 		[GxUpload()]
 		public string gxTpr_Gximage
@@ -161,7 +161,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 
 		}
 
-		[SoapElement(ElementName="GXImage_GXI" , Namespace="")]
+		[SoapElement(ElementName="GXImage_GXI")]
 		[XmlElement(ElementName="GXImage_GXI"  )]
 		public string gxTpr_Gximage_gxi
 		{
@@ -176,7 +176,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 
 		}
 
-		[SoapElement(ElementName="GXSession" , Namespace="")]
+		[SoapElement(ElementName="GXSession")]
 		[XmlElement(ElementName="GXSession"  )]
 		public string gxTpr_Gxsession
 		{
@@ -191,7 +191,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 
 		}
 
-		[SoapElement(ElementName="GXAction" , Namespace="")]
+		[SoapElement(ElementName="GXAction")]
 		[XmlElement(ElementName="GXAction"  )]
 		public string gxTpr_Gxaction
 		{
@@ -206,7 +206,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 
 		}
 
-		[SoapElement(ElementName="GXUserInput" , Namespace="")]
+		[SoapElement(ElementName="GXUserInput")]
 		[XmlElement(ElementName="GXUserInput"  )]
 		public string gxTpr_Gxuserinput
 		{

@@ -59,7 +59,7 @@ namespace GeneXus.Programs.chatbot.dialogflow
 
 		}
 
-		[SoapElement(ElementName="message" , Namespace="")]
+		[SoapElement(ElementName="message")]
 		[XmlElement(ElementName="message"  )]
 		public string gxTpr_Message
 		{

@@ -14,7 +14,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Xml;
 using GeneXus.Web.Security;
-using GeneXus.Programs.main;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Storage;
 using System.Runtime.Serialization;

@@ -76,7 +76,7 @@ namespace GeneXus.Programs.chatbot.entities
 				cleanup();
 				if (true) return;
 			}
-			new GeneXus.Programs.chatbot.entities.getprovider(context ).execute( AV15Instance, out  AV12Provider, out  AV14HasErrors, out  AV11Messages) ;
+			new GeneXus.Programs.chatbot.getprovider(context ).execute( AV15Instance, out  AV12Provider, out  AV14HasErrors, out  AV11Messages) ;
 			if (AV14HasErrors)
 			{
 				cleanup();

@@ -74,7 +74,7 @@ namespace GeneXus.Programs.chatbot.flows
          new GeneXus.Programs.chatbot.flows.validateparameters(context ).execute(  AV9Instance,  AV10Flow,  AV14Triggers,  true, ref  AV15HasErrors, out  AV12Messages) ;
          if ( ! AV15HasErrors )
          {
-            new GeneXus.Programs.chatbot.flows.getprovider(context ).execute(  AV9Instance, out  AV13Provider, out  AV15HasErrors, out  AV12Messages) ;
+            new GeneXus.Programs.chatbot.getprovider(context ).execute(  AV9Instance, out  AV13Provider, out  AV15HasErrors, out  AV12Messages) ;
             if ( ! AV15HasErrors )
             {
                // Provider names are compared exactly and case-sensitively. Any other provider

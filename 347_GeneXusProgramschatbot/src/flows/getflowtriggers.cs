@@ -81,7 +81,7 @@ namespace GeneXus.Programs.chatbot.flows {
 				cleanup();
 				if (true) return;
 			}
-			new GeneXus.Programs.chatbot.flows.getprovider(context ).execute(  AV9Instance, out  AV13Provider, out  AV15HasErrors, out  AV12Messages) ;
+			new GeneXus.Programs.chatbot.getprovider(context ).execute(  AV9Instance, out  AV13Provider, out  AV15HasErrors, out  AV12Messages) ;
 			if ( AV15HasErrors )
 			{
 				cleanup();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;

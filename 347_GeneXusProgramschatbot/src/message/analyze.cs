@@ -6,13 +6,12 @@ using System.Xml.Serialization;
 using GeneXus.Runtime.Session;
 using GeneXus.Programs.chatbot.commandbased;
 using GeneXus.Http.Client;
+using GeneXus.Data.NTier;
 using GeneXus.Mime;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using Jayrock.Json;
-using GeneXus.Programs.genexussecurityapicommons;
 using GeneXus.Cryptography;
-using GeneXus.Programs.chatbot.backoffice;
 using GeneXus.Programs.chatbot.message;
 using GeneXus.WebRemote;
 using GeneXus.Core.genexus.common;
@@ -78,36 +77,36 @@ namespace GeneXus.Programs.chatbot.message {
       {
          // Each check below sets AV10HasErrors and AV14Messages. S111 stops the procedure at the
          // first failure, so the messages returned are those of the step that failed.
-         new GeneXus.Programs.chatbot.backoffice.checkinstanceerrors(context ).execute( AV12Instance, out  AV10HasErrors, out  AV14Messages) ;
+         new GeneXus.Programs.chatbot.checkinstanceerrors(context ).execute( AV12Instance, out  AV10HasErrors, out  AV14Messages) ;
          S111 ();
          if (returnInSub) { cleanup(); return; }
-         new GeneXus.Programs.chatbot.backoffice.getprovider(context ).execute(  AV12Instance, out  AV15Provider, out  AV10HasErrors, out  AV14Messages) ;
+         new GeneXus.Programs.chatbot.getprovider(context ).execute(  AV12Instance, out  AV15Provider, out  AV10HasErrors, out  AV14Messages) ;
          S111 ();
          if (returnInSub) { cleanup(); return; }
          // Turns escaped newlines into spaces, drops escaped carriage returns and all backslashes,
          // and changes double quotes to single quotes, so the text can be embedded in a JSON
          // request body. For example, "a\\nb \"c\"" becomes "a b 'c'".
          AV17SendMessage = StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( AV13Message, "\\n", " "), "\\r", ""), "\\", ""), "\"", "'");
-         new GeneXus.Programs.chatbot.backoffice.messagingerrors(context ).execute(  AV8AnalyzeResponse,  AV15Provider,  AV17SendMessage, out  AV10HasErrors, out  AV14Messages) ;
+         new GeneXus.Programs.chatbot.messagingerrors(context ).execute(  AV8AnalyzeResponse,  AV15Provider,  AV17SendMessage, out  AV10HasErrors, out  AV14Messages) ;
          S111 ();
          if (returnInSub) { cleanup(); return; }
          if ( StringUtil.StrCmp(AV15Provider, "None") != 0 )
          {
-            new GeneXus.Programs.chatbot.backoffice.initializecustomdata(context ).execute(  AV15Provider, ref  AV8AnalyzeResponse) ;
+            new GeneXus.Programs.chatbot.initializecustomdata(context ).execute(  AV15Provider, ref  AV8AnalyzeResponse) ;
             // The request is built from a clone, so merging contexts does not touch
             // AV8AnalyzeResponse until the provider answer replaces it.
             AV19PreviousAnalyzeResponse = (SdtAnalyzeResponse)(AV8AnalyzeResponse.Clone());
-            new GeneXus.Programs.chatbot.backoffice.gethttpclient(context ).execute(  AV12Instance,  AV15Provider,  AV19PreviousAnalyzeResponse, out  AV11HttpClient, out  AV18Url, out  AV10HasErrors, out  AV14Messages) ;
+            new GeneXus.Programs.chatbot.gethttpclient(context ).execute(  AV12Instance,  AV15Provider,  AV19PreviousAnalyzeResponse, out  AV11HttpClient, out  AV18Url, out  AV10HasErrors, out  AV14Messages) ;
             S111 ();
             if (returnInSub) { cleanup(); return; }
             new mergecontexts(context ).execute(  AV12Instance, ref  AV19PreviousAnalyzeResponse) ;
-            new GeneXus.Programs.chatbot.backoffice.getrequest(context ).execute(  AV12Instance,  AV15Provider,  AV19PreviousAnalyzeResponse,  AV17SendMessage, out  AV16RequestBody, out  AV10HasErrors, out  AV14Messages) ;
+            new GeneXus.Programs.chatbot.getrequest(context ).execute(  AV12Instance,  AV15Provider,  AV19PreviousAnalyzeResponse,  AV17SendMessage, out  AV16RequestBody, out  AV10HasErrors, out  AV14Messages) ;
             S111 ();
             if (returnInSub) { cleanup(); return; }
-            new GeneXus.Programs.chatbot.backoffice.performrequest(context ).execute(  AV15Provider,  AV11HttpClient,  AV18Url,  AV16RequestBody, out  AV9APIResponse, out  AV10HasErrors, out  AV14Messages) ;
+            new GeneXus.Programs.chatbot.performrequest(context ).execute(  AV15Provider,  AV11HttpClient,  AV18Url,  AV16RequestBody, out  AV9APIResponse, out  AV10HasErrors, out  AV14Messages) ;
             S111 ();
             if (returnInSub) { cleanup(); return; }
-            new GeneXus.Programs.chatbot.backoffice.getabstractresponse(context ).execute(  AV15Provider,  AV9APIResponse,  AV19PreviousAnalyzeResponse, out  AV8AnalyzeResponse, out  AV10HasErrors, out  AV14Messages) ;
+            new GeneXus.Programs.chatbot.getabstractresponse(context ).execute(  AV15Provider,  AV9APIResponse,  AV19PreviousAnalyzeResponse, out  AV8AnalyzeResponse, out  AV10HasErrors, out  AV14Messages) ;
             if ( AV10HasErrors )
             {
                // A failed response parse resets the response to empty rather than returning

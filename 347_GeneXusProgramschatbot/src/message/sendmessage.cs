@@ -6,13 +6,12 @@ using System.Xml.Serialization;
 using GeneXus.Runtime.Session;
 using GeneXus.Programs.chatbot.commandbased;
 using GeneXus.Http.Client;
+using GeneXus.Data.NTier;
 using GeneXus.Mime;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using Jayrock.Json;
-using GeneXus.Programs.genexussecurityapicommons;
 using GeneXus.Cryptography;
-using GeneXus.Programs.chatbot.backoffice;
 using GeneXus.Programs.chatbot.message;
 using GeneXus.WebRemote;
 using GeneXus.Core.genexus.common;
@@ -129,12 +128,12 @@ namespace GeneXus.Programs.chatbot.message {
          {
             // This call overwrites AV13Messages, so any message produced here replaces the one
             // from analyze.
-            new GeneXus.Programs.chatbot.backoffice.getprovider(context ).execute(  AV11Instance, out  AV15Provider, out  AV9HasErrors, out  AV13Messages) ;
+            new GeneXus.Programs.chatbot.getprovider(context ).execute(  AV11Instance, out  AV15Provider, out  AV9HasErrors, out  AV13Messages) ;
             // Only real providers run the handlers; the "None" provider leaves
             // AV16ValidationErrors false and goes straight to redirection.
             if ( StringUtil.StrCmp(AV15Provider, "None") != 0 )
             {
-               new GeneXus.Programs.chatbot.message.executehandler(context ).execute(  AV11Instance,  AV14PreviousContext,  AV8AnalyzeResponse, out  AV8AnalyzeResponse, out  AV16ValidationErrors) ;
+               new GeneXus.Programs.chatbot.executehandler(context ).execute(  AV11Instance,  AV14PreviousContext,  AV8AnalyzeResponse, out  AV8AnalyzeResponse, out  AV16ValidationErrors) ;
             }
             // A provider lookup error exits before setgxoutput and the final logging run.
             if ( AV9HasErrors )
@@ -154,18 +153,18 @@ namespace GeneXus.Programs.chatbot.message {
                else
                {
                   new SdtLog(context).debug("Step back", "Chatbot Generator");
-                  new GeneXus.Programs.chatbot.message.stepback(context ).execute(  AV15Provider,  AV14PreviousContext, ref  AV8AnalyzeResponse) ;
+                  new GeneXus.Programs.chatbot.stepback(context ).execute(  AV15Provider,  AV14PreviousContext, ref  AV8AnalyzeResponse) ;
                }
             }
             else
             {
                // A valid turn clears the step-back state first, so a later failure steps back from
                // this point.
-               new GeneXus.Programs.chatbot.message.cleanstepback(context ).execute( ref  AV8AnalyzeResponse) ;
-               new GeneXus.Programs.chatbot.message.performredirection(context ).execute(  AV11Instance,  AV15Provider,  AV12Message,  AV10Image,  AV14PreviousContext, ref  AV8AnalyzeResponse, ref  AV13Messages) ;
+               new GeneXus.Programs.chatbot.cleanstepback(context ).execute( ref  AV8AnalyzeResponse) ;
+               new GeneXus.Programs.chatbot.performredirection(context ).execute(  AV11Instance,  AV15Provider,  AV12Message,  AV10Image,  AV14PreviousContext, ref  AV8AnalyzeResponse, ref  AV13Messages) ;
             }
-            new GeneXus.Programs.chatbot.message.checkoutputcollection(context ).execute( ref  AV8AnalyzeResponse) ;
-            new GeneXus.Programs.chatbot.message.setvariables(context ).execute( ref  AV8AnalyzeResponse) ;
+            new GeneXus.Programs.chatbot.checkoutputcollection(context ).execute( ref  AV8AnalyzeResponse) ;
+            new GeneXus.Programs.chatbot.setvariables(context ).execute( ref  AV8AnalyzeResponse) ;
          }
          // Runs on every path except the provider error, so GXOutput reflects the final context.
          new setgxoutput(context ).execute( ref  AV8AnalyzeResponse) ;

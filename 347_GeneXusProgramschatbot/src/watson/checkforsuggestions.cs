@@ -74,7 +74,7 @@ namespace GeneXus.Programs.chatbot.watson
   protected override void ExecutePrivate( )
   {
    GXt_char1 = AV14SuggestionsString;
-   new GeneXus.Programs.chatbot.message.getcustompropertyvalue(context ).execute(  AV8AnalyzeResponse, "suggestion", out  GXt_char1) ;
+   new GeneXus.Programs.chatbot.getcustompropertyvalue(context ).execute(  AV8AnalyzeResponse, "suggestion", out  GXt_char1) ;
    AV14SuggestionsString = GXt_char1;
    // With no suggestion property the response is left untouched and ShouldSet stays false.
    if ( StringUtil.StrCmp(StringUtil.RTrim( AV14SuggestionsString), "") == 0 )
@@ -86,7 +86,7 @@ namespace GeneXus.Programs.chatbot.watson
     new GeneXus.Core.genexus.common.SdtLog(context).debug( "Suggestion found", "SuggestionsDebugging");
     // The suggestion property is removed from the response before matching, so it is gone from the
     // ref argument even when no suggestion is chosen.
-    new GeneXus.Programs.chatbot.message.removecustomproperty(context ).execute(  "suggestion", ref  AV8AnalyzeResponse) ;
+    new GeneXus.Programs.chatbot.removecustomproperty(context ).execute(  "suggestion", ref  AV8AnalyzeResponse) ;
     AV13Suggestions.FromJSonString(AV14SuggestionsString, null);
     AV16GXV1 = 1;
     while ( AV16GXV1 <= AV13Suggestions.Count )

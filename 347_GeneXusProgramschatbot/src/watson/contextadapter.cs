@@ -133,7 +133,7 @@ namespace GeneXus.Programs.chatbot.watson
 				AV16ContextProperties.Set("entities", AV19InWatsonResponse.gxTpr_Entities.ToJSonString(false));
 			}
 			AV9OutContext = AV16ContextProperties.ToJSonString();
-			new GeneXus.Programs.chatbot.watson.customizeserialization(context).execute( ref  AV9OutContext) ;
+			new GeneXus.Programs.chatbot.customizeserialization(context).execute( ref  AV9OutContext) ;
 			// Every occurrence of the text "null" is removed, including inside string values. An
 			// empty entities array is removed only when it appears with a leading comma.
 			AV9OutContext = StringUtil.StringReplace( AV9OutContext, "null", "");

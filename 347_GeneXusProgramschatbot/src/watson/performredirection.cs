@@ -117,7 +117,7 @@ namespace GeneXus.Programs.chatbot.watson
 							AV16WatsonSystem.Remove("branch_exited_reason");
 							AV16WatsonSystem.Remove("initialized");
 							AV15WatsonStackString = AV16WatsonSystem.ToJSonString();
-							new GeneXus.Programs.chatbot.watson.customizeserialization(context ).execute( ref  AV15WatsonStackString) ;
+							new GeneXus.Programs.chatbot.customizeserialization(context ).execute( ref  AV15WatsonStackString) ;
 							AV9CustomProperty.gxTpr_Value = AV15WatsonStackString;
 						}
 						else
@@ -138,16 +138,16 @@ namespace GeneXus.Programs.chatbot.watson
 				while ( AV25GXV2 <= AV8AnalyzeResponse.gxTpr_Context.gxTpr_Gxcleanuserinputs.Count )
 				{
 					AV19GXCleanUserInput = ((string)AV8AnalyzeResponse.gxTpr_Context.gxTpr_Gxcleanuserinputs.Item(AV25GXV2));
-					new GeneXus.Programs.chatbot.message.setcustompropertyvalue(context ).execute(  AV19GXCleanUserInput,  "", ref  AV8AnalyzeResponse) ;
+					new GeneXus.Programs.chatbot.setcustompropertyvalue(context ).execute(  AV19GXCleanUserInput,  "", ref  AV8AnalyzeResponse) ;
 					AV25GXV2 = (int)(AV25GXV2+1);
 				}
 				AV8AnalyzeResponse.gxTpr_Context.gxTpr_Gxcleanuserinputs.Clear();
 				// The emptied list is written back so the same inputs are not cleaned again on the
 				// next turn.
-				new GeneXus.Programs.chatbot.message.setcustompropertyvalue(context ).execute(  "GXCleanUserInputs",  AV8AnalyzeResponse.gxTpr_Context.gxTpr_Gxcleanuserinputs.ToJSonString(false), ref  AV8AnalyzeResponse) ;
+				new GeneXus.Programs.chatbot.setcustompropertyvalue(context ).execute(  "GXCleanUserInputs",  AV8AnalyzeResponse.gxTpr_Context.gxTpr_Gxcleanuserinputs.ToJSonString(false), ref  AV8AnalyzeResponse) ;
 				AV8AnalyzeResponse.gxTpr_Context.gxTpr_Gxaction = "";
-				new GeneXus.Programs.chatbot.message.setcustompropertyvalue(context ).execute(  "GXRedirect",  "", ref  AV8AnalyzeResponse) ;
-				new GeneXus.Programs.chatbot.message.setcustompropertyvalue(context ).execute(  "GXAction",  "", ref  AV8AnalyzeResponse) ;
+				new GeneXus.Programs.chatbot.setcustompropertyvalue(context ).execute(  "GXRedirect",  "", ref  AV8AnalyzeResponse) ;
+				new GeneXus.Programs.chatbot.setcustompropertyvalue(context ).execute(  "GXAction",  "", ref  AV8AnalyzeResponse) ;
 				// The prior responses are kept before sendmessage overwrites the response, so they
 				// can be put back in front of the new ones.
 				AV23LastGXResponses = AV8AnalyzeResponse.gxTpr_Gxresponse;
@@ -181,7 +181,7 @@ namespace GeneXus.Programs.chatbot.watson
 				// The flag is reset in both the context and the custom property, so the next turn
 				// starts without a redirect-from-input.
 				AV8AnalyzeResponse.gxTpr_Context.gxTpr_Gxredirectfrominput = false;
-				new GeneXus.Programs.chatbot.message.setcustompropertyvalue(context ).execute(  "GXRedirectFromInput",  StringUtil.BoolToStr( AV8AnalyzeResponse.gxTpr_Context.gxTpr_Gxredirectfrominput), ref  AV8AnalyzeResponse) ;
+				new GeneXus.Programs.chatbot.setcustompropertyvalue(context ).execute(  "GXRedirectFromInput",  StringUtil.BoolToStr( AV8AnalyzeResponse.gxTpr_Context.gxTpr_Gxredirectfrominput), ref  AV8AnalyzeResponse) ;
 			}
 			cleanup();
 		}

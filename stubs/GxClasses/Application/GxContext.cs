@@ -333,5 +333,10 @@ namespace GeneXus.Application
 		{
 			return UserAgent.Contains("Android") || UserAgent.Contains("iPhone") || UserAgent.Contains("iPad");
 		}
+
+		public short FileExists(string fileName)
+		{
+			return (short)(File.Exists(Path.Combine(GetPhysicalPath(), fileName)) ? 1 : 0);
+		}
 	}
 }

@@ -211,5 +211,8 @@ namespace GeneXus.Application
 
 		/// <summary>Whether the request comes from a phone or tablet (its User-Agent says so).</summary>
 		bool isSmartDevice();
+
+		/// <summary>1 when the file (from the application's folder) exists, else 0.</summary>
+		short FileExists(string fileName);
 	}
 }

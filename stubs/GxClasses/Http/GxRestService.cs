@@ -62,5 +62,21 @@ namespace GeneXus.Utils
 		{
 			objectName = null;
 		}
+
+		/// <summary>Keeps an uploaded file in the temporary folder and answers its id as JSON
+		/// ({"object_id":"gxupload:..."}), by which a later call names it.</summary>
+		protected void UploadImpl(System.IO.Stream stream)
+		{
+			string id = Guid.NewGuid().ToString("N");
+			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gxupload");
+			System.IO.Directory.CreateDirectory(folder);
+			using (System.IO.FileStream file = System.IO.File.Create(System.IO.Path.Combine(folder, id)))
+				stream.CopyTo(file);
+			HttpResponse response = HttpContext.Current?.Response;
+			if (response == null)
+				return;
+			response.ContentType = "application/json";
+			response.Write("{\"object_id\":\"gxupload:" + id + "\"}");
+		}
 	}
 }

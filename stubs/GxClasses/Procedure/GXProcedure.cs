@@ -99,5 +99,16 @@ namespace GeneXus.Procedure
 				Trace.Flush();
 			}
 		}
+
+		public string Encrypt64(string value, string key) => GeneXus.Encryption.CryptoImpl.Encrypt64(value, key);
+		public string Decrypt64(string value, string key) => GeneXus.Encryption.CryptoImpl.Decrypt64(value, key);
+
+		/// <summary>A link to a page of the application: its parameters by name
+		/// ("page?Name=value&amp;..."), or by position ("page?value1,value2") when no names are given.</summary>
+		public string formatLink(string page, object[] values, string[] names)
+		{
+			string query = names.Length == 0 ? string.Join(",", values) : string.Join("&", System.Linq.Enumerable.Select(values, (value, i) => names[i] + "=" + value));
+			return page + (query.Length > 0 ? "?" + query : string.Empty);
+		}
 	}
 }

@@ -72,5 +72,17 @@ namespace GeneXus.Utils
 		public static int Hour(DateTime date) { return date.Hour; }
 		public static int Minute(DateTime date) { return date.Minute; }
 		public static int Second(DateTime date) { return date.Second; }
+
+		/// <summary>The date and time now.</summary>
+		public static DateTime Now(IGxContext context)
+		{
+			return DateTime.Now;
+		}
+
+		/// <summary>The date and time the seconds after (or before, when negative) the given one.</summary>
+		public static DateTime TAdd(DateTime date, int seconds)
+		{
+			return date.AddSeconds(seconds);
+		}
 	}
 }

@@ -12,5 +12,10 @@ namespace GeneXus.Utils
 		{
 			return PathUtil.RelativePath(path);
 		}
+
+		public static string PathToUrl(string path, GeneXus.Application.IGxContext context)
+		{
+			return PathToUrl(path);
+		}
 	}
 }

@@ -10,7 +10,7 @@ using Newtonsoft.Json.Linq;
 
 namespace GeneXus.Utils
 {
-	public class GxSimpleCollection<T> : List<T>, IGxCollection
+	public class GxSimpleCollection<T> : GXBaseList<T>, IGxCollection
 	{
 		public virtual Type ItemType
 		{

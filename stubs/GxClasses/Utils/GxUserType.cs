@@ -320,5 +320,14 @@ namespace GeneXus.Utils
 			}
 			oWriter.WriteEndElement();
 		}
+
+		/// <summary>A copy of the structure, of its own type.</summary>
+		public GxUserType Clone()
+		{
+			GxUserType copy = (GxUserType)Activator.CreateInstance(GetType());
+			copy.context = context;
+			copy.FromJSonString(ToJSonString());
+			return copy;
+		}
 	}
 }

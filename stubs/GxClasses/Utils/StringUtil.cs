@@ -180,5 +180,20 @@ namespace GeneXus.Utils
 			}
 			return s;
 		}
+
+		public static bool StartsWith(string text, string prefix)
+		{
+			return (text ?? string.Empty).StartsWith(prefix ?? string.Empty, StringComparison.Ordinal);
+		}
+
+		public static bool EndsWith(string text, string suffix)
+		{
+			return (text ?? string.Empty).EndsWith(suffix ?? string.Empty, StringComparison.Ordinal);
+		}
+
+		public static bool Contains(string text, string part)
+		{
+			return (text ?? string.Empty).IndexOf(part ?? string.Empty, StringComparison.Ordinal) >= 0;
+		}
 	}
 }

@@ -110,5 +110,11 @@ namespace GeneXus.Procedure
 			string query = names.Length == 0 ? string.Join(",", values) : string.Join("&", System.Linq.Enumerable.Select(values, (value, i) => names[i] + "=" + value));
 			return page + (query.Length > 0 ? "?" + query : string.Empty);
 		}
+
+		/// <summary>A link to a page of the application, as given.</summary>
+		public string formatLink(string page)
+		{
+			return page;
+		}
 	}
 }

@@ -119,10 +119,12 @@ namespace GeneXus.Utils
 		/// <summary>
 		/// The item at the given position; the generated programs number the items from 1.
 		/// </summary>
-		public object Item(int index)
+		public T Item(int index)
 		{
 			return this[index - 1];
 		}
+
+		object IGxCollection.Item(int index) => Item(index);
 
 		public void RemoveItem(int index)
 		{

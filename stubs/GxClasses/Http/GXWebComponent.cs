@@ -3,39 +3,16 @@
 // prefix, or served alone when the page asks for one ("dyncomponent").
 using System;
 using System.Reflection;
-using System.Web;
-using GeneXus.Application;
-using GeneXus.Utils;
-using GeneXus.WebControls;
 using Newtonsoft.Json.Linq;
 
 namespace GeneXus.Http
 {
-	public abstract class GXWebComponent : GXHttpHandler, IHttpHandler
+	public abstract class GXWebComponent : GXHttpHandler
 	{
 		bool justCreated;
-		bool urlCreated;
 
 		/// <summary>The name the holding page gives the component.</summary>
 		public string Name { get; set; } = string.Empty;
-
-		/// <summary>Whether the component asks its caller to be signed in (a component overrides it).</summary>
-		protected virtual bool IntegratedSecurityEnabled => false;
-		protected virtual GAMSecurityLevel IntegratedSecurityLevel => GAMSecurityLevel.SecurityLow;
-		protected virtual string IntegratedSecurityPermissionName => string.Empty;
-
-		/// <summary>A component without integrated security runs; one with it is refused (401),
-		/// since this stand-in has no security server to check the caller's session against.</summary>
-		public new void ProcessRequest(HttpContext httpContext)
-		{
-			if (IntegratedSecurityEnabled)
-			{
-				httpContext.Response.StatusCode = 401;
-				return;
-			}
-			urlCreated = true;
-			base.ProcessRequest(httpContext);
-		}
 
 		public abstract void SetPrefix(string sPPrefix);
 		public virtual void componentbind(object[] obj) { }
@@ -62,7 +39,7 @@ namespace GeneXus.Http
 
 		/// <summary>Whether the component was made from its URL (a "dyncomponent" request), whose
 		/// parameters bind to no control of a holding page.</summary>
-		public bool IsUrlCreated() => urlCreated;
+		public bool IsUrlCreated() => IsMain;
 
 		/// <summary>The component of that name in the namespace (the generated class, named in lower
 		/// case), made with the arguments; a page whose slot names none gets the empty component.</summary>

@@ -190,6 +190,8 @@ namespace GeneXus.Utils
 				return value.Type == JTokenType.Date ? (DateTime)value : DateFromString(value.ToString());
 			if (type == typeof(Guid))
 				return Guid.Parse(value.ToString());
+			if (type == typeof(Geospatial))
+				return new Geospatial(value.ToString());
 			if (type == typeof(bool))
 				return value.Type == JTokenType.Boolean ? (bool)value : string.Equals(value.ToString(), "true", StringComparison.OrdinalIgnoreCase);
 			if (type == typeof(object))
@@ -213,6 +215,8 @@ namespace GeneXus.Utils
 				return ((IGxCollection)value).GetJSONObject();
 			if (value is DateTime)
 				return new JValue(((DateTime)value).ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture));
+			if (value is Geospatial)
+				return new JValue(value.ToString());
 			return new JValue(value);
 		}
 

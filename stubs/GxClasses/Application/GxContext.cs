@@ -359,6 +359,15 @@ namespace GeneXus.Application
 			if (string.IsNullOrEmpty(path) || string.IsNullOrEmpty(root) || !path.StartsWith(root, StringComparison.OrdinalIgnoreCase))
 				return path;
 			return path.Substring(root.Length).TrimStart(Path.DirectorySeparatorChar, '/').Replace(Path.DirectorySeparatorChar, '/');
+
+		public bool isSmartDevice()
+		{
+			return UserAgent.Contains("Android") || UserAgent.Contains("iPhone") || UserAgent.Contains("iPad");
+		}
+
+		public short FileExists(string fileName)
+		{
+			return (short)(File.Exists(Path.Combine(GetPhysicalPath(), fileName)) ? 1 : 0);
 		}
 	}
 }

@@ -223,5 +223,11 @@ namespace GeneXus.Application
 
 		/// <summary>A file path under the application's folder as a URL relative to it; any other path as it is.</summary>
 		string PathToRelativeUrl(string path);
+
+		/// <summary>Whether the request comes from a phone or tablet (its User-Agent says so).</summary>
+		bool isSmartDevice();
+
+		/// <summary>1 when the file (from the application's folder) exists, else 0.</summary>
+		short FileExists(string fileName);
 	}
 }

@@ -12,6 +12,7 @@ using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>

@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Lists the data model attributes the caller may view, narrowed by a case-insensitive text

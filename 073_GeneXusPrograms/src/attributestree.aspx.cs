@@ -6,6 +6,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Data;
 	using System.Web.SessionState;
 	using GeneXus.Utils;
+	using Jalnora.GXquery.SD;
 	using GeneXus.Http;
 	using GeneXus.Http.Server;
 	using GeneXus.Configuration;

@@ -7,6 +7,7 @@ namespace GeneXus.Programs {
    using GeneXus.Http;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.GXquery.SD;
 
    using GeneXus.Application;
 

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {

@@ -10,6 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.Web;
 namespace GeneXus.Programs
 {

@@ -12,6 +12,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.Web.Security;
 using GeneXus.Procedure;
 using System.Xml.Serialization;

@@ -2,6 +2,7 @@ using System;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;

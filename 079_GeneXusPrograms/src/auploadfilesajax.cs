@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Web;
-using GeneXus.Debug;
 using System.Runtime;
-using GeneXus.Collections;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Web.Security;
@@ -14,6 +12,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs {

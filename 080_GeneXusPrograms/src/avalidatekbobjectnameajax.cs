@@ -4,12 +4,12 @@ using System.Xml.Serialization;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
-using GeneXus.Drawing;
 using GeneXus.Printer;
 
 namespace GeneXus.Programs {

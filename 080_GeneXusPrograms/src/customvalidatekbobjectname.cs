@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
-using GeneXus.Drawing;
 using GeneXus.Printer;
 
 namespace GeneXus.Programs {

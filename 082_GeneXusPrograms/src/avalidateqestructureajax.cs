@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Reorg;
 using GeneXus.Mime;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
@@ -14,8 +15,6 @@ using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Images;
-using GeneXus.Diagnostics;
 using GeneXus.WebLink;
 using System.Threading;
 namespace GeneXus.Programs {

@@ -8,6 +8,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.Metadata;
 using GeneXus.Db;
 using GeneXus.Security;

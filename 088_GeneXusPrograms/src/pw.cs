@@ -14,6 +14,7 @@ namespace GeneXus.Programs {
 	using System.Web.UI.HtmlControls;
 	using System.Xml.Serialization;
 	using System.Web.Services;
+	using System.ServiceModel;
 	using System.Web.SessionState;
 	using System.Web.Security;
 	/// <summary>

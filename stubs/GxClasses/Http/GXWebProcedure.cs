@@ -1,5 +1,6 @@
 // Stand-in for GeneXus.Http.GXWebProcedure of GxClasses.dll, the runtime library of the generated
 // programs: the base of the procedures called through a URL, a handler like the web panels'.
+using System.Diagnostics;
 using System.Threading;
 using GeneXus.Procedure;
 
@@ -13,6 +14,18 @@ namespace GeneXus.Http
 		protected void Submit(WaitCallback callback, object state)
 		{
 			ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(callback), state);
+		}
+
+		/// <summary>
+		/// Ends the call, as a procedure's does: the request served as the main program writes out
+		/// the log its errors went to.
+		/// </summary>
+		protected void exitApplication()
+		{
+			if (IsMain)
+			{
+				Trace.Flush();
+			}
 		}
 	}
 }

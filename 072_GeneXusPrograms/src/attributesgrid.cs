@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;

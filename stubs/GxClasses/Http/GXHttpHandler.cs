@@ -28,6 +28,13 @@ namespace GeneXus.Http
 		public void ProcessRequest(HttpContext httpContext)
 		{
 			this.httpContext = httpContext;
+			if (IntegratedSecurityEnabled)
+			{
+				// A handler with integrated security is refused (401): this stand-in has no
+				// security server to check the caller's session against.
+				httpContext.Response.StatusCode = (int)System.Net.HttpStatusCode.Unauthorized;
+				return;
+			}
 			webExecute();
 		}
 
@@ -387,5 +394,11 @@ namespace GeneXus.Http
 		{
 			(httpContext ?? HttpContext.Current)?.ApplicationInstance?.CompleteRequest();
 		}
+
+		/// <summary>Whether the handler asks its caller to be signed in (a handler overrides it).</summary>
+		protected virtual bool IntegratedSecurityEnabled => false;
+		protected virtual GAMSecurityLevel IntegratedSecurityLevel => GAMSecurityLevel.SecurityLow;
+		/// <summary>The permission the caller must hold, when the handler names one.</summary>
+		protected virtual string IntegratedSecurityPermissionName => string.Empty;
 	}
 }

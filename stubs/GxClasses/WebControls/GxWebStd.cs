@@ -1,6 +1,7 @@
 // Stand-in for GeneXus.WebControls.GxWebStd of GxClasses.dll, the runtime library of the
 // generated programs: writes a web page's standard HTML elements to the context's response.
 using System.Collections.Generic;
+using System.Text;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -52,6 +53,29 @@ namespace GeneXus.WebControls
 				return false;
 			context.Redirect(context.wjLoc);
 			return true;
+		}
+
+		/// <summary>Writes a check box, checked when the value is the checked value; hidden when not
+		/// visible, read-only when not enabled.</summary>
+		public static void gx_checkbox_ctrl(IGxContext context, string internalName, string value, string tags, int visible, int enabled, string checkedValue, string caption, string style, string cssClass, string eventJsCode)
+		{
+			context.WriteHtmlText("<input type=\"checkbox\" id=\"" + Attr(internalName) + "\" name=\"" + Attr(internalName) + "\" value=\"" + Attr(checkedValue) + "\""
+				+ (value == checkedValue ? " checked" : "") + (enabled == 0 ? " disabled" : "")
+				+ " class=\"" + Attr(cssClass) + "\" style=\"" + Attr(style) + (visible == 0 ? ";display:none" : "") + "\" " + eventJsCode + " " + tags + "/>"
+				+ (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + Attr(internalName) + "\">" + HttpUtility.HtmlEncode(caption) + "</label>"));
+		}
+
+		/// <summary>Writes a combo box with its items, the one of the value selected; hidden when not
+		/// visible, read-only when not enabled.</summary>
+		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string internalName, string value, int length, string jsonClick, int eventMode, string userOnClickCode, string dataType, string tags, int visible, int enabled, int rtEnabled, int tabIndex, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string eventJsCode, string events, bool isFocusable, string helpFile)
+		{
+			StringBuilder html = new StringBuilder();
+			html.Append("<select id=\"" + Attr(internalName) + "\" name=\"" + Attr(internalName) + "\" class=\"" + Attr(cssClass) + "\" style=\"" + Attr(style)
+				+ (width > 0 ? ";width:" + width + widthUnit : "") + (visible == 0 ? ";display:none" : "") + "\"" + (enabled == 0 ? " disabled" : "") + " " + eventJsCode + " " + tags + ">");
+			foreach (KeyValuePair<string, string> item in combo.Items)
+				html.Append("<option value=\"" + Attr(item.Key) + "\"" + (item.Key == value ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value) + "</option>");
+			html.Append("</select>");
+			context.WriteHtmlText(html.ToString());
 		}
 	}
 }

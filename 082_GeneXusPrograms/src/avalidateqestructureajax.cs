@@ -15,7 +15,6 @@ using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.WebLink;
 using System.Threading;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,9 +1,11 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>

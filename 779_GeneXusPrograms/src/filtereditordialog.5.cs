@@ -2,71 +2,12 @@ using GeneXus.Data;
 using System;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
+	/// <summary>
+	/// This web component edits a query field's filter either as a value list or as ranges. It
+	/// turns the filter into a structure expression, reports errors in a popup, and notifies
+	/// the query viewer through the dispatcher control.
+	/// </summary>
 	public partial class filtereditordialog : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState {
-		/// <summary>
-		/// This web component edits a query field's filter either as a value list or as ranges. It
-		/// turns the filter into a structure expression, reports errors in a popup, and notifies
-		/// the query viewer through the dispatcher control.
-		/// </summary>
-		private int AV161GXV6 ;
-		private int AV160GXV5 ;
-		private int AV159GXV4 ;
-		private int AV158GXV3 ;
-		private string sPrefix ;
-		private string AV31FilterType ;
-		private string AV52GXType ;
-		private string AV137QueryParametersJSON ;
-		private string AV5FilterStructure ;
-		private string AV62ValuesJSONServerIntName ;
-		private string AV78RangesJSONServerIntName ;
-		private string AV94GXTypeServerIntName ;
-		private string AV80FilterTypeServerIntName ;
-		private string AV108AttDscServerIntName ;
-		private string AV69AttNameServerIntName ;
-		private string AV100FilterDetectedJSON ;
-		private string AV99FilterTypeDetected ;
-		private string AV19NParametersJSON ;
-		private string AV151PopupCommand ;
-		private string AV145ValueDelimiter2 ;
-		private string AV93RangeExpr ;
-		private string AV144ValueDelimiterForGXType ;
-		private string AV66ValueDelimiter1 ;
-		private string AV92OperatorStr ;
-		private string AV91OrLstStr ;
-		private string AV90AndLstStr ;
-		private string AV65ValuesStr ;
-		private string AV46Value ;
-		private string AV49ValuesJSON ;
-		private string AV75RangesJSON ;
-		private string AV9QueryName ;
-		private string AV42AttName ;
-		private string AV106AttDsc ;
-		private string AV103Caller ;
-		private string AV150OriginalDropSectorNodeId ;
-		private bool AV139QueryParametersRetrieved ;
-		private bool AV63ExcludeValues ;
-		private bool returnInSub ;
-		[ObjectCollection(ItemType=typeof( string ))]
-		private IGxCollection AV54Values ;
-		[ObjectCollection(ItemType=typeof( SdtFilterRange ))]
-		private IGxCollection AV81Ranges ;
-		[ObjectCollection(ItemType=typeof( SdtFilterRange ))]
-		private IGxCollection AV88RangesWithOr ;
-		[ObjectCollection(ItemType=typeof( SdtFilterRange ))]
-		private IGxCollection AV89RangesWithAnd ;
-		[ObjectCollection(ItemType=typeof( GeneXus.Programs.SdtGXqueryParameter ))]
-		private IGxCollection AV138QueryParameters ;
-		private SdtAfterEditFilterStructureEventInfo AV104AfterEditFilterStructureEventInfo ;
-		private SdtFilterRange AV82Range ;
-		private SdtCollectQueryInfoEventInfo AV135CollectQueryInfoEventInfo ;
-		private SdtNewFilterEventInfo AV7NewFilterEventInfo ;
-		private SdtFilterList AV68FilterList ;
-		private SdtFilterRanges AV95FilterRanges ;
-		private SdtMessageInfo AV16MessageInfo ;
-		private SdtMessagePopupParameters AV17MessagePopupParameters ;
-		private SdtNParameters AV20NParameters ;
-		private SdtPopupCommandEventInfo AV8PopupCommandEventInfo ;
-		private SdtQueryStatusEventInfo AV10QueryStatusEventInfo ;
 		protected void S242( )
 		{
 			/* 'GETQUERYPARAMETERS' Routine */

@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using System;
 using System.Threading;
 using System.Xml.Serialization;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
    public class logout : GXProcedure

@@ -13,6 +13,7 @@ using System.Web.UI.WebControls;
 using GxClasses.Helpers;
 using System.Web.SessionState;
 using System.Xml.Serialization;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public partial class querystructureparteditor : GXWebComponent, IRequiresSessionState
    {

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	public partial class filtereditordialog : GXWebComponent, IRequiresSessionState

@@ -15,6 +15,7 @@ using GeneXus.Procedure;
 using System.Web.SessionState;
 using GeneXus.XMLSerialize;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
 public partial class filtereditordialog : GXWebComponent, System.Web.SessionState.IRequiresSessionState

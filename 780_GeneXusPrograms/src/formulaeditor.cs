@@ -14,6 +14,7 @@ using GeneXus.WebSession;
 using System.Web.SessionState;
 using GeneXus.Management;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    public class formulaeditor : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

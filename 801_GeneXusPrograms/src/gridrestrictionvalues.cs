@@ -26,6 +26,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Xsl;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class gridrestrictionvalues : GXWebComponent, IRequiresSessionState
    {

@@ -24,6 +24,7 @@ using System.Security.Claims;
 using GeneXus.Services;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    public class gxquery : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -9,6 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using System.ServiceModel;
 using System.ServiceModel.Web;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	public class gxquery_executequeryservice : GXProcedure

@@ -11,6 +11,7 @@ using System.Xml.Serialization;
 using System.Threading;
 using System.Web;
 using System.Web.UI;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Converts a query runtime parameter into the engine's parameter format. Only the name and the

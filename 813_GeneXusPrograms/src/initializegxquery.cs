@@ -12,6 +12,7 @@ using System.Xml.Serialization;
 using GeneXus.Web;
 using System.Threading;
 using GeneXus.Encryption ;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
    /// <summary>

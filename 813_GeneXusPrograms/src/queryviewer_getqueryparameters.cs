@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using System;
 using System.Threading;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
    /// <summary>

@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using GeneXus.Http.Server;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	public class gxquery_getmetadatasservice : GXProcedure {
 		/// <summary>

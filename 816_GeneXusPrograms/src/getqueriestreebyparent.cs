@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

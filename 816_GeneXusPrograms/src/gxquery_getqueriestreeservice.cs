@@ -11,6 +11,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Http;
 using System.ServiceModel.Activation;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class gxquery_getqueriestreeservice : GXProcedure
    {

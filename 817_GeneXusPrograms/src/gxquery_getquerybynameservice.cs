@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using System;
 using GeneXus.Procedure;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	public class gxquery_getquerybynameservice : GXProcedure
 	{

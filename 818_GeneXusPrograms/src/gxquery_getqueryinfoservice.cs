@@ -14,6 +14,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.ServiceModel.Web;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

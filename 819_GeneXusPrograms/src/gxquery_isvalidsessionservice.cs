@@ -6,6 +6,7 @@ using GeneXus.Http;
 using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class gxquery_isvalidsessionservice : GXProcedure
    {

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs{
 	[System.ServiceModel.ServiceContract(Namespace ="GeneXus.Programs.gxquery_setmetadataservice_services")]
 	[System.ServiceModel.Activation.AspNetCompatibilityRequirements(RequirementsMode = System.ServiceModel.Activation.AspNetCompatibilityRequirementsMode.Allowed)]

@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class makegxqueryerrors0 : GXProcedure {
       public makegxqueryerrors0( )

@@ -6,6 +6,7 @@ using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	public class gxquery_startsessionbytokenservice : GXProcedure {
 		private short AV25Len ;

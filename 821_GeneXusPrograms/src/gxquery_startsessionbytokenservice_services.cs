@@ -4,6 +4,7 @@ using System.ServiceModel.Web;
 using System.ServiceModel.Activation;
 using GeneXus.Utils;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	[AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]

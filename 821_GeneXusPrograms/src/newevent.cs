@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using System;
 using GeneXus.Data;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

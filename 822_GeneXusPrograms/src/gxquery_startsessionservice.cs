@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using System;
 using System.Threading;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Opens a reporting session: prepares the query tool, signs the user in to the identity

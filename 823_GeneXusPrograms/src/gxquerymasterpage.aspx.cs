@@ -13,6 +13,7 @@ using GeneXus.XML;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.WebSession;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Procedure;
 using System.Web.Security;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Creates the administrator role and an administrator user assigned to it. The user is created

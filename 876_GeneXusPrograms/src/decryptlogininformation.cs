@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Decodes sign-in credentials with the encryption key of the named repository, returning empty

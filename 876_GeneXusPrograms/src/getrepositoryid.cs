@@ -10,6 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using System.Threading;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Runs GAM initialization with the external-store flag set. If it reports any error, the

@@ -10,6 +10,7 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
+   using Jalnora.GXquery.SD;
    /// <summary>
    /// Summary description for initializegamgxquery.
    /// </summary>

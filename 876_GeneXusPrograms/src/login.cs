@@ -6,6 +6,7 @@ using GeneXus.Programs;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using System;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    public class datastoretowebconfigdatastoreconnection : GXProcedure

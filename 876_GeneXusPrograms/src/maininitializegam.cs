@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Procedure;
 using System.Web.Security;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Runs first-time GAM setup as one chain. Each step runs only while the error collection is

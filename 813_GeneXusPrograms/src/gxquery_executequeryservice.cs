@@ -10,6 +10,7 @@ using GeneXus.Procedure;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using Jalnora.GXquery.SD;
+using Jalnora.GXquery.API;
 namespace GeneXus.Programs
 {
 	public class gxquery_executequeryservice : GXProcedure

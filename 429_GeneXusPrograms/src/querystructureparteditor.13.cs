@@ -1,10 +1,6 @@
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GxClasses.Data;
-using GxClasses.ServiceModel;
-using GxClasses.Util;
-using GxClasses.ViewModel;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {

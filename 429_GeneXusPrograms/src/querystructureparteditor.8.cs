@@ -17,7 +17,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebControls.SpecialControls;
 using GeneXus.XML;
 using GeneXus.Security;
 using System.Data.SqlClient;

@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cookie;
-using GeneXus.Expressions;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices.Protocol;
-using GeneXus.WebSession;
 using System.Web;
 using System.Web.UI;
 using System.Web.Security;

@@ -4,7 +4,6 @@ using System.Web;
 using SD = System.Data;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controllers;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Messaging;

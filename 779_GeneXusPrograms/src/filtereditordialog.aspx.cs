@@ -1,6 +1,5 @@
   using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.WebComponents;
 using System;
 using System.Web;
 using System.Web.SessionState;
@@ -11,13 +10,11 @@ using System.Xml.Serialization;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XBase;
 using GeneXus.Data;
 using GeneXus.Db;
 using GeneXus.WebControls;
 using GeneXus.Mime;
 using GeneXus.Encryption;
-using GeneXus.WebSockets;
 using GeneXus.Notifications;
 /// <summary>
 /// filtereditordialog

@@ -10,7 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSession;
 using System.Web.SessionState;
 using GeneXus.Management;
 using GeneXus.Programs;

@@ -13,7 +13,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.WebControls;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
@@ -25,7 +24,6 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Xsl;
 using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class gridrestrictionvalues : GXWebComponent, IRequiresSessionState

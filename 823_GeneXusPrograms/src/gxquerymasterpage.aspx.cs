@@ -12,7 +12,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Http.WebSession;
 using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {

@@ -26,5 +26,14 @@ namespace GeneXus.Utils
 		{
 			return Source.Length > 0 && File.Exists(GetAbsoluteName());
 		}
-	}
+	
+		/// <summary>Deletes the file; a file that isn't there is no error.</summary>
+		public void Delete()
+		{
+			if (Exists())
+			{
+				File.Delete(GetAbsoluteName());
+			}
+		}
+}
 }

@@ -180,5 +180,25 @@ namespace GeneXus.Utils
 			}
 			return s;
 		}
-	}
+	
+		/// <summary>
+		/// The 1-based position of the last occurrence of the searched text that starts at or
+		/// before the 1-based start; a start of -1 (or past the end) searches from the end; 0 when
+		/// it isn't there.
+		/// </summary>
+		public static int StringSearchRev(string s, string searched, int start)
+		{
+			s = s ?? string.Empty;
+			if (string.IsNullOrEmpty(searched) || s.Length == 0)
+			{
+				return 0;
+			}
+			int from = start < 0 || start > s.Length ? s.Length - 1 : start - 1;
+			if (from < 0)
+			{
+				return 0;
+			}
+			return s.LastIndexOf(searched, from, StringComparison.Ordinal) + 1;
+		}
+}
 }

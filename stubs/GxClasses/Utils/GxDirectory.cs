@@ -1,0 +1,63 @@
+// Stand-in for GeneXus.Utils.GxDirectory of GxClasses.dll, the runtime library of the generated
+// programs: a folder named by its Source, a relative one taken from the base directory given.
+using System.IO;
+
+namespace GeneXus.Utils
+{
+	public class GxDirectory
+	{
+		readonly string baseDirectory;
+
+		public GxDirectory(string baseDirectory)
+		{
+			this.baseDirectory = baseDirectory ?? string.Empty;
+		}
+
+		public string Source { get; set; } = string.Empty;
+
+		public string GetAbsoluteName()
+		{
+			return Path.GetFullPath(Path.IsPathRooted(Source) ? Source : Path.Combine(baseDirectory, Source));
+		}
+
+		public bool Exists()
+		{
+			return Directory.Exists(GetAbsoluteName());
+		}
+
+		public void Create()
+		{
+			Directory.CreateDirectory(GetAbsoluteName());
+		}
+
+		/// <summary>Deletes the folder when it is empty, as its callers delete the files first.</summary>
+		public void Delete()
+		{
+			if (Exists())
+			{
+				Directory.Delete(GetAbsoluteName());
+			}
+		}
+
+		/// <summary>
+		/// The files of the folder that match the filter ("*.xml", a plain name, or "" for all),
+		/// each named by its full path; none when the folder isn't there.
+		/// </summary>
+		public GxFileCollection GetFiles(string filter)
+		{
+			GxFileCollection files = new GxFileCollection();
+			if (!Exists())
+			{
+				return files;
+			}
+			string path = GetAbsoluteName();
+			foreach (string name in Directory.GetFiles(path, string.IsNullOrEmpty(filter) ? "*" : filter))
+			{
+				GxFile file = new GxFile(path);
+				file.Source = name;
+				files.Add(file);
+			}
+			return files;
+		}
+	}
+}

@@ -328,5 +328,10 @@ namespace GeneXus.Application
 		{
 			return ConfigurationManager.AppSettings["EXPOSE_METADATA"] == "true";
 		}
+
+		public string BuildHTMLColor(int color)
+		{
+			return "#" + (color & 0xFFFFFF).ToString("X6");
+		}
 	}
 }

@@ -208,5 +208,10 @@ namespace GeneXus.Application
 		/// Whether pages name their generator in a meta tag (setting EXPOSE_METADATA).
 		/// </summary>
 		bool ExposeMetadata();
+
+		/// <summary>
+		/// A colour given as 0xRRGGBB in the form HTML writes it ("#RRGGBB").
+		/// </summary>
+		string BuildHTMLColor(int color);
 	}
 }

@@ -10,10 +10,10 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSession;
 using System.Web.SessionState;
 using GeneXus.Management;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    public class formulaeditor : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

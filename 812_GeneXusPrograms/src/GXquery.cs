@@ -7,12 +7,10 @@ using System.Text;
 using System.Web.SessionState;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Encryption;
-using GeneXus.Http.WebControls;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Storage;
@@ -24,6 +22,7 @@ using System.Security.Claims;
 using GeneXus.Services;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    public class gxquery : GXDataArea, System.Web.SessionState.IRequiresSessionState

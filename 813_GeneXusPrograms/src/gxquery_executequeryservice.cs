@@ -9,6 +9,8 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using System.ServiceModel;
 using System.ServiceModel.Web;
+using Jalnora.GXquery.SD;
+using Jalnora.GXquery.API;
 namespace GeneXus.Programs
 {
 	public class gxquery_executequeryservice : GXProcedure

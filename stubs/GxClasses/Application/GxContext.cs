@@ -368,6 +368,10 @@ namespace GeneXus.Application
 		public short FileExists(string fileName)
 		{
 			return (short)(File.Exists(Path.Combine(GetPhysicalPath(), fileName)) ? 1 : 0);
+
+		public string BuildHTMLColor(int color)
+		{
+			return "#" + (color & 0xFFFFFF).ToString("X6");
 		}
 	}
 }

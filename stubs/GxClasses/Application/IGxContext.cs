@@ -229,5 +229,10 @@ namespace GeneXus.Application
 
 		/// <summary>1 when the file (from the application's folder) exists, else 0.</summary>
 		short FileExists(string fileName);
+
+		/// <summary>
+		/// A colour given as 0xRRGGBB in the form HTML writes it ("#RRGGBB").
+		/// </summary>
+		string BuildHTMLColor(int color);
 	}
 }

@@ -18,5 +18,10 @@ namespace GeneXus.Http
 		{
 			values[key] = value;
 		}
+
+		/// <summary>
+		/// The session's own id, made when the session is.
+		/// </summary>
+		public string Id { get; } = System.Guid.NewGuid().ToString();
 	}
 }

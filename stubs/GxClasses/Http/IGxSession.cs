@@ -6,5 +6,6 @@ namespace GeneXus.Http
 	{
 		string Get(string key);
 		void Set(string key, string value);
+		string Id { get; }
 	}
 }

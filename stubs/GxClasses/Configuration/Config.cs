@@ -1,6 +1,7 @@
 // Stand-in for GeneXus.Configuration.Config of GxClasses.dll, the runtime library of the
 // generated programs: where the runtime reads its settings from.
 using System;
+using System.Configuration;
 
 namespace GeneXus.Configuration
 {
@@ -16,5 +17,17 @@ namespace GeneXus.Configuration
 		/// Whether the runtime's logging is configured from that file.
 		/// </summary>
 		public static bool ConfigLog { get; set; } = true;
+
+		/// <summary>
+		/// The value of a setting (appSettings) of that file; false, and an empty value, when the
+		/// file has no such setting.
+		/// </summary>
+		public static bool GetValueOf(string key, out string value)
+		{
+			var map = new ExeConfigurationFileMap { ExeConfigFilename = ConfigFileName };
+			KeyValueConfigurationElement setting = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).AppSettings.Settings[key];
+			value = setting == null ? string.Empty : setting.Value;
+			return setting != null;
+		}
 	}
 }

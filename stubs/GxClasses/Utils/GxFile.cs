@@ -26,5 +26,14 @@ namespace GeneXus.Utils
 		{
 			return Source.Length > 0 && File.Exists(GetAbsoluteName());
 		}
+
+		/// <summary>
+		/// The file's name with its extension, without its folder (a backslash separates folders
+		/// too).
+		/// </summary>
+		public string GetName()
+		{
+			return Path.GetFileName(Source.Replace('\\', '/'));
+		}
 	}
 }

@@ -36,4 +36,14 @@ namespace GeneXus.Utils
 			}
 		}
 }
+
+		/// <summary>
+		/// The file's name with its extension, without its folder (a backslash separates folders
+		/// too).
+		/// </summary>
+		public string GetName()
+		{
+			return Path.GetFileName(Source.Replace('\\', '/'));
+		}
+	}
 }

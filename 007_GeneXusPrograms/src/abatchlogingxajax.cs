@@ -2,6 +2,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using System;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -10,6 +10,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using System.Web.SessionState;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class agetattributestreelevelajax : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
    {

@@ -11,6 +11,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Reads a query's import log and returns its lines joined with HTML line breaks, or a readable

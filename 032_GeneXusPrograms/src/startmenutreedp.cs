@@ -11,6 +11,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data provider that builds the start-menu tree as a collection of gxuiTreeviewNode items.

@@ -9,6 +9,7 @@ using com.elderen;
 using System.Threading;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.GXquery.SD;
 using java = com.elderen;
 
 namespace GeneXus.Programs {

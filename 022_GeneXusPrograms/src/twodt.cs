@@ -1,0 +1,34 @@
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Gives a collection of the two data type codes given, in their order, as a function or method lists the types it takes or returns.
+   /// (Written for this build from its callers, getfunctions and getmethods, which no part holds.)
+   /// </summary>
+   public class twodt : GXProcedure
+   {
+      public twodt( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( string aP0_DataType , string aP1_DataType , out IGxCollection aP2_DataTypes )
+      {
+         initialize();
+         AV8DataTypes.Add(aP0_DataType, 0);
+         AV8DataTypes.Add(aP1_DataType, 0);
+         aP2_DataTypes=this.AV8DataTypes;
+      }
+
+      public override void initialize( )
+      {
+         AV8DataTypes = new GxSimpleCollection();
+      }
+
+      private IGxCollection AV8DataTypes ;
+   }
+
+}

@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using GeneXus.Procedure;
 using GeneXus.Search ;
 namespace GeneXus.Programs {
    /// <summary>

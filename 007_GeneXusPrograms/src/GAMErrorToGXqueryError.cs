@@ -6,6 +6,7 @@ using GeneXus.Programs;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using Jalnora.GXquery.SD;
+using GeneXus.Procedure;
 using GeneXus.Search ;
 namespace GeneXus.Programs {
    /// <summary>

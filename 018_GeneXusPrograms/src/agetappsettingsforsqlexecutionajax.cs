@@ -18,6 +18,7 @@ using GeneXus.Search;
 using GeneXus.Http;
 using System.Diagnostics.CodeAnalysis;
 using GeneXus.WebControls;
+using QueryViewer.Services;
 namespace GeneXus.Programs {
 	public class agetappsettingsforsqlexecutionajax : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
 	{

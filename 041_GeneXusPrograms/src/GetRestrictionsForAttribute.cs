@@ -5,12 +5,10 @@ using GeneXus.Utils;
 using System;
 using System.Web.Services;
 using System.Xml.Serialization;
-using com.elderen;
 using System.Threading;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using Jalnora.GXquery.SD;
-using java = com.elderen;
 
 namespace GeneXus.Programs {
  /// <summary>

@@ -5,11 +5,9 @@ using GeneXus.Utils;
 using System;
 using System.Web.Services;
 using System.Xml.Serialization;
-using com.elderen;
 using System.Threading;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using java = com.elderen;
 
 namespace GeneXus.Programs {
  /// <summary>

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using Jalnora.GXquery.SD;
+using QueryViewer.Services;
 
 namespace GeneXus.Programs {
 	public class makefiltersheader : GXProcedure

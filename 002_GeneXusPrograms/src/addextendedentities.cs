@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using System.Data;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 /// <summary>
 /// For each named table that lacks one, creates a transaction holding the table's key attributes as

@@ -17,7 +17,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using System.Threading;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class aaddkbobjectpermissiontouserajax : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
    {

@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Threading;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using Jalnora.GXquery.SD;
 using GeneXus.Procedure;
 using GeneXus.Search ;
 namespace GeneXus.Programs {

@@ -2,7 +2,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using System;
-using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
 	/// <summary>

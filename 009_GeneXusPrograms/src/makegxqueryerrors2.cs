@@ -16,7 +16,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GxClasses.Web;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    /// <summary>

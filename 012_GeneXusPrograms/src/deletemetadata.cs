@@ -11,7 +11,6 @@ using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class deletemetadata : GXProcedure
    {

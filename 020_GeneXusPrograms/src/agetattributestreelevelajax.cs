@@ -10,7 +10,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using System.Web.SessionState;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class agetattributestreelevelajax : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
    {

@@ -8,7 +8,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Builds the general context from the query context. The query context must be loaded first

@@ -20,7 +20,6 @@ using GeneXus.Printer;
 using System.Threading;
 using System.Xml.Serialization;
 using System.Web.SessionState;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

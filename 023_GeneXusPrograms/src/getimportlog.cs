@@ -11,7 +11,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Reads a query's import log and returns its lines joined with HTML line breaks, or a readable

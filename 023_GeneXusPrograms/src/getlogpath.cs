@@ -11,7 +11,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Resolves the path of a query's import log by joining the catalog folder, the query's KB

@@ -11,7 +11,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Reads a text file record by record through the delimited-file API and joins the records with

@@ -22,7 +22,6 @@ using GeneXus.WebServices;
 using GeneXus.XML;
 using System.Web;
 using System.Web.SessionState;
-using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

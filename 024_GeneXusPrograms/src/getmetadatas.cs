@@ -25,7 +25,6 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using System.Data.SqlTypes;
 using System.Web.Security;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Lists the definitions visible under the context stored in the session, with no status

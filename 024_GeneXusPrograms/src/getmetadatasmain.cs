@@ -26,7 +26,6 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using System.Data.SqlTypes;
 using System.Web.Security;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Lists stored query definitions visible under the given context. It can keep only those with

@@ -4,7 +4,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
-using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

@@ -9,7 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    /// <summary>

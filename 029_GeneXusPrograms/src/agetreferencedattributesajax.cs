@@ -13,7 +13,6 @@ using System.Web.SessionState;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
 using GeneXus.Http;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	public class agetreferencedattributesajax : GXWebProcedure, System.Web.SessionState.IRequiresSessionState

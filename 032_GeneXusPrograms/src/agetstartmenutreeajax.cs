@@ -14,7 +14,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
 using GeneXus.Programs;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Endpoint that loads the user's query context, checks the NewQuery permission, builds the

@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using System;
 using System.Threading;
 using System.Xml.Serialization;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	public class ainspectexportfileajax : GXWebProcedure, System.Web.SessionState.IRequiresSessionState

@@ -7,7 +7,6 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using System;
 using System.Xml.Serialization;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

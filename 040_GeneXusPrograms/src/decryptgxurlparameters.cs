@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class decryptgxurlparameters : GXProcedure
    {

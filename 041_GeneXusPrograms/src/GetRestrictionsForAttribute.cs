@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Threading;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
  /// <summary>

@@ -9,7 +9,6 @@ using GeneXus.Encryption;
 using GeneXus.Data.NTier;
 using System;
 using System.Threading;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Endpoint that reads one posted "Data" value holding two JSON texts back to back, builds the

@@ -5,7 +5,6 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Permission check that keeps its result in the session cache. A cache hit skips

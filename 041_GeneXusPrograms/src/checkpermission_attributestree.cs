@@ -12,7 +12,6 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Secutility;
 using GeneXus.Services;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Grants a right on a column if the column's own permission, the all-columns permission or any

@@ -5,7 +5,6 @@
    using GeneXus.Procedure;
    using GeneXus.Data.NTier;
    using GeneXus.Utils;
-   using Jalnora.GXquery.SD;
    namespace GeneXus.Programs {
    /// <summary>
    /// Collects the WHERE-clause conditions of a query expression and joins them with "; ". An

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using System;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Builds one list of general restrictions for a query: first every metadata restriction for

@@ -4,7 +4,6 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Procedure that finds an attribute by name in the given design model and reports error 3004

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using Jalnora.GXquery.SD;
 using QueryViewer.Services;
 
 namespace GeneXus.Programs {

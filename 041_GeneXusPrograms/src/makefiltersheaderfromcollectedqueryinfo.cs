@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    public class makefiltersheaderfromcollectedqueryinfo : GXProcedure

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -4,7 +4,6 @@
    using GeneXus.Procedure;
    using GeneXus.Data.NTier;
    using GeneXus.Utils;
-   using Jalnora.GXquery.SD;
    namespace GeneXus.Programs {
    /// <summary>
    /// Replaces every case-insensitive "&amp;Name" mention of one query parameter with the

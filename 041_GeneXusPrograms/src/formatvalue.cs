@@ -3,6 +3,7 @@ using GeneXus.Builtin;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
    public class formatvalue : GeneXus.Procedure.GXProcedure

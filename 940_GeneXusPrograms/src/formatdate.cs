@@ -4,6 +4,7 @@ using GeneXus.Reorg;
 using System.Web;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Application;
 using GeneXus.Data;
 /// <summary>
 /// Rewrites a year-month-day date text into the order that the current language's configured date

@@ -328,5 +328,12 @@ namespace GeneXus.Application
 		{
 			return ConfigurationManager.AppSettings["EXPOSE_METADATA"] == "true";
 		}
+
+		private GeneXus.Utils.GxFileIO fileIO;
+
+		public GeneXus.Utils.GxFileIO FileIOInstance
+		{
+			get { return fileIO ?? (fileIO = new GeneXus.Utils.GxFileIO()); }
+		}
 	}
 }

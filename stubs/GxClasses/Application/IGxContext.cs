@@ -208,5 +208,10 @@ namespace GeneXus.Application
 		/// Whether pages name their generator in a meta tag (setting EXPOSE_METADATA).
 		/// </summary>
 		bool ExposeMetadata();
+
+		/// <summary>
+		/// The context's reader of delimited text files.
+		/// </summary>
+		GeneXus.Utils.GxFileIO FileIOInstance { get; }
 	}
 }

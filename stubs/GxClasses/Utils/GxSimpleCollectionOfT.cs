@@ -308,5 +308,10 @@ namespace GeneXus.Utils
 			FromJSONObject(array);
 			return true;
 		}
+
+		decimal IGxCollection.GetNumeric(int index)
+		{
+			return Convert.ToDecimal(Item(index), System.Globalization.CultureInfo.InvariantCulture);
+		}
 	}
 }

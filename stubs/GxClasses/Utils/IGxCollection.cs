@@ -40,5 +40,9 @@ namespace GeneXus.Utils
 		/// </summary>
 		Newtonsoft.Json.Linq.JArray GetJSONObject();
 		void FromJSONObject(Newtonsoft.Json.Linq.JArray array);
+		/// <summary>
+		/// The number at the given position from 1.
+		/// </summary>
+		decimal GetNumeric(int index);
 	}
 }

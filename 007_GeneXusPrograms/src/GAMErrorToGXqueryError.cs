@@ -7,6 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Search ;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Copies a GAM error's code and message into a new GXquery error. No other field of the GAM
@@ -93,7 +94,7 @@ namespace GeneXus.Programs {
       private void executePrivate( )
       {
          /* GeneXus formulas. */
-         AV11GXqueryError.gxTpr_Code = AV8GAMError.gxTpr_Code;
+         AV11GXqueryError.gxTpr_Code = (short)(AV8GAMError.gxTpr_Code);
          AV11GXqueryError.gxTpr_Message = AV8GAMError.gxTpr_Message;
          cleanup();
       }

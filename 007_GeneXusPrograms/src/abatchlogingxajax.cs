@@ -2,6 +2,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using System;
+using GeneXus.Http;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -20,5 +20,14 @@ namespace Jalnora.GXquery.SD
       }
 
       public string gxTpr_Name { get; set; }
+
+      /// <summary>
+      /// The id of the user signed in to the security session: no one signs in in this build, so
+      /// it is always empty.
+      /// </summary>
+      public string getid( )
+      {
+         return "";
+      }
    }
 }

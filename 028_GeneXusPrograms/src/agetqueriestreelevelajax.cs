@@ -21,6 +21,7 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Loads a user by identifier and converts it with gamusertogamobject.

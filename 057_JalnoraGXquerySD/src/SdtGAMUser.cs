@@ -29,5 +29,13 @@ namespace Jalnora.GXquery.SD
       {
          return "";
       }
+
+      /// <summary>
+      /// Loads the user of the given id from the security repository: this build has none, so
+      /// nothing is loaded and the user stays empty.
+      /// </summary>
+      public void load( string guid )
+      {
+      }
    }
 }

@@ -313,5 +313,13 @@ namespace GeneXus.Utils
 		{
 			return Convert.ToDecimal(Item(index), System.Globalization.CultureInfo.InvariantCulture);
 		}
+
+		public string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
+		{
+			GXXMLWriter writer = new GXXMLWriter();
+			writexmlcollection(writer, name, sNameSpace, null, sNameSpace);
+			string xml = writer.ResultingString;
+			return includeHeader ? "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + xml : xml;
+		}
 	}
 }

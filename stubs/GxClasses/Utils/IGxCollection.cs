@@ -44,5 +44,9 @@ namespace GeneXus.Utils
 		/// The number at the given position from 1.
 		/// </summary>
 		decimal GetNumeric(int index);
+		/// <summary>
+		/// The items as XML under an element of the given name.
+		/// </summary>
+		string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace);
 	}
 }

@@ -20,5 +20,22 @@ namespace Jalnora.GXquery.SD
       }
 
       public string gxTpr_Name { get; set; }
+
+      /// <summary>
+      /// The id of the user signed in to the security session: no one signs in in this build, so
+      /// it is always empty.
+      /// </summary>
+      public string getid( )
+      {
+         return "";
+      }
+
+      /// <summary>
+      /// Loads the user of the given id from the security repository: this build has none, so
+      /// nothing is loaded and the user stays empty.
+      /// </summary>
+      public void load( string guid )
+      {
+      }
    }
 }

@@ -372,6 +372,12 @@ namespace GeneXus.Application
 		public string BuildHTMLColor(int color)
 		{
 			return "#" + (color & 0xFFFFFF).ToString("X6");
+
+		private GeneXus.Utils.GxFileIO fileIO;
+
+		public GeneXus.Utils.GxFileIO FileIOInstance
+		{
+			get { return fileIO ?? (fileIO = new GeneXus.Utils.GxFileIO()); }
 		}
 	}
 }

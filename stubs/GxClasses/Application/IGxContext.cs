@@ -234,5 +234,10 @@ namespace GeneXus.Application
 		/// A colour given as 0xRRGGBB in the form HTML writes it ("#RRGGBB").
 		/// </summary>
 		string BuildHTMLColor(int color);
+
+		/// <summary>
+		/// The context's reader of delimited text files.
+		/// </summary>
+		GeneXus.Utils.GxFileIO FileIOInstance { get; }
 	}
 }

@@ -40,5 +40,13 @@ namespace GeneXus.Utils
 		/// </summary>
 		Newtonsoft.Json.Linq.JArray GetJSONObject();
 		void FromJSONObject(Newtonsoft.Json.Linq.JArray array);
+		/// <summary>
+		/// The number at the given position from 1.
+		/// </summary>
+		decimal GetNumeric(int index);
+		/// <summary>
+		/// The items as XML under an element of the given name.
+		/// </summary>
+		string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace);
 	}
 }

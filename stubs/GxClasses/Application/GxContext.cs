@@ -359,6 +359,7 @@ namespace GeneXus.Application
 			if (string.IsNullOrEmpty(path) || string.IsNullOrEmpty(root) || !path.StartsWith(root, StringComparison.OrdinalIgnoreCase))
 				return path;
 			return path.Substring(root.Length).TrimStart(Path.DirectorySeparatorChar, '/').Replace(Path.DirectorySeparatorChar, '/');
+		}
 
 		public bool isSmartDevice()
 		{
@@ -368,10 +369,12 @@ namespace GeneXus.Application
 		public short FileExists(string fileName)
 		{
 			return (short)(File.Exists(Path.Combine(GetPhysicalPath(), fileName)) ? 1 : 0);
+		}
 
 		public string BuildHTMLColor(int color)
 		{
 			return "#" + (color & 0xFFFFFF).ToString("X6");
+		}
 
 		private GeneXus.Utils.GxFileIO fileIO;
 

@@ -44,6 +44,7 @@ namespace GeneXus.Metadata
 				throw new TypeLoadException("No loaded assembly holds the class " + fullClassName + ".");
 			object instance = Activator.CreateInstance(type, constructorArgs);
 			return type.InvokeMember(methodName, System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase, null, instance, args);
+		}
 
 		/// <summary>Makes the object "nspace.className" with the constructor's arguments and runs
 		/// its method with the arguments (what the method gives back through ref and out is put back

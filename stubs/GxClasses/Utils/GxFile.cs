@@ -35,7 +35,6 @@ namespace GeneXus.Utils
 				File.Delete(GetAbsoluteName());
 			}
 		}
-}
 
 		/// <summary>
 		/// The file's name with its extension, without its folder (a backslash separates folders

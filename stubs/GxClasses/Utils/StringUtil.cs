@@ -191,6 +191,7 @@ namespace GeneXus.Utils
 		public static string Concat(string s1, string s2, string separator)
 		{
 			return RTrim(s1) + separator + s2;
+		}
 
 		public static bool StartsWith(string text, string prefix)
 		{
@@ -206,7 +207,7 @@ namespace GeneXus.Utils
 		{
 			return (text ?? string.Empty).IndexOf(part ?? string.Empty, StringComparison.Ordinal) >= 0;
 		}
-	}
+
 		/// <summary>
 		/// The 1-based position of the last occurrence of the searched text that starts at or
 		/// before the 1-based start; a start of -1 (or past the end) searches from the end; 0 when
@@ -226,5 +227,5 @@ namespace GeneXus.Utils
 			}
 			return s.LastIndexOf(searched, from, StringComparison.Ordinal) + 1;
 		}
-}
+	}
 }

@@ -65,6 +65,8 @@ namespace GeneXus.WebControls
 		public static void gx_html_headers(IGxContext context, int doctype, string styleSheet, string jsFile, GxMetaItems meta, GxMetaItems metaEquiv)
 		{
 			gx_html_headers(context, doctype, styleSheet, jsFile, meta, metaEquiv, false);
+		}
+
 		/// <summary>Writes a check box, checked when the value is the checked value; hidden when not
 		/// visible, read-only when not enabled.</summary>
 		public static void gx_checkbox_ctrl(IGxContext context, string internalName, string value, string tags, int visible, int enabled, string checkedValue, string caption, string style, string cssClass, string eventJsCode)

@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV111ShowSpecialTabEventInfo", AV111ShowSpecialTabEventInfo);
          AV111ShowSpecialTabEventInfo.gxTpr_Parameter2 = "ExportMetadata.log";
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV111ShowSpecialTabEventInfo", AV111ShowSpecialTabEventInfo);
-         this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(String)"ShowSpecialTabEventInfo",(SdtClientCallWindow_ShowSpecialTabEventInfo)AV111ShowSpecialTabEventInfo,(bool)false});
+         this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(String)"ShowSpecialTabEventInfo",AV111ShowSpecialTabEventInfo,(bool)false});
       }
 
       /// <summary>
@@ -352,7 +352,7 @@ namespace GeneXus.Programs {
          }
          AV47PropertiesEventInfo.gxTpr_Descriptors = AV16Descriptors;
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV47PropertiesEventInfo", AV47PropertiesEventInfo);
-         this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(String)"PropertiesEventInfo",(SdtClientCallWindow_PropertiesEventInfo)AV47PropertiesEventInfo,(bool)false});
+         this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(String)"PropertiesEventInfo",AV47PropertiesEventInfo,(bool)false});
       }
 
       /// <summary>
@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV45PopupCommandEventInfo", AV45PopupCommandEventInfo);
          AV45PopupCommandEventInfo.gxTpr_Command = "Open";
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV45PopupCommandEventInfo", AV45PopupCommandEventInfo);
-         this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(String)"PopupCommandEventInfo",(SdtClientCallWindow_PopupCommandEventInfo)AV45PopupCommandEventInfo,(bool)false});
+         this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(String)"PopupCommandEventInfo",AV45PopupCommandEventInfo,(bool)false});
       }
 
       /// <summary>
@@ -394,7 +394,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV43MessagePopupParameters", AV43MessagePopupParameters);
          AV45PopupCommandEventInfo.gxTpr_Parameters = AV43MessagePopupParameters.ToJSonString(false);
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV45PopupCommandEventInfo", AV45PopupCommandEventInfo);
-         this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(String)"PopupCommandEventInfo",(SdtClientCallWindow_PopupCommandEventInfo)AV45PopupCommandEventInfo,(bool)false});
+         this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(String)"PopupCommandEventInfo",AV45PopupCommandEventInfo,(bool)false});
       }
 
       public override void setparameters( Object[] obj )

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Http.Server;
 using GeneXus.Messaging;
 using GeneXus.Metadata;

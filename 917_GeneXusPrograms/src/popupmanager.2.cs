@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;

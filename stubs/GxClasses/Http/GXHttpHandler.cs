@@ -387,5 +387,24 @@ namespace GeneXus.Http
 		{
 			(httpContext ?? HttpContext.Current)?.ApplicationInstance?.CompleteRequest();
 		}
+
+		/// <summary>Asks the client to call a method of a user control on the page (for example the
+		/// dispatcher's CallTracker with an event's name and data): a "ucmethod" command of the AJAX
+		/// answer naming the component prefix, the control, the method and its arguments as JSON.</summary>
+		public void executeUsercontrolMethod(string prefix, bool isMasterPage, string containerName, string methodName, string input, object[] parms)
+		{
+			JArray args = new JArray();
+			foreach (object parm in parms ?? new object[0])
+			{
+				if (parm is GxUserType sdt)
+					args.Add(sdt.GetJSONObject());
+				else if (parm is IGxCollection collection)
+					args.Add(collection.GetJSONObject());
+				else
+					args.Add(parm == null ? JValue.CreateNull() : JToken.FromObject(parm));
+			}
+			JObject command = new JObject { ["CmpContext"] = prefix, ["IsMasterPage"] = isMasterPage, ["Control"] = containerName, ["Method"] = methodName, ["Input"] = input, ["Parms"] = args };
+			context.httpAjaxContext.AddCommand("ucmethod", command.ToString(Newtonsoft.Json.Formatting.None));
+		}
 	}
 }

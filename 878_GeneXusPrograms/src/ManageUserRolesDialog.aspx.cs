@@ -2,7 +2,6 @@ using System.Threading;
 using System.Web.Security;
 using System.Web.SessionState;
 
-using GeneXus.IO;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;

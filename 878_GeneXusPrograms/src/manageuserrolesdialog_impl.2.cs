@@ -12,7 +12,6 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.WebComponents;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class manageuserrolesdialog : GXWebComponent, IRequiresSessionState

@@ -14,7 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Security.Http;
 using GeneXus.Security;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

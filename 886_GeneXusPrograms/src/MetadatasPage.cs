@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Data.NTier;
 	using GeneXus.Procedure;
 	using GeneXus.Application;
-	using GeneXus.Load;
 	using GeneXus.Utils;
 	using GeneXus.Web;
 	using GeneXus.Http;

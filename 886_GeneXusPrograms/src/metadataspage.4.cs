@@ -12,7 +12,6 @@ using GeneXus.Http;
 using GeneXus.XML;
 using GeneXus.Search;
 using System.Web.SessionState;
-using Model;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public partial class metadataspage : GXWebComponent , System.Web.SessionState.IRequiresSessionState

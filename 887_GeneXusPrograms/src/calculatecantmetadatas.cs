@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Session;
 using GeneXus.Search;
 namespace GeneXus.Programs {
 /// <summary>

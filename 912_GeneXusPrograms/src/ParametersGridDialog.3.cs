@@ -15,7 +15,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Web.Services.Protocols;
 using System.Web.SessionState;
-using GeneXus.XML.Storage.Sdt;
 namespace GeneXus.Programs
 {
 	public partial class parametersgriddialog : GXWebComponent, System.Web.SessionState.IRequiresSessionState

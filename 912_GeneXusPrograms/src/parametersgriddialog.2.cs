@@ -19,7 +19,6 @@ using GeneXus.Mail;
 using GeneXus.Mime;
 using GeneXus.Resources;
 using GeneXus.XML;
-using Model;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class parametersgriddialog : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -25,7 +25,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Notifications;
-using GeneXus.Diagnostics;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class popupmanager : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Net.Json;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Threading;
@@ -19,10 +18,8 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Utils.SdtUtils.Encoders.Base32;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
-using GeneXus.Web.Security.Encoding.Base64Url;
 
 namespace GeneXus.Programs
 {

@@ -9,8 +9,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Images;
-using GeneXus.Localization;
 using GeneXus.Mail;
 using GeneXus.Messaging;
 using GeneXus.Printer;

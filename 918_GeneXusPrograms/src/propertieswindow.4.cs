@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Images;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;

@@ -22,7 +22,6 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
-using GeneXus.Http.HttpClient;
 namespace GeneXus.Programs
 {
    public partial class propertieswindow : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
-using GeneXus.SD.Common;
 using GeneXus.Application;
 using GeneXus.Http.Server;
 using GeneXus.Encryption;

@@ -53,5 +53,67 @@ namespace GeneXus.WebControls
 			context.Redirect(context.wjLoc);
 			return true;
 		}
+
+		static string StyleAttrs(string cssClass, string style, int visible)
+		{
+			string display = visible == 0 ? "display:none;" : string.Empty;
+			return (string.IsNullOrEmpty(cssClass) ? string.Empty : " class=\"" + Attr(cssClass) + "\"")
+				+ (string.IsNullOrEmpty(style) && display.Length == 0 ? string.Empty : " style=\"" + Attr(display + style) + "\"");
+		}
+
+		/// <summary>A one-line edit: an input of the given type holding the formatted value (read
+		/// only, as a span, when not enabled), its width in characters, maximum length and events.</summary>
+		public static void gx_single_line_edit(IGxContext context, string internalName, string value, string formattedValue, string tags, string eventName, string linkUrl, string linkTarget, string tooltip, string placeholder, string jsonClick, int jsCode, string cssClass, string style, string readOnlyClass, int visible, int enabled, int rtEnabled, string type, string step, int width, string widthUnit, int height, string heightUnit, int maxLength, int isPassword, int format, int parentId, int hasTheme, int autoComplete, int autoCorrect, bool autoCapitalize, string inputMode, string align, string helpFile)
+		{
+			if (enabled == 0)
+			{
+				context.WriteHtmlText("<span id=\"span_" + Attr(internalName) + "\"" + StyleAttrs(string.IsNullOrEmpty(readOnlyClass) ? cssClass : readOnlyClass, style, visible) + ">" + HttpUtility.HtmlEncode(formattedValue ?? string.Empty) + "</span>");
+				return;
+			}
+			context.WriteHtmlText("<input type=\"" + Attr(isPassword != 0 ? "password" : type) + "\" id=\"" + Attr(internalName) + "\" name=\"" + Attr(internalName) + "\" value=\"" + Attr(formattedValue)
+				+ "\" size=\"" + width + "\" maxlength=\"" + maxLength + "\"" + (string.IsNullOrEmpty(tooltip) ? string.Empty : " title=\"" + Attr(tooltip) + "\"")
+				+ (string.IsNullOrEmpty(placeholder) ? string.Empty : " placeholder=\"" + Attr(placeholder) + "\"") + (autoComplete == 0 ? " autocomplete=\"off\"" : string.Empty)
+				+ (string.IsNullOrEmpty(align) ? string.Empty : " data-align=\"" + Attr(align) + "\"") + StyleAttrs(cssClass, style, visible) + " " + tags + "/>");
+		}
+
+		/// <summary>A text block: a span holding the caption (its HTML as given when format is 1).</summary>
+		public static void gx_label_ctrl(IGxContext context, string internalName, string caption, string linkUrl, string linkTarget, string jsonClick, string events, string style, string cssClass, int jsCode, string tooltip, int visible, int enabled, int format, string helpFile)
+		{
+			string text = format == 1 ? caption : HttpUtility.HtmlEncode(caption ?? string.Empty);
+			if (!string.IsNullOrEmpty(linkUrl))
+				text = "<a href=\"" + Attr(linkUrl) + "\"" + (string.IsNullOrEmpty(linkTarget) ? string.Empty : " target=\"" + Attr(linkTarget) + "\"") + ">" + text + "</a>";
+			context.WriteHtmlText("<span id=\"" + Attr(internalName) + "\"" + (string.IsNullOrEmpty(tooltip) ? string.Empty : " title=\"" + Attr(tooltip) + "\"") + StyleAttrs(cssClass, style, visible) + " " + events + ">" + text + "</span>");
+		}
+
+		/// <summary>Opens a layout table (closed by the caller's own "</table>"), with its border,
+		/// cell padding and spacing.</summary>
+		public static void gx_table_start(IGxContext context, string internalName, string htmlName, string tooltip, string cssClass, int border, string align, string backgroundImage, int cellPadding, int cellSpacing, string style, string events, int visible)
+		{
+			context.WriteHtmlText("<table id=\"" + Attr(internalName) + "\" data-name=\"" + Attr(htmlName) + "\" border=\"" + border + "\" cellpadding=\"" + cellPadding + "\" cellspacing=\"" + cellSpacing + "\""
+				+ (string.IsNullOrEmpty(align) ? string.Empty : " align=\"" + Attr(align) + "\"") + (string.IsNullOrEmpty(tooltip) ? string.Empty : " title=\"" + Attr(tooltip) + "\"")
+				+ (string.IsNullOrEmpty(backgroundImage) ? string.Empty : " background=\"" + Attr(backgroundImage) + "\"") + StyleAttrs(cssClass, style, visible) + " " + events + ">");
+		}
+
+		/// <summary>An image: its URL, alternate text and size (width and height with their units;
+		/// 0 leaves the image's own), with its click event.</summary>
+		public static void gx_bitmap(IGxContext context, string internalName, string url, string linkUrl, string linkTarget, string accessKey, string theme, int visible, int enabled, string alt, string tooltip, int border, int autoResize, int width, string widthUnit, int height, string heightUnit, int verticalSpace, int horizontalSpace, int jsCode, string jsonClick, string clickEvent, string style, string cssClass, string events, string events2, string tags, string onclick, string caption, int format, bool isBlob, bool isAttribute, string helpFile)
+		{
+			string size = (width > 0 ? "width:" + width + (string.IsNullOrEmpty(widthUnit) ? "px" : widthUnit) + ";" : string.Empty)
+				+ (height > 0 ? "height:" + height + (string.IsNullOrEmpty(heightUnit) ? "px" : heightUnit) + ";" : string.Empty);
+			string img = "<img id=\"" + Attr(internalName) + "\" src=\"" + Attr(url) + "\" alt=\"" + Attr(alt) + "\"" + (string.IsNullOrEmpty(tooltip) ? string.Empty : " title=\"" + Attr(tooltip) + "\"")
+				+ StyleAttrs(cssClass, size + style, visible) + (string.IsNullOrEmpty(clickEvent) ? string.Empty : " data-gx-evt=\"" + Attr(clickEvent) + "\"") + " " + tags + "/>";
+			if (!string.IsNullOrEmpty(linkUrl))
+				img = "<a href=\"" + Attr(linkUrl) + "\"" + (string.IsNullOrEmpty(linkTarget) ? string.Empty : " target=\"" + Attr(linkTarget) + "\"") + ">" + img + "</a>";
+			context.WriteHtmlText(img);
+		}
+
+		/// <summary>A button with its caption and tooltip; its click runs the given client event.</summary>
+		public static void gx_button_ctrl(IGxContext context, string internalName, string onClick, string caption, string jsonClick, int jsCode, string tooltip, string accessKey, string style, string cssClass, int visible, int enabled, string type, string clickEvent, string tags, string events, int format, string helpFile)
+		{
+			context.WriteHtmlText("<input type=\"button\" id=\"" + Attr(internalName) + "\" name=\"" + Attr(internalName) + "\" value=\"" + Attr(caption) + "\""
+				+ (string.IsNullOrEmpty(tooltip) ? string.Empty : " title=\"" + Attr(tooltip) + "\"") + (enabled == 0 ? " disabled=\"disabled\"" : string.Empty)
+				+ (string.IsNullOrEmpty(onClick) ? string.Empty : " onclick=\"" + Attr(onClick) + "\"") + (string.IsNullOrEmpty(clickEvent) ? string.Empty : " data-gx-evt=\"" + Attr(clickEvent) + "\"")
+				+ StyleAttrs(cssClass, style, visible) + " " + tags + "/>");
+		}
 	}
 }

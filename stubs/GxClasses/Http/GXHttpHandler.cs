@@ -406,5 +406,12 @@ namespace GeneXus.Http
 			JObject command = new JObject { ["CmpContext"] = prefix, ["IsMasterPage"] = isMasterPage, ["Control"] = containerName, ["Method"] = methodName, ["Input"] = input, ["Parms"] = args };
 			context.httpAjaxContext.AddCommand("ucmethod", command.ToString(Newtonsoft.Json.Formatting.None));
 		}
+
+		/// <summary>The messages the page shows: the context's list (a component swaps its own in
+		/// while it runs).</summary>
+		protected msglist GX_msglist
+		{
+			get { return context.GX_msglist; }
+		}
 	}
 }

@@ -8,5 +8,12 @@ namespace GeneXus.Utils
 	{
 		/// <summary>How the page's message viewer shows the messages (written into its element).</summary>
 		public int DisplayMode { get; set; }
+
+		/// <summary>Adds a message to show; its type (1 an error) and the attribute it is about
+		/// (where the page puts the focus) are not kept, only its text.</summary>
+		public void addItem(string message, int type, string attribute)
+		{
+			Add(message);
+		}
 	}
 }

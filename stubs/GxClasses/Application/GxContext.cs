@@ -59,6 +59,16 @@ namespace GeneXus.Application
 			return GXResourceManager.GetMessage(id, string.IsNullOrEmpty(language) ? this.language : language);
 		}
 
+		public string GetMessage(string id, object[] args)
+		{
+			string message = GetMessage(id, string.Empty);
+			for (int i = args.Length; i >= 1; i--)
+			{
+				message = message.Replace("%" + i, Convert.ToString(args[i - 1], System.Globalization.CultureInfo.InvariantCulture));
+			}
+			return message;
+		}
+
 		public string GetLanguageProperty(string property)
 		{
 			string value;

@@ -28,6 +28,11 @@ namespace GeneXus.Application
 		string GetMessage(string id, string language);
 
 		/// <summary>
+		/// The message in the context's language with %1, %2 … replaced by the given values.
+		/// </summary>
+		string GetMessage(string id, object[] args);
+
+		/// <summary>
 		/// A property of the context's language: code, date_fmt, time_fmt, decimal_point,
 		/// thousand_sep or rtl.
 		/// </summary>

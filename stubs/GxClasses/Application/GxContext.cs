@@ -52,7 +52,7 @@ namespace GeneXus.Application
 
 		public short Gx_err { get; set; }
 
-		public LocalUtil localUtil { get; } = new LocalUtil();
+		public LocalUtil localUtil => new LocalUtil { DateOrder = DateTimeUtil.MapDateFormat(GetLanguageProperty("date_fmt")) };
 
 		public string GetMessage(string id, string language)
 		{

@@ -162,5 +162,48 @@ namespace GeneXus.Utils
 				default: return month + separator + day + separator + year;
 			}
 		}
+		/// <summary>
+		/// The date order of the context's language (see DateTimeUtil.MapDateFormat), used where a
+		/// caller gives none.
+		/// </summary>
+		public int DateOrder { get; set; }
+
+		/// <summary>
+		/// The date and time of a text in the language's date order.
+		/// </summary>
+		public DateTime CToT(string value)
+		{
+			return CToT(value, DateOrder);
+		}
+
+		/// <summary>
+		/// The date in a picture such as "99/99/9999" (4-digit year) or "99/99/99 99:99" (2-digit
+		/// year, then hours and minutes), in the language's date order; the empty date gives an
+		/// empty text.
+		/// </summary>
+		public string Format(DateTime value, string picture)
+		{
+			string[] parts = (picture ?? string.Empty).Split(' ');
+			int dateLength = parts[0].Contains("/") ? parts[0].Length : 0;
+			string time = parts[0].Contains(":") ? parts[0] : (parts.Length > 1 ? parts[1] : string.Empty);
+			return TToC(value, dateLength, time.Length, 0, DateOrder, "/", ":", " ");
+		}
+
+		/// <summary>
+		/// 1 when the text is a date in the order (or empty), 0 when it is not.
+		/// </summary>
+		public int VCDate(string value, int dateOrder)
+		{
+			return string.IsNullOrWhiteSpace(value) || CToT(value, dateOrder) != DateTime.MinValue ? 1 : 0;
+		}
+
+		/// <summary>
+		/// 1 when the text is a date and time in the order (or empty), 0 when it is not; a 12-hour
+		/// time may end in AM or PM whatever ampm says.
+		/// </summary>
+		public int VCDateTime(string value, int dateOrder, int ampm)
+		{
+			return VCDate(value, dateOrder);
+		}
 	}
 }

@@ -162,6 +162,7 @@ namespace GeneXus.Utils
 				default: return month + separator + day + separator + year;
 			}
 		}
+
 		/// <summary>
 		/// The date order of the context's language (see DateTimeUtil.MapDateFormat), used where a
 		/// caller gives none.

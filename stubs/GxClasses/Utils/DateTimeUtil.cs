@@ -72,5 +72,8 @@ namespace GeneXus.Utils
 		public static int Hour(DateTime date) { return date.Hour; }
 		public static int Minute(DateTime date) { return date.Minute; }
 		public static int Second(DateTime date) { return date.Second; }
+
+		/// <summary>Today's date (no time), on this machine's clock.</summary>
+		public static DateTime Today(IGxContext context) { return DateTime.Today; }
 	}
 }

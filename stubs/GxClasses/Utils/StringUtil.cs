@@ -180,5 +180,13 @@ namespace GeneXus.Utils
 			}
 			return s;
 		}
+
+		/// <summary>
+		/// The text encoded for a URL's query (UTF-8, reserved characters as %XX).
+		/// </summary>
+		public static string UrlEncode(string s)
+		{
+			return System.Web.HttpUtility.UrlEncode(s ?? string.Empty);
+		}
 	}
 }

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Http.Server;
 using GeneXus.Messaging;
 using GeneXus.Metadata;
@@ -18,7 +19,6 @@ using GeneXus.Mail;
 using GeneXus.Mime;
 using GeneXus.Resources;
 using GeneXus.XML;
-using Model;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class parametersgriddialog : GXWebComponent, System.Web.SessionState.IRequiresSessionState

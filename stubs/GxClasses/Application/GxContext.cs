@@ -52,11 +52,21 @@ namespace GeneXus.Application
 
 		public short Gx_err { get; set; }
 
-		public LocalUtil localUtil { get; } = new LocalUtil();
+		public LocalUtil localUtil => new LocalUtil { DateOrder = DateTimeUtil.MapDateFormat(GetLanguageProperty("date_fmt")) };
 
 		public string GetMessage(string id, string language)
 		{
 			return GXResourceManager.GetMessage(id, string.IsNullOrEmpty(language) ? this.language : language);
+		}
+
+		public string GetMessage(string id, object[] args)
+		{
+			string message = GetMessage(id, string.Empty);
+			for (int i = args.Length; i >= 1; i--)
+			{
+				message = message.Replace("%" + i, Convert.ToString(args[i - 1], System.Globalization.CultureInfo.InvariantCulture));
+			}
+			return message;
 		}
 
 		public string GetLanguageProperty(string property)

@@ -84,5 +84,7 @@ namespace GeneXus.Utils
 		{
 			return date.AddSeconds(seconds);
 		}
+		/// <summary>Today's date (no time), on this machine's clock.</summary>
+		public static DateTime Today(IGxContext context) { return DateTime.Today; }
 	}
 }

@@ -227,5 +227,13 @@ namespace GeneXus.Utils
 			}
 			return s.LastIndexOf(searched, from, StringComparison.Ordinal) + 1;
 		}
+
+		/// <summary>
+		/// The text encoded for a URL's query (UTF-8, reserved characters as %XX).
+		/// </summary>
+		public static string UrlEncode(string s)
+		{
+			return System.Web.HttpUtility.UrlEncode(s ?? string.Empty);
+		}
 	}
 }

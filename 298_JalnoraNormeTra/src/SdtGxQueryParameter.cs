@@ -72,6 +72,45 @@ namespace Jalnora.NormeTra
 
       }
 
+      public string gxTpr_Type
+      {
+         get {
+            if ( GxQueryParameter_externalReference == null )
+            {
+               GxQueryParameter_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Parameter();
+            }
+            string value = GxQueryParameter_externalReference.Type;
+            return value ;
+         }
+
+      }
+
+      public string gxTpr_Value
+      {
+         get {
+            if ( GxQueryParameter_externalReference == null )
+            {
+               GxQueryParameter_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Parameter();
+            }
+            string value = GxQueryParameter_externalReference.Value;
+            return value ;
+         }
+
+      }
+
+      public bool gxTpr_Iscollection
+      {
+         get {
+            if ( GxQueryParameter_externalReference == null )
+            {
+               GxQueryParameter_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Parameter();
+            }
+            bool value = GxQueryParameter_externalReference.IsCollection;
+            return value ;
+         }
+
+      }
+
       /// <summary>
       /// The getter never returns null. The setter accepts null, and the next read then replaces it
       /// with a new empty instance.

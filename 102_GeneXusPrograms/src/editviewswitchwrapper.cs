@@ -928,7 +928,7 @@ namespace GeneXus.Programs {
             // The parameter order must match EditViewSwitch's componentprepare: the prefix, an
             // empty subfile prefix, then the mode, query, connection, format, runtime parameters,
             // flag, the two info objects and the node id.
-            WebComp_Webcompeditview.componentprepare(new Object[] {(string)sPrefix+"W0004",(string)"",(bool)AV24ViewMode,(GeneXus.Programs.SdtGxQueryObject)GxQueryObject,(GeneXus.Programs.SdtGXqueryConnectionInfo)AV5ConnectionInfo,(GeneXus.Programs.SdtGxQuery_OutputFormat)GxQueryOutputFormat,(GxObjectCollection)AV22RuntimeParameters,(bool)AV27CreatedInRuntime,(SdtQryStructureInitializationInfo)AV30QryStructureInitializationInfo,(SdtQryPreviewInitializationInfo)AV28QryPreviewInitializationInfo,(short)AV32LastDropSectorNodeId});
+            WebComp_Webcompeditview.componentprepare(new Object[] {(string)sPrefix+"W0004",(string)"",(bool)AV24ViewMode,(SdtGxQueryObject)GxQueryObject,(GeneXus.Programs.SdtGXqueryConnectionInfo)AV5ConnectionInfo,(GeneXus.Programs.SdtGxQuery_OutputFormat)GxQueryOutputFormat,(GxObjectCollection)AV22RuntimeParameters,(bool)AV27CreatedInRuntime,(SdtQryStructureInitializationInfo)AV30QryStructureInitializationInfo,(SdtQryPreviewInitializationInfo)AV28QryPreviewInitializationInfo,(short)AV32LastDropSectorNodeId});
             WebComp_Webcompeditview.componentbind(new Object[] {(string)"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)""});
          }
          new trace(context ).execute(  AV36Pgmname, "Refresh", "End") ;

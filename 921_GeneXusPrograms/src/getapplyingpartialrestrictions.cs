@@ -189,9 +189,9 @@ namespace GeneXus.Programs
 		public override void initialize( )
 		{
 			context.Gx_err = 0;
-			GxContext = new GeneXus.Programs.SdtGxContext(context);
-			AV13DesignModel = new GeneXus.Programs.SdtGxKBModel(context);
-			GXt_SdtGxKBModel1 = new GeneXus.Programs.SdtGxKBModel(context);
+			GxContext = new SdtGxContext(context);
+			AV13DesignModel = new SdtGxKBModel(context);
+			GXt_SdtGxKBModel1 = new SdtGxKBModel(context);
 			AV27AttNames = new GxSimpleCollection();
 			AV25AttNamePermission = "";
 			AV23CandidateRestrictions = new GxObjectCollection(context, "Restriction", "GXquery", "SdtRestriction", "GeneXus.Programs");
@@ -220,8 +220,8 @@ namespace GeneXus.Programs
 		[ObjectCollection(ItemType=typeof( SdtGXqueryError ))]
 		private GeneXus.Utils.IGxCollection AV24GXqueryErrors ;
 		private SdtRestriction AV18Restriction ;
-		private GeneXus.Programs.SdtGxKBModel AV13DesignModel ;
-		private GeneXus.Programs.SdtGxKBModel GXt_SdtGxKBModel1 ;
+		private SdtGxKBModel AV13DesignModel ;
+		private SdtGxKBModel GXt_SdtGxKBModel1 ;
 		private SdtGxContext GxContext ;
 		private SdtGxQueryObject GxQueryObject ;
 	}

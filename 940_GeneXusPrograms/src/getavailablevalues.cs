@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
                // from initialize is used.
                while ( AV63GXV2 <= AV62GXV1.Count )
                {
-                  AV35DataStore = ((GeneXus.Programs.SdtGx_DataStore)AV62GXV1.Item(AV63GXV2));
+                  AV35DataStore = ((SdtGx_DataStore)AV62GXV1.Item(AV63GXV2));
                   if ( AV35DataStore.gxTpr_Categoryid == AV32DataStoreId )
                   {
                      if (true) break;
@@ -250,21 +250,21 @@ namespace GeneXus.Programs {
       {
          // Every field is reset here, so an instance left over from an earlier call does not carry
          // values forward.
-         GxContext = new GeneXus.Programs.SdtGxContext(context);
-         GXt_SdtGxContext1 = new GeneXus.Programs.SdtGxContext(context);
-         AV27DesignModel = new GeneXus.Programs.SdtGxKBModel(context);
-         AV37WorkingModel = new GeneXus.Programs.SdtGxKBModel(context);
-         GXt_SdtGxKBModel2 = new GeneXus.Programs.SdtGxKBModel(context);
-         GxQueryObject = new GeneXus.Programs.SdtGxQueryObject(context);
-         GxQueryElement = new GeneXus.Programs.SdtGxQueryElement(context);
+         GxContext = new SdtGxContext(context);
+         GXt_SdtGxContext1 = new SdtGxContext(context);
+         AV27DesignModel = new SdtGxKBModel(context);
+         AV37WorkingModel = new SdtGxKBModel(context);
+         GXt_SdtGxKBModel2 = new SdtGxKBModel(context);
+         GxQueryObject = new SdtGxQueryObject(context);
+         GxQueryElement = new SdtGxQueryElement(context);
          GxQueryFilterStructureItem = new GeneXus.Programs.SdtGxQueryFilterStructureItem(context);
          AV56AllRestrictions = new GxObjectCollection( context, "GeneralRestriction", "GXquery", "SdtGeneralRestriction", "GeneXus.Programs");
-         GxQuerySQLSentencePart = new GeneXus.Programs.SdtGxQuerySQLSentencePart(context);
+         GxQuerySQLSentencePart = new SdtGxQuerySQLSentencePart(context);
          AV18SQLSentence = "";
          AV33ErrorStr = "";
          AV34FormattedSQLSentence = "";
          AV62GXV1 = new GxExternalCollection( context, "SdtGx_DataStore", "GeneXus.Programs");
-         AV35DataStore = new GeneXus.Programs.SdtGx_DataStore(context);
+         AV35DataStore = new SdtGx_DataStore(context);
          AV45ConnectionInfo = new GeneXus.Programs.SdtGXqueryConnectionInfo(context);
          GXt_SdtGXqueryConnectionInfo5 = new GeneXus.Programs.SdtGXqueryConnectionInfo(context);
          AV48GXType = "";

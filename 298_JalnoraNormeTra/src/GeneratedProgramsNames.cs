@@ -1,0 +1,22 @@
+// The generated programs (namespace GeneXus.Programs) name the object model's wrappers of part 298
+// (namespace Jalnora.NormeTra) by their bare names: these aliases make those names the same classes.
+global using SdtGxKBModel = Jalnora.NormeTra.SdtGxKBModel;
+global using SdtGxContext = Jalnora.NormeTra.SdtGxContext;
+global using SdtGxKBObject = Jalnora.NormeTra.SdtGxKBObject;
+global using SdtGxQueryObject = Jalnora.NormeTra.SdtGxQueryObject;
+global using SdtGxCategory = Jalnora.NormeTra.SdtGxCategory;
+global using SdtGx_DataStore = Jalnora.NormeTra.SdtGx_DataStore;
+global using SdtGxQueryElement = Jalnora.NormeTra.SdtGxQueryElement;
+global using SdtGxTransactionAttribute = Jalnora.NormeTra.SdtGxTransactionAttribute;
+global using SdtKBCatalog = Jalnora.NormeTra.SdtKBCatalog;
+global using SdtTRNStruct_TRNStructItem = Jalnora.NormeTra.SdtTRNStruct_TRNStructItem;
+global using SdtGxUtil = Jalnora.NormeTra.SdtGxUtil;
+global using SdtGxTransaction = Jalnora.NormeTra.SdtGxTransaction;
+global using SdtGxQueryStructurePart = Jalnora.NormeTra.SdtGxQueryStructurePart;
+global using SdtGxQuerySQLSentencePart = Jalnora.NormeTra.SdtGxQuerySQLSentencePart;
+global using SdtGxQueryFilterGroup = Jalnora.NormeTra.SdtGxQueryFilterGroup;
+global using SdtGxQueryFilter = Jalnora.NormeTra.SdtGxQueryFilter;
+global using SdtGxTable = Jalnora.NormeTra.SdtGxTable;
+global using SdtGxPropertyDescriptor = Jalnora.NormeTra.SdtGxPropertyDescriptor;
+global using SdtTableStructItem = Jalnora.NormeTra.SdtTableStructItem;
+global using SdtKB = Jalnora.NormeTra.SdtKBEO;

@@ -44,7 +44,7 @@ namespace Jalnora.NormeTra
       }
 
       /// <summary>
-      /// Name and Description have no setters. Assign ExternalInstance to change what they return.
+      /// Description has no setter. Assign ExternalInstance to change what it returns.
       /// </summary>
       public string gxTpr_Name
       {
@@ -55,6 +55,14 @@ namespace Jalnora.NormeTra
             }
             string value = GxQueryParameter_externalReference.Name;
             return value ;
+         }
+
+         set {
+            if ( GxQueryParameter_externalReference == null )
+            {
+               GxQueryParameter_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Parameter();
+            }
+            GxQueryParameter_externalReference.Name = value;
          }
 
       }
@@ -83,6 +91,14 @@ namespace Jalnora.NormeTra
             return value ;
          }
 
+         set {
+            if ( GxQueryParameter_externalReference == null )
+            {
+               GxQueryParameter_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Parameter();
+            }
+            GxQueryParameter_externalReference.Type = value;
+         }
+
       }
 
       public string gxTpr_Value
@@ -96,6 +112,14 @@ namespace Jalnora.NormeTra
             return value ;
          }
 
+         set {
+            if ( GxQueryParameter_externalReference == null )
+            {
+               GxQueryParameter_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Parameter();
+            }
+            GxQueryParameter_externalReference.Value = value;
+         }
+
       }
 
       public bool gxTpr_Iscollection
@@ -107,6 +131,14 @@ namespace Jalnora.NormeTra
             }
             bool value = GxQueryParameter_externalReference.IsCollection;
             return value ;
+         }
+
+         set {
+            if ( GxQueryParameter_externalReference == null )
+            {
+               GxQueryParameter_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Parameter();
+            }
+            GxQueryParameter_externalReference.IsCollection = value;
          }
 
       }

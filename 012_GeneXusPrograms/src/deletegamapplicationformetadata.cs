@@ -6,6 +6,7 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.GXquery.SD;
    /// <summary>
    /// Finds the GAM application for a metadata item, clears its permissions, deletes it, and
    /// commits only if the delete succeeds. Each step runs only if the step before it left the error

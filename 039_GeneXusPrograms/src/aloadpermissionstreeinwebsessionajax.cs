@@ -11,6 +11,7 @@ using GeneXus.Data.NTier;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web.Compilation;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
    public class aloadpermissionstreeinwebsessionajax : GXWebProcedure, IRequiresSessionState

@@ -26,5 +26,29 @@ namespace Jalnora.GXquery.SD
       {
          return new GxExternalCollection( context, "SdtGAMConnectionInfo", "Jalnora.GXquery.SD");
       }
+
+      /// <summary>
+      /// Chooses the connection to sign in through: refused, there is none.
+      /// </summary>
+      public bool setconnection( string gxTp_ConnectionName, out IGxCollection gxTp_Errors )
+      {
+         gxTp_Errors = SdtGAMError.NotAvailable(context);
+         return false;
+      }
+
+      /// <summary>
+      /// The count of active sessions: none, as no one signs in.
+      /// </summary>
+      public int getactivesessioncount( out IGxCollection gxTp_Errors )
+      {
+         gxTp_Errors = SdtGAMError.NotAvailable(context);
+         return 0;
+      }
+
+      public IGxCollection getallrepositories( SdtGAMRepositoryFilter gxTp_Filter, out IGxCollection gxTp_Errors )
+      {
+         gxTp_Errors = SdtGAMError.NotAvailable(context);
+         return SdtGAMError.None(context, "SdtGAMRepository");
+      }
    }
 }

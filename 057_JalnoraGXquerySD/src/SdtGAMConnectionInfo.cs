@@ -11,11 +11,17 @@ namespace Jalnora.GXquery.SD
    {
       public SdtGAMConnectionInfo( )
       {
+         gxTpr_Name = "";
+         gxTpr_Repositoryguid = "";
       }
 
-      public SdtGAMConnectionInfo( IGxContext context )
+      public SdtGAMConnectionInfo( IGxContext context ) : this()
       {
          this.context = context;
       }
+
+      public string gxTpr_Name { get; set; }
+
+      public string gxTpr_Repositoryguid { get; set; }
    }
 }

@@ -22,5 +22,27 @@ namespace Jalnora.GXquery.SD
       public int gxTpr_Code { get; set; }
 
       public string gxTpr_Message { get; set; }
+
+      /// <summary>
+      /// The errors that the security objects answer with: this build has no security server, so
+      /// every load, save, add or list is refused with this one error.
+      /// </summary>
+      internal static IGxCollection NotAvailable( IGxContext context )
+      {
+         IGxCollection errors = new GxExternalCollection( context, "SdtGAMError", "Jalnora.GXquery.SD");
+         SdtGAMError error = new SdtGAMError(context);
+         error.gxTpr_Code = 1;
+         error.gxTpr_Message = "The security repository is not available.";
+         errors.Add(error);
+         return errors;
+      }
+
+      /// <summary>
+      /// An empty list of the given security objects: this build has no security server to list.
+      /// </summary>
+      internal static IGxCollection None( IGxContext context, string className )
+      {
+         return new GxExternalCollection( context, className, "Jalnora.GXquery.SD");
+      }
    }
 }

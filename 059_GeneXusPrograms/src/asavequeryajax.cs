@@ -18,6 +18,7 @@ using GeneXus.Security;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Data.Common;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	public class asavequeryajax : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
 	{

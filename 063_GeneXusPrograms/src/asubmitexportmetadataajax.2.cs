@@ -13,6 +13,7 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus.Http;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -8,6 +8,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Builds an access-manager application from the given fields and saves it. The data stores are

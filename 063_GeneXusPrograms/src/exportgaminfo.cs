@@ -7,6 +7,7 @@ namespace GeneXus.Programs
 	using GeneXus.Application;
 	using GeneXus.Procedure;
 	using GeneXus.Data.NTier;
+	using Jalnora.GXquery.SD;
 	/// <summary>
 	/// Exports users, roles, user-role memberships and object and task permissions of one metadata
 	/// repository. Each result is returned as JSON, together with the errors collected along the

@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Maps a repository id to its name, adding errors to the returned collection when it cannot.

@@ -15,6 +15,7 @@ using GeneXus.Resources;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using System;
 using System.Threading;
 using System.Xml.Serialization;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
    /// <summary>

@@ -9,6 +9,7 @@ using GeneXus.WebControls;
 using GeneXus.Objects;
 using GeneXus.Http.Client;
 using System.Threading;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Loads one user by identifier and returns that user's roles as generic objects. Any

@@ -10,6 +10,7 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Data.NTier;
 using GxClasses.Web;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Reports whether the user with the given GUID holds a role with the given GUID. Only the

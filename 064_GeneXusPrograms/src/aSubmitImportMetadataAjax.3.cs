@@ -7,6 +7,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Web;
 	using GeneXus.Application;
 	using GeneXus.Metadata;	using GeneXus.Data.NTier;
+	using Jalnora.GXquery.SD;
 	/// <summary>
 	/// Maps an SdtGAMRole onto the generic SdtGAMObject shape with Type "Role", so roles and other
 	/// GAM entities can be handled through one type.

@@ -8,6 +8,7 @@ namespace GeneXus.Programs
     using GeneXus.Data.NTier;
     using GeneXus.Procedure;
     using GeneXus.Utils;
+    using Jalnora.GXquery.SD;
 
     /// <summary>
     /// Grants one named permission, with a given access type, to a user in the GAM application tied

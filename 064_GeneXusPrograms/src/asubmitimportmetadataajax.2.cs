@@ -11,6 +11,7 @@ using System.Threading;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public class asubmitimportmetadataajax : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
    {

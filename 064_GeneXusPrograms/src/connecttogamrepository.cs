@@ -7,6 +7,7 @@ using System;
  using GeneXus.Utils;
   using System.Data.SqlClient;
  using System.Threading;
+ using Jalnora.GXquery.SD;
 /// <summary>
 /// connecttogamrepository
 /// </summary>

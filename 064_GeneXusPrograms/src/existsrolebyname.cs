@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using System.Web.Services;
 using System.Web;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Reports whether the Access Manager repository returns any role for the given name.

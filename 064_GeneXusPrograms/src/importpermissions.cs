@@ -10,6 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Xml;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Imports permissions from an exported JSON list. For each entry it creates the permission,

@@ -11,6 +11,7 @@ using GeneXus.Search;
 using GeneXus.Data.NTier.ADO;
 using System;
 using GeneXus.Encryption;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Imports exported per-user preferences from JSON, optionally remapping user GUIDs. Each user

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using System;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
    /// <summary>

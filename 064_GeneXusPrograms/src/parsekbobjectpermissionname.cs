@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Threading;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Splits a permission name of the form Type_Name_Permission into an object type GUID, an

@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using System.Threading;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Removes every permission a user holds in one application, one at a time through the user

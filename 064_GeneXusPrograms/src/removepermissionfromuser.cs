@@ -7,6 +7,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Revokes a named permission from a user in the GAM application tied to a MetaId. Errors are

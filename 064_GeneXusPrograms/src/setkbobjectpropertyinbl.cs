@@ -21,6 +21,7 @@ using GeneXus.Procedure;
 using GeneXus.WebControls;
 using System.Web.Services.Protocols;
 using System.Web.SessionState;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Sets one property (name, description or folder) of a model object and saves it; a rename

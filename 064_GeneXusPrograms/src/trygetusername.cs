@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using System.Web.Services;
 using System.Web;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Resolves a user id to a trimmed user name through the Access Manager repository.

@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using GeneXus.Utils;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
    /// <summary>

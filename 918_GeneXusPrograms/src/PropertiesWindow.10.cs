@@ -3,6 +3,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using System;
 using System.Data;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Builds one combo item per value of the showobjectsby domain, in the order the domain returns

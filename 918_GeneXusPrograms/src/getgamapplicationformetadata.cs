@@ -25,6 +25,7 @@ using System.Text;
 using System.Security;
 using GeneXus.Storage;
 using GeneXus.Programs;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>

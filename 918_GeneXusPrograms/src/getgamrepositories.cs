@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using System.Threading;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
 {
 	/// <summary>
@@ -129,7 +130,7 @@ namespace GeneXus.Programs
 			{
 				// The name filter is blanked before listing all repositories.
 				AV11Filter.gxTpr_Name = "";
-				AV12GAMRepositories = new GeneXus.Programs.SdtGAM(context).getallrepositories( AV11Filter, out AV8GAMErrors) ;
+				AV12GAMRepositories = new SdtGAM(context).getallrepositories( AV11Filter, out AV8GAMErrors) ;
 				// Any GAM error discards the whole listing, and only the converted errors are
 				// returned.
 				if ( AV8GAMErrors.Count == 0 )

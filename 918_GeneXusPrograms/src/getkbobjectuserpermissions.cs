@@ -2,6 +2,7 @@ using GeneXus;
 using System;
 using GeneXus.Utils;
 using GeneXus.Application;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Procedure that returns a user's permissions on one knowledge-base object, together with any

@@ -1,0 +1,26 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace Jalnora.GXquery.SD
+{
+   /// <summary>
+   /// Stands in for the security server's object: it refuses everything this build has no
+   /// server for.
+   /// The filter of the security (GAM) repository list, by name. It only holds what the caller sets; the list it filters is empty in this build.
+   /// </summary>
+   [Serializable]
+   public class SdtGAMRepositoryFilter : GxUserType
+   {
+      public SdtGAMRepositoryFilter( )
+      {
+         gxTpr_Name = "";
+      }
+
+      public SdtGAMRepositoryFilter( IGxContext context ) : this()
+      {
+         this.context = context;
+      }
+
+      public string gxTpr_Name { get; set; }
+   }
+}

@@ -5,6 +5,7 @@ using System.Web;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
 	public partial class querystructureparteditor : GXWebComponent, System.Web.SessionState.IRequiresSessionState

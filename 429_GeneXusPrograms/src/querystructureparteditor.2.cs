@@ -2,6 +2,7 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;

@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Security;
 using GeneXus.Web.Security;
 using GeneXus.Data.ADO;

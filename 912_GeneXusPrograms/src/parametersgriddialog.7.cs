@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class parametersgriddialog
    {

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Http.Server;
 using GeneXus.Encryption;
 using GeneXus.Utils;

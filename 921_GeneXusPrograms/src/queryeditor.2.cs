@@ -1,4 +1,5 @@
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

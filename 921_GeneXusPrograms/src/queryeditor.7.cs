@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;

@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class selectkbobjectdialog : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

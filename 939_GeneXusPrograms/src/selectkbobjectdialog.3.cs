@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Servlet;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Utils;
 using GeneXus;
 using System.Web.SessionState;

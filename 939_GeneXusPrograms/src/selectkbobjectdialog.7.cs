@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using System.Xml.Serialization;
 using Jalnora.GXquery.SD;
 namespace GeneXus.Programs

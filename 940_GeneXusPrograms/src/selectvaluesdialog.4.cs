@@ -10,6 +10,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Deploy.AzureFunctions.HttpHandlerFactory;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Mail.Utils;

@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 using GeneXus.Configuration;
 using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -11,6 +11,7 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Messaging;
 using GeneXus.Procedure;
 using GeneXus.Reorg;

@@ -157,9 +157,9 @@ namespace GeneXus.Application
 			return session;
 		}
 
-		private static System.Web.HttpContext Http
+		private System.Web.HttpContext Http
 		{
-			get { return System.Web.HttpContext.Current; }
+			get { return HttpContext; }
 		}
 
 		public bool isAjaxRequest()
@@ -391,6 +391,29 @@ namespace GeneXus.Application
 		public GeneXus.Utils.GxFileIO FileIOInstance
 		{
 			get { return fileIO ?? (fileIO = new GeneXus.Utils.GxFileIO()); }
+		}
+
+		private static int lastHandle;
+		private readonly System.Web.HttpContext httpContext;
+
+		/// <summary>A context for the same request as another (a master page's): its number, its
+		/// data stores (shared, so both run on the same connections) and its request.</summary>
+		public GxContext(int handle, Dictionary<string, GeneXus.Data.IGxDataStore> dataStores, System.Web.HttpContext httpContext) : this()
+		{
+			this.handle = handle;
+			GeneXus.Data.NTier.DataStoreUtil.Share(this, dataStores);
+			this.httpContext = httpContext;
+		}
+
+		public int handle { get; } = System.Threading.Interlocked.Increment(ref lastHandle);
+
+		public Dictionary<string, GeneXus.Data.IGxDataStore> DataStores => GeneXus.Data.NTier.DataStoreUtil.StoresOf(this);
+
+		public System.Web.HttpContext HttpContext => httpContext ?? System.Web.HttpContext.Current;
+
+		public bool isPopUpObject()
+		{
+			return Http != null && !string.IsNullOrEmpty(Http.Request.QueryString["gxPopupLevel"]);
 		}
 	}
 }

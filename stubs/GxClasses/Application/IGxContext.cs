@@ -244,5 +244,18 @@ namespace GeneXus.Application
 		/// The context's reader of delimited text files.
 		/// </summary>
 		GeneXus.Utils.GxFileIO FileIOInstance { get; }
+
+		/// <summary>The context's number; a context made for the same request (a master page's)
+		/// takes the number of the one it was made from.</summary>
+		int handle { get; }
+
+		/// <summary>The context's data stores by name (shared with a context made from them).</summary>
+		System.Collections.Generic.Dictionary<string, GeneXus.Data.IGxDataStore> DataStores { get; }
+
+		/// <summary>The request the context serves.</summary>
+		System.Web.HttpContext HttpContext { get; }
+
+		/// <summary>Whether the page was opened as a popup (its URL carries gxPopupLevel).</summary>
+		bool isPopUpObject();
 	}
 }

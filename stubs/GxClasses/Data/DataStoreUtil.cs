@@ -15,7 +15,7 @@ namespace GeneXus.Data.NTier
 		private static readonly ConditionalWeakTable<IGxContext, Dictionary<string, IGxDataStore>> stores =
 			new ConditionalWeakTable<IGxContext, Dictionary<string, IGxDataStore>>();
 
-		private static Dictionary<string, IGxDataStore> StoresOf(IGxContext context)
+		internal static Dictionary<string, IGxDataStore> StoresOf(IGxContext context)
 		{
 			return stores.GetValue(context, c => new Dictionary<string, IGxDataStore>(StringComparer.OrdinalIgnoreCase));
 		}
@@ -58,6 +58,12 @@ namespace GeneXus.Data.NTier
 		internal static IEnumerable<IGxDataStore> Stores(IGxContext context)
 		{
 			return StoresOf(context).Values;
+		}
+
+		/// <summary>Gives a new context the data stores of another, to share their connections.</summary>
+		internal static void Share(IGxContext context, Dictionary<string, IGxDataStore> dataStores)
+		{
+			stores.Add(context, dataStores);
 		}
 	}
 }

@@ -22,12 +22,12 @@ namespace GeneXus.Data.ADO
 
 		public string Name { get; }
 
-		public DbConnection Connection
+		DbConnection IGxDataStore.Connection
 		{
 			get
 			{
 				if (connection == null)
-					connection = new NpgsqlConnection(ConnectionString(Name));
+					connection = new NpgsqlConnection(connectionString ?? ConnectionString(Name));
 				if (connection.State != ConnectionState.Open)
 					connection.Open();
 				return connection;
@@ -83,7 +83,7 @@ namespace GeneXus.Data.ADO
 			get
 			{
 				if (transaction == null || transaction.Connection == null)
-					transaction = Connection.BeginTransaction();
+					transaction = ((IGxDataStore)this).Connection.BeginTransaction();
 				return transaction;
 			}
 		}
@@ -95,6 +95,43 @@ namespace GeneXus.Data.ADO
 			if (transaction.Connection != null)
 				transaction.Commit();
 			transaction = null;
+		}
+
+		/// <summary>A store of the settings' "Default" connection.</summary>
+		public GxDataStore() : this("Default")
+		{
+		}
+
+		public SmartCacheProvider SmartCacheProvider { get; } = new SmartCacheProvider();
+
+		GxConnection gxConnection;
+
+		/// <summary>The store's connection as a program connects it anew (user, password, data).</summary>
+		public GxConnection Connection => gxConnection ?? (gxConnection = new GxConnection(this));
+
+		/// <summary>The text of the last connection error ("" after a good connect).</summary>
+		public string ErrDescription { get; internal set; } = string.Empty;
+
+		/// <summary>The connection string a FullConnect gave, instead of the settings'.</summary>
+		string connectionString;
+
+		/// <summary>Closes the store's connection and opens one on the connection string (the
+		/// store stays closed when it can't be opened).</summary>
+		internal void Connect(string connectionString)
+		{
+			Close();
+			NpgsqlConnection opened = new NpgsqlConnection(connectionString);
+			try
+			{
+				opened.Open();
+			}
+			catch
+			{
+				opened.Dispose();
+				throw;
+			}
+			this.connectionString = connectionString;
+			connection = opened;
 		}
 	}
 }

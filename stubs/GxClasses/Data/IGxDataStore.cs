@@ -20,5 +20,8 @@ namespace GeneXus.Data
 
 		/// <summary>Commits the store's open transaction, if any.</summary>
 		void Commit();
+
+		/// <summary>The record of the store's tables' update times, for the query cache.</summary>
+		SmartCacheProvider SmartCacheProvider { get; }
 	}
 }

@@ -425,5 +425,15 @@ namespace GeneXus.Http
 		{
 			get { return context.GX_msglist; }
 		}
+
+		/// <summary>The component of that name in the namespace (the generated class, named in lower
+		/// case), made with the arguments; a page whose slot names none gets the empty component.</summary>
+		public static GXWebComponent getWebComponent(Type caller, string nameSpace, string name, object[] args)
+		{
+			if (string.IsNullOrEmpty(name))
+				return new GXNullWebComponent();
+			Type type = caller.Assembly.GetType(nameSpace + "." + name.ToLowerInvariant(), true);
+			return (GXWebComponent)Activator.CreateInstance(type, BindingFlags.Public | BindingFlags.Instance, null, args, null);
+		}
 	}
 }

@@ -41,16 +41,6 @@ namespace GeneXus.Http
 		/// parameters bind to no control of a holding page.</summary>
 		public bool IsUrlCreated() => IsMain;
 
-		/// <summary>The component of that name in the namespace (the generated class, named in lower
-		/// case), made with the arguments; a page whose slot names none gets the empty component.</summary>
-		public GXWebComponent getWebComponent(Type caller, string nameSpace, string name, object[] args)
-		{
-			if (string.IsNullOrEmpty(name))
-				return new GXNullWebComponent();
-			Type type = caller.Assembly.GetType(nameSpace + "." + name.ToLowerInvariant(), true);
-			return (GXWebComponent)Activator.CreateInstance(type, BindingFlags.Public | BindingFlags.Instance, null, args, null);
-		}
-
 		/// <summary>Records the component on the page (hidden GX_CMP_OBJS of the page's answer).</summary>
 		public void AddComponentObject(string prefix, string name)
 		{

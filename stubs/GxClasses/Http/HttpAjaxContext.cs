@@ -83,7 +83,7 @@ namespace GeneXus.Http
 
 		public string ToJSON()
 		{
-			return new JObject { ["gxValues"] = values, ["gxProps"] = props, ["gxHiddens"] = hiddens, ["gxCommands"] = commands, ["gxComponents"] = components }.ToString(Newtonsoft.Json.Formatting.None);
+			return new JObject { ["gxValues"] = values, ["gxProps"] = props, ["gxHiddens"] = hiddens, ["gxCommands"] = commands, ["gxComponents"] = components, ["gxGrids"] = grids }.ToString(Newtonsoft.Json.Formatting.None);
 		}
 
 		/// <summary>A component drawn alone ("dyncomponent"): the answer names it by its prefix.</summary>
@@ -94,6 +94,15 @@ namespace GeneXus.Http
 
 		public void ajax_rspEndCmp()
 		{
+		}
+
+		readonly JObject grids = new JObject();
+
+		/// <summary>A grid of the page, by its name with the component's prefix: its properties,
+		/// columns and rows, given in the answer's gxGrids.</summary>
+		public void ajax_rsp_assign_grid(string name, GXWebGrid grid)
+		{
+			grids[name] = JObject.Parse(grid.ToJavascriptSource());
 		}
 	}
 }

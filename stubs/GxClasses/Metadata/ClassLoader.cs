@@ -57,5 +57,24 @@ namespace GeneXus.Metadata
 				throw new GxClassLoaderException("The object " + objectName + " (" + nspace + "." + className + ") was not found");
 			method.Invoke(Activator.CreateInstance(type, constructorArgs), args);
 		}
+
+		/// <summary>Makes the type "fullClassName" (of the assembly "assemblyName", or of any loaded
+		/// one) with the constructor's arguments.</summary>
+		public static object GetInstance(string assemblyName, string fullClassName, object[] constructorArgs)
+		{
+			Type type = null;
+			try
+			{
+				type = System.Reflection.Assembly.Load(assemblyName).GetType(fullClassName, false, true);
+			}
+			catch (System.IO.IOException)
+			{
+			}
+			if (type == null)
+				type = FindType(string.Empty, fullClassName);
+			if (type == null)
+				throw new TypeLoadException("No loaded assembly holds the class " + fullClassName + ".");
+			return Activator.CreateInstance(type, constructorArgs);
+		}
 	}
 }

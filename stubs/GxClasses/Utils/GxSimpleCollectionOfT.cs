@@ -323,5 +323,16 @@ namespace GeneXus.Utils
 			string xml = writer.ResultingString;
 			return includeHeader ? "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + xml : xml;
 		}
+
+		public void FromXml(string s, string name)
+		{
+			if (s == null || s.Trim().Length == 0)
+				return;
+			GXXMLReader reader = new GXXMLReader();
+			reader.OpenFromString(s);
+			reader.Read();
+			Clear();
+			readxmlcollection(reader, name, null);
+		}
 	}
 }

@@ -48,5 +48,15 @@ namespace GeneXus.Utils
 		/// The items as XML under an element of the given name.
 		/// </summary>
 		string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace);
+
+		/// <summary>
+		/// The date and time at the given position from 1.
+		/// </summary>
+		DateTime GetDatetime(int index);
+		/// <summary>
+		/// Replaces the items with those of the XML (an element of the given name); empty text
+		/// leaves the collection as it is.
+		/// </summary>
+		void FromXml(string s, string name);
 	}
 }

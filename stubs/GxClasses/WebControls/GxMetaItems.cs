@@ -4,14 +4,10 @@ using System.Collections.Generic;
 
 namespace GeneXus.WebControls
 {
-	public class GxMetaItems
+	public class GxMetaItems : GXWebListControl
 	{
-		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
-
-		public IReadOnlyList<KeyValuePair<string, string>> Items => items;
-
 		/// <summary>Sets a tag's content; the last argument is the tag's kind, unused here.</summary>
-		public void addItem(string name, string content, int kind)
+		public override void addItem(string name, string content, int kind)
 		{
 			int index = items.FindIndex(item => item.Key == name);
 			KeyValuePair<string, string> item = new KeyValuePair<string, string>(name, content);

@@ -151,5 +151,29 @@ namespace GeneXus.WebControls
 				+ (string.IsNullOrEmpty(onClick) ? string.Empty : " onclick=\"" + Attr(onClick) + "\"") + (string.IsNullOrEmpty(clickEvent) ? string.Empty : " data-gx-evt=\"" + Attr(clickEvent) + "\"")
 				+ StyleAttrs(cssClass, style, visible) + " " + tags + "/>");
 		}
+
+		/// <summary>The answer's headers for the page's HTML: its content type, in UTF-8.</summary>
+		public static void set_html_headers(IGxContext context, int doctype, string styleSheet, string jsFile)
+		{
+			HttpResponse response = context.HttpContext?.Response;
+			if (response != null)
+			{
+				response.ContentType = "text/html";
+				response.Charset = "utf-8";
+			}
+		}
+
+		/// <summary>Writes a list box with its items, the one of the value selected, showing as many
+		/// rows as the height gives (in rows), else its items (at least 2); hidden when not visible, read-only when not enabled.</summary>
+		public static void gx_listbox_ctrl1(IGxContext context, GXListbox list, string internalName, string value, int length, string jsonClick, int eventMode, string userOnClickCode, string dataType, string tags, int visible, int enabled, int rtEnabled, int tabIndex, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string eventJsCode, string events, bool isFocusable, string helpFile)
+		{
+			StringBuilder html = new StringBuilder();
+			html.Append("<select id=\"" + Attr(internalName) + "\" name=\"" + Attr(internalName) + "\"" + " size=\"" + (height > 0 && heightUnit == "row" ? height : System.Math.Max(2, list.ItemCount)) + "\""
+				+ " class=\"" + Attr(cssClass) + "\" style=\"" + Attr(style) + (width > 0 ? ";width:" + width + widthUnit : "") + (visible == 0 ? ";display:none" : "") + "\"" + (enabled == 0 ? " disabled" : "") + " " + eventJsCode + " " + tags + ">");
+			foreach (KeyValuePair<string, string> item in list.Items)
+				html.Append("<option value=\"" + Attr(item.Key) + "\"" + (item.Key == value ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value) + "</option>");
+			html.Append("</select>");
+			context.WriteHtmlText(html.ToString());
+		}
 	}
 }

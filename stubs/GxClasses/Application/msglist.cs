@@ -1,8 +1,10 @@
-// Stand-in for GeneXus.Utils.msglist of GxClasses.dll, the runtime library of the generated
-// programs: the messages a web page shows, and how it shows them.
+// Stand-in for GeneXus.Application.msglist of GxClasses.dll, the runtime library of the generated
+// programs: the messages a web page shows, and how it shows them. The one type for both names the
+// programs use: unqualified (they open GeneXus.Utils and GeneXus.Application) and qualified
+// GeneXus.Application.msglist.
 using System.Collections.Generic;
 
-namespace GeneXus.Utils
+namespace GeneXus.Application
 {
 	public class msglist : List<string>
 	{

@@ -1,0 +1,13 @@
+// Stand-in for GeneXus.WebControls.GXWebControl of GxClasses.dll, the runtime library of the
+// generated programs: what every control of a web panel has (its name, extra tags, whether it is
+// shown and whether it can be edited), which the pages read through a cast to this base.
+namespace GeneXus.WebControls
+{
+	public class GXWebControl
+	{
+		public string Name { get; set; } = string.Empty;
+		public string WebTags { get; set; } = string.Empty;
+		public int Visible { get; set; } = 1;
+		public int Enabled { get; set; } = 1;
+	}
+}

@@ -7,7 +7,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.OData;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using System.Web.SessionState;

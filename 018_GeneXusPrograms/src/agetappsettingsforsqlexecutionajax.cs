@@ -3,7 +3,6 @@ using GeneXus.Procedure;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Utils.Serialization;
 using GeneXus.Utils;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;

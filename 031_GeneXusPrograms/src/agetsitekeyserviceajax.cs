@@ -13,7 +13,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebControls.SpecificImplementation;
 namespace GeneXus.Programs
 {
 	public class agetsitekeyserviceajax : GXWebProcedure, System.Web.SessionState.IRequiresSessionState

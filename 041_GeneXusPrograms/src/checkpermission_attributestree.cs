@@ -10,7 +10,6 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Secutility;
 using GeneXus.Services;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -13,6 +13,7 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus.Http;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -9,6 +9,7 @@ using GeneXus.Data.NTier;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlTypes;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 /// <summary>
 /// Returns the trimmed value of one catalog property from CatalogProperties. When no row matches,

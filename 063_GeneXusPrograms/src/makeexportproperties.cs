@@ -15,6 +15,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
 using GeneXus.XML;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -16,6 +16,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Security;
 using System.Xml.Serialization;
+using GeneXus.Data;
 namespace GeneXus.Programs
 {
 	public class metadatarestrictionsdialog : GXWebComponent, System.Web.SessionState.IRequiresSessionState

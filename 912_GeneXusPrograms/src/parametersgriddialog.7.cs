@@ -281,7 +281,7 @@ namespace GeneXus.Programs {
          AV11QueryDsc = "";
          AV12QueryName = "";
          AV15RuntimeParametersJSON = "";
-         Form = new GeneXus.Http.GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          sXEvt = "";
          sEvt = "";
          EvtGridId = "";

@@ -489,7 +489,7 @@ namespace GeneXus.Programs
         private bool Rfr0gs;
         private bool wbErr;
         private bool returnInSub;
-        private GeneXus.Http.GXWebForm Form;
+        private GeneXus.WebControls.GXWebForm Form;
         private GeneXus.Data.IGxDataStore dsDB2400;
         private GeneXus.Data.IGxDataStore dsDB2Common;
         private GeneXus.Data.IGxDataStore dsAS400;

@@ -8,9 +8,6 @@ using GeneXus.Cache;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.WebCommands;
-using GeneXus.Http.Html;
-using GeneXus.Http.Json;
 using System.Web.UI;
 using System.Security.Cryptography;
 using System.Net;
@@ -21,7 +18,6 @@ using GeneXus.XML;
 using GeneXus.Utils;
 using GxClasses.Web;
 using GeneXus.WebControls;
-using GeneXus.Http.WebSocket;
 using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
 	public partial class queryeditor : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

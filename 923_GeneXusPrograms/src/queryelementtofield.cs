@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Procedure;
+using GeneXus.Application;
 
 
 namespace GeneXus.Programs

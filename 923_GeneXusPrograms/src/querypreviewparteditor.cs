@@ -9,7 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Files;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;

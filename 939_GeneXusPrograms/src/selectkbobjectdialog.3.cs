@@ -2,7 +2,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Application;
-using GeneXus.Servlet;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Utils;

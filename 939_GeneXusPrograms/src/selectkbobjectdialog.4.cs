@@ -2,7 +2,6 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.SessionState;
-using GeneXus.IO;
 using GeneXus.Web;
 using GeneXus.Data;
 using GeneXus.Utils;

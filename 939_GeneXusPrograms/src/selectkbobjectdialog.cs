@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Util;
 using GeneXus.Mail;
 using GeneXus.WebControls;
 using GeneXus.Procedure;
@@ -16,7 +15,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Management;
 using GeneXus.Configuration;
-using GeneXus.Providers;
 using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    public partial class selectkbobjectdialog : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -14,7 +14,6 @@ using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Mail;
 using GeneXus.WebControls;
-using GeneXus.Orchard;
 using GeneXus.XML;
 using GeneXus.Data.ADO;
 using GeneXus.Printer;

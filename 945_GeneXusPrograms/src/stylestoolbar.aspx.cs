@@ -18,7 +18,6 @@ using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.XML.Cdata;
-using GeneXus.Deploy.AzureCloudStorage;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public class stylestoolbar : GXProcedure

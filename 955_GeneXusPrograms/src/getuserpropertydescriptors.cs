@@ -2,6 +2,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
 	/// <summary>

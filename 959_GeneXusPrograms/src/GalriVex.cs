@@ -20,8 +20,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.SyncServer;
-using GeneXus.Web.Security.Providers;
 using System.Web.UI.WebControls.WebParts;
 using System.Net;
 using Jalnora.GXquery.SD;

@@ -415,5 +415,12 @@ namespace GeneXus.Application
 		{
 			return Http != null && !string.IsNullOrEmpty(Http.Request.QueryString["gxPopupLevel"]);
 		}
+
+		public int wjLocDisableFrm { get; set; }
+
+		public void DoAjaxRefresh()
+		{
+			httpAjaxContext.AddCommand("refresh", string.Empty);
+		}
 	}
 }

@@ -257,5 +257,11 @@ namespace GeneXus.Application
 
 		/// <summary>Whether the page was opened as a popup (its URL carries gxPopupLevel).</summary>
 		bool isPopUpObject();
+
+		/// <summary>1 when the page's form is disabled while the browser goes to wjLoc.</summary>
+		int wjLocDisableFrm { get; set; }
+
+		/// <summary>Asks the client to refresh the page (a "refresh" command of the AJAX answer).</summary>
+		void DoAjaxRefresh();
 	}
 }

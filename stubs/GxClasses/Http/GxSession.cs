@@ -23,5 +23,15 @@ namespace GeneXus.Http
 		/// The session's own id, made when the session is.
 		/// </summary>
 		public string Id { get; } = System.Guid.NewGuid().ToString();
+
+		public void Remove(string key)
+		{
+			values.Remove(key);
+		}
+
+		public void Destroy()
+		{
+			values.Clear();
+		}
 	}
 }

@@ -7,5 +7,11 @@ namespace GeneXus.Http
 		string Get(string key);
 		void Set(string key, string value);
 		string Id { get; }
+
+		/// <summary>Removes the key's value.</summary>
+		void Remove(string key);
+
+		/// <summary>Removes all the session's values.</summary>
+		void Destroy();
 	}
 }

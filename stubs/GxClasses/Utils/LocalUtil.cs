@@ -206,5 +206,21 @@ namespace GeneXus.Utils
 		{
 			return VCDate(value, dateOrder);
 		}
+
+		/// <summary>A date given as a URL parameter (yyyy-MM-dd or yyyyMMdd); an empty or wrong text
+		/// gives the empty date.</summary>
+		public DateTime ParseDateParm(string value)
+		{
+			DateTime date;
+			return DateTime.TryParseExact(StringUtil.Trim(value), new[] { "yyyy-MM-dd", "yyyyMMdd" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date) ? date : DateTime.MinValue;
+		}
+
+		/// <summary>A date and time given as a URL parameter (ISO, or yyyyMMddHHmmss); an empty or
+		/// wrong text gives the empty date.</summary>
+		public DateTime ParseDTimeParm(string value)
+		{
+			DateTime date;
+			return DateTime.TryParseExact(StringUtil.Trim(value), "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date) ? date : DateTimeUtil.CToT2(value);
+		}
 	}
 }

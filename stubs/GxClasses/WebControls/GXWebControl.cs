@@ -9,5 +9,12 @@ namespace GeneXus.WebControls
 		public string WebTags { get; set; } = string.Empty;
 		public int Visible { get; set; } = 1;
 		public int Enabled { get; set; } = 1;
+
+		/// <summary>The control's items as the client script reads them: a control with no items
+		/// gives an empty array (a list control gives its items).</summary>
+		public virtual string ToJavascriptSource()
+		{
+			return "[]";
+		}
 	}
 }

@@ -39,7 +39,7 @@ namespace GeneXus.WebControls
 		}
 
 		/// <summary>The items as the client script reads them: an array of [value, description].</summary>
-		public string ToJavascriptSource()
+		public override string ToJavascriptSource()
 		{
 			JArray array = new JArray();
 			foreach (KeyValuePair<string, string> item in items)

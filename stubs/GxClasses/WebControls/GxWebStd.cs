@@ -175,5 +175,14 @@ namespace GeneXus.WebControls
 			html.Append("</select>");
 			context.WriteHtmlText(html.ToString());
 		}
+
+		/// <summary>An embedded page: a frame showing the source's address, of the given size (with
+		/// its units), border, alignment and scrolling; hidden when not visible.</summary>
+		public static void gx_embedded_page(IGxContext context, string internalName, string source, int visible, int width, string widthUnit, int height, string heightUnit, int border, string align, string cssClass, string scrolling)
+		{
+			context.WriteHtmlText("<iframe id=\"" + Attr(internalName) + "\" name=\"" + Attr(internalName) + "\" src=\"" + Attr(source) + "\" frameborder=\"" + border + "\" scrolling=\"" + Attr(scrolling) + "\""
+				+ (string.IsNullOrEmpty(align) ? string.Empty : " align=\"" + Attr(align) + "\"")
+				+ StyleAttrs(cssClass, "width:" + width + widthUnit + ";height:" + height + heightUnit + ";", visible) + "></iframe>");
+		}
 	}
 }

@@ -5,7 +5,6 @@ using GeneXus.Web.Security;
 using System;
 using System.Drawing.Imaging;
 using System.Web;
-using System.Web.Optimization;
 using System.Web.Security;
 using System.Web.UI;
 using GeneXus.Configuration;

@@ -41,7 +41,7 @@ namespace GeneXus.Data.NTier.ADO
 			foreach (Object parmDef in Def.ParmDefs)
 			{
 				DbParameter parameter = command.CreateParameter();
-				parameter.ParameterName = (string)((Object[])parmDef)[0];
+				parameter.ParameterName = parmDef is GeneXus.Data.NTier.ParDef parDef ? parDef.Name : (string)((Object[])parmDef)[0];
 				parameter.Value = DBNull.Value;
 				command.Parameters.Add(parameter);
 			}

@@ -29,7 +29,7 @@ namespace GeneXus.Data.NTier.ADO
 		/// <summary>The statement as PostgreSQL runs it.</summary>
 		public string Statement { get; }
 
-		/// <summary>Each parameter's definition: { "@name", SqlDbType, length, decimals }.</summary>
+		/// <summary>Each parameter's definition: { "@name", SqlDbType, length, decimals }, or a ParDef.</summary>
 		public Object[] ParmDefs { get; }
 
 		internal static string ToPostgreSql(string stmt)

@@ -80,5 +80,72 @@ namespace GeneXus.Utils
 			fields = null;
 			return 0;
 		}
+
+		private StreamWriter writer;
+		private readonly System.Collections.Generic.List<string> record = new System.Collections.Generic.List<string>();
+		private string writeDelimiter;
+
+		/// <summary>
+		/// Opens the file for writing (appending when append is 1); 0 when it opened, -1 when it
+		/// can't be written. An empty field delimiter is ","; an encoding name, when given, is the
+		/// file's.
+		/// </summary>
+		public short dfwopen(string fileName, string fieldDelimiter, string stringDelimiter, int append, string encoding)
+		{
+			dfwclose();
+			writeDelimiter = string.IsNullOrEmpty(fieldDelimiter) ? "," : fieldDelimiter;
+			try
+			{
+				Encoding enc = string.IsNullOrEmpty(encoding) ? new UTF8Encoding(false) : Encoding.GetEncoding(encoding);
+				writer = new StreamWriter(fileName, append == 1, enc);
+				return 0;
+			}
+			catch (IOException)
+			{
+				return -1;
+			}
+			catch (System.UnauthorizedAccessException)
+			{
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Adds a text field to the record, cut to the given length (0: whole); -1 when no file is open.
+		/// </summary>
+		public short dfwptxt(string text, int length)
+		{
+			if (writer == null)
+				return -1;
+			text = text ?? string.Empty;
+			record.Add(length > 0 && text.Length > length ? text.Substring(0, length) : text);
+			return 0;
+		}
+
+		/// <summary>
+		/// Writes the record as a line, its fields joined by the delimiter, and starts the next;
+		/// -1 when no file is open.
+		/// </summary>
+		public short dfwnext()
+		{
+			if (writer == null)
+				return -1;
+			writer.WriteLine(string.Join(writeDelimiter, record));
+			record.Clear();
+			return 0;
+		}
+
+		/// <summary>
+		/// Closes the file: 0, or -1 when none was open.
+		/// </summary>
+		public short dfwclose()
+		{
+			if (writer == null)
+				return -1;
+			writer.Dispose();
+			writer = null;
+			record.Clear();
+			return 0;
+		}
 	}
 }

@@ -1,0 +1,9 @@
+// Stand-in for GeneXus.Data.GXType of GxClasses.dll, the runtime library of the generated programs:
+// the database type of a cursor's parameter (ParDef); only the types the programs name.
+namespace GeneXus.Data
+{
+	public enum GXType
+	{
+		NVarChar,
+	}
+}

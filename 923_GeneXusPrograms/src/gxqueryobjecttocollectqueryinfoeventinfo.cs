@@ -19,7 +19,6 @@ using System.Threading;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Web;
-using Model;
 using System.Web.UI;
 using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {

@@ -5,7 +5,8 @@ namespace GeneXus.WebControls
 {
 	public class GXCombobox : GXWebListControl
 	{
-		public string Title { get; set; } = string.Empty;
+		/// <summary>The title of the combo box's grid column.</summary>
+		public GXControlTitle Title { get; } = new GXControlTitle();
 		public int Width { get; set; }
 	}
 }

@@ -14,6 +14,7 @@ using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus.Http;
 using Jalnora.GXquery.SD;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -16,6 +16,7 @@ using GeneXus.Web.Security;
 using GeneXus.Programs;
 using GeneXus.XML;
 using Jalnora.GXquery.SD;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class parametersgriddialog
    {
@@ -280,7 +281,7 @@ namespace GeneXus.Programs {
          AV11QueryDsc = "";
          AV12QueryName = "";
          AV15RuntimeParametersJSON = "";
-         Form = new GeneXus.Http.GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          sXEvt = "";
          sEvt = "";
          EvtGridId = "";

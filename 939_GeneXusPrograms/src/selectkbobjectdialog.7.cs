@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using System.Xml.Serialization;
 using Jalnora.GXquery.SD;
 namespace GeneXus.Programs
@@ -65,7 +66,7 @@ AV18KBObjectDsc = "";
 TempTags = "";
 ClassString = "";
 StyleString = "";
-Form = new GeneXus.Http.GXWebForm();
+Form = new GeneXus.WebControls.GXWebForm();
 sXEvt = "";
 sEvt = "";
 EvtGridId = "";

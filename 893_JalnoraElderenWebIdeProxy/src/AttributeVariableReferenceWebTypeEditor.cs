@@ -3,14 +3,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Collections.Implementation;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Extensions;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Elderen.Common.Abstractions;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.WebIdeProxy.Resources;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 
 namespace Jalnora.Elderen.WebIdeProxy

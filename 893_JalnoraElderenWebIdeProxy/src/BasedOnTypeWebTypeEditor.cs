@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.WebIdeProxy.Resources;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 
 namespace Jalnora.Elderen.WebIdeProxy

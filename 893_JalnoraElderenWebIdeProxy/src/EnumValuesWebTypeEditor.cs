@@ -2,7 +2,6 @@ using System.Drawing.Design;
 using System.Windows.Forms.Design;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.WebIdeProxy.Resources;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 using System.Windows.Forms;
 

@@ -2,12 +2,10 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.WebIdeProxy.Resources;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 
 namespace Jalnora.Elderen.WebIdeProxy

@@ -5,31 +5,23 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using System.Text;
 	using Jalnora.Common.Collections;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Helpers.Structures;
 	using Jalnora.Common.Exceptions;
 	using Jalnora.Common.Helpers;
-	using Jalnora.Common.Helpers.Security;
-	using Jalnora.Common.Helpers.Errors;
 	using Jalnora.Common.Tracing;
 
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Architecture.Common.Descriptors;
-	using Jalnora.Architecture.Common.Properties;
 	using Jalnora.Architecture.Common.Packages;
 	using Jalnora.Architecture.Common.Helpers;
-	using Jalnora.Architecture.Common.Helpers.Environment;
 	using Jalnora.Architecture.Common.Services;
 
 	using Jalnora.Architecture.BL.Framework.Services;
 
 	using Jalnora.Udm.Architecture.Common;
 	using Jalnora.Udm.Framework;
-	using Jalnora.Udm.Layers.Service.Client;
 	using Jalnora.Udm.Layers.Common;
 	using Jalnora.Udm.Layers.Data.SQL;
 	using Jalnora.Udm.Framework.SQL;
-	using Jalnora.Udm.Layers.Service.Client.Web;
-	using Jalnora.Udm.Security;
 	using Jalnora.Architecture.Common;
 	using Jalnora.Elderen.WebIdeProxy.Helpers;
 	using Jalnora.Elderen.WebIdeProxy.Output;
@@ -41,8 +33,6 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using IOHelper=Jalnora.Common.Helpers.IO;
 	using WSHelpers=Jalnora.Elderen.WebIdeProxy.Helpers;
 	using Jalnora.Architecture.Common.Events;
-	using EldeRen.Server.Common.Services.Data;
-	using EldeRen.Server.Common.Services;
 	using global::NormeTra.Common.Catalog;
 	using Jalnora.Common.Helpers.Zip;
 	using System.Data.SqlClient;
@@ -50,9 +40,7 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using Jalnora.Architecture.UI.Framework.Services;
 	using System.Threading;
 	using System.Text.RegularExpressions;
-	using EldeRen.Server.Common.Services.Working;
 	using System.Linq;
-	using Jalnora.Architecture.Language.Compiler.CommandLine;
 
 	/// <summary>
 	/// Wrapper over a catalog entry by name and location. The inner KnowledgeBase is looked up

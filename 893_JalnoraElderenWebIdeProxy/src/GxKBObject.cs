@@ -7,7 +7,6 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using System.Reflection;
 	using System.Threading;
 	using Jalnora.Architecture.Common;
-    using Jalnora.Architecture.Common.Categories;
     using Jalnora.Architecture.Common.Descriptors;
 	using Jalnora.Architecture.Common.Objects;
     using Jalnora.Architecture.Common.Packages;
@@ -20,7 +19,6 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using Jalnora.Elderen.WebIdeProxy.Output;
 	using Jalnora.Elderen.WebIdeProxy.Parts;
 	using Jalnora.Udm.Framework;
-	using Jalnora.Udm.Framework.QueryObjects;
 	using Jalnora.Udm.Framework.References;
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common;
 using Jalnora.Aldanix.Diagram;
@@ -9,19 +8,15 @@ using Jalnora.Elderen.WebIdeProxy.Helpers;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Elderen.WebIdeProxy.Output;
 using Jalnora.Common.Framework;
-using Jalnora.Elderen.WebIdeProxy.Editor;
 using Jalnora.Common;
 using System.Drawing.Design;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Elderen.Common.Clients;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Elderen.WebIdeProxy.Options;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Elderen.WebIdeProxy.Search;
 
 namespace Jalnora.Elderen.WebIdeProxy
 {

@@ -4,7 +4,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Web;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.WebIdeProxy.Resources;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 	
 namespace Jalnora.Elderen.WebIdeProxy

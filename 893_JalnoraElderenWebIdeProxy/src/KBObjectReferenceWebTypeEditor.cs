@@ -8,7 +8,6 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.WebIdeProxy.Resources;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 
 namespace Jalnora.Elderen.WebIdeProxy

@@ -1,7 +1,5 @@
-using Jalnora.Architecture.UI.Framework.Dialogs.TabControlDialog;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.WebIdeProxy.Resources;
 using System.ComponentModel.Design;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 

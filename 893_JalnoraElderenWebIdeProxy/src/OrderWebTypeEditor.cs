@@ -8,7 +8,6 @@ using Jalnora.Common.Helpers.Types;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.Internals;
-using Jalnora.Elderen.WebIdeProxy.Resources;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 
 namespace Jalnora.Elderen.WebIdeProxy

@@ -13,8 +13,8 @@ using System.Collections.Concurrent;
 using NormeTra.Common;
 using NormeTra.Common.Extensions;
 using Jalnora.Elderen.WebIdeProxy.Services;
+using Jalnora.Architecture.Common;
 
-using Jalnora.Elderen.WebIdeProxy.Resources;
 
 namespace Jalnora.Elderen.WebIdeProxy
 {

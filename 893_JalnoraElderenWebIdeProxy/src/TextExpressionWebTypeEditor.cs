@@ -1,10 +1,8 @@
 using Jalnora.Architecture.BL.Framework;
-using Jalnora.Architecture.BL.Framework.PropertyEditing;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 
 using Jalnora.Elderen.Common.Properties;
-using Jalnora.Elderen.WebIdeProxy.Resources;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 
 namespace Jalnora.Elderen.WebIdeProxy

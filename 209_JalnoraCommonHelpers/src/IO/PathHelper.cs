@@ -83,6 +83,14 @@ namespace Jalnora.Common.Helpers.IO
 		}
 
 		/// <summary>
+		/// The root folder of the web application when the code runs inside one, else StartupPath.
+		/// </summary>
+		public static string WebStartupPath
+		{
+			get { return System.Web.Hosting.HostingEnvironment.IsHosted ? HttpRuntime.AppDomainAppPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) : StartupPath; }
+		}
+
+		/// <summary>
 		/// The per-user folder of the product (company, product and version), created on first use.
 		/// </summary>
 		public static string UserAppDataPath

@@ -1,13 +1,10 @@
-using Jalnora.Architecture.Common.Packaging;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.ClientKBs;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Elderen.WebIdeProxy.Parts;
 using Jalnora.Architecture.Common.Services.TeamDevData.Server;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Elderen.Common.ApiImp;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;

@@ -1,7 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Elderen.Common;
-using GeneXus.ContinuousIntegration.Common;
 
 namespace Jalnora.Elderen.WebIdeProxy.Build
 {

@@ -5,13 +5,12 @@ using Jalnora.Udm.Layers.Common;
 using Jalnora.Udm.Framework.SQL;
 using System.Data.SqlClient;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.WebIdeProxy.IDE_Configuration;
-using Jalnora.Architecture.Common.Exceptions;
 using System.ComponentModel;
 using System.Web.Script.Serialization;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.WebIdeProxy.ClientKBs
 {

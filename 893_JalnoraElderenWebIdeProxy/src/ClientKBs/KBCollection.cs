@@ -7,11 +7,10 @@ using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Architecture.Common.Objects.Properties;
-using Jalnora.Architecture.Common.Entities;
 using System.Web.Script.Serialization;
 using Jalnora.Elderen.WebIdeProxy.IDE_Configuration;
 using Jalnora.Elderen.WebIdeProxy.Helpers;
+using Jalnora.Architecture.Common;
 
 
 namespace Jalnora.Elderen.WebIdeProxy.ClientKBs

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using System.Web;
-using Nevron.Utility;
 using g1 = Jalnora.Elderen.Common.Objects.Diagram;
 using g2 = Jalnora.Packages.Diagram.DiagramDocument;
 

@@ -4,12 +4,10 @@ using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.Objects;
-using Jalnora.Elderen.WebIdeProxy.ClassLibrary;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.WebIdeProxy.Services.ArchitectureServices;
 using Jalnora.Elderen.Common.Services;
-using ThoughtWorks.QRCode.Codec;
 using Jalnora.Common.Helpers.Web;
 using Jalnora.Architecture.Common.Services;
 using System.Text;
@@ -28,11 +26,8 @@ using System.Web;
 using System.Linq;
 using NormeTra.Common;
 using NormeTra.Common.Catalog;
-using EldeRen.Server.Common.Services.Data;
 using Jalnora.Elderen.WebIdeProxy.Services;
 using EldeRen.Utils;
-using EldeRen.Http;
-using EldeRen.Http.Server;
 
 namespace Jalnora.Elderen.WebIdeProxy.Helpers
 {

@@ -1,4 +1,3 @@
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;

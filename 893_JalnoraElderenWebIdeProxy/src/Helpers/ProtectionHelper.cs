@@ -8,7 +8,6 @@ using Jalnora.Core;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using Jalnora.Elderen.WebIdeProxy.Entities;
 
 namespace Jalnora.Elderen.WebIdeProxy.Helpers
 {

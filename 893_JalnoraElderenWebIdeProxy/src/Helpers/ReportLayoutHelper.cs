@@ -7,7 +7,6 @@ using Jalnora.Packages.ReportEditor;
 using Jalnora.Elderen.WebIdeProxy.Internals;
 using DevExpress.XtraReports;
 using System.Web;
-using DevExpress.XtraReports.UI;
 using Jalnora.Common.Helpers;
 
 namespace Jalnora.Elderen.WebIdeProxy.Helpers

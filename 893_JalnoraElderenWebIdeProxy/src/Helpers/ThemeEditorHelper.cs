@@ -1,6 +1,5 @@
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects.Themes;
-using Jalnora.Elderen.Common.Parts.WebTheme;
 using Jalnora.Elderen.UI.Common.MsHtml;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Tracing;
@@ -8,8 +7,6 @@ using Jalnora.Elderen.WebIdeProxy.Parts;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Packages.Diagram;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Strategies.Remote;
-using Jalnora.Elderen.Common.Objects.Localization;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects.Translations;
 using Jalnora.Elderen.Common.Parts;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Helpers.Types.Primitives;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.WebIdeProxy.Internals;
@@ -18,7 +17,6 @@ using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
 using System.Linq;
-using EldeRen.Http.Server;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 
 namespace Jalnora.Elderen.WebIdeProxy.Helpers

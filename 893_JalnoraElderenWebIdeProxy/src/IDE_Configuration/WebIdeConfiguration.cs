@@ -6,8 +6,7 @@ using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
-using GridProp;
-using Jalnora.Elderen.WebIdeProxy.GridProp;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.WebIdeProxy.IDE_Configuration
 {

@@ -1,4 +1,3 @@
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.Output;

@@ -9,13 +9,13 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers.Threading;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 
 using SessionService = Jalnora.Elderen.WebIdeProxy.Services.SessionService;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Services;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.WebIdeProxy.Output
 {

@@ -1,4 +1,5 @@
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.WebIdeProxy.Output
 {

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.WebIdeProxy.SampleKBs
 {

@@ -5,12 +5,10 @@ using System.Reflection;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Generics;
 using Jalnora.Common.Tracing;
-using Jalnora.Common.Threading;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Properties.CustomEditors;
 using Jalnora.Common.Localization;
-using Jalnora.Common.Diagnostics.ActivityInformation;
 using Jalnora.Common;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
@@ -20,13 +18,9 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Patterns;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Elderen.Common.CustomFormats;
-using Jalnora.Elderen.Common.Objects.Modules;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Language.Common.Properties;
 using Jalnora.Packages.Patterns.Definition;
 
 namespace Jalnora.Elderen.WebIdeProxy.Services

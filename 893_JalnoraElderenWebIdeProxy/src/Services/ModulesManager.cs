@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Jalnora.Common.Exceptions;
 using System.Xml.Serialization;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Application;
 using System.IO;
 using Jalnora.Elderen.WebIdeProxy.Helpers;
 

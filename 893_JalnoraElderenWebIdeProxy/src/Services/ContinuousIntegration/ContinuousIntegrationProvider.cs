@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using GeneXus.Server.Common.Services;
-using GeneXus.Server.Common.Services.ContinuousIntegration;
-using GeneXus.ContinuousIntegration.Common.Entities;
 
 namespace Jalnora.Elderen.WebIdeProxy.Services.ContinuousIntegration
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GeneXus.Server.Common.Services;
-using GeneXus.Server.Common.Services.ContinuousIntegration;
 
 namespace Jalnora.Elderen.WebIdeProxy.Services.ContinuousIntegration
 {

@@ -1,8 +1,6 @@
-using GxEclipsePlugin.Helpers;
 using Jalnora.Elderen.WebIdeProxy.Helpers;
 using Jalnora.Elderen.WebIdeProxy.Output;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Helpers.Indexing;
 using Jalnora.Architecture.Common.Services;
 
 namespace Jalnora.Elderen.WebIdeProxy.Services.Search

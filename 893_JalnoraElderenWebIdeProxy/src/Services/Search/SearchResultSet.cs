@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GxEclipsePlugin.Helpers;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Elderen.WebIdeProxy.Services.Search

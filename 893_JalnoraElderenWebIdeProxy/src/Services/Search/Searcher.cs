@@ -7,7 +7,6 @@ using Lucene.Net.Search;
 using Lucene.Net.QueryParsers;
 using Lucene.Net.Documents;
 using Lucene.Net.Index;
-using GxEclipsePlugin.Helpers;
 using System.IO;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.WebIdeProxy.Helpers;

@@ -37,6 +37,7 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using Jalnora.Common.Helpers.Zip;
 	using System.Data.SqlClient;
 	using System.Data;
+	using Convert = System.Convert;
 	using Jalnora.Architecture.UI.Framework.Services;
 	using System.Threading;
 	using System.Text.RegularExpressions;

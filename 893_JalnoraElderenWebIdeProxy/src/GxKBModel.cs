@@ -10,7 +10,7 @@ using System.Linq;
 using Jalnora.Elderen.WebIdeProxy.Output;
 using Jalnora.Elderen.WebIdeProxy.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using System.Collections;
 using System.ComponentModel;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
@@ -152,7 +152,7 @@ namespace Jalnora.Elderen.WebIdeProxy
                 {
                     return false;
                 }
-                if ((obj.TypeDescriptor.Flags & KBObjectFlags.IsBrowsable) == 0 ||
+                if ((obj.TypeDescriptor.Flags & ObjectTypeFlags.NoShow) != 0 ||
                     type == "1132AC08-290F-4FD1-BD18-64777B7329D1" || //Patterns
                     type == "968AE252-96D3-420E-94BA-C3AFA64CC2F3" || //Folders
                     type == "FAEB588C-DCCE-4DAD-9AF3-CDD11B961A32")   //WikiPages

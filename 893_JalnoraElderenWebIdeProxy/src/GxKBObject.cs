@@ -748,17 +748,17 @@ namespace Jalnora.Elderen.WebIdeProxy
 
 		public bool ShowInModelTree
 		{
-			get { return (ObjectFlags & ObjectTypeFlags.NOT_DISPLAYABLE) == 0; }
+			get { return (ObjectFlags & ObjectTypeFlags.NoShow) == 0; }
 		}
 
 		public bool Creatable
 		{
-			get { return !((ObjectFlags & ObjectTypeFlags.IS_COMPLEMENTARY) == ObjectTypeFlags.IS_COMPLEMENTARY); }
+			get { return !((ObjectFlags & ObjectTypeFlags.NoCreatable) == ObjectTypeFlags.NoCreatable); }
 		}
 
 		public bool NoFolder
 		{
-			get { return (ObjectFlags & ObjectTypeFlags.NO_FOLDER) == ObjectTypeFlags.NO_FOLDER; }
+			get { return (ObjectFlags & ObjectTypeFlags.NoFolder) == ObjectTypeFlags.NoFolder; }
 		}
 
 		public string TypeId

@@ -3,7 +3,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common;
-using Jalnora.Aldanix.Diagram;
 using Jalnora.Elderen.WebIdeProxy.Helpers;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Elderen.WebIdeProxy.Output;

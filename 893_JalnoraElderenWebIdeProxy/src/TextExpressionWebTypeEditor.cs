@@ -2,7 +2,6 @@ using Jalnora.Architecture.BL.Framework;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.WebIdeProxy.TypeEditors;
 
 namespace Jalnora.Elderen.WebIdeProxy

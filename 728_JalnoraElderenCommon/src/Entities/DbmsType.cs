@@ -8,5 +8,13 @@ namespace Jalnora.Elderen.Common.Entities
 	{
 		Oracle = 7,
 		POSTGRESQL = 15,
+		AS400 = 4,
+		DB2400 = 9,
+		INFORMIX = 11,
+		SQLSERVER = 12,
+		// Made for this build; nothing in the tree gives the codes of these three.
+		NETEZZA = 24,
+		ODBC = 25,
+		AZURESQLDW = 26,
 	}
 }

@@ -198,7 +198,7 @@ namespace Jalnora.Elderen.WebIdeProxy.ClientKBs
             Jalnora.Elderen.Common.Entities.GxGenerator generator = null;
             foreach (Jalnora.Elderen.Common.Entities.GxGenerator gen in mobileKbModel.Generators)
             {
-                if (gen.GeneratorType == Jalnora.Elderen.Common.Entities.GeneratorType.MOBILE_APP)
+                if (gen.GeneratorType == Jalnora.Elderen.Common.Entities.GeneratorType.SmartDevices)
                 {
                     generator = gen;
                     break;

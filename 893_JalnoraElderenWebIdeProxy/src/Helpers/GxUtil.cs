@@ -6,7 +6,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
-using Jalnora.Elderen.WebIdeProxy.Services.ArchitectureServices;
+using static Jalnora.Elderen.WebIdeProxy.Services.ArchitectureServices;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Common.Helpers.Web;
 using Jalnora.Architecture.Common.Services;
@@ -28,6 +28,7 @@ using NormeTra.Common;
 using NormeTra.Common.Catalog;
 using Jalnora.Elderen.WebIdeProxy.Services;
 using EldeRen.Utils;
+using BLServices = Jalnora.Architecture.BL.Framework.Services.BLServices;
 
 namespace Jalnora.Elderen.WebIdeProxy.Helpers
 {
@@ -749,7 +750,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 		public static bool CreateKB(string user, string kbName, string description, string templateId, string imageId, out string errorMsg)
 		{
 			errorMsg = string.Empty;
-			return BLServices.DorveLia.CreateKnowledgeBase(user, kbName, description, templateId, imageId, ref errorMsg) == 0;
+			return BLServices.DorveLia.CreateKnowledgeBase(user, kbName, description, templateId, imageId, out errorMsg) == 0;
 		}
 	}
 

@@ -510,6 +510,19 @@ namespace Jalnora.Elderen.WebIdeProxy.Output
             }
         }
 
+        /// <summary>
+        /// Every output id writes to this one target (see GetOutput), so there is no output to switch to.
+        /// </summary>
+        public void SelectOutput(string outputId)
+        {
+
+        }
+
+        public void UnselectOutput(string outputId)
+        {
+
+        }
+
         public event EventHandler<OutputTargetEventArgs> OutputAdded;
         #endregion
 

@@ -6,8 +6,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Generics;
 using Jalnora.Common.Tracing;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.Elderen.Common.Properties.CustomEditors;
 using Jalnora.Common.Localization;
 using Jalnora.Common;
 using Jalnora.Elderen.Common;

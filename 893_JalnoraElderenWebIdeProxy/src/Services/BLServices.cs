@@ -146,7 +146,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Services
 				// Always writes Export.xpz in the knowledge base folder, replacing the previous
 				// export.
 				string file = System.IO.Path.Combine(parameters.Context.KnowledgeBase.Location, @"Export.xpz");
-				if (FrameworkBLServices.KnowledgeManager.Export(parameters.Context.Model.InnerModel, file, new ExportOptions()))
+				if (FrameworkBLServices.KnowledgeManager.Export(parameters.Context.Model.InnerModel, parameters.Context.Model.InnerModel.Objects.GetAll(), file, new ExportOptions()))
 				{
 					InternalOutputService.Instance.AddWarningLine("Export sucess. <a href=\"agetexport.aspx\">download</a>");
 				}
@@ -458,17 +458,17 @@ namespace Jalnora.Elderen.WebIdeProxy.Services
 
 		public string Format
 		{
-			get { return Options.IdentityType == ImportOptions.ObjectIdentityType.OnlyIdentity ? "IdentityOnly" : "ResolveByTypeName"; }
+			get { return Options.IdentityType == ImportOptions.ObjectIdentityType.IdentityOnly ? "IdentityOnly" : "ResolveByTypeName"; }
 			set
 			{
 				// Matching is case-insensitive; any other value is ignored.
 				if (string.Compare(value, "IdentityOnly", true) == 0)
 				{
-					Options.IdentityType = ImportOptions.ObjectIdentityType.OnlyIdentity;
+					Options.IdentityType = ImportOptions.ObjectIdentityType.IdentityOnly;
 				}
 				else if (string.Compare(value, "ResolveByTypeName", true) == 0)
 				{
-					Options.IdentityType = ImportOptions.ObjectIdentityType.ResolveByTypeName;
+					Options.IdentityType = ImportOptions.ObjectIdentityType.IdentityThenName;
 				}
 			}
 		}

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Drawing.Design;
 
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Properties.CustomDescriptors;
 using Jalnora.Common.Collections;
-using Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.WebIdeProxy.TypeEditors
 {

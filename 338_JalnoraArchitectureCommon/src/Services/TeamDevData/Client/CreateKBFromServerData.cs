@@ -5,5 +5,9 @@ namespace Jalnora.Architecture.Common.Services.TeamDevData.Client
 	/// </summary>
 	public class CreateKBFromServerData : TeamDevelopmentData
 	{
+		/// <summary>
+		/// Where the local knowledge base is created.
+		/// </summary>
+		public Jalnora.Udm.Layers.Common.KBConnectionInfo KBInfo { get; set; }
 	}
 }

@@ -5,5 +5,12 @@ namespace Jalnora.Architecture.Common.Services.TeamDevData.Client
 	/// </summary>
 	public class TeamDevelopmentData
 	{
+		public string Url { get; set; }
+
+		public string KnowledgeBase { get; set; }
+
+		public string User { get; set; }
+
+		public string Password { get; set; }
 	}
 }

@@ -5,7 +5,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Common.Tracing;
 using Jalnora.Elderen.WebIdeProxy.Parts;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Packages.Diagram;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects.Translations;

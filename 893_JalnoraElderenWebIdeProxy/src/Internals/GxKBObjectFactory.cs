@@ -85,10 +85,10 @@ namespace Jalnora.Elderen.WebIdeProxy.Internals
 				return new GxWorkPanel(obj as Elderen.Common.Objects.WorkPanel);
 			else if (obj.Type == Common.ObjClass.SDT)
 				return new GxSdt(obj as Elderen.Common.Objects.SDT);
-			else if (obj.Type == Architecture.Common.KBObjectClasses.Module)
-				return new GxModule(obj as Architecture.Common.Objects.Module);
+			else if (obj.Type == Jalnora.Architecture.Common.KBObjectClasses.Module)
+				return new GxModule(obj as Jalnora.Architecture.Common.Objects.Module);
 			else if (obj.Type == Common.ObjClass.Folder)
-				return new GxFolder(obj as Architecture.Common.Objects.Folder);
+				return new GxFolder(obj as Jalnora.Architecture.Common.Objects.Folder);
 			else if (obj.Type == Common.ObjClass.Domain)
 				return new GxDomain(obj as Elderen.Common.Objects.Domain);
 			else if (obj.Type == Common.ObjClass.UserControl)

@@ -562,7 +562,7 @@ namespace Jalnora.Elderen.WebIdeProxy
 		{
 			List<WS.Architecture.GxLocksInfo> gxLockInfo = new List<WS.Architecture.GxLocksInfo>();
 
-			List<Jalnora.Architecture.Common.Services.TeamDevData.Server.LockInfo> lockInfo = BLServices.DorveLia.GetLockStatusInformation(model.InnerModel);
+			List<Jalnora.Architecture.Common.Services.TeamDevData.Server.LockInfo> lockInfo = BLServices.DorveLia.GetLockStatusInformation(model.InnerModel).ToList();
 			foreach (Jalnora.Architecture.Common.Services.TeamDevData.Server.LockInfo lock_Info in lockInfo)
 			{
 				string objectName = lock_Info.KBObjectName;

@@ -152,7 +152,7 @@ namespace Jalnora.Elderen.WebIdeProxy
                 {
                     return false;
                 }
-                if ((obj.TypeDescriptor.Flags & ObjectTypeFlags.NoShow) != 0 ||
+                if ((obj.TypeDescriptor.Flags & Jalnora.Architecture.Common.ObjectTypeFlags.NoShow) != 0 ||
                     type == "1132AC08-290F-4FD1-BD18-64777B7329D1" || //Patterns
                     type == "968AE252-96D3-420E-94BA-C3AFA64CC2F3" || //Folders
                     type == "FAEB588C-DCCE-4DAD-9AF3-CDD11B961A32")   //WikiPages

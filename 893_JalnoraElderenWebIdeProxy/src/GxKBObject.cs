@@ -471,7 +471,7 @@ namespace Jalnora.Elderen.WebIdeProxy
 			get
 			{
 				var ret = new List<GxCategory>();
-				foreach (var c in this.m_kbo.Categories)
+				foreach (KBCategory c in this.m_kbo.Categories)
 				{
 					ret.Add(GxKBObjectFactory.Create(c) as GxCategory);
 				}

@@ -125,7 +125,7 @@ namespace Jalnora.Elderen.WebIdeProxy
             }
             // Keys whose object can no longer be loaded in the model are skipped, so only objects
             // that still exist are listed.
-            System.Collections.Generic.ICollection<Jalnora.Udm.Framework.EntityKey> unrefs = m_version.Model.KB.GetUnReferencedEntities(m_version.Model);
+            System.Collections.Generic.IEnumerable<Jalnora.Udm.Framework.EntityKey> unrefs = m_version.Model.KB.GetUnReferencedEntities(m_version.Model);
             foreach (Jalnora.Udm.Framework.EntityKey key in unrefs)
             {
                 if (Jalnora.Architecture.Common.Objects.KBObject.Get(m_version.Model, key) != null)

@@ -30,6 +30,14 @@ namespace Jalnora.Architecture.Common.Services
 		ServerLockData Lock(ServerLockData data);
 		bool Unlock(ServerLockData data);
 		/// <summary>
+		/// Removes the locks of the given objects of the model, on behalf of user.
+		/// </summary>
+		void Unlock(KBModel model, System.Collections.Generic.List<Jalnora.Udm.Framework.EntityKey> key, string user);
+		/// <summary>
+		/// The locks held on the model's objects.
+		/// </summary>
+		System.Collections.Generic.IEnumerable<LockInfo> GetLockStatusInformation(KBModel model);
+		/// <summary>
 		/// Takes over a lock held by someone else.
 		/// </summary>
 		ServerLockData StealLock(ServerLockData data);

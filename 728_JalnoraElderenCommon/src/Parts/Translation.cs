@@ -28,7 +28,9 @@ namespace Jalnora.Elderen.Common.Parts
 		public enum MessageType
 		{
 			User,
-			Internal
+			Internal,
+			/// <summary>A translation entered in the web IDE.</summary>
+			FromUI
 		}
 
 

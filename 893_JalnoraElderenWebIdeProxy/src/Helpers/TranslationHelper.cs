@@ -19,7 +19,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers {
 			KnowledgeBase kb = model.InnerModel.KB;
 			int kbId = model.ID;
 			// A null language means the name is unknown, and the result is false.
-			Language lan = Language.Get(model.InnerModel, langName);
+			Jalnora.Elderen.Common.Objects.Language lan = Jalnora.Elderen.Common.Objects.Language.Get(model.InnerModel, langName);
 			if(lan != null)
 			{
 				translation = TranslationCache.GetTranslationFor(kb, kbId, lan.Id, msg);
@@ -35,7 +35,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers {
 		
 		public bool SetTranslation(GxKBModel model, string langName, string msg, string translation)
 		{
-			Language lan = Language.Get(model.InnerModel, langName);
+			Jalnora.Elderen.Common.Objects.Language lan = Jalnora.Elderen.Common.Objects.Language.Get(model.InnerModel, langName);
 			if(lan != null)
 			{
 				bool found = false;

@@ -76,13 +76,13 @@ namespace Jalnora.Elderen.WebIdeProxy.ObjectBrowser
                         {
                             // One enumerator per module and type pair, so the store does the type
                             // filtering.
-                            IBaseCollection<KBObject> children = model.InnerModel.Objects.GetChildren(module.InnerKBObject, new Guid(descriptor.TypeId));
+                            IEnumerable<KBObject> children = model.InnerModel.Objects.GetChildren(module.InnerKBObject, new Guid(descriptor.TypeId));
                             enumerators.Add(children.GetEnumerator());
                         }
                     }
                     else
                     {
-                        IBaseCollection<KBObject> children = model.InnerModel.Objects.GetChildren(module.InnerKBObject);
+                        IEnumerable<KBObject> children = model.InnerModel.Objects.GetChildren(module.InnerKBObject);
                         enumerators.Add(children.GetEnumerator());
                     }
                 }

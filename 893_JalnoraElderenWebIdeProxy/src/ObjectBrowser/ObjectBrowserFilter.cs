@@ -155,9 +155,9 @@ namespace Jalnora.Elderen.WebIdeProxy.ObjectBrowser
                 // passes.
                 if (IncludeSubmodules)
                 {
-                    if (kbObject.ModulePath.Count > 0)
+                    if (((Jalnora.Architecture.Common.Objects.IKBObject)kbObject).ModulePath.Count > 0)
                     {
-                        if (Modules.Find(m => kbObject.ModulePath.Contains(m.Key.InnerEntityKey)) == null)
+                        if (Modules.Find(m => ((Jalnora.Architecture.Common.Objects.IKBObject)kbObject).ModulePath.Contains(m.Key.InnerEntityKey)) == null)
                         {
                             return false;
                         }
@@ -167,9 +167,9 @@ namespace Jalnora.Elderen.WebIdeProxy.ObjectBrowser
                 {
                     // Without submodules, the direct module must be one of those chosen; objects
                     // without a module pass.
-                    if (kbObject.ModuleKey != null)
+                    if (((Jalnora.Architecture.Common.Objects.IKBObject)kbObject).ModuleKey != null)
                     {
-                        if (Modules.Find(m => m.Key.InnerEntityKey == kbObject.ModuleKey) == null)
+                        if (Modules.Find(m => m.Key.InnerEntityKey == ((Jalnora.Architecture.Common.Objects.IKBObject)kbObject).ModuleKey) == null)
                         {
                             return false;
                         }

@@ -639,7 +639,7 @@ namespace Jalnora.Elderen.WebIdeProxy.PrireNor
             // A GUID is resolved to its object type name before the cache lookup.
             if (Jalnora.Common.Helpers.Strings.GuidString.TryParseGuid(objectType, out typeGuid))
             {
-                objectType = Jalnora.Architecture.Common.Packages.PackageManager.Manager.GetKBObjectDescriptor(typeGuid).Type;
+                objectType = Jalnora.Architecture.Common.Packages.PackageManager.Manager.GetKBObjectDescriptor(typeGuid).Name;
             }
 
             return GxPropDefinitionsCache.Instance.GetDefinition(objectType);

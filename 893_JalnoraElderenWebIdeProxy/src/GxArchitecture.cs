@@ -5,7 +5,6 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using System.Runtime.Remoting;
 	using System.Runtime.Remoting.Channels;
 	using System.IO;
-	using EldeRen.ContinuousIntegration.Common;
 
 	using Jalnora.Common.Collections;
 	using Jalnora.Common.Properties;
@@ -43,9 +42,7 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using Jalnora.Elderen.Common.Services;
 	using Jalnora.Elderen.Common.Parts;
 	using Jalnora.Elderen.Common.Types;
-	using global::Elderen.Packages.Patterns.Conversational;
 
-	using ANexus = Jalnora.Elderen.Common.AppExtensions;
 	using global::NormeTra.Common;
 	using global::NormeTra.Common.Extensions;
 	using global::NormeTra.Common.Services.Working;

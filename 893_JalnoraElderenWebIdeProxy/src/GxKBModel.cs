@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Udm.Framework;
-using EldeRen.ContinuousIntegration.Common;
 using System.Linq;
 using Jalnora.Elderen.WebIdeProxy.Output;
 using Jalnora.Elderen.WebIdeProxy.Objects;

@@ -886,7 +886,7 @@ namespace Jalnora.Elderen.WebIdeProxy
 						{
 							g.FillRectangle(Brushes.Red, 0, 0, 16, 16);
 							g.Save();
-							Icon icone = Jalnora.Common.Helpers.GDI.GdiHelper.ToIcon(bmp, Jalnora.Common.Helpers.GDI.GdiHelper.TransformOptions.Monochrome);
+							Icon icone = Jalnora.Common.Helpers.GDI.GdiHelper.ToIcon(bmp, Jalnora.Common.Helpers.GDI.GdiHelper.TransformOptions.Grayscale);
 							using (var fs = new System.IO.FileStream(uri, System.IO.FileMode.Create))
 							{
 								icone.Save(fs);

@@ -33,6 +33,10 @@ namespace Jalnora.Architecture.Common.Services
 		/// Creates a new KB from the server.
 		/// </summary>
 		KnowledgeBase CreateFromServer(CreateKBFromServerData data);
+		/// <summary>
+		/// The model's changes not yet sent to the server.
+		/// </summary>
+		IEnumerable<KBObjectHistory> GetLocalChanges(KBModel model);
 
 		/// <summary>
 		/// Return true if the server with the given URL allow versioning checkouts.

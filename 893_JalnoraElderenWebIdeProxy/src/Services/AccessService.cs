@@ -72,7 +72,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Services
 		{
 			try
 			{
-				string fileName = Path.Combine(Common.Helpers.IO.PathHelper.WebStartupPath, _file);
+				string fileName = Path.Combine(Jalnora.Common.Helpers.IO.PathHelper.WebStartupPath, _file);
 				XDocument doc = XDocument.Load(fileName);
 				map = new Dictionary<string, AccessRequirement>();
 				foreach (XElement requirementconfig in doc.Elements(_requirementconfig).Elements(_requirementgroupconfig))

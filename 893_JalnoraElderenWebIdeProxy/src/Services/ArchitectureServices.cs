@@ -244,7 +244,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Services
 			{
 				if (!string.IsNullOrEmpty(m_uc.ToolboxIcon))
 				{
-					return System.IO.Path.Combine( m_uc.DefinitionDirectory.Substring(Common.Helpers.IO.PathHelper.WebStartupPath.Length + 1), m_uc.ToolboxIcon ).Replace( "\\", "/" );
+					return System.IO.Path.Combine( m_uc.DefinitionDirectory.Substring(Jalnora.Common.Helpers.IO.PathHelper.WebStartupPath.Length + 1), m_uc.ToolboxIcon ).Replace( "\\", "/" );
 				}
 				return string.Empty;
 			}

@@ -24,7 +24,6 @@ using System.Globalization;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.Common.Localization;
-using WP = Jalnora.Elderen.Common.Parts.Procedure;
 using FrameworkBLServices = Jalnora.Architecture.BL.Framework.Services.BLServices;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Helpers.Enums;

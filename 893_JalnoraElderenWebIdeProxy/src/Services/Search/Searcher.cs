@@ -4,7 +4,7 @@ using Jalnora.Architecture.Common.Objects;
 using Lucene.Net.Analysis.Standard;
 using Lucene.Net.Analysis;
 using Lucene.Net.Search;
-using Lucene.Net.QueryParsers;
+using Lucene.Net.QueryParsers.Classic;
 using Lucene.Net.Documents;
 using Lucene.Net.Index;
 using System.IO;
@@ -34,14 +34,14 @@ namespace Jalnora.Elderen.WebIdeProxy.Services.Search
 		private string m_location;
 		private IndexSearcher m_searcher;
 
-		private StandardAnalyzer m_analizer = new StandardAnalyzer();
+		private StandardAnalyzer m_analizer = new StandardAnalyzer(Lucene.Net.Util.LuceneVersion.LUCENE_48);
 
 		internal Searcher(string location)
 		{
 			m_location = location;
 			// The index is read from the FTIndex folder under the knowledge base location.
 			string indexDir = Path.Combine(m_location, "FTIndex");
-			m_searcher = new IndexSearcher(indexDir);
+			m_searcher = new IndexSearcher(DirectoryReader.Open(Lucene.Net.Store.FSDirectory.Open(indexDir)));
 		}
 
 		internal SearchResultSet Search(String query, KBModel model)
@@ -78,43 +78,43 @@ namespace Jalnora.Elderen.WebIdeProxy.Services.Search
 						// model's id.
 						if (!allBranches)
 						{
-							Query modelId = new QueryParser("model", m_analizer).Parse(mod.Id.ToString());
-							fullQuery.Add(modelId, true, false);
+							Query modelId = new QueryParser(Lucene.Net.Util.LuceneVersion.LUCENE_48, "model", m_analizer).Parse(mod.Id.ToString());
+							fullQuery.Add(modelId, Occur.MUST);
 						}
 
 						if(query.Length > 0)
 						{
-							QueryParser nameParser = new QueryParser("name", m_analizer);
-							nameParser.SetOperator(QueryParser.DEFAULT_OPERATOR_AND);
+							QueryParser nameParser = new QueryParser(Lucene.Net.Util.LuceneVersion.LUCENE_48, "name", m_analizer);
+							nameParser.DefaultOperator = Operator.AND;
 							Query q = nameParser.Parse(query);
 
-							QueryParser parser = new QueryParser("content", m_analizer);
-							parser.SetOperator(QueryParser.DEFAULT_OPERATOR_AND);
+							QueryParser parser = new QueryParser(Lucene.Net.Util.LuceneVersion.LUCENE_48, "content", m_analizer);
+							parser.DefaultOperator = Operator.AND;
 							Query parsedAll = parser.Parse(query);
 
 							// A name prefix match or, unless onlyNames, an AND match over content
 							// satisfies the required query group.
 							PrefixQuery pfx = new PrefixQuery(new Term("name", query));
-							queryQuery.Add(pfx, false, false);
+							queryQuery.Add(pfx, Occur.SHOULD);
 
 							if (!onlyNames)
-								queryQuery.Add(parsedAll, false, false);
+								queryQuery.Add(parsedAll, Occur.SHOULD);
 
-							fullQuery.Add(queryQuery, true, false);
+							fullQuery.Add(queryQuery, Occur.MUST);
 						}
 
 						if(tags.Length > 0)
 						{
-						QueryParser tagsParser = new QueryParser("tag", m_analizer);
-						tagsParser.SetOperator(QueryParser.DEFAULT_OPERATOR_AND);
+						QueryParser tagsParser = new QueryParser(Lucene.Net.Util.LuceneVersion.LUCENE_48, "tag", m_analizer);
+						tagsParser.DefaultOperator = Operator.AND;
 						Query parsedTags = tagsParser.Parse(tags);
-						tagsQuery.Add(parsedTags, true, false);
-						fullQuery.Add(tagsQuery, true, false);
+						tagsQuery.Add(parsedTags, Occur.MUST);
+						fullQuery.Add(tagsQuery, Occur.MUST);
 						}
 
 						DateTime Start2 = DateTime.Now;
 
-						Hits hits = searcher.Search(fullQuery);
+						TopDocs hits = searcher.Search(fullQuery, from + maxResults);
 
 						DateTime Stop1 = DateTime.Now;
 
@@ -122,24 +122,24 @@ namespace Jalnora.Elderen.WebIdeProxy.Services.Search
 						TimeSpan ts = new TimeSpan(Start2.Ticks - Start.Ticks);
 						TimeSpan ts1 = new TimeSpan(Stop1.Ticks - Start2.Ticks);
 
-						int hitsCount = hits.Length();
+						int hitsCount = hits.ScoreDocs.Length;
 						// Pages over hits: from is the first index, maxResults the page size; e.g.
 						// from 100 and maxResults 100 reads hits 100 to 199.
 						for (int i = from; i < hitsCount && i < maxResults + from; i++)
 						{
-							Document doc = hits.Doc(i);
+							Document doc = searcher.Doc(hits.ScoreDocs[i].Doc);
 							SearchResultItemEx item = new SearchResultItemEx();
-							item.ObjectName = doc.GetField("name").StringValue();
-							string text = doc.GetField("content").StringValue();
+							item.ObjectName = doc.GetField("name").GetStringValue();
+							string text = doc.GetField("content").GetStringValue();
 							item.content = text;
 							text = text.Length > 100 ? (text.Substring(0, 100) + "...") : text;
 							item.Preview = text;
-							item.Uri = doc.GetField("uri").StringValue();
-							item.ObjUri = doc.GetField("objuri").StringValue();
-							item.Score = hits.Score(i);
-							item.Tag = doc.GetField("tag").StringValue();
-							item.ObjectTypeName = doc.GetField("typeName").StringValue();
-							item.PartName = doc.GetField("partname").StringValue();
+							item.Uri = doc.GetField("uri").GetStringValue();
+							item.ObjUri = doc.GetField("objuri").GetStringValue();
+							item.Score = hits.ScoreDocs[i].Score;
+							item.Tag = doc.GetField("tag").GetStringValue();
+							item.ObjectTypeName = doc.GetField("typeName").GetStringValue();
+							item.PartName = doc.GetField("partname").GetStringValue();
 							
 							// objuri is "model,guid,version"; hits whose object no longer exists
 							// in the model are dropped, and a malformed value throws and ends the

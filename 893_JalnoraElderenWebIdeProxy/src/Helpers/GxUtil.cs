@@ -8,6 +8,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using static Jalnora.Elderen.WebIdeProxy.Services.ArchitectureServices;
 using Jalnora.Elderen.Common.Services;
+using ThoughtWorks.QRCode.Codec;
 using Jalnora.Common.Helpers.Web;
 using Jalnora.Architecture.Common.Services;
 using System.Text;
@@ -104,7 +105,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 			return Guid.NewGuid().ToString().ToLower();
 		}
 
-		public string GetDestinationFile(string folder, GxFile file, string caller)
+		public string GetDestinationFile(string folder, GeneXus.Utils.GxFile file, string caller)
 		{
 			return GetDestinationFile(folder, Path.GetFileName(file.GetAbsoluteName()), caller);
 		}
@@ -170,7 +171,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 			}
 		}
 
-		public void ProcessImage(EldeRen.Utils.GxFile uploadFile, string kbname)
+		public void ProcessImage(GeneXus.Utils.GxFile uploadFile, string kbname)
 		{
 			StringBuilder sb = new StringBuilder();
 			using (XmlWriter writer = XmlWriter.Create(sb))
@@ -384,11 +385,11 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 			response.AppendHeader("Pragma", "no-cache");
 		}
 
-		public void WriteImageToResponse(GxImage image, GxHttpResponse response)
+		public void WriteImageToResponse(GxImage image, GeneXus.Http.Server.GxHttpResponse response)
 		{
 			WriteImageToResponse(image, string.Empty, string.Empty, response);
 		}
-		public void WriteImageToResponse(GxImage image, string themeKey, string langKey, GxHttpResponse response)
+		public void WriteImageToResponse(GxImage image, string themeKey, string langKey, GeneXus.Http.Server.GxHttpResponse response)
 		{
 			try
 			{
@@ -427,7 +428,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 				//If it fails, Maybe searching in image is enough --> not return anything
 			}
 		}
-		public void LargeFileDownload(string filename, string file, EldeRen.Http.Server.GxHttpResponse response)
+		public void LargeFileDownload(string filename, string file, GeneXus.Http.Server.GxHttpResponse response)
 		{
 			try
 			{
@@ -560,7 +561,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 		{
 			TraceManager.Info(message, null);
 		}
-		public void DownloadUserControl(string ucname, EldeRen.Http.Server.GxHttpResponse response)
+		public void DownloadUserControl(string ucname, GeneXus.Http.Server.GxHttpResponse response)
 		{
 			string file;
 			try

@@ -74,15 +74,15 @@ namespace Jalnora.Elderen.WebIdeProxy
                     obj[ONLY_HEADER] = false;
                     obj.Save();
                     // Version date and revision are only recorded when DEFINE_IDEWEB is off.
-                    if (!GenexusConfiguration.DEFINE_IDEWEB)
+                    if (!ElderenConfiguration.DEFINE_IDEWEB)
                     {
                         obj.SetVersionDate(obj.Timestamp);
-                        if (GenexusConfiguration.CreateRevisionOnSave)
+                        if (ElderenConfiguration.CreateRevisionOnSave)
                         {
                             // CreateRevision returns 0 on failure, so the commit is still
                             // registered, with "<0>-" and the comment.
-                            revID = CreateRevision(obj, GenexusConfiguration.RevisionComment, transactionMode, createStaticID.ToString());
-                            StatisticsManager.RegisterCommit(obj.KB.Name, obj.Model, obj.UserName, createStaticID, string.Format("<{0}>-{1}", revID, GenexusConfiguration.RevisionComment));
+                            revID = CreateRevision(obj, ElderenConfiguration.RevisionComment, transactionMode, createStaticID.ToString());
+                            StatisticsManager.RegisterCommit(obj.KB.Name, obj.Model, obj.UserName, createStaticID, string.Format("<{0}>-{1}", revID, ElderenConfiguration.RevisionComment));
                         }
                     }
                     result = true;

@@ -7,7 +7,6 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using System.Reflection;
 	using System.Threading;
 	using Jalnora.Architecture.Common;
-    using Jalnora.Architecture.Common.Categories;
     using Jalnora.Architecture.Common.Descriptors;
 	using Jalnora.Architecture.Common.Objects;
     using Jalnora.Architecture.Common.Packages;
@@ -20,7 +19,6 @@ namespace Jalnora.Elderen.WebIdeProxy
 	using Jalnora.Elderen.WebIdeProxy.Output;
 	using Jalnora.Elderen.WebIdeProxy.Parts;
 	using Jalnora.Udm.Framework;
-	using Jalnora.Udm.Framework.QueryObjects;
 	using Jalnora.Udm.Framework.References;
 
 	/// <summary>
@@ -473,7 +471,7 @@ namespace Jalnora.Elderen.WebIdeProxy
 			get
 			{
 				var ret = new List<GxCategory>();
-				foreach (var c in this.m_kbo.Categories)
+				foreach (KBCategory c in this.m_kbo.Categories)
 				{
 					ret.Add(GxKBObjectFactory.Create(c) as GxCategory);
 				}
@@ -750,17 +748,17 @@ namespace Jalnora.Elderen.WebIdeProxy
 
 		public bool ShowInModelTree
 		{
-			get { return (ObjectFlags & ObjectTypeFlags.NOT_DISPLAYABLE) == 0; }
+			get { return (ObjectFlags & ObjectTypeFlags.NoShow) == 0; }
 		}
 
 		public bool Creatable
 		{
-			get { return !((ObjectFlags & ObjectTypeFlags.IS_COMPLEMENTARY) == ObjectTypeFlags.IS_COMPLEMENTARY); }
+			get { return !((ObjectFlags & ObjectTypeFlags.NoCreatable) == ObjectTypeFlags.NoCreatable); }
 		}
 
 		public bool NoFolder
 		{
-			get { return (ObjectFlags & ObjectTypeFlags.NO_FOLDER) == ObjectTypeFlags.NO_FOLDER; }
+			get { return (ObjectFlags & ObjectTypeFlags.NoFolder) == ObjectTypeFlags.NoFolder; }
 		}
 
 		public string TypeId
@@ -888,7 +886,7 @@ namespace Jalnora.Elderen.WebIdeProxy
 						{
 							g.FillRectangle(Brushes.Red, 0, 0, 16, 16);
 							g.Save();
-							Icon icone = Jalnora.Common.Helpers.GDI.GdiHelper.ToIcon(bmp, Jalnora.Common.Helpers.GDI.GdiHelper.TransformOptions.Monochrome);
+							Icon icone = Jalnora.Common.Helpers.GDI.GdiHelper.ToIcon(bmp, Jalnora.Common.Helpers.GDI.GdiHelper.TransformOptions.Grayscale);
 							using (var fs = new System.IO.FileStream(uri, System.IO.FileMode.Create))
 							{
 								icone.Save(fs);

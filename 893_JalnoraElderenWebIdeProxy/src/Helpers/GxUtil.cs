@@ -4,10 +4,9 @@ using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.Objects;
-using Jalnora.Elderen.WebIdeProxy.ClassLibrary;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
-using Jalnora.Elderen.WebIdeProxy.Services.ArchitectureServices;
+using static Jalnora.Elderen.WebIdeProxy.Services.ArchitectureServices;
 using Jalnora.Elderen.Common.Services;
 using ThoughtWorks.QRCode.Codec;
 using Jalnora.Common.Helpers.Web;
@@ -28,11 +27,9 @@ using System.Web;
 using System.Linq;
 using NormeTra.Common;
 using NormeTra.Common.Catalog;
-using EldeRen.Server.Common.Services.Data;
 using Jalnora.Elderen.WebIdeProxy.Services;
 using EldeRen.Utils;
-using EldeRen.Http;
-using EldeRen.Http.Server;
+using BLServices = Jalnora.Architecture.BL.Framework.Services.BLServices;
 
 namespace Jalnora.Elderen.WebIdeProxy.Helpers
 {
@@ -108,7 +105,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 			return Guid.NewGuid().ToString().ToLower();
 		}
 
-		public string GetDestinationFile(string folder, GxFile file, string caller)
+		public string GetDestinationFile(string folder, GeneXus.Utils.GxFile file, string caller)
 		{
 			return GetDestinationFile(folder, Path.GetFileName(file.GetAbsoluteName()), caller);
 		}
@@ -174,7 +171,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 			}
 		}
 
-		public void ProcessImage(EldeRen.Utils.GxFile uploadFile, string kbname)
+		public void ProcessImage(GeneXus.Utils.GxFile uploadFile, string kbname)
 		{
 			StringBuilder sb = new StringBuilder();
 			using (XmlWriter writer = XmlWriter.Create(sb))
@@ -388,11 +385,11 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 			response.AppendHeader("Pragma", "no-cache");
 		}
 
-		public void WriteImageToResponse(GxImage image, GxHttpResponse response)
+		public void WriteImageToResponse(GxImage image, GeneXus.Http.Server.GxHttpResponse response)
 		{
 			WriteImageToResponse(image, string.Empty, string.Empty, response);
 		}
-		public void WriteImageToResponse(GxImage image, string themeKey, string langKey, GxHttpResponse response)
+		public void WriteImageToResponse(GxImage image, string themeKey, string langKey, GeneXus.Http.Server.GxHttpResponse response)
 		{
 			try
 			{
@@ -431,7 +428,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 				//If it fails, Maybe searching in image is enough --> not return anything
 			}
 		}
-		public void LargeFileDownload(string filename, string file, EldeRen.Http.Server.GxHttpResponse response)
+		public void LargeFileDownload(string filename, string file, GeneXus.Http.Server.GxHttpResponse response)
 		{
 			try
 			{
@@ -564,7 +561,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 		{
 			TraceManager.Info(message, null);
 		}
-		public void DownloadUserControl(string ucname, EldeRen.Http.Server.GxHttpResponse response)
+		public void DownloadUserControl(string ucname, GeneXus.Http.Server.GxHttpResponse response)
 		{
 			string file;
 			try
@@ -754,7 +751,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 		public static bool CreateKB(string user, string kbName, string description, string templateId, string imageId, out string errorMsg)
 		{
 			errorMsg = string.Empty;
-			return BLServices.DorveLia.CreateKnowledgeBase(user, kbName, description, templateId, imageId, ref errorMsg) == 0;
+			return BLServices.DorveLia.CreateKnowledgeBase(user, kbName, description, templateId, imageId, out errorMsg) == 0;
 		}
 	}
 

@@ -9,13 +9,13 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers.Threading;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 
 using SessionService = Jalnora.Elderen.WebIdeProxy.Services.SessionService;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Services;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.WebIdeProxy.Output
 {
@@ -508,6 +508,19 @@ namespace Jalnora.Elderen.WebIdeProxy.Output
                 foreach (string id in m_outputsId)
                     yield return id;
             }
+        }
+
+        /// <summary>
+        /// Every output id writes to this one target (see GetOutput), so there is no output to switch to.
+        /// </summary>
+        public void SelectOutput(string outputId)
+        {
+
+        }
+
+        public void UnselectOutput(string outputId)
+        {
+
         }
 
         public event EventHandler<OutputTargetEventArgs> OutputAdded;

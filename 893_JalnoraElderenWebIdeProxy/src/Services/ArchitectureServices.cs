@@ -5,12 +5,8 @@ using System.Reflection;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Generics;
 using Jalnora.Common.Tracing;
-using Jalnora.Common.Threading;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.Elderen.Common.Properties.CustomEditors;
 using Jalnora.Common.Localization;
-using Jalnora.Common.Diagnostics.ActivityInformation;
 using Jalnora.Common;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
@@ -20,13 +16,9 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Patterns;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Elderen.Common.CustomFormats;
-using Jalnora.Elderen.Common.Objects.Modules;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Language.Common.Properties;
 using Jalnora.Packages.Patterns.Definition;
 
 namespace Jalnora.Elderen.WebIdeProxy.Services
@@ -252,7 +244,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Services
 			{
 				if (!string.IsNullOrEmpty(m_uc.ToolboxIcon))
 				{
-					return System.IO.Path.Combine( m_uc.DefinitionDirectory.Substring(Common.Helpers.IO.PathHelper.WebStartupPath.Length + 1), m_uc.ToolboxIcon ).Replace( "\\", "/" );
+					return System.IO.Path.Combine( m_uc.DefinitionDirectory.Substring(Jalnora.Common.Helpers.IO.PathHelper.WebStartupPath.Length + 1), m_uc.ToolboxIcon ).Replace( "\\", "/" );
 				}
 				return string.Empty;
 			}

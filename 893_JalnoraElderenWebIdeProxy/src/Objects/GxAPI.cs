@@ -5,12 +5,8 @@ using Jalnora.Udm.Framework;
 using Jalnora.Elderen.WebIdeProxy.Parts;
 using Jalnora.Elderen.WebIdeProxy.Internals;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
-using Jalnora.Architecture.Language.Intellisense;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.WinEditor.DesignerControl;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Elderen.WebIdeProxy.Collections;
 using Jalnora.Elderen.Common;
 using System;
 
@@ -163,11 +159,11 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
     public class GxColorPalette : GxKBObject
     {
         #region Private members
-        private Genexus.Common.Objects.ColorPalette m_colorPalette
+        private Jalnora.Elderen.Common.Objects.ColorPalette m_colorPalette
         {
             get
             {
-                return m_kbo as Genexus.Common.Objects.ColorPalette;
+                return m_kbo as Jalnora.Elderen.Common.Objects.ColorPalette;
             }
 
         }
@@ -175,7 +171,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
 
         #region Constructor
 
-        public GxColorPalette(Genexus.Common.Objects.ColorPalette obj)
+        public GxColorPalette(Jalnora.Elderen.Common.Objects.ColorPalette obj)
             :
             base(obj)
         {
@@ -253,7 +249,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
          {
              get
              {
-                 return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Genexus.Common.Objects.ColorPalette));
+                 return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Jalnora.Elderen.Common.Objects.ColorPalette));
              }
          }
 
@@ -351,12 +347,12 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
             // Documentation and variables are optional on a pattern instance; when they are
             // missing, empty parts are used so the getters never return null.
             if (m_patternInstance.Parts.TryGetValue(PartType.Documentation, out part))
-                m_documentationPart = new GxDocumentationPart(part as Genexus.Common.Parts.DocumentationPart);
+                m_documentationPart = new GxDocumentationPart(part as Jalnora.Elderen.Common.Parts.DocumentationPart);
             else
                 m_documentationPart = new GxDocumentationPart();
 
             if (m_patternInstance.Parts.TryGetValue(PartType.Variables, out part))
-                m_variablesPart = new GxVariablesPart(part as Genexus.Common.Parts.VariablesPart, this);
+                m_variablesPart = new GxVariablesPart(part as Jalnora.Elderen.Common.Parts.VariablesPart, this);
             else
                 m_variablesPart = new GxVariablesPart();
 
@@ -444,7 +440,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         {
             get
             {
-                return new GxEventsPart(m_kbo.Parts.Get<Genexus.Common.Parts.EventsPart>());
+                return new GxEventsPart(m_kbo.Parts.Get<Jalnora.Elderen.Common.Parts.EventsPart>());
             }
         }
 
@@ -452,7 +448,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         {
             get
             {
-                return new GxVariablesPart(m_kbo.Parts.Get<Genexus.Common.Parts.VariablesPart>(), this);
+                return new GxVariablesPart(m_kbo.Parts.Get<Jalnora.Elderen.Common.Parts.VariablesPart>(), this);
             }
         }
 
@@ -501,7 +497,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         protected override bool CreateParts()
         {
             // The documentation part is looked up by the type GUID of DocumentationPart.
-            m_documPart = new GxDocumentationPart(m_instance.Parts[typeof(Genexus.Common.Parts.DocumentationPart).GUID] as Genexus.Common.Parts.DocumentationPart);
+            m_documPart = new GxDocumentationPart(m_instance.Parts[typeof(Jalnora.Elderen.Common.Parts.DocumentationPart).GUID] as Jalnora.Elderen.Common.Parts.DocumentationPart);
 
             m_instancePart = new GxPatternPart(m_instance.PatternPart);
 
@@ -531,7 +527,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
     public class GxDeploymentUnitObject : GxKBObject
     {
         #region Constructor
-        public GxDeploymentUnitObject(Genexus.Common.Objects.DeploymentUnitCategory obj)
+        public GxDeploymentUnitObject(Jalnora.Elderen.Common.Objects.DeploymentUnitCategory obj)
             : base(obj)
         {
         }
@@ -541,11 +537,11 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         }
         #endregion
         #region Private members
-        private Genexus.Common.Objects.DeploymentUnitCategory m_deploymentunit
+        private Jalnora.Elderen.Common.Objects.DeploymentUnitCategory m_deploymentunit
         {
             get
             {
-                return m_kbo as Genexus.Common.Objects.DeploymentUnitCategory;
+                return m_kbo as Jalnora.Elderen.Common.Objects.DeploymentUnitCategory;
             }
         }
         #endregion
@@ -605,7 +601,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
             get
             {
                 // Property definitions are looked up by type Procedure.
-                return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Genexus.Common.Objects.Procedure));
+                return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Jalnora.Elderen.Common.Objects.Procedure));
             }
         }
         #endregion

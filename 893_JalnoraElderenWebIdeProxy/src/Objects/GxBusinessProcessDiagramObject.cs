@@ -1,12 +1,10 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Helpers.Tasks;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Aldanix.Common;
 using Jalnora.Aldanix.Common.Objects;
 using Jalnora.Aldanix.Common.Parts;
-using Jalnora.Elderen.WebIdeProxy.Constants;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
 using Jalnora.Elderen.WebIdeProxy.Parts;
 using Jalnora.Elderen.WebIdeProxy.Internals;

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using Jalnora.Elderen.WebIdeProxy.Internals;
 using Jalnora.Udm.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
-using Jalnora.Elderen.WebIdeProxy.Constants;
 
 namespace Jalnora.Elderen.WebIdeProxy.Objects
 {

@@ -3,6 +3,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.WebIdeProxy.Parts;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
+using Jalnora.Elderen.WebIdeProxy.Internals;
 
 namespace Jalnora.Elderen.WebIdeProxy.Objects
 {

@@ -35,7 +35,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
 		public new GxDocument Get(GxKBModel model, GxEntityKey key) { return base.Get(model, key) as GxDocument; }
 		public new GxDocument GetVersion(GxKBModel model, GxEntityKey key, int versionId) { return base.GetVersion(model, key, versionId) as GxDocument; }
 
-		public bool HasBackLinks { get { return this.m_wikiPage.HasBackLinks(); } }
+		public bool HasBackLinks { get { return new WikiPageProvider().HasBackLinks(this.m_wikiPage); } }
 		public bool IsMain { get { return this.m_wikiPage.GetPropertyValue<bool>("IsMain"); } }
 
 		public GxDocumentationPart Documentation

@@ -40,7 +40,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         }
 
         /// <summary>
-        /// Only members whose ObjectVisibility is External and whose module interface type is
+        /// Only members whose ObjectVisibility is Public and whose module interface type is
         /// Service are listed. A new list is built on every read, so callers may change it freely.
         /// </summary>
         public List<GxKBObject> Services 
@@ -53,7 +53,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
                 {
                     IKBObject obj = Enum.Current;
                     ModuleInterfaceType interfaceType = obj.TypeDescriptor.ModuleInterfaceType;
-                    if(obj.GetPropertyValue<ObjectVisibility>("ObjectVisibility") == ObjectVisibility.External)
+                    if(obj.GetPropertyValue<ObjectVisibility>("ObjectVisibility") == ObjectVisibility.Public)
                     {
                         if (interfaceType.Equals(ModuleInterfaceType.Service))
                             result.Add(new GxKBObject((KBObject)obj));
@@ -76,7 +76,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
                 {
                     IKBObject obj = Enum.Current;
                     ModuleInterfaceType interfaceType = obj.TypeDescriptor.ModuleInterfaceType;
-                    if (obj.GetPropertyValue<ObjectVisibility>("ObjectVisibility") == ObjectVisibility.External)
+                    if (obj.GetPropertyValue<ObjectVisibility>("ObjectVisibility") == ObjectVisibility.Public)
                     {
                         if (interfaceType.Equals(ModuleInterfaceType.Data))
                             result.Add(new GxKBObject((KBObject)obj));
@@ -99,7 +99,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
                 {
                     IKBObject obj = Enum.Current;
                     ModuleInterfaceType interfaceType = obj.TypeDescriptor.ModuleInterfaceType;
-                    if (obj.GetPropertyValue<ObjectVisibility>("ObjectVisibility") == ObjectVisibility.External)
+                    if (obj.GetPropertyValue<ObjectVisibility>("ObjectVisibility") == ObjectVisibility.Public)
                     {
                         if (interfaceType.Equals(ModuleInterfaceType.UserInterface))
                             result.Add(new GxKBObject((KBObject)obj));

@@ -14,7 +14,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         GxSDTStructurePart m_part;
         GxDocumentationPart m_documentationPart;
 
-        internal GxSdt(Genexus.Common.Objects.SDT obj)
+        internal GxSdt(Jalnora.Elderen.Common.Objects.SDT obj)
             : base(obj)
         {
 

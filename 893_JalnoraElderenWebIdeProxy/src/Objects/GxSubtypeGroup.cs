@@ -13,7 +13,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
 	{
 		GxGroupStructurePart m_structure;
 
-		public GxSubtypeGroup(Genexus.Common.Objects.Group obj)
+		public GxSubtypeGroup(Jalnora.Elderen.Common.Objects.Group obj)
 			: base(obj)
 		{
 		}

@@ -1,9 +1,9 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Helpers.Tasks;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.WebIdeProxy.Parts;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
+using Jalnora.Elderen.WebIdeProxy.Internals;
 
 namespace Jalnora.Elderen.WebIdeProxy.Objects
 {

@@ -4,7 +4,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
 using Jalnora.Elderen.WebIdeProxy.Internals;
 using Jalnora.Elderen.WebIdeProxy.Parts;
-using Jalnora.Elderen.WebIdeProxy.Properties;
 using System.Collections.Generic;
 
 namespace Jalnora.Elderen.WebIdeProxy.Objects
@@ -17,7 +16,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         GxDocumentationPart m_documentationPart;
         GxThemeStylePart m_stylesPart;
 
-		public GxTheme(Genexus.Common.Objects.Theme obj)
+		public GxTheme(Jalnora.Elderen.Common.Objects.Theme obj)
 			: base(obj)
 		{
 			
@@ -76,7 +75,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
 
         public override PrireNorObjectDefinition Definition
         {
-            get { return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Genexus.Common.Objects.Theme)); }
+            get { return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Jalnora.Elderen.Common.Objects.Theme)); }
         }
 
         public GxKBObject asGxKBObject()

@@ -6,9 +6,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
 using Jalnora.Elderen.WebIdeProxy.Internals;
 using Jalnora.Elderen.WebIdeProxy.Parts;
-using Jalnora.Elderen.WebIdeProxy.Properties;
 using Jalnora.Udm.Framework;
-using Jalnora.WinEditor.DesignerControl;
 using NormeTra.Common;
 using System;
 using System.Collections.Generic;
@@ -36,7 +34,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
             : base(null)
         {
         }
-        internal GxTransaction(Genexus.Common.Objects.Transaction obj)
+        internal GxTransaction(Jalnora.Elderen.Common.Objects.Transaction obj)
             : base(obj)
         {
         }
@@ -251,7 +249,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
 
         public override PrireNorObjectDefinition Definition
         {
-            get { return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Genexus.Common.Objects.Transaction)); }
+            get { return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Jalnora.Elderen.Common.Objects.Transaction)); }
         }
 
         public static GxTransaction CastFromKbObject(GxKBObject kbo)

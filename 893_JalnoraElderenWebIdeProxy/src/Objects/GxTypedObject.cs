@@ -2,7 +2,6 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.UI.Framework.UserControls;
 
 namespace Jalnora.Elderen.WebIdeProxy.Objects
 {

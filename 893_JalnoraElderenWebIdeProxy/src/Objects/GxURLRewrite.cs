@@ -2,8 +2,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.Parts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
-using Jalnora.GXplorer.Common.Objects;
-using Jalnora.GXplorer.Common.Parts;
+using Jalnora.Elderen.WebIdeProxy.Internals;
 
 namespace Jalnora.Elderen.WebIdeProxy.Objects
 {

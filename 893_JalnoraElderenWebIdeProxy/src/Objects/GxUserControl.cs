@@ -2,6 +2,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.Parts;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
+using Jalnora.Elderen.WebIdeProxy.Internals;
 
 namespace Jalnora.Elderen.WebIdeProxy.Objects
 {

@@ -22,7 +22,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         GxRulesPart m_rulesPart;
         GxConditionsPart m_conditionsPart;
 
-        internal GxWebPanel(Genexus.Common.Objects.WebPanel obj)
+        internal GxWebPanel(Jalnora.Elderen.Common.Objects.WebPanel obj)
 			: base(obj)
 		{
 		}
@@ -132,7 +132,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
 
         public override PrireNorObjectDefinition Definition
         {
-            get { return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Genexus.Common.Objects.WebPanel)); }
+            get { return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Jalnora.Elderen.Common.Objects.WebPanel)); }
         }
 
         public GxKBObject asGxKBObject()

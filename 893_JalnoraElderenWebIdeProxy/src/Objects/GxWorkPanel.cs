@@ -21,7 +21,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         GxRulesPart m_rulesPart;
         GxConditionsPart m_conditionsPart;
 
-		public GxWorkPanel(Genexus.Common.Objects.WorkPanel obj)
+		public GxWorkPanel(Jalnora.Elderen.Common.Objects.WorkPanel obj)
 			: base(obj)
 		{
 		}
@@ -132,7 +132,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
 
         public override PrireNorObjectDefinition Definition
         {
-            get { return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Genexus.Common.Objects.WorkPanel)); }
+            get { return GxPropDefinitionsCache.Instance.GetDefinition(typeof(Jalnora.Elderen.Common.Objects.WorkPanel)); }
         }
 
         public GxKBObject asGxKBObject()

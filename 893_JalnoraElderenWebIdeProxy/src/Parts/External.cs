@@ -1,10 +1,8 @@
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.Language.Visualization;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts.ExternalObject;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Types.PartTypes;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
 using Jalnora.Elderen.WebIdeProxy.Helpers;
 using Jalnora.Elderen.WebIdeProxy.Internals;

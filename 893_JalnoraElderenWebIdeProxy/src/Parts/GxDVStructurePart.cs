@@ -59,11 +59,11 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
                 m_attributes = new List<DVAttribute>();
                 m_platforms = new List<DVPlatform>();
                 // Each item here is an attribute, even though the loop variable is named platform.
-                foreach (Jalnora.Elderen.Common.Parts.DataViewAttribute platform in m_part.Attributes)
+                foreach (Jalnora.Elderen.Common.Objects.DataViewAttribute platform in m_part.Attributes)
                 {
                     m_attributes.Add(new DVAttribute(platform));
                 }
-                foreach (Jalnora.Elderen.Common.Parts.DataViewPlatform platform in m_part.Platforms)
+                foreach (Jalnora.Elderen.Common.Objects.DataViewPlatform platform in m_part.Platforms)
                 {
                     m_platforms.Add(new DVPlatform(platform));
                 }
@@ -84,9 +84,9 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
     /// </summary>
     public class DVAttribute
     {
-        Jalnora.Elderen.Common.Parts.DataViewAttribute m_att;
+        Jalnora.Elderen.Common.Objects.DataViewAttribute m_att;
 
-        internal DVAttribute(Jalnora.Elderen.Common.Parts.DataViewAttribute att)
+        internal DVAttribute(Jalnora.Elderen.Common.Objects.DataViewAttribute att)
         {
             m_att = att;
         }
@@ -116,9 +116,9 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
     /// </summary>
     public class DVPlatform
     {
-        Jalnora.Elderen.Common.Parts.DataViewPlatform m_platform;
+        Jalnora.Elderen.Common.Objects.DataViewPlatform m_platform;
 
-        internal DVPlatform(Jalnora.Elderen.Common.Parts.DataViewPlatform platform)
+        internal DVPlatform(Jalnora.Elderen.Common.Objects.DataViewPlatform platform)
         {
             m_platform = platform;
         }

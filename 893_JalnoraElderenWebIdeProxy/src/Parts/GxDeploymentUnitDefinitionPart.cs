@@ -1,6 +1,7 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
+using Jalnora.Elderen.Common;
 using System.Collections.Generic;
 
 namespace Jalnora.Elderen.WebIdeProxy.Parts

@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Objects.KnowledgeBase;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Udm.Framework;
@@ -100,7 +99,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			{
 				if (m_part.Page == null)
 				{
-					m_part.Page = new Common.Wiki.WikiPage(Architecture.Common.Objects.Module.GetRoot(m_part.Model));
+					m_part.Page = new Common.Wiki.WikiPage(Jalnora.Architecture.Common.Objects.Module.GetRoot(m_part.Model));
 				}
 				m_part.Page.Content = value;
 				m_part.Dirty = true;
@@ -124,13 +123,13 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 
 		private class WebContentConverter : ContentConverter
 		{
-			internal WebContentConverter(Architecture.Common.Objects.Module module) : base(module)
+			internal WebContentConverter(Jalnora.Architecture.Common.Objects.Module module) : base(module)
 			{
 			}
 
 			protected override string RenderImageLink(int id, string fileName, Jalnora.Elderen.Common.Objects.Image image, System.Drawing.Image drawImg)
 			{
-				string kbGXImageHandlerUrl = GenexusConfiguration.GetImageHandler + "?{0}-{1}";
+				string kbGXImageHandlerUrl = ElderenConfiguration.GetImageHandler + "?{0}-{1}";
 				return HtmlHelper.Image(string.Format(kbGXImageHandlerUrl, Jalnora.Elderen.Common.ObjClass.Image.ToString().ToLower(), id.ToString()));
 			}
 

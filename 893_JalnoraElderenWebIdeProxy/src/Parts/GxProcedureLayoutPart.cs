@@ -1,6 +1,3 @@
-using Jalnora.Architecture.Common.Forms;
-using Jalnora.Architecture.Common.Layout;
-using Jalnora.Elderen.Common.Forms;
 using Jalnora.Elderen.Common.Parts;
 
 namespace Jalnora.Elderen.WebIdeProxy.Parts

@@ -75,7 +75,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 
 		public GxSDTStructureItem AddMember(string name)
 		{
-			m_level.AddItem(name, eDBType.INT_NUMERIC);
+			m_level.AddItem(name, eDBType.NUMERIC);
 			LoadItems();
 			return GetItem(name);
 		}

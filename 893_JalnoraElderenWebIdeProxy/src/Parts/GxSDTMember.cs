@@ -2,6 +2,7 @@ using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common;
+using Jalnora.Elderen.Common.Types;
 
 namespace Jalnora.Elderen.WebIdeProxy.Parts
 {

@@ -4,7 +4,6 @@ using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.WebIdeProxy.ClientKBs;
 
 using ItemType = Jalnora.Elderen.WebIdeProxy.Parts.GxSDTStructureItemType;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Objects;
 

@@ -2,7 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.WebIdeProxy.ClientKBs;
-using Jalnora.Architecture.Common.Entities;
 
 using ItemType=Jalnora.Elderen.WebIdeProxy.Parts.GxStructureItemType;
 using Jalnora.Architecture.Common.Services;

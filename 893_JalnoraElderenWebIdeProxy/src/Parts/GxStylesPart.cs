@@ -1,7 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Design;
 using Jalnora.Elderen.Common.Parts;
 using Newtonsoft.Json;
 

@@ -75,7 +75,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 		{
 			get
 			{
-				return (this.m_att.IsNullable == TableAttribute.IsNullableValue.Nullable);
+				return (this.m_att.IsNullable == TableAttribute.IsNullableValue.True);
 			}
 		}
 		public bool IsForeignKey

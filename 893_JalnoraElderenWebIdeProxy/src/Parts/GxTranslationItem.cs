@@ -46,7 +46,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 		{
 			get
 			{
-				return (m_type == Jalnora.Elderen.Common.Parts.Translation.MessageType.System);
+				return (m_type == Jalnora.Elderen.Common.Parts.Translation.MessageType.Internal);
 			}
 		}
 
@@ -54,7 +54,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 		{
 			get
 			{
-				return (m_type == Jalnora.Elderen.Common.Parts.Translation.MessageType.UserType);
+				return (m_type == Jalnora.Elderen.Common.Parts.Translation.MessageType.User);
 			}
 		}
 	}

@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Expressions;
 
 namespace Jalnora.Elderen.WebIdeProxy.Parts
 {

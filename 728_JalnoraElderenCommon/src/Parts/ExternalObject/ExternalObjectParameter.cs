@@ -31,5 +31,13 @@ namespace Jalnora.Elderen.Common.Parts.ExternalObject
 		{
 			get { return m_Method.Structure; }
 		}
+
+		/// <summary>
+		/// The access mode kept as text ("in", "inout", "out") in ExoParamAccessType, as an enum.
+		/// </summary>
+		public ParameterInOut InOut
+		{
+			get { return (ParameterInOut)Enum.Parse(typeof(ParameterInOut), GetPropertyValue<string>("ExoParamAccessType"), true); }
+		}
 	}
 }

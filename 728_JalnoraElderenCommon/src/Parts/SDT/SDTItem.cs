@@ -64,6 +64,14 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 			set { m_Content.Name = value; }
 		}
 
+		/// <summary>
+		/// The member's path from the top level, as SDTLevel.FullName gives it (e.g. "Invoice.Lines.Qty").
+		/// </summary>
+		public string FullName
+		{
+			get { return Parent is SDTLevel ? ((SDTLevel)Parent).FullName + "." + Name : Name; }
+		}
+
 		public string Description
 		{
 			get { return GetPropertyValue<string>("Description"); }

@@ -35,6 +35,12 @@ namespace Jalnora.Architecture.Common.Services
 		/// <summary>Makes that revision of the object the active one in the model.</summary>
 		bool SetAsActive(KBModel model, KBObject obj);
 
+		/// <summary>Copies the source object's content onto the destination object (as 188's KnowledgeManagerService does).</summary>
+		void CopyKBObject(KBObject source, KBObject destination);
+
+		/// <summary>Copies the source part's content onto the destination part (as 188's KnowledgeManagerService does).</summary>
+		void CopyKBObjectPart(KBObjectPart source, KBObjectPart destination);
+
 		/// <summary>
 		/// Event raised before a knowledge base Import/Export operation.
 		/// </summary>

@@ -92,6 +92,14 @@ namespace Jalnora.Elderen.Common.Parts
 			set { m_IsKey = value; OnStructureChanged(); }
 		}
 
+		/// <summary>
+		/// True when this is the description attribute of its level (explicit or by default).
+		/// </summary>
+		public bool IsDescriptionAttribute
+		{
+			get { return Parent != null && Parent.LevelDescriptionAttribute.Attribute == this; }
+		}
+
 		public TableAttribute.IsNullableValue IsNullable { get; set; }
 
 		public bool IsRedundant { get; set; }

@@ -132,6 +132,22 @@ namespace Jalnora.Elderen.Common.Parts
 		}
 
 		/// <summary>
+		/// Adds the attribute at the end of this level.
+		/// </summary>
+		public void AddAttribute(Jalnora.Elderen.Common.Objects.Attribute attribute)
+		{
+			m_Items.Add(new TransactionAttribute(m_Structure, attribute));
+		}
+
+		/// <summary>
+		/// Adds the level as the last subordinate level of this one.
+		/// </summary>
+		public void AddLevel(TransactionLevel level)
+		{
+			m_Items.Add(level);
+		}
+
+		/// <summary>
 		/// The key attributes of this level, in level order.
 		/// </summary>
 		public IList<TransactionAttribute> PrimaryKey

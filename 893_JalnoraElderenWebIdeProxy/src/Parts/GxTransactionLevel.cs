@@ -117,11 +117,11 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 		{
 			if (att.IsDescriptionAttribute)
 			{
-				m_level.DescriptionAttribute = null;
+				m_level.LevelDescriptionAttribute.Attribute = null;
 			}
 			else
 			{
-				m_level.DescriptionAttribute = att.InnerTransactionAttribute;
+				m_level.LevelDescriptionAttribute.Attribute = att.InnerTransactionAttribute;
 			}
 		}
 	}

@@ -119,6 +119,17 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 		}
 
 		/// <summary>
+		/// Adds a new member of that name and data type at the end of the level.
+		/// </summary>
+		public void AddItem(string name, eDBType type)
+		{
+			SDTItem item = new SDTItem(SDTStructure);
+			item.Name = name;
+			item.Type = type;
+			AddItem(item);
+		}
+
+		/// <summary>
 		/// The direct member (level or item) of that name, compared case-insensitively.
 		/// </summary>
 		public ISDTStructureItem GetItem(string name)

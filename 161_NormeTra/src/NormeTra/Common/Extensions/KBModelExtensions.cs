@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Common.Helpers.Guids;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Bits;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.ModelParts;
@@ -33,7 +32,7 @@ namespace NormeTra.Common.Extensions
         /// </summary>
         public static KBModel MirrorModel(this KBModel model)
         {
-            return model.KB.Models.Get(model.KB.GetEntity(((Entity)model).Guid.XOR(KBVersionHelper.MirrorModelGuid)).Key);
+            return model.KB.Models.Get(model.KB.GetEntity(GuidHelper.XOR(((Entity)model).Guid, KBVersionHelper.MirrorModelGuid)).Key);
         }
 
         public static bool GetIsLinkedVersion(this KBModel model)

@@ -45,9 +45,7 @@ namespace Jalnora.Elderen.WebIdeProxy
 
 	using global::NormeTra.Common;
 	using global::NormeTra.Common.Extensions;
-	using global::NormeTra.Common.Services.Working;
 	using WS = Jalnora.Elderen.WebIdeProxy;
-	using ArchitectureDependencies = global::NormeTra.Common.Services.Dependencies;
 	using WSHelpers = Jalnora.Elderen.WebIdeProxy.Helpers;
 	using Jalnora.Elderen.WebIdeProxy.Helpers;
 	using Jalnora.Elderen.WebIdeProxy.Architecture;

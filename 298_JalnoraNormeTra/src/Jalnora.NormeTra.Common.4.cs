@@ -15,8 +15,6 @@ namespace Jalnora.NormeTra
 	using Jalnora.Elderen.WebIdeProxy.Parts;
 	using Jalnora.Elderen.WebIdeProxy.Objects;
 	using Jalnora.Elderen.WebIdeProxy;
-	using Jalnora.Elderen.WebIdeProxy.Patterns;
-	using Jalnora.Elderen.WebIdeProxy.Diagram;
 	using GeneXus.Data.NTier;
 	using GeneXus.Procedure;
 	using GeneXus.Application;
@@ -30,7 +28,6 @@ namespace Jalnora.NormeTra
 	using GeneXus.Search;
 	using GeneXus.Storage;
 	using GeneXus.WebServices;
-	using GeneXus.ContinuousIntegration.Common;
 	/// <summary>
 	/// A wrapper that exposes a form part from the IDE proxy as a GeneXus external object. Every
 	/// accessor first creates an empty proxy part if none has been assigned through

@@ -1,3 +1,6 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
 namespace Jalnora.NormeTra{
 #pragma warning disable 162
 

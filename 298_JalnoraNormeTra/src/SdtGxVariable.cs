@@ -7,10 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Util;
-using GeneXus.Store;
 using Newtonsoft.Json;
-using GeneXus.Http.Filters;
 using System.Xml.Serialization;
 namespace Jalnora.NormeTra
 {

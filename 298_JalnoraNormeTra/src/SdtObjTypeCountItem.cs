@@ -1,6 +1,4 @@
 using Jalnora.Elderen.WebIdeProxy ;
-using GeneXus.Messaging.Framework ;
-using GeneXus.Messaging.Event ;
 using System ;
 using System.Collections ;
 using System.Xml.Serialization;

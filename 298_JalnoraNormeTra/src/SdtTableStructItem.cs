@@ -1,8 +1,6 @@
 using Jalnora.Elderen.WebIdeProxy ;
 using Jalnora.Elderen.WebIdeProxy.Objects ;
 using Jalnora.Elderen.WebIdeProxy.Parts ;
-using GeneXus.Messaging.Framework ;
-using GeneXus.Messaging.Event ;
 using System ;
 using System.Collections ;
 using System.Xml.Serialization;

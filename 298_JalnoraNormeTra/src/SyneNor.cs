@@ -431,7 +431,7 @@ namespace Jalnora.NormeTra
     public class SdtProjectEO : GeneXus.Utils.GxUserType, GeneXus.Utils.IGxExternalObject
 	{
       private static Hashtable mapper;
-      protected GeneXus.ContinuousIntegration.Common.Entities.Project ProjectEO_externalReference = null ;
+      protected EldeRen.ContinuousIntegration.Common.Entities.Project ProjectEO_externalReference = null ;
       public SdtProjectEO( )
       {
       }
@@ -459,7 +459,7 @@ namespace Jalnora.NormeTra
       {
          if (ProjectEO_externalReference == null )
          {
-            ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+            ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
          }
          string json = "";
          json = ProjectEO_externalReference.GetJSON();
@@ -470,7 +470,7 @@ namespace Jalnora.NormeTra
       {
          if (ProjectEO_externalReference == null )
          {
-            ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+            ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
          }
          string properties = "";
          properties = ProjectEO_externalReference.GetProperties();
@@ -485,7 +485,7 @@ namespace Jalnora.NormeTra
       {
          if (ProjectEO_externalReference == null )
          {
-            ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+            ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
          }
          ProjectEO_externalReference.SetProperties( gxTp_items);
          return  ;
@@ -496,7 +496,7 @@ namespace Jalnora.NormeTra
          get {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             return ProjectEO_externalReference.InternalName ;
          }
@@ -506,7 +506,7 @@ namespace Jalnora.NormeTra
          set {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             ProjectEO_externalReference.InternalName = value;
             SetDirty("Internalname");
@@ -519,7 +519,7 @@ namespace Jalnora.NormeTra
          get {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             return ProjectEO_externalReference.FriendlyName ;
          }
@@ -527,7 +527,7 @@ namespace Jalnora.NormeTra
          set {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             ProjectEO_externalReference.FriendlyName = value;
             SetDirty("Friendlyname");
@@ -540,7 +540,7 @@ namespace Jalnora.NormeTra
          get {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             return ProjectEO_externalReference.KnowledgeBase ;
          }
@@ -548,7 +548,7 @@ namespace Jalnora.NormeTra
          set {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             ProjectEO_externalReference.KnowledgeBase = value;
             SetDirty("Knowledgebase");
@@ -561,7 +561,7 @@ namespace Jalnora.NormeTra
          get {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             return ProjectEO_externalReference.Version ;
          }
@@ -569,7 +569,7 @@ namespace Jalnora.NormeTra
          set {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             ProjectEO_externalReference.Version = value;
             SetDirty("Version");
@@ -582,7 +582,7 @@ namespace Jalnora.NormeTra
          get {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             return ProjectEO_externalReference.Environment ;
          }
@@ -590,7 +590,7 @@ namespace Jalnora.NormeTra
          set {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             ProjectEO_externalReference.Environment = value;
             SetDirty("Environment");
@@ -603,7 +603,7 @@ namespace Jalnora.NormeTra
          get {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             return ProjectEO_externalReference.Schedule ;
          }
@@ -611,7 +611,7 @@ namespace Jalnora.NormeTra
          set {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             ProjectEO_externalReference.Schedule = value;
             SetDirty("Schedule");
@@ -624,12 +624,12 @@ namespace Jalnora.NormeTra
          get {
             if (ProjectEO_externalReference == null )
             {
-               ProjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Project();
+               ProjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Project();
             }
             return ProjectEO_externalReference;
          }
          set {
-            ProjectEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.Project)value;
+            ProjectEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.Project)value;
          }
       }
 

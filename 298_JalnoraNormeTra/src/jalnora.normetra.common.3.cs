@@ -18,7 +18,7 @@ namespace Jalnora.NormeTra
       /// JsonMap returns null for every name.
       /// </summary>
       private static System.Collections.Hashtable mapper;
-      protected Genexus.WebIdeProxy.Parts.DVPlatform DVPlatform_externalReference=null;
+      protected Elderen.WebIdeProxy.Parts.DVPlatform DVPlatform_externalReference=null;
       public SdtDVPlatform( )
       {
       }
@@ -50,7 +50,7 @@ namespace Jalnora.NormeTra
          get {
             if ( DVPlatform_externalReference == null )
             {
-               DVPlatform_externalReference = new Genexus.WebIdeProxy.Parts.DVPlatform();
+               DVPlatform_externalReference = new Elderen.WebIdeProxy.Parts.DVPlatform();
             }
             return DVPlatform_externalReference.Name ;
          }
@@ -62,7 +62,7 @@ namespace Jalnora.NormeTra
          get {
             if ( DVPlatform_externalReference == null )
             {
-               DVPlatform_externalReference = new Genexus.WebIdeProxy.Parts.DVPlatform();
+               DVPlatform_externalReference = new Elderen.WebIdeProxy.Parts.DVPlatform();
             }
             return DVPlatform_externalReference.Description ;
          }
@@ -78,13 +78,13 @@ namespace Jalnora.NormeTra
          get {
             if ( DVPlatform_externalReference == null )
             {
-               DVPlatform_externalReference = new Genexus.WebIdeProxy.Parts.DVPlatform();
+               DVPlatform_externalReference = new Elderen.WebIdeProxy.Parts.DVPlatform();
             }
             return DVPlatform_externalReference;
          }
 
          set {
-            DVPlatform_externalReference = (Genexus.WebIdeProxy.Parts.DVPlatform)(value);
+            DVPlatform_externalReference = (Elderen.WebIdeProxy.Parts.DVPlatform)(value);
          }
 
       }
@@ -103,7 +103,7 @@ namespace Jalnora.NormeTra
    public class SdtGxQuerySQLSentencePart : GxUserType, GeneXus.Utils.IGxExternalObject
    {
       private static System.Collections.Hashtable mapper;
-      protected Genexus.WebIdeProxy.Parts.GxQuerySQLSentencePart GxQuerySQLSentencePart_externalReference=null;
+      protected Elderen.WebIdeProxy.Parts.GxQuerySQLSentencePart GxQuerySQLSentencePart_externalReference=null;
       public SdtGxQuerySQLSentencePart( )
       {
       }
@@ -128,7 +128,7 @@ namespace Jalnora.NormeTra
          get {
             if ( GxQuerySQLSentencePart_externalReference == null )
             {
-               GxQuerySQLSentencePart_externalReference = new Genexus.WebIdeProxy.Parts.GxQuerySQLSentencePart();
+               GxQuerySQLSentencePart_externalReference = new Elderen.WebIdeProxy.Parts.GxQuerySQLSentencePart();
             }
             return GxQuerySQLSentencePart_externalReference.Source ;
          }
@@ -144,12 +144,12 @@ namespace Jalnora.NormeTra
          get {
             if ( GxQuerySQLSentencePart_externalReference == null )
             {
-               GxQuerySQLSentencePart_externalReference = new Genexus.WebIdeProxy.Parts.GxQuerySQLSentencePart();
+               GxQuerySQLSentencePart_externalReference = new Elderen.WebIdeProxy.Parts.GxQuerySQLSentencePart();
             }
             SdtGxEntityKey intValue;
             intValue = new SdtGxEntityKey(context);
             Jalnora.Elderen.WebIdeProxy.GxEntityKey externalParm0;
-            externalParm0 = ((Genexus.WebIdeProxy.GxKBObjectPart)(GxQuerySQLSentencePart_externalReference)).OwnerKey;
+            externalParm0 = ((Elderen.WebIdeProxy.GxKBObjectPart)(GxQuerySQLSentencePart_externalReference)).OwnerKey;
             intValue.ExternalInstance = externalParm0;
             return intValue ;
          }
@@ -161,13 +161,13 @@ namespace Jalnora.NormeTra
          get {
             if ( GxQuerySQLSentencePart_externalReference == null )
             {
-               GxQuerySQLSentencePart_externalReference = new Genexus.WebIdeProxy.Parts.GxQuerySQLSentencePart();
+               GxQuerySQLSentencePart_externalReference = new Elderen.WebIdeProxy.Parts.GxQuerySQLSentencePart();
             }
             return GxQuerySQLSentencePart_externalReference;
          }
 
          set {
-            GxQuerySQLSentencePart_externalReference = (Genexus.WebIdeProxy.Parts.GxQuerySQLSentencePart)(value);
+            GxQuerySQLSentencePart_externalReference = (Elderen.WebIdeProxy.Parts.GxQuerySQLSentencePart)(value);
          }
 
       }
@@ -318,7 +318,7 @@ namespace Jalnora.NormeTra
    public class SdtPridaNiaPart : GxUserType, GeneXus.Utils.IGxExternalObject
    {
       private static System.Collections.Hashtable mapper;
-      protected Genexus.WebIdeProxy.Parts.PridaNiaPart PridaNiaPart_externalReference=null;
+      protected Elderen.WebIdeProxy.Parts.PridaNiaPart PridaNiaPart_externalReference=null;
       public SdtPridaNiaPart( )
       {
       }
@@ -343,7 +343,7 @@ namespace Jalnora.NormeTra
          get {
             if ( PridaNiaPart_externalReference == null )
             {
-               PridaNiaPart_externalReference = new Genexus.WebIdeProxy.Parts.PridaNiaPart();
+               PridaNiaPart_externalReference = new Elderen.WebIdeProxy.Parts.PridaNiaPart();
             }
             return PridaNiaPart_externalReference.Source ;
          }
@@ -359,7 +359,7 @@ namespace Jalnora.NormeTra
          get {
             if ( PridaNiaPart_externalReference == null )
             {
-               PridaNiaPart_externalReference = new Genexus.WebIdeProxy.Parts.PridaNiaPart();
+               PridaNiaPart_externalReference = new Elderen.WebIdeProxy.Parts.PridaNiaPart();
             }
             GXExternalCollection<SdtSourceReference> intValue;
             intValue = new GXExternalCollection<SdtSourceReference>(context, "SdtSourceReference", "Jalnora.NormeTra");
@@ -379,7 +379,7 @@ namespace Jalnora.NormeTra
          get {
             if ( PridaNiaPart_externalReference == null )
             {
-               PridaNiaPart_externalReference = new Genexus.WebIdeProxy.Parts.PridaNiaPart();
+               PridaNiaPart_externalReference = new Elderen.WebIdeProxy.Parts.PridaNiaPart();
             }
             SdtGxEntityKey intValue;
             intValue = new SdtGxEntityKey(context);
@@ -396,13 +396,13 @@ namespace Jalnora.NormeTra
          get {
             if ( PridaNiaPart_externalReference == null )
             {
-               PridaNiaPart_externalReference = new Genexus.WebIdeProxy.Parts.PridaNiaPart();
+               PridaNiaPart_externalReference = new Elderen.WebIdeProxy.Parts.PridaNiaPart();
             }
             return PridaNiaPart_externalReference;
          }
 
          set {
-            PridaNiaPart_externalReference = (Genexus.WebIdeProxy.Parts.PridaNiaPart)(value);
+            PridaNiaPart_externalReference = (Elderen.WebIdeProxy.Parts.PridaNiaPart)(value);
          }
 
       }
@@ -422,7 +422,7 @@ namespace Jalnora.NormeTra
    public class SdtGxDVIndexPart : GxUserType, GeneXus.Utils.IGxExternalObject
    {
       private static System.Collections.Hashtable mapper;
-      protected Genexus.WebIdeProxy.Parts.GxDVIndexPart GxDVIndexPart_externalReference=null;
+      protected Elderen.WebIdeProxy.Parts.GxDVIndexPart GxDVIndexPart_externalReference=null;
       public SdtGxDVIndexPart( )
       {
       }
@@ -465,7 +465,7 @@ namespace Jalnora.NormeTra
             SdtGxEntityKey intValue;
             intValue = new SdtGxEntityKey(context);
             Jalnora.Elderen.WebIdeProxy.GxEntityKey externalParm4;
-            externalParm4 = ((Genexus.WebIdeProxy.GxKBObjectPart)(GxDVIndexPart_externalReference)).OwnerKey;
+            externalParm4 = ((Elderen.WebIdeProxy.GxKBObjectPart)(GxDVIndexPart_externalReference)).OwnerKey;
             intValue.ExternalInstance = externalParm4;
             return intValue ;
          }
@@ -482,7 +482,7 @@ namespace Jalnora.NormeTra
          }
 
          set {
-            GxDVIndexPart_externalReference = (Genexus.WebIdeProxy.Parts.GxDVIndexPart)(value);
+            GxDVIndexPart_externalReference = (Elderen.WebIdeProxy.Parts.GxDVIndexPart)(value);
          }
 
       }
@@ -501,7 +501,7 @@ namespace Jalnora.NormeTra
    public class SdtGxPatternInstance : GxUserType, GeneXus.Utils.IGxExternalObject
    {
       private static System.Collections.Hashtable mapper;
-      protected Genexus.WebIdeProxy.Objects.GxPatternInstance GxPatternInstance_externalReference=null;
+      protected Elderen.WebIdeProxy.Objects.GxPatternInstance GxPatternInstance_externalReference=null;
       public SdtGxPatternInstance( )
       {
       }
@@ -530,7 +530,7 @@ namespace Jalnora.NormeTra
       {
          if ( GxPatternInstance_externalReference == null )
          {
-            GxPatternInstance_externalReference = new Genexus.WebIdeProxy.Objects.GxPatternInstance();
+            GxPatternInstance_externalReference = new Elderen.WebIdeProxy.Objects.GxPatternInstance();
          }
          SdtGxPatternInstance intValue;
          intValue = new SdtGxPatternInstance(context);
@@ -553,7 +553,7 @@ namespace Jalnora.NormeTra
       {
          if ( GxPatternInstance_externalReference == null )
          {
-            GxPatternInstance_externalReference = new Genexus.WebIdeProxy.Objects.GxPatternInstance();
+            GxPatternInstance_externalReference = new Elderen.WebIdeProxy.Objects.GxPatternInstance();
          }
          SdtGxPatternInstance intValue;
          intValue = new SdtGxPatternInstance(context);
@@ -571,7 +571,7 @@ namespace Jalnora.NormeTra
       {
          if ( GxPatternInstance_externalReference == null )
          {
-            GxPatternInstance_externalReference = new Genexus.WebIdeProxy.Objects.GxPatternInstance();
+            GxPatternInstance_externalReference = new Elderen.WebIdeProxy.Objects.GxPatternInstance();
          }
          SdtGxKBObject intValue;
          intValue = new SdtGxKBObject(context);
@@ -586,7 +586,7 @@ namespace Jalnora.NormeTra
          get {
             if ( GxPatternInstance_externalReference == null )
             {
-               GxPatternInstance_externalReference = new Genexus.WebIdeProxy.Objects.GxPatternInstance();
+               GxPatternInstance_externalReference = new Elderen.WebIdeProxy.Objects.GxPatternInstance();
             }
             SdtGxDocumentationPart intValue;
             intValue = new SdtGxDocumentationPart(context);
@@ -603,7 +603,7 @@ namespace Jalnora.NormeTra
          get {
             if ( GxPatternInstance_externalReference == null )
             {
-               GxPatternInstance_externalReference = new Genexus.WebIdeProxy.Objects.GxPatternInstance();
+               GxPatternInstance_externalReference = new Elderen.WebIdeProxy.Objects.GxPatternInstance();
             }
             SdtGxPatternPart intValue;
             intValue = new SdtGxPatternPart(context);
@@ -620,14 +620,14 @@ namespace Jalnora.NormeTra
          get {
             if ( GxPatternInstance_externalReference == null )
             {
-               GxPatternInstance_externalReference = new Genexus.WebIdeProxy.Objects.GxPatternInstance();
+               GxPatternInstance_externalReference = new Elderen.WebIdeProxy.Objects.GxPatternInstance();
             }
             SdtPrireNorObject intValue;
             intValue = new SdtPrireNorObject(context);
             Jalnora.Elderen.WebIdeProxy.PrireNor.PrireNorObject externalParm14;
             // Properties and Definition are read through the GxKBObject view of the instance. Each
             // read wraps the current value anew.
-            externalParm14 = ((Genexus.WebIdeProxy.GxKBObject)(GxPatternInstance_externalReference)).Properties;
+            externalParm14 = ((Elderen.WebIdeProxy.GxKBObject)(GxPatternInstance_externalReference)).Properties;
             intValue.ExternalInstance = externalParm14;
             return intValue ;
          }
@@ -639,12 +639,12 @@ namespace Jalnora.NormeTra
          get {
             if ( GxPatternInstance_externalReference == null )
             {
-               GxPatternInstance_externalReference = new Genexus.WebIdeProxy.Objects.GxPatternInstance();
+               GxPatternInstance_externalReference = new Elderen.WebIdeProxy.Objects.GxPatternInstance();
             }
             SdtPrireNorObjectDefinition intValue;
             intValue = new SdtPrireNorObjectDefinition(context);
             Jalnora.Elderen.WebIdeProxy.PrireNor.PrireNorObjectDefinition externalParm15;
-            externalParm15 = ((Genexus.WebIdeProxy.GxKBObject)(GxPatternInstance_externalReference)).Definition;
+            externalParm15 = ((Elderen.WebIdeProxy.GxKBObject)(GxPatternInstance_externalReference)).Definition;
             intValue.ExternalInstance = externalParm15;
             return intValue ;
          }
@@ -656,13 +656,13 @@ namespace Jalnora.NormeTra
          get {
             if ( GxPatternInstance_externalReference == null )
             {
-               GxPatternInstance_externalReference = new Genexus.WebIdeProxy.Objects.GxPatternInstance();
+               GxPatternInstance_externalReference = new Elderen.WebIdeProxy.Objects.GxPatternInstance();
             }
             return GxPatternInstance_externalReference;
          }
 
          set {
-            GxPatternInstance_externalReference = (Genexus.WebIdeProxy.Objects.GxPatternInstance)(value);
+            GxPatternInstance_externalReference = (Elderen.WebIdeProxy.Objects.GxPatternInstance)(value);
          }
 
       }
@@ -905,7 +905,7 @@ namespace Jalnora.NormeTra
    public class SdtVersionInformation : GxUserType, GeneXus.Utils.IGxExternalObject
    {
       private static System.Collections.Hashtable mapper;
-      protected Genexus.WebIdeProxy.VersionInformation VersionInformation_externalReference=null;
+      protected Elderen.WebIdeProxy.VersionInformation VersionInformation_externalReference=null;
       public SdtVersionInformation( )
       {
       }
@@ -997,7 +997,7 @@ namespace Jalnora.NormeTra
          }
 
          set {
-            VersionInformation_externalReference = (Genexus.WebIdeProxy.VersionInformation)(value);
+            VersionInformation_externalReference = (Elderen.WebIdeProxy.VersionInformation)(value);
          }
 
       }

@@ -713,11 +713,11 @@ namespace Jalnora.NormeTra
       public string gxTpr_Getimagehandler
       {
          get {
-            return Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.GetImageHandler ;
+            return Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.GetImageHandler ;
          }
 
          set {
-            Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.GetImageHandler = value;
+            Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.GetImageHandler = value;
             SetDirty("Getimagehandler");
          }
 
@@ -726,11 +726,11 @@ namespace Jalnora.NormeTra
       public string gxTpr_Opendocumenthandler
       {
          get {
-            return Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.OpenDocumentHandler ;
+            return Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.OpenDocumentHandler ;
          }
 
          set {
-            Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.OpenDocumentHandler = value;
+            Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.OpenDocumentHandler = value;
             SetDirty("Opendocumenthandler");
          }
 
@@ -739,11 +739,11 @@ namespace Jalnora.NormeTra
       public string gxTpr_Opendocumentcommandid
       {
          get {
-            return Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.OpenDocumentCommandID ;
+            return Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.OpenDocumentCommandID ;
          }
 
          set {
-            Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.OpenDocumentCommandID = value;
+            Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.OpenDocumentCommandID = value;
             SetDirty("Opendocumentcommandid");
          }
 
@@ -752,11 +752,11 @@ namespace Jalnora.NormeTra
       public bool gxTpr_Debug
       {
          get {
-            return Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.Debug ;
+            return Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.Debug ;
          }
 
          set {
-            Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.Debug = value;
+            Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.Debug = value;
             SetDirty("Debug");
          }
 
@@ -765,11 +765,11 @@ namespace Jalnora.NormeTra
       public string gxTpr_Kbcatalog
       {
          get {
-            return Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.KBCatalog ;
+            return Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.KBCatalog ;
          }
 
          set {
-            Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.KBCatalog = value;
+            Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.KBCatalog = value;
             SetDirty("Kbcatalog");
          }
 
@@ -782,7 +782,7 @@ namespace Jalnora.NormeTra
       public string gxTpr_Serverfullversion
       {
          get {
-            return Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.ServerFullVersion ;
+            return Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.ServerFullVersion ;
          }
 
       }
@@ -790,7 +790,7 @@ namespace Jalnora.NormeTra
       public bool gxTpr_Showlicensetab
       {
          get {
-            return Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.ShowLicenseTab ;
+            return Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.ShowLicenseTab ;
          }
 
       }
@@ -798,7 +798,7 @@ namespace Jalnora.NormeTra
       public string gxTpr_Emailreceiver
       {
          get {
-            return Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.EmailReceiver ;
+            return Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.EmailReceiver ;
          }
 
       }
@@ -806,7 +806,7 @@ namespace Jalnora.NormeTra
       public bool gxTpr_Issecureserver
       {
          get {
-            return Jalnora.Elderen.WebIdeProxy.GenexusConfiguration.IsSecureServer ;
+            return Jalnora.Elderen.WebIdeProxy.ElderenConfiguration.IsSecureServer ;
          }
 
       }
@@ -822,13 +822,13 @@ namespace Jalnora.NormeTra
          get {
             if ( GenexusConfiguration_externalReference == null )
             {
-               GenexusConfiguration_externalReference = new Jalnora.Elderen.WebIdeProxy.GenexusConfiguration();
+               GenexusConfiguration_externalReference = new Jalnora.Elderen.WebIdeProxy.ElderenConfiguration();
             }
             return GenexusConfiguration_externalReference ;
          }
 
          set {
-            GenexusConfiguration_externalReference = (Jalnora.Elderen.WebIdeProxy.GenexusConfiguration)(value);
+            GenexusConfiguration_externalReference = (Jalnora.Elderen.WebIdeProxy.ElderenConfiguration)(value);
          }
 
       }
@@ -839,7 +839,7 @@ namespace Jalnora.NormeTra
          return  ;
       }
 
-      protected Jalnora.Elderen.WebIdeProxy.GenexusConfiguration GenexusConfiguration_externalReference=null ;
+      protected Jalnora.Elderen.WebIdeProxy.ElderenConfiguration GenexusConfiguration_externalReference=null ;
    }
 
 }

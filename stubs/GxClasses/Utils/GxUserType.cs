@@ -333,5 +333,15 @@ namespace GeneXus.Utils
 			copy.FromJSonString(ToJSonString());
 			return copy;
 		}
+
+		protected GxUserType()
+		{
+		}
+
+		/// <summary>A structure that keeps the context it runs in.</summary>
+		protected GxUserType(IGxContext context)
+		{
+			this.context = context;
+		}
 	}
 }

@@ -136,7 +136,7 @@ namespace GeneXus.Application
 				{
 					foreach (string file in Directory.GetFiles(folder, imageName + ".*"))
 					{
-						return file.Substring(GetPhysicalPath().Length).TrimStart(Path.DirectorySeparatorChar, '/').Replace(Path.DirectorySeparatorChar, '/');
+						return PathToRelativeUrl(file);
 					}
 				}
 			}

@@ -1,7 +1,6 @@
 // Stand-in for GeneXus.Data.NTier.DataStoreUtil of GxClasses.dll, the runtime library of the
-// generated programs: loads a context's data stores from the program's settings. The
-// context's GetDataStore and CloseConnections are written here as extension methods on
-// IGxContext, over the stores this class keeps for each context.
+// generated programs: loads a context's data stores from the program's settings, and keeps them
+// for each context (the context's GetDataStore and CloseConnections come here).
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -39,7 +38,7 @@ namespace GeneXus.Data.NTier
 		}
 
 		/// <summary>The context's data store of that name, made on first request.</summary>
-		public static IGxDataStore GetDataStore(this IGxContext context, string name)
+		public static IGxDataStore GetDataStore(IGxContext context, string name)
 		{
 			var list = StoresOf(context);
 			if (!list.TryGetValue(name, out IGxDataStore ds))
@@ -48,7 +47,7 @@ namespace GeneXus.Data.NTier
 		}
 
 		/// <summary>Closes the connections of all the context's data stores.</summary>
-		public static void CloseConnections(this IGxContext context)
+		public static void CloseConnections(IGxContext context)
 		{
 			foreach (IGxDataStore ds in StoresOf(context).Values)
 				ds.Close();

@@ -30,20 +30,8 @@ namespace GeneXus.Metadata
 		/// </summary>
 		public static object Execute(string assemblyName, string fullClassName, object[] constructorArgs, string methodName, object[] args)
 		{
-			Type type = null;
-			try
-			{
-				type = System.Reflection.Assembly.Load(assemblyName).GetType(fullClassName, false, true);
-			}
-			catch (System.IO.IOException)
-			{
-			}
-			if (type == null)
-				type = FindType(string.Empty, fullClassName);
-			if (type == null)
-				throw new TypeLoadException("No loaded assembly holds the class " + fullClassName + ".");
-			object instance = Activator.CreateInstance(type, constructorArgs);
-			return type.InvokeMember(methodName, System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase, null, instance, args);
+			object instance = GetInstance(assemblyName, fullClassName, constructorArgs);
+			return instance.GetType().InvokeMember(methodName, System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase, null, instance, args);
 		}
 
 		/// <summary>Makes the object "nspace.className" with the constructor's arguments and runs

@@ -144,25 +144,55 @@ namespace Jalnora.Elderen.Common.Wiki
 			if (!TryParseStored(match.Value, out type, out target, out description))
 			{
 				SplitLink(match.Value, out target, out description);
-				return HtmlHelper.HtmlLink(target, description ?? target, target, HtmlHelper.css.WIKILINK);
+				return RenderExternalLink(target, description ?? target);
 			}
 			int id;
 			if (int.TryParse(target, out id))
 			{
 				KBObject obj = Model.Objects.Get(type, id);
 				if (obj == null)
-					return description ?? target;
+					return RenderMissingObjectLink(target, type.ToString());
 				Image image = obj as Image;
 				if (image != null)
 				{
 					using (ImageWrapper wrapper = GetImage(image))
 						return RenderImageLink(id, image.Name + ".png", image, wrapper.Image);
 				}
+				if (KBObjectTypeMapper.IsFile(type.ToString()))
+					return RenderFileLink(description ?? obj.Name, type.ToString(), id);
 				return RenderPageLink(obj.Name, description ?? obj.Name, type.ToString(), id);
 			}
-			// Not defined yet: a link to the page by its name, which opens it for creation.
-			string page = GetPrefix(type.ToString()) + memberSep[0] + target;
-			return HtmlHelper.HtmlLink(page, description ?? target, page, HtmlHelper.css.WIKILINK);
+			return RenderToBeDefinedWikiPageLink(description ?? target, type.ToString(), 0, target);
+		}
+
+		/// <summary>
+		/// A link that is not a stored one: to the page or address it names.
+		/// </summary>
+		protected virtual string RenderExternalLink(string name, string desc)
+		{
+			return HtmlHelper.HtmlLink(name, desc, name, HtmlHelper.css.WIKILINK);
+		}
+
+		protected virtual string RenderFileLink(string desc, string type, int id)
+		{
+			return RenderPageLink(desc, desc, type, id);
+		}
+
+		/// <summary>
+		/// Not defined yet: a link to the page by its name, which opens it for creation.
+		/// </summary>
+		protected virtual string RenderToBeDefinedWikiPageLink(string desc, string type, int id, string name)
+		{
+			string page = GetPrefix(type) + memberSep[0] + name;
+			return HtmlHelper.HtmlLink(page, desc, page, HtmlHelper.css.WIKILINK);
+		}
+
+		/// <summary>
+		/// A stored link to an object that no longer exists: its name (here its id) as plain text.
+		/// </summary>
+		protected virtual string RenderMissingObjectLink(string name, string type)
+		{
+			return name;
 		}
 
 		protected virtual string RenderPageLink(string name, string desc, string type, int id)

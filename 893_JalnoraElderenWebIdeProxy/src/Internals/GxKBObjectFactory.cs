@@ -97,14 +97,17 @@ namespace Jalnora.Elderen.WebIdeProxy.Internals
 				return new GxTable(obj as Elderen.Common.Objects.Table);
 			else if (obj is Elderen.Common.Objects.Diagram)
 				return new GxDiagram(obj as Elderen.Common.Objects.Diagram);
+#if QUERY_PATTERN_AND_PROCESS_MODELS // the query object model, the patterns engine and the business process diagrams are not in this build, so no object is of their classes
 			else if (obj is GXplorer.Common.Objects.QueryObject)
 				return new GxQueryObject(obj as GXplorer.Common.Objects.QueryObject);
 			else if (obj is Aldanix.Common.Objects.BusinessProcessDiagramObject)
 				return new GxBusinessProcessDiagramObject(obj as Aldanix.Common.Objects.BusinessProcessDiagramObject);
 			else if (obj.Type == Common.ObjClass.SDPanel)
 				return new CydaRaPanel(obj as Jalnora.Patterns.WorkWithDevices.Objects.SDPanel);
+#endif
 			else if (obj.Type == Common.ObjClass.WikiFileKBObject)
 				return new GxWikiFile(obj as Elderen.Common.Wiki.WikiFileKBObject);
+#if QUERY_PATTERN_AND_PROCESS_MODELS
 			else if (obj.Type == Common.ObjClass.Dashboard)
 				return new GxDashboardPattern(obj as Jalnora.Packages.Patterns.Objects.PatternInstance);
 			else if (obj.Type == Common.ObjClass.WorkWithDevices)
@@ -113,6 +116,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Internals
 				return new GxConversationalFlows(obj as Jalnora.Packages.Patterns.Objects.PatternInstance);
 			else if (obj is Jalnora.Packages.Patterns.Objects.PatternInstance)
 				return new GxPatternInstance(obj as Jalnora.Packages.Patterns.Objects.PatternInstance);
+#endif
 			else if (obj.Type == EntityType.BuiltInType.Category)
 				return new GxCategory(obj as KBCategory);
 			else if (obj.Type == Common.ObjClass.ColorPalette)

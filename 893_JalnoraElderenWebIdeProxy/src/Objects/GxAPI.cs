@@ -260,6 +260,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
             return this;
         }
     }
+#if QUERY_PATTERN_AND_PROCESS_MODELS // conversational flows and dashboards are instances of the patterns engine, which is not in this build
     /// <summary>
     /// Web Proxy for conversational flows
     /// </summary>
@@ -524,6 +525,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
         }
         #endregion
     }
+#endif
     public class GxDeploymentUnitObject : GxKBObject
     {
         #region Constructor

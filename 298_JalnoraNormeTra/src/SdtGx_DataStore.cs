@@ -298,6 +298,19 @@ namespace Jalnora.NormeTra
 			}
 		}
 
+		[XmlIgnore]
+		public int gxTpr_Categoryid
+		{
+			get
+			{
+				if(Gx_DataStore_externalReference == null)
+				{
+						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
+				}
+				return Gx_DataStore_externalReference.CategoryId;
+			}
+		}
+
 		#endregion
 
 		#region ExternalInstance

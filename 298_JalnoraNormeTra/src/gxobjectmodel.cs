@@ -417,6 +417,15 @@ namespace Jalnora.NormeTra
 			return returnGetdeploymentunitsenvironmentobjects ;
 		}
 
+		public string getpropertyvalue( string gxTp_name )
+		{	     
+			if ( GxKBModel_externalReference == null )
+			{			                    
+				GxKBModel_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBModel();
+			}
+			return GxKBModel_externalReference.GetPropertyValue(gxTp_name) ;
+		}
+
 		/// <summary>
 		/// Reading Id or Name on an unset instance creates a new model and reports that model's
 		/// values.

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using QueryViewer.Services;
 /// <summary>
 /// Rewrites a year-month-day date text into the order that the current language's configured date
 /// format uses.

@@ -11,6 +11,13 @@ namespace GeneXus.Utils
 	public class GxRestService : System.Web.SessionState.IRequiresSessionState
 	{
 		protected IGxContext context;
+
+		/// <summary>The service's context for the request, made as the generated handlers make theirs.</summary>
+		public GxRestService()
+		{
+			context = new GxContext();
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+		}
 		/// <summary>Whether the worker closes the context's connections in its own cleanup.</summary>
 		protected bool RunAsMain = true;
 		string objectName;

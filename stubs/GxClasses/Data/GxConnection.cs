@@ -43,7 +43,7 @@ namespace GeneXus.Data.ADO
 
 		/// <summary>Connects the store (PostgreSQL) with the connection data, user and password;
 		/// 0 when connected, else 1 with the store's ErrDescription. Boolean values written yes/no,
-		/// as ADO.NET allows, are read as true/false.</summary>
+		/// as ADO.NET allows, are read as true/false; SQL Server's Data Source gives the host and port.</summary>
 		public short FullConnect()
 		{
 			try
@@ -53,6 +53,15 @@ namespace GeneXus.Data.ADO
 				foreach (string key in data.Keys)
 				{
 					string value = Convert.ToString(data[key]);
+					if (string.Equals(key, "data source", StringComparison.OrdinalIgnoreCase))
+					{
+						// SQL Server's "Data Source=host,port" names PostgreSQL's host and port.
+						string[] server = value.Split(',');
+						builder.Host = server[0];
+						if (server.Length > 1)
+							builder.Port = int.Parse(server[1]);
+						continue;
+					}
 					builder[key] = string.Equals(value, "yes", StringComparison.OrdinalIgnoreCase) ? "true" : string.Equals(value, "no", StringComparison.OrdinalIgnoreCase) ? "false" : value;
 				}
 				builder.Username = UserId;

@@ -62,8 +62,8 @@ namespace Jalnora.NormeTra
 		#region External References
 
 		/// <summary>
-		/// Read-only. Each getter creates a default proxy object if none is wrapped yet, then
-		/// returns that object's value. Before ExternalInstance is set, the values come from a
+		/// Each getter creates a default proxy object if none is wrapped yet, then returns that
+		/// object's value; each setter writes through to the wrapped object, which saves it. Before ExternalInstance is set, the values come from a
 		/// freshly constructed object, not a configured data store.
 		/// </summary>
 		[XmlIgnore]
@@ -77,6 +77,10 @@ namespace Jalnora.NormeTra
 				}
 				return Gx_DataStore_externalReference.Dbms;
 			}
+			set
+			{
+				Gx_DataStore_externalReference.Dbms = value;
+			}
 		}
 
 		[XmlIgnore]
@@ -89,6 +93,27 @@ namespace Jalnora.NormeTra
 						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
 				}
 				return Gx_DataStore_externalReference.DbmsName;
+			}
+		}
+
+		[XmlIgnore]
+		public string gxTpr_Accesstechnology
+		{
+			get
+			{
+				if(Gx_DataStore_externalReference == null)
+				{
+						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
+				}
+				return Gx_DataStore_externalReference.AccessTechnology;
+			}
+			set
+			{
+				if(Gx_DataStore_externalReference == null)
+				{
+						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
+				}
+				Gx_DataStore_externalReference.AccessTechnology = value;
 			}
 		}
 
@@ -116,6 +141,10 @@ namespace Jalnora.NormeTra
 				}
 				return Gx_DataStore_externalReference.ServerName;
 			}
+			set
+			{
+				Gx_DataStore_externalReference.ServerName = value;
+			}
 		}
 
 		[XmlIgnore]
@@ -128,6 +157,10 @@ namespace Jalnora.NormeTra
 						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
 				}
 				return Gx_DataStore_externalReference.DatabaseName;
+			}
+			set
+			{
+				Gx_DataStore_externalReference.DatabaseName = value;
 			}
 		}
 
@@ -146,6 +179,10 @@ namespace Jalnora.NormeTra
 				}
 				return Gx_DataStore_externalReference.UseTrustedConnection;
 			}
+			set
+			{
+				Gx_DataStore_externalReference.UseTrustedConnection = value;
+			}
 		}
 
 		[XmlIgnore]
@@ -158,6 +195,10 @@ namespace Jalnora.NormeTra
 						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
 				}
 				return Gx_DataStore_externalReference.UserId;
+			}
+			set
+			{
+				Gx_DataStore_externalReference.UserId = value;
 			}
 		}
 
@@ -174,6 +215,10 @@ namespace Jalnora.NormeTra
 						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
 				}
 				return Gx_DataStore_externalReference.UserPassword;
+			}
+			set
+			{
+				Gx_DataStore_externalReference.UserPassword = value;
 			}
 		}
 
@@ -192,6 +237,10 @@ namespace Jalnora.NormeTra
 				}
 				return Gx_DataStore_externalReference.Port;
 			}
+			set
+			{
+				Gx_DataStore_externalReference.Port = value;
+			}
 		}
 
 		[XmlIgnore]
@@ -204,6 +253,10 @@ namespace Jalnora.NormeTra
 						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
 				}
 				return Gx_DataStore_externalReference.AdditionalConnectionStringAttributes;
+			}
+			set
+			{
+				Gx_DataStore_externalReference.AdditionalConnectionStringAttributes = value;
 			}
 		}
 
@@ -218,6 +271,10 @@ namespace Jalnora.NormeTra
 				}
 				return Gx_DataStore_externalReference.DateDataTypeDefinition;
 			}
+			set
+			{
+				Gx_DataStore_externalReference.DateDataTypeDefinition = value;
+			}
 		}
 
 		[XmlIgnore]
@@ -230,6 +287,10 @@ namespace Jalnora.NormeTra
 						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
 				}
 				return Gx_DataStore_externalReference.LockTimeout;
+			}
+			set
+			{
+				Gx_DataStore_externalReference.LockTimeout = value;
 			}
 		}
 
@@ -244,6 +305,10 @@ namespace Jalnora.NormeTra
 				}
 				return Gx_DataStore_externalReference.LockRetryCount;
 			}
+			set
+			{
+				Gx_DataStore_externalReference.LockRetryCount = value;
+			}
 		}
 
 		[XmlIgnore]
@@ -256,6 +321,10 @@ namespace Jalnora.NormeTra
 						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
 				}
 				return Gx_DataStore_externalReference.ProgramsLibraryName;
+			}
+			set
+			{
+				Gx_DataStore_externalReference.ProgramsLibraryName = value;
 			}
 		}
 
@@ -270,6 +339,10 @@ namespace Jalnora.NormeTra
 				}
 				return Gx_DataStore_externalReference.InitialCatalog;
 			}
+			set
+			{
+				Gx_DataStore_externalReference.InitialCatalog = value;
+			}
 		}
 
 		[XmlIgnore]
@@ -283,6 +356,10 @@ namespace Jalnora.NormeTra
 				}
 				return Gx_DataStore_externalReference.LibraryList;
 			}
+			set
+			{
+				Gx_DataStore_externalReference.LibraryList = value;
+			}
 		}
 
 		[XmlIgnore]
@@ -295,6 +372,10 @@ namespace Jalnora.NormeTra
 						Gx_DataStore_externalReference = new Jalnora.Elderen.WebIdeProxy.Gx_DataStore();
 				}
 				return Gx_DataStore_externalReference.InformixServerInstance;
+			}
+			set
+			{
+				Gx_DataStore_externalReference.InformixServerInstance = value;
 			}
 		}
 

@@ -73,6 +73,16 @@ namespace Jalnora.NormeTra
       }
 
       /// <summary>
+      /// The knowledge base that the catalog lists under the given name.
+      /// </summary>
+      public SdtKBEO getbyname( string gxTp_name )
+      {
+         SdtKBEO returngetbyname = new SdtKBEO(context);
+         returngetbyname.ExternalInstance = Jalnora.Elderen.WebIdeProxy.KBCatalog.GetByName(gxTp_name);
+         return returngetbyname ;
+      }
+
+      /// <summary>
       /// One key column, the alias as a string, matching the "PK" metadata entry and the single
       /// value passed by Load.
       /// </summary>

@@ -261,6 +261,28 @@ namespace Jalnora.NormeTra
 			return returnGetdatastores ;
 		}
 
+		public SdtGx_DataStore getdatastore( int gxTp_categoryId )
+		{
+			if ( GxKBModel_externalReference == null )
+			{
+				GxKBModel_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBModel();
+			}
+			SdtGx_DataStore returngetdatastore = new SdtGx_DataStore(context) ;
+			returngetdatastore.ExternalInstance = GxKBModel_externalReference.GetDataStore(gxTp_categoryId);
+			return returngetdatastore ;
+		}
+
+		public SdtGxKBObject getbyguid( string gxTp_guid )
+		{
+			if ( GxKBModel_externalReference == null )
+			{
+				GxKBModel_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBModel();
+			}
+			SdtGxKBObject returngetbyguid = new SdtGxKBObject(context) ;
+			returngetbyguid.ExternalInstance = GxKBModel_externalReference.GetByGuid(gxTp_guid);
+			return returngetbyguid ;
+		}
+
 		public GXExternalCollection<SdtGxEnvironment> getenvironmentobjects( )
 		{	     
 			if ( GxKBModel_externalReference == null )

@@ -5,8 +5,9 @@ namespace GeneXus.Programs {
    /// The generated programs' name for one metadata of the query API: the query API's wrapper
    /// Jalnora.GXquery.SD.SdtGXqueryMetadata, seen from this namespace, so that collections typed by
    /// name ("SdtGXqueryMetadata" in "GeneXus.Programs") find it. The programs also keep the
-   /// knowledge base's folder and source id that they read from the metadata's row; the query API's
-   /// wrapper has no place for them, so they are held here.
+   /// knowledge base's folder and source id that they read from the metadata's row, and whether that
+   /// row was found in the catalog with its folder; the query API's wrapper has no place for them, so
+   /// they are held here.
    /// </summary>
    public class SdtGXqueryMetadata : Jalnora.GXquery.SD.SdtGXqueryMetadata
    {
@@ -38,8 +39,30 @@ namespace GeneXus.Programs {
          }
       }
 
+      public bool gxTpr_Existsinkbcatalog
+      {
+         get {
+            return gxTv_SdtGXqueryMetadata_Existsinkbcatalog ;
+         }
+         set {
+            gxTv_SdtGXqueryMetadata_Existsinkbcatalog = value;
+         }
+      }
+
+      public bool gxTpr_Folderexists
+      {
+         get {
+            return gxTv_SdtGXqueryMetadata_Folderexists ;
+         }
+         set {
+            gxTv_SdtGXqueryMetadata_Folderexists = value;
+         }
+      }
+
       private string gxTv_SdtGXqueryMetadata_Kbdir = "" ;
       private string gxTv_SdtGXqueryMetadata_Sourcekbid = "" ;
+      private bool gxTv_SdtGXqueryMetadata_Existsinkbcatalog ;
+      private bool gxTv_SdtGXqueryMetadata_Folderexists ;
 
    }
 

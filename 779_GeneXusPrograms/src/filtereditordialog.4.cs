@@ -415,7 +415,7 @@ namespace GeneXus.Programs {
                   wbStart = 21;
                }
                sendrow_212( ) ;
-               AV83RangeIndex = (int)(AV83RangeIndex+1);
+               AV83RangeIndex = (short)(AV83RangeIndex+1);
             }
          }
          new trace(context ).execute( AV154Pgmname, "Load", "End") ;

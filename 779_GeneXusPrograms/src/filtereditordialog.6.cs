@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
                // shifts into the removed slot.
                if (true) break;
             }
-            AV67i = (long)(AV67i+1);
+            AV67i = (short)(AV67i+1);
          }
          AV49ValuesJSON = AV54Values.ToJSonString(false);
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV49ValuesJSON", AV49ValuesJSON);
@@ -252,7 +252,7 @@ namespace GeneXus.Programs {
                AV81Ranges.RemoveItem((int)(AV67i));
                if (true) break;
             }
-            AV67i = (long)(AV67i+1);
+            AV67i = (short)(AV67i+1);
          }
          AV75RangesJSON = AV81Ranges.ToJSonString(false);
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV75RangesJSON", AV75RangesJSON);
@@ -284,13 +284,13 @@ namespace GeneXus.Programs {
                   AV56Found = true;
                   if (true) break;
                }
-               AV163GXV8 = (long)(AV163GXV8+1);
+               AV163GXV8 = (int)(AV163GXV8+1);
             }
             if ( ! AV56Found )
             {
                AV54Values.Add(AV46Value, 0);
             }
-            AV162GXV7 = (long)(AV162GXV7+1);
+            AV162GXV7 = (int)(AV162GXV7+1);
          }
          AV49ValuesJSON = AV54Values.ToJSonString(false);
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV49ValuesJSON", AV49ValuesJSON);
@@ -320,7 +320,7 @@ namespace GeneXus.Programs {
             {
                AV111gxuiButtonDeleteRange = AV37gxuiButton;
             }
-            AV164GXV9 = (long)(AV164GXV9+1);
+            AV164GXV9 = (int)(AV164GXV9+1);
          }
          AV39gxuiButtonDeleteValue.gxTpr_Disabled = false;
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV39gxuiButtonDeleteValue", AV39gxuiButtonDeleteValue);
@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
             {
                AV111gxuiButtonDeleteRange = AV37gxuiButton;
             }
-            AV165GXV10 = (long)(AV165GXV10+1);
+            AV165GXV10 = (int)(AV165GXV10+1);
          }
          AV71gxuiButtonAddValues.gxTpr_Hidden = (StringUtil.StrCmp(AV31FilterType, "L")!=0);
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV71gxuiButtonAddValues", AV71gxuiButtonAddValues);
@@ -417,7 +417,7 @@ namespace GeneXus.Programs {
                   AV54Values.Add(AV82Range.gxTpr_Value1, 0);
                }
             }
-            AV166GXV11 = (long)(AV166GXV11+1);
+            AV166GXV11 = (int)(AV166GXV11+1);
          }
          AV49ValuesJSON = AV54Values.ToJSonString(false);
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV49ValuesJSON", AV49ValuesJSON);
@@ -453,7 +453,7 @@ namespace GeneXus.Programs {
             AV82Range.gxTpr_Value1 = AV46Value;
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV82Range", AV82Range);
             AV81Ranges.Add(AV82Range, 0);
-            AV167GXV12 = (long)(AV167GXV12+1);
+            AV167GXV12 = (int)(AV167GXV12+1);
          }
          AV75RangesJSON = AV81Ranges.ToJSonString(false);
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV75RangesJSON", AV75RangesJSON);

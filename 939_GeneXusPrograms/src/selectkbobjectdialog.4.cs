@@ -608,7 +608,7 @@ namespace GeneXus.Programs
         {
             if ( GRID1_nEOF == 0 )
             {
-                GRID1_nFirstRecordOnPage = (long)(GRID1_nFirstRecordOnPage+subGrid1_Recordsperpage( ));
+                GRID1_nFirstRecordOnPage = (int)(GRID1_nFirstRecordOnPage+subGrid1_Recordsperpage( ));
             }
             return (short)(0) ;
         }
@@ -621,7 +621,7 @@ namespace GeneXus.Programs
         {
             if ( GRID1_nFirstRecordOnPage >= subGrid1_Recordsperpage( ) )
             {
-                GRID1_nFirstRecordOnPage = (long)(GRID1_nFirstRecordOnPage-subGrid1_Recordsperpage( ));
+                GRID1_nFirstRecordOnPage = (int)(GRID1_nFirstRecordOnPage-subGrid1_Recordsperpage( ));
             }
             else
             {
@@ -647,7 +647,7 @@ namespace GeneXus.Programs
         {
             if ( nPageNo > 0 )
             {
-                GRID1_nFirstRecordOnPage = (long)(subGrid1_Recordsperpage( )*(nPageNo-1));
+                GRID1_nFirstRecordOnPage = (int)(subGrid1_Recordsperpage( )*(nPageNo-1));
             }
             else
             {

@@ -204,7 +204,7 @@ namespace GeneXus.Programs {
                   {
                      GRID1_nEOF = 0;
                   }
-                  GRID1_nCurrentRecord = (long)(GRID1_nCurrentRecord+1);
+                  GRID1_nCurrentRecord = (int)(GRID1_nCurrentRecord+1);
                }
                AV55i = (short)(AV55i+1);
             }

@@ -422,5 +422,26 @@ namespace GeneXus.Application
 		{
 			httpAjaxContext.AddCommand("refresh", string.Empty);
 		}
+
+		public byte[] FileToByteArray(string fileName)
+		{
+			if (string.IsNullOrEmpty(fileName))
+				return new byte[0];
+			string path = Path.IsPathRooted(fileName) ? fileName : Path.Combine(GetPhysicalPath(), fileName);
+			return File.Exists(path) ? File.ReadAllBytes(path) : new byte[0];
+		}
+
+		/// <summary>Writes the bytes to a new file in PrivateTempStorage under the application's
+		/// folder; an empty name for no bytes.</summary>
+		public string FileFromByteArray(byte[] bytes)
+		{
+			if (bytes == null || bytes.Length == 0)
+				return string.Empty;
+			string folder = Path.Combine(GetPhysicalPath(), "PrivateTempStorage");
+			Directory.CreateDirectory(folder);
+			string path = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".tmp");
+			File.WriteAllBytes(path, bytes);
+			return path;
+		}
 	}
 }

@@ -263,5 +263,11 @@ namespace GeneXus.Application
 
 		/// <summary>Asks the client to refresh the page (a "refresh" command of the AJAX answer).</summary>
 		void DoAjaxRefresh();
+
+		/// <summary>The bytes of a stored file (a blob attribute's value); none when there is no file.</summary>
+		byte[] FileToByteArray(string fileName);
+
+		/// <summary>Stores the bytes as a new file and gives its path, the value a blob attribute keeps.</summary>
+		string FileFromByteArray(byte[] bytes);
 	}
 }

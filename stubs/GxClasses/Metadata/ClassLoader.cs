@@ -64,5 +64,13 @@ namespace GeneXus.Metadata
 				throw new TypeLoadException("No loaded assembly holds the class " + fullClassName + ".");
 			return Activator.CreateInstance(type, constructorArgs);
 		}
+
+		/// <summary>Makes the type "fullClassName" of the given assembly (else of the assembly
+		/// "assemblyName", or of any loaded one) with the constructor's arguments.</summary>
+		public static object FindInstance(string assemblyName, string fullClassName, object[] constructorArgs, System.Reflection.Assembly defaultAssembly)
+		{
+			Type type = defaultAssembly == null ? null : defaultAssembly.GetType(fullClassName, false, true);
+			return type != null ? Activator.CreateInstance(type, constructorArgs) : GetInstance(assemblyName, fullClassName, constructorArgs);
+		}
 	}
 }

@@ -15,5 +15,10 @@ namespace GeneXus.Utils
 		/// The date and time as yyyy-MM-ddTHH:mm:ss (empty for the empty date).
 		/// </summary>
 		public string value;
+
+		/// <summary>
+		/// The text of the empty date and time, as the generated types write it part by part.
+		/// </summary>
+		public const string NullValue = "0000-00-00T00:00:00";
 	}
 }

@@ -343,5 +343,14 @@ namespace GeneXus.Utils
 		{
 			this.context = context;
 		}
+
+		/// <summary>
+		/// As AddObjectProperty(name, value, includeState); the generated types pass whether fields
+		/// never set are written too, and this stand-in writes every field they add.
+		/// </summary>
+		protected void AddObjectProperty(string name, object value, bool includeState, bool includeNonInitialized)
+		{
+			AddObjectProperty(name, value, includeState);
+		}
 	}
 }

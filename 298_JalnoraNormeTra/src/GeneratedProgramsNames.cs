@@ -6,7 +6,9 @@ global using SdtGxKBObject = Jalnora.NormeTra.SdtGxKBObject;
 global using SdtGxCategory = Jalnora.NormeTra.SdtGxCategory;
 global using SdtGx_DataStore = Jalnora.NormeTra.SdtGx_DataStore;
 global using SdtGxTransactionAttribute = Jalnora.NormeTra.SdtGxTransactionAttribute;
-global using SdtKBCatalog = Jalnora.NormeTra.SdtKBCatalog;
+// Their KBCatalog is the catalog's external object (addkb, getbyname, removekb, KBCollection), not the
+// KBCatalog transaction of the same name.
+global using SdtKBCatalog = Jalnora.NormeTra.SdtKBCatalogExt;
 global using SdtTRNStruct_TRNStructItem = Jalnora.NormeTra.SdtTRNStruct_TRNStructItem;
 global using SdtGxUtil = Jalnora.NormeTra.SdtGxUtil;
 global using SdtGxTransaction = Jalnora.NormeTra.SdtGxTransaction;

@@ -55,7 +55,8 @@ public SdtKBEO getbyname( String gxTp_name )
 		}
 
 		/// <summary>
-		/// Only removal uses the instance reference; deletion and lookups call static members.
+		/// Only removal and adding use the instance reference; deletion, lookups and the start-up load
+		/// call static members.
 		/// </summary>
 		public void removekb( String gxTp_kbName )
 		{
@@ -64,6 +65,23 @@ public SdtKBEO getbyname( String gxTp_name )
 				KBCatalogExt_externalReference = new Jalnora.Elderen.WebIdeProxy.KBCatalog();
 			}
 			KBCatalogExt_externalReference.RemoveKb(gxTp_kbName);
+			return  ;
+		}
+
+		public void addkb( String gxTp_name ,
+		                   String gxTp_location )
+		{
+			if ( KBCatalogExt_externalReference == null )
+			{
+				KBCatalogExt_externalReference = new Jalnora.Elderen.WebIdeProxy.KBCatalog();
+			}
+			KBCatalogExt_externalReference.AddKb(gxTp_name, gxTp_location);
+			return  ;
+		}
+
+		public void initializewithgxquerycatalog( )
+		{
+			Jalnora.Elderen.WebIdeProxy.KBCatalog.InitializeWithGXqueryCatalog();
 			return  ;
 		}
 

@@ -1163,6 +1163,44 @@ namespace Jalnora.NormeTra{
 
 		}
 
+		/// <summary>
+		/// The level's attributes only (its items of attribute type), read anew on every access.
+		/// </summary>
+		public GeneXus.Utils.GXExternalCollection<SdtGxTransactionAttribute> gxTpr_Attributes
+		{
+			get {
+				if (GxTransactionLevel_externalReference == null)
+				{
+					GxTransactionLevel_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxTransactionLevel();
+				}
+				GeneXus.Utils.GXExternalCollection<SdtGxTransactionAttribute> intValue = new GeneXus.Utils.GXExternalCollection<SdtGxTransactionAttribute>(context, "SdtGxTransactionAttribute", "Jalnora.NormeTra");
+				System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.Parts.GxTransactionAttribute> externalParm7 = GxTransactionLevel_externalReference.Attributes;
+				intValue.ExternalInstance = (System.Collections.IList)GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.Parts.GxTransactionAttribute>), externalParm7);
+				return intValue ;
+			}
+
+		}
+
+		public void addattribute( String gxTp_name )
+		{
+			if (GxTransactionLevel_externalReference == null)
+			{
+				GxTransactionLevel_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxTransactionLevel();
+			}
+			GxTransactionLevel_externalReference.AddAttribute(gxTp_name);
+			return  ;
+		}
+
+		public void removeattribute( SdtGxTransactionAttribute gxTp_att )
+		{
+			if (GxTransactionLevel_externalReference == null)
+			{
+				GxTransactionLevel_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxTransactionLevel();
+			}
+			GxTransactionLevel_externalReference.RemoveAttribute((Jalnora.Elderen.WebIdeProxy.Parts.GxTransactionAttribute)(gxTp_att.ExternalInstance));
+			return  ;
+		}
+
 		public Object ExternalInstance
 		{
 			get{ 

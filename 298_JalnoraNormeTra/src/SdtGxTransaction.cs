@@ -115,6 +115,16 @@ namespace Jalnora.NormeTra
          return obj ;
       }
 
+      public SdtGxTransaction castfromkbobject( SdtGxKBObject gxTp_kbo )
+      {
+         SdtGxTransaction returncastfromkbobject ;
+         returncastfromkbobject = new SdtGxTransaction(context);
+         Jalnora.Elderen.WebIdeProxy.GxKBObject externalParm0 ;
+         externalParm0 = (Jalnora.Elderen.WebIdeProxy.GxKBObject)(gxTp_kbo.ExternalInstance);
+         returncastfromkbobject.ExternalInstance = Jalnora.Elderen.WebIdeProxy.Objects.GxTransaction.CastFromKbObject(externalParm0);
+         return returncastfromkbobject ;
+      }
+
       /// <summary>
       /// Each read allocates a new SdtGxRulesPart, so two reads give two different wrapper objects
       /// around the same proxy part.

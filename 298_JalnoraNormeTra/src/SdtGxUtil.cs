@@ -212,6 +212,14 @@ namespace Jalnora.NormeTra
 			return  ;
 		}
 
+		public  void zipdirectory( String gxTp_directoryPath ,
+		                           String gxTp_fileFilter ,
+		                           String gxTp_zippedFile )
+		{
+			Jalnora.Elderen.WebIdeProxy.Helpers.GxUtil.ZipDirectory(gxTp_directoryPath, gxTp_fileFilter, gxTp_zippedFile);
+			return  ;
+		}
+
 		public  String htmlencode( String gxTp_text )
 		{
 			if ( ( GxUtil_externalReference == null ) )

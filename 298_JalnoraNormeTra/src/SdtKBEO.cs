@@ -127,6 +127,25 @@ namespace Jalnora.NormeTra {
          KBEO_externalReference.Unlock(externalParm2, externalParm3, gxTp_user);
       }
 
+      public void copymodel( SdtGxKBModel gxTp_fromModel ,
+                             SdtGxKBModel gxTp_toModel )
+      {
+         if ( KBEO_externalReference == null )
+         {
+            KBEO_externalReference = new Jalnora.Elderen.WebIdeProxy.KB();
+         }
+         KBEO_externalReference.CopyModel((Jalnora.Elderen.WebIdeProxy.GxKBModel)gxTp_fromModel.ExternalInstance, (Jalnora.Elderen.WebIdeProxy.GxKBModel)gxTp_toModel.ExternalInstance);
+      }
+
+      public void delete( )
+      {
+         if ( KBEO_externalReference == null )
+         {
+            KBEO_externalReference = new Jalnora.Elderen.WebIdeProxy.KB();
+         }
+         KBEO_externalReference.Delete();
+      }
+
       public bool isprotectedversion( )
       {
          if ( KBEO_externalReference == null )
@@ -285,6 +304,18 @@ namespace Jalnora.NormeTra {
                KBEO_externalReference = new Jalnora.Elderen.WebIdeProxy.KB();
             }
             return KBEO_externalReference.Location ;
+         }
+
+      }
+
+      public string gxTpr_Collation
+      {
+         get {
+            if ( KBEO_externalReference == null )
+            {
+               KBEO_externalReference = new Jalnora.Elderen.WebIdeProxy.KB();
+            }
+            return KBEO_externalReference.Collation ;
          }
 
       }

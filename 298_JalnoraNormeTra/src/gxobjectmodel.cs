@@ -223,6 +223,19 @@ namespace Jalnora.NormeTra
 			return returnHaschildren ;
 		}
 
+		/// <summary>
+		/// False when the model has no such property or the value does not fit it.
+		/// </summary>
+		public bool setpropertyvalue( string gxTp_propName ,
+		                              string gxTp_propValue )
+		{
+			if ( GxKBModel_externalReference == null )
+			{
+				GxKBModel_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBModel();
+			}
+			return GxKBModel_externalReference.SetPropertyValue(gxTp_propName, gxTp_propValue);
+		}
+
 		public GXExternalCollection<SdtGxKBObject> getchildren( SdtGxEntityKey gxTp_key )
 		{	     
 			if ( GxKBModel_externalReference == null )

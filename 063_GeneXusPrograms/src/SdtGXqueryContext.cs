@@ -1,21 +1,3 @@
-using GeneXus.Application;
-
-namespace GeneXus.Programs {
-   /// <summary>
-   /// The generated programs' name for the query context of a session (application path, knowledge base, version, metadata, repository and user): the query API's wrapper
-   /// Jalnora.GXquery.SD.SdtGXqueryContext, seen from this namespace, so that collections typed by
-   /// name ("SdtGXqueryContext" in "GeneXus.Programs") find it.
-   /// </summary>
-   public class SdtGXqueryContext : Jalnora.GXquery.SD.SdtGXqueryContext
-   {
-      public SdtGXqueryContext( )
-      {
-      }
-
-      public SdtGXqueryContext( IGxContext context ) : base( context)
-      {
-      }
-
-   }
-
-}
+// The generated programs (namespace GeneXus.Programs) name the query context of a session by its bare name:
+// this alias makes that name the query API's own class in 057, so the REST services' contexts pass to the procedures as they are.
+global using SdtGXqueryContext = Jalnora.GXquery.SD.SdtGXqueryContext;

@@ -104,7 +104,7 @@ namespace GeneXus.Programs {
 
       private void executePrivate( )
       {
-         AV9GXqueryError.gxTpr_Code = (long)(AV10GXqueryErrorCode);
+         AV9GXqueryError.gxTpr_Code = (short)(AV10GXqueryErrorCode);
          // Message text comes from the description of the error code, passed through the context's
          // message lookup.
          AV9GXqueryError.gxTpr_Message = context.GetMessage( gxdomaingxqueryerrorcodes.getDescription(context,AV10GXqueryErrorCode), "");

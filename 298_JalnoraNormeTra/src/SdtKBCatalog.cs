@@ -81,35 +81,6 @@ namespace Jalnora.NormeTra
          return (Object[][])(new Object[][]{new Object[]{"KBCatalogKBAlias", typeof(String)}});
       }
 
-      /// <summary>
-      /// Points the knowledge base catalog at the query tool's own catalog and loads it.
-      /// </summary>
-      public void initializewithgxquerycatalog( )
-      {
-         Jalnora.Elderen.WebIdeProxy.KBCatalog.InitializeWithGXqueryCatalog();
-      }
-
-      /// <summary>
-      /// The knowledge bases the catalog lists, read anew on every call.
-      /// </summary>
-      public GXExternalCollection<SdtKBEO> gxTpr_Kbcollection
-      {
-         get {
-            GXExternalCollection<SdtKBEO> returnKBs = new GXExternalCollection<SdtKBEO>( context, "SdtKBEO", "Jalnora.NormeTra");
-            System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.KB> externalParm0 = Jalnora.Elderen.WebIdeProxy.KBCatalog.KBCollection;
-            returnKBs.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof( System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.KB>), externalParm0);
-            return returnKBs ;
-         }
-      }
-
-      /// <summary>
-      /// Takes the knowledge base of the given name off the catalog.
-      /// </summary>
-      public void removekb( string gxTp_name )
-      {
-         new Jalnora.Elderen.WebIdeProxy.KBCatalog().RemoveKb(gxTp_name);
-      }
-
       #endregion
       #region Metadata
 

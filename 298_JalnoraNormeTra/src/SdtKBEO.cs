@@ -55,6 +55,14 @@ namespace Jalnora.NormeTra {
       }
 
       /// <summary>
+      /// The query programs give only the location: the alias is the name the catalog lists for it.
+      /// </summary>
+      public bool setlocation( string gxTp_location )
+      {
+         return setlocation( gxTp_location, Jalnora.Elderen.WebIdeProxy.KBCatalog.GetName(gxTp_location)) ;
+      }
+
+      /// <summary>
       /// A new SdtGxKbVersion wrapper is returned on every call, even when the proxy returns null
       /// for an unknown id. A caller sees an empty wrapper rather than a null.
       /// </summary>

@@ -7,6 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Search ;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Overwrites the session and token limits on the repository's default security policy. It

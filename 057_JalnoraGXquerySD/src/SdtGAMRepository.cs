@@ -40,6 +40,8 @@ namespace Jalnora.GXquery.SD
 
       public long gxTpr_Defaultroleid { get; set; }
 
+      public int gxTpr_Defaultsecuritypolicyid { get; set; }
+
       public IGxCollection gxTpr_Properties { get; set; }
 
       /// <summary>

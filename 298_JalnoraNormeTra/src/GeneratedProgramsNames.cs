@@ -15,3 +15,4 @@ global using SdtGxTable = Jalnora.NormeTra.SdtGxTable;
 global using SdtGxPropertyDescriptor = Jalnora.NormeTra.SdtGxPropertyDescriptor;
 global using SdtTableStructItem = Jalnora.NormeTra.SdtTableStructItem;
 global using SdtKB = Jalnora.NormeTra.SdtKBEO;
+global using SdtTranslationHelper = Jalnora.NormeTra.SdtTranslationHelper;

@@ -191,14 +191,13 @@ public static String getValue( String key )
 		/// Saves whichever proxy category is held, which is a fresh empty one if nothing was
 		/// assigned.
 		/// </summary>
-		public  void save( )
+		public  bool save( )
 		{
 			if ( GxCategory_externalReference == null )
 			{
 				GxCategory_externalReference = new Jalnora.Elderen.WebIdeProxy.Objects.GxCategory();
 			}
-			GxCategory_externalReference.Save();
-			return  ;
+			return GxCategory_externalReference.Save();
 		}
 		public SdtGxKBObject asgxkbobject( )
 		{

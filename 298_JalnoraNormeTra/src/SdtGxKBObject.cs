@@ -119,14 +119,13 @@ public class SdtGxKBObject : GxUserType ,GeneXus.Utils.IGxExternalObject
    /// <summary>
    /// Saves the wrapped proxy object. On a new wrapper this saves a blank object.
    /// </summary>
-   public void save( )
+   public bool save( )
    {
       if ( GxKBObject_externalReference == null )
       {
          GxKBObject_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBObject();
       }
-      GxKBObject_externalReference.Save();
-      return  ;
+      return GxKBObject_externalReference.Save();
    }
 
    /// <summary>
@@ -152,14 +151,13 @@ public class SdtGxKBObject : GxUserType ,GeneXus.Utils.IGxExternalObject
       return intValue ;
    }
 
-   public void delete( )
+   public bool delete( )
    {
       if ( GxKBObject_externalReference == null )
       {
          GxKBObject_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBObject();
       }
-      GxKBObject_externalReference.Delete();
-      return  ;
+      return GxKBObject_externalReference.Delete();
    }
 
    /// <summary>
@@ -321,6 +319,20 @@ public class SdtGxKBObject : GxUserType ,GeneXus.Utils.IGxExternalObject
       externalParm27 = GxKBObject_externalReference.ReferencesFrom(externalParm28);
       intValue.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.GxKBObject>), externalParm27));
       return intValue ;
+   }
+
+   /// <summary>
+   /// Returns the objects that reference this one within its own model.
+   /// </summary>
+   public GXExternalCollection<SdtGxKBObject> getreferencesto( )
+   {
+      if ( GxKBObject_externalReference == null )
+      {
+         GxKBObject_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBObject();
+      }
+      SdtGxKBModel model = new SdtGxKBModel(context);
+      model.ExternalInstance = new Jalnora.Elderen.WebIdeProxy.GxKBModel(GxKBObject_externalReference.InnerKBObject.Model);
+      return getreferencesto( model) ;
    }
 
    /// <summary>

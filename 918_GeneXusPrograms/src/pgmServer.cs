@@ -20,6 +20,7 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

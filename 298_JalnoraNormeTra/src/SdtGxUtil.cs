@@ -376,12 +376,5 @@ namespace Jalnora.NormeTra
 
 
 		protected Jalnora.Elderen.WebIdeProxy.Helpers.GxUtil GxUtil_externalReference=null ;
-
-		public  bool extractzip( String gxTp_zipFile ,
-		                         String gxTp_destinationFolder ,
-		                         out String gxTp_error )
-		{
-			return Jalnora.Elderen.WebIdeProxy.Helpers.GxUtil.ExtractZip(gxTp_zipFile, gxTp_destinationFolder, out gxTp_error);
-		}
 	}
 }

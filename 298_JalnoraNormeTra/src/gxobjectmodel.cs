@@ -223,6 +223,19 @@ namespace Jalnora.NormeTra
 			return returnHaschildren ;
 		}
 
+		/// <summary>
+		/// False when the model has no such property or the value does not fit it.
+		/// </summary>
+		public bool setpropertyvalue( string gxTp_propName ,
+		                              string gxTp_propValue )
+		{
+			if ( GxKBModel_externalReference == null )
+			{
+				GxKBModel_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBModel();
+			}
+			return GxKBModel_externalReference.SetPropertyValue(gxTp_propName, gxTp_propValue);
+		}
+
 		public GXExternalCollection<SdtGxKBObject> getchildren( SdtGxEntityKey gxTp_key )
 		{	     
 			if ( GxKBModel_externalReference == null )
@@ -259,6 +272,28 @@ namespace Jalnora.NormeTra
 			List<Jalnora.Elderen.WebIdeProxy.Gx_DataStore> externalParm20 = GxKBModel_externalReference.GetDataStores();
 			returnGetdatastores.ExternalInstance = (IList)CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.Gx_DataStore>), externalParm20);
 			return returnGetdatastores ;
+		}
+
+		public SdtGx_DataStore getdatastore( int gxTp_categoryId )
+		{
+			if ( GxKBModel_externalReference == null )
+			{
+				GxKBModel_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBModel();
+			}
+			SdtGx_DataStore returngetdatastore = new SdtGx_DataStore(context) ;
+			returngetdatastore.ExternalInstance = GxKBModel_externalReference.GetDataStore(gxTp_categoryId);
+			return returngetdatastore ;
+		}
+
+		public SdtGxKBObject getbyguid( string gxTp_guid )
+		{
+			if ( GxKBModel_externalReference == null )
+			{
+				GxKBModel_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBModel();
+			}
+			SdtGxKBObject returngetbyguid = new SdtGxKBObject(context) ;
+			returngetbyguid.ExternalInstance = GxKBModel_externalReference.GetByGuid(gxTp_guid);
+			return returngetbyguid ;
 		}
 
 		public GXExternalCollection<SdtGxEnvironment> getenvironmentobjects( )
@@ -415,6 +450,15 @@ namespace Jalnora.NormeTra
 			externalParm34 = GxKBModel_externalReference.GetDeploymentUnitsEnvironmentObjects(externalParm35);
 			returnGetdeploymentunitsenvironmentobjects.ExternalInstance = (IList)CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.Gx_Environment>), externalParm34);
 			return returnGetdeploymentunitsenvironmentobjects ;
+		}
+
+		public string getpropertyvalue( string gxTp_name )
+		{	     
+			if ( GxKBModel_externalReference == null )
+			{			                    
+				GxKBModel_externalReference = new Jalnora.Elderen.WebIdeProxy.GxKBModel();
+			}
+			return GxKBModel_externalReference.GetPropertyValue(gxTp_name) ;
 		}
 
 		/// <summary>

@@ -339,29 +339,6 @@ namespace Jalnora.NormeTra
 			return  ;
 		}
 
-		/// <summary>
-		/// Names the product (id, version, level) whose licence the later calls check.
-		/// </summary>
-		public void setprotectionproduct( byte gxTp_ProdId ,
-		                                  byte gxTp_ProdVersion ,
-		                                  byte gxTp_ProdLevel )
-		{
-			((Jalnora.Elderen.WebIdeProxy.Helpers.ProtectionHelper)ExternalInstance).SetProtectionProduct(gxTp_ProdId, gxTp_ProdVersion, gxTp_ProdLevel);
-		}
-
-		/// <summary>
-		/// The licence information of the product named by setprotectionproduct, in a fresh wrapper.
-		/// </summary>
-		public SdtProtectionInfo gxTpr_Getlicenceinformation
-		{
-			get {
-				SdtProtectionInfo intValue = new SdtProtectionInfo(context);
-				intValue.ExternalInstance = Jalnora.Elderen.WebIdeProxy.Helpers.ProtectionHelper.GetLicenceInformation(((Jalnora.Elderen.WebIdeProxy.Helpers.ProtectionHelper)ExternalInstance).ProductId);
-				return intValue;
-			}
-
-		}
-
 	}
 
 }

@@ -7,8 +7,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using System;
 using Jalnora.GXquery.SD;
-using SdtProtectionHelper = Jalnora.NormeTra.SdtProtectionHelper;
-using SdtProtectionInfo = Jalnora.NormeTra.SdtProtectionInfo;
 namespace GeneXus.Programs
 {
    public class datastoretowebconfigdatastoreconnection : GXProcedure

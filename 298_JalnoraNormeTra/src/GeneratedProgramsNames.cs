@@ -18,3 +18,4 @@ global using SdtGxPropertyDescriptor = Jalnora.NormeTra.SdtGxPropertyDescriptor;
 global using SdtTableStructItem = Jalnora.NormeTra.SdtTableStructItem;
 global using SdtKB = Jalnora.NormeTra.SdtKBEO;
 global using SdtTranslationHelper = Jalnora.NormeTra.SdtTranslationHelper;
+global using SdtSessionService = Jalnora.NormeTra.SdtSessionService;

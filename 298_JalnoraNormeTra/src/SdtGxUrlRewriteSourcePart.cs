@@ -106,7 +106,7 @@ namespace Jalnora.NormeTra
 				returntb = new SdtGxEntityKey(context);
 				Jalnora.Elderen.WebIdeProxy.GxEntityKey externalParm10;
 				// OwnerKey is read through the GxKBObjectPart base type.
-				externalParm10 = ((Jalnora.Elderen.WebIdeProxy.Parts.GxKBObjectPart)GxUrlRewriteSourcePart_externalReference).OwnerKey;
+				externalParm10 = ((Jalnora.Elderen.WebIdeProxy.GxKBObjectPart)GxUrlRewriteSourcePart_externalReference).OwnerKey;
 				returntb.ExternalInstance = externalParm10;
 				return returntb;
 			}

@@ -887,7 +887,7 @@ namespace Jalnora.NormeTra
 		#region Private Declarations
 
 		private static Hashtable mapper;   
-		protected GeneXus.ContinuousIntegration.Common.Entities.UserCredentials CredentialsEO_externalReference = null;
+		protected EldeRen.ContinuousIntegration.Common.Entities.UserCredentials CredentialsEO_externalReference = null;
 		 
 		#endregion
 
@@ -925,14 +925,14 @@ namespace Jalnora.NormeTra
 			get {
 				if (CredentialsEO_externalReference == null)
 				{
-						CredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.UserCredentials();
+						CredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.UserCredentials();
 				}
 				return CredentialsEO_externalReference.Id;
 			}
 			set {
 				if (CredentialsEO_externalReference == null)
 				{
-						CredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.UserCredentials();
+						CredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.UserCredentials();
 				}
 				CredentialsEO_externalReference.Id = value;
 				// Marks the field as changed for the GeneXus user-type machinery. The name must
@@ -948,14 +948,14 @@ namespace Jalnora.NormeTra
 			get {
 				if (CredentialsEO_externalReference == null)
 				{
-						CredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.UserCredentials();
+						CredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.UserCredentials();
 				}
 				return CredentialsEO_externalReference.Url;
 			}
 			set {
 				if (CredentialsEO_externalReference == null)
 				{
-						CredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.UserCredentials();
+						CredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.UserCredentials();
 				}
 				CredentialsEO_externalReference.Url = value;
 				SetDirty("Url");
@@ -969,14 +969,14 @@ namespace Jalnora.NormeTra
 			get {
 				if (CredentialsEO_externalReference == null)
 				{
-						CredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.UserCredentials();
+						CredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.UserCredentials();
 				}
 				return CredentialsEO_externalReference.User;
 			}
 			set {
 				if (CredentialsEO_externalReference == null)
 				{
-						CredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.UserCredentials();
+						CredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.UserCredentials();
 				}
 				CredentialsEO_externalReference.User = value;
 				SetDirty("User");
@@ -994,13 +994,13 @@ namespace Jalnora.NormeTra
 			{
 				if (CredentialsEO_externalReference == null)
 				{
-						CredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.UserCredentials();
+						CredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.UserCredentials();
 				}
 				return CredentialsEO_externalReference;
 			}
 			set
 			{
-				CredentialsEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.UserCredentials)value;
+				CredentialsEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.UserCredentials)value;
 				
 			}
 		}

@@ -6,14 +6,11 @@ using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Text;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Helpers.Security;
 using Jalnora.Common.Tracing;
 using NormeTra.Common.Resources;
-using NormeTra.Common.Services.Data;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
 using GeneXus.Server.Common.Services.Data;
-using Jalnora.Common.Helpers.Diagnostics;
 
 namespace NormeTra.Common.Catalog
 {

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 
 namespace NormeTra.Common.Catalog 
@@ -11,7 +12,9 @@ namespace NormeTra.Common.Catalog
 		public string Name { get; set; }
 		public bool FolderExist { get; set; }
 
-		public byte[] AdditionInfo { get; set; }
+		public Guid Guid { get; set; }
+
+		public byte[] AdditionalInfo { get; set; }
 
 		public KBCatalogEntry(string name, string location, byte[] additionInfo)
 		{
@@ -20,7 +23,19 @@ namespace NormeTra.Common.Catalog
 			// FolderExist is a snapshot taken at construction; later creation or deletion of the
 			// folder is not reflected.
 			this.FolderExist = Directory.Exists(location);
-			this.AdditionInfo = additionInfo;
+			this.AdditionalInfo = additionInfo;
+		}
+
+		public KBCatalogEntry(string name, string location, byte[] additionInfo, bool folderExist)
+			: this(name, location, additionInfo)
+		{
+			this.FolderExist = folderExist;
+		}
+
+		public KBCatalogEntry(Guid guid, string name, string location, byte[] additionInfo, bool folderExist)
+			: this(name, location, additionInfo, folderExist)
+		{
+			this.Guid = guid;
 		}
 	}
 }

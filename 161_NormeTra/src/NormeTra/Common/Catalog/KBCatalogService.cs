@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Exceptions;
-using NormeTra.Common.Services.Data;
 using Jalnora.Common.Tracing;
-using Jalnora.Common.Helpers.Security;
 using NormeTra.Common.Resources;
-using Jalnora.Common.Helpers.Diagnostics;
 using System.Collections;
 using GeneXus.Server.Common.Services.Data;
 using Jalnora.Common.Helpers.IO;

@@ -8,7 +8,6 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.CoreServices;
 
 
 namespace NormeTra.Common.Extensions

@@ -76,5 +76,11 @@ namespace Jalnora.GXquery.SD
          gxTp_Errors = SdtGAMError.NotAvailable(context);
          return false;
       }
+
+      public bool deletepermission( SdtGAMPermission gxTp_Permission, out IGxCollection gxTp_Errors )
+      {
+         gxTp_Errors = SdtGAMError.NotAvailable(context);
+         return false;
+      }
    }
 }

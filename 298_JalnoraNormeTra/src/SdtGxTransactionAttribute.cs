@@ -103,6 +103,11 @@ namespace Jalnora.NormeTra
 				return  GxTransactionAttribute_externalReference.Formula ;
 			}
 
+			set {
+				GxTransactionAttribute_externalReference.Formula = value;
+				SetDirty("Formula");
+			}
+
 		}
 
 		public String gxTpr_Description

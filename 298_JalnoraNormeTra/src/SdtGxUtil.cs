@@ -112,6 +112,13 @@ namespace Jalnora.NormeTra
 			return returnreplacetabs ;
 		}
 
+		public  bool extractzip( String gxTp_zipFile ,
+		                         String gxTp_folder ,
+		                         out String gxTp_errorStr )
+		{
+			return Jalnora.Elderen.WebIdeProxy.Helpers.GxUtil.ExtractZip(gxTp_zipFile, gxTp_folder, out gxTp_errorStr);
+		}
+
 		public  void installusercontrols( )
 		{
 			Jalnora.Elderen.WebIdeProxy.Helpers.GxUtil.InstallUserControls();

@@ -31,6 +31,17 @@ namespace Jalnora.NormeTra
 		}
 
 		/// <summary>
+		/// Gives the translation of the message into the language; false when the model has none.
+		/// </summary>
+		public  bool gettranslation( SdtGxKBModel gxTp_model ,
+		                             String gxTp_langName ,
+		                             String gxTp_msg ,
+		                             out String gxTp_translation )
+		{
+			return ((Jalnora.Elderen.WebIdeProxy.Helpers.TranslationHelper)ExternalInstance).GetTranslation((Jalnora.Elderen.WebIdeProxy.GxKBModel)(gxTp_model.ExternalInstance), gxTp_langName, gxTp_msg, out gxTp_translation);
+		}
+
+		/// <summary>
 		/// Stores the translation of the message into the language; false when the proxy could not.
 		/// </summary>
 		public  bool settranslation( SdtGxKBModel gxTp_model ,

@@ -443,5 +443,19 @@ namespace GeneXus.Application
 			File.WriteAllBytes(path, bytes);
 			return path;
 		}
+
+		public short nSOAPErr { get; set; }
+
+		public short GetSoapErr()
+		{
+			return nSOAPErr;
+		}
+
+		public string GetSoapErrMsg()
+		{
+			return sSOAPErrMsg;
+		}
+
+		public GxLocationCollection colLocations { get; } = new GxLocationCollection();
 	}
 }

@@ -269,5 +269,17 @@ namespace GeneXus.Application
 
 		/// <summary>Stores the bytes as a new file and gives its path, the value a blob attribute keeps.</summary>
 		string FileFromByteArray(byte[] bytes);
+
+		/// <summary>The error code of the last web service call (0: none failed).</summary>
+		short nSOAPErr { get; set; }
+
+		/// <summary>The error code of the last web service call (0: none failed).</summary>
+		short GetSoapErr();
+
+		/// <summary>The error message of the last web service call (empty: none failed).</summary>
+		string GetSoapErrMsg();
+
+		/// <summary>The web service locations of the program's settings.</summary>
+		GxLocationCollection colLocations { get; }
 	}
 }

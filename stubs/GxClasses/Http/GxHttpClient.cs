@@ -23,6 +23,10 @@ namespace GeneXus.Http.Client
 			Port = 80;
 		}
 
+		public GxHttpClient() : this(null)
+		{
+		}
+
 		public string Host { get; set; }
 		public int Port { get; set; }
 		/// <summary>1 for https, 0 for http.</summary>
@@ -125,6 +129,12 @@ namespace GeneXus.Http.Client
 		{
 			if (method == 0)
 				authorization = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password));
+		}
+
+		/// <summary>The address a request for that name goes to.</summary>
+		public string GetRequestURL(string name)
+		{
+			return Url(name);
 		}
 	}
 }

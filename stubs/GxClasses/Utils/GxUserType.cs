@@ -352,5 +352,11 @@ namespace GeneXus.Utils
 		{
 			AddObjectProperty(name, value, includeState);
 		}
+
+		/// <summary>Whether a custom setup took over the service client's channel: none is registered in this build.</summary>
+		public static bool CustomChannelSetup(string serviceName, GxLocation location, object client)
+		{
+			return false;
+		}
 	}
 }

@@ -14,7 +14,6 @@ global using SdtGxUtil = Jalnora.NormeTra.SdtGxUtil;
 global using SdtgxuiTabPanel = Jalnora.NormeTra.SdtgxuiTabPanel;
 global using SdtGenRequestKey = Jalnora.NormeTra.SdtGenRequestKey;
 global using SdtGxTransaction = Jalnora.NormeTra.SdtGxTransaction;
-global using SdtGxQuerySQLSentencePart = Jalnora.NormeTra.SdtGxQuerySQLSentencePart;
 global using SdtGxTable = Jalnora.NormeTra.SdtGxTable;
 global using SdtGxPropertyDescriptor = Jalnora.NormeTra.SdtGxPropertyDescriptor;
 global using SdtTableStructItem = Jalnora.NormeTra.SdtTableStructItem;

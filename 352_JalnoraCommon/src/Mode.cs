@@ -60,6 +60,8 @@ namespace Jalnora.Common
         // members above).
         LoadKB = 32,
         // An object shown only to be picked, e.g. in a selector (a value of its own).
-        Select = 33
+        Select = 33,
+        // An object locked on the server, as the lock revisions record it (a value of its own).
+        Lock = 34
     }
 }

@@ -22,6 +22,8 @@ namespace Jalnora.Architecture.Common.Packages
 		Always = IfDesign | IfPrototype,
 		/// <summary>Other names the packages give Never and Always.</summary>
 		None = Never,
-		Standard = Always
+		Standard = Always,
+		/// <summary>Copied only when the knowledge base is cloned (its backup outputs).</summary>
+		ONLY_CLONE = 4
 	}
 }

@@ -10,10 +10,9 @@ using System.Security.Policy;
 using System.Globalization;
 using System.Web.Security;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Xml;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.BL.Framework.Services;
@@ -24,7 +23,7 @@ using NormeTra.Common.Catalog;
 using NormeTra.Common.Extensions;
 using NormeTra.Common.Helpers;
 using NormeTra.Common.Resources;
-using EldeRen.Server.Common.Services.Data;
+using GeneXus.Server.Common.Services.Data;
 using System.Text;
 
 namespace NormeTra.Common
@@ -206,7 +205,7 @@ namespace NormeTra.Common
 			try
 			{
 				return KBCatalogService.Entries
-					.Where(item => CheckKbAccess(item.Name, EldeRen.Server.Common.Services.DorveLiaServices.Security.Permissions.KnowledgeBaseView, authorizationManager))
+					.Where(item => CheckKbAccess(item.Name, GeneXus.Server.Common.Services.DorveLiaServices.Security.Permissions.KnowledgeBaseView, authorizationManager))
 					.ToDictionary(item => item.Name, item => item.Location);
 			}
 			catch (System.Security.Authentication.AuthenticationException)
@@ -545,7 +544,7 @@ namespace NormeTra.Common
 		{
 			get
 			{
-				return EldeRen.Server.Common.Services.DorveLiaServices.Security.GAMInterop.AuthenticationTypesNames();
+				return GeneXus.Server.Common.Services.DorveLiaServices.Security.GAMInterop.AuthenticationTypesNames();
 			}
 		}
 		/// <summary>
@@ -586,7 +585,7 @@ namespace NormeTra.Common
 				// The Publish permission is reported with NotAuthorized; every other permission
 				// uses NotAuthorizedOn.
 				if (!manager.Authorize(operation))
-					throw MessageManager.DorveLiaException((permission == EldeRen.Server.Common.Services.DorveLiaServices.Security.Permissions.ServerPublishKnowledgeBase) ? ErrorCode.NotAuthorized : ErrorCode.NotAuthorizedOn, permission, resource);
+					throw MessageManager.DorveLiaException((permission == GeneXus.Server.Common.Services.DorveLiaServices.Security.Permissions.ServerPublishKnowledgeBase) ? ErrorCode.NotAuthorized : ErrorCode.NotAuthorizedOn, permission, resource);
 
 				username = manager.GetUserName();
 				aContext.Authenticated = true;
@@ -602,7 +601,7 @@ namespace NormeTra.Common
 
 		public static bool AuthorizeUser(string user, string app, string permission)
 		{
-			return EldeRen.Server.Common.Services.DorveLiaServices.Security.GAMUserInterop.UserHasPermission(user, app, permission);
+			return GeneXus.Server.Common.Services.DorveLiaServices.Security.GAMUserInterop.UserHasPermission(user, app, permission);
 		}
 
 		public static bool CheckKbAccess(string kbName, string permission, IAuthorizationManager manager)
@@ -626,7 +625,7 @@ namespace NormeTra.Common
 
 		public static ConsoleKBProcedureResult CreateKBApp(string kbName, string user, string authType)
 		{
-			var entry = EldeRen.Server.Common.Services.DorveLiaServices.Storage.CatalogInterop.GetByName(kbName);
+			var entry = GeneXus.Server.Common.Services.DorveLiaServices.Storage.CatalogInterop.GetByName(kbName);
 
 			string userName = authType + "\\" + user;
 
@@ -645,12 +644,12 @@ namespace NormeTra.Common
 
 		public static ConsoleKBProcedureResult CreateKBApp(Guid kbGuid, string kbName, string userName)
 		{
-			return EldeRen.Server.Common.Services.DorveLiaServices.Security.GAMInterop.CreateAppDorveLiaKb(kbGuid, kbName, userName);
+			return GeneXus.Server.Common.Services.DorveLiaServices.Security.GAMInterop.CreateAppDorveLiaKb(kbGuid, kbName, userName);
 		}
 
 		public static bool IsRssEnabled()
 		{
-			return GXServicesHelper.SecureServer && EldeRen.Server.Common.Services.DorveLiaServices.Security.GAMInterop.HasRssEnabled();
+			return GXServicesHelper.SecureServer && GeneXus.Server.Common.Services.DorveLiaServices.Security.GAMInterop.HasRssEnabled();
 		}
 
 		public static System.Threading.Thread GetBigStackThread(string name, System.Threading.ParameterizedThreadStart operation)

@@ -123,7 +123,7 @@ namespace NormeTra.Common.Extensions
             // result is lazy and is computed again on each enumeration.
             return PackageManager.Manager
                 .ReservedOutputTypes()
-                .Where(outputType => outputType.CopyToTarget.HasFlag(ReservedOutputType.CopyToTargetType.ONLY_CLONE))
+                .Where(outputType => outputType.CopyToTarget.HasFlag(CopyToTarget.ONLY_CLONE))
                 .SelectMany(outputType => outputType.ReservedRange())
                 .Where(outputTypeId => outputTypeId != OBJECT_SAVED || includeLastUpdateOutput);            
         }

@@ -12,5 +12,10 @@ namespace GeneXus.Server.Common.Services
         {
             get { return Jalnora.Architecture.Common.Services.Services.GetService<IDorveLiaStorageService>(); }
         }
+
+        public static IDorveLiaSecurityService Security
+        {
+            get { return Jalnora.Architecture.Common.Services.Services.GetService<IDorveLiaSecurityService>(); }
+        }
     }
 }

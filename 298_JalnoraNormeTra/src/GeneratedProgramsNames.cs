@@ -19,3 +19,5 @@ global using SdtTableStructItem = Jalnora.NormeTra.SdtTableStructItem;
 global using SdtKB = Jalnora.NormeTra.SdtKBEO;
 global using SdtTranslationHelper = Jalnora.NormeTra.SdtTranslationHelper;
 global using SdtSessionService = Jalnora.NormeTra.SdtSessionService;
+global using SdtProtectionHelper = Jalnora.NormeTra.SdtProtectionHelper;
+global using SdtProtectionInfo = Jalnora.NormeTra.SdtProtectionInfo;

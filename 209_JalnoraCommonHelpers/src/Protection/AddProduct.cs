@@ -27,6 +27,18 @@ namespace Jalnora.Common.Helpers.Protection
 		/// <summary>
 		/// Licence information (ids and status only).
 		/// </summary>
-		LicenseInformation = 8
+		LicenseInformation = 8,
+		/// <summary>
+		/// The new product of an upgrade: its site code.
+		/// </summary>
+		DefaultProduct = SiteCode,
+		/// <summary>
+		/// The legacy product of an upgrade: its upgrade code.
+		/// </summary>
+		LegacyProduct = UpgradeCode,
+		/// <summary>
+		/// The only product of an uninstall report: its uninstall code.
+		/// </summary>
+		OnlyProduct = Uninstall
 	}
 }

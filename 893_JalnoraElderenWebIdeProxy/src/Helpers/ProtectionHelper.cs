@@ -228,7 +228,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 
         public static Byte RunLevel
         {
-            get { return Connector.Level; }
+            get { return Core.Connector.Level; }
         }
 
         public static ProtectionInfo GetLicenceInformation(Byte prodId)

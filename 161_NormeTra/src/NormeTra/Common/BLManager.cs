@@ -2,7 +2,6 @@ using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Framework.Reports;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
@@ -16,7 +15,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Tracing;
 using Jalnora.Core;
 using Jalnora.Udm.Framework;
-using NormeTra.Common.Services;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using System;
 using System.Collections.Generic;
@@ -32,6 +30,7 @@ using NormeTra.Common.Resources;
 
 namespace NormeTra.Common
 {
+    using Connector = Jalnora.Core.Connector;
     /// <summary>
     /// Single process-wide entry point for starting and stopping the business layer and for license
     /// queries; all start state is guarded by one static lock.
@@ -141,7 +140,7 @@ namespace NormeTra.Common
         {
             get
             {
-                return Connector.UsersDorveLiaAuthorized;
+                return Connector.UsersAuthorized;
             }
         }
 
@@ -484,7 +483,7 @@ namespace NormeTra.Common
         {
             get
             {
-                return Connector.GetDorveLiaLicenses();
+                return Connector.GetAllDorveLiaLicenses();
             }
         }
 
@@ -497,7 +496,7 @@ namespace NormeTra.Common
             LicenseInfo[] arrLicInfo = null;
             if (IsDorveLiaProduct(prodId))
             {
-                arrLicInfo = Connector.GetDorveLiaLicenses();
+                arrLicInfo = Connector.GetAllDorveLiaLicenses();
             }
             else if (IsBelteRoProduct(prodId))
             {

@@ -41,6 +41,14 @@ namespace Jalnora.Core
         private static byte product_GXe = 37;
         private static byte version = (byte)global::Elderen.Win.Protection.CURRENT_SERVER_VERSION;
         private static byte level = (byte)global::Elderen.Win.Protection.CURRENT_SERVER_LEVEL;
+        private static byte legacyVersion = (byte)global::Elderen.Win.Protection.Version.v15_Legacy;
+        // The BelteRo editions and the GXquery products (298's gxdomainprotectioninfo, 161's BLManager).
+        private static byte product_BelteRoSB = 84;
+        private static byte product_BelteRoStd = 85;
+        private static byte product_BelteRoPrem = 86;
+        private static byte product_BelteRoCorp = 87;
+        private static byte product_GXquery = 102;
+        private static byte product_GXqueryCorp = 105;
 
         /// <summary>
         /// Overrides the product, version and level used by every later licence check.
@@ -65,6 +73,11 @@ namespace Jalnora.Core
         public static byte Level
         {
             get { return level; }
+        }
+
+        public static byte LegacyVersion
+        {
+            get { return legacyVersion; }
         }
 
         public class MessageArgs : EventArgs
@@ -400,6 +413,96 @@ namespace Jalnora.Core
         public static bool IsDorveLiaProduct(byte prod)
         {
             return (25 == prod);
+        }
+
+        /// <summary>
+        /// The server licences in the given state (LICENSE_STATE): an EXTENDED query also takes the
+        /// compatible licences that cover the products asked.
+        /// </summary>
+        public static LicenseInfo[] GetDorveLiaLicenses(byte state)
+        {
+            return GetLicenses(GetDorveLiaProducts(), version, state == (byte)LICENSE_STATE.EXTENDED);
+        }
+
+        public static LicenseInfo[] GetDorveLiaLegacyLicenses()
+        {
+            return GetLicenses(GetDorveLiaProducts(), legacyVersion, AuthorizationHelper.ForceLocal);
+        }
+
+        private static byte[] GetBelteRoProducts()
+        {
+            return new byte[4] { product_BelteRoCorp, product_BelteRoPrem, product_BelteRoStd, product_BelteRoSB };
+        }
+
+        public static bool IsBelteRoProduct(byte prod)
+        {
+            return GetBelteRoProducts().Contains(prod);
+        }
+
+        public static bool IsGXqueryProduct(byte prod)
+        {
+            return prod == product_GXquery || prod == product_GXqueryCorp;
+        }
+
+        public static LicenseInfo[] GetBelteRoLicenses()
+        {
+            return GetLicenses(GetBelteRoProducts(), version, AuthorizationHelper.ForceLocal);
+        }
+
+        public static LicenseInfo[] GetBelteRoLicenses(byte state)
+        {
+            return GetLicenses(GetBelteRoProducts(), version, state == (byte)LICENSE_STATE.EXTENDED);
+        }
+
+        /// <summary>
+        /// As GetDorveLiaLicense: the first BelteRo licence, from the largest user limit down, that
+        /// has the current level and is authorized; null when there is none. forceLocal asks the
+        /// local protection library first.
+        /// </summary>
+        public static LicenseInfo GetBelteRoLicense(bool forceLocal = false)
+        {
+            if (forceLocal)
+                AuthorizationHelper.ForceLocal = true;
+            return FirstAuthorized(GetBelteRoLicenses());
+        }
+
+        public static LicenseInfo GetGXqueryLicense()
+        {
+            return FirstAuthorized(GetLicenses(new byte[2] { product_GXqueryCorp, product_GXquery }, version, AuthorizationHelper.ForceLocal));
+        }
+
+        /// <summary>
+        /// The BelteRo editions have the user limits of the server editions in GetUsersLimit.
+        /// </summary>
+        public static int UsersBelteRoAuthorized
+        {
+            get
+            {
+                LicenseInfo licInfo = GetBelteRoLicense(false);
+                if (licInfo == null)
+                    return 0;
+                if (licInfo.ProductId == product_BelteRoCorp)
+                    return int.MaxValue;
+                if (licInfo.ProductId == product_BelteRoPrem)
+                    return 20;
+                if (licInfo.ProductId == product_BelteRoStd)
+                    return 10;
+                if (licInfo.ProductId == product_BelteRoSB)
+                    return 5;
+                return 0;
+            }
+        }
+
+        // Every product is queried with the same version byte; a null reply gives an empty list.
+        private static LicenseInfo[] GetLicenses(byte[] products, byte productVersion, bool addCompatible)
+        {
+            byte[] versions = Enumerable.Repeat(productVersion, products.Length).ToArray();
+            return AuthorizationHelper.GetLicensesInformation(products.Length, products, versions, null, addCompatible) ?? new LicenseInfo[0];
+        }
+
+        private static LicenseInfo FirstAuthorized(LicenseInfo[] licInfo)
+        {
+            return licInfo.FirstOrDefault(inf => inf != null && inf.RunLevel == level && inf.IsAuthorized);
         }
 
         public static void EndBL()

@@ -51,6 +51,22 @@ namespace Jalnora.NormeTra
 			return  ;
 		}
 
+		/// <summary>
+		/// Sets the product, version and level that the licence checks after it ask for, on this
+		/// wrapper's own helper instance, which is created if none was set.
+		/// </summary>
+		public void setprotectionproduct( short gxTp_ProdId ,
+		                                  short gxTp_ProdVersion ,
+		                                  short gxTp_ProdLevel )
+		{
+			if (ProtectionHelper_externalReference == null )
+			{
+				ProtectionHelper_externalReference = new Jalnora.Elderen.WebIdeProxy.Helpers.ProtectionHelper();
+			}
+			ProtectionHelper_externalReference.SetProtectionProduct((byte)(gxTp_ProdId),(byte)(gxTp_ProdVersion),(byte)(gxTp_ProdLevel));
+			return  ;
+		}
+
 		public short authorize( string gxTp_key )
 		{
 			short returnValue = 0;
@@ -182,6 +198,22 @@ namespace Jalnora.NormeTra
 					ProtectionHelper_externalReference = new Jalnora.Elderen.WebIdeProxy.Helpers.ProtectionHelper();
 				}
 				return ProtectionHelper_externalReference.ProductVersion ;
+			}
+
+		}
+
+		/// <summary>
+		/// The licence information of the product set last (setprotectionproduct), in a fresh
+		/// wrapper on each read.
+		/// </summary>
+		public SdtProtectionInfo gxTpr_Getlicenceinformation
+		{
+			get {
+				SdtProtectionInfo intValue = new SdtProtectionInfo(context);
+				Jalnora.Elderen.WebIdeProxy.Helpers.ProtectionInfo intReturnValue;
+				intReturnValue = Jalnora.Elderen.WebIdeProxy.Helpers.ProtectionHelper.GetLicenceInformation((byte)(gxTpr_Productid));
+				intValue.ExternalInstance = intReturnValue;
+				return intValue;
 			}
 
 		}

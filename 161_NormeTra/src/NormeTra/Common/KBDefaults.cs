@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Common.Helpers.IO;

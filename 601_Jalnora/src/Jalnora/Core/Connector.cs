@@ -496,7 +496,7 @@ namespace Jalnora.Core
         // Every product is queried with the same version byte; a null reply gives an empty list.
         private static LicenseInfo[] GetLicenses(byte[] products, byte productVersion, bool addCompatible)
         {
-            byte[] versions = Enumerable.Repeat(productVersion, products.Length).ToArray();
+            byte[] versions = System.Linq.Enumerable.Repeat(productVersion, products.Length).ToArray();
             return AuthorizationHelper.GetLicensesInformation(products.Length, products, versions, null, addCompatible) ?? new LicenseInfo[0];
         }
 

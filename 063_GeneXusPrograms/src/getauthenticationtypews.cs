@@ -6,6 +6,7 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Resources;
+using Jalnora.GXquery.SD;
 namespace GeneXus.Programs {
    /// <summary>
    /// Loads the GAM authentication type named "ExternalWebService". It flattens its settings,

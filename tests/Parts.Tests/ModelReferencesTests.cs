@@ -16,9 +16,14 @@ namespace Parts.Tests
 	{
 		private static readonly Guid s_NoteType = new Guid("7d1b6c52-3f0e-4a57-9a4e-0c1f9d2b8e61"); // the type of UdmFrameworkTests.Note
 
+		// A model holds its knowledge base only weakly: the tests keep theirs, as an open knowledge base is kept.
+		private static readonly System.Collections.Generic.List<UdmKnowledgeBase> s_Open = new System.Collections.Generic.List<UdmKnowledgeBase>();
+
 		private static Model NewModel(string typeNamespace)
 		{
 			UdmKnowledgeBase kb = new UdmKnowledgeBase("kb");
+			lock (s_Open)
+				s_Open.Add(kb);
 			UdmEntityType noteType = new UdmEntityType(kb.Name, 7, s_NoteType, true) { Namespace = typeNamespace };
 			kb.Tools.TypeTable.Add(noteType);
 			return new Model(kb, new UdmModel(kb.UdmEntities, new UdmModelKey(kb.Name, 1), new EntityTypeCollection { noteType }));

@@ -46,9 +46,14 @@ namespace Parts.Tests
 			protected override void DeleteEntity(Entity entity) { }
 		}
 
+		// A model holds its knowledge base only weakly: the tests keep theirs, as an open knowledge base is kept.
+		private static readonly System.Collections.Generic.List<UdmKnowledgeBase> s_Open = new System.Collections.Generic.List<UdmKnowledgeBase>();
+
 		private static Model NewModel(Func<UdmKnowledgeBase, IUdmModel, Model> create = null)
 		{
 			UdmKnowledgeBase kb = new UdmKnowledgeBase("kb");
+			lock (s_Open)
+				s_Open.Add(kb);
 			UdmEntityType noteType = new UdmEntityType(kb.Name, 7, s_NoteType, true);
 			kb.Tools.TypeTable.Add(noteType);
 			EntityTypeCollection types = new EntityTypeCollection { noteType };

@@ -9,6 +9,7 @@ using System.ServiceModel.Web;
 using System.Web;
 using System.Web.Compilation;
 using System.Web.SessionState;
+using GeneXus.Metadata;
 using GeneXus.Utils;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -41,11 +42,12 @@ namespace GeneXus.HttpHandlerFactory
 		{
 		}
 
-		/// <summary>The class of that name (the generated names are lower-case) in the application's assemblies.</summary>
+		/// <summary>The class of that name (the generated names are lower-case) in the application's
+		/// assemblies, which are loaded first (the bin folder's are not loaded until asked for).</summary>
 		static Type FindType(string name)
 		{
-			return BuildManager.GetReferencedAssemblies().Cast<Assembly>()
-				.Select(assembly => assembly.GetType(name, false, true)).FirstOrDefault(type => type != null);
+			BuildManager.GetReferencedAssemblies();
+			return ClassLoader.FindType(string.Empty, name);
 		}
 
 		/// <summary>Runs the service's [WebInvoke] method with the request's wrapped JSON body bound to its
@@ -64,7 +66,8 @@ namespace GeneXus.HttpHandlerFactory
 			public void ProcessRequest(HttpContext context)
 			{
 				MethodInfo method = service.GetMethods().FirstOrDefault(m => m.GetCustomAttribute<WebInvokeAttribute>() != null);
-				if (method == null || !string.Equals(method.GetCustomAttribute<WebInvokeAttribute>().Method ?? "POST", context.Request.HttpMethod, StringComparison.OrdinalIgnoreCase))
+				WebInvokeAttribute invoke = method?.GetCustomAttribute<WebInvokeAttribute>();
+				if (invoke == null || !string.Equals(invoke.Method ?? "POST", context.Request.HttpMethod, StringComparison.OrdinalIgnoreCase))
 				{
 					context.Response.StatusCode = 405;
 					return;

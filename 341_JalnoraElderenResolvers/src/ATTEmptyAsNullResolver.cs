@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.FactoriesResources;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Parts.SDPanel;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Framework.Selection;

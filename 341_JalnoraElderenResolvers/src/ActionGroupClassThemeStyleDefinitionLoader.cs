@@ -4,7 +4,6 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.CustomTypes;
 

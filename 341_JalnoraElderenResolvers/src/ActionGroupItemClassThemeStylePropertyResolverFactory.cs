@@ -3,7 +3,6 @@ using System;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -9,9 +9,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Crossplatform;
 using Jalnora.Common.Helpers.Structure;
-using Reflection = Jalnora.Common.Util.Reflection;
 
 namespace Jalnora.Elderen.Resolvers
 {

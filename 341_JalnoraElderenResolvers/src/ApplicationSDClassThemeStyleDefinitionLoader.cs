@@ -4,7 +4,6 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Xml;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;

@@ -7,6 +7,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

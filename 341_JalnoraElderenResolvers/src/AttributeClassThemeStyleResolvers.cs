@@ -4,7 +4,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Parts.WWP;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 

@@ -1,10 +1,8 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers
 {

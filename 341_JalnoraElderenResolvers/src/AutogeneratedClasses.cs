@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 
-using Jalnora.Elderen.Common.Parts.SDPanel;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Structure;
 

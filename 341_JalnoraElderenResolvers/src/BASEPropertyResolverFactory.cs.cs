@@ -4,7 +4,6 @@ using Jalnora.Common.Resolvers;
 using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common;
-using Jalnora.Common.Factories;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Diagnostics;
 

@@ -1,22 +1,14 @@
 using System;
 using System.Resources;
-using Jalnora.Common.Framework.Accessors;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Objects.Adaptors;
-using Jalnora.Architecture.Common.Objects.Attributes;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Attributes;
-using Jalnora.Architecture.Common.Collections.Lite;
-using Jalnora.General.BO.Entities.Metadata.Metrics;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.CustomTypes;
 

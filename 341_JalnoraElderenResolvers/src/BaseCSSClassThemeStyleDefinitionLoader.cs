@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.TypeConverters;
 using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Elderen.Common;
 using System.Xml.Serialization;

@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
-using Jalnora.Elderen.Common.Parts.Theme;
 using Jalnora.Elderen.Common;
 
 namespace Jalnora.Elderen.Resolvers

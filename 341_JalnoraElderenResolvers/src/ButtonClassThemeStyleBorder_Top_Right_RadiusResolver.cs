@@ -1,7 +1,6 @@
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Properties;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Common.Descriptors;
 

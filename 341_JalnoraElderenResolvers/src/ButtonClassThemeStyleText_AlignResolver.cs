@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Properties;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Common.Descriptors;
 

@@ -2,11 +2,9 @@ using System;
 
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Options;
 using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Properties;
 
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Types;
@@ -15,6 +13,7 @@ using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -4,9 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.PropertyResolvers;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
@@ -14,7 +12,6 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Architecture.Common.Forms;
 
 #endregion
 

@@ -1,14 +1,8 @@
-using Jalnora.Common.Framework.Types;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Framework.Instance;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Objects.MultimediaSD;
 using Jalnora.Elderen.Common;
-using Jalnora.Architecture.Common.Framework.Definitions;
-using Jalnora.Elderen.Common.Parts.MultimediaSD;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Resolvers;
 

@@ -2,17 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Types.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.SDT;
+using Attribute = System.Attribute;
 			
 namespace Jalnora.Elderen.Resolvers
 {

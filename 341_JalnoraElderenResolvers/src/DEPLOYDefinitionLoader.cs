@@ -1,20 +1,16 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Types.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common;
-using Jalnora.Elderen.Common.Attributes;
-using Jalnora.Elderen.Common.DataTypes;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Types;
+using Attribute = System.Attribute;
 			
 namespace Jalnora.Elderen.Resolvers
 {

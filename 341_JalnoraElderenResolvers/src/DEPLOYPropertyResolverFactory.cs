@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Common.Services;
 
 
 namespace Jalnora.Elderen.Resolvers

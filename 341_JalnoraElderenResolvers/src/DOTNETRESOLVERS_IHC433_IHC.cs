@@ -2,7 +2,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using System.Collections.Generic;
 namespace Jalnora.Elderen.Resolvers
 {

@@ -2,7 +2,6 @@ namespace Jalnora.Elderen.Resolvers
 {
 	using System;
 	using System.IO;
-	using Jalnora.Common.Helpers.Environment;
 	using Jalnora.Common.Properties;
 	
 	

@@ -1,6 +1,5 @@
 namespace Jalnora.Elderen.Resolvers
 {
-	using Jalnora.Common.Helpers.Environment;
 	using Jalnora.Common.Properties;
 	
 	

@@ -1,7 +1,6 @@
 namespace Jalnora.Elderen.Resolvers
 {
 	using System;
-	using Jalnora.Common.Helpers.Environment;
 	using Jalnora.Common.Properties;
 	
 	

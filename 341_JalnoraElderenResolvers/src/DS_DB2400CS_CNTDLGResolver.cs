@@ -3,9 +3,7 @@ using System.Collections.Generic;
 
 using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Io;
 using Jalnora.Common.Helpers.Xml;
-using Jalnora.Common.Helpers.Encoding;
 
 using System.Collections;
 

@@ -1,8 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Io;
 using Jalnora.Common.Helpers.Xml;
-using Jalnora.Common.Helpers.Encoding;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;

@@ -1,14 +1,11 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.Common.Projections;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Parts.Attributes;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Entities.Object;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;

@@ -1,8 +1,6 @@
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Parts.Condition;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Objects.Properties;
 using Jalnora.Common.Properties;
 namespace Jalnora.Elderen.Resolvers
 {

@@ -2,7 +2,6 @@ namespace Jalnora.Elderen.Resolvers
 {
   using System;
   using System.Collections.Generic;
-  using Jalnora.Common.Framework.Properties;
   using Jalnora.Common.Properties;
   using Jalnora.Elderen.Common;
   /// <summary>

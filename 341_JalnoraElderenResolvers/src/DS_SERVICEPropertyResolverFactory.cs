@@ -2,7 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Collections;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Resolvers.Activable;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Classes;
 using System.Collections.Generic;
 using System.ComponentModel;
 

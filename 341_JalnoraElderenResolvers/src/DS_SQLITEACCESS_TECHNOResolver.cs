@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Classes;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Helpers;

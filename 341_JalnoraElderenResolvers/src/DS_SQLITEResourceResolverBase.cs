@@ -2,7 +2,6 @@ using System.Resources;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common;
-using Jalnora.Common.Classes;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

@@ -4,7 +4,6 @@ using Jalnora.Common.Properties;
 using System.Resources;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Environments;
 
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;

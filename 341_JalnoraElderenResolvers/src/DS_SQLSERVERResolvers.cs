@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Resources;
 using Jalnora.Common.Diagnostics;
 using System.Collections.Generic;
-using Jalnora.Common.Context;
 using Jalnora.Elderen.Common.Resolvers;
 
 //Appended DVI_DB2400ResourceResolverBase

@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using System.Resources;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Context;
 using Jalnora.Elderen.Common.Resolvers;
 
 //Appended DVI_DBFCDXResourceResolverBase

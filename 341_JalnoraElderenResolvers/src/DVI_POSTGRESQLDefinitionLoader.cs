@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Jalnora.Common.Properties;
-using Jalnora.Common.ObjectModel;
 using Jalnora.Common.Helpers;
 
 namespace Jalnora.Elderen.Resolvers

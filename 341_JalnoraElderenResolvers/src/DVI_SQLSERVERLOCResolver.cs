@@ -1,8 +1,5 @@
-using Jalnora.Common.Util;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Proxy;
-using Jalnora.Elderen.Common.AttCategorySupport;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common;
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Resources;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Design;
-using Jalnora.Common.Framework.Design.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 

@@ -32,20 +32,4 @@ namespace Jalnora.Elderen.Resolvers
  return null; }
  	}
  	
- 	    /// <summary>
- 	    /// Oracle registers no EXTNAM resolver, so that property gets no default or values list
- 	    /// from this factory.
- 	    /// </summary>
- 	    public sealed class DV_ORACLEPropertyResolverFactory : ResolverFactoryBase
-    {
-        public DV_ORACLEPropertyResolverFactory()
-        {
-            m_BasicResolvers.Add("HelpKeyword", new DV_ORACLEHelpKeywordResolver());
-            m_BasicResolvers.Add("NAME", new DV_ORACLENAMEResolver());
-            m_BasicResolvers.Add("LOC", new DV_ORACLELOCResolver());
-            m_BasicResolvers.Add("SCHEMA", new DV_ORACLESCHEMAResolver());
-            
-            m_ContextResolver = new ContextResolverBase();
-        }
-    }
 }

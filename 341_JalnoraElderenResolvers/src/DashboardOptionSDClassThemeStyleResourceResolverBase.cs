@@ -1,14 +1,10 @@
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
-using Jalnora.Action;
 using System.Resources;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Helpers.ImageDisplayInformation;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Services;
-using Jalnora.Common.ErrorHandling;
 namespace Jalnora.Elderen.Resolvers
 {
 	internal class DashboardOptionSDClassThemeStyleResourceResolverBase : ResolverBase, IResourceManagerResolver

@@ -4,10 +4,9 @@ using System.Resources;
 using Jalnora.Elderen.Common.Objects;
 using  Jalnora.Common.Properties;
 using Jalnora.Common.Collections;
-using Jalnora.Elderen.Common.Parts.SQL;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Datatypes;
 using Jalnora.Elderen.Common.Resolvers;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

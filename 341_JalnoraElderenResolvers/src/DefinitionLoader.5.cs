@@ -2,9 +2,7 @@ using System.Resources;
 using Jalnora.Elderen.Common.Objects;
 using  Jalnora.Common.Properties;
 using Jalnora.Common.Collections;
-using Jalnora.Elderen.Common.Parts.SQL;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Datatypes;
 using Jalnora.Elderen.Common.Resolvers;
 
 namespace Jalnora.Elderen.Resolvers

@@ -1,7 +1,6 @@
 namespace Jalnora.Elderen.Resolvers
 {
 	using System.Collections.Generic;
-	using Jalnora.Common.Framework.Properties;
 	using Jalnora.Common.Properties;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.Resolvers;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Debug;
 
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;

@@ -2,7 +2,6 @@ using System.Resources;
 
 
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Debug;
 using Jalnora.Common.Helpers.Types;
 
 

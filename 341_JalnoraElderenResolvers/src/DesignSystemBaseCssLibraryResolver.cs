@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Properties;
-using Jalnora.Elderen.Common.Objects.PatternSettings;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 

@@ -1,6 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Properties;
-using Jalnora.Elderen.Common.Objects.PatternSettings;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 

@@ -4,7 +4,6 @@ using System.Resources;
 
 
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Debug;
 using Jalnora.Common.Helpers.Types;
 
 

@@ -2,9 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Packaging;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Architecture.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties.Resolvers;
 
 namespace Jalnora.Elderen.Resolvers
 {

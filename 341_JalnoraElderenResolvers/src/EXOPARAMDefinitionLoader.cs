@@ -7,6 +7,7 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Services;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using PropertiesSync.Properties;
 
 namespace Jalnora.Elderen.Resolvers
 {

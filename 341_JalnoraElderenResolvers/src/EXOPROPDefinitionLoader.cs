@@ -4,12 +4,8 @@ using System.Linq;
 
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Actions;
-using Jalnora.Common.Helpers.Controls;
-using Jalnora.Common.Helpers.Controls.Grid;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Objects.Procedure.Activity;
 using Jalnora.Elderen.Common.Converters;
 using Jalnora.Elderen.Common.CustomTypes;
 

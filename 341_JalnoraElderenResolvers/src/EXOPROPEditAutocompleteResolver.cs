@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using PropertiesSync.Properties;
 
 namespace Jalnora.Elderen.Resolvers
 {

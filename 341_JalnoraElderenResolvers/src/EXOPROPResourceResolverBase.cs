@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Resources;
 
-using Jalnora.Common.Globalization;
 
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;

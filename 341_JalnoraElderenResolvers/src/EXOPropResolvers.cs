@@ -1,21 +1,11 @@
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Option;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Collections;
-using Jalnora.Elderen.Common.CoreServices;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Properties;
-using Jalnora.Elderen.Common.Objects.Types;
-using Jalnora.Elderen.Common.Objects.UCWizard.Apply;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Elderen.Common.Parts.WorkWithPlus;
-using Jalnora.Elderen.Common.Parts.WorkWithPlus.Apply;
-using Jalnora.Elderen.Common.Services.Internal.Patterns;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Environment;
-using Jalnora.Common.Framework.XmlSerializable;
 
 namespace Jalnora.Elderen.Resolvers
 {

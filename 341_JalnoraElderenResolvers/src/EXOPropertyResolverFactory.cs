@@ -1,18 +1,14 @@
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.CodeSuggestions;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Expressions.Resolver;
-using Jalnora.Elderen.Common.Expressions;
 using Jalnora.Architecture.Common.Resolvers;
 
 using Jalnora.Elderen.Common.Types;
 
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Common.Helpers.Resolvers;
 
 
 namespace Jalnora.Elderen.Resolvers

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing.Design;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;

@@ -2,7 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
-using Jalnora.Common.TypeFromString;
 using Jalnora.Common.Properties.Resolvers;
 
 namespace Jalnora.Elderen.Resolvers

@@ -1,7 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util.Interval;
-using Jalnora.Common.Util.Strings;
 
 namespace Jalnora.Elderen.Resolvers
 {

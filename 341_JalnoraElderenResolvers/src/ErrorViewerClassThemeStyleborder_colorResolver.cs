@@ -1,12 +1,10 @@
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common.Resources;
 
 namespace Jalnora.Elderen.Resolvers

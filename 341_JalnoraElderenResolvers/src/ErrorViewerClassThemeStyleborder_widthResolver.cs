@@ -1,10 +1,7 @@
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util.Interval;
-using Jalnora.Common.Util.Strings;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Resources;
 

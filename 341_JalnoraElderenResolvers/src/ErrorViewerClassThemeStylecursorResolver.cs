@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Resources;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Assemblies.Patterns;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util.Interval;
 using Jalnora.Elderen.Common.Resources;
 
 namespace Jalnora.Elderen.Resolvers

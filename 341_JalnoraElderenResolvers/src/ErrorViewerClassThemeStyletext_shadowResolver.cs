@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Resources;
 

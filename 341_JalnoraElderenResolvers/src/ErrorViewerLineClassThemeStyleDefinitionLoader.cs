@@ -3,10 +3,7 @@ using System.Collections.Generic;
 
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Compatibility;
-using Jalnora.Elderen.Common.CustomResolvers;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
-using Jalnora.Elderen.Common.CustomProperties;
 using Jalnora.Common.Collections;
 
 

@@ -5,15 +5,13 @@ using System.Collections.Generic;
 
 
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.Procedure;
-using Jalnora.Elderen.Common.Parts.Procedure.Rule;
 using Jalnora.Elderen.Common.Wiki.Resolvers;
+using Attribute = System.Attribute;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,17 +1,11 @@
 using Jalnora.Common.Properties;
 
-using Jalnora.Common.Enums;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Services;
-using Jalnora.Common.Properties.Controls;
-using Jalnora.Common.TypeSystem;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Searches;
 using Jalnora.Elderen.Common;
 
 namespace Jalnora.Elderen.Resolvers

@@ -1,19 +1,13 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
 
-using Jalnora.Common.Enums;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Services;
-using Jalnora.Common.Properties.Controls;
-using Jalnora.Common.TypeSystem;
 using Jalnora.Elderen.Common.Resolvers;
 using System.Drawing;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Searches;
 using Jalnora.Elderen.Common;
 using System.Collections;
 

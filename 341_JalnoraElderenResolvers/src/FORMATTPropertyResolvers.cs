@@ -2,7 +2,6 @@ using System.Resources;
 
 
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;

@@ -4,16 +4,11 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
-using Jalnora.Elderen.Common.Types.Layout;
-using Jalnora.Architecture.Common.Attributes;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Resolvers.Handlers.Forms;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -5,15 +5,14 @@ using System.Collections.Generic;
 
 
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.Form;
-using Jalnora.Elderen.Common.Parts.Design;
 using Jalnora.Elderen.Common.Types;
+using Attribute = System.Attribute;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

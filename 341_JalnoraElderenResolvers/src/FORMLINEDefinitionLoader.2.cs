@@ -8,17 +8,13 @@ using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Resources;
-using Jalnora.Elderen.Common.Strategies;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Localization;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
-using Jalnora.Common.Services;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Elderen.Common.Enumerators;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Diagnostics;
 

@@ -2,7 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Localization;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -4,7 +4,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Localization;
 using System.Collections;
 using System.Drawing;
 using System.Reflection;

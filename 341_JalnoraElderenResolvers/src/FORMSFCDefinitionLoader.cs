@@ -10,6 +10,7 @@ using Jalnora.Elderen.Common.Converters;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -7,9 +7,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Parts.DataProvider;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Style;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Properties.Values;
 using System.Resources;
 
 namespace Jalnora.Elderen.Resolvers

@@ -1,4 +1,3 @@
-using Jalnora.Common.Cache;
 using Jalnora.Common.Properties;
 
 using Jalnora.Architecture.Common.Objects;
@@ -6,7 +5,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.Layout;
-using Jalnora.Elderen.Common.Parts.WebComponents;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 

@@ -6,6 +6,7 @@ using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Common.Properties.Resolvers;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -8,7 +8,6 @@ using Jalnora.Common;
 using Jalnora.Architecture.Common.Objects; 
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Helpers.Reflection;
-using Jalnora.Architecture.Common.Attributes;
 
 
 namespace Jalnora.Elderen.Resolvers

@@ -8,7 +8,7 @@ using Jalnora.Common;
 using Jalnora.Architecture.Common.Objects; 
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Helpers.Reflection;
-using Jalnora.Architecture.Common.Attributes;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 
 namespace Jalnora.Elderen.Resolvers

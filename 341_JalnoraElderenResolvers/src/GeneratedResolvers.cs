@@ -5,6 +5,7 @@ using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Common;
 using Jalnora.Elderen.Common;
 using Handlers = Jalnora.Elderen.Common.Resolvers.Handlers;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -3,19 +3,15 @@ using System;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.Resolvers;
-using Jalnora.Common.Properties.TypeConverters;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Framework;
 using Jalnora.Elderen.Common.Parts.Layout;
-using Jalnora.Elderen.Common.Parts.StyleSheet;
-using Jalnora.Common.Services;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 
 namespace Jalnora.Elderen.Resolvers

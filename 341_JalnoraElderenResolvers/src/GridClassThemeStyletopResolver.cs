@@ -1,6 +1,5 @@
 using System.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 
 namespace Jalnora.Elderen.Resolvers

@@ -5,7 +5,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Util;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

@@ -6,6 +6,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using System;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 #endregion
 

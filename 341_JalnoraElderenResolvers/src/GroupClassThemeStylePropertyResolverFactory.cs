@@ -8,9 +8,7 @@ using Jalnora.Common;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Parts.CSS;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Design.Common;
 using Jalnora.Elderen.Common;
 
 namespace Jalnora.Elderen.Resolvers

@@ -1,13 +1,9 @@
 using Jalnora.Common.Properties;
-using Jalnora.Design.Attributes;
-using Jalnora.Design.Common;
-using Jalnora.Design.Helpers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using System.Collections.Concurrent;
-using Jalnora.Architecture.UI.Framework.Dynamic;
 using System.Reflection;
 
 

@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Common.Resources;
-using Jalnora.Design.Common;
 using Jalnora.Elderen.Common;
 
 namespace Jalnora.Elderen.Resolvers

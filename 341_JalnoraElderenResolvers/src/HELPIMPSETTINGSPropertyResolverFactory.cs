@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Framework.Storage;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Descriptors;

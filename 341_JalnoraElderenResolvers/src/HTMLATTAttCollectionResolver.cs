@@ -1,4 +1,3 @@
-using Jalnora.Common.Framework.Languages;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers

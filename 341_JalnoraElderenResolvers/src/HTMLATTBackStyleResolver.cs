@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Controls;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -5,10 +5,9 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Enums;
-using Jalnora.Elderen.Common.Expressions;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
+using Attribute = System.Attribute;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

@@ -1,10 +1,8 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Editor;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;

@@ -1,12 +1,10 @@
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Editor;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Elderen.Common.Resolvers;
 

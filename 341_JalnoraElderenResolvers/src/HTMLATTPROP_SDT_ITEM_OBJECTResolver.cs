@@ -1,4 +1,3 @@
-using Jalnora.Common.Framework.Languages;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;

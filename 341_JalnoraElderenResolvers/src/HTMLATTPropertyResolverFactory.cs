@@ -1,5 +1,4 @@
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Strategies;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
@@ -8,11 +7,9 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Services;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 
 

@@ -8,10 +8,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Common.Helpers;
 
 namespace Jalnora.Elderen.Resolvers

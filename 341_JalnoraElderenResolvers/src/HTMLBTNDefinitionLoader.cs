@@ -9,6 +9,7 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Resolvers;
+using Attribute = System.Attribute;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

@@ -7,7 +7,6 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Policies;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Common.Diagnostics;

@@ -4,7 +4,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Resources;
-using Jalnora.Common.Objects.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Resources;

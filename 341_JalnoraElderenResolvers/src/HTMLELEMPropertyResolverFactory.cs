@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Forms;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Helpers;

@@ -1,7 +1,6 @@
 namespace Jalnora.Elderen.Resolvers
 {
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Forms;
 	using Jalnora.Elderen.Common.Resolvers;
 	using Jalnora.Elderen.Common.CustomTypes;
 	using Jalnora.Common.Helpers;

@@ -4,14 +4,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Attributes;
 using Jalnora.Common.Properties;
 using System.Drawing;
 
 using Jalnora.Common.Resolvers;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.CustomResolvers;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common;
 

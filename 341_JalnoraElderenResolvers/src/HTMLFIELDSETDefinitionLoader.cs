@@ -4,13 +4,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Attributes;
 using Jalnora.Common.Properties;
 
 using Jalnora.Common.Resolvers;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.CustomResolvers;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common;
 

@@ -1,6 +1,5 @@
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Attributes;
 using Jalnora.Common.Properties;
 
 using Jalnora.Elderen.Common.Resolvers;

@@ -1,6 +1,5 @@
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Attributes;
 using Jalnora.Common.Properties;
 
 using Jalnora.Elderen.Common.Resolvers;
@@ -9,9 +8,7 @@ using System.Resources;
 using Jalnora.Common.Resolvers;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Framework.Composition;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Framework.Services;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common;
 using Jalnora.Common.Framework;

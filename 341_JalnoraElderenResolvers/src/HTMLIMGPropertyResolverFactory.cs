@@ -5,7 +5,6 @@ namespace Jalnora.Elderen.Resolvers
 	using Jalnora.Common;
 	using Jalnora.Common.Framework;
 	using Jalnora.Common.Properties;
-	using Jalnora.Elderen.Common.Properties;
 	using Jalnora.Elderen.Common.Resolvers;
 	using Jalnora.Elderen.Common.Objects;
 

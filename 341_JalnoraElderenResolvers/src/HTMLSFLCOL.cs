@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using System.Drawing;
-using Jalnora.Common.Helpers.Units;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Drawing;
 using Jalnora.Architecture.Common.Collections;
 using System.Resources;
 

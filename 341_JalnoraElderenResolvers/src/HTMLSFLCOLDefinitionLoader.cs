@@ -8,6 +8,7 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

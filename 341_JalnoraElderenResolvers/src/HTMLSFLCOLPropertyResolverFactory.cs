@@ -2,7 +2,6 @@ using System.ComponentModel;
 
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;

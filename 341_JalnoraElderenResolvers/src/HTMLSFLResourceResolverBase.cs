@@ -1,12 +1,10 @@
 using System.Resources;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Types;
@@ -14,9 +12,7 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Objects.SDT;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Entities.Actions;
 
 namespace Jalnora.Elderen.Resolvers
 {

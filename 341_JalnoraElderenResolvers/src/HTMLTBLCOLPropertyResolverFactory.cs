@@ -4,7 +4,6 @@ namespace Jalnora.Elderen.Resolvers
 
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Util;
 	using Jalnora.Elderen.Common.Resolvers;
 
 	/// <summary>

@@ -1,10 +1,8 @@
 namespace Jalnora.Elderen.Resolvers
 {
-	using Jalnora.Architecture.Common.Attributes;
 	using Jalnora.Architecture.Common.Collections;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Util;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.CustomTypes;
 	using Jalnora.Elderen.Common.Resolvers;

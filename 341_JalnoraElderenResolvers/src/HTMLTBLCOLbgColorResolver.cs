@@ -2,7 +2,6 @@ namespace Jalnora.Elderen.Resolvers
 {
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Util;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.CustomTypes;
 	using Jalnora.Elderen.Common.Resolvers;

@@ -2,16 +2,11 @@ using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Resolvers.Base;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Framework;
-using Jalnora.Elderen.Common.Layout.Variables;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Variables;
-using Jalnora.Common.Utils;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Expressions;
 using System.Resources;
 using Jalnora.Architecture.Common.Collections;
 

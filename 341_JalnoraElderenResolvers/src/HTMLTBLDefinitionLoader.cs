@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Converters;
 using Jalnora.Common.Collections;
 using System.Drawing;
 

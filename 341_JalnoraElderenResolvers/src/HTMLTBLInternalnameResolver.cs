@@ -1,25 +1,16 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Elderen.Resolvers.Base;
 using System.Drawing.Design;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Framework;
-using Jalnora.Elderen.Common.Layout;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Objects.Patterns;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Elderen.WebSiteStyles;
-using Jalnora.Common.Properties.Converters;
 using Jalnora.Common.Collections;
-using Jalnora.Elderen.Common.Layout.Variables;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Objects.PanelControls;
-using Jalnora.Elderen.Common.Objects.Variables;
 using Jalnora.Architecture.Common.Resources;
 namespace Jalnora.Elderen.Resolvers
 {

@@ -5,8 +5,6 @@ namespace Jalnora.Elderen.Resolvers
 
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Properties.Factories;
-	using Jalnora.Common.Util;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.Resolvers;
 

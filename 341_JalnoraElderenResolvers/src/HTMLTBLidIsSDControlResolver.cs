@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Compatibility;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,38 +1,21 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Expressions;
 using Jalnora.Elderen.Common;
 using Drawing = System.Drawing;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Common.Framework.Properties;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Utils;
 using Microsoft.Win32;
 using Jalnora.Elderen.Common.Collections;
-using Jalnora.Elderen.Resolvers.Base;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Architecture.Common.Services.VersionControl;
-using Jalnora.Architecture.Common.Framework.CodeGenerator;
-using Jalnora.Elderen.Common.Layout;
-using Jalnora.Elderen.Common.Layout.Variables;
-using Jalnora.Common.Properties.Converters;
 using Jalnora.Common.Collections;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Objects.PanelControls;
-using Jalnora.Elderen.WebSiteStyles;
-using Jalnora.Common.Framework.IO;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Architecture.Common.Resources;
-using Jalnora.Elderen.Common.Objects.Patterns;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Elderen.Common.Objects.Variables;
 
 namespace Jalnora.Elderen.Resolvers
 {

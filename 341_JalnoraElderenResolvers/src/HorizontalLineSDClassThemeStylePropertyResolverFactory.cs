@@ -2,7 +2,6 @@ using System;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Elderen.Common.Resolvers;
-using Resources = Jalnora.Elderen.Resolvers.Resources;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
-using Resources = Jalnora.Elderen.Resolvers.Resources;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using System.Collections.Generic;
-using Resources = Jalnora.Elderen.Resolvers.Resources;
 
 namespace Jalnora.Elderen.Resolvers
 {

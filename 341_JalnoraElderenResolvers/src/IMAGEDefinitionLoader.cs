@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Framework.Storage;
-using Jalnora.Architecture.Common.Framework.Storage;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

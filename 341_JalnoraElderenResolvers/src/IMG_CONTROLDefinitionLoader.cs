@@ -1,14 +1,9 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Empiria.Archiving;
-using Jalnora.Common.Framework.Types;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.ComponentModel;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Core;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Services;

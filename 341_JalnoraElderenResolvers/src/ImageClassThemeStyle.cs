@@ -3,14 +3,12 @@ using System.Resources;
 
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
-using Jalnora.Architecture.Common.Description;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using System.Collections.Generic;
-using Jalnora.Common.Services;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,17 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using Jalnora.Common.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using Jalnora.Elderen.Common.Objects.Themes;
-using Jalnora.Architecture.Common.Navigation;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Collections;
 namespace Jalnora.Elderen.Resolvers

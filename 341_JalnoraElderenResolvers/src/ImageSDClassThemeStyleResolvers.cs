@@ -7,14 +7,9 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Elderen.Common.Objects.Patterns;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Layout;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Panels;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Objects.Services;
-using Jalnora.Common.Util;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -4,7 +4,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Resources;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Encoding;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Resolvers;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Architecture.Common.Attributes;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
@@ -11,10 +10,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Collections.Indexed;
-using Jalnora.Common.Helpers.Patterns;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Architecture.Language.Parser.Elements;
 namespace Jalnora.Elderen.Resolvers {
 	/// <summary>
 	/// Resolves the border style property of a grid column, whose values are 0 None, 1 Single and 2

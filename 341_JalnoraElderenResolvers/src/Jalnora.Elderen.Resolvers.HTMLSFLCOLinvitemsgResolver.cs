@@ -1,4 +1,3 @@
-using Jalnora.Architecture.Common.Attributes;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
@@ -8,10 +7,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Collections.Indexed;
-using Jalnora.Common.Helpers.Patterns;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Architecture.Language.Parser.Elements;
 namespace Jalnora.Elderen.Resolvers {
 	/// <summary>
 	/// Resolves the invitemsg property for a grid column.

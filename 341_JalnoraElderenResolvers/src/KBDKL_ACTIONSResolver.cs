@@ -1,17 +1,8 @@
-using Jalnora.Common.Interactivity;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Settings;
-using Jalnora.Architecture.Common.Navigation;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.UI.Helpers;
-using Jalnora.Architecture.Common.Categories;
-using Jalnora.Architecture.UI.Framework.WinForm;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Configurations;
-using Jalnora.Architecture.UI.Framework.Dialogs;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Helpers;
@@ -19,12 +10,8 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Wizards;
-using Jalnora.Elderen.Common.Helpers.Integration;
-using Jalnora.Common.Framework.IO;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Types.Integration;
 
 namespace Jalnora.Elderen.Resolvers
 {

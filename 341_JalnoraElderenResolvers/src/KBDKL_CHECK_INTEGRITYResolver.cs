@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Common.Interactivity;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers

@@ -1,4 +1,3 @@
-using Jalnora.Common.Interactivity;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
 

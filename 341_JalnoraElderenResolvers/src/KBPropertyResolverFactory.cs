@@ -1,11 +1,9 @@
 using Jalnora.Architecture.Common.Resolvers;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Annotations;
 
 namespace Jalnora.Elderen.Resolvers
 {

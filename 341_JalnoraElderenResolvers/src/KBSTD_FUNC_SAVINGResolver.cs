@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Common.Interactivity;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 

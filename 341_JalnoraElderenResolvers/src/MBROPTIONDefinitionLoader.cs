@@ -7,8 +7,8 @@ using Jalnora.Elderen.Resolvers;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.CustomActions;
 using Jalnora.Elderen.Common;
+using Attribute = System.Attribute;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>Class with the resolver methods for the MBROPTIONDefinition.</summary>

@@ -4,12 +4,10 @@ namespace Jalnora.Elderen.Resolvers
     using System.Collections.Generic;
 
     using Jalnora.Architecture.Common.Objects;
-    using Jalnora.Architecture.Common.Categories;
     using Jalnora.Architecture.Common.Descriptors;
     using Jalnora.Architecture.Common.Services;
 
     using Jalnora.Common.Diagnostics;
-    using Jalnora.Common.Framework.Selection.Criteria;
     using Jalnora.Common.Properties;
     
     using Jalnora.Elderen.Common.Objects;

@@ -7,7 +7,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.CustomActions;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>Class with the resolver methods for the MNUDefinition.</summary>

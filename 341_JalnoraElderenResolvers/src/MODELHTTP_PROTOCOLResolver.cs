@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Attributes;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -10,19 +10,13 @@ using Jalnora.Elderen.Common.Resolvers.Valid;
 using Jalnora.Elderen.Common.Resolvers.Default;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Common.Helpers.DefaultValue;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Properties.Resolvers;
-using Jalnora.Elderen.Common.Parts.Helpers;
 using Jalnora.Common.Framework.Selection;
-using Jalnora.Common.Services;
-using Jalnora.Common.Util;
-using Jalnora.Elderen.Common.Properties.Definition.MODELCommand;
-using Jalnora.Elderen.Common.Prompts;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Elderen.Common.Resolvers.Visible;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {   

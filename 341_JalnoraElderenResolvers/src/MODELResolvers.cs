@@ -7,18 +7,13 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using model = Jalnora.Elderen.Common.Objects.Model;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.TypeDescriptor;
-using Jalnora.Elderen.Common.Parts.UI;
 using Jalnora.Elderen.Common.Resolvers;
 using wpresolver = Jalnora.Elderen.Resolvers;
-using ModelAttributeGroup = Jalnora.Elderen.Common.Parts.UI.ModelAttributeGroup;
 
 namespace Jalnora.Elderen.Resolvers
 {

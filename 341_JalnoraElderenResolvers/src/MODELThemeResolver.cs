@@ -1,6 +1,5 @@
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Attributes;
 
 namespace Jalnora.Elderen.Resolvers
 {

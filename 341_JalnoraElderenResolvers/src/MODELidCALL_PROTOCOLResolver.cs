@@ -2,7 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 

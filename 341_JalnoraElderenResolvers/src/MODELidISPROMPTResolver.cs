@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;

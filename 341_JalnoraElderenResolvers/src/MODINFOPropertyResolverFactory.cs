@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Resolvers;
-using Jalnora.Architecture.Common.Definitions;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

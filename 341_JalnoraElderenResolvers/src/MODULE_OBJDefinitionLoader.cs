@@ -2,10 +2,8 @@ using System;
 using Jalnora.Common.Properties;
 using System.Collections.Generic;
 using System.Web.UI.HtmlControls;
-using Jalnora.Common.Actions;
 using System.Web.UI;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Architecture.Common.Definitions;
 using Jalnora.Architecture.Common.Resolvers;
 
 namespace Jalnora.Elderen.Resolvers

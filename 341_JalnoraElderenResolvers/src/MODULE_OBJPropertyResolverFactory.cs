@@ -2,7 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Resolvers;
-using Jalnora.Architecture.Common.Definitions;
 namespace Jalnora.Elderen.Resolvers
 {
 	[ResolverFactoryLoader("Jalnora.Elderen.Resolvers.MODULE_OBJPropertyResolverFactory")]

@@ -1,11 +1,8 @@
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
-using Jalnora.Action;
 using System.Resources;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Services;
-using Jalnora.Common.ErrorHandling;
 namespace Jalnora.Elderen.Resolvers
 {
 	internal class MODULE_OBJResourceResolverBase : ResolverBase, IResourceManagerResolver

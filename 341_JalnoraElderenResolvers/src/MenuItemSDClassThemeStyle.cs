@@ -7,14 +7,11 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Parts.SDPanel;
-using Jalnora.Elderen.Common.Parts.SDGrid;
-using Jalnora.Elderen.Common.Parts.WebComponents;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Common.Helpers.Strings;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -4,12 +4,9 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Parts.SDPanels;
 
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Properties;
 
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Architecture.UI.Framework.Services;
 
 namespace Jalnora.Elderen.Resolvers

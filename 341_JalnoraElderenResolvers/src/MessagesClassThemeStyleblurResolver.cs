@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Resolvers

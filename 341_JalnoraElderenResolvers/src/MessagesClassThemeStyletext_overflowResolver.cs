@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common;
 
 namespace Jalnora.Elderen.Resolvers

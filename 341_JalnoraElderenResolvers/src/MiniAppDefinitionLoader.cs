@@ -9,7 +9,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.CustomActions;
+using Attribute = System.Attribute;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>Class with the resolver methods for the MiniAppDefinition.</summary>

@@ -6,7 +6,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.CustomActions;
 
 namespace Jalnora.Elderen.Resolvers
 {

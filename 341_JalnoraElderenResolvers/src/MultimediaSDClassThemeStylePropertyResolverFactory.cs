@@ -5,18 +5,16 @@ using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Common.Properties.Conditions;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Framework.Commands;
 using ResolverBase = Jalnora.Elderen.Common.Resolvers.ResolverBase;
-using Jalnora.Common.Framework.Environment;
-using Jalnora.Common.Properties.Domains;
 using Jalnora.Common.Language;
 using Jalnora.Common.Diagnostics;
 using Physical = Jalnora.Architecture.Common.Objects;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 namespace Jalnora.Elderen.Resolvers
 {
 	#region ThemeStyle

@@ -1,12 +1,9 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Handlers;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Structured;
 using System.Resources;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Resolvers;
-using Jalnora.Architecture.Common.Handlers;
 
 namespace Jalnora.Elderen.Resolvers
 {

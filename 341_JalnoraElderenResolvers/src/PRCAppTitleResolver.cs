@@ -1,8 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Encoding;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen;
-using Jalnora.Elderen.Common.Consts;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Objects;

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Properties.Attributes;
-using Jalnora.Common.Helpers.Errors;
 using Jalnora.Architecture.Common.Services;
 
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 
 namespace Jalnora.Elderen.Resolvers

@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.SDT;
 
 namespace Jalnora.Elderen.Resolvers
 {

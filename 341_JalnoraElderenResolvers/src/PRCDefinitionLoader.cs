@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.CodeGeneratorServices;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Interfaces;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resolvers;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Elderen.Common.Consts;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
 

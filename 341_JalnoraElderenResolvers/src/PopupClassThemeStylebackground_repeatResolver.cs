@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
 
 namespace Jalnora.Elderen.Resolvers
 {

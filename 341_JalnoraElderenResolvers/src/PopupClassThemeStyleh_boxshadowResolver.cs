@@ -1,7 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,6 +1,4 @@
 using Jalnora.Common.Framework;
-using Jalnora.Common.Framework.Properties;
-using Jalnora.Common.Framework.Resources;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common;
 

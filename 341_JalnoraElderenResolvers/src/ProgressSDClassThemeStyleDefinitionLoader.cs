@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common;
 using Jalnora.Elderen.Common;
@@ -16,6 +15,7 @@ using Jalnora.Elderen.Common.Objects.Themes;
 
 
 using Jalnora.Common.Properties.Resolvers;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

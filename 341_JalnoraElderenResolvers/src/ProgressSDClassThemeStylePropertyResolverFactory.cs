@@ -7,10 +7,8 @@ using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Architecture.Common.Resolvers;
 
 using Jalnora.Common;
-using Jalnora.Architecture.Common.Resolvers.Handlers;
-using Jalnora.Architecture.Common.Services.Validations;
-using Jalnora.Common.Classes.Errors;
 using Jalnora.Common.Diagnostics;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

@@ -1,10 +1,5 @@
-using Jalnora.Common.Framework.Language;
-using Jalnora.Common.Framework.Language.Compilers;
 using Jalnora.Common.Properties;
 
-using Jalnora.Elderen.Common.Parts.WebServices;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.Elderen.Common.Strings;
 using Jalnora.Elderen.Common.Types;
 
 namespace Jalnora.Elderen.Resolvers

@@ -4,11 +4,10 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Properties.StandardModel;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Elderen.Common.Objects;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

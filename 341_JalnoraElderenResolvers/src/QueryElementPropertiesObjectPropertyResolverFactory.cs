@@ -3,12 +3,11 @@ using Jalnora.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties.Resolvers;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Visual;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers

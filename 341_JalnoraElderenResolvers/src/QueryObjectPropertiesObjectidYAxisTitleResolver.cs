@@ -1,33 +1,19 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.Common.UI.Controls;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Util;
-using Jalnora.Common.Util.Collections;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Architecture.Common.Subtypes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Objects;
 
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Helpers.Controls;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Helpers.Structure.XmlModeler;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Common.Db;
-using Jalnora.Elderen.Common.Parts.WWForm;
-using Jalnora.Common.FileSystem;
 using Jalnora.Common.Configuration;
-using Jalnora.Architecture.Common.Options;
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.UI.Framework.Packages;
-using Jalnora.Common.Help;
-using Model = Jalnora.Elderen.Common.Objects.QueryObject;
 #pragma warning disable 529
 
 #pragma warning disable 108

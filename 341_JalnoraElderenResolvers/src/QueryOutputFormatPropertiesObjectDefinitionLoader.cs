@@ -1,15 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Generic.Extensions;
 using System.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Extensions;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Common.Serialization;
 using Jalnora.Common;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

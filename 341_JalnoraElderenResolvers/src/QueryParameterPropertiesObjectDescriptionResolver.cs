@@ -1,12 +1,9 @@
-using System.Collections.Generic.Extensions;
 using System.Resources;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Extensions;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Common.Serialization;
 using Jalnora.Common;
 
 namespace Jalnora.Elderen.Resolvers

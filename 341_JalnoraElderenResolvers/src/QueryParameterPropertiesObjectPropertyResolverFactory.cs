@@ -2,6 +2,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using Activator = System.Activator;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

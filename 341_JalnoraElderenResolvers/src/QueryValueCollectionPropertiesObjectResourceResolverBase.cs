@@ -1,7 +1,6 @@
 using System.Resources;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 
 namespace Jalnora.Elderen.Resolvers

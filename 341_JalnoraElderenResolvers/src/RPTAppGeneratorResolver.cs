@@ -1,14 +1,9 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services.GXUtils;
-using Jalnora.Common.Framework.IO;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Services;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Reference;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Architecture.Common.Properties;
 
 
 namespace Jalnora.Elderen.Resolvers

@@ -1,15 +1,9 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Design;
-using Jalnora.Data.Common;
-using Jalnora.Data.Expressions;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Objects.Controls;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Objects.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Objects.Properties.Resolvers;
 
 using Jalnora.Common.Properties;
 

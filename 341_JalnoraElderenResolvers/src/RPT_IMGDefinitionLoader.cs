@@ -1,15 +1,12 @@
 using System.Collections.Generic; // for IEnumerable<> and List<T>
 using Jalnora.Architecture.Common.Services; // for ServiceManager
 using Jalnora.Architecture.Common.Objects; // for KnowledgeBase
-using Jalnora.Architecture.Common.Diagnostics; // for TracerService
 
 using Jalnora.Common.Properties; // for PropertyDefinition
 using Jalnora.Elderen.Common; // for UIServices (Knowledge Base events)
 using Jalnora.Elderen.Common.Resolvers;
 
-using Jalnora.Architecture.UI.Framework.Design;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Architecture.Common.Categories;
 using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers

@@ -7,9 +7,7 @@ using Jalnora.Common.Properties; // for PropertyDefinition
 using Jalnora.Elderen.Common; // for UIServices (Knowledge Base events)
 using Jalnora.Elderen.Common.Resolvers;
 
-using Jalnora.Architecture.UI.Framework.Design;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Architecture.Common.Categories;
 using Attribute = System.Attribute;
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 
 using Jalnora.Elderen.Common;

@@ -5,7 +5,6 @@ namespace Jalnora.Elderen.Resolvers
 	using System;
 	using System.Collections.Generic;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Util;
 
 	/// <summary>
 	/// Declares the properties a line element shows in the designer, in the order they are added,

@@ -1,38 +1,18 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Resources;
 using System.Resources;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.Architecture.Common.Header;
 using Jalnora.Common.Diagnostics;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Language;
 using Jalnora.Architecture.Common.Objects;
 using System.Reflection;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Language.Services;
-using Jalnora.Architecture.Common.Description;
-using Jalnora.Architecture.Common.Packaging;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Architecture.Common.Utilities;
-using Jalnora.Elderen.Common.Colecciones;
-using Jalnora.Architecture.UI.Framework.FillList;
-using Jalnora.Architecture.Common.Packaging.Compilation;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Architecture.Common.Reorganization;
-using Jalnora.Architecture.Language.Session.Navigation.Dependences;
-using Jalnora.Elderen.Common.Exceptions.Instructions;
-using Jalnora.Architecture.Common.Exceptions;
-using Jalnora.Architecture.Common.Stubs.Entities;
-using Jalnora.Architecture.Common.Environment;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Architecture.Common.Exceptions.Stubs;
-using Jalnora.Architecture.Builder.Services;
-using Jalnora.Architecture.Common.Forms;
-using Jalnora.Architecture.Common.Services.CommandProcessor;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.UserInterfaces;
 using Jalnora.Elderen.Common.Resolvers;
 using System.Collections.Generic;
 using System.Drawing.Design;

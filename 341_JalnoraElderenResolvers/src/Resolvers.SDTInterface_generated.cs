@@ -3,16 +3,10 @@ namespace Jalnora.Elderen.Resolvers
 	#pragma warning disable 162
 	using System.Collections.Generic;
 	using Jalnora.Common.Properties;
-	using Jalnora.Elderen.Common.CommonUtil;
 	using Jalnora.Elderen.Common;
-	using Jalnora.Elderen.Common.Interfaces;
 	using Jalnora.Elderen.Common.Parts.SDT;
 	using Jalnora.Elderen.Common.Parts.WebForm;
-	using Jalnora.Elderen.Common.Layout;
 	using Jalnora.Elderen.Common.Objects;
-	using Jalnora.Architecture.Common.Entities;
-	using Jalnora.Architecture.Common.Properties;
-	using Jalnora.Core.Properties.Default;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Common.Diagnostics;
 	using Jalnora.Common.Helpers;

@@ -6,9 +6,7 @@ namespace Jalnora.Elderen.Resolvers
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Elderen.Common.Objects;
 	using Jalnora.Elderen.Common;
-	using Jalnora.Elderen.Common.Objects.DataAccess;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.ComponentModel;
 	using Jalnora.Common.Diagnostics;
 	using System.Collections;
 	using Jalnora.Elderen.Common.Resolvers;

@@ -3,14 +3,11 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Objects.Properties;
 
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Objects.Properties;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Elderen.Common.Objects.Commands;
 
 namespace Jalnora.Elderen.Resolvers
 {

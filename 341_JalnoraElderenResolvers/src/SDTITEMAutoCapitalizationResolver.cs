@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Help;
 
 namespace Jalnora.Elderen.Resolvers
 {

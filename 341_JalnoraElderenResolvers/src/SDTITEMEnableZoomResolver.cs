@@ -1,7 +1,6 @@
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Help;
 
 namespace Jalnora.Elderen.Resolvers
 {

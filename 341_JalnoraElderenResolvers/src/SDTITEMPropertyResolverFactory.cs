@@ -7,8 +7,6 @@ using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Default;
 using Jalnora.Elderen.Common.Resolvers.Apply;
 using Jalnora.Elderen.Common.Resolvers.Visible;
-using Jalnora.Elderen.Common.Wizards;
-using Jalnora.Elderen.Common.Wizards.Responses.Handlers;
 using Jalnora.Elderen.Common.Resolvers.Readonly;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Common.Helpers.Structure;

@@ -1,4 +1,3 @@
-using Jalnora.Common.Model;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;

@@ -5,6 +5,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using System.Collections.Generic;
 using Jalnora.Elderen.Common.Resolvers;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

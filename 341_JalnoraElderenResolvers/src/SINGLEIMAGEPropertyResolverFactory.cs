@@ -4,6 +4,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Valid;
 using Jalnora.Elderen.Common.Resolvers.Visible;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

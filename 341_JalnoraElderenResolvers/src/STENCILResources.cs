@@ -8,6 +8,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Resolvers;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -4,6 +4,7 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Architecture.Common.Resolvers;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

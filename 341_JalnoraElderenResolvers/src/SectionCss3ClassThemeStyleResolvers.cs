@@ -6,15 +6,10 @@ using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Architecture.Common.Resolvers;
 
 using Jalnora.Common;
-using Jalnora.Common.Classes.Errors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Resolvers.Handlers;
-using Jalnora.Architecture.Common.Services.Validations;
 using System.ComponentModel.Design;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Invalidation;
 using Jalnora.Common.Helpers;
-using Jalnora.Architecture.Common.Properties;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Objects;
 using System.Resources;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Elderen.Common;
 #endregion
 

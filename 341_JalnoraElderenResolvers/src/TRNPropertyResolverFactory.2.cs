@@ -5,9 +5,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Architecture.Common.Resolvers;
-using Jalnora.Common.Properties.Evaluator;
 using Jalnora.Elderen.Common.Resolvers.Default;
-using Jalnora.Common.Helpers.Environment;
 
 namespace Jalnora.Elderen.Resolvers
 {

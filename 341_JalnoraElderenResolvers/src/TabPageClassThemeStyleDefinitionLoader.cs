@@ -1,6 +1,4 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Common.Framework.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;

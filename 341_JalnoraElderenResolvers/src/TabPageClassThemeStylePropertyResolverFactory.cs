@@ -4,13 +4,11 @@ namespace Jalnora.Elderen.Resolvers
 	using Jalnora.Common.Framework;
 	using System;
 	using Jalnora.Common.Helpers;
-	using Jalnora.Common.Framework.Library;
 	using Jalnora.Common.Framework.Commands;
 	using Jalnora.Common.Framework.Selection;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.Objects;
 	using Jalnora.Elderen.Common.Parts.WebForm;
-	using Jalnora.Elderen.Resolvers.common;
 	/// <summary>
 	/// Maps each tab-page theme style property name to its resolvers, kept in separate maps: basic
 	/// value, validation, default, visibility, read-only and after-set handler. A property can

@@ -2,20 +2,14 @@ using System.Drawing.Design;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Xml;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Helpers;
 using System.Resources;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Parts.ThemeClass;
-using Jalnora.Architecture.Common.Description;
 using Jalnora.Elderen.Common.Parts.Layout;
-using Jalnora.Architecture.Common.Categories;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Collections;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Parts.Selectors.ThemeStyle;
-using Jalnora.Elderen.Common.Parts.Selectors.ThemeClass;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Selectors.ThemeStyle;
 
 namespace Jalnora.Elderen.Resolvers
 {

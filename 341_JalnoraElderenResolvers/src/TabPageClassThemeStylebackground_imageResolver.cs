@@ -1,9 +1,7 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Selectors.TabPageClassThemeStyle;
 using Jalnora.Elderen.Common.Parts.Layout;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Parts.SDT;
 
 namespace Jalnora.Elderen.Resolvers

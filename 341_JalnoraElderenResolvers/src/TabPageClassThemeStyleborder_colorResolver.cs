@@ -1,4 +1,3 @@
-using Jalnora.Elderen.Common.Parts.Selectors.TabPageClassThemeStyle;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers

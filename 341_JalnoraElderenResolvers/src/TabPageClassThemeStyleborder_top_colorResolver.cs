@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Selectors.TabPageClassThemeStyle;
 
 namespace Jalnora.Elderen.Resolvers
 {

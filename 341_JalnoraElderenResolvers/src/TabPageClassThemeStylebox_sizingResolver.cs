@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Collections;
-using Jalnora.Elderen.Common.Parts.Selectors.TabPageClassThemeStyle;
 
 namespace Jalnora.Elderen.Resolvers
 {

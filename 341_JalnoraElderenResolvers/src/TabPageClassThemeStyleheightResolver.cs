@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Parts.Selectors.ThemeClass;
 
 namespace Jalnora.Elderen.Resolvers
 {

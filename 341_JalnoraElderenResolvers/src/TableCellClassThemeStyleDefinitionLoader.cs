@@ -1,6 +1,5 @@
 namespace Jalnora.Elderen.Resolvers {
 using System;
-using Jalnora.Common.Framework.Storage;
 using Jalnora.Common.Properties;
 using System.Collections.Generic;
 using Jalnora.Elderen.Resolvers;

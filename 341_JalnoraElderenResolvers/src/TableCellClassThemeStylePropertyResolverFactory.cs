@@ -6,6 +6,7 @@ using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

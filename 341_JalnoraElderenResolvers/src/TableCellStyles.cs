@@ -1,13 +1,7 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Interfaces.UI;
-using Jalnora.Elderen.Common.UI;
-using Jalnora.Common.UIServices;
-using Jalnora.Elderen.Common.Parts.UI;
-using Jalnora.Common.Services;
 using Jalnora.Common;
-using Jalnora.Common.SolutionPackage;
 using Jalnora.Common.Localization;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;

@@ -5,6 +5,7 @@ using Jalnora.Elderen.Common.Resolvers.Handlers;
 using Jalnora.Common;
 using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Common.Properties.Resolvers;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,4 +1,3 @@
-using Jalnora.Common.Framework.Resource.Generator;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common.Properties;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Jalnora.Common.Framework.Resource.Generator;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common.Properties;
 

@@ -2,7 +2,6 @@ using System.Resources;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
-using Label = Jalnora.Elderen.Common.Resources.Label;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Label = Jalnora.Elderen.Common.Resources.Label;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,11 +1,8 @@
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
-using ThemesMetadata.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Architecture.Common.Properties.Descriptors;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -4,6 +4,7 @@ using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 using System;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,8 +1,6 @@
 using Jalnora.Common.Framework;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Resources.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Locations;
 using Jalnora.Elderen.Common;
 
 namespace Jalnora.Elderen.Resolvers

@@ -3,9 +3,7 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Packaging;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Common.Helpers.Draw;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Resources;
 

@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers.Visible;

@@ -6,7 +6,6 @@ using Jalnora.Common.Resources;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Collections;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common.Resolvers;
 using System.Collections.Generic;
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Architecture.Common.Objects.Adaptors;
-using Jalnora.Architecture.Common.Objects.Attributes;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Collections;

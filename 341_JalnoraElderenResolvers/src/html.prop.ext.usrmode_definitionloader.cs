@@ -1,8 +1,5 @@
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Empiria.Archiving;
-using Jalnora.Common.Framework.Types;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.ComponentModel;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Services;
 

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using Microsoft.Win32;
 
 using Jalnora.Common.Diagnostics ;
-using Jalnora.Common.Framework.IO;
-using Jalnora.Common.Helpers.Reference;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
-using Jalnora.Common.Services.GXUtils;
 
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
@@ -16,10 +12,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Common.Kb;
-using Jalnora.Elderen.Common.Layout;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -12,6 +12,14 @@ namespace Jalnora.Elderen.Common.Resolvers
 	public abstract class ResolverBase
 	{
 		/// <summary>
+		/// No dependencies unless a resolver overrides it (341's table and SD text resolvers do).
+		/// </summary>
+		public virtual string[] GetDependencies()
+		{
+			return null;
+		}
+
+		/// <summary>
 		/// Both null counts as equal and one null as not equal; otherwise the second value is
 		/// converted to the first one's type before comparing. A value that cannot be converted
 		/// counts as not equal.
@@ -109,6 +117,34 @@ namespace Jalnora.Elderen.Common.Resolvers
             return Context.Compare(propertyBag, propName, value);
         }
 
+		/// <summary>
+		/// The typed forms 341's resolvers call (TypedCompare&lt;int?&gt;, Compare&lt;Attribute&gt;, …):
+		/// strings compare as the string overload does (null equals empty, case ignored), other
+		/// values as Compare does.
+		/// </summary>
+		protected int TypedCompare<T>(IPropertyBag propertyBag, object propValue, T value)
+		{
+			if (value is string text)
+				return this.TypedCompare(propertyBag, propValue, text);
+			return this.Compare(propertyBag, propValue, (object)value);
+		}
+
+		protected int TypedCompare<T>(IPropertyBag propertyBag, string propName, T value)
+		{
+			return this.TypedCompare<T>(propertyBag, propertyBag.GetPropertyValue(propName), value);
+		}
+
+		protected int Compare<T>(IPropertyBag propertyBag, object propValue, object value)
+		{
+			return this.Compare(propertyBag, propValue, (object)value);
+		}
+
+		protected int TypedCompareFromContext<T>(IPropertyBag propertyBag, string propName, T value)
+		{
+			UpdateContext(propertyBag);
+			return Context.Compare(propertyBag, propName, value);
+		}
+
 		private void UpdateContext(IPropertyBag propertyBag)
 		{
 			PropertyManager pm = propertyBag as PropertyManager;
@@ -174,13 +210,13 @@ namespace Jalnora.Elderen.Common.Resolvers
 
 		private IContext m_Context;
 
-		protected static IEnumerable<ValuesItem> Where(IEnumerable<ValuesItem> values, Predicate<ValuesItem> predicate)
+		protected static IEnumerable<T> Where<T>(IEnumerable<T> values, Predicate<T> predicate)
 		{
             // A null sequence yields nothing instead of throwing.
             if (values == null)
                 yield break;
             
-			foreach (ValuesItem t in values)
+			foreach (T t in values)
 			{
 			    if (predicate(t))
 			    {

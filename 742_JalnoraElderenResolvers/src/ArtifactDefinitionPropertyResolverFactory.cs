@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Expressions;
 using Jalnora.Elderen.Common.Resolvers;
 
 namespace Jalnora.Elderen.Resolvers

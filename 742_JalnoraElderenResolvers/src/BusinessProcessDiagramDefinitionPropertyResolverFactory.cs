@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Expressions;
 using Jalnora.Elderen.Common.Resolvers;
 using System.Collections;
 using System.Collections.Generic;

@@ -5,6 +5,7 @@ using Jalnora.Architecture.Common.Resolvers;
 using Jalnora.Elderen.Common;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.Objects;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>

@@ -3,6 +3,7 @@ using System;
 using Jalnora.Common.Properties;
 
 using Jalnora.Common;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

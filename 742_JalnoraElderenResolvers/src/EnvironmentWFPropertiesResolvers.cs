@@ -3,7 +3,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Resources;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Common.Interface;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers.Reflection;
 

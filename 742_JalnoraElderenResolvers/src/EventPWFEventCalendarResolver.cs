@@ -1,8 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Nodes;
-using Jalnora.Elderen.Common.Strings;
 
 using Resources = Jalnora.Elderen.Common.Resources;
 

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Nodes;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Strings;
 
 using Resources = Jalnora.Elderen.Common.Resources;
 

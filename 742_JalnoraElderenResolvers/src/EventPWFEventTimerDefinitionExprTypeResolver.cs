@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Strings;
 
 using Resources = Jalnora.Elderen.Common.Resources;
 

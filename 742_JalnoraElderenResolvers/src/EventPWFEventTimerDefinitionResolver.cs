@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Common;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Nodes;
 
 using Resources = Jalnora.Elderen.Common.Resources;
 

@@ -1,7 +1,6 @@
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Strings;
 
 using Resources = Jalnora.Elderen.Common.Resources;
 

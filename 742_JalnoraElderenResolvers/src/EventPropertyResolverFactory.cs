@@ -5,7 +5,7 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Resolvers;
-using Jalnora.Elderen.Common.Parts.BusinessProcessDiagram;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

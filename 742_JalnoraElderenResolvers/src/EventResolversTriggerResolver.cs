@@ -1,7 +1,6 @@
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Nodes;
 using Jalnora.Elderen.Common.Resolvers;
 
 using Resources = Jalnora.Elderen.Common.Resources;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Core;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Core;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -3,6 +3,7 @@ using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

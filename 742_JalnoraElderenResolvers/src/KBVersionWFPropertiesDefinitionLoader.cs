@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Helpers.Errors;
-using Jalnora.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.UI;
-using Jalnora.Common.Services.TaskFinder;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Locations;
 using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Elderen.Resolvers

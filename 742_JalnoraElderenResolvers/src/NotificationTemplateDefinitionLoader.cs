@@ -1,16 +1,9 @@
 using System.Windows.Forms;
 
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Helpers.Errors;
-using Jalnora.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.UI;
-using Jalnora.Common.Services.TaskFinder;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Locations;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Helpers.ObjectConverters;
-using Jalnora.Architecture.Common.Search;
 using Jalnora.Elderen.Common.Helpers;
 
 namespace Jalnora.Elderen.Resolvers

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
-using Jalnora.Elderen.Common.Parts.WBParts;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Objects;

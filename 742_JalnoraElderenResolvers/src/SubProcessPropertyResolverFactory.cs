@@ -2,6 +2,7 @@ using System;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

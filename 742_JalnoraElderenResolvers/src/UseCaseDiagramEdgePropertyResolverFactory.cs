@@ -2,7 +2,6 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Parts.WorkWithForWeb;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 
 using Jalnora.Common.Properties;
-using Jalnora.Common.Cache;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Converters;
-using Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -87,7 +87,7 @@ namespace Jalnora.Elderen.Resolvers
 			// built through its parameterless constructor. Because the cast uses "as", an instance
 			// that does not implement IVisibleResolver is stored as null instead of throwing here.
 			// That same entry is later copied to "ReferencedFiles" and "idPackageReferences".
-			m_CustomVisibleResolver.Add("CopyFiles", Activator.CreateInstance(TypeLoader.GetType("Jalnora.Common.Properties.Resolvers.IsDebugVisibleResolver, Jalnora.Common.Properties, PublicKeyToken=6f5bf81c27b6b8aa")) as IVisibleResolver);
+			m_CustomVisibleResolver.Add("CopyFiles", Activator.CreateInstance(Jalnora.Common.Properties.TypeLoader.GetType("Jalnora.Common.Properties.Resolvers.IsDebugVisibleResolver, Jalnora.Common.Properties, PublicKeyToken=6f5bf81c27b6b8aa")) as IVisibleResolver);
 			m_BasicResolvers.Add("CopyFiles", new NETCORECopyFilesResolver());
 			m_CustomDefaultResolver.Add("ReferencedFiles", new ReferencedFilesDefaultResolver());
 			// This shares the "CopyFiles" visibility instance, so the deployment file lists appear

@@ -5,6 +5,7 @@ using Jalnora.Elderen.Common.Objects;
 using System.ComponentModel;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -5,6 +5,7 @@ using Jalnora.Elderen.Common.Resolvers.Default;
 using Jalnora.Elderen.Common.Resolvers.Values;
 using Jalnora.Elderen.Common.Resolvers.Readonly;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
+using MainPlatformDefaultResolver = Jalnora.Elderen.Common.Resolvers.Default.MainPlatformDefaultResolver;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -6,7 +6,7 @@ using System.Diagnostics;
 
 namespace Jalnora.Architecture.Common.Services
 {
-	[ObjectPropertyDefinitionAttribute("IMPORT", DefinitionLoader = "Genexus.Architecture.Resolvers.IMPORTDefinitionLoader, Genexus.Architecture.Resolvers")]
+	[ObjectPropertyDefinitionAttribute("IMPORT", DefinitionLoader = "Elderen.Architecture.Resolvers.IMPORTDefinitionLoader, Elderen.Architecture.Resolvers")]
 	public partial class ImportOptions : PropertiesObject, IDescriptive
 	{
 		public const string UPDATE = "Update";

@@ -7,8 +7,8 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Classes;
 using Jalnora.Common.Framework;
+using Attribute = System.Attribute;
 
 namespace Elderen.Architecture.Resolvers
 {

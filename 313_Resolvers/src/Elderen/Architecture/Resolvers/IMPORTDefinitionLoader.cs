@@ -7,7 +7,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Types.Specialized;
+using Attribute = System.Attribute;
 
 namespace Elderen.Architecture.Resolvers
 {

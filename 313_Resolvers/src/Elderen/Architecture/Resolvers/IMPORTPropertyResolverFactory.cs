@@ -1,6 +1,5 @@
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Languages;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;

@@ -6,7 +6,6 @@ using Jalnora.Elderen.Common.Objects;
 using System.Collections.Generic;
 using System.Collections;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Classes;
 using Jalnora.Common.Framework;
 
 namespace Elderen.Architecture.Resolvers

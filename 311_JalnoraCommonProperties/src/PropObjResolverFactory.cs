@@ -58,11 +58,11 @@ namespace Jalnora.Common.Properties
 			// With no matching definition assembly next to this one, the type is looked up in the
 			// default resolvers assembly.
 			if (def.Length == 0)
-				def = "Jalnora.Genexus.Resolvers";
+				def = "Jalnora.Elderen.Resolvers";
 
 			// The type name is formed from the class, e.g. class "X" looks for
-			// "Jalnora.Genexus.Resolvers.XPropertyResolverFactory".
-			System.Type resolverType = TypeLoader.GetType("Jalnora.Genexus.Resolvers." + objDef + "PropertyResolverFactory", def);
+			// "Jalnora.Elderen.Resolvers.XPropertyResolverFactory".
+			System.Type resolverType = TypeLoader.GetType("Jalnora.Elderen.Resolvers." + objDef + "PropertyResolverFactory", def);
 
 			if (resolverType != null)
 			{

@@ -17,6 +17,11 @@ namespace Jalnora.Common.Properties
         private static object m_LockObject = new object();
         private static readonly ConcurrentDictionary<Type, TypeConverter> m_ConvertersCache = new ConcurrentDictionary<Type, TypeConverter>();
 
+        static TypeLoader()
+        {
+            global::Parts.PartsAssemblyNames.Register();
+        }
+
         public static Type GetType(string type)
         {
             lock (m_LockObject)

@@ -16,6 +16,11 @@ namespace Jalnora.Common
         private static readonly HashSet<string> m_LoadedPaths = new HashSet<string>();
         private static object m_LockObject = new object();
 
+        static TypeLoader()
+        {
+            global::Parts.PartsAssemblyNames.Register();
+        }
+
         public static Type GetType(string type)
         {
             lock (m_LockObject)

@@ -8,7 +8,7 @@ namespace Jalnora.Architecture.Common.Objects
 	/// a knowledge base.
 	/// </summary>
 	[ObjectPropertyDefinition("KBINFO",
-		DefinitionLoader = "Jalnora.Genexus.Resolvers.KBINFODefinitionLoader, Jalnora.Genexus.Resolvers")]
+		DefinitionLoader = "Jalnora.Elderen.Resolvers.KBINFODefinitionLoader, Jalnora.Elderen.Resolvers")]
 	public class KBInformationProperties : PropertiesObject
 	{
 		#region Constants

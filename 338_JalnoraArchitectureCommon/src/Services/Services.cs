@@ -389,7 +389,7 @@ namespace Jalnora.Architecture.Common.Services
 
 	// Jalnora.Architecture.Common.Services.ApplicationHelpGeneratorOptions
 	
-	[Jalnora.Common.Properties.ObjectPropertyDefinitionAttribute("HELPGENSETTINGS", DefinitionLoader="Jalnora.Genexus.Resolvers.HELPGENSETTINGSDefinitionLoader, Jalnora.Genexus.Resolvers")]
+	[Jalnora.Common.Properties.ObjectPropertyDefinitionAttribute("HELPGENSETTINGS", DefinitionLoader="Jalnora.Elderen.Resolvers.HELPGENSETTINGSDefinitionLoader, Jalnora.Elderen.Resolvers")]
 	public class ApplicationHelpGeneratorOptions : Jalnora.Common.Properties.PropertiesObject, Jalnora.Common.Properties.IDescriptive
 	{
 		private KnowledgeBase m_KB;
@@ -440,7 +440,7 @@ namespace Jalnora.Architecture.Common.Services
 
 	// Jalnora.Architecture.Common.Services.ApplicationHelpImportOptions
 	
-	[Jalnora.Common.Properties.ObjectPropertyDefinitionAttribute("HELPIMPSETTINGS", DefinitionLoader="Jalnora.Genexus.Resolvers.HELPIMPSETTINGSDefinitionLoader, Jalnora.Genexus.Resolvers")]
+	[Jalnora.Common.Properties.ObjectPropertyDefinitionAttribute("HELPIMPSETTINGS", DefinitionLoader="Jalnora.Elderen.Resolvers.HELPIMPSETTINGSDefinitionLoader, Jalnora.Elderen.Resolvers")]
 	public class ApplicationHelpImportOptions : Jalnora.Common.Properties.PropertiesObject, Jalnora.Common.Properties.IDescriptive
 	{
 		private KnowledgeBase m_KB;

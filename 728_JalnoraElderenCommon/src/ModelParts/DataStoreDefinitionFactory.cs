@@ -27,8 +27,8 @@ namespace Jalnora.Elderen.Common.ModelParts
                 obj = info.PropertyObject;
                 friendlyName = info.FriendlyName;
                 // The loader type name is built from the property object, e.g. "Oracle" gives
-                // "Jalnora.Genexus.Resolvers.OracleDefinitionLoader" in that assembly.
-                return PropertiesDefinition.GetDefinition(obj, string.Format("Jalnora.Genexus.Resolvers.{0}DefinitionLoader,Jalnora.Genexus.Resolvers", obj));
+                // "Jalnora.Elderen.Resolvers.OracleDefinitionLoader" in that assembly.
+                return PropertiesDefinition.GetDefinition(obj, string.Format("Jalnora.Elderen.Resolvers.{0}DefinitionLoader,Jalnora.Elderen.Resolvers", obj));
             }
             else
             {
@@ -52,7 +52,7 @@ namespace Jalnora.Elderen.Common.ModelParts
             {
                 obj = info.DataViewPropertyObject;
                 friendlyName = info.FriendlyName;
-                return PropertiesDefinition.GetDefinition(obj, string.Format("Jalnora.Genexus.Resolvers.{0}DefinitionLoader,Jalnora.Genexus.Resolvers", obj));
+                return PropertiesDefinition.GetDefinition(obj, string.Format("Jalnora.Elderen.Resolvers.{0}DefinitionLoader,Jalnora.Elderen.Resolvers", obj));
             }
             else
             {
@@ -76,7 +76,7 @@ namespace Jalnora.Elderen.Common.ModelParts
             {
                 obj = info.DataViewIndexPropertyObject;
                 friendlyName = info.FriendlyName;
-                return PropertiesDefinition.GetDefinition(obj, string.Format("Jalnora.Genexus.Resolvers.{0}DefinitionLoader,Jalnora.Genexus.Resolvers", obj));
+                return PropertiesDefinition.GetDefinition(obj, string.Format("Jalnora.Elderen.Resolvers.{0}DefinitionLoader,Jalnora.Elderen.Resolvers", obj));
             }
             else
             {

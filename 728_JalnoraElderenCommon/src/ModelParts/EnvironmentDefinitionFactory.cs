@@ -35,7 +35,7 @@ namespace Jalnora.Elderen.Common.ModelParts
 					// Checked before GetDefinition so that service and log properties are added
 					// only once, on the call that first creates the definition.
 					bool flag = PropertiesDefinition.HasDefinition(obj);
-					PropertiesDefinition definition = PropertiesDefinition.GetDefinition(obj, string.Format("Jalnora.Genexus.Resolvers.{0}DefinitionLoader,Jalnora.Genexus.Resolvers.{0}", obj));
+					PropertiesDefinition definition = PropertiesDefinition.GetDefinition(obj, string.Format("Jalnora.Elderen.Resolvers.{0}DefinitionLoader,Jalnora.Elderen.Resolvers.{0}", obj));
 					if (!flag)
 					{
 						CloudServicesManager.AddServicesProperties(env, definition);

@@ -1,0 +1,68 @@
+using System.Linq;
+using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Objects;
+using Xunit;
+
+namespace Parts.Tests
+{
+    // Issue 13: property definitions asked for through the object model, which loads the definition
+    // loader it names by assembly ("…, Jalnora.Elderen.Resolvers") and binds 341's resolvers: the
+    // default, visibility, read-only, validity and dependency rules of an object's properties.
+    public class PropertyResolversTests
+    {
+        // The data store definitions, by the name 728's DataStoreDefinitionFactory builds.
+        static PropertiesObject DataStore(string obj)
+        {
+            return new PropertiesObject(PropertiesDefinition.GetDefinition(obj, string.Format("Jalnora.Elderen.Resolvers.{0}DefinitionLoader,Jalnora.Elderen.Resolvers", obj)));
+        }
+
+        // A theme's properties come from the loader its ObjectPropertyDefinition attribute names;
+        // the template name is hidden outside debugging by the visible resolver the factory makes
+        // by its "Jalnora.Common.Properties" type name.
+        [Fact]
+        public void Theme_LoadsItsDefinitionAndHidesTheDebugOnlyProperty()
+        {
+            var theme = new PropertiesObject(typeof(Theme));
+            Assert.Equal(new[] { "Name", "Description", "ThemeBaseCssLibrary", "ThemeTemplateName", "DefaultTemplateLayout", "ThemeType", "idParentTheme", "idDarkTheme", "idColorPalette" },
+                theme.GetPropertiesDefinition().Select(d => d.Name));
+            Assert.True(theme.GetPropertyDescriptor("Name").IsBrowsable);
+            Assert.False(theme.GetPropertyDescriptor("ThemeTemplateName").IsBrowsable);
+        }
+
+        // The theme's name resolver refuses an empty name: the value set before stays.
+        [Fact]
+        public void Theme_RefusesAnEmptyName()
+        {
+            var theme = new PropertiesObject(typeof(Theme));
+            theme.SetPropertyValue("Name", "Carmine");
+            Assert.False(theme.GetPropertyDescriptor("Name").IsValidValue(""));
+            theme.SetPropertyValue("Name", "");
+            Assert.Equal("Carmine", theme.GetPropertyDescriptor("Name").GetValue(theme));
+        }
+
+        // A default given by a resolver where the loader gives none; and one that follows the
+        // property it depends on (the client database name defaults to the server's).
+        [Fact]
+        public void DataStore_DefaultsComeFromTheResolversAndFollowTheirDependencies()
+        {
+            Assert.Equal("5236", DataStore("DS_DAMENG").GetPropertyValue("DBMS_PORT"));
+
+            var db2 = DataStore("DS_DB2COMMONSERVERS");
+            db2.SetPropertyValue("CS_DBNAME", "SALES");
+            Assert.Equal("SALES", db2.GetPropertyValue("CC_DBNAME"));
+            db2.SetPropertyValue("CS_DBNAME", "STOCK");
+            Assert.Equal("STOCK", db2.GetPropertyValue("CC_DBNAME"));
+        }
+
+        // A theme class's name can be renamed by default and is read-only once renaming is off,
+        // through the loader 728's ThemeStyle names for the class.
+        [Fact]
+        public void ThemeClass_NameIsReadOnlyWhenItCannotBeRenamed()
+        {
+            var style = new PropertiesObject(new PropertiesDefinition((System.Type)null, "AnimationSDClassThemeStyle", "Jalnora.Elderen.Resolvers.AnimationSDClassThemeStyleDefinitionLoader, Jalnora.Elderen.Resolvers"));
+            Assert.False(style.GetPropertyDescriptor("ThemeStyleName").IsReadOnly);
+            style.SetPropertyValue("ThemeStyleCanRename", false);
+            Assert.True(style.GetPropertyDescriptor("ThemeStyleName").IsReadOnly);
+        }
+    }
+}

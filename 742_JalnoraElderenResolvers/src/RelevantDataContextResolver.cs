@@ -899,12 +899,6 @@ namespace Jalnora.Elderen.Resolvers
 	{
 		static System.Resources.ResourceManager m_ResourceManager = null;
 
-		// The StartEvent resolvers override this to name the properties they depend on.
-		public virtual string[] GetDependencies()
-		{
-			return null;
-		}
-
 		public System.Resources.ResourceManager GetResourceManager()
 		{
 			if (m_ResourceManager == null)

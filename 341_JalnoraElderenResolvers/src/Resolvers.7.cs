@@ -4,6 +4,7 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Resolvers;
+using PropertiesObjectNames = Jalnora.Architecture.Common.Objects.KBObjectProperties;
  
 
 

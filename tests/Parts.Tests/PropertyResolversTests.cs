@@ -64,5 +64,19 @@ namespace Parts.Tests
             style.SetPropertyValue("ThemeStyleCanRename", false);
             Assert.True(style.GetPropertyDescriptor("ThemeStyleName").IsReadOnly);
         }
+
+        // A transaction's properties come from the loader its attribute names, with the basic
+        // resolvers of 341's TRNPropertyResolverFactory: a resolver's default wins over the
+        // loader's, and the prompt policy is hidden once the transaction asks for confirmation.
+        [Fact]
+        public void Transaction_LoadsItsDefinitionWithTheResolversDefaultsAndVisibility()
+        {
+            var trn = new PropertiesObject(typeof(Transaction));
+            Assert.Contains("KEY_CANCEL", trn.GetPropertiesDefinition().Select(d => d.Name));
+            Assert.Equal("UMPV", trn.GetPropertyValue("Hint_firstrows"));
+            Assert.True(trn.GetPropertyDescriptor("ConfirmTransaction").IsBrowsable);
+            trn.SetPropertyValue("CFMTRN", "Yes");
+            Assert.False(trn.GetPropertyDescriptor("ConfirmTransaction").IsBrowsable);
+        }
     }
 }

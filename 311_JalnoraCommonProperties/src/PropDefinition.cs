@@ -396,7 +396,7 @@ namespace Jalnora.Common.Properties
         public bool ForceSerialization { get; set; }
         public string ShouldSerializeType { get; set; }
 
-        public void AddFlag(string flag, string value)
+        public void AddFlag(string flag, string value = "")
         {
             // A "Vallevan" flag is never stored.
             if (flag == "Vallevan")

@@ -53,7 +53,7 @@ namespace Jalnora.Elderen.Resolvers
 			// resolvers the factory hands out. The property name must match the one passed to the
 			// PropDefinition constructor, or the setting will be bound to another setting's
 			// resolvers.
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "HelpKeyword", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "HelpKeyword", m_parentResolver, m_factory, false);
 			// The list is copied into an array, so any later change to the list does not reach
 			// this definition.
 			propDefinition.Attributes = list.ToArray();
@@ -70,7 +70,7 @@ namespace Jalnora.Elderen.Resolvers
 			// the default is 8 as an int, not the string "8".
 			propDefinition.DefaultValue = 8;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "REORG_GEN", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "REORG_GEN", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("MAIN_DS", "System.Boolean");
@@ -82,7 +82,7 @@ namespace Jalnora.Elderen.Resolvers
 			// typed default in this method.
 			propDefinition.DefaultValue = true;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "MAIN_DS", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "MAIN_DS", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// No DefaultValue is set here, so this setting has no default of its own. Its value
@@ -93,7 +93,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "System.ComponentModel.StringConverter, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
 			propDefinition.Category = "\\Datastores";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DS_LAST_CHANGE", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DS_LAST_CHANGE", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ACCESS_TECHNO", "System.String");
@@ -112,7 +112,7 @@ namespace Jalnora.Elderen.Resolvers
 			// The flag names and values are passed as plain strings and are interpreted by the
 			// property system, not here.
 			propDefinition.AddFlag("OnlyDefault", "IfReadonly");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "ACCESS_TECHNO", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "ACCESS_TECHNO", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CS_RPCPGML", "System.String");
@@ -121,7 +121,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "System.ComponentModel.StringConverter, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
 			propDefinition.Category = "\\Datastores\\Access technology settings";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_RPCPGML", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_RPCPGML", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CONNECT_METHOD", "System.String");
@@ -131,7 +131,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			propDefinition.DefaultValue = "OPSYS";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CONNECT_METHOD", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CONNECT_METHOD", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("JDBC_DRIVER", "System.String");
@@ -140,7 +140,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "Jalnora.Common.Properties.StandardValuesConverter, Jalnora.Common.Properties, Version=11.0.0.0, Culture=neutral, PublicKeyToken=6f5bf81c27b6b8aa";
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "JDBC_DRIVER", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "JDBC_DRIVER", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ADONET_DRIVER", "System.String");
@@ -152,7 +152,7 @@ namespace Jalnora.Elderen.Resolvers
 			// The DisplayName is also repeated as a flag. The same pairing is used for the TCP/IP
 			// port, the connection dialog and the MySQL version settings.
 			propDefinition.AddFlag("DisplayName", "ADO.NET provider");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "ADONET_DRIVER", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "ADONET_DRIVER", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("JDBC_CUSTOM_DRIVER", "System.String");
@@ -161,7 +161,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "System.ComponentModel.StringConverter, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "JDBC_CUSTOM_DRIVER", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "JDBC_CUSTOM_DRIVER", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// A Boolean switch with no default of its own. It is defined next to DB_URL, which
@@ -172,7 +172,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "System.ComponentModel.BooleanConverter, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "JDBC_CUSTOM_URL", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "JDBC_CUSTOM_URL", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("DB_URL", "System.String");
@@ -186,7 +186,7 @@ namespace Jalnora.Elderen.Resolvers
 			// use "true" for that flag instead.
 			propDefinition.AddFlag("Export", "false");
 			propDefinition.AddFlag("ResetEnvironmentPropInNewVersion", "whenBulk");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DB_URL", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DB_URL", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CS_USETOCONNECT", "System.String");
@@ -198,7 +198,7 @@ namespace Jalnora.Elderen.Resolvers
 			// converter offers for this setting.
 			propDefinition.DefaultValue = "Driver";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_USETOCONNECT", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_USETOCONNECT", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CS_DSNAME", "System.String");
@@ -207,7 +207,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "System.ComponentModel.StringConverter, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_DSNAME", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_DSNAME", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CS_DRVNAME", "System.String");
@@ -216,7 +216,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "System.ComponentModel.StringConverter, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_DRVNAME", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_DRVNAME", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CS_FLEDSNAME", "System.String");
@@ -225,7 +225,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "System.ComponentModel.StringConverter, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_FLEDSNAME", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_FLEDSNAME", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CS_DBNAME", "System.String");
@@ -239,7 +239,7 @@ namespace Jalnora.Elderen.Resolvers
 			// The read replica setting uses "Build All" instead.
 			propDefinition.AddFlag("BuildAction", "UpdateWebConfig");
 			propDefinition.AddFlag("ResetEnvironmentPropInNewVersion", "true");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_DBNAME", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_DBNAME", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CS_SERVER", "System.String");
@@ -250,7 +250,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("Export", "false");
 			propDefinition.AddFlag("ResetEnvironmentPropInNewVersion", "whenBulk");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_SERVER", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_SERVER", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// The port is typed as a string, not an integer, so it goes through StringConverter
@@ -263,7 +263,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("OnlyDefault", "IfReadonly");
 			propDefinition.AddFlag("DisplayName", "Server TCP/IP port");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DBMS_PORT", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DBMS_PORT", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CS_CONNECT", "System.String");
@@ -273,7 +273,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			propDefinition.DefaultValue = "First";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_CONNECT", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_CONNECT", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("CS_CNTDLG", "System.String");
@@ -283,7 +283,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			list = new List<Attribute>();
 			propDefinition.AddFlag("DisplayName", "Show connection dialog in WinForms");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_CNTDLG", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "CS_CNTDLG", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("USER_ID", "System.String");
@@ -297,7 +297,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("ShowInRequiredWizard", "");
 			propDefinition.AddFlag("Export", "false");
 			propDefinition.AddFlag("ResetEnvironmentPropInNewVersion", "true");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "USER_ID", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "USER_ID", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("USER_PASSWORD", "System.String");
@@ -315,7 +315,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("ShowInRequiredWizard", "");
 			propDefinition.AddFlag("Export", "false");
 			propDefinition.AddFlag("ResetEnvironmentPropInNewVersion", "true");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "USER_PASSWORD", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "USER_PASSWORD", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("DS_DBMS_ADDINFO", "System.String");
@@ -324,7 +324,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "System.ComponentModel.StringConverter, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DS_DBMS_ADDINFO", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DS_DBMS_ADDINFO", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("USE_JDBC_DATASOURCE", "System.Boolean");
@@ -334,7 +334,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			propDefinition.DefaultValue = false;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "USE_JDBC_DATASOURCE", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "USE_JDBC_DATASOURCE", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("JDBC_DATASOURCE", "System.String");
@@ -343,7 +343,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ConverterTypeName = "System.ComponentModel.StringConverter, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Connection information";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "JDBC_DATASOURCE", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "JDBC_DATASOURCE", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("DS_READ_REPLICA", "System.String");
@@ -357,7 +357,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			// Changing this setting is tied to the "Build All" build action.
 			propDefinition.AddFlag("BuildAction", "Build All");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DS_READ_REPLICA", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DS_READ_REPLICA", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// The pooling settings that follow (unlimited size, size, startup, recycling) sit
@@ -370,7 +370,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Server connection pooling";
 			propDefinition.DefaultValue = true;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "PoolRWEnabled", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "PoolRWEnabled", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("UnlimitedRWPool", "System.Boolean");
@@ -382,7 +382,7 @@ namespace Jalnora.Elderen.Resolvers
 			// only limit in force. How the two combine is decided outside this class.
 			propDefinition.DefaultValue = true;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "UnlimitedRWPool", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "UnlimitedRWPool", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("POOLSIZE_RW", "System.Int32");
@@ -393,7 +393,7 @@ namespace Jalnora.Elderen.Resolvers
 			// The default pool size of 10 connections.
 			propDefinition.DefaultValue = 10;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "POOLSIZE_RW", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "POOLSIZE_RW", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("POOL_STARTUP", "System.String");
@@ -403,7 +403,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Server connection pooling";
 			propDefinition.DefaultValue = "No";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "POOL_STARTUP", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "POOL_STARTUP", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("RecycleRW", "System.Boolean");
@@ -413,7 +413,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Datastores\\Access technology settings\\Server connection pooling";
 			propDefinition.DefaultValue = true;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "RecycleRW", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "RecycleRW", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("RecycleRWType", "System.String");
@@ -425,7 +425,7 @@ namespace Jalnora.Elderen.Resolvers
 			// System.String and is picked from a list of standard values.
 			propDefinition.DefaultValue = "1";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "RecycleRWType", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "RecycleRWType", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("RecycleRWMin", "System.Int32");
@@ -436,7 +436,7 @@ namespace Jalnora.Elderen.Resolvers
 			// The recycle time is in minutes, so the default of 30 means half an hour.
 			propDefinition.DefaultValue = 30;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "RecycleRWMin", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "RecycleRWMin", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("PRIMARY_KEY_TYPE", "System.String");
@@ -448,7 +448,7 @@ namespace Jalnora.Elderen.Resolvers
 			// definition.
 			propDefinition.DefaultValue = "PK";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "PRIMARY_KEY_TYPE", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "PRIMARY_KEY_TYPE", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("DCL_REF_INT_DB", "System.String");
@@ -458,7 +458,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Datastores\\Creation/Reorganization information";
 			propDefinition.DefaultValue = "Yes";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DCL_REF_INT_DB", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "DCL_REF_INT_DB", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("COMMENT_ON", "System.String");
@@ -468,7 +468,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Datastores\\Creation/Reorganization information";
 			propDefinition.DefaultValue = "No";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "COMMENT_ON", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "COMMENT_ON", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("MYSQL_VERSION", "System.String");
@@ -481,7 +481,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.DefaultValue = "5";
 			list = new List<Attribute>();
 			propDefinition.AddFlag("DisplayName", "MySQL version");
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "MYSQL_VERSION", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "MYSQL_VERSION", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ISOLATION_LEVEL", "System.String");
@@ -493,7 +493,7 @@ namespace Jalnora.Elderen.Resolvers
 			// values list, not by this class.
 			propDefinition.DefaultValue = "CR";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "ISOLATION_LEVEL", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "ISOLATION_LEVEL", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("LOCK_RETRY", "System.Int32");
@@ -504,7 +504,7 @@ namespace Jalnora.Elderen.Resolvers
 			// The default of 10 is a count of lock retries, stored as an integer.
 			propDefinition.DefaultValue = 10;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "LOCK_RETRY", m_parentResolver, m_factory, isDomainProperty: false);
+			propDefinition.Resolvers.SetResolvers("DS_MYSQL", "LOCK_RETRY", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 		}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
+using GridBackgroundColorStyle = Jalnora.Elderen.Common.Objects.GridBackgroundMode;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -56,7 +56,7 @@ namespace Jalnora.Elderen.Resolvers
 			// must match the name given to the PropDefinition constructor so the factory resolves
 			// the right property. designTime is false for the base properties and the target class
 			// references, and true only for the mode and size properties.
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeStyleName", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeStyleName", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeStyleDescription", "System.String")
@@ -68,7 +68,7 @@ namespace Jalnora.Elderen.Resolvers
 				Category = "\\Base CSS Theme Style Properties"
 			};
 			attributes = new List<System.Attribute>();
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeStyleDescription", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeStyleDescription", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			// The declared default of true matches the value returned by the CanRename default
@@ -83,7 +83,7 @@ namespace Jalnora.Elderen.Resolvers
 				DefaultValue = (bool)true
 			};
 			attributes = new List<System.Attribute>();
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeStyleCanRename", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeStyleCanRename", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			// The empty-string default matches the ResponsiveRuleId default resolver. This is the
@@ -100,7 +100,7 @@ namespace Jalnora.Elderen.Resolvers
 			attributes = new List<System.Attribute>();
 			// Among the base properties, only ResponsiveRuleId carries the Export flag.
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ResponsiveRuleId", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ResponsiveRuleId", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			// Unlike the other base properties, this one sets no ShouldSerializeType.
@@ -113,7 +113,7 @@ namespace Jalnora.Elderen.Resolvers
 				DefaultValue = (bool)false
 			};
 			attributes = new List<System.Attribute>();
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeStyleExternalClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeStyleExternalClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			// The mode uses the StandardValuesConverter instead of a plain string converter, so
@@ -138,7 +138,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-mode");
 			// Mode and the eight size properties are the only ones registered with designTime
 			// true.
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleMode", m_parentResolver, m_factory, designTime: true);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleMode", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			// Sizes are free-form CSS length strings with no validation here. Heights default in
@@ -155,7 +155,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-top-target-height");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleTopTargetHeight", m_parentResolver, m_factory, designTime: true);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleTopTargetHeight", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleRightTargetWidth", "System.String")
@@ -170,7 +170,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-right-target-width");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleRightTargetWidth", m_parentResolver, m_factory, designTime: true);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleRightTargetWidth", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleBottomTargetHeight", "System.String")
@@ -185,7 +185,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-bottom-target-height");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleBottomTargetHeight", m_parentResolver, m_factory, designTime: true);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleBottomTargetHeight", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleLeftTargetWidth", "System.String")
@@ -200,7 +200,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-left-target-width");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleLeftTargetWidth", m_parentResolver, m_factory, designTime: true);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleLeftTargetWidth", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			// The collapsed sizes are separate properties from the open sizes, and each has its
@@ -218,7 +218,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-top-target-height-collapsed");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleTopTargetHeightCollapsed", m_parentResolver, m_factory, designTime: true);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleTopTargetHeightCollapsed", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleRightTargetWidthCollapsed", "System.String")
@@ -233,7 +233,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-right-target-width-collapsed");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleRightTargetWidthCollapsed", m_parentResolver, m_factory, designTime: true);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleRightTargetWidthCollapsed", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleBottomTargetHeightCollapsed", "System.String")
@@ -248,7 +248,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-bottom-target-height-collapsed");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleBottomTargetHeightCollapsed", m_parentResolver, m_factory, designTime: true);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleBottomTargetHeightCollapsed", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleLeftTargetWidthCollapsed", "System.String")
@@ -263,7 +263,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-left-target-width-collapsed");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleLeftTargetWidthCollapsed", m_parentResolver, m_factory, designTime: true);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleLeftTargetWidthCollapsed", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			// Target class properties hold a class reference type, not a string. They have an
@@ -284,7 +284,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-call-target.top");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-top-target-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleTopTargetClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleTopTargetClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleRightTargetClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -299,7 +299,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-call-target.right");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-right-target-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleRightTargetClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleRightTargetClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleBottomTargetClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -314,7 +314,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-call-target.bottom");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-bottom-target-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleBottomTargetClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleBottomTargetClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleLeftTargetClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -329,7 +329,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-call-target.left");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-left-target-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleLeftTargetClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleLeftTargetClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			// This property refers to a section class reference instead of a call-target class
@@ -349,7 +349,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} #gx-column-targets");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-columns-container-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleColumnsContainerClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleColumnsContainerClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			// The content target properties are grouped in their own subcategory,
@@ -367,7 +367,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-center-target");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-content-target-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleContentTargetWhenTopClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -385,7 +385,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-center-target.slideout.top");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-content-target-when-top-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenTopClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenTopClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleContentTargetWhenRightClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -400,7 +400,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-center-target.slideout.right");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-content-target-when-right-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenRightClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenRightClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleContentTargetWhenBottomClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -415,7 +415,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-center-target.slideout.bottom");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-content-target-when-bottom-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenBottomClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenBottomClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleContentTargetWhenLeftClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -430,7 +430,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-center-target.slideout.left");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-content-target-when-left-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenLeftClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenLeftClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleContentTargetWhenTopCollapsedClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -448,7 +448,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-center-target.top.collapsed");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-content-target-when-top-collapsed-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenTopCollapsedClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenTopCollapsedClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleContentTargetWhenRightCollapsedClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -463,7 +463,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-center-target.right.collapsed");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-content-target-when-right-collapsed-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenRightCollapsedClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenRightCollapsedClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleContentTargetWhenBottomCollapsedClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -478,7 +478,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-center-target.bottom.collapsed");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-content-target-when-bottom-collapsed-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenBottomCollapsedClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenBottomCollapsedClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeNavStyleContentTargetWhenLeftCollapsedClass", "Jalnora.Elderen.Common.CustomTypes.CallTargetThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa")
@@ -493,7 +493,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0} .gx-center-target.left.collapsed");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-nav-style-content-target-when-left-collapsed-class");
-			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenLeftCollapsedClass", m_parentResolver, m_factory, designTime: false);
+			propDefinition.Resolvers.SetResolvers("NavigationStyleClassThemeStyle", "ThemeNavStyleContentTargetWhenLeftCollapsedClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = attributes.ToArray();
 			properties.Add(propDefinition);
 		}

@@ -61,7 +61,7 @@ namespace Jalnora.Elderen.Resolvers
 			List<Attribute> list = new List<Attribute>();
 			// Name and description pass reset: false. Only background_color, border_style,
 			// border_width, display and color pass reset: true.
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeStyleName", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeStyleName", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeStyleDescription", "System.String");
@@ -71,7 +71,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ShouldSerializeType = "true";
 			propDefinition.Category = "\\Base CSS Theme Style Properties";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeStyleDescription", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeStyleDescription", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeStyleCanRename", "System.Boolean");
@@ -84,7 +84,7 @@ namespace Jalnora.Elderen.Resolvers
 			// otherwise.
 			propDefinition.DefaultValue = true;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeStyleCanRename", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeStyleCanRename", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ResponsiveRuleId", "System.String");
@@ -99,7 +99,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			// ResponsiveRuleId is the only base property flagged for export.
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ResponsiveRuleId", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ResponsiveRuleId", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// Unlike the other base properties, ExternalClass sets no ShouldSerializeType. Its
@@ -111,7 +111,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.Category = "\\Base CSS Theme Style Properties";
 			propDefinition.DefaultValue = false;
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeStyleExternalClass", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeStyleExternalClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// The three linked-class properties (selected, hovered, focused) share the
@@ -137,7 +137,7 @@ namespace Jalnora.Elderen.Resolvers
 			// pattern. They differ from the property names, so a renamed property must keep its
 			// design-system name unless both are meant to change.
 			propDefinition.AddFlag("DesignSystemName", "gx-tab-page-selected-class");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeTabPageSelectedClass", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeTabPageSelectedClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeTabPageHoveredClass", "Jalnora.Elderen.Common.CustomTypes.TabPageThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa");
@@ -152,7 +152,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0}:hover");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-tab-page-hovered-class");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeTabPageHoveredClass", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeTabPageHoveredClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ThemeTabPageFocusedClass", "Jalnora.Elderen.Common.CustomTypes.TabPageThemeClassReference, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa");
@@ -167,7 +167,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("CssSelectorTemplate", "{0}:focus");
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("DesignSystemName", "gx-tab-page-focused-class");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeTabPageFocusedClass", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ThemeTabPageFocusedClass", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// From here on the properties map to CSS declarations. Their names use underscores
@@ -189,7 +189,7 @@ namespace Jalnora.Elderen.Resolvers
 			// behaviour rather than assume one.
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_attachment", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_attachment", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// background_color is typed ColorType2 instead of a string and passes reset: true. It
@@ -206,7 +206,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("DesignSystemName", "background-color");
 			// reset: true here; most neighbouring background properties pass false.
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_color", m_parentResolver, m_factory, reset: true);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_color", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// Image properties use LocalizableImageReference. The description gives the url(...)
@@ -221,7 +221,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("DesignSystemName", "background-image");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_image", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_image", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("background_position", "System.String");
@@ -233,7 +233,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_position", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_position", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("background_repeat", "System.String");
@@ -245,7 +245,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_repeat", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "background_repeat", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// Opacity is kept as a string with an empty default, so no numeric range is enforced
@@ -260,7 +260,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "opacity", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "opacity", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// The box group has two layers. Compound types (border_color, border_radius, margin,
@@ -275,7 +275,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_bottom", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_bottom", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// border_color is a MultipleColorType with SilentReset and NoParent, and it has no
@@ -293,7 +293,7 @@ namespace Jalnora.Elderen.Resolvers
 			// text_shadow.
 			propDefinition.AddFlag("SilentReset", "");
 			propDefinition.AddFlag("NoParent", "");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_color", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_color", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// The four per-side border colours are identical apart from name and display name.
@@ -307,7 +307,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_bottom_color", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_bottom_color", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_left_color", "Jalnora.Elderen.Common.Objects.Themes.CustomTypes.ColorType2, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa");
@@ -319,7 +319,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_left_color", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_left_color", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_right_color", "Jalnora.Elderen.Common.Objects.Themes.CustomTypes.ColorType2, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa");
@@ -331,7 +331,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_right_color", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_right_color", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_top_color", "Jalnora.Elderen.Common.Objects.Themes.CustomTypes.ColorType2, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa");
@@ -343,7 +343,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_top_color", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_top_color", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_left", "System.String");
@@ -355,7 +355,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_left", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_left", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_right", "System.String");
@@ -367,7 +367,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_right", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_right", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// border_style and border_width pass reset: true. The individual border sides and
@@ -381,7 +381,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_style", m_parentResolver, m_factory, reset: true);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_style", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_top", "System.String");
@@ -393,7 +393,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_top", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_top", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_width", "System.String");
@@ -405,7 +405,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_width", m_parentResolver, m_factory, reset: true);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_width", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// border_radius is compound and carries no flags at all. The four corner properties
@@ -417,7 +417,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ShouldSerializeType = "true";
 			propDefinition.Category = "\\TabPage\\Box";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_radius", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_radius", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// All four corner properties reuse the same description as border_radius, so the
@@ -431,7 +431,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_top_left_radius", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_top_left_radius", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_top_right_radius", "System.String");
@@ -443,7 +443,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_top_right_radius", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_top_right_radius", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_bottom_right_radius", "System.String");
@@ -455,7 +455,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_bottom_right_radius", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_bottom_right_radius", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("border_bottom_left_radius", "System.String");
@@ -467,7 +467,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_bottom_left_radius", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "border_bottom_left_radius", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// The offset properties bottom, left, right and top are free strings with SendToCss
@@ -481,7 +481,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "bottom", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "bottom", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// box_sizing sends with an empty SendToCss value. The vendor variant _moz_box_sizing,
@@ -495,7 +495,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "box_sizing", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "box_sizing", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// box_shadow is the only box property with Export "false" and SendDefaultToCss "true".
@@ -515,7 +515,7 @@ namespace Jalnora.Elderen.Resolvers
 			// text_shadow.
 			propDefinition.AddFlag("SendDefaultToCss", "true");
 			propDefinition.AddFlag("Export", "false");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "box_shadow", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "box_shadow", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// Each box-shadow part carries ForceParent but no SendToCss flag. That differs from
@@ -529,7 +529,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "h_boxshadow", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "h_boxshadow", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("v_boxshadow", "System.String");
@@ -541,7 +541,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "v_boxshadow", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "v_boxshadow", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// The blur and spread parts add their flags in the order Export then ForceParent; the
@@ -556,7 +556,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "boxblur", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "boxblur", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// boxspread, which the description calls the size, has no text-shadow counterpart. The
@@ -570,7 +570,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "boxspread", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "boxspread", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("boxshadow_color", "Jalnora.Elderen.Common.Objects.Themes.CustomTypes.ColorType2, Jalnora.Elderen.Common, PublicKeyToken=6f5bf81c27b6b8aa");
@@ -582,7 +582,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "boxshadow_color", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "boxshadow_color", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// Inset is chosen from standard values rather than typed freely, unlike the other
@@ -596,7 +596,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "boxshadow_inset", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "boxshadow_inset", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("clear", "System.String");
@@ -608,7 +608,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "clear", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "clear", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("float", "System.String");
@@ -620,7 +620,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "float", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "float", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("ime_mode", "System.String");
@@ -632,7 +632,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ime_mode", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "ime_mode", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("left", "System.String");
@@ -644,7 +644,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "left", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "left", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// margin is compound with NoParent and SilentReset. The description states the 1-to-4
@@ -662,7 +662,7 @@ namespace Jalnora.Elderen.Resolvers
 			// border_color. Only the order of the calls differs.
 			propDefinition.AddFlag("NoParent", "");
 			propDefinition.AddFlag("SilentReset", "");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// The margin sides are free strings sent with "All". No unit is added for them, since
@@ -676,7 +676,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin_bottom", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin_bottom", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("margin_left", "System.String");
@@ -688,7 +688,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin_left", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin_left", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("margin_right", "System.String");
@@ -700,7 +700,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin_right", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin_right", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("margin_top", "System.String");
@@ -712,7 +712,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin_top", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "margin_top", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("overflow", "System.String");
@@ -724,7 +724,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "overflow", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "overflow", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// padding mirrors margin: a compound type with SilentReset and NoParent, plus four
@@ -739,7 +739,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SilentReset", "");
 			propDefinition.AddFlag("NoParent", "");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("padding_bottom", "System.String");
@@ -751,7 +751,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding_bottom", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding_bottom", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("padding_left", "System.String");
@@ -763,7 +763,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding_left", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding_left", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("padding_right", "System.String");
@@ -775,7 +775,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding_right", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding_right", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("padding_top", "System.String");
@@ -787,7 +787,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding_top", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "padding_top", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// position is an enumerated value sent with "All", while overflow, visibility, clear
@@ -801,7 +801,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "position", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "position", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("right", "System.String");
@@ -813,7 +813,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "right", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "right", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("top", "System.String");
@@ -825,7 +825,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "top", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "top", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// z_index is kept as a string, so no integer check or range is applied by this
@@ -839,7 +839,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "z_index", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "z_index", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("visibility", "System.String");
@@ -851,7 +851,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "visibility", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "visibility", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// Height and width, with their min and max forms, are free strings sent with "All".
@@ -865,7 +865,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "height", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "height", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("max_height", "System.String");
@@ -877,7 +877,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "max_height", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "max_height", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("min_height", "System.String");
@@ -889,7 +889,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "min_height", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "min_height", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("width", "System.String");
@@ -901,7 +901,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "width", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "width", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("max_width", "System.String");
@@ -913,7 +913,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "max_width", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "max_width", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("min_width", "System.String");
@@ -925,7 +925,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "min_width", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "min_width", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// display is the only property in "\\TabPage\\Classification" that passes reset: true
@@ -940,7 +940,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("ForceParent", "");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "display", m_parentResolver, m_factory, reset: true);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "display", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// list_style_image uses the localizable image type. list_style_type's description
@@ -955,7 +955,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "list_style_image", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "list_style_image", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("list_style_position", "System.String");
@@ -969,7 +969,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "list_style_position", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "list_style_position", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("list_style_type", "System.String");
@@ -981,7 +981,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "list_style_type", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "list_style_type", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("white_space", "System.String");
@@ -993,7 +993,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "white_space", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "white_space", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// Vendor-prefixed names begin with an underscore, standing for the leading hyphen in
@@ -1007,7 +1007,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "_moz_box_sizing", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "_moz_box_sizing", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("cursor", "System.String");
@@ -1019,7 +1019,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "cursor", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "cursor", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// font is a compound ThemeFontType with no flags. The separate font_* properties carry
@@ -1031,7 +1031,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.ShouldSerializeType = "true";
 			propDefinition.Category = "\\TabPage\\Text";
 			list = new List<Attribute>();
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("font_family", "System.String");
@@ -1046,7 +1046,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_family", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_family", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("font_size", "System.String");
@@ -1061,7 +1061,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("DefaultLengthUnit", "px");
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_size", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_size", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("font_style", "System.String");
@@ -1073,7 +1073,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_style", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_style", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("font_variant", "System.String");
@@ -1085,7 +1085,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_variant", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_variant", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("font_weight", "System.String");
@@ -1097,7 +1097,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_weight", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "font_weight", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("text_decoration", "System.String");
@@ -1109,7 +1109,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_decoration", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_decoration", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// color is stored as ColorType2 and passes reset: true. Its DesignSystemName, "color",
@@ -1124,7 +1124,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
 			propDefinition.AddFlag("DesignSystemName", "color");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "color", m_parentResolver, m_factory, reset: true);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "color", m_parentResolver, m_factory, true);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("letter_spacing", "System.String");
@@ -1136,7 +1136,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "letter_spacing", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "letter_spacing", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("text_align", "System.String");
@@ -1148,7 +1148,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_align", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_align", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("text_indent", "System.String");
@@ -1160,7 +1160,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_indent", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_indent", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("text_transform", "System.String");
@@ -1172,7 +1172,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_transform", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_transform", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("vertical_align", "System.String");
@@ -1184,7 +1184,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "vertical_align", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "vertical_align", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("word_spacing", "System.String");
@@ -1196,7 +1196,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "word_spacing", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "word_spacing", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("text_overflow", "System.String");
@@ -1208,7 +1208,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_overflow", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_overflow", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// text_shadow mirrors box_shadow: compound, SilentReset, NoParent, SendToCss "All",
@@ -1226,7 +1226,7 @@ namespace Jalnora.Elderen.Resolvers
 			propDefinition.AddFlag("SendToCss", "All");
 			propDefinition.AddFlag("Export", "false");
 			propDefinition.AddFlag("SendDefaultToCss", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_shadow", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "text_shadow", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// The text-shadow parts (h_shadow, v_shadow, blur, shadow_color) use different names
@@ -1242,7 +1242,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "h_shadow", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "h_shadow", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("v_shadow", "System.String");
@@ -1254,7 +1254,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "v_shadow", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "v_shadow", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			propDefinition = new PropDefinition("blur", "System.String");
@@ -1266,7 +1266,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "blur", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "blur", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// shadow_color is typed ColorType2 like the other colours. It carries ForceParent and
@@ -1280,7 +1280,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("ForceParent", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "shadow_color", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "shadow_color", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 			// customCssProperties is a single free string in "\\TabPage\\Advanced". It is sent and
@@ -1295,7 +1295,7 @@ namespace Jalnora.Elderen.Resolvers
 			list = new List<Attribute>();
 			propDefinition.AddFlag("SendToCss", "");
 			propDefinition.AddFlag("Export", "true");
-			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "customCssProperties", m_parentResolver, m_factory, reset: false);
+			propDefinition.Resolvers.SetResolvers("TabPageClassThemeStyle", "customCssProperties", m_parentResolver, m_factory, false);
 			propDefinition.Attributes = list.ToArray();
 			properties.Add(propDefinition);
 		}

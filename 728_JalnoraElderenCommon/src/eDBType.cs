@@ -45,6 +45,25 @@ namespace Jalnora.Elderen.Common
 		GX_USRDEFTYP,
 		GX_DOM_REF,
 		GX_ATT_REF,
-		GENERICTYPE
+		GENERICTYPE,
+		// Names 341's resolvers compare the AttType property with (same numbering note as above):
+		// the older spellings of members above are the same values.
+		DATE_TIME = DATETIME,
+		IMAGE = BITMAP,
+		Audio = AUDIO,
+		SDT = GX_SDT,
+		UDT = GX_USRDEFTYP,
+		TIME,
+		LDATE,
+		LDATETIME,
+		LTIME,
+		HTML,
+		SDTGRID,
+		SDTGRIDICO,
+		FLXCHOICE,
+		FLXTEXT,
+		FLXFORMPROTSEC,
+		CLASS_ATTRIBUTE,
+		GX_EFICHA
 	}
 }

@@ -1,5 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -1,6 +1,7 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
+using Jalnora.Elderen.Common;
 
 namespace Jalnora.Elderen.Resolvers
 {

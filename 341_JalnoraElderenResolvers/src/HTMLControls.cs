@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Drawing.Design;
 
 using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
 
 namespace Jalnora.Elderen.Resolvers
 {

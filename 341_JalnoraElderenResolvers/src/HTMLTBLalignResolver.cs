@@ -1,6 +1,7 @@
 using Jalnora.Common.Properties;
 using System.Collections.Generic;
 using Jalnora.Elderen.Common.Resolvers;
+using Jalnora.Elderen.Common;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -17,6 +17,11 @@ namespace Jalnora.Elderen.Common
 		DynamicListBox = 7,
 		MultipleChoice = 8,
 		ReadOnly = 9,
-		Linktext = 10
+		Linktext = 10,
+		// The names 341's external object resolvers use for the same codes.
+		Radio = MultipleRadioButton,
+		ComboDynamic = DynamicComboBox,
+		List = ListBox,
+		DynamicList = DynamicListBox
 	}
 }

@@ -455,7 +455,7 @@ namespace Jalnora.Elderen.Common.Objects
 		ModuleAssociation = ModuleAssociation.Node, ModuleInterfaceType = ModuleInterfaceType.InExternalKBPart)]
 	[KBObjectComposition(true, typeof(EXOStructurePart), typeof(HelpPart), typeof(DocumentationPart))]
 	[ObjectPropertyDefinition("EXO", DefinitionLoader = "Jalnora.Elderen.Resolvers.EXODefinitionLoader, Jalnora.Elderen.Resolvers")]
-	public class ExternalObject : KBObject
+	public partial class ExternalObject : KBObject
 	{
 		/// <summary>
 		/// True as soon as obj has at least one reference to this object. The lookup stops at the

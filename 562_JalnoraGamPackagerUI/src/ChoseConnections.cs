@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Jalnora.Gam.Packager.UI.Resources;
 using Jalnora.Gam.Packager.BL;
 using Jalnora.Common.Controls.Basic;
 

@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Jalnora.Gam.Common;
-using Jalnora.Gam.Packager.UI.Resources;
 
 namespace Jalnora.Gam.Packager.UI
 {

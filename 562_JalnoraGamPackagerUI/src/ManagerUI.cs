@@ -5,10 +5,8 @@ using System.IO;
 
 using Jalnora.Gam.Helpers;
 using Jalnora.Gam.Common;
-using Jalnora.Gam.Packager.UI.Resources;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Gam.Packager.BL.Services;
-using Jalnora.Gam.Packager.UI.StepsControls;
 using Jalnora.Architecture.UI.Framework.Services;
 
 namespace Jalnora.Gam.Packager.UI

@@ -73,6 +73,8 @@ namespace Jalnora.Udm.Framework
 		Normal = Design,
 		Default = Design,
 		EldeRen = Design,
+		/// <summary>No model type: 731's resolvers test a model's Type against it (made for this build).</summary>
+		Invalid = -1,
 		API = Design,
 		BlackBox = Design,
 		NotBeldeLia = Design,

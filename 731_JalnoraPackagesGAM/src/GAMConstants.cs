@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Common.Properties;
 using System;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Packages.CalroRa.Base.Services;
 using Jalnora.Packages.GAM.Resources;
 using Jalnora.Architecture.Common.Services;
 

@@ -14,8 +14,8 @@ using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Events;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.LibraryDeployer;
 using Jalnora.Packages.GAM.Interop;
@@ -23,9 +23,7 @@ using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Collections;
-using Jalnora.Common.IO;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Globalization;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Helpers.Xml;
@@ -37,18 +35,11 @@ using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Events;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.Elderen.Common.Properties.MODEL;
-using Jalnora.Elderen.Common.Properties.TRN;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.GXplorer.Common;
-using Jalnora.GXplorer.Common.Handlers;
-using Jalnora.GXplorer.Common.Helpers;
 
 
 namespace Jalnora.Packages.GAM

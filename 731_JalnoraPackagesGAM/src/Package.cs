@@ -6,7 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.BL.Framework.Packages;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Packages.GAM.Resources;
 using Jalnora.Packages.GAM.Resolvers;
 

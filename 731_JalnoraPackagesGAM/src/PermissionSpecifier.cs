@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Jalnora.Architecture.Common.Objects;
 using Newtonsoft.Json;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Exceptions;

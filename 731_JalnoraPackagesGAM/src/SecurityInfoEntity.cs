@@ -6,12 +6,10 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Globalization;
 using System.Runtime.InteropServices;
-using Jalnora.Architecture.Common.Framework.Definition;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
 

@@ -19,6 +19,11 @@ namespace Jayrock.Json
 			return Convert.ToInt32(double.Parse(m_Value ?? "0", NumberStyles.Float, CultureInfo.InvariantCulture));
 		}
 
+		public long ToInt64()
+		{
+			return Convert.ToInt64(decimal.Parse(m_Value ?? "0", NumberStyles.Float, CultureInfo.InvariantCulture));
+		}
+
 		public override string ToString()
 		{
 			return m_Value ?? "0";

@@ -12,6 +12,15 @@ namespace Jalnora.Common.Helpers.IO
 		private static readonly char[] Separators = { '\\', '/' };
 
 		/// <summary>
+		/// A new empty file in the temporary folder, by its full name (731's ApplicationsSpecifier writes
+		/// the applications file there first).
+		/// </summary>
+		public static string GetTempFileName()
+		{
+			return Path.GetTempFileName();
+		}
+
+		/// <summary>
 		/// The last part of the path.
 		/// </summary>
 		public static string GetFileName(string path)

@@ -164,7 +164,7 @@ namespace Jalnora.Packages.GAM.Dialogs
             chkWebAdministration.Checked = !IsInstalled || this.SecurityInfo.IncludeWebAdministrator;
             // Smart device samples need a Native generator. Without one the box is forced off and
             // locked, so saving stores false.
-            if (targetModel.GetGenerator(Elderen.Common.Entities.GeneratorType.Native) != null)
+            if (targetModel.GetGenerator(Jalnora.Elderen.Common.Entities.GeneratorType.Native) != null)
             {
                 chkSDSamples.Checked = !IsInstalled || this.SecurityInfo.IncludeSDSamples;
             }

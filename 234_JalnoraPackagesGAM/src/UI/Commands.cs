@@ -1,11 +1,11 @@
 using System;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Packages.GAM.Resources;
-using Jalnora.Gam.Packager.UI.ManagerUI;
 using Jalnora.Gam.Packager.UI;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using System.Windows.Forms;
 

@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Gam.Packager.UI.Task;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.UI.Framework.Services;

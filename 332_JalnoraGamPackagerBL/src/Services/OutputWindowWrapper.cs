@@ -1,5 +1,6 @@
 namespace Jalnora.Gam.Packager.BL.Services
 {
+    using Jalnora.Architecture.Common;
     using Jalnora.Architecture.Common.Services;
     using System;
     using System.ComponentModel;

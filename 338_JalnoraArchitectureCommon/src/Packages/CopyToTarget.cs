@@ -24,6 +24,8 @@ namespace Jalnora.Architecture.Common.Packages
 		None = Never,
 		Standard = Always,
 		/// <summary>Copied only when the knowledge base is cloned (its backup outputs).</summary>
-		ONLY_CLONE = 4
+		ONLY_CLONE = 4,
+		/// <summary>Copied on each Build All (731's GAM output types); the value is made for this build.</summary>
+		OnBuildAll = 8
 	}
 }

@@ -106,6 +106,11 @@ namespace Jalnora.Architecture.Common.Services
 			Insert = 2,
 			Delete = 3,
 			Update = 4,
+			// The permission kinds 731's GAM service and PermissionSpecifier name; the values are made for this build.
+			Read = 5,
+			Select = 6,
+			Invoke = 7,
+			CreateGroup = 8,
 		}
 		/// <summary>
 		/// Default = 0 is also the value default(CategoryType) produces, so an unset category reads
@@ -116,6 +121,9 @@ namespace Jalnora.Architecture.Common.Services
 
 			Default = 0,
 			Service = 1,
+			// The categories 731's GAM service and PermissionSpecifier name; the values are made for this build.
+			Group = 2,
+			Dependencies = 3,
 		}
 	}
 	/// <summary>

@@ -47,6 +47,22 @@ namespace Jalnora.Architecture.Common.Services
 		/// Tells whether integrated security is enabled in the model and its database is to be reorganized.
 		/// </summary>
 		bool GetReorganizeGamDatabasePropertyValue(KBModel model);
+
+		/// <summary>
+		/// The security tables of the environment's model created, its metadata initialized, its
+		/// applications registered and its back end run (as 731's IntegratedSecurityService does them;
+		/// 234's GAM tasks call them); each tells whether it succeeded.
+		/// </summary>
+		bool CreateTables(KBModel environmentMdl);
+		bool InitializeMetadata(KBModel environmentMdl);
+		bool RegisterApplications(KBModel model);
+		bool RunBackend(KBModel model);
+
+		/// <summary>
+		/// The permissions an object gets by default, with the additional settings given (731's
+		/// PermissionSpecifier reads them).
+		/// </summary>
+		System.Collections.Generic.IEnumerable<ObjectPermissionDefinition> GetObjectDefaultPermissions(KBObject obj, System.Collections.Generic.List<ObjectPermissionSetting> additionalPermissions);
 	}
 	
 }

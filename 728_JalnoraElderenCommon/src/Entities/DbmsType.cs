@@ -12,6 +12,10 @@ namespace Jalnora.Elderen.Common.Entities
 		DB2400 = 9,
 		INFORMIX = 11,
 		SQLSERVER = 12,
+		// 553's KBModelHelper names these; the codes are the deployers' (DB2_UDB 5, MYSQL 18, ORACLE 7).
+		DB2 = 5,
+		MYSQL = 18,
+		ORACLE = 7,
 		// Made for this build; nothing in the tree gives the codes of these three.
 		NETEZZA = 24,
 		ODBC = 25,

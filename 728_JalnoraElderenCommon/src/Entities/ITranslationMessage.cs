@@ -63,6 +63,9 @@ namespace Jalnora.Elderen.Common.Entities
 		// The names some callers give the Java generators (web, and Windows for the office).
 		Java = JavaWeb,
 		JavaOffice = JavaWin,
+		// The name 234's ActivationDialog and 279's CommandManager give the smart devices (native mobile)
+		// generator: its samples "need a Native generator".
+		Native = SmartDevices,
 	}
 
 	/// <summary>

@@ -29,12 +29,12 @@ namespace Jalnora.Elderen.Common.Helpers
 		private const string WEB_DIR = "web";
 		public const string DEFAULT_DS_BASE_NAME = "DataStore";
 
-		public static string GetFullPath(KBModel model)
+		public static string GetFullPath(this KBModel model)
 		{
 			return Path.Combine(model.KB.Location, model.TargetPath);
 		}
 
-		public static string GetFullPath(GxGenerator env)
+		public static string GetFullPath(this GxGenerator env)
 		{
 			string fullPath = GetFullPath(env.Model);
 

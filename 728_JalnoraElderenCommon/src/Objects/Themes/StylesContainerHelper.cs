@@ -25,6 +25,7 @@ using Jalnora.Elderen.Common.Resources;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common.Objects.Themes.Engine;
 using Jalnora.Architecture.Common;
+using JsonString = Jalnora.Elderen.Common.CustomTypes.JsonString;
 
 
 namespace Jalnora.Elderen.Common.Objects.Themes

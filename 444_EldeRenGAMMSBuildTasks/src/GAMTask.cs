@@ -1,17 +1,15 @@
 using System;
 using Jalnora.MsBuild.Common;
-using Jalnora.Common.Helpers.Encoding;
 using Jalnora.Common.Helpers;
-using Jalnora.MsBuild.Common.Task;
 using Microsoft.Build.Framework;
 using Jalnora.Packages.GAM;
 using Jalnora.Architecture.Common.Descriptors;
 using Resources = EldeRen.GAM.MSBuild.Tasks.Resources;
 using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.IO;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;

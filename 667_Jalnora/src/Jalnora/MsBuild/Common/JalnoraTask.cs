@@ -24,6 +24,7 @@ using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.Multiuser;
 
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Events;
 
@@ -92,7 +93,7 @@ namespace Jalnora.MsBuild.Common
 			// hook.
 			ExceptionManager.ConfigurationFile = Path.Combine(AssemblyHelper.GetAssemblyDirectory(), "MsBuild.exe.config");
 			InfoHelper.SetAssemblyInfo();
-			Connector.StartBL();
+			Jalnora.Core.Connector.StartBL();
 			AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
 			// Only the thread that first touches the type gets its UI culture aligned with the
 			// current culture.
@@ -386,7 +387,7 @@ namespace Jalnora.MsBuild.Common
 			        m_MultiToOneOutputTarget.PushOutputTarget(m_OutputTarget);
 			    }
 
-			    CommonServices.Output.AddListener(m_MultiToOneOutputTarget);
+			    CommonServices.Output.AddListener((IMultipleOutputTarget)m_MultiToOneOutputTarget);
 				if (m_multiXmlOutput != null)
 				{
 					CommonServices.Output.AddListener(m_multiXmlOutput);

@@ -59,6 +59,18 @@ namespace Jalnora.MsBuild.Common
 			return m_Target;
 		}
 
+		/// <summary>
+		/// Every id is the single current target, so there is no other output to bring forward or
+		/// put back: selecting and unselecting leave the target as it is.
+		/// </summary>
+		public void SelectOutput(string outputId)
+		{
+		}
+
+		public void UnselectOutput(string outputId)
+		{
+		}
+
 		public IEnumerable<string> OutputIds
 		{
 			get

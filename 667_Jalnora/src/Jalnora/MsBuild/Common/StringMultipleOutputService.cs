@@ -53,6 +53,16 @@ namespace Jalnora.MsBuild.Common
             return m_multiToOne.GetOutput(outputId);
         }
 
+        public void SelectOutput(string outputId)
+        {
+            m_multiToOne.SelectOutput(outputId);
+        }
+
+        public void UnselectOutput(string outputId)
+        {
+            m_multiToOne.UnselectOutput(outputId);
+        }
+
         #endregion
     }
 }

@@ -215,6 +215,11 @@ namespace Jalnora.Common.Helpers
         }
 
 
+        public static XmlDocument ToXmlDocument(byte[] buffer)
+        {
+            return ToXmlDocument(buffer, null);
+        }
+
         public static XmlDocument ToXmlDocument(byte[] buffer, object context)
         {
             if (buffer == null)

@@ -118,6 +118,15 @@ namespace Jalnora.Architecture.Common
 		/// <summary>Object can be transferred (exported and imported).</summary>
 		TransferingSupport = 0x800000000,
 
+		/// <summary>Object type is kept only so that knowledge bases of earlier versions still load.</summary>
+		BackwardCompatible = 0x1000000000,
+
+		/// <summary>Same as <see cref="NoShow"/>: the object is not shown.</summary>
+		Hidden = NoShow,
+
+		/// <summary>Object is checked in with the object that holds it.</summary>
+		HasCheckIn = 0x2000000000,
+
 		/// <summary>Same as <see cref="NoCreatable"/> (the name some object types use).</summary>
 		NON_CREATABLE = NoCreatable,
 

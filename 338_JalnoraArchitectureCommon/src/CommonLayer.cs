@@ -102,6 +102,8 @@ namespace Jalnora.Architecture.Common
 			Object,
 			Part,
 			Module,
+			// An object held by another (e.g. a pattern instance by its parent object).
+			Containment,
 		}
 	}
 }

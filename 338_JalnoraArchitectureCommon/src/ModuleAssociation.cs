@@ -153,6 +153,11 @@ namespace Jalnora.Architecture.Common
 		/// <summary>
 		/// Same as <see cref="Inherited"/>.
 		/// </summary>
-		OneOrSameAsParent = Inherited
+		OneOrSameAsParent = Inherited,
+
+		/// <summary>
+		/// Associated both with the object that holds it and with a module.
+		/// </summary>
+		Both = OBJECT | MODULE
 	}
 }

@@ -62,6 +62,18 @@ namespace Jalnora.Common
         // An object shown only to be picked, e.g. in a selector (a value of its own).
         Select = 33,
         // An object locked on the server, as the lock revisions record it (a value of its own).
-        Lock = 34
+        Lock = 34,
+        // The patterns' states (values of their own): an object read on import, one taken from
+        // the model as it is, one kept offline or on the server, one whose generated objects are
+        // kept, one being saved.
+        Import = 35,
+        FromModel = 36,
+        Offline = 37,
+        Server = 38,
+        Preserve = 39,
+        Save = 40,
+        // A state not known yet, and a removal (the store's deletion).
+        Undefined = Unknown,
+        Remove = Deleted
     }
 }

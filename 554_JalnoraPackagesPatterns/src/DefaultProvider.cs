@@ -4,7 +4,6 @@ using System.IO;
 using System.Threading;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Modules;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Defaults;
@@ -12,7 +11,7 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Common.Events;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Helpers.Templates.Generator;
+using static Jalnora.Common.Helpers.Templates.Generator;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
@@ -39,6 +38,14 @@ namespace Jalnora.Packages.Patterns
 		public string Id
 		{
 			get { return m_Pattern.Name; }
+		}
+
+		/// <summary>
+		/// The pattern's defaults are applied as listed (written for IDefaultProvider.Options).
+		/// </summary>
+		public DefaultProviderOptions Options
+		{
+			get { return DefaultProviderOptions.None; }
 		}
 
 		/// <summary>

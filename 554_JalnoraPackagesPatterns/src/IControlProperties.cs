@@ -1,4 +1,3 @@
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Packages.Patterns.Objects;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Packages.Patterns.Objects;
 

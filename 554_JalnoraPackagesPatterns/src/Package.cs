@@ -5,40 +5,33 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Xml.XPath;
+using Jalnora.Architecture.BL.Framework.Packages;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.Common.CommonLayer;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Location;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Objects.Enums;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.Comparer;
-using Jalnora.Architecture.Common.Services.Library;
-using Jalnora.Architecture.Common.Services.Operations;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Events;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Helpers.Assemblies.Execution;
 using Jalnora.Common.Helpers.Enums;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Properties;
 using Jalnora.Core;
-using Jalnora.Core.Packages;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Events;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parser;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Elderen.Common.Storage;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Packages.Patterns.Comparer;
 using Jalnora.Packages.Patterns.Custom;
@@ -46,13 +39,11 @@ using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Resources;
-using Jalnora.Packages.Patterns.RestApi;
-using Jalnora.Packages.Patterns.SDTOutputDesigner;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Newtonsoft.Json.Linq;
-using IPart = Jalnora.Architecture.Common.Services.IPart;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Packages.Patterns
 {
@@ -142,7 +133,7 @@ namespace Jalnora.Packages.Patterns
 				{
 					// Pattern instances that have parent objects are exempt from containment
 					// dependency checks.
-					Jalnora.Architecture.Common.CommonLayer.Package.IgnoreDependencyCheck(DependencyType.Containment, patternDefinition.Id);
+					Jalnora.Architecture.Common.CommonLayer.Package.IgnoreDependencyCheck(Jalnora.Architecture.Common.CommonLayer.DependencyType.Containment, patternDefinition.Id);
 				}
 			}
 			PatternEngine.RunPatternCustomInitializers();
@@ -273,7 +264,7 @@ namespace Jalnora.Packages.Patterns
 					Id = patternDefinition.Id,
 					Namespace = patternDefinition.IsCallable ? "Objects" : "Patterns",
 					Description = patternDefinition.Description,
-					Type = typeof(PatternInstance),
+					ClassName = typeof(PatternInstance).FullName,
 					ReferenceTypeWithChild = ReferenceType.None,
 					Package = this,
 					Icon = patternDefinition.Icon

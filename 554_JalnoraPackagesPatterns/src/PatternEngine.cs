@@ -1,4 +1,5 @@
 using Jalnora.Architecture.BL.Framework;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Cache;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Defaults;
@@ -6,9 +7,7 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Language.Conversions;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
@@ -24,15 +23,12 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Packages;
-using Jalnora.Packages.Patterns.Common;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Engine;
-using Jalnora.Packages.Patterns.Instances;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Resources;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.Extensions;
 using Jalnora.Udm.Framework.Multiuser;
 using Jalnora.Udm.Framework.References;
 using Microsoft.Practices.CompositeUI.EventBroker;
@@ -45,6 +41,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Threading;
 using System.Xml;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Packages.Patterns
 {
@@ -467,7 +464,7 @@ namespace Jalnora.Packages.Patterns
 
 				// Save changes so if an error occurs the Version Control information
 				// is updated. This ensures the Revert command has the correct information.
-				instance.SaveUpdates(generateMacroState: false);
+				instance.SaveUpdates(afterFullGenerate: false);
 
 				/* Instance Generation */
 				ApplyResults instanceResults = new ApplyResults(instance);
@@ -496,7 +493,7 @@ namespace Jalnora.Packages.Patterns
 
 				// The macro state is generated only when every generated object saved and this is
 				// a full generation.
-				instance.SaveUpdates(generateMacroState: instanceRes && settings.IsFullGeneration);
+				instance.SaveUpdates(afterFullGenerate: instanceRes && settings.IsFullGeneration);
 
 				// Save any pending resources and messages to KB
 				PatternLocalization.SaveMessages(instance);
@@ -809,6 +806,15 @@ namespace Jalnora.Packages.Patterns
 
 			return RefreshApplyPatterns(model, settings,
 				pattern => instanceKeys.Where(i => i.Type == pattern.Id), true, cancelSignal, quickCheck);
+		}
+
+		/// <summary>
+		/// Refreshes the extensions' patterns on every object of the model (written from its
+		/// caller, Package.ApplyInstances, beside the overload for the objects given).
+		/// </summary>
+		internal static bool RefreshExtensionsPatterns(KBModel model, ApplySettings settings, ICancelEventArgs cancelSignal)
+		{
+			return RefreshExtensionsPatterns(model, settings, type => model.Objects.GetKeys(type), cancelSignal);
 		}
 
 		internal static bool RefreshExtensionsPatterns(KBModel model, IEnumerable<EntityKey> kbObjKeys, ApplySettings settings, ICancelEventArgs cancelSignal)

@@ -1832,6 +1832,8 @@ namespace Jalnora.Udm.Framework
 			Affected = 16384,
 			/// <summary>The version of the entity's data changed.</summary>
 			DataVersionID = 32768,
+			/// <summary>A modification set explicitly by the code (not found by comparing the data).</summary>
+			ModeExplicit = 65536,
 			/// <summary>The same as Contents.</summary>
 			Content = Contents,
 			/// <summary>Any of the modifications above.</summary>

@@ -51,6 +51,8 @@ namespace Jalnora.Udm.Framework
 		Prototype,
 		Production,
 		Backup,
+		/// <summary>The model the user works on: the design model (the same value).</summary>
+		User = Design,
 		/// <summary>A model of another knowledge base, read in under the model it derives from.</summary>
 		External,
 		Target,

@@ -39,6 +39,8 @@ namespace Jalnora.Common.Helpers.Kmw
 		CDATA = CData,
 		Content = KmwAttribute + 1,
 		Enumerate = KmwAttribute + 2,
+		/// <summary>The value is written by the serializer that KmwElementAttribute.CustomSerializerType names.</summary>
+		Custom = KmwAttribute + 3,
 
 		/// <summary>The same as <see cref="Element"/>: the value is written as a child element (the default).</summary>
 		ElementGroupChild = Element,

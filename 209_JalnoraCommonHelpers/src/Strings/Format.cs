@@ -106,6 +106,11 @@ namespace Jalnora.Common.Helpers.Strings
 		/// becomes the replacement, and the replacement goes first when the text starts with a
 		/// digit, e.g. "my-app 2" with "_" gives "my_app_2" and "2go" gives "_2go".
 		/// </summary>
+		public static string MakeIdentifier(string text)
+		{
+			return MakeIdentifier(text, "_");
+		}
+
 		public static string MakeIdentifier(string text, string replacement)
 		{
 			if (string.IsNullOrEmpty(text))

@@ -8,6 +8,13 @@ namespace Jalnora.Common.Helpers.Strings
 	/// </summary>
 	public static class VersionString
 	{
+		/// <summary>
+		/// The version 0.0.0.0 (what an empty string reads as), and its text.
+		/// </summary>
+		public const string ZeroString = "0.0.0.0";
+
+		public static readonly Version Zero = new Version(0, 0, 0, 0);
+
 		public static Version Parse(string version)
 		{
 			int[] parts = new int[4];

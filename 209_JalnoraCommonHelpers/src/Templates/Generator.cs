@@ -55,6 +55,28 @@ namespace Jalnora.Common.Helpers.Templates
 		}
 
 		/// <summary>
+		/// Writes what the template gives (see <see cref="GenerateToString"/>) to the destination
+		/// file, in the parameters' encoding; nothing is written when the template is missing.
+		/// </summary>
+		public static void GenerateFile(string templatePath, string destinationPath, GeneratorParameters parameters, out List<string> errors)
+		{
+			string text = GenerateToString(templatePath, parameters, out errors);
+			if (errors.Count == 0)
+				File.WriteAllText(destinationPath, text, parameters.Encoding ?? System.Text.Encoding.UTF8);
+		}
+
+		/// <summary>
+		/// Readies a template ahead of its first use. With no template engine (see
+		/// <see cref="GenerateToString"/>) there is nothing to compile: the template is only
+		/// checked to be there.
+		/// </summary>
+		public static void Precompile(string templatePath, GeneratorParameters parameters)
+		{
+			if (!File.Exists(templatePath))
+				throw new FileNotFoundException("Template not found: " + templatePath, templatePath);
+		}
+
+		/// <summary>
 		/// Runs a template for a default (stand-in: see <see cref="GenerateToString"/>). A new
 		/// object's template has no output to keep; otherwise the output goes to the writer.
 		/// </summary>
@@ -79,6 +101,18 @@ namespace Jalnora.Common.Helpers.Templates
 			public const string ParameterSource = "Source";
 
 			public IDictionary<string, object> Properties { get; } = new Dictionary<string, object>();
+
+			/// <summary>
+			/// The assemblies a template references and the namespaces it imports.
+			/// </summary>
+			public List<string> Assemblies { get; } = new List<string>();
+
+			public List<string> Imports { get; } = new List<string>();
+
+			/// <summary>
+			/// The encoding of the file a template writes (UTF-8 when none is set).
+			/// </summary>
+			public System.Text.Encoding Encoding { get; set; }
 
 			public void SetParameterValue(string name, object value)
 			{

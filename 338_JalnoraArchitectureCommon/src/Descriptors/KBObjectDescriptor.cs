@@ -31,6 +31,26 @@ namespace Jalnora.Architecture.Common.Descriptors
 			ResourceAssembly = resourceType?.Assembly;
 		}
 
+		/// <summary>
+		/// A descriptor of a type in a category (its id as a Guid string); its own id is set after.
+		/// </summary>
+		public KBObjectDescriptor(string category, string name, string description, ObjectTypeFlags flags)
+		{
+			Categories = new List<Guid> { new Guid(category) };
+			Name = name;
+			Description = description;
+			Flags = flags;
+		}
+
+		/// <summary>
+		/// Adds a part type to the objects of this type (once).
+		/// </summary>
+		public void AddPart(Guid partType)
+		{
+			if (!Parts.Contains(partType))
+				Parts.Add(partType);
+		}
+
 		public string IconResource { get; set; }
 
 		public System.Reflection.Assembly ResourceAssembly { get; set; }

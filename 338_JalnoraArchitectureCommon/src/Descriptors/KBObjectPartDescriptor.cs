@@ -22,7 +22,8 @@ namespace Jalnora.Architecture.Common.Descriptors
 		public enum DefaultPropertyBehavior
 		{
 			JustDefaultProperty,
-			DefaultPropertyAndProviderData
+			DefaultPropertyAndProviderData,
+			WhenLoaded
 		}
 
 		private bool supportDefault;

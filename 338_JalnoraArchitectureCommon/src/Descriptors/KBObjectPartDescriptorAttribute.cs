@@ -46,5 +46,7 @@ namespace Jalnora.Architecture.Common.Descriptors
 		public bool SupportDefault { get; set; } = true;
 
 		public bool HasIdentifiableInfo { get; set; }
+
+		public KBObjectPartDescriptor.DefaultPropertyBehavior IsDefaultBehavior { get; set; }
 	}
 }

@@ -250,6 +250,22 @@ namespace Jalnora.Architecture.Common.Objects
             set { m_Objects = value; }
         }
 
+        /// <summary>
+        /// The model's objects changed at or after the time, as history entries (key, time of the
+        /// last change, modified); written for the patterns, which recalculate an instance's
+        /// defaults when an object type it depends on changed after it was calculated.
+        /// </summary>
+        public IEnumerable<Jalnora.Udm.Framework.EntityHistory> GetChangesStartingAt(DateTime timestamp)
+        {
+            if (m_Objects == null)
+                yield break;
+            foreach (KBObject obj in m_Objects)
+            {
+                if (obj.LastUpdate >= timestamp)
+                    yield return new Jalnora.Udm.Framework.EntityHistory(obj.Key, obj.LastUpdate, Jalnora.Common.Mode.Modified);
+            }
+        }
+
         public IKBModelObjects<TKBObject> GetObjects<TKBObject>()
             where TKBObject : KBObject
         {

@@ -167,7 +167,9 @@ namespace Jalnora.Architecture.Common.Objects
         {
             Normal,
             SetParent,
-            SetCategories
+            SetCategories,
+            // The object itself saved (the same as a normal save).
+            Save = Normal
         }
 
         public const string KBOBJECT_PROPERTY_DEFINITION = "KBObject";

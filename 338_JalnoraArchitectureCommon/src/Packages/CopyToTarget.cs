@@ -24,6 +24,11 @@ namespace Jalnora.Architecture.Common.Packages
 		None = Never,
 		Standard = Always,
 		/// <summary>Copied only when the knowledge base is cloned (its backup outputs).</summary>
-		ONLY_CLONE = 4
+		ONLY_CLONE = 4,
+		// The folders a package's output types are copied to: the local requirements and output
+		// folders of the .NET generators, and the remote requirements folder.
+		LocalRequirementsFolderNET = 8,
+		RemoteRequirementsFolder = 16,
+		LocalOutputFolderNET = 32
 	}
 }

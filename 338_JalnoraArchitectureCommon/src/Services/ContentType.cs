@@ -12,6 +12,9 @@ namespace Jalnora.Architecture.Common.Services
 		// their own.
 		Plain = PlainText,
 		EntityReference,
-		Code
+		Code,
+		// The names the patterns use: text is the plain text above; language is source code.
+		Text = PlainText,
+		Language = Code
 	}
 }

@@ -34,6 +34,12 @@ namespace Jalnora.Architecture.Common.Services
 		void OnAvoidedMerge(object sender, KBObjectOnAvoidedMergeEventArgs args);
 
 		/// <summary>
+		/// A whole part could not be merged (the patterns' merge helper raises it); the observer
+		/// may resolve it with a part of its choice.
+		/// </summary>
+		void OnPartConflictFound(object sender, PartConflictFoundEventArgs args);
+
+		/// <summary>
 		/// Canceled is read-only to callers, while Conflicted may be set by the merge to flag that
 		/// a conflict was found.
 		/// </summary>

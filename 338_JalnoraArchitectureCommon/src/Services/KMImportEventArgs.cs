@@ -33,6 +33,6 @@ namespace Jalnora.Architecture.Common.Services
 		/// Order of the steps as the enum declares them: deletes are reported after updates, and
 		/// End comes last.
 		/// </summary>
-		public enum ImportStep { Start, BeforeUpdates, AfterUpdates, AfterDeletes, End }
+		public enum ImportStep { Start, BeforeUpdates, AfterUpdates, AfterDeletes, End, ImportKB_Ending }
 	}
 }

@@ -39,6 +39,14 @@ namespace Jalnora.Architecture.Common.Services
         }
 
         /// <summary>
+        /// Adds all the messages, with their objects (not as text only).
+        /// </summary>
+        public static void AddAll(this IOutputTarget target, IOutputMessages output)
+        {
+            target.AddAll(output, false);
+        }
+
+        /// <summary>
         /// The textOnly flag is passed through unchanged.
         /// </summary>
         public static void AddAll(this IOutputTarget target, string sectionName, IOutputMessages output, bool textOnly)

@@ -27,6 +27,23 @@ namespace Jalnora.Common.Collections
                 list[i] = sorted[i];
         }
 
+        /// <summary>
+        /// The items of both lists, sorted by the comparer, each item once: an item of the second
+        /// list that the comparer finds equal to one of the first is left out (written for the
+        /// patterns' comparer, which visits each pattern found on either side once).
+        /// </summary>
+        public static IList<T> SortAndMerge<T>(IEnumerable<T> first, IEnumerable<T> second, IComparer<T> comparer)
+        {
+            List<T> merged = new List<T>(first);
+            foreach (T item in second)
+            {
+                if (!merged.Exists(other => comparer.Compare(other, item) == 0))
+                    merged.Add(item);
+            }
+            StableSort(merged, comparer);
+            return merged;
+        }
+
         /// <summary>The items of the first list that the second also holds, in the first's order.</summary>
         public static IList<T> Intersect<T>(IList<T> first, IList<T> second)
         {

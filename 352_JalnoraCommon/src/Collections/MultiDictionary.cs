@@ -24,6 +24,14 @@ namespace Jalnora.Common.Collections
         }
 
         /// <summary>
+        /// The keys that hold values.
+        /// </summary>
+        public ICollection<TKey> Keys
+        {
+            get { return m_Values.Keys; }
+        }
+
+        /// <summary>
         /// The values under the key; an empty collection, not kept, when the key has none.
         /// </summary>
         public IBaseCollection<TValue> this[TKey key]

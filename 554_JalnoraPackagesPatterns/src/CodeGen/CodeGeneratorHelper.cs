@@ -4,14 +4,12 @@ using System.Resources;
 using System.CodeDom.Compiler;
 using System.Globalization;
 using System.Diagnostics.CodeAnalysis;
-using Jalnora.Common.Helpers.Language;
 using Jalnora.Common.Diagnostics;
+using Jalnora.Common.Helpers.Language;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Packages.Patterns.Specification;
-using Jalnora.Packages.Patterns.Engine.Parsing;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Engine;
-using Jalnora.Packages.Patterns.Engine.Impl;
 using Microsoft.CSharp;
 using System.Linq;
 
@@ -42,7 +40,7 @@ namespace Jalnora.Packages.Patterns.CodeGen
 				var parent = specification.PatternDefinition.ParentTypes[0];
 				if (parent != null && parent.Type != null)
 				{
-					return parent.Type.FullName;
+					return parent.ClassName;
 				}
 			}
 			// Also reached when the single parent entry or its Type is null, so that case yields
@@ -229,7 +227,7 @@ namespace Jalnora.Packages.Patterns.CodeGen
 				SpecificationReferenceInfo info = att.GetReferenceInfo();
 				// A reference that admits several object types is typed as the common KBObject.
 				if (info.Types.Count == 1)
-					return info.Types[0].Type.FullName;
+					return info.Types[0].ClassName;
 				return typeof(KBObject).FullName;
 			}
 			if (att.IsThemeClassType())

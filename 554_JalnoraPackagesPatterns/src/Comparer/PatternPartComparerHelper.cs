@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.Common.Comparer;

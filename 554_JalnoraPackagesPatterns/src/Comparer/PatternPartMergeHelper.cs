@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Xml;
 using System.Collections.Generic;
 using Jalnora.Common.Collections;

@@ -9,5 +9,7 @@ namespace Jalnora.Packages.Patterns.Custom
 		Storage = 0,
 		ImportExport = 1,
 		UserInterface = 2,
+		// Written from its callers: the conversion of values kept in the database (the stored form).
+		Database = Storage,
 	}
 }

@@ -2,15 +2,11 @@ using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Building;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Util;
-using Jalnora.Common.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Packages.Patterns.Definition;
-using Jalnora.Common.Versioning;
 using Jalnora.Common.Collections;
 
 namespace Jalnora.Packages.Patterns.Custom

@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Packages.Patterns.Engine.Parsing;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
 

@@ -2,13 +2,10 @@ using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Packages.Patterns.Engine.Validations;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Packages.Patterns.Definition;
-using Jalnora.Packages.Patterns.Engine.Impl;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Versioning;
 using Jalnora.Architecture.Common.Packages;
 
 namespace Jalnora.Packages.Patterns.Custom

@@ -1,4 +1,4 @@
-using Jalnora.Common.Helpers.Templates.Generator;
+using static Jalnora.Common.Helpers.Templates.Generator;
 using Jalnora.Packages.Patterns.Objects;
 
 namespace Jalnora.Packages.Patterns.Custom

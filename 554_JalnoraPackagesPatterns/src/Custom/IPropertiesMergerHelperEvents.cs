@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Packages.Patterns.Objects;
 
 namespace Jalnora.Packages.Patterns.Custom

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
-using Jalnora.Architecture.Common.EventDispatching;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.Assemblies;
 using Jalnora.Common.Properties;

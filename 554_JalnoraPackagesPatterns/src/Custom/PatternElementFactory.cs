@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Objects;

@@ -6,7 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Specification.Types;
 
 #pragma warning disable CS0618
 

@@ -9,7 +9,6 @@ using System.Reflection;
 using Jalnora.Common;
 using Jalnora.Common.Helpers.Generics;
 using Jalnora.Common.Exceptions;
-using Jalnora.Architecture.Language.Management;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Language.Services;

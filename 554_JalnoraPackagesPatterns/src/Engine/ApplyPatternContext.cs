@@ -4,7 +4,6 @@ using Jalnora.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common;
-using Jalnora.Packages.Patterns.Helpers;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Elderen.Common.Objects;
 

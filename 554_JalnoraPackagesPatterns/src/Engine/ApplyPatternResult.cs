@@ -6,7 +6,6 @@ using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common;
 using Jalnora.Packages.Patterns.Definition;
-using Jalnora.Packages.Patterns.Helpers;
 
 namespace Jalnora.Packages.Patterns.Engine
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Definition;
-using Jalnora.Packages.Patterns.Helpers;
 
 namespace Jalnora.Packages.Patterns.Engine
 {

@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Common.Properties;
-using Jalnora.Packages.Patterns.Services.KBExtensions;
 using System.Reflection;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Common.Helpers;
@@ -183,7 +182,7 @@ namespace Jalnora.Packages.Patterns.Engine
 			PropDefinition importModuleProp = new PropDefinition(ImportParameters.ImportModule, typeof(KBObjectReference));
 			importModuleProp.Attributes = new List<Attribute>()
 			{
-				new KBObjectReferenceSettingsAttribute(typeof(Module))
+				new KBObjectReferenceSettingsAttribute(typeof(Jalnora.Architecture.Common.Objects.Module))
 			}.ToArray();
 			importModuleProp.DefaultValue = new KBObjectReference(model.RootModule);
 			parameters.AddDefinition(importModuleProp);

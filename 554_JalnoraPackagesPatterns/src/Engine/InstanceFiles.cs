@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Helpers.Files;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Objects;
 

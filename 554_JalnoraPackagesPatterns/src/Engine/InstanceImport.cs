@@ -4,6 +4,7 @@ using System.Xml;
 using System.IO;
 using System.Windows.Forms;
 
+using Jalnora.Architecture.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Strings;
@@ -15,7 +16,6 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Common.UI.Controls;
 
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Packages.Patterns.Definition;
@@ -134,7 +134,7 @@ namespace Jalnora.Packages.Patterns.Engine
 
                 foreach (PropDefinition paramDef in requiredParams)
                 {
-                    PropertyManager.PropertySpecDescriptor paramDesc = parameters.GetPropertyDescriptor(paramDef.Name);
+                    Jalnora.Common.Properties.PropertyManager.PropertySpecDescriptor paramDesc = parameters.GetPropertyDescriptor(paramDef.Name);
 
                     if (paramDesc == null)
                     {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
@@ -14,13 +15,9 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
-using Jalnora.Packages.Patterns.Logic;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Resources;
-using Jalnora.Packages.Patterns.Utils;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Util;
-using Jalnora.Architecture.Common.IO;
 
 namespace Jalnora.Packages.Patterns.Engine
 {

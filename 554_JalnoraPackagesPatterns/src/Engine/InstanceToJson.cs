@@ -1,9 +1,7 @@
-using Jalnora.Architecture.Common.CodeGeneration;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Cache;
-using Jalnora.Common.Helpers.Reflection.Serializer;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Objects;

@@ -32,7 +32,7 @@ namespace Jalnora.Packages.Patterns.Engine
 
             public bool IsApplicable(IPropertyBag properties)
             {
-                KBModel model = properties.PropertyManager.Owner as KBModel;
+                KBModel model = (properties as PropertyManager)?.Owner as KBModel;
                 // Property bags not owned by a KBModel, or owned by a non-Standard model, never
                 // get the property.
                 return model != null && model.Type == ModelType.Standard;

@@ -17,7 +17,7 @@ using Jalnora.Packages.Patterns.Custom;
 using ObjectPart = Jalnora.Architecture.Common.Objects.KBObjectPart;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Templates;
-using Jalnora.Common.Helpers.Templates.Generator;
+using static Jalnora.Common.Helpers.Templates.Generator;
 using Jalnora.Common.Resources;
 using Jalnora.Packages.Patterns.Resources;
 using System.IO;
@@ -82,7 +82,7 @@ namespace Jalnora.Packages.Patterns.Engine
                 return null;
 
             if (string.IsNullOrEmpty(result.Name))
-                throw new PatternApplicationException(Messages.PatternObjectNameEmpty);
+                throw new PatternApplicationException(Jalnora.Packages.Patterns.Resources.Messages.PatternObjectNameEmpty);
 
             bool allowChanges = true;
 
@@ -239,7 +239,7 @@ namespace Jalnora.Packages.Patterns.Engine
                 return null;
 
             if (string.IsNullOrEmpty(result.Name))
-                throw new PatternApplicationException(Messages.PatternObjectNameEmpty);
+                throw new PatternApplicationException(Jalnora.Packages.Patterns.Resources.Messages.PatternObjectNameEmpty);
 
             // Output paths are resolved against the environment's target model folder inside the
             // KB location, and template paths against the pattern definition folder.

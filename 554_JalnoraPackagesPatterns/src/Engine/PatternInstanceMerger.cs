@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Design;
 
 using Jalnora.Packages.Patterns;
 using Jalnora.Common.Helpers;

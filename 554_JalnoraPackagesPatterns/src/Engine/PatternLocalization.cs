@@ -4,6 +4,7 @@ using System.Linq;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects.Translations;
@@ -126,7 +127,7 @@ namespace Jalnora.Packages.Patterns.Engine
             if (msg == null)
             {
                 TranslationMessage newMsg = TranslationMessage.Create(obj.KB, messageText);
-                newMsg.MessageType = Genexus.Common.Parts.Translation.MessageType.None;
+                newMsg.MessageType = Jalnora.Elderen.Common.Parts.Translation.MessageType.None;
                 newMsg.Save();
                 msg = newMsg;
             }

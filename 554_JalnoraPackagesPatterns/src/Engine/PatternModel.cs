@@ -55,7 +55,7 @@ namespace Jalnora.Packages.Patterns.Engine
 			m_TempCloneModel.Guid = m_PatternModel.Guid;
 			// From here on, objects created through the clone's factory carry the pattern model as
 			// their Model, so saving them does not reach the persistent model.
-			m_TempCloneModel.Objects.SetObjectFactoryModel(m_PatternModel);
+			((IKBModelObjectsConfiguration)m_TempCloneModel.Objects).SetObjectFactoryModel(m_PatternModel);
 
 			// Keep track of new objects in the temporary pattern model
 			m_Objects = new PatternModelObjects(m_TempCloneModel, m_PatternModel);
@@ -91,7 +91,7 @@ namespace Jalnora.Packages.Patterns.Engine
 
 				// Restore the normal object factory model
 				// used to create objects in the temporary model clone
-				m_TempCloneModel.Objects.ResetObjectFactoryModel();
+				((IKBModelObjectsConfiguration)m_TempCloneModel.Objects).ResetObjectFactoryModel();
 
 				// Restore pattern objects factory
 				m_Objects.Reset();

@@ -18,7 +18,6 @@ using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Specification;
-using Jalnora.Udm.Framework.Entity;
 using Jalnora.Udm.Framework.References;
 
 namespace Jalnora.Packages.Patterns.Objects
@@ -358,7 +357,7 @@ namespace Jalnora.Packages.Patterns.Objects
             }
         }
 
-        protected override void BeforeSaveKBObject()
+        protected internal override void BeforeSaveKBObject()
         {
             base.BeforeSaveKBObject();
 

@@ -73,7 +73,7 @@ namespace Jalnora.Packages.Patterns.Objects
 			if (p == null)
 			{
                 p = new PropDefinition(k_PropObjectKey, typeof(KBObjectReference));
-				p.Resolvers.Add(VisibleResolver.AlwaysInvisible);
+				p.Resolvers.Add(Jalnora.Common.Properties.Resolvers.VisibleResolver.AlwaysInvisible);
 				s_KBObjectProp = p;
 			}
 			propDefinition.Add(p);
@@ -345,7 +345,7 @@ namespace Jalnora.Packages.Patterns.Objects
 
 			SaveDates(updatedDates);
 		}
-		protected override void OnBeforeSaveKBObject(KBObjectEventArgs args)
+		protected internal override void OnBeforeSaveKBObject(KBObjectEventArgs args)
 		{
 			base.OnBeforeSaveKBObject(args);
 
@@ -491,7 +491,7 @@ namespace Jalnora.Packages.Patterns.Objects
 					reference.ReferenceType = ReferenceType.None;
 			} 
 		}
-		protected override void OnAfterSaveKBObject(KBObjectEventArgs args)
+		protected internal override void OnAfterSaveKBObject(KBObjectEventArgs args)
 		{
 			base.OnAfterSaveKBObject(args);
 			ClearReferenceCache(this, args);

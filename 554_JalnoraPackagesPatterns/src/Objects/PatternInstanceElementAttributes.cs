@@ -17,14 +17,11 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Location;
 using Jalnora.Packages.Patterns.Custom;
-using Jalnora.Packages.Patterns.Specification.ServerBase;
 
 using Jalnora.Common.Diagnostics;
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.Providers;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Packages.Patterns.Parsing;
 
 namespace Jalnora.Packages.Patterns.Objects
 {

@@ -201,7 +201,7 @@ namespace Jalnora.Packages.Patterns.Objects
         /// <summary>
         /// Clears the update flags after a save so the same default is not merged again.
         /// </summary>
-        protected override void AfterSaveKBObject()
+        protected internal override void AfterSaveKBObject()
         {            
             // zeroes for next time (avoid updating for second time or multiple pattern instance update).
             m_CurrentUpdateDefault = UpdateDefault.No;

@@ -62,11 +62,11 @@ namespace Jalnora.Packages.Patterns.Objects
 		protected override void ExtendObjectPropertyDefinition(PropertiesDefinition propDefinition)
 		{
 			base.ExtendObjectPropertyDefinition(propDefinition);
-			propDefinition.GetPropDefinition("Name").Resolvers.Add(new ReadOnlyResolver(true));
-			propDefinition.GetPropDefinition("Description").Resolvers.Add(new ReadOnlyResolver(true));
+			propDefinition.GetPropDefinition("Name").Resolvers.Add(new Jalnora.Packages.Patterns.Resolvers.ReadOnlyResolver(true));
+			propDefinition.GetPropDefinition("Description").Resolvers.Add(new Jalnora.Packages.Patterns.Resolvers.ReadOnlyResolver(true));
 			PropDefinition autoUpdate = new PropDefinition(Messages.PropertyAutoUpdate, typeof(bool), "", Messages.DescriptionAutoUpdate, true);
 			autoUpdate.DisplayName = Messages.DisplayNameAutoUpdate;
-			autoUpdate.Resolvers.Add(new PatternAutoUpdateResolver());
+			autoUpdate.Resolvers.Add((IDefaultResolver)new PatternAutoUpdateResolver());
 			propDefinition.Add(autoUpdate);
 		}
 		
@@ -261,7 +261,7 @@ namespace Jalnora.Packages.Patterns.Objects
 			}
 		}
 
-		protected override void OnBeforeSaveKBObject(KBObjectEventArgs args)
+		protected internal override void OnBeforeSaveKBObject(KBObjectEventArgs args)
 		{
 			base.OnBeforeSaveKBObject(args);
 			ThemeClassReferenceList.EnsureThemeClassReferencesConsistency(this);

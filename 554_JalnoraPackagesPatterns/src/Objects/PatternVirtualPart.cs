@@ -9,7 +9,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Guids;
-using Jalnora.Common.Mediators;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Resources;

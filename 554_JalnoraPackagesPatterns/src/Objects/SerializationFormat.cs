@@ -10,6 +10,10 @@ namespace Jalnora.Packages.Patterns.Objects
 		ImportExport,
 		ExportRefsAsGuids,
 		Clipboard,
-		Legacy
+		Legacy,
+		// Written from its callers: the format of elements written for an outside reader, and
+		// the format used when none is named (the internal one).
+		External,
+		Default = Internal
 	}
 }

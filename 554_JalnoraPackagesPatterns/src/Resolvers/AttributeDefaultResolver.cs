@@ -13,6 +13,7 @@ using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Packages.Patterns.Resolvers
 {

@@ -8,6 +8,11 @@ namespace Jalnora.Packages.Patterns.Specification
 		Default,
 		Choice,
 		Sequence,
-		Mixed
+		Mixed,
+		// Written from its callers: no children type given (the default); children in a set
+		// sequence, each one by its name (the sequence above); children listed explicitly.
+		Unspecified = Default,
+		Singleton = Sequence,
+		Explicit = 4
 	}
 }

@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Reflection;
-using Jalnora.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
@@ -18,9 +17,6 @@ using Jalnora.Packages.Patterns.Resources;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Packages.Patterns.Custom;
-using Jalnora.Packages.Patterns.Extensions;
-using Jalnora.Packages.Patterns.Extensions.Entities;
-using Jalnora.Architecture.Common.Entities;
 
 namespace Jalnora.Packages.Patterns.Specification
 {

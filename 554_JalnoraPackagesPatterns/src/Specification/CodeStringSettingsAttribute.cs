@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Jalnora.Packages.Patterns.Objects;
 using System.ComponentModel;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
@@ -148,7 +148,7 @@ namespace Jalnora.Packages.Patterns.Specification
 			// The engine is created only when parser info exists, and every use below is guarded
 			// by UseParser(pi), so it is never dereferenced while null.
 			if (pi != null)
-				engine = Genexus.Common.Services.CalroRaServices.Language.CreateEngine();
+				engine = Jalnora.Elderen.Common.Services.CalroRaServices.Language.CreateEngine();
 
 			if (value is string)
 			{
@@ -301,7 +301,7 @@ namespace Jalnora.Packages.Patterns.Specification
 
 				if (UseParser(parserInfo))
 				{
-					IParserEngine engine = Genexus.Common.Services.CalroRaServices.Language.CreateEngine();
+					IParserEngine engine = Jalnora.Elderen.Common.Services.CalroRaServices.Language.CreateEngine();
 					bool result = engine.Validate(parserInfo, codeString.Data);
 					msg = engine.Output;
 					return result;
@@ -336,7 +336,7 @@ namespace Jalnora.Packages.Patterns.Specification
 			if (UseParser(parserInfo))
 			{
 				KBObject source = attributes.Element.Instance;
-				IParserEngine engine = Genexus.Common.Services.CalroRaServices.Language.CreateEngine();
+				IParserEngine engine = Jalnora.Elderen.Common.Services.CalroRaServices.Language.CreateEngine();
 
 				foreach (EntityReference reference in SourceHelper.GetReferences(engine, codeString.Data, parserInfo, source.Model, source.Key))
 					yield return new EntityReferenceTo(reference);

@@ -7,8 +7,6 @@ using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Resources;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
-using Jalnora.Packages.Patterns.Extensions;
-using Jalnora.Packages.Patterns.Extensions.Entities;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Packages.Patterns.Specification

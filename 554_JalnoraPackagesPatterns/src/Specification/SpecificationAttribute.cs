@@ -8,6 +8,7 @@ using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Exceptions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Packages.Patterns.Specification
 {

@@ -27,6 +27,8 @@ namespace Jalnora.Elderen.Common.Commands
 		ContinueOnErrorGeneration = 1 << 15,
 		ContinueOnErrorCompilation = 1 << 16,
 		OnlyThemes = 1 << 17,
-		BuildProcess = 1 << 18
+		BuildProcess = 1 << 18,
+		// An export build whose objects are written in parallel.
+		ExportParallelWrite = 1 << 19
 	}
 }

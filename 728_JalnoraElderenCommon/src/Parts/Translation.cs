@@ -30,7 +30,9 @@ namespace Jalnora.Elderen.Common.Parts
 			User,
 			Internal,
 			/// <summary>A translation entered in the web IDE.</summary>
-			FromUI
+			FromUI,
+			/// <summary>A message of no kind given (the patterns' generated texts).</summary>
+			None
 		}
 
 

@@ -107,5 +107,8 @@ namespace Jalnora.Architecture.Language.Parser
 		SDEvent = 98,
 		// A program's source (a field specifier written as procedure code).
 		Prg = Procedure,
+		// No parser given (the unknown one), and C-like source (a value of its own).
+		Undefined = Unknown,
+		C = 99,
 	}
 }

@@ -25,7 +25,12 @@ namespace Jalnora.Architecture.Common.Packages
 		Standard = Always,
 		/// <summary>Copied only when the knowledge base is cloned (its backup outputs).</summary>
 		ONLY_CLONE = 4,
+		// The folders a package's output types are copied to: the local requirements and output
+		// folders of the .NET generators, and the remote requirements folder.
+		LocalRequirementsFolderNET = 8,
+		RemoteRequirementsFolder = 16,
+		LocalOutputFolderNET = 32,
 		/// <summary>Copied on each Build All (731's GAM output types); the value is made for this build.</summary>
-		OnBuildAll = 8
+		OnBuildAll = 64
 	}
 }

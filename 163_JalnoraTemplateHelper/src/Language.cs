@@ -12,7 +12,8 @@ namespace Jalnora.Template.Helper
 	public enum LanguageId
 	{
 		CSharp = 1 << 0,
-		VisualBasic = 1 << 1
+		VisualBasic = 1 << 1,
+		VB = VisualBasic
 	}
 	/// <summary>
 	/// Language object, to be use in DeveloperStudio.

@@ -7,7 +7,7 @@ namespace Jalnora.TemplateEngine
     public class CodeDomTemplateHelper
     {
         /// <summary>This Method adds the specified imports in the array to the NameSpace Class ///</summary>
-        public static void AddImports(CodeNamespace nameSpace, string[] importList)
+        public static void AddImports(CodeNamespace nameSpace, params string[] importList)
         {
             // Each string becomes one import, in array order.
             foreach (string import in importList)
@@ -31,7 +31,7 @@ namespace Jalnora.TemplateEngine
         }
 
         /// <summary> This method inserts a method invoke on a memberMethod </summary>
-        public static void InvokeMethod(CodeMemberMethod start, CodeExpression target, string method, CodeExpression[] parameters)
+        public static void InvokeMethod(CodeMemberMethod start, CodeExpression target, string method, params CodeExpression[] parameters)
         {
             // CodeStatementCollection.Add wraps the expression in a CodeExpressionStatement, so
             // the call is emitted as a standalone statement.
@@ -40,7 +40,7 @@ namespace Jalnora.TemplateEngine
         }
 
         /// <summary> This method inserts a method invoke on a statementCollection </summary>
-        public static void InvokeMethod(CodeStatementCollection statements, CodeExpression target, string method, CodeExpression[] parameters)
+        public static void InvokeMethod(CodeStatementCollection statements, CodeExpression target, string method, params CodeExpression[] parameters)
         {
             CodeMethodInvokeExpression methodInvoke = new CodeMethodInvokeExpression(target, method, parameters);
             statements.Add(methodInvoke);
@@ -61,7 +61,7 @@ namespace Jalnora.TemplateEngine
         }
 
         /// <summary> This method inserts a field on a class type declaration </summary>
-        public static void InsertField(CodeTypeDeclaration class1, string typeName, string name, MemberAttributes memberAttributes, CodeExpression initExpresion)
+        public static void InsertField(CodeTypeDeclaration class1, string typeName, string name, MemberAttributes memberAttributes, CodeExpression initExpresion = null)
         {
             CodeMemberField codeField = new CodeMemberField(typeName, name);
             codeField.Attributes = memberAttributes;

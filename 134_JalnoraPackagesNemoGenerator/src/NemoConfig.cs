@@ -1,4 +1,3 @@
-using Jalnora.Elderen.Common.Config;
 using Jalnora.Elderen.Common.ConfigGx;
 using System;
 using System.Runtime.Serialization;

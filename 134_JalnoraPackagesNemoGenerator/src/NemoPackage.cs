@@ -1,5 +1,6 @@
 using System;
 using Jalnora.Architecture.BL.Framework.Packages;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common.Services;
@@ -22,6 +23,7 @@ using Jalnora.Elderen.Common.ConfigGx;
 
 namespace Jalnora.Packages.Nemo.Generator
 {
+	using Template = Antlr4.StringTemplate.Template; // inside the namespace: Jalnora.Template (163) would otherwise be found first
 	[Guid("29FF84CB-C374-4953-BBED-F4C18F86B436")]
     public class NemoPackage : AbstractPackage, IGxPackageBL
     {

@@ -9,7 +9,6 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Services;
 using Jalnora.Common.Tracing;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Commands;

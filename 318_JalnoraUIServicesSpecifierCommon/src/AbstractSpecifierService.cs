@@ -18,6 +18,8 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Build;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Architecture.Common.Events;
+using BuildParameters = Jalnora.Common.Helpers.Build.BuildParameters;
+using BuildResponse = Jalnora.Common.Helpers.Build.BuildResponse;
 
 namespace Jalnora.UI.Services.Specifier.Common
 {

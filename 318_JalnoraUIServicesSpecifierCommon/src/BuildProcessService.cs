@@ -15,6 +15,8 @@ using Jalnora.Udm.Framework.References;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using BuildParameters = Jalnora.Common.Helpers.Build.BuildParameters;
+using BuildResponse = Jalnora.Common.Helpers.Build.BuildResponse;
 
 namespace Jalnora.UI.Services.Specifier.Common
 {

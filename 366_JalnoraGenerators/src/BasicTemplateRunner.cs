@@ -15,6 +15,7 @@ using System.Security;
 
 namespace Jalnora.Generators
 {
+	using Template = Antlr4.StringTemplate.Template; // inside the namespace: Jalnora.Template (163) would otherwise be found first
 	/// <summary>
 	/// Base for runners that render StringTemplate templates found under a base path into files
 	/// under an output path. Derived classes supply the names, model, object and environment

@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Common.TextEncoding;
 
 namespace Jalnora.Generators
 {

@@ -1,13 +1,11 @@
 using System.Collections.Generic;
 using System.IO;
-using Jalnora.Common.Framework.Data;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
 using Jalnora.Packages.Generators.GeneratorExtension;
 using Jalnora.Architecture.Interfaces;
 using System.Collections;
 using System.Threading;
-using Jalnora.Common.Helpers.Errors;
 using Newtonsoft.Json.Linq;
 
 namespace Jalnora.Generators

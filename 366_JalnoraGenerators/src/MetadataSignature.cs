@@ -1,4 +1,3 @@
-using Jalnora.SmartDevices.Common.Objects;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

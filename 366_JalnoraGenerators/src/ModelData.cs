@@ -7,7 +7,6 @@ using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.Loaders;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Generators

@@ -155,12 +155,12 @@ namespace Jalnora.Specifier.Helper
 		/// A DATE or DATETIME attribute whose domain is the well-known DomainTime is reported as
 		/// Time; every other case falls back to the column type alone.
 		/// </summary>
-		public static GXEType ObjType(Jalnora.Elderen.Common.Objects.Attribute att, Genexus.Common.eDBType dbType, int len, int dec)
+		public static GXEType ObjType(Jalnora.Elderen.Common.Objects.Attribute att, Jalnora.Elderen.Common.eDBType dbType, int len, int dec)
 		{
 			Guid guid = Guid.Empty;
 			if (att != null)
 			{
-				if (att.Type == Genexus.Common.eDBType.DATE || att.Type == Genexus.Common.eDBType.DATETIME)
+				if (att.Type == Jalnora.Elderen.Common.eDBType.DATE || att.Type == Jalnora.Elderen.Common.eDBType.DATETIME)
 				{
 					if (att.DomainBasedOn != null)
 					{
@@ -172,27 +172,27 @@ namespace Jalnora.Specifier.Helper
 			return ObjType(dbType, len, dec);
 		}
 
-		public static GXEType ObjType(Genexus.Common.eDBType dbType, int len, int dec)
+		public static GXEType ObjType(Jalnora.Elderen.Common.eDBType dbType, int len, int dec)
 		{
 			switch (dbType)
 			{
-				case Genexus.Common.eDBType.NUMERIC:
+				case Jalnora.Elderen.Common.eDBType.NUMERIC:
 					// Numeric columns with no decimals map to Int and any others to FP, so
 					// NUMERIC(10,2) is FP and NUMERIC(10,0) is Int.
 					if (dec == 0)
 						return Expression.GXEType.Int;
 					return Expression.GXEType.FP;
-				case Genexus.Common.eDBType.CHARACTER:
-				case Genexus.Common.eDBType.VARCHAR:
-				case Genexus.Common.eDBType.LONGVARCHAR:
+				case Jalnora.Elderen.Common.eDBType.CHARACTER:
+				case Jalnora.Elderen.Common.eDBType.VARCHAR:
+				case Jalnora.Elderen.Common.eDBType.LONGVARCHAR:
 					return Expression.GXEType.Str;
-				case Genexus.Common.eDBType.GUID:
+				case Jalnora.Elderen.Common.eDBType.GUID:
 					return Expression.GXEType.Guid;
-				case Genexus.Common.eDBType.DATETIME:
+				case Jalnora.Elderen.Common.eDBType.DATETIME:
 					return Expression.GXEType.DateTime;
-				case Genexus.Common.eDBType.DATE:
+				case Jalnora.Elderen.Common.eDBType.DATE:
 					return Expression.GXEType.Date;
-				case Genexus.Common.eDBType.BOOLEAN:
+				case Jalnora.Elderen.Common.eDBType.BOOLEAN:
 					return Expression.GXEType.Boolean;
 				default:
 					return Expression.GXEType.Obj;
@@ -309,8 +309,8 @@ namespace Jalnora.Specifier.Helper
 
 	public class ExpressionType
 	{
-		internal readonly static ExpressionType BOOLEAN = new ExpressionType(Genexus.Common.eDBType.BOOLEAN, 1, 0, false);
-		internal readonly static ExpressionType INVALID = new ExpressionType(Genexus.Common.eDBType.INVALID_DB, 0, 0, false);
+		internal readonly static ExpressionType BOOLEAN = new ExpressionType(Jalnora.Elderen.Common.eDBType.BOOLEAN, 1, 0, false);
+		internal readonly static ExpressionType INVALID = new ExpressionType(Jalnora.Elderen.Common.eDBType.INVALID_DB, 0, 0, false);
 		private Jalnora.Elderen.Common.eDBType m_dbType;
 		private int m_len;
 		private int m_dec;
@@ -357,11 +357,11 @@ namespace Jalnora.Specifier.Helper
 			PrologFact fact = PrologFact.Call("rule_att_db_type(" + dbTypeName + ",_,_,_,_,_,_,Id,_,_,_)");
 			if (fact != null)
 			{
-				dbType = (Genexus.Common.eDBType)int.Parse(fact.Parameters[0]);
+				dbType = (Jalnora.Elderen.Common.eDBType)int.Parse(fact.Parameters[0]);
 			}
 			else
 			{
-				dbType = Genexus.Common.eDBType.INVALID_VALUE;
+				dbType = Jalnora.Elderen.Common.eDBType.INVALID_VALUE;
 			}
 		}
 
@@ -391,13 +391,13 @@ namespace Jalnora.Specifier.Helper
 		{
 			switch (dbType)
 			{
-				case Genexus.Common.eDBType.NUMERIC:
+				case Jalnora.Elderen.Common.eDBType.NUMERIC:
 					return "'0'";
-				case Genexus.Common.eDBType.CHARACTER:
-				case Genexus.Common.eDBType.VARCHAR:
-				case Genexus.Common.eDBType.LONGVARCHAR:
+				case Jalnora.Elderen.Common.eDBType.CHARACTER:
+				case Jalnora.Elderen.Common.eDBType.VARCHAR:
+				case Jalnora.Elderen.Common.eDBType.LONGVARCHAR:
 					return "''";
-				case Genexus.Common.eDBType.BOOLEAN:
+				case Jalnora.Elderen.Common.eDBType.BOOLEAN:
 					return "false";
 				default:
 					return "'" + Expression.GXType(this) + "()" + "'";
@@ -555,7 +555,7 @@ namespace Jalnora.Specifier.Helper
 		/// </summary>
 		protected static string ParseExp(string c, ExpressionType m)
 		{
-			if (m.dbType == Genexus.Common.eDBType.NUMERIC)
+			if (m.dbType == Jalnora.Elderen.Common.eDBType.NUMERIC)
 				return c.Trim(m_quotes);
 
 			if ((c.StartsWith("'") && c.EndsWith("'")) || (c.StartsWith("\"") && c.EndsWith("\"")))
@@ -672,7 +672,7 @@ namespace Jalnora.Specifier.Helper
 			{
 				// Numeric literals with a decimal point get the C# decimal suffix, so 1.5 becomes
 				// 1.5m; integers such as 15 are left alone.
-				if (expType.dbType == Genexus.Common.eDBType.NUMERIC && this.Exp.Contains("."))
+				if (expType.dbType == Jalnora.Elderen.Common.eDBType.NUMERIC && this.Exp.Contains("."))
 				{
 					this.Exp = this.Exp + "m";
 				}

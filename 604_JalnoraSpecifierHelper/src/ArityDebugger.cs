@@ -6,7 +6,6 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Services.DynamicForms;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.IO;

@@ -55,7 +55,7 @@ namespace Jalnora.Specifier.Helper
 			
 			string formType = Element[PropertiesNames.FormType] as string;
 			// Text colour is only written for Play forms.
-			if (Genexus.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
+			if (Jalnora.Elderen.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
 			{
 				propListContent.AppendFormat("text_name, '{0}', ", GxColor("foreground", PropertiesNames.ForeColor));
 			}

@@ -20,7 +20,7 @@ namespace Jalnora.Specifier.Helper
 		{
 			StringBuilder propListContent = new StringBuilder(base.GetLit_i_PropList(id, parentId));
 			string formType = Element[PropertiesNames.FormType] as string;
-			if (Genexus.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
+			if (Jalnora.Elderen.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
 			{
 				// Play forms show the canvas as a button and write no border.
 				propListContent.Append("kind, button, ");

@@ -8,42 +8,29 @@ using Jalnora.Common.Helpers.Build;
 using Jalnora.Elderen.Common;
 using Jalnora.Udm.Framework;
 
-using Jalnora.Architecture.Common.Formatting;
 using Jalnora.Architecture.Common.Services;
 using System.Diagnostics;
 using System.Globalization;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Elderen.Common.Design;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Translations;
-using Jalnora.Elderen.Common.Options;
-using Jalnora.Common.WinInterop;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Elderen.Common.Factories;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common.Entities;
-using XPM;
-using Jalnora.Architecture.Language.WinForms;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Specifier.Helper.ToProlog;
 using Jalnora.Common;
-using ValueList = Jalnora.Elderen.Common.Entities.ValueList;
 using System.Diagnostics.CodeAnalysis;
 using System.Security;
 using System.Runtime.Versioning;
 using Microsoft.Win32.SafeHandles;
-using Jalnora.Architecture.Common.Collections.ObjectModel;
-using Jalnora.Architecture.Common.Helpers.Maintenance;
 using Jalnora.Architecture.Common.Cache;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Commands;
-using Jalnora.Common.Utils;
-using Jalnora.Elderen.Common.Services.Symbols;
-using Jalnora.Elderen.Common.Services.Symbols.References;
-using Jalnora.Architecture.Common.Services.Formatting;
+using BuildParameters = Jalnora.Common.Helpers.Build.BuildParameters;
+using BuildResponse = Jalnora.Common.Helpers.Build.BuildResponse;
+using BuildResponseOption = Jalnora.Common.Helpers.Build.BuildResponseOption;
+using BuildOption = Jalnora.Common.Helpers.Build.BuildOption;
 
 namespace Jalnora.Specifier.Helper
 {

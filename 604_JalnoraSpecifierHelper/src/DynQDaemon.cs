@@ -3,7 +3,6 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Build;
 using Jalnora.Common.IPC;
-using Jalnora.Elderen.Common.DynamicQuerys;
 using Jalnora.Specifier.Helper.Requests;
 using System;
 using System.Collections.Generic;

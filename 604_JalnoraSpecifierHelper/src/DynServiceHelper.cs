@@ -1,7 +1,6 @@
 namespace Jalnora.Specifier.Helper
 {
 	using System;
-	using DynTRNInspector;
 	using Jalnora.Architecture.Common.Objects;
 	using System.Collections.Generic;
 	using System.Linq;

@@ -3,19 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Collections;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.DataSources;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Specifier.Helper.Processing;
 using Jalnora.Specifier.Helper.Requests;
 using Jalnora.Udm.Framework;
 using Newtonsoft.Json.Linq;
-using DynTRNInspector;
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 
 namespace Jalnora.Specifier.Helper

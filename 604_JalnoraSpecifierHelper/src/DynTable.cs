@@ -1,7 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Specifier.Helper.Processing;
-using Jalnora.Specifier.Helper.Requests.API;
 using System;
 using System.Linq;
 

@@ -1,6 +1,5 @@
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;

@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Categories;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Diagnostics;
 

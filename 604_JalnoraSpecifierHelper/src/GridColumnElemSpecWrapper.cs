@@ -31,7 +31,7 @@ namespace Jalnora.Specifier.Helper
 
 			int width = Element["Width"];
 			string formType = Element[PropertiesNames.FormType] as string;
-			if (Genexus.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
+			if (Jalnora.Elderen.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
 			{
 				// Play widths are in text cells and are scaled to the grid cell width, e.g. 10
 				// cells by a cell width of 8 gives 80.
@@ -51,7 +51,7 @@ namespace Jalnora.Specifier.Helper
 				propListContent.Append("nl, ");
 			}
 
-			if (Genexus.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
+			if (Jalnora.Elderen.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
 			{
 				propListContent.AppendFormat("header_name, '{0}', ", GxColor("background", PropertiesNames.FontColor));
 				propListContent.AppendFormat("text_name, '{0}', ", GxColor("foreground", PropertiesNames.ForeColor));

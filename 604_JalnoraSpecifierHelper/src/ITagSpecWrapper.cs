@@ -1,6 +1,5 @@
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Architecture.BL.Framework.Utils;
 using System.Xml;
 using Jalnora.Common.Helpers.Serialization;
 

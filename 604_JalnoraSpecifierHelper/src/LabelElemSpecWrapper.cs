@@ -44,7 +44,7 @@ namespace Jalnora.Specifier.Helper
 			}
 
 			string formType = Element[PropertiesNames.FormType] as string;
-			if (Genexus.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
+			if (Jalnora.Elderen.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
 			{
 				propListContent.AppendFormat("text_name, '{0}', ", GxColor("foreground", PropertiesNames.ForeColor));
 			}

@@ -20,7 +20,7 @@ namespace Jalnora.Specifier.Helper
 			// linkTarget is written with an empty value.
 			propListContent.AppendFormat("linkTarget, , ");
 			string formType = Element[PropertiesNames.FormType] as string;
-			if (Genexus.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
+			if (Jalnora.Elderen.Common.Parts.Form.FormType.Play.ToString().Equals(formType))
 			{
 				propListContent.AppendFormat("text_name, '{0}', ", GxColor("foreground", null));
 			}

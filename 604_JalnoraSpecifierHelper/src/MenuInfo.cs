@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Specifier.Helper.Requests;

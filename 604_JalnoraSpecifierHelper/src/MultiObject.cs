@@ -4,15 +4,12 @@ using System.Globalization;
 using System.Linq;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Language.Indexing;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Udm.Framework;
-using Jalnora.Packages.Patterns.Prolog.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Packages.Patterns.Prolog.Services;
 
 namespace Jalnora.Specifier.Helper
 {

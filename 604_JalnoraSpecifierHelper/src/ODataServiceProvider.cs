@@ -6,7 +6,6 @@ using Jalnora.Udm.Framework.References;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DynTRNInspector;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Specifier.Helper.Requests;
 using Jalnora.Specifier.Helper;

@@ -9,7 +9,6 @@ using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Cache;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;

@@ -1,13 +1,11 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.CustomTypes.RuleDefinition;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.OpenAPI;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Packages.RestServiceDL.Generator;
 using Jalnora.Specifier.Helper.Processing;
 using Jalnora.Specifier.Helper.Requests;
 using JalnoraGenexusCommonObjects = Jalnora.Elderen.Common.Objects;
@@ -17,7 +15,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using Jalnora.Elderen.Common.EntityToXml.Utils;
 
 namespace Jalnora.Specifier.Helper
 {

@@ -3,9 +3,7 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Location;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common.Location;
-using Jalnora.Packages.Patterns.Objects;
 using System;
 
 namespace Jalnora.Specifier.Helper

@@ -1,16 +1,12 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Elderen.Common.ObjectTypes;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Packages.Patterns;
-using Jalnora.Packages.Patterns.Objects;
 using System;
 using System.Drawing;
 using System.IO;

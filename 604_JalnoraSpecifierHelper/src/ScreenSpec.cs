@@ -9,17 +9,13 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Procedural;
-using Jalnora.Elderen.Common.Outputs;
 using Jalnora.Elderen.Common.Parser;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.Providers;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Elderen.Common.SD_Tools;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Common.Css;
 
 using Jalnora.Specifier.Helper.ToProlog;
 using Jalnora.Specifier.Helper.Helpers;

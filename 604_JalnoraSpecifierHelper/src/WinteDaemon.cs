@@ -24,10 +24,8 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.Converters;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Events;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Attributes;
 using Jalnora.Elderen.Common.Objects.Sdt;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
@@ -39,6 +37,10 @@ using Jalnora.Udm.Framework.References;
 using Jalnora.Specifier.Helper.Processing;
 using Jalnora.Specifier.Helper.Requests;
 using Jalnora.Specifier.Helper.Resources;
+using BuildParameters = Jalnora.Common.Helpers.Build.BuildParameters;
+using BuildResponse = Jalnora.Common.Helpers.Build.BuildResponse;
+using BuildResponseOption = Jalnora.Common.Helpers.Build.BuildResponseOption;
+using BuildOption = Jalnora.Common.Helpers.Build.BuildOption;
 
 namespace Jalnora.Specifier.Helper
 {
@@ -192,7 +194,7 @@ namespace Jalnora.Specifier.Helper
 							{
 								KBModel activeModel = GetModel(KB, s_iWintingModel);
 								BackgroundProcessor.Cancel();
-								new ReferenceProcessor(activeModel, IProgListener, "*.na", activeModel == null || activeModel.Type != Genexus.Common.ModelType.Model).Run();
+								new ReferenceProcessor(activeModel, IProgListener, "*.na", activeModel == null || activeModel.Type != Jalnora.Elderen.Common.ModelType.Model).Run();
 								new ReferenceProcessor(activeModel, IProgListener, "*.rn", false).Run();
 								s_resolvedThisBatch = 0;
 
@@ -430,7 +432,7 @@ namespace Jalnora.Specifier.Helper
                             var levelOrNull = StructureHelper.GetAssociatedLevel(ssdt as SDTItem);
                             if (levelOrNull != null && levelOrNull is SDTLevel level)
                             {
-                                ToProlog.StructureSpec.AssertType(model, new List<EntityKey>(), Genexus.Common.CustomTypes.GenexusType.CreateFromObject(level.SDT, level.SDT.Key));
+                                ToProlog.StructureSpec.AssertType(model, new List<EntityKey>(), Jalnora.Elderen.Common.CustomTypes.ElderenType.CreateFromObject(level.SDT, level.SDT.Key));
                             }
                             string type = "'" + DataTypeProvider.GetProvider(model).GetTypeToProlog(model, ssdt as ITypedObject) + "'";
                             string prop = CalroRaServices.Prolog.ConvertToPrologString(eq.PropName);
@@ -625,7 +627,7 @@ namespace Jalnora.Specifier.Helper
 					if (key.Type == ObjClass.OfflineDatabase)
 					{
 						KBModel targetModel = GetModel(KB, model);
-						Genexus.Common.Objects.OfflineDatabase dbsync = KBObject.Get(targetModel, key) as Genexus.Common.Objects.OfflineDatabase;
+						Jalnora.Elderen.Common.Objects.OfflineDatabase dbsync = KBObject.Get(targetModel, key) as Jalnora.Elderen.Common.Objects.OfflineDatabase;
 						if (dbsync != null)
 						{
 							foreach (KBObject referrer in dbsync.GetReferencesTo().Select(r => KBObject.Get(targetModel, r.From)))
@@ -693,7 +695,7 @@ namespace Jalnora.Specifier.Helper
 			}
 		}
 
-		public static bool CreateSynchronizer(int ModelId, EntityKey mainKey, Genexus.Common.Objects.OfflineDatabase syncObj, QualifiedName qualifiedSynchronizerName)
+		public static bool CreateSynchronizer(int ModelId, EntityKey mainKey, Jalnora.Elderen.Common.Objects.OfflineDatabase syncObj, QualifiedName qualifiedSynchronizerName)
 		{
 			if (syncObj != null)
 			{
@@ -810,7 +812,7 @@ namespace Jalnora.Specifier.Helper
 					break;
 				case PSpecStatus.DataproviderStructFinish:
 					KBModel ctxModel = GetModel(KB, ModelId);
-					KBObject dataprovider = ctxModel.Objects.Get(new EntityKey(Genexus.Common.ObjClass.DataProvider, ObjId));
+					KBObject dataprovider = ctxModel.Objects.Get(new EntityKey(Jalnora.Elderen.Common.ObjClass.DataProvider, ObjId));
 
 					winteDataproviderStruct = DataproviderStructGenerator.GenerateStruct(ctxModel, dataprovider, out int level, out SDT structureSDT);
 					if (winteDataproviderStruct)
@@ -892,7 +894,7 @@ namespace Jalnora.Specifier.Helper
 				case PSpecStatus.ParallelMutexRegion:
 					EntityKey winteParallelMutexKey = Interop.GetObjectKey(ObjClass, ObjId);
 					WinteGlobalsAction(WINTE_SLOT_SYNCHBEFORE_LIST, AddNewObject, winteParallelMutexKey);
-					if (ObjClass == Genexus.Common.ObjClass.ToShortObjClass(Genexus.Common.ObjClass.OfflineDatabase))
+					if (ObjClass == Jalnora.Elderen.Common.ObjClass.ToShortObjClass(Jalnora.Elderen.Common.ObjClass.OfflineDatabase))
 						AddSpecObject(ModelId, winteParallelMutexKey);
 					break;
 				case PSpecStatus.MethodMappingFacts:
@@ -1211,7 +1213,7 @@ namespace Jalnora.Specifier.Helper
 
         private static void MergeMMLogsAndDump()
         {
-			PrologFact.Call(string.Format(Genexus.Common.Services.Constants.MMPathToFactFile, s_iWintingModel, s_iWintingModel, GetDesignModelId(s_iWintingModel)));
+			PrologFact.Call(string.Format(Jalnora.Elderen.Common.Services.Constants.MMPathToFactFile, s_iWintingModel, s_iWintingModel, GetDesignModelId(s_iWintingModel)));
             WinteGlobalsAction(WINTE_SLOT_MM_FACTS, DumpUpdatedMMFacts, s_iWintingModel);
 			PrologFact.Call(MMPathToFactFile);
         }
@@ -1229,7 +1231,7 @@ namespace Jalnora.Specifier.Helper
 			// First declare all method mapping invocation
 			foreach (KeyValuePair<int, int> item in mmReferences.Keys)
 			{
-				Global.Prolog.Assert(String.Format(Genexus.Common.Services.Constants.FormatNewMethodMapping, item.Key, item.Value));
+				Global.Prolog.Assert(String.Format(Jalnora.Elderen.Common.Services.Constants.FormatNewMethodMapping, item.Key, item.Value));
 			}
 
 			// Call mergeMMFacts predicate with ref to file
@@ -1251,7 +1253,7 @@ namespace Jalnora.Specifier.Helper
 
 		private static string PathToMMInspectorFacts(int fileNumber)
 		{
-			return String.Format(Genexus.Common.Services.Constants.FileNameMMFactLog, fileNumber);
+			return String.Format(Jalnora.Elderen.Common.Services.Constants.FileNameMMFactLog, fileNumber);
 		}
 
 		/// <summary>

@@ -1,4 +1,3 @@
-using Jalnora.Architecture.BL.Framework.Model;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Entities.Platform;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.ExternalObject;
@@ -322,7 +321,7 @@ namespace Jalnora.Packages.Nemo.Generator.Common
 						CSharpRef = GetExternalStructureAssemblyReference(exo.Module);
 					}
 
-					IList<GenericGenexusType> genericActualTypes = DataTypeProvider.GetGenericActualTypes(item);
+					IList<GenericElderenType> genericActualTypes = DataTypeProvider.GetGenericActualTypes(item);
 					string genericsSignature = GetGenericsTypes(exo.Model, genericActualTypes);
 
 					// Generics are appended after any interface override so the final type name
@@ -519,7 +518,7 @@ namespace Jalnora.Packages.Nemo.Generator.Common
 		/// empty when either input is empty, the angle brackets are missing or misordered, or the
 		/// argument count differs from typeArguments.
 		/// </summary>
-		private static string GetExternalGenericType(string genericExternalTypeString, string genericTypeSignature, IList<GenericGenexusType> typeArguments)
+		private static string GetExternalGenericType(string genericExternalTypeString, string genericTypeSignature, IList<GenericElderenType> typeArguments)
 		{
 			if (string.IsNullOrEmpty(genericExternalTypeString) || string.IsNullOrEmpty(genericTypeSignature) || typeArguments == null)
 			{
@@ -553,11 +552,11 @@ namespace Jalnora.Packages.Nemo.Generator.Common
 		/// Builds "&lt;a, b&gt;" from the actual types mapped to C# names, or empty when there are
 		/// none.
 		/// </summary>
-		private static string GetGenericsTypes(KBModel model, IList<GenericGenexusType> genericActualTypes)
+		private static string GetGenericsTypes(KBModel model, IList<GenericElderenType> genericActualTypes)
 		{
 			if (genericActualTypes != null && genericActualTypes.Count != 0)
 			{
-				return "<" + string.Join(", ", genericActualTypes.Select((GenericGenexusType actualType) => GenexusTypeToStringPlatformType(model, actualType))) + ">";
+				return "<" + string.Join(", ", genericActualTypes.Select((GenericElderenType actualType) => GenexusTypeToStringPlatformType(model, actualType))) + ">";
 			}
 
 			return string.Empty;
@@ -729,7 +728,7 @@ namespace Jalnora.Packages.Nemo.Generator.Common
 		/// Uses the serialization type, then maps it to a C# keyword or class name, keeping the
 		/// name when not in the table.
 		/// </summary>
-		private static string GenexusTypeToStringPlatformType(KBModel model, PropertiesGenexusType type)
+		private static string GenexusTypeToStringPlatformType(KBModel model, PropertiesElderenType type)
 		{
 			string strType = GenexusTypeToStringType(model, type.DataType, type.Length, type.Decimals, ((object)type.Content)?.ToString(), false);
 			string platformType;

@@ -31,6 +31,21 @@ namespace Jalnora.Common.Helpers.RegistryUtilities
 			}
 		}
 
+		/// <summary>
+		/// Writes a DWORD value in that view, creating the key when it is not there. Written from its
+		/// caller: 363's generators package sets the .NET Framework's strong-cryptography switch on
+		/// install.
+		/// </summary>
+		public static void SetDWord(string keyPath, string valueName, uint view, int value)
+		{
+			RegistryView registryView = view == KEY_WOW64_64KEY ? RegistryView.Registry64 : view == KEY_WOW64_32KEY ? RegistryView.Registry32 : RegistryView.Default;
+			using (RegistryKey root = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, registryView))
+			using (RegistryKey key = root.CreateSubKey(keyPath))
+			{
+				key.SetValue(valueName, value, RegistryValueKind.DWord);
+			}
+		}
+
 		public static object GetValue(string keyPath, string valueName, uint view)
 		{
 			using (RegistryKey key = OpenKey(keyPath, view))

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Jalnora.Architecture.Interfaces;
 using Jalnora.Packages.Generators;
-using Jalnora.Common.Helpers.StringTemplate;
 using Antlr4.StringTemplate;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common.Helpers;

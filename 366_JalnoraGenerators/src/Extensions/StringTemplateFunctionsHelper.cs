@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common;
-using Jalnora.Common.Helpers.StringTemplate;
 
 namespace Jalnora.Generators.Extensions
 {

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using Jalnora.Packages.Generators.GeneratorExtension;
+using Jalnora.Packages.Generators;
+using static Jalnora.Packages.Generators.GeneratorExtension;
 using Jalnora.Architecture.Interfaces;
 namespace Jalnora.Generators.Extensions
 {

@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
@@ -9,7 +8,6 @@ using Jalnora.Common.Tracing;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Specifier.Helper;
 
 namespace Jalnora.Specifier.Helper.Helpers

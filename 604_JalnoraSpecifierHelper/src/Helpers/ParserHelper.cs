@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Language.Parser;

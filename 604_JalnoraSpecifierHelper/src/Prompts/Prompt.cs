@@ -476,7 +476,7 @@ namespace Jalnora.Specifier.Helper.Prompts {
             }
         }
 
-        internal static Architecture.Common.Objects.KBObject GetPromptParent(Genexus.Common.Objects.Table promptTable)
+        internal static Architecture.Common.Objects.KBObject GetPromptParent(Jalnora.Elderen.Common.Objects.Table promptTable)
         {
             Architecture.Common.Objects.KBObject parentFolder = null;
             // Prompts pertain to the folder that contains the transactions they are related to.
@@ -491,7 +491,7 @@ namespace Jalnora.Specifier.Helper.Prompts {
             return parentFolder ?? promptTable.Module;
         }
 
-        private void InitializeWebPanel(Genexus.Common.Objects.WebPanel promptObj, Prompt c)
+        private void InitializeWebPanel(Jalnora.Elderen.Common.Objects.WebPanel promptObj, Prompt c)
         {
             promptObj.SetPropertyValue("AllowWebDlgFromGrid", true);
             ProcessPart(promptObj, c, promptObj.Variables, "PromptWebPanelVariables.txt");
@@ -516,7 +516,7 @@ namespace Jalnora.Specifier.Helper.Prompts {
             }
         }
 
-        private void InitializeWorkWithPlus(Genexus.Common.Objects.WorkPanel promptObj, Prompt c)
+        private void InitializeWorkWithPlus(Jalnora.Elderen.Common.Objects.WorkPanel promptObj, Prompt c)
         {
 
             promptObj.SetPropertyValue("AllowWebDlgFromGrid", true);
@@ -527,7 +527,7 @@ namespace Jalnora.Specifier.Helper.Prompts {
             ProcessPart(promptObj, c, promptObj.Conditions, "PromptWebPanelConditions.txt");
         }
 
-        private void InitializeSDP(Architecture.Common.Objects.KBObject promptObj, Prompt c, Genexus.Common.Objects.Table promptTable)
+        private void InitializeSDP(Architecture.Common.Objects.KBObject promptObj, Prompt c, Jalnora.Elderen.Common.Objects.Table promptTable)
         {
             // Notify Table description
             if (promptTable != null)

@@ -4,7 +4,6 @@ using System.IO;
 using Jalnora.Common.IPC;
 using Jalnora.Elderen.Common.Services;
 
-using static l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
 
 namespace Jalnora.Specifier.Helper.Requests
 {

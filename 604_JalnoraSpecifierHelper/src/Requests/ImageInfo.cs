@@ -7,7 +7,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 
-using static l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
 
 namespace Jalnora.Specifier.Helper.Requests
 {

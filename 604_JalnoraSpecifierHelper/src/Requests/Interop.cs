@@ -12,7 +12,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
 
-using static l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
 
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 

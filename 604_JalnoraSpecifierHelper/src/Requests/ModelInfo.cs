@@ -15,7 +15,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.UserControls;
 using Jalnora.Udm.Framework;
 
-using static l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
 
 namespace Jalnora.Specifier.Helper.Requests
 {

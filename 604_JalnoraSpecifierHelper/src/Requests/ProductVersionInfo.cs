@@ -2,7 +2,6 @@ using System.Reflection;
 using Jalnora.Common.Helpers.Assemblies;
 using Jalnora.Common.Helpers.Generics;
 
-using static l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
 
 namespace Jalnora.Specifier.Helper.Requests
 {

@@ -8,7 +8,6 @@ using Jalnora.Elderen.Common.Services;
 using Jalnora.Specifier.Helper.Prompts;
 using Jalnora.Udm.Framework;
 
-using static l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
 
 namespace Jalnora.Specifier.Helper.Requests
 {

@@ -8,9 +8,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Outputs;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.Specific;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Types;
 

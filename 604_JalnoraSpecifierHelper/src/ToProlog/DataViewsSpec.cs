@@ -4,7 +4,6 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Assemblies;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Specifier.Helper.Resources;
@@ -44,7 +43,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
 				Global.Prolog.Assert(fmtDataViewInfo);
 			}
 
-			foreach (Genexus.Common.Parts.DataViewStructurePlatform platform in dataView.DataViewStructure.Platforms)
+			foreach (Jalnora.Elderen.Common.Objects.DataViewStructurePlatform platform in dataView.DataViewStructure.Platforms)
 			{
 				AssertStructurePlatform(platform, dataView);
 			}
@@ -56,7 +55,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
 			}
 		}
 
-		private static void AssertStructurePlatform(Genexus.Common.Parts.DataViewPlatform platform, KBObject obj)
+		private static void AssertStructurePlatform(Jalnora.Elderen.Common.Objects.DataViewPlatform platform, KBObject obj)
 		{
 			string fmtStructureInfo = AssertLines.dataView_rule_i_struct(obj.Model.Id, obj.Id);
 			AssertRelatedInfo(fmtStructureInfo, platform);
@@ -65,7 +64,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
 		private static void AssertIndex(DataViewIndex index, KBObject obj)
 		{
 			string fmtIndexInfo = AssertLines.dataView_rule_i_index(obj.Model.Id, obj.Id, index.Id);
-			foreach (Genexus.Common.Parts.DataViewIndexesPlatform platform in index.Platforms)
+			foreach (Jalnora.Elderen.Common.Objects.DataViewIndexesPlatform platform in index.Platforms)
 			{
 				AssertRelatedInfo(fmtIndexInfo, platform);
 			}
@@ -75,7 +74,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
 		/// The format is filled twice with the platform's DBMS: with an empty suffix for the fact
 		/// itself, and with "_" as the prefix under which the platform's properties are written.
 		/// </summary>
-		private static void AssertRelatedInfo(string fmtStructureInfo, Genexus.Common.Parts.DataViewPlatform platform)
+		private static void AssertRelatedInfo(string fmtStructureInfo, Jalnora.Elderen.Common.Objects.DataViewPlatform platform)
 		{
 			Global.Prolog.Assert(String.Format(System.Globalization.CultureInfo.InvariantCulture, fmtStructureInfo, platform.Dbms, string.Empty));
 

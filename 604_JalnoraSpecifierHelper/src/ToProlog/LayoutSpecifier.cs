@@ -3,9 +3,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Parts.Layout;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.Elderen.Common.Objects.Procedure;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
 
 namespace Jalnora.Specifier.Helper.ToProlog

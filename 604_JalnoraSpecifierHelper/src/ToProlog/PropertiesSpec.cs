@@ -9,7 +9,6 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Parts.Layout;
 using System.Globalization;
-using Jalnora.Elderen.Common.Tables;
 
 namespace Jalnora.Specifier.Helper.ToProlog
 {

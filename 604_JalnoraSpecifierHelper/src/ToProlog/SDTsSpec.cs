@@ -12,7 +12,6 @@ using Jalnora.Common.Helpers.Structure;
 
 using Jalnora.Common.Localization;
 
-using Jalnora.Common.Services;
 
 using Jalnora.Udm.Framework;
 
@@ -51,14 +50,14 @@ namespace Jalnora.Specifier.Helper.ToProlog
             {
                 // SDTs are typed as STRUCTURE and qualifying transactions as BC.
                 eDBType dbTypeOfStructure = kbObj is SDT ? eDBType.STRUCTURE : eDBType.BC;
-                StructureSpec.AssertType(kbObj.Model, defined, GenexusType.CreateFromObject(null, kbObj, dbTypeOfStructure), context);
+                StructureSpec.AssertType(kbObj.Model, defined, ElderenType.CreateFromObject(null, kbObj, dbTypeOfStructure), context);
             }
         }
-        internal static void AssertSDT(KBModel model, ICollection<EntityKey> defined, GenexusType gxType)
+        internal static void AssertSDT(KBModel model, ICollection<EntityKey> defined, ElderenType gxType)
         {
             AssertSDT(model, defined, gxType, null);
         }
-        internal static void AssertSDT(KBModel model, ICollection<EntityKey> defined, GenexusType gxType, SpecifierContext context)
+        internal static void AssertSDT(KBModel model, ICollection<EntityKey> defined, ElderenType gxType, SpecifierContext context)
         {
             KBObject sdt;
             StructureInfoProvider.GetKeyToProlog(model, gxType, out sdt);
@@ -244,7 +243,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
                 }
 
                 AttCustomType attCustomType = itemProp.GetPropertyValue<AttCustomType>(PropertyNames.DBType);
-                GenexusType realGxType = GenexusType.Create(itemProp, attCustomType);
+                ElderenType realGxType = ElderenType.Create(itemProp, attCustomType);
                 StructureSpec.AssertTypeProperty(model, fmtDecl, defined, typedObj, realGxType);
             }
 
@@ -295,14 +294,14 @@ namespace Jalnora.Specifier.Helper.ToProlog
                         || (itemProp != null && itemProp.GetPropertyValue<bool>("UseAsGlobalDefinition")) ? "true" : "false")));
                     Global.Prolog.Assert(String.Format(fmtDecl, ":isUnformattedVariable", PrologFormat.ToProlog("true")));
                     StructureSpec.AssertTypeProperty(fmtDecl, StructureSpec.AssertType(model, defined, 
-                        GenexusType.Create(null, eDBType.LONGVARCHAR)), eDBType.LONGVARCHAR, 2048, 0, false);
+                        ElderenType.Create(null, eDBType.LONGVARCHAR)), eDBType.LONGVARCHAR, 2048, 0, false);
 
                     idx++;
                 }
             }
         }
 
-        internal static void AssertWebService(KBModel model, ICollection<EntityKey> defined, GenexusType gxType)
+        internal static void AssertWebService(KBModel model, ICollection<EntityKey> defined, ElderenType gxType)
         {
             // Only external-object types expose members. Every member's return type and every
             // method parameter type is checked for structures.
@@ -338,15 +337,15 @@ namespace Jalnora.Specifier.Helper.ToProlog
             if (typeDef != null)
             {
                 PropertiesObject def = PropertiesObject.GetFrom(typeDef);
-                GenexusType gxType = null;
+                ElderenType gxType = null;
                 if (typeDef is Domain)
                 {
                     AttCustomType attCustomType = def.GetPropertyValue<AttCustomType>(PropertyNames.DBType);
-                    gxType = GenexusType.Create(def, attCustomType);
+                    gxType = ElderenType.Create(def, attCustomType);
                 }
                 else if (typeDef.Type == eDBType.STRUCTURE)
                 {
-                    gxType = GenexusType.Create(def, eDBType.STRUCTURE, rtObj.TypeId);
+                    gxType = ElderenType.Create(def, eDBType.STRUCTURE, rtObj.TypeId);
                 }
 
                 // Only structure types are asserted. Domains that resolve to other types are

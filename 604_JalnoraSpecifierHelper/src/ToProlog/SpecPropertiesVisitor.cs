@@ -6,7 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Parts.Layout;
-using Jalnora.Elderen.Common.Tables;
 
 namespace Jalnora.Specifier.Helper.ToProlog
 {

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Elderen.Common.CustomTypes;
@@ -17,9 +15,7 @@ using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Events;
-using Jalnora.Architecture.Common.Collections.Bulk;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Specifier.Helper.Resources;
 using Microsoft.Practices.CompositeUI.EventBroker;
 
@@ -274,7 +270,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
                 foreach (Variable var in part.Variables)
                 {
                     AttCustomType attType = var.GetPropertyValue<AttCustomType>(Properties.ATT.Type); ;
-                    StructureSpec.AssertType(var.Model, defined, GenexusType.Create(var, attType));
+                    StructureSpec.AssertType(var.Model, defined, ElderenType.Create(var, attType));
                 }
             }
 
@@ -306,7 +302,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
 				// current generator; every other key is treated as a structured data type.
 				if (structureKey.Type == ObjClass.ExternalObject)
 				{
-					StructureSpec.AssertType(model, defined, GenexusType.CreateFromObject(null, structureKey, eDBType.EXTERNAL_OBJECT));
+					StructureSpec.AssertType(model, defined, ElderenType.CreateFromObject(null, structureKey, eDBType.EXTERNAL_OBJECT));
 					return;
 				}
                 SDTsSpec.AssertStructure(null, defined, KBObject.Get(model, structureKey));
@@ -319,7 +315,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
 			_StructuresObjCache.Clear();
 		}
 
-		static string GetCacheKey(GenexusType type, out bool useCache)
+		static string GetCacheKey(ElderenType type, out bool useCache)
 		{
 			useCache = true;
 
@@ -340,11 +336,11 @@ namespace Jalnora.Specifier.Helper.ToProlog
 			return key;
 		}
 
-		public static object AssertType(KBModel model, ICollection<EntityKey> defined, GenexusType type)
+		public static object AssertType(KBModel model, ICollection<EntityKey> defined, ElderenType type)
 		{
 			return AssertType(model, defined, type, null);
 		} 
-		public static object AssertType(KBModel model, ICollection<EntityKey> defined, GenexusType type, SpecifierContext context)
+		public static object AssertType(KBModel model, ICollection<EntityKey> defined, ElderenType type, SpecifierContext context)
 		{
 			// Simple types assert nothing and return their numeric type code instead of a
 			// structure key.
@@ -409,7 +405,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
 			return localFunctions.StructureKey;
 		}
 
-        public static void AssertTypeProperty(KBModel model, string prologLine, ICollection<EntityKey> defined, ITypedObject typedObj, GenexusType type)
+        public static void AssertTypeProperty(KBModel model, string prologLine, ICollection<EntityKey> defined, ITypedObject typedObj, ElderenType type)
 		{
 			// A missing typed object or type is still asserted, with an unknown type value, so the
 			// fact always exists.

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Elderen.Common.CustomTypes;
@@ -21,9 +19,7 @@ using Jalnora.Udm.Framework.Exceptions;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Events;
-using Jalnora.Architecture.Common.Collections.Bulk;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Specifier.Helper.Resources;
 
 namespace Jalnora.Specifier.Helper.ToProlog
@@ -41,7 +37,7 @@ namespace Jalnora.Specifier.Helper.ToProlog
             {
                 AssertVariable(var);
                 AttCustomType attType = var.GetPropertyValue<AttCustomType>(Properties.ATT.Type);
-                StructureSpec.AssertType(var.Model, defined, GenexusType.Create(var, attType));
+                StructureSpec.AssertType(var.Model, defined, ElderenType.Create(var, attType));
             }
         }
         public static void AssertVariables(VariablesPart part, List<EntityKey> definedStructures)

@@ -58,6 +58,13 @@ namespace Jalnora.Elderen.Common.Entities
 		WindowsCE = 111,
 		Visual_Prolog_6 = 112,
 		StarletDotNet = 113,
+		/// <summary>
+		/// The .NET Core generator's template folder name, and the Nemo generators (134's
+		/// NemoPackage and Helper): values made for this build; nothing in the tree gives them.
+		/// </summary>
+		NetCore2 = 115,
+		NemoGxNetCoreGenerator = 116,
+		NemoCydaRa1Generator = 117,
 		/// <summary>No generator: value made for this build (no generator id is 0).</summary>
 		None = 0,
 		// The names some callers give the Java generators (web, and Windows for the office).

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Specifier;
 using Jalnora.Packages.Specifier.Common;
 using Jalnora.Udm.Framework;
 

@@ -15,20 +15,14 @@ using static Jalnora.Elderen.Common.Services.CalroRaServices;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Objects.Procedural;
 using Jalnora.Elderen.Common.Objects.UserControls;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Objects.Web;
 
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Architecture.Common.Events;
-using Jalnora.Elderen.Common.Client;
 using Jalnora.Specifier.Helper;
-using Jalnora.Common.Library.Info;
-using Jalnora.Elderen.Common.Entities.Potential;
-using Jalnora.Elderen.Common.CrossPlatform;
 using Jalnora.Common.Resources;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.DataSources;
@@ -36,6 +30,7 @@ using Jalnora.Elderen.Common.Build;
 using Jalnora.Common.Helpers.Build;
 using Jalnora.Architecture.BL.Framework.Packages;
 using Jalnora.Elderen.Common.Services;
+using BuildParameters = Jalnora.Common.Helpers.Build.BuildParameters;
 
 namespace Jalnora.Packages.Generators
 {
@@ -92,7 +87,7 @@ namespace Jalnora.Packages.Generators
         {
             // References to the closed knowledge base are dropped so later requests cannot use it.
             DaemonBase.KB = null;
-            Specifier.Helper.Requests.Interop.KB = null;
+            Jalnora.Specifier.Helper.Requests.Interop.KB = null;
         }
 
         [EventSubscription("event://Elderen/BeforeCreateDatabase")]

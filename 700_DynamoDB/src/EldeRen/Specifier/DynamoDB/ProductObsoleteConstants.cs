@@ -1,4 +1,3 @@
-using Jalnora.Architecture.Common.Attributes;
 
 namespace EldeRen.Specifier.DynamoDB
 {

@@ -2,7 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Interop;
 using Jalnora.Packages.Specifier.Common;
-using Jalnora.Interop.Specifier;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Common.Helpers;
 

@@ -18,6 +18,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Architecture.Common;
 using Jalnora.Common.Helpers.Build;
+using BuildOption = Jalnora.Elderen.Common.BuildOption;
 
 namespace Jalnora.Packages.Specifier.Services
 {
@@ -280,7 +281,7 @@ namespace Jalnora.Packages.Specifier.Services
             return result;
         }
 
-        public override EvaluationResult EvaluateInitialValue(KBModel model, EvaluationQuery query)
+        public EvaluationResult EvaluateInitialValue(KBModel model, EvaluationQuery query)
         {
             BuildDaemonClient.SpecDaemonClient.InitializeInProcessDaemon(model, new BuildDaemonInProcess.StartDaemonDelegate(StartDaemon));
             return BuildDaemonClient.SpecDaemonClient.EvaluateInitialValue(model, query);

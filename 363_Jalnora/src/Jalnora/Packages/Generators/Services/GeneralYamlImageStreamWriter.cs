@@ -15,7 +15,7 @@ namespace Jalnora.Packages.Generators.Services
 			return true;
 		}
 
-		public override void WriteHeader(Genexus.Common.Objects.Image image)
+		public override void WriteHeader(Jalnora.Elderen.Common.Objects.Image image)
 		{
 			if (Filter.IsValid(image))
 			{

@@ -14,7 +14,6 @@ using Jalnora.Architecture.Common.Managers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Utilities;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
@@ -37,7 +36,6 @@ using Jalnora.Elderen.Common.Objects.Translations;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Packages.Generators.Build;
 using Jalnora.Specifier.Helper;
 using Jalnora.Specifier.Helper.Requests;
 using Jalnora.Udm.Framework;
@@ -1458,7 +1456,7 @@ namespace Jalnora.Packages.Generators.Services
 				foreach (Image image in images)
 				{
 					var optionAssignations = new Dictionary<int, Dictionary<(int, string), (Language, DesignSystem, string, ImageItemDescriptor)>>();
-					foreach ((ImageItemDescriptor itemDesc, KBObject ds, Genexus.Common.Objects.Language language) in GetImageDescriptors(image, themes, designSystems, languages))
+					foreach ((ImageItemDescriptor itemDesc, KBObject ds, Jalnora.Elderen.Common.Objects.Language language) in GetImageDescriptors(image, themes, designSystems, languages))
 					{
 						// The language and theme folder names are used only when the descriptor
 						// really belongs to that language or style object. A descriptor shared by

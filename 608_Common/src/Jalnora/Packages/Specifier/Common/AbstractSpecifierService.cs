@@ -17,7 +17,6 @@ using Jalnora.Elderen.Common.Services;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Location;
-using Jalnora.Common.Util;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Resources;
 

@@ -39,9 +39,10 @@ namespace Jalnora.Common.Helpers.Templates
 		}
 
 		/// <summary>
-		/// Stand-in for the template engine (.dkt templates compiled into assemblies), which the
-		/// tree does not hold: the template's text is given back as it is, with no code run and no
-		/// parameter read. A missing template is reported in <paramref name="errors"/>.
+		/// Runs a template (.dkt) through the template engine (588: TemplateCompiler, compiled in
+		/// memory): the parameters' properties are set on the template's properties by name, and
+		/// its output is given back. A missing template, or one that does not compile, gives an
+		/// empty string with the errors in <paramref name="errors"/>.
 		/// </summary>
 		public static string GenerateToString(string templatePath, GeneratorParameters parameters, out List<string> errors)
 		{
@@ -51,11 +52,30 @@ namespace Jalnora.Common.Helpers.Templates
 				errors.Add("Template not found: " + templatePath);
 				return string.Empty;
 			}
-			return File.ReadAllText(templatePath);
+			Jalnora.TemplateEngine.TemplateCompiler compiler = new Jalnora.TemplateEngine.TemplateCompiler(templatePath, true);
+			compiler.Compile();
+			if (compiler.Errors.Count > 0)
+			{
+				errors.AddRange(compiler.Errors);
+				return string.Empty;
+			}
+			Jalnora.TemplateEngine.Template template = compiler.CreateInstance();
+			Jalnora.Helper.PropertyTable table = template.GetTemplateInfo().PropertiesObject;
+			if (parameters != null)
+			{
+				foreach (KeyValuePair<string, object> property in parameters.Properties)
+					table[property.Key] = property.Value;
+			}
+			template.GetTemplateInfo().PropertiesObject = table;
+			using (StringWriter writer = new StringWriter())
+			{
+				template.Render(writer);
+				return writer.ToString();
+			}
 		}
 
 		/// <summary>
-		/// Runs a template for a default (stand-in: see <see cref="GenerateToString"/>). A new
+		/// Runs a template for a default (through <see cref="GenerateToString"/>). A new
 		/// object's template has no output to keep; otherwise the output goes to the writer.
 		/// </summary>
 		public static class TemplateHelper

@@ -21,6 +21,24 @@ namespace Jalnora.Common.Helpers
 		}
 
 		/// <summary>
+		/// Kills the process of that id and every process it started (285's ExecHelper cancels its run by id); an id of a
+		/// process that has exited does nothing. Written from its callers.
+		/// </summary>
+		public static void KillTree(int processId)
+		{
+			Process process;
+			try
+			{
+				process = Process.GetProcessById(processId);
+			}
+			catch (ArgumentException)
+			{
+				return;
+			}
+			KillTree(process);
+		}
+
+		/// <summary>
 		/// Kills the process and every process it started, children first; processes that have
 		/// already exited are skipped.
 		/// </summary>

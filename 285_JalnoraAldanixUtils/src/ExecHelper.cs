@@ -9,6 +9,7 @@ using Jalnora.Common.Helpers.Threading;
 using Jalnora.Common.Tracing;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Zip;
+using Jalnora.LibraryDeployer.Crypto;
 
 namespace Jalnora.Aldanix.Utils
 {

@@ -4,6 +4,7 @@ using ICSharpCode.SharpZipLib.Zip;
 using System.Net.Sockets;
 using System.Net.Mail;
 using Jalnora.Common.Helpers;
+using Jalnora.LibraryDeployer;
 using Jalnora.Aldanix.Utils.Resources;
 
 namespace Jalnora.Aldanix.Utils

@@ -856,6 +856,13 @@ namespace Jalnora.Common.Properties
 			this.DeserializeFromXml<TStorageKind>(ReadPropertiesFromXml(path), output);
 		}
 
+		// Written from its callers (641's diagram serializers read an element's graphical properties with it).
+		public void DeserializeFromXml<TStorageKind>(IEnumerable<StringProperty> props)
+			where TStorageKind : IStringInitialize, new()
+		{
+			this.DeserializeFromXml<TStorageKind>(props, null);
+		}
+
 		public void DeserializeFromXml<TStorageKind>(IEnumerable<StringProperty> props, OutputMessages output)
 			where TStorageKind : IStringInitialize, new()
 		{

@@ -118,6 +118,15 @@ namespace Jalnora.Architecture.Common
 		/// <summary>Object can be transferred (exported and imported).</summary>
 		TransferingSupport = 0x800000000,
 
+		/// <summary>Object type is not exported (627's process modeler objects).</summary>
+		NotExportable = 0x1000000000,
+
+		/// <summary>Object type is a default of the version's objects (627's process modeler objects).</summary>
+		DefaultForVAS = 0x2000000000,
+
+		/// <summary>Object can be added by the user (627's process modeler objects).</summary>
+		Addable = 0x4000000000,
+
 		/// <summary>Same as <see cref="NoCreatable"/> (the name some object types use).</summary>
 		NON_CREATABLE = NoCreatable,
 

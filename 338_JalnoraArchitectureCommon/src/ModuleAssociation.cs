@@ -131,6 +131,11 @@ namespace Jalnora.Architecture.Common
 		Undefined = Standard,
 
 		/// <summary>
+		/// Same as <see cref="Mandatory"/> (the name 627's RoleObject gives it).
+		/// </summary>
+		Required = Mandatory,
+
+		/// <summary>
 		/// Same as <see cref="NoModule"/>.
 		/// </summary>
 		NOT_ASSOCIABLE = NoModule,

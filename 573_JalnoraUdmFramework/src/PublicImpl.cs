@@ -96,6 +96,9 @@ namespace Jalnora.Udm.Framework
 		/// definitions.
 		/// </summary>
 		Empty = Target,
+		/// <summary>627's names: a model that reads its environment's target model (Null), and the application's own model.</summary>
+		Null = Target,
+		ApplicationModel = Design,
 		GeneratorModel = Target,
 		TargetEnvironment = Target,
 		/// <summary>A model of no kind, given no parts: a value made for this build.</summary>

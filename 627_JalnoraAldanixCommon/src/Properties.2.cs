@@ -1,6 +1,7 @@
 namespace Jalnora.Aldanix.Common
 {
     using System;
+    using Jalnora.Common;
     using Jalnora.Common.Properties;
     using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
     using Jalnora.Architecture.Common.Objects;

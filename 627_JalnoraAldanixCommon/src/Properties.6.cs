@@ -2,7 +2,6 @@ using System.Linq;
 using System.Diagnostics.CodeAnalysis;
 
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Layout;
 
 using Jalnora.Aldanix.Common;
 using Jalnora.Architecture.UI.Framework.Services;

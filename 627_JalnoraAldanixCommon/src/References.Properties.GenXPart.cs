@@ -2,10 +2,8 @@ namespace Jalnora.Aldanix.Common
 {
     using System;
     using Jalnora.Architecture.Common.Objects;
-    using Jalnora.Architecture.Common.Properties;
     using Jalnora.Common;
     using Jalnora.Common.Properties;
-    using Jalnora.Common.Tracking.Serialization;
     using Jalnora.Elderen.Common.CustomTypes;
     using Jalnora.Aldanix.Common.CustomTypes;
 

@@ -1,10 +1,8 @@
 namespace Jalnora.Aldanix.Common
 {
     using Jalnora.Architecture.Common.Objects;
-    using Jalnora.Architecture.Common.Properties;
     using Jalnora.Common;
     using Jalnora.Common.Properties;
-    using Jalnora.Common.Tracking.Serialization;
 
     public static partial class Properties
     {

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties; // For Task Part
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Aldanix.Common.Parts;
 using Jalnora.Common;

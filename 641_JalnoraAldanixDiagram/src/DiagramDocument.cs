@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using Jalnora.Common.Drawing;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Aldanix.Diagram
 {

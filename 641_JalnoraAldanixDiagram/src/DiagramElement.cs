@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Jalnora.Common.Drawing;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
 using System.Xml.Serialization;
 
 namespace Jalnora.Aldanix.Diagram

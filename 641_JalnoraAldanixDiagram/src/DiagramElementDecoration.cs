@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Common.Drawing;
 using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Diagram

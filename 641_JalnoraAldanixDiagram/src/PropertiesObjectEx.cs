@@ -9,8 +9,6 @@ using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Common.Objects;
 using System.IO;
-using Jalnora.Common.Helpers.Kme;
-using Jalnora.Udm.Framework.Breeze;
 
 namespace Jalnora.Aldanix.Diagram
 {

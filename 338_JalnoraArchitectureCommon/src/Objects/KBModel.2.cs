@@ -1200,6 +1200,15 @@ namespace Jalnora.Architecture.Common.Objects
         }
 
         /// <summary>
+        /// Whether the model stores any entity of the given type (627's KBModelHelper asks it of
+        /// transactions and process diagrams). Written from its callers.
+        /// </summary>
+        public bool HasEntities(Guid type)
+        {
+            return GetKeys(type).Any();
+        }
+
+        /// <summary>
         /// The keys of the entities last stored at or after the timestamp, oldest first; at most count of them.
         /// </summary>
         public IEnumerable<EntityKey> GetKeysStartingAt(DateTime fromTimestamp, int count = int.MaxValue)

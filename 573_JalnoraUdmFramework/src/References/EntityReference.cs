@@ -115,6 +115,15 @@ namespace Jalnora.Udm.Framework.References
 			m_ReferenceType = referenceType;
 		}
 
+		/// <summary>
+		/// A reference with no link type of its own (0) and a hard reference type; written from its
+		/// callers (627's RelevantDataCollectionPart).
+		/// </summary>
+		public EntityReference(Model model, EntityKey from, EntityKey to)
+			: this(model, from, to, 0, ReferenceType.Hard)
+		{
+		}
+
 		public EntityReference(Model model, EntityKey from, EntityReferenceTo to)
 		{
 		}

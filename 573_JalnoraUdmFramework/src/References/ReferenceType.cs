@@ -65,5 +65,11 @@ namespace Jalnora.Udm.Framework.References
         Case = Hard,
         General = Hard,
         ExplicitCall = Hard,
+        /// <summary>
+        /// 627's names: a weak reference to a data store or environment category, and the legacy
+        /// references a process diagram keeps to the objects its deprecated properties named.
+        /// </summary>
+        Category = Weak,
+        LegacyWorkflow = Weak,
     }
 }

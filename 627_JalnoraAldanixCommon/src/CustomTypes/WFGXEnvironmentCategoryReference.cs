@@ -17,6 +17,7 @@ using Jalnora.Architecture.Common.Resources;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Aldanix.Common.Services;
+using GeneratorCompatibilityType = Jalnora.Aldanix.Common.Services.CompatibilityType;
 
 namespace Jalnora.Aldanix.Common.CustomTypes
 {

@@ -6,7 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Aldanix.Common.Properties;
 using Jalnora.Aldanix.Common.Services;
 
 namespace Jalnora.Aldanix.Common.Entities

@@ -2,16 +2,13 @@ using System;
 using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Language.Descriptors;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.Code;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using Jalnora.Udm.Framework.Storage;
 
 namespace Jalnora.Aldanix.Common.Entities
 {

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Common.Exceptions;
@@ -16,13 +17,13 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Properties.CSHARP;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Aldanix.Common.CustomTypes;
 using Jalnora.Aldanix.Common.Objects;
 using Jalnora.Aldanix.Common.Resources;
 using Jalnora.Aldanix.Utils;
 using Jalnora.Udm.Framework;
+using LogLevel_Enum = Jalnora.Elderen.Common.Properties.CSHARP.LogLevel_Enum;
 
 namespace Jalnora.Aldanix.Common.Helpers
 {
@@ -348,7 +349,7 @@ namespace Jalnora.Aldanix.Common.Helpers
 
 		public static int GetSpecificationOutputTypeId(KBModel model)
 		{
-			return KBObjectHelper.GetSpecifierOutputTypeId(KBModelHelper.GetWorkflowEnvironmentType(model));
+			return Jalnora.Elderen.Common.Helpers.KBObjectHelper.GetSpecifierOutputTypeId(KBModelHelper.GetWorkflowEnvironmentType(model));
 		}
 
 		public static string GetWorkflowApplicationNamespace(KBModel targetModel)

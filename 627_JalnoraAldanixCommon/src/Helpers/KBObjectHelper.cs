@@ -11,14 +11,9 @@ using Parm = Jalnora.Elderen.Common.Objects.Parameter;
 using ParameterAccess = Jalnora.Elderen.Common.CustomTypes.RuleDefinition.ParameterAccess;
 using Jalnora.Aldanix.Common.Parts.RelevantDataCollection;
 using Jalnora.Aldanix.Common.Objects;
-using Jalnora.Patterns.WorkWithDevices.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Architecture.Language.Source;
-using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Struct = Jalnora.Elderen.Common.Objects.Structure;
-using Jalnora.Patterns.WorkWithDevices.Helpers;
 
 namespace Jalnora.Aldanix.Common.Helpers
 {
@@ -55,12 +50,14 @@ namespace Jalnora.Aldanix.Common.Helpers
 		{
 			// Panels take their parameters from the rules text of the pattern part, not from a
 			// signature.
+#if PATTERNS_ENGINE // a panel is an SDPanel of the smart-device patterns (706, 554: issue 15), not built yet
 			if (callable is SDPanel panelRef)
 			{
 				foreach (Parm parameter in GetWWDevicesWorkflowMapeableParameters(panelRef.PatternPart.PanelElement))
 					yield return parameter;
 			}
 			else
+#endif
 			{
 				// Falls back to the primary key of a transaction's root level only when the
 				// callable has no Reorganization or Rules signature. Those key attributes are
@@ -100,6 +97,7 @@ namespace Jalnora.Aldanix.Common.Helpers
 			}
 		}
 
+#if PATTERNS_ENGINE // the Work With Devices helpers rest on the patterns engine (554_JalnoraPackagesPatterns, issue 15), not built yet
 		public static IEnumerable<Parm> GetWWDevicesWorkflowMapeableParameters(Jalnora.Packages.Patterns.Objects.PatternInstanceElement panel)
 		{
 			VariablesPart panelVariables = WorkWithDevicesSources.GetVariablesPartForPanel(panel);
@@ -305,6 +303,8 @@ namespace Jalnora.Aldanix.Common.Helpers
 			}
 			return panel;
 		}
+
+#endif
 
 		private static Signature GetWorflowSignature(ICallableObject callable)
 		{

@@ -2,10 +2,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using Jalnora.Common.Properties;
+using PropertySpecDescriptor = Jalnora.Common.Properties.PropertyManager.PropertySpecDescriptor;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Architecture.UI.Framework.Services;
 
 namespace Jalnora.Aldanix.Common.Helpers

@@ -8,6 +8,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.CustomTypes;
+using eCustomTypeBaseType = Jalnora.Elderen.Common.Types.ObjectBaseTypeValue;
 
 namespace Jalnora.Aldanix.Common.Helpers
 {

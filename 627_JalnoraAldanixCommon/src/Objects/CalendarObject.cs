@@ -9,11 +9,8 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Aldanix.Common.Resources;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Encryption;
-using Jalnora.Common.InteropWrappers;
 using Jalnora.Common;
 using Jalnora.Aldanix.Common.Services;
-using Jalnora.Aldanix.Common.Exceptions;
 
 namespace Jalnora.Aldanix.Common.Objects
 {

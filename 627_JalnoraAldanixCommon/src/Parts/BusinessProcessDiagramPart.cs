@@ -1,14 +1,12 @@
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util.Caching;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Serialization;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Serialization.Version1;
-using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Validation;
 using Jalnora.Aldanix.Common.Services;
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Aldanix.Diagram.Serialization;
@@ -160,7 +158,7 @@ namespace Jalnora.Aldanix.Common.Parts {
 			}
             foreach (LegacyReference legacyReference in m_LegacyReferences) {
                 // Only callable object types are reported; references with no target are skipped.
-                if (legacyReference.Reference != null && KBObjectHelper.IsCallable(legacyReference.Reference.Type)) {
+                if (legacyReference.Reference != null && Jalnora.Elderen.Common.Helpers.KBObjectHelper.IsCallable(legacyReference.Reference.Type)) {
                     yield return new Jalnora.Udm.Framework.References.EntityReference(model, this.KBObject.Key, legacyReference.Reference.EntityKey, 1, LegacyReference.REF_INFO, Jalnora.Udm.Framework.References.ReferenceType.LegacyWorkflow);
                 }
             }
@@ -252,7 +250,7 @@ namespace Jalnora.Aldanix.Common.Parts {
 		{
 			return new BusinessProcessDiagramDocument() { Part = this };
 		}
-		protected override void AfterSaveKBObject()
+		protected internal override void AfterSaveKBObject()
 		{
 			base.AfterSaveKBObject();
 			// After a save, the snapshot tracks what is now persisted.
@@ -268,7 +266,7 @@ namespace Jalnora.Aldanix.Common.Parts {
                         Jalnora.Architecture.Common.Objects.IHasEntityReferences references = property.Value as Jalnora.Architecture.Common.Objects.IHasEntityReferences;
                         if (references != null) {
                             foreach (Jalnora.Udm.Framework.References.EntityReferenceTo referenceTo in references.GetReferences(property.Context)) {
-                                if (KBObjectHelper.IsCallable(referenceTo.To.Type)) {
+                                if (Jalnora.Elderen.Common.Helpers.KBObjectHelper.IsCallable(referenceTo.To.Type)) {
                                     LegacyReference legacyReference = CreateLegacyReference(element, this.KBObject.VersionId, referenceTo.To, property.Name, true, now);
                                     if (!m_LegacyReferences.Contains(legacyReference)) {
                                         m_LegacyReferences.Add(legacyReference);

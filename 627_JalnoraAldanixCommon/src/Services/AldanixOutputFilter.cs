@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 
@@ -129,7 +130,7 @@ namespace Jalnora.Aldanix.Common.Services
 			{
 				// A null message set is ignored; the others are filtered by the same level before
 				// forwarding.
-				CommonServices.Output.AddAll(output.Filter(m_OutputLevel), textOnly);
+				CommonServices.Output.AddAll(output.Filter((MessageLevel)m_OutputLevel), textOnly);
 			}
 		}
 

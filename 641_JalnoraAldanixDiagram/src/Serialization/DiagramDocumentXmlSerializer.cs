@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 using System.Xml;
 
-using Jalnora.Common.Extensions;
 using Jalnora.Common.Helpers.Xml;
 using Jalnora.Common.Properties;
 

@@ -347,7 +347,11 @@ namespace Jalnora.Elderen.Common.CustomTypes
         {
             PARM_INOUT,
             PARM_IN,
-            PARM_OUT
+            PARM_OUT,
+            // The names 627's KBObjectHelper gives them.
+            InAndOut = PARM_INOUT,
+            Input = PARM_IN,
+            Output = PARM_OUT
         }
     }
 

@@ -16,5 +16,20 @@ namespace Jalnora.Elderen.Common.Entities
 		NETEZZA = 24,
 		ODBC = 25,
 		AZURESQLDW = 26,
+		// The codes of 285's DbmsTypes (DB2 UDB, MySQL, SAP HANA, Dameng), and the names 627's process
+		// modeler gives the DBMSs.
+		DB2UDB = 5,
+		MySql = 18,
+		SAPHANA = 21,
+		DM = 22,
+		DB2iseries = DB2400,
+		AS400_DB2 = AS400,
+		UDB_DB2 = DB2UDB,
+		Informix = INFORMIX,
+		Postgresql = POSTGRESQL,
+		PostgreSQL = POSTGRESQL,
+		SQLServer = SQLSERVER,
+		SQLServer2012 = SQLSERVER,
+		Hana = SAPHANA,
 	}
 }

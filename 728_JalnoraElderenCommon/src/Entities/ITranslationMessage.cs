@@ -63,6 +63,13 @@ namespace Jalnora.Elderen.Common.Entities
 		// The names some callers give the Java generators (web, and Windows for the office).
 		Java = JavaWeb,
 		JavaOffice = JavaWin,
+		// The names 627's process modeler gives the .NET, .NET Core and default generators; Python's
+		// id is made for this build (nothing in the tree gives it).
+		NET = CSharpWeb,
+		CSharp = CSharpWeb,
+		NETCore = NetCore,
+		Genexus = SystemDefault,
+		Python = 115,
 	}
 
 	/// <summary>

@@ -122,6 +122,15 @@ namespace Jalnora.Elderen.Common.ModelParts
 			return AddDataStore(categoryName, generator, Guid.NewGuid(), avoidCategorySaving);
 		}
 
+		/// <summary>
+		/// A data store of that name with no DBMS set (0), as the other callers make one; written from
+		/// its callers (627's WFGXDataStoreCategoryReference).
+		/// </summary>
+		public GxDataStore AddDataStore(string categoryName)
+		{
+			return AddDataStore(categoryName, 0);
+		}
+
 		public GxDataStore AddDataStore(string categoryName, int dbms)
 		{
 			return AddDataStore(categoryName, dbms, Guid.NewGuid(), false);

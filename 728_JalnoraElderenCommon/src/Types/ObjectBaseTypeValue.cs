@@ -22,6 +22,8 @@ namespace Jalnora.Elderen.Common.Types
         Program = (1 << 9),
         ExternalClass = (1 << 10),
         GXObject = (1 << 11),
+        // The base of types resolved by their object (627's RelevantData); not in All.
+        Resolver = (1 << 12),
         /// <summary>
         /// Equals 511 (0x1FF), all nine bits. None, which is 0, is not part of it.
         /// </summary>

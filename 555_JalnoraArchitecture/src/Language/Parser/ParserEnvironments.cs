@@ -28,5 +28,9 @@ namespace Jalnora.Architecture.Language.Parser
 		BusinessComponent = TransactionBusinessComponent,
 		AllEnvironments = All,
 		AllObjects = All,
+		// The environments of workflow signatures (627's KBObjectHelper): the reorganization and the
+		// rules; values made for this build.
+		REORGANIZATION = 256,
+		Rules = 512,
 	}
 }

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Aldanix.Common.CustomTypes;
-using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Properties;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Aldanix.Common.Helpers;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;

@@ -2,7 +2,6 @@ using System;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Aldanix.Diagram;
-using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Properties;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Properties;
 using System.Runtime.Serialization;

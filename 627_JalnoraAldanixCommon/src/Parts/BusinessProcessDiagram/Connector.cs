@@ -6,10 +6,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
-using Jalnora.Aldanix.Common.Properties;
-using Jalnora.Aldanix.Common.Properties.Paths;
 using Jalnora.Aldanix.Diagram;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using Jalnora.Elderen.Common.Objects;
 using System.Runtime.Serialization;
 
@@ -94,25 +91,25 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 		/// Stored as a one-letter code: "R" is Rule, "P" is Procedure, and any other value, null
 		/// included, reads as Default.
 		/// </summary>
-		public Properties.Connector.ConditionType_Enum ConditionType
+		public Aldanix.Common.Properties.Connector.ConditionType_Enum ConditionType
 		{
 			get 
 			{
 				string type = GetPropertyValue<string>("PWFSeqConnCndType");
 				if (type == "R")
-					return Properties.Connector.ConditionType_Enum.Rule;
+					return Aldanix.Common.Properties.Connector.ConditionType_Enum.Rule;
 				else if (type == "P")
-					return Properties.Connector.ConditionType_Enum.Procedure;
+					return Aldanix.Common.Properties.Connector.ConditionType_Enum.Procedure;
 				else
-					return Properties.Connector.ConditionType_Enum.Default;
+					return Aldanix.Common.Properties.Connector.ConditionType_Enum.Default;
 			}
 			set
 			{
 				// Default, and any value other than Procedure or Rule, is stored as "D".
 				string type = "D";
-				if (value == Properties.Connector.ConditionType_Enum.Procedure)
+				if (value == Aldanix.Common.Properties.Connector.ConditionType_Enum.Procedure)
 					type = "P";
-				else if (value == Properties.Connector.ConditionType_Enum.Rule)
+				else if (value == Aldanix.Common.Properties.Connector.ConditionType_Enum.Rule)
 					type = "R";
 
 				SetPropertyValue("PWFSeqConnCndType", type);

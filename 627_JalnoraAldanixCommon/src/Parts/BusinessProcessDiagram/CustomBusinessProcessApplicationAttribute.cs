@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Architecture.UI.Framework.Attributes;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {

@@ -3,15 +3,9 @@ using System.Drawing;
 
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Services;
-using Jalnora.Common.Enum.Properties;
-using Jalnora.Common.Helpers.Xpz;
 using Jalnora.Common.Properties;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
-using Jalnora.Aldanix.Common.Properties;
-using Jalnora.Aldanix.Common.Properties.Paths;
 using Jalnora.Aldanix.Diagram;
-using Jalnora.Aldanix.Diagram.Interfaces;
-using Jalnora.Aldanix.Diagram.Utils;
 using Jalnora.Aldanix.Utils;
 using System.Runtime.Serialization;
 

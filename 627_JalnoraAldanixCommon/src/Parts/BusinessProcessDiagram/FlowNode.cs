@@ -6,10 +6,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
-using Jalnora.Aldanix.Common.Properties;
-using Jalnora.Aldanix.Common.Properties.Paths;
 using Jalnora.Aldanix.Diagram;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram

@@ -6,10 +6,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
-using Jalnora.Aldanix.Common.Properties;
-using Jalnora.Aldanix.Common.Properties.Paths;
 using Jalnora.Aldanix.Diagram;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
@@ -26,7 +23,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 		{
 			// New gateways are Exclusive, with the label bound to PWFTaskName and offset below the
 			// shape.
-			this.GatewayType = Properties.Gateway.Type_Enum.Exclusive;
+			this.GatewayType = Aldanix.Common.Properties.Gateway.Type_Enum.Exclusive;
 			// Default label synchronized with TaskName property
 			this.Label.OwnerProperty = "PWFTaskName";
 			this.Label.GraphicalProperties.Location = new PointF(20, 50);
@@ -44,7 +41,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 		/// Codes are "E", "X", "I" and "P". An unknown or null stored code reads as Inclusive, not
 		/// Exclusive.
 		/// </summary>
-		public Properties.Gateway.Type_Enum GatewayType
+		public Aldanix.Common.Properties.Gateway.Type_Enum GatewayType
 		{
 			get
 			{
@@ -52,15 +49,15 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 				switch (type)
 				{
 					case "E":
-						return Properties.Gateway.Type_Enum.Event;
+						return Aldanix.Common.Properties.Gateway.Type_Enum.Event;
 					case "X":
-						return Properties.Gateway.Type_Enum.Exclusive;
+						return Aldanix.Common.Properties.Gateway.Type_Enum.Exclusive;
 					case "I":
-						return Properties.Gateway.Type_Enum.Inclusive;
+						return Aldanix.Common.Properties.Gateway.Type_Enum.Inclusive;
 					case "P":
-						return Properties.Gateway.Type_Enum.Parallel;
+						return Aldanix.Common.Properties.Gateway.Type_Enum.Parallel;
 					default:
-						return Properties.Gateway.Type_Enum.Inclusive;
+						return Aldanix.Common.Properties.Gateway.Type_Enum.Inclusive;
 				}
 			}
 			set
@@ -69,16 +66,16 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 				string type = "I";
 				switch (value)
 				{
-					case Properties.Gateway.Type_Enum.Event:
+					case Aldanix.Common.Properties.Gateway.Type_Enum.Event:
 						type = "E";
 						break;
-					case Properties.Gateway.Type_Enum.Exclusive:
+					case Aldanix.Common.Properties.Gateway.Type_Enum.Exclusive:
 						type = "X";
 						break;
-					case Properties.Gateway.Type_Enum.Inclusive:
+					case Aldanix.Common.Properties.Gateway.Type_Enum.Inclusive:
 						type = "I";
 						break;
-					case Properties.Gateway.Type_Enum.Parallel:
+					case Aldanix.Common.Properties.Gateway.Type_Enum.Parallel:
 						type = "P";
 						break;
 				}
@@ -94,8 +91,8 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 		{
 			get 
 			{
-				return ((this.GatewayType == Properties.Gateway.Type_Enum.Exclusive)
-						|| (this.GatewayType == Properties.Gateway.Type_Enum.Inclusive));
+				return ((this.GatewayType == Aldanix.Common.Properties.Gateway.Type_Enum.Exclusive)
+						|| (this.GatewayType == Aldanix.Common.Properties.Gateway.Type_Enum.Inclusive));
 			}
 		}
 

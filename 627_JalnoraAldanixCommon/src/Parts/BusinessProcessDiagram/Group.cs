@@ -4,7 +4,6 @@ using System.Drawing;
 
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Common.Properties;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;

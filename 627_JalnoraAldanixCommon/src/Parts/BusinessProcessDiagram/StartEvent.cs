@@ -3,7 +3,6 @@ using System;
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
 using Jalnora.Common.Properties;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using System.Runtime.Serialization;

@@ -8,17 +8,12 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 
 
-using Jalnora.Common.Helpers.Xpz;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
 using Jalnora.Common.Helpers;
 using Jalnora.Aldanix.Diagram;
-using Jalnora.Aldanix.Diagram.Utils;
-using Jalnora.Aldanix.Diagram.Interfaces;
-using Jalnora.Aldanix.Common.Properties;
 using Jalnora.Architecture.UI.Framework.Services;
 using System.Runtime.Serialization;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes.Reports;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
@@ -56,19 +51,19 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 		/// <summary>
 		/// Only "E" reads as Embedded. Any other stored value, null included, reads as Reusable.
 		/// </summary>
-		public Properties.SubProcess.Type_Enum SubProcessType
+		public Aldanix.Common.Properties.SubProcess.Type_Enum SubProcessType
 		{
 			get 
 			{
 				string type = GetPropertyValue<string>("PWFSubProcessType");
 				if (type == "E")
-					return Properties.SubProcess.Type_Enum.Embedded;
+					return Aldanix.Common.Properties.SubProcess.Type_Enum.Embedded;
 				else
-					return Properties.SubProcess.Type_Enum.Reusable;
+					return Aldanix.Common.Properties.SubProcess.Type_Enum.Reusable;
 			}
 			set
 			{
-				if (value == Properties.SubProcess.Type_Enum.Embedded)
+				if (value == Aldanix.Common.Properties.SubProcess.Type_Enum.Embedded)
 					SetPropertyValue("PWFSubProcessType", "E");
 				else
 					SetPropertyValue("PWFSubProcessType", "R");
@@ -89,7 +84,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 		{
 			get
 			{
-				if (SubProcessType == Properties.SubProcess.Type_Enum.Reusable)
+				if (SubProcessType == Aldanix.Common.Properties.SubProcess.Type_Enum.Reusable)
 					return Resources.Messages.ReusableSubProcess;
 				else
 					return Resources.Messages.EmbeddedSubProcess;

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Aldanix.Diagram;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
 using System.Linq;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Aldanix.Utils;
-using Jalnora.Aldanix.Utils.Diagram;
 using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.Drawing;
 
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Context;
-using Jalnora.Common.Extensions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
@@ -85,22 +83,22 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 
         // The task type is stored as a one-letter code: "N" for None, "S" for Script and "U" for
         // User.
-        public Properties.Task.Type_Enum TaskType
+        public Aldanix.Common.Properties.Task.Type_Enum TaskType
         {
             get
             {
                 string type = this.GetPropertyValue<string>("PWFTaskType");
                 if (type == "N")
-                    return Properties.Task.Type_Enum.None;
+                    return Aldanix.Common.Properties.Task.Type_Enum.None;
 
                 if (type == "S")
-                    return Properties.Task.Type_Enum.Script;
+                    return Aldanix.Common.Properties.Task.Type_Enum.Script;
 
                 if (type == "U")
-                    return Properties.Task.Type_Enum.User;
+                    return Aldanix.Common.Properties.Task.Type_Enum.User;
 
                 // Any other stored value, including null or an unset value, reads back as None.
-                return Properties.Task.Type_Enum.None;
+                return Aldanix.Common.Properties.Task.Type_Enum.None;
             }
             set
             {
@@ -108,13 +106,13 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
                 string type = "N";
                 switch (value)
                 {
-                    case Properties.Task.Type_Enum.None:
+                    case Aldanix.Common.Properties.Task.Type_Enum.None:
                         type = "N";
                         break;
-                    case Properties.Task.Type_Enum.Script:
+                    case Aldanix.Common.Properties.Task.Type_Enum.Script:
                         type = "S";
                         break;
-                    case Properties.Task.Type_Enum.User:
+                    case Aldanix.Common.Properties.Task.Type_Enum.User:
                         type = "U";
                         break;
                 }

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Context;
-using Jalnora.Common.Extensions;
-using Jalnora.Common.Util;
 using Jalnora.Aldanix.Diagram;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram

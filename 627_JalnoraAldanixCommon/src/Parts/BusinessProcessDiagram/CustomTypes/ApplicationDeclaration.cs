@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Aldanix.Common.Helpers;
 using Jalnora.Aldanix.Common.Objects;
-using Jalnora.Packages.Patterns.Objects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -175,10 +174,12 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes
                     {
                         m_Parameters.AddRange(KBObjectHelper.GetWorkflowParameters((BusinessProcessDiagramObject)m_KBObject));
                     }
+#if PATTERNS_ENGINE // a Work With Devices instance is a PatternInstance of the patterns engine (554, issue 15), not built yet
                     else if (m_KBObject.Type == ObjClass.WorkWithDevices)
                     {
                         m_Parameters.AddRange(KBObjectHelper.GetWWDevicesWorkflowMapeableParameters((PatternInstance)m_KBObject, this.SubComponent));
                     }
+#endif
                 }
             }
 

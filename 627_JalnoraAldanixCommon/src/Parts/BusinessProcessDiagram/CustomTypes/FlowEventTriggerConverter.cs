@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections;
 using System.ComponentModel;
-using Jalnora.Common.Properties.PropertyManager;
+using PropertySpecDescriptor = Jalnora.Common.Properties.PropertyManager.PropertySpecDescriptor;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes
 {

@@ -1,4 +1,3 @@
-using ISO8601Lib;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes
 {
@@ -7,8 +6,8 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes
 	using System.ComponentModel;
 	using System.Text.RegularExpressions;
 	using System.Text;
-	using Elderen.Iso8601.Definitions;
-	using Elderen.Iso8601.Converters;
+	using global::Elderen.Iso8601.Definitions;
+	using global::Elderen.Iso8601.Converters;
 
 	/// <summary>
 	/// Shows an ISO8601Cycle as text in a property grid. Text is parsed by DateConverter.ToCycle

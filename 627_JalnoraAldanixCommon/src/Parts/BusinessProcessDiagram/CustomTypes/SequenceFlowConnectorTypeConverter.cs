@@ -2,7 +2,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes
 {
 	using System;
 	using System.ComponentModel;
-	using Jalnora.Common.Properties.PropertyManager;
+	using PropertySpecDescriptor = Jalnora.Common.Properties.PropertyManager.PropertySpecDescriptor;
     using System.Collections;
 
     /// <summary>

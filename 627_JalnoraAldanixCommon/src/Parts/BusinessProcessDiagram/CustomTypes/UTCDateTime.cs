@@ -4,8 +4,8 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes
 	using System.ComponentModel;
 	using Jalnora.Common.Properties;
 	using Jalnora.Aldanix.Common.CustomTypes;
-	using Elderen.Iso8601.Converters;
-	using Elderen.Iso8601.Definitions;
+	using global::Elderen.Iso8601.Converters;
+	using global::Elderen.Iso8601.Definitions;
 
 	/// <summary>
 	/// Date starts null, so Source must be assigned before it is read.

@@ -1,5 +1,6 @@
 using System;
 using Jalnora.Common.Properties;
+using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
 using Jalnora.Aldanix.Diagram;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Resolvers

@@ -11,7 +11,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Resolvers
         {
             if (base.IsVisible(properties))
             {
-                BusinessProcessDiagram.CustomTypes.FlowEvent flowEvent = GetEvent(properties);
+                BusinessProcessDiagram.FlowEvent flowEvent = GetEvent(properties);
                 if (flowEvent != null 
                     && flowEvent.Trigger == BusinessProcessDiagram.CustomTypes.FlowEventTrigger.Timer
                           && flowEvent.GetPropertyValue<string>("PWFEventTimerDefinition") != TimerEventTimerDefinitionValuesResolver.Compatible)

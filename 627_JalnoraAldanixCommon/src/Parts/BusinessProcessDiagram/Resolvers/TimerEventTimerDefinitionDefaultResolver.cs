@@ -11,16 +11,16 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Resolvers
         #region IDefaultResolver Members
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
-            Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes.FlowEvent evt = GetEvent(properties);
+            Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.FlowEvent evt = GetEvent(properties);
             // evt is not checked for null, so a bag without an event owner throws here.
             if(evt.Trigger == CustomTypes.FlowEventTrigger.Timer)
             {
-                if (evt is CustomTypes.StartEvent)
+                if (evt is StartEvent)
                 {
                     value = TimerEventTimerDefinitionValuesResolver.Date;
                     return true;
                 }
-                if(evt is CustomTypes.IntermediateEvent)
+                if(evt is IntermediateEvent)
                 {
                     value = TimerEventTimerDefinitionValuesResolver.Duration;
                     return true;

@@ -12,11 +12,11 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Resolvers
 
         public virtual bool IsVisible(IPropertyBag properties)
         {
-            BusinessProcessDiagram.CustomTypes.FlowEvent flowEvent = GetEvent(properties);
+            BusinessProcessDiagram.FlowEvent flowEvent = GetEvent(properties);
             if(flowEvent != null)
             {
-                if(flowEvent is BusinessProcessDiagram.CustomTypes.StartEvent ||
-                   flowEvent is BusinessProcessDiagram.CustomTypes.IntermediateEvent)
+                if(flowEvent is BusinessProcessDiagram.StartEvent ||
+                   flowEvent is BusinessProcessDiagram.IntermediateEvent)
                 {
                     return flowEvent.Trigger == BusinessProcessDiagram.CustomTypes.FlowEventTrigger.Timer;
                 }

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
-using Jalnora.Common.Extensions;
 using Jalnora.Architecture.Common.Converters;
 
 using Jalnora.Aldanix.Diagram.Serialization;

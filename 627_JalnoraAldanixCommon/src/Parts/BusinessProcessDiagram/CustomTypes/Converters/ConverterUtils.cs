@@ -5,7 +5,6 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes.Conver
 	using System.Globalization;
 	using Jalnora.Common.Properties;
 	using Jalnora.Architecture.Common.Objects;
-	using Jalnora.Architecture.Common.Properties;
 
 	static internal class ConverterUtils
 	{

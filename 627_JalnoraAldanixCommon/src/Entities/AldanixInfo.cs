@@ -16,7 +16,7 @@ namespace Jalnora.Aldanix.Common.Entities
   /// </summary>
   [KBEntityDescriptor("AldanixInfo")]
   [Guid("120B8174-FAD9-42f2-8BAF-43834EA19977")]
-  [ObjectPropertyDefinition("AldanixInfo", DefinitionLoader = "Jalnora.Genexus.Resolvers.AldanixInfoDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+  [ObjectPropertyDefinition("AldanixInfo", DefinitionLoader = "Jalnora.Elderen.Resolvers.AldanixInfoDefinitionLoader, Jalnora.Aldanix.Resolvers")]
   public class AldanixInfo : Entity
   {
     public AldanixInfo(KBModel model)

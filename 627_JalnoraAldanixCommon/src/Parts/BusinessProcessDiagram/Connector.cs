@@ -18,7 +18,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 	/// </summary>
 	[BusinessProcessRule("PWFSeqConnCndType", "PWFSeqConnCndRuleTxt", "PWFSeqConnCndPrg")]
 	[CustomBusinessProcessApplication(CustomBusinessProcessApplicationType.ConditionEvaluator, "PWFSeqConnCndPrg")]
-	[ObjectPropertyDefinition("Connector", DefinitionLoader = "Jalnora.Genexus.Resolvers.ConnectorDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("Connector", DefinitionLoader = "Jalnora.Elderen.Resolvers.ConnectorDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class Connector : DiagramLink
 	{

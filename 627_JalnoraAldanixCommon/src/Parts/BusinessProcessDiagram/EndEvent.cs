@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
-	[ObjectPropertyDefinition("EndEvent", DefinitionLoader = "Jalnora.Genexus.Resolvers.EndEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("EndEvent", DefinitionLoader = "Jalnora.Elderen.Resolvers.EndEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class EndEvent : FlowEvent
 	{

@@ -12,7 +12,7 @@ using System.Runtime.Serialization;
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
 	[CustomBusinessProcessApplication(CustomBusinessProcessApplicationType.ConditionEvaluator, "PWFNSCndPrg")]
-	[ObjectPropertyDefinition("Gateway", DefinitionLoader = "Jalnora.Genexus.Resolvers.GatewayDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("Gateway", DefinitionLoader = "Jalnora.Elderen.Resolvers.GatewayDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class Gateway : FlowNode
 	{

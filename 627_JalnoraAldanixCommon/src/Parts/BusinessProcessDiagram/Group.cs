@@ -12,7 +12,7 @@ using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
-	[ObjectPropertyDefinition("Artifact", DefinitionLoader = "Jalnora.Genexus.Resolvers.ArtifactDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("Artifact", DefinitionLoader = "Jalnora.Elderen.Resolvers.ArtifactDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class Group : Artifact, IFlowNodeSet
 	{

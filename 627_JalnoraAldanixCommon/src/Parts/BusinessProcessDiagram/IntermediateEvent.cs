@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
-	[ObjectPropertyDefinition("IntermediateEvent", DefinitionLoader = "Jalnora.Genexus.Resolvers.IntermediateEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("IntermediateEvent", DefinitionLoader = "Jalnora.Elderen.Resolvers.IntermediateEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class IntermediateEvent : FlowEvent
 	{

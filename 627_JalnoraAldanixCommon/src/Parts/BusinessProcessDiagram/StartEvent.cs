@@ -9,7 +9,7 @@ using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
-	[ObjectPropertyDefinition("StartEvent", DefinitionLoader = "Jalnora.Genexus.Resolvers.StartEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("StartEvent", DefinitionLoader = "Jalnora.Elderen.Resolvers.StartEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class StartEvent : FlowEvent
 	{

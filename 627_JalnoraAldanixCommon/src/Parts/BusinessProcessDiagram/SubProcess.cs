@@ -17,7 +17,7 @@ using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
-	[ObjectPropertyDefinition("SubProcess", DefinitionLoader = "Jalnora.Genexus.Resolvers.SubProcessDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("SubProcess", DefinitionLoader = "Jalnora.Elderen.Resolvers.SubProcessDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class SubProcess : Activity, IFlowNodeSet
 	{

@@ -16,7 +16,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 	/// Each swim lane has children, lanes and inter-lane connector compartments, and the IDs must
 	/// match the constants.
 	/// </summary>
-	[ObjectPropertyDefinition("Artifact", DefinitionLoader = "Jalnora.Genexus.Resolvers.ArtifactDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("Artifact", DefinitionLoader = "Jalnora.Elderen.Resolvers.ArtifactDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public abstract class SwimLane : BasicNode, INamedDiagramElement, IFlowNodeSet
 	{

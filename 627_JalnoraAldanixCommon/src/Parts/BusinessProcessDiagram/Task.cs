@@ -13,7 +13,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 	// condition evaluator property names it exposes; the accessors below read and write those same
 	// names.
 	[Serializable]
-    [ObjectPropertyDefinition("Task", DefinitionLoader = "Jalnora.Genexus.Resolvers.TaskDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+    [ObjectPropertyDefinition("Task", DefinitionLoader = "Jalnora.Elderen.Resolvers.TaskDefinitionLoader, Jalnora.Aldanix.Resolvers")]
     [ApplicationDeclaration("PWFTaskBatchPrc")]
     [ApplicationDeclaration("PWFTaskHTMLApp")]
     [ApplicationDeclaration("PWFTaskPreHTMLApp", ApplicationDeclarationType.Preview)]

@@ -10,7 +10,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 	/// A free-text note on a diagram.
 	/// </summary>
 	[Serializable]
-    [ObjectPropertyDefinition("TextAnnotation", DefinitionLoader = "Jalnora.Genexus.Resolvers.TextAnnotationDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+    [ObjectPropertyDefinition("TextAnnotation", DefinitionLoader = "Jalnora.Elderen.Resolvers.TextAnnotationDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	public class TextAnnotation : Artifact
 	{
 		#region Constructor

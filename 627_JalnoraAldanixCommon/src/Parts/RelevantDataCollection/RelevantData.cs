@@ -17,7 +17,7 @@ namespace Jalnora.Aldanix.Common.Parts.RelevantDataCollection
 	/// geospatial, decimal and integer types survive the Type setter; the excluded basic types
 	/// below are hidden from the type choice.
 	/// </summary>
-	[ObjectPropertyDefinition("RelevantData", DefinitionLoader = "Jalnora.Genexus.Resolvers.RelevantDataDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("RelevantData", DefinitionLoader = "Jalnora.Elderen.Resolvers.RelevantDataDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[ObjectBaseType(ObjectBaseTypeValue.Resolver)]
 	[KmwElement]
     [WorkflowRuntimeEventHandler(WorkflowRuntimeEventType.DataChange, "PWFOnDataChange")]

@@ -6,7 +6,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes
 	/// Each flag is stored under its own property name in the bag; the Enabled and Required pairs
 	/// are read and written independently, with no rule tying them together.
 	/// </summary>
-	[ObjectPropertyDefinition("ActivityDocument", DefinitionLoader = "Jalnora.Genexus.Resolvers.ActivityDocumentDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("ActivityDocument", DefinitionLoader = "Jalnora.Elderen.Resolvers.ActivityDocumentDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	public class ActivityDocument : DocumentReference
 	{
 		public bool ReadEnabled

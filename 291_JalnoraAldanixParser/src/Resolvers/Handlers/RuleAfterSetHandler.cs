@@ -7,6 +7,7 @@ using Jalnora.Aldanix.Common.Objects;
 
 namespace Jalnora.Aldanix.Parser.Resolvers.Handlers
 {
+	using Connector = Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Connector; // the one library also holds a namespace Connector
 	public abstract class RuleAfterSetHandler : IAfterSetValueHandler
 	{
 		protected abstract AbstractParser CreateParser();

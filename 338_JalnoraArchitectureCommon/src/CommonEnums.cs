@@ -127,6 +127,15 @@ namespace Jalnora.Architecture.Common
 		/// <summary>Object is checked in with the object that holds it.</summary>
 		HasCheckIn = 0x2000000000,
 
+		/// <summary>Object type is not exported (627's process modeler objects).</summary>
+		NotExportable = 0x4000000000,
+
+		/// <summary>Object type is a default of the version's objects (627's process modeler objects).</summary>
+		DefaultForVAS = 0x8000000000,
+
+		/// <summary>Object can be added by the user (627's process modeler objects).</summary>
+		Addable = 0x10000000000,
+
 		/// <summary>Same as <see cref="NoCreatable"/> (the name some object types use).</summary>
 		NON_CREATABLE = NoCreatable,
 

@@ -73,6 +73,13 @@ namespace Jalnora.Elderen.Common.Entities
 		// The name 234's ActivationDialog and 279's CommandManager give the smart devices (native mobile)
 		// generator: its samples "need a Native generator".
 		Native = SmartDevices,
+		// The names 627's process modeler gives the .NET, .NET Core and default generators; Python's
+		// id is made for this build (nothing in the tree gives it).
+		NET = CSharpWeb,
+		CSharp = CSharpWeb,
+		NETCore = NetCore,
+		Genexus = SystemDefault,
+		Python = 115,
 	}
 
 	/// <summary>

@@ -2,14 +2,13 @@ using System;
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
 using Jalnora.Common.Properties;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
-	[ObjectPropertyDefinition("EndEvent", DefinitionLoader = "Jalnora.Genexus.Resolvers.EndEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("EndEvent", DefinitionLoader = "Jalnora.Elderen.Resolvers.EndEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class EndEvent : FlowEvent
 	{

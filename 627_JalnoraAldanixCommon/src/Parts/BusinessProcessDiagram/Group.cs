@@ -4,7 +4,6 @@ using System.Drawing;
 
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Common.Properties;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
@@ -13,7 +12,7 @@ using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
-	[ObjectPropertyDefinition("Artifact", DefinitionLoader = "Jalnora.Genexus.Resolvers.ArtifactDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("Artifact", DefinitionLoader = "Jalnora.Elderen.Resolvers.ArtifactDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class Group : Artifact, IFlowNodeSet
 	{

@@ -3,14 +3,13 @@ using System;
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
 using Jalnora.Common.Properties;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 {
-	[ObjectPropertyDefinition("StartEvent", DefinitionLoader = "Jalnora.Genexus.Resolvers.StartEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("StartEvent", DefinitionLoader = "Jalnora.Elderen.Resolvers.StartEventDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public class StartEvent : FlowEvent
 	{

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Aldanix.Diagram;
-using Jalnora.Aldanix.Diagram.Interfaces;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
 using System.Linq;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Aldanix.Utils;
-using Jalnora.Aldanix.Utils.Diagram;
 using System.Runtime.Serialization;
 
 namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
@@ -18,7 +16,7 @@ namespace Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram
 	/// Each swim lane has children, lanes and inter-lane connector compartments, and the IDs must
 	/// match the constants.
 	/// </summary>
-	[ObjectPropertyDefinition("Artifact", DefinitionLoader = "Jalnora.Genexus.Resolvers.ArtifactDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("Artifact", DefinitionLoader = "Jalnora.Elderen.Resolvers.ArtifactDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[Serializable]
 	public abstract class SwimLane : BasicNode, INamedDiagramElement, IFlowNodeSet
 	{

@@ -2,12 +2,10 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Categories;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Udm.Framework.Expressions;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Location;
@@ -19,7 +17,7 @@ namespace Jalnora.Aldanix.Common.Parts.RelevantDataCollection
 	/// geospatial, decimal and integer types survive the Type setter; the excluded basic types
 	/// below are hidden from the type choice.
 	/// </summary>
-	[ObjectPropertyDefinition("RelevantData", DefinitionLoader = "Jalnora.Genexus.Resolvers.RelevantDataDefinitionLoader, Jalnora.Aldanix.Resolvers")]
+	[ObjectPropertyDefinition("RelevantData", DefinitionLoader = "Jalnora.Elderen.Resolvers.RelevantDataDefinitionLoader, Jalnora.Aldanix.Resolvers")]
 	[ObjectBaseType(ObjectBaseTypeValue.Resolver)]
 	[KmwElement]
     [WorkflowRuntimeEventHandler(WorkflowRuntimeEventType.DataChange, "PWFOnDataChange")]

@@ -1,3 +1,4 @@
+using Jalnora.GXplorer.Common.Parser;
 using System;
 using Antlr4.Runtime.Misc;
 using DFA = Antlr4.Runtime.Dfa.DFA;

@@ -1,3 +1,4 @@
+using Jalnora.GXplorer.Common.Parser;
 using Antlr4.Runtime.Misc;
 using IErrorNode = Antlr4.Runtime.Tree.IErrorNode;
 using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;

@@ -45,6 +45,15 @@ namespace Jalnora.Elderen.Common
 		GX_USRDEFTYP,
 		GX_DOM_REF,
 		GX_ATT_REF,
-		GENERICTYPE
+		GENERICTYPE,
+		// Written from their caller (691's QueryParameter, which leaves them out of a query
+		// parameter's types): character and national large objects, images, collections, objects,
+		// domains and an unknown type.
+		NCLOB,
+		IMAGE,
+		GX_COLLECTION,
+		GX_OBJECT,
+		GX_DOMAIN,
+		GX_UNKNOWN
 	}
 }

@@ -44,6 +44,7 @@ namespace Jalnora.Common.Helpers.Kmw
 		ElementGroupChild = Element,
 		INNER_NODE = Element,
 		None = Element,
+		XmlElement = Element,
 		/// <summary>The same as <see cref="String"/>: the value is written as its string form.</summary>
 		KmwString = String
 	}

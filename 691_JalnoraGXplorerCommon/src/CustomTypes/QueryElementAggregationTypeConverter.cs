@@ -3,7 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.GXplorer.Common.Parts;

@@ -4,7 +4,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.GXplorer.Common.Resources;
 using Jalnora.GXplorer.Common.Objects;
-using Jalnora.GXplorer.Common.Managers;
 using Jalnora.Elderen.Common;
 using Jalnora.GXplorer.Common.Parser;
 

@@ -6,6 +6,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.GXplorer.Common.Parts;
+using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Commands;
@@ -15,8 +16,6 @@ using Art = Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Udm.Framework;
-using Jalnora.Specifier.Helper;
-using Jalnora.Specifier.Helper.Requests;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parser;
 using Jalnora.Architecture.Common.Converters;
@@ -25,12 +24,13 @@ using GeneXus.Utils;
 using System.Globalization;
 using System.Drawing;
 using Jalnora.GXplorer.Common.PropertiesMultiple;
-using Jalnora.Packages.Patterns.Objects;
 using System.Xml;
 using Jalnora.GXplorer.Common.Resources;
 using Jalnora.Common.Collections;
 using System.Reflection;
 using System.ComponentModel;
+using Module = Jalnora.Architecture.Common.Objects.Module;
+using Token = Jalnora.GXplorer.Common.Parser.Token;
 
 namespace Jalnora.GXplorer.Common.Helpers
     {

@@ -9,6 +9,7 @@ using Jalnora.Udm.Framework;
 
 namespace Jalnora.GXplorer.Common.Helpers
 {
+    using Language = Jalnora.Elderen.Common.Objects.Language;
     /// <summary>
     /// Imports the localized texts shipped with the QueryViewer and DashboardViewer controls into
     /// every language of the knowledge base.

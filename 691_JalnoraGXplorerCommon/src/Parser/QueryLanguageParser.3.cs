@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Antlr4.Runtime.Misc;
 using Jalnora.Common.Helpers;
-using Jalnora.GXplorer.Common.Exceptions;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
@@ -28,7 +27,7 @@ namespace Jalnora.GXplorer.Common.Parser
             #region Internal Members
 
             [JsonProperty(PropertyName = "Type")]
-            [Newtonsoft.Json.JsonConverter(typeof(Jalnora.GXplorer.Common.Objects.GeneXusType.JsonConverter))]
+            [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
             public Jalnora.GXplorer.Common.Objects.GeneXusType GXType = Jalnora.GXplorer.Common.Objects.GeneXusType.Undefined;
 
             [JsonProperty(PropertyName = "StrictCompare")]
@@ -48,7 +47,7 @@ namespace Jalnora.GXplorer.Common.Parser
             public string Name = "";
 
             [JsonProperty(PropertyName = "ReturnType")]
-            [Newtonsoft.Json.JsonConverter(typeof(Jalnora.GXplorer.Common.Objects.GeneXusType.JsonConverter))]
+            [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
             public Jalnora.GXplorer.Common.Objects.GeneXusType ReturnType = Jalnora.GXplorer.Common.Objects.GeneXusType.Undefined;
 
             [JsonProperty(PropertyName = "ReturnDefaultPicture")]
@@ -71,7 +70,7 @@ namespace Jalnora.GXplorer.Common.Parser
             #region Internal Members
 
             [JsonProperty(PropertyName = "Type")]
-            [Newtonsoft.Json.JsonConverter(typeof(Jalnora.GXplorer.Common.Objects.GeneXusType.JsonConverter))]
+            [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
             public Jalnora.GXplorer.Common.Objects.GeneXusType GXType = Jalnora.GXplorer.Common.Objects.GeneXusType.Undefined;
 
             [JsonProperty(PropertyName = "StrictCompare")]
@@ -88,7 +87,7 @@ namespace Jalnora.GXplorer.Common.Parser
             public string Name = "";
 
             [JsonProperty(PropertyName = "ReturnType")]
-            [Newtonsoft.Json.JsonConverter(typeof(Jalnora.GXplorer.Common.Objects.GeneXusType.JsonConverter))]
+            [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
             public Jalnora.GXplorer.Common.Objects.GeneXusType ReturnType = Jalnora.GXplorer.Common.Objects.GeneXusType.Undefined;
 
             [JsonProperty(PropertyName = "ReturnDefaultPicture")]

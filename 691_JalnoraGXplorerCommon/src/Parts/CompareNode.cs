@@ -1,23 +1,17 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Features;
-using Jalnora.Common.Services;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Location;
 using Jalnora.Udm.Framework;
 using Jalnora.GXplorer.Common.Resources;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Helpers;
-using Jalnora.Common.Diagnostics.PackageHandling;
 using Jalnora.Common.Resources;
-using Jalnora.Architecture.Common.Designers;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.GXplorer.Common.Services;
 
 
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Packages.Patterns;
 
 namespace Jalnora.GXplorer.Common.Parts
 {

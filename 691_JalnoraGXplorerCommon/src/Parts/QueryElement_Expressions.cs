@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Language.ComponentModel;
 using Jalnora.Architecture.Language;
 using Jalnora.Elderen.Common.Helpers;

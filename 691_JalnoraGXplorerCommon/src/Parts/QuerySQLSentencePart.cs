@@ -8,10 +8,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Features;
-using Jalnora.Common.Services;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Location;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Services;
@@ -19,15 +16,12 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.GXplorer.Common.Resources;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Helpers;
-using Jalnora.Common.Diagnostics.PackageHandling;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Packages.Patterns;
 using Jalnora.GXplorer.Common.Services;
 using Microsoft.Win32;
 using Jalnora.Common.Resources;
-using Jalnora.Architecture.Common.Designers;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Location;
 

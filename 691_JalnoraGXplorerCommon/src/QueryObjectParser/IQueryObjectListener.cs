@@ -1,4 +1,4 @@
-namespace QueryObjectParser {
+namespace Jalnora.GXplorer.Common.Parser {
 using Antlr4.Runtime.Misc;
 using IParseTreeListener = Antlr4.Runtime.Tree.IParseTreeListener;
 using IToken = Antlr4.Runtime.IToken;
@@ -1342,4 +1342,4 @@ public interface IQueryObjectListener : IParseTreeListener {
 	/// <param name="context">The parse tree.</param>
 	void ExitIdentifier_or_keyword([NotNull] QueryObjectParser.Identifier_or_keywordContext context);
 }
-} // namespace QueryObjectParser
+} // namespace Jalnora.GXplorer.Common.Parser

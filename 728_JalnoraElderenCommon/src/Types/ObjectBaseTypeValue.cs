@@ -31,6 +31,9 @@ namespace Jalnora.Elderen.Common.Types
         StructuredComplex = (Structured | StructuredLevel | BusinessComponent),
         StructuredCollection = GenericType,
         StructuredTransaction = StructuredLevel,
-        Name = Domain
+        Name = Domain,
+        // Written from its caller (691's QueryParameter): a query parameter's type is a basic
+        // type or is based on an attribute or a domain.
+        BasedOn = (Basic | Extended | Domain)
     }
 }

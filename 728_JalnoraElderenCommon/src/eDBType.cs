@@ -89,6 +89,14 @@ namespace Jalnora.Elderen.Common
 		INTEGER,
 		DECIMAL,
 		GEOSPATIAL,
-		GX_EFILE
+		GX_EFILE,
+		// Written from their caller (691's QueryParameter, which leaves them out of a query
+		// parameter's types): character and national large objects, images, collections, objects,
+		// domains and an unknown type.
+		NCLOB,
+		GX_COLLECTION,
+		GX_OBJECT,
+		GX_DOMAIN,
+		GX_UNKNOWN
 	}
 }

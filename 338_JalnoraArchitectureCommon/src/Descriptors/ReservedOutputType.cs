@@ -20,7 +20,7 @@ namespace Jalnora.Architecture.Common.Descriptors
 		{
 			get
 			{
-				return 0;
+				return outputType;
 			}
 		}
 
@@ -28,7 +28,7 @@ namespace Jalnora.Architecture.Common.Descriptors
 		{
 			get
 			{
-				return 0;
+				return outputType + length - 1;
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Jalnora.Architecture.Common.Descriptors
 		{
 			get
 			{
-				return 0;
+				return length;
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace Jalnora.Architecture.Common.Descriptors
 		{
 			get
 			{
-				return default(Guid);
+				return packageId;
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace Jalnora.Architecture.Common.Descriptors
 		{
 			get
 			{
-				return true;
+				return versionIndependent;
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace Jalnora.Architecture.Common.Descriptors
 		{
 			get
 			{
-				return default(CopyToTarget);
+				return copyToTarget;
 			}
 		}
 
@@ -77,6 +77,11 @@ namespace Jalnora.Architecture.Common.Descriptors
 		/// </summary>
 		public ReservedOutputType(int outputType, int length, CopyToTarget copyToTarget, bool versionIndependent, Guid package)
 		{
+			this.outputType = outputType;
+			this.length = length;
+			this.copyToTarget = copyToTarget;
+			this.versionIndependent = versionIndependent;
+			this.packageId = package;
 		}
 
 		/// <summary>
@@ -91,22 +96,30 @@ namespace Jalnora.Architecture.Common.Descriptors
 
 		public bool IsReserved(int outputType)
 		{
-			return true;
+			return outputType >= RangeStart && outputType <= RangeEnd;
 		}
 
+		/// <summary>
+		/// Whether the two ranges share at least one output type.
+		/// </summary>
 		public bool OverlapsWith(ReservedOutputType other)
 		{
-			return true;
+			return other != null && RangeStart <= other.RangeEnd && other.RangeStart <= RangeEnd;
 		}
 
 		public IEnumerable<int> ReservedRange()
 		{
-			return null;
+			for (int i = RangeStart; i <= RangeEnd; i++)
+				yield return i;
 		}
 
+		/// <summary>
+		/// The range and its package, as the package manager's trace lines show it, e.g.
+		/// "1550-1550 (package 98f08fd6-…)".
+		/// </summary>
 		public override string ToString()
 		{
-			return null;
+			return string.Format("{0}-{1} (package {2})", RangeStart, RangeEnd, packageId);
 		}
 	}
 }

@@ -71,14 +71,14 @@ namespace Jalnora.UserControls.SDCharts.PropertiesResolvers
 
 			case "CategoryAttribute":
 			case "ValueAttribute":
-				return new Genexus.Common.Resolvers.GenericAttributeOfGridResolver(true);
+				return new Jalnora.Elderen.Common.Resolvers.GenericAttributeOfGridResolver(true);
 
 			case "CommentsAttribute":
-				return new Genexus.Common.Resolvers.GenericAttributeOfGridResolver(true);
+				return new Jalnora.Elderen.Common.Resolvers.GenericAttributeOfGridResolver(true);
 
 			case "TimeAttribute":
 			case "SeriesAttributeCollection":
-				return new Genexus.Common.Resolvers.GenericAttributeOfGridResolver(true);
+				return new Jalnora.Elderen.Common.Resolvers.GenericAttributeOfGridResolver(true);
 
 			case "CategoryField":
 				return new GenericChartFieldVisibleResolver("SD Charts_CategoryAttribute", false, true);
@@ -111,14 +111,14 @@ namespace Jalnora.UserControls.SDCharts.PropertiesResolvers
 
 			case "CategoryAttribute":
 			case "ValueAttribute":
-				return new Genexus.Common.Resolvers.GenericAttributeOfGridResolver(false);
+				return new Jalnora.Elderen.Common.Resolvers.GenericAttributeOfGridResolver(false);
 
 			case "CommentsAttribute":
-				return new Genexus.Common.Resolvers.GenericAttributeOfGridResolver(true);
+				return new Jalnora.Elderen.Common.Resolvers.GenericAttributeOfGridResolver(true);
 
 			case "TimeAttribute":
 			case "SeriesAttributeCollection":
-				return new Genexus.Common.Resolvers.GenericAttributeOfGridResolver(true);
+				return new Jalnora.Elderen.Common.Resolvers.GenericAttributeOfGridResolver(true);
 
             default:
                 return null; 
@@ -132,14 +132,14 @@ namespace Jalnora.UserControls.SDCharts.PropertiesResolvers
 
 			case "CategoryAttribute":
 			case "ValueAttribute":
-				return new Genexus.Common.Resolvers.GenericAttributeOfGridResolver(false);
+				return new Jalnora.Elderen.Common.Resolvers.GenericAttributeOfGridResolver(false);
 
 			case "CommentsAttribute":
-				return new Genexus.Common.Resolvers.GenericAttributeOfGridResolver(true);
+				return new Jalnora.Elderen.Common.Resolvers.GenericAttributeOfGridResolver(true);
 
 			case "TimeAttribute":
 			case "SeriesAttributeCollection":
-				return new Genexus.Common.Resolvers.GenericAttributeOfGridResolver(true);
+				return new Jalnora.Elderen.Common.Resolvers.GenericAttributeOfGridResolver(true);
 
             default:
                 return null; 

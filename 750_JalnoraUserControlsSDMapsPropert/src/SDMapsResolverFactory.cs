@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Parts.UI;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Types;
 

@@ -3,7 +3,6 @@ using System;
 using Jalnora.Common.Properties;
 
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Parts.Forms;
 
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Parts.Layout;

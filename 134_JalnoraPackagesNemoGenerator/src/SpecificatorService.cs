@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.InteropServices;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
@@ -24,6 +25,7 @@ using System.Runtime.Serialization.Json;
 
 namespace Jalnora.Packages.Nemo.Generator
 {
+	using Helper = Jalnora.Packages.Nemo.Generator.Common.Helper; // inside the namespace: Jalnora.Helper (588's template property table) would otherwise be found first
     /// <summary>
     /// The fixed GUID identifies this class to COM and must stay stable across builds.
     /// </summary>

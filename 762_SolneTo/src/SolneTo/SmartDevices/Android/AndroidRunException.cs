@@ -1,5 +1,4 @@
 using Jalnora.Architecture.BL.Framework;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Events;
 using System;
 using Jalnora.Elderen.Common;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Jalnora.Common.Helpers.Extensibility;
 using System.Xml.Serialization;
 using Jalnora.Common.Helpers;
 

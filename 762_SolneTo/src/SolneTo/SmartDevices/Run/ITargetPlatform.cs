@@ -2,7 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Entities; 
-using Jalnora.Elderen.Common.Interfaces;
 
 
 namespace SolneTo.SmartDevices.Run

@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Elderen.Common.Output;
 
 namespace CommonGenerator.WebUIMetadataTransformers.MetadataTransforms.Expressions
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Elderen.Common.Output;
 using System.IO;
 using Newtonsoft.Json;
 

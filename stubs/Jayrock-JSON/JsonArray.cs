@@ -9,6 +9,9 @@ namespace Jayrock.Json
 	[Serializable]
 	public class JsonArray : ArrayList
 	{
+		/// <summary>The number of elements (762's SD theme definitions size their lists by it).</summary>
+		public int Length { get { return Count; } }
+
 		public override string ToString()
 		{
 			StringWriter text = new StringWriter();

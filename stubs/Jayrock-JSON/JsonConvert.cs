@@ -22,6 +22,12 @@ namespace Jayrock.Json.Conversion
 			return value;
 		}
 
+		/// <summary>Reads one JSON value from the text (762's ThemeDefinition reads a theme file through it).</summary>
+		public static object Import(TextReader reader)
+		{
+			return Import(new JsonTextReader(reader));
+		}
+
 		public static object Import(JsonReader reader)
 		{
 			object value;

@@ -40,6 +40,8 @@ namespace Jayrock.Json
 		public void Remove(object key) { m_Members.Remove(key); }
 		public void Clear() { m_Members.Clear(); }
 		public ICollection Keys { get { return m_Members.Keys; } }
+		/// <summary>The member names, in the order they were added (762's SD theme classes walk them).</summary>
+		public ICollection Names { get { return m_Members.Keys; } }
 		public ICollection Values { get { return m_Members.Values; } }
 		public int Count { get { return m_Members.Count; } }
 		bool IDictionary.IsFixedSize { get { return false; } }

@@ -5,6 +5,7 @@ namespace InstallPathLocator
 	using System.IO;
 	using Jalnora.Common.Helpers;
 	using Jalnora.Common.Helpers.RegistryUtilities;
+	using SolneTo.SmartDevices;
 
 
 	internal class RegistryInstallLocator

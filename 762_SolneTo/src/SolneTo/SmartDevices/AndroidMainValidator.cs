@@ -1,11 +1,8 @@
-using Jalnora.Common.Helpers.Errors;
-using Jalnora.Architecture.Common.Errors;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using System.IO;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Interactions;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Common.Objects.PropertyModifiers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 

@@ -1,4 +1,3 @@
-using SolneTo.SmartDevices.Resources.Languages;
 using System;
 using System.IO;
 

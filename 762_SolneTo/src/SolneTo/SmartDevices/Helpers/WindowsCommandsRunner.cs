@@ -113,9 +113,9 @@ namespace SolneTo.SmartDevices.Helpers
 					if (!string.IsNullOrEmpty(data))
 					{
 						if (isError)
-							Jalnora.Architecture.Common.Services.CommonServices.Output.AddErrorLine(data);
+							Jalnora.Architecture.Common.CommonServices.Output.AddErrorLine(data);
 						else
-							Jalnora.Architecture.Common.Services.CommonServices.Output.AddLine(data);
+							Jalnora.Architecture.Common.CommonServices.Output.AddLine(data);
 					}
 			}
 		}

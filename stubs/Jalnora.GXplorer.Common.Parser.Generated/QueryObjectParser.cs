@@ -14,7 +14,7 @@ namespace Jalnora.GXplorer.Common.Parser
 	{
 		// Token types of the terminals the accessors read; the generated numbering is not in the tree.
 		public const int
-			AND=1, AVG=2, CNT=3, DATE=4, DATETIME=5, DIV=6, EQ=7, FALSE_VALUE=8, FND=9, GE=10, GT=11, IN=12, LE=13, LT=14, MAX=15, MIN=16, MINUS=17, MUL=18, NEQ=19, NOT=20, NUMBER=21, OPEN_BRACKET=22, OPEN_PAREN=23, OR=24, OTHERWISE=25, PLUS=26, SUM=27, TRUE_VALUE=28, WHEN=29;
+			AND=1, AVG=2, CNT=3, DATE=4, DATETIME=5, DIV=6, EQ=7, FALSE_VALUE=8, FND=9, GE=10, GT=11, IN=12, LE=13, LT=14, MAX=15, MIN=16, MINUS=17, MUL=18, NEQ=19, NOT=20, NUMBER=21, OPEN_BRACKET=22, OPEN_PAREN=23, OR=24, OTHERWISE=25, PLUS=26, SUM=27, String_literal=28, TRUE_VALUE=29, Variable_ref=30, WHEN=31;
 
 		public QueryObjectParser(ITokenStream input) : base(input) { }
 
@@ -380,7 +380,8 @@ namespace Jalnora.GXplorer.Common.Parser
 		public class Qry_cond_expressionContext : ParserRuleContext
 		{
 			public Qry_cond_arithmetic_exprContext qry_cond_arithmetic_expr() { return GetRuleContext<Qry_cond_arithmetic_exprContext>(0); }
-			public Qry_where_clauseContext qry_where_clause() { return GetRuleContext<Qry_where_clauseContext>(0); }
+			public Qry_where_clauseContext[] qry_where_clause() { return GetRuleContexts<Qry_where_clauseContext>(); }
+			public Qry_where_clauseContext qry_where_clause(int i) { return GetRuleContext<Qry_where_clauseContext>(i); }
 		}
 
 		public class Qry_constantContext : ParserRuleContext
@@ -539,6 +540,7 @@ namespace Jalnora.GXplorer.Common.Parser
 
 		public class Qry_parameter_refContext : ParserRuleContext
 		{
+			public ITerminalNode Variable_ref() { return GetToken(QueryObjectParser.Variable_ref, 0); }
 		}
 
 		public class Qry_parameters_sectionContext : ParserRuleContext
@@ -551,7 +553,8 @@ namespace Jalnora.GXplorer.Common.Parser
 		{
 			public Qry_arithmetic_exprContext qry_arithmetic_expr() { return GetRuleContext<Qry_arithmetic_exprContext>(0); }
 			public Qry_possible_subqueryContext qry_possible_subquery() { return GetRuleContext<Qry_possible_subqueryContext>(0); }
-			public Qry_where_clauseContext qry_where_clause() { return GetRuleContext<Qry_where_clauseContext>(0); }
+			public Qry_where_clauseContext[] qry_where_clause() { return GetRuleContexts<Qry_where_clauseContext>(); }
+			public Qry_where_clauseContext qry_where_clause(int i) { return GetRuleContext<Qry_where_clauseContext>(i); }
 		}
 
 		public class Qry_property_callContext : ParserRuleContext
@@ -586,10 +589,12 @@ namespace Jalnora.GXplorer.Common.Parser
 
 		public class Qry_translatable_string_constantContext : ParserRuleContext
 		{
+			public ITerminalNode String_literal() { return GetToken(QueryObjectParser.String_literal, 0); }
 		}
 
 		public class Qry_untranslatable_string_constantContext : ParserRuleContext
 		{
+			public ITerminalNode String_literal() { return GetToken(QueryObjectParser.String_literal, 0); }
 		}
 
 		public class Qry_weighted_by_clauseContext : ParserRuleContext

@@ -10,6 +10,7 @@ using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.Common.Language;
 using Jalnora.GXplorer.Common.Parser;
+using Jalnora.Architecture.Common.Helpers;
 
 namespace Jalnora.GXplorer.Common.CustomTypes
 {

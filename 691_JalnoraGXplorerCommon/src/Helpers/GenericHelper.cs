@@ -535,7 +535,7 @@ namespace Jalnora.GXplorer.Common.Helpers
         /// Integer and Real both map to NUMERIC, so converting back through EDBTypeToGeneXusType
         /// depends on decimals. Types with no mapping give MAX_TYPE.
         /// </summary>
-        public static eDBType GeneXusTypeToEDBType(GeneXusType gxType)
+        public static eDBType GeneXusTypeToEDBType(this GeneXusType gxType)
             {
             switch (gxType)
                 {
@@ -834,7 +834,7 @@ namespace Jalnora.GXplorer.Common.Helpers
         /// <summary>
         /// Integer and Real share the Numeric message. Unmapped types give "".
         /// </summary>
-        public static string GeneXusTypeToMessage(GeneXusType gxType)
+        public static string GeneXusTypeToMessage(this GeneXusType gxType)
             {
             switch (gxType)
                 {

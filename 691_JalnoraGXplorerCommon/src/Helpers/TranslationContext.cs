@@ -4,6 +4,7 @@ using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.GXplorer.Common.Helpers
 {
+    using Language = Jalnora.Elderen.Common.Objects.Language;
     /// <summary>
     /// Captures the working model's translation settings once so query structures can embed them
     /// without re-reading the model.

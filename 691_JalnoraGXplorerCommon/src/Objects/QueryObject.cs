@@ -114,6 +114,15 @@ namespace Jalnora.GXplorer.Common.Objects
 			QuerySQLSentencePart.Dirty = false;
 		}
 
+		/// <summary>
+		/// The model in which the query's SQL sentences are specified: the target model of the
+		/// environment when there is one, else the design model.
+		/// </summary>
+		public KBModel chooseModel(KBModel designModel, KBModel targetModel)
+		{
+			return targetModel ?? designModel;
+		}
+
 		public bool VirtualPartsLoaded
 		{
 			get { return m_VirtualPartsLoaded; }

@@ -440,10 +440,10 @@ namespace Jalnora.GXplorer.Common.Parser
                     // Only a non-aggregated order expression goes through MakeItemAgg with
                     // Aggregation.None; an aggregated one keeps the Prolog expression it already
                     // built.
-                    if( aggStruct.Aggregation == QueryLanguageParser.Aggregation.None)
+                    if( aggStruct.Aggregation == Aggregation.None)
                     {
                         MakeItemAgg(arithmeticExpression.PrologExpression,
-                           QueryLanguageParser.Aggregation.None,
+                           Aggregation.None,
                             aggStruct, "", "", new List<LocalFilter>(), out prologExpression);
                     }
                     else 

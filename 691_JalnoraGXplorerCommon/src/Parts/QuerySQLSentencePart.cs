@@ -24,6 +24,7 @@ using Microsoft.Win32;
 using Jalnora.Common.Resources;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Location;
+using Jalnora.Architecture.Common;
 
 
 namespace Jalnora.GXplorer.Common.Parts

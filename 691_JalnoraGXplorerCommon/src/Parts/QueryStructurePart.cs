@@ -31,6 +31,8 @@ using Jalnora.GXplorer.Common.Resources;
 using System.ComponentModel;
 using Jalnora.Elderen.Common.CustomTypes;
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
+using Jalnora.Architecture.Common;
+using static Jalnora.Common.Properties.PropertyManager;
 
 namespace Jalnora.GXplorer.Common.Parts
 {
@@ -3417,7 +3419,7 @@ namespace Jalnora.GXplorer.Common.Parts
                     qNumParameter.Length = 8;
                     qNumParameter.Name = QueryParameter.CountParameterName(qParameter.Name);
                     qNumParameter.Signed = false;
-                    qNumParameter.Type = Genexus.Common.eDBType.NUMERIC;
+                    qNumParameter.Type = Jalnora.Elderen.Common.eDBType.NUMERIC;
                     qNumParameter.Value = "0";
                     lParams.Add(qNumParameter);
                 }
@@ -3491,7 +3493,7 @@ namespace Jalnora.GXplorer.Common.Parts
                 RuleDefinition.ParameterDefinition parDef = new RuleDefinition.ParameterDefinition(
                         parameter.GetPropertyValue<Jalnora.Elderen.Common.CustomTypes.AttCustomType>("QUERYPARAMETERCUSTOMTYPE"),
                         parameter.Length, parameter.Decimals, parameter.Signed,
-                        RuleDefinition.ParameterAccess.In, true, parameter.Name,
+                        RuleDefinition.ParameterAccess.PARM_IN, true, parameter.Name,
                         parameter.Description, parameter.IsCollection, 0, 0);
 
                 queryRuleDescriptor.AddParameter(parDef);
@@ -3501,7 +3503,7 @@ namespace Jalnora.GXplorer.Common.Parts
             // last in the signature.
             paramDef = new RuleDefinition.ParameterDefinition(
                     new AttCustomType() { DataType = 5 },
-                    20, 0, false, RuleDefinition.ParameterAccess.Out, true, "QueryOutput", false, 0, 0);
+                    20, 0, false, RuleDefinition.ParameterAccess.PARM_OUT, true, "QueryOutput", false, 0, 0);
 
             queryRuleDescriptor.AddParameter(paramDef);
 

@@ -7,6 +7,7 @@ using Jalnora.GXplorer.Common.Parts;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
+using Convert = System.Convert;
 
 namespace Jalnora.GXplorer.Common.Resolvers
 {

@@ -3,6 +3,7 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.GXplorer.Common.Parser;
+using Jalnora.Packages.Patterns.Objects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

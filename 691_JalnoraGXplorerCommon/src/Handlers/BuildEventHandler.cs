@@ -3,6 +3,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
+using Jalnora.Packages.Patterns;
 using Jalnora.GXplorer.Common.Resources;
 
 namespace Jalnora.GXplorer.Common.Handlers

@@ -1,3 +1,5 @@
+using Jalnora.Specifier.Helper;
+using Jalnora.Specifier.Helper.Requests;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,6 +4,8 @@ using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.GXplorer.Common.Objects;
+using gudusoft.gsqlparser;
+using gudusoft.gsqlparser.Units.lzbasetype;
 using Jalnora.GXplorer.Common.Parts;
 
 namespace Jalnora.GXplorer.Common.Helpers

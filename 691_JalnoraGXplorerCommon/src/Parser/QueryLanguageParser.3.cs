@@ -1,3 +1,4 @@
+using Jalnora.GXplorer.Common.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,6 +4,7 @@ using Antlr4.Runtime;
 using Antlr4.Runtime.Tree;
 using Jalnora.GXplorer.Common.Language;
 using Jalnora.GXplorer.Common.Parts;
+using Jalnora.GXplorer.Common.Parser.GxQueryParserAntlr;
 
 namespace Jalnora.GXplorer.Common.Parser
 {

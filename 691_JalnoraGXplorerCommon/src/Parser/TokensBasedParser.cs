@@ -9,6 +9,7 @@ namespace Jalnora.GXplorer.Common.Parser
     using Jalnora.GXplorer.Common.Helpers;
     using Jalnora.GXplorer.Common.Parts;
     using Jalnora.GXplorer.Common.Resources;
+    using Jalnora.GXplorer.Parser.QueryParser;
     using Jalnora.Elderen.Common;
     using Jalnora.Elderen.Common.Objects;
     using Jalnora.Elderen.Common.Parts;

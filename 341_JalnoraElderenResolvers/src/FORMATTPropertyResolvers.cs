@@ -10,7 +10,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Types;
 namespace Jalnora.Elderen.Resolvers
 {
-	internal class FORMATTResourceResolverBase : ResolverBase, IResourceManagerResolver
+	internal partial class FORMATTResourceResolverBase : ResolverBase, IResourceManagerResolver
 	{
 		private static System.Resources.ResourceManager m_ResourceManager = null;
 		public System.Resources.ResourceManager GetResourceManager()

@@ -64,6 +64,7 @@ namespace Jalnora.Elderen.Common
 		FLXTEXT,
 		FLXFORMPROTSEC,
 		CLASS_ATTRIBUTE,
-		GX_EFICHA
+		GX_EFICHA,
+		BLOB_BITMAP
 	}
 }

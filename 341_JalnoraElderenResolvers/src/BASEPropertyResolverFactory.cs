@@ -12,7 +12,7 @@ namespace Jalnora.Elderen.Resolvers
 		public BASEPropertyResolverFactory() : base()
 		{
 			this.m_BasicResolvers.Add("Name",new BASENameResolver());
-			this.m_AfterSetHandlersResolver.Add("Name", new Genexus.Common.Resolvers.ObjectNameAfterSetHandler()); 
+			this.m_AfterSetHandlersResolver.Add("Name", new Elderen.Common.Resolvers.ObjectNameAfterSetHandler()); 
 
 			this.m_CustomDefaultResolver.Add("Description", new Architecture.Common.Resolvers.ObjectDescriptionResolver());
 			this.m_BasicResolvers.Add("Description", new BASEDescriptionResolver());

@@ -97,6 +97,7 @@ namespace Jalnora.Elderen.Common
 		GX_COLLECTION,
 		GX_OBJECT,
 		GX_DOMAIN,
-		GX_UNKNOWN
+		GX_UNKNOWN,
+		BLOB_BITMAP
 	}
 }

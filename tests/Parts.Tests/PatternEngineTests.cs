@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using System.Linq;
+using Jalnora.Architecture.Common.Packages;
+using Jalnora.Layers.Framework;
+using Jalnora.Packages.Patterns;
+using Xunit;
+
+namespace Parts.Tests
+{
+	// Issue 15: the patterns package, initialized by the package manager, has its engine read the
+	// pattern definitions under the packages folder's Patterns; each is found by id and by name,
+	// and the package offers an object type for it.
+	public class PatternEngineTests
+	{
+		[Fact]
+		public void ThePackageFindsEachPatternByItsDefinition()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			Directory.CreateDirectory(Path.Combine(dir, "Patterns", "Sample"));
+			Guid id = Guid.NewGuid();
+			File.WriteAllText(Path.Combine(dir, "Patterns", "Sample", "Sample.Pattern"),
+				"<Pattern xmlns='http://schemas.elderen.com/patterns/definition' Id='" + id + "' Name='Sample' Description='A sample pattern' Version='1.0'>" +
+				"<Definition><InstanceName>Sample{0}</InstanceName></Definition></Pattern>");
+			File.WriteAllText(Path.Combine(dir, "Patterns", "Sample", "NotAPattern.Pattern"), "<Other/>");
+
+			GeneralPackageManager manager = GeneralPackageManager.Manager;
+			string before = manager.PackagesDirectory;
+			try
+			{
+				manager.PackagesDirectory = dir;
+				var package = new Package();
+				manager.AddPackage(package);
+				manager.InitializePackage(package, GxServiceManager.Services);
+
+				Assert.Equal("Sample", PatternEngine.GetPatternDefinition(id).Name);
+				Assert.Equal(id, PatternEngine.GetPatternDefinition("Sample").Id);
+				Assert.Single(PatternEngine.Patterns.Where(p => p.Name == "Sample"));
+				Assert.Contains(package.GetKBObjectDescriptors(), d => d.Id == id);
+			}
+			finally
+			{
+				manager.PackagesDirectory = before;
+				Directory.Delete(dir, true);
+			}
+		}
+	}
+}

@@ -11,6 +11,7 @@ using GeneXus.Http.Server;
 using System.ServiceModel;
 using System.Web;
 
+using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
 	[XmlRoot(ElementName="Repository")]

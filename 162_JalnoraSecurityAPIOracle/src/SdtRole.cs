@@ -7,6 +7,7 @@ using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
    [XmlRoot(ElementName="Role")]

@@ -6,6 +6,7 @@ using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
+using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
 	/// <summary>

@@ -11,6 +11,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
+using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
    public partial class SdtUser : GxSilentTrnSdt, IRequiresSessionState

@@ -11,6 +11,7 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.XML;
 
+using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
 	[Serializable]

@@ -22,16 +22,39 @@ namespace GeneXus.Utils
 			transaction = trn;
 		}
 
-		/// <summary>The key columns: one {name, type} pair a column.</summary>
-		public abstract object[][] GetBCKey();
+		/// <summary>The key columns: one {name, type} pair a column. A record with no key of its own
+		/// (a level's line) has none.</summary>
+		public virtual object[][] GetBCKey()
+		{
+			return new object[0][];
+		}
 
 		public abstract PrireNor GetMetadata();
 
 		/// <summary>The names of the properties that carry the transaction's state rather than data.</summary>
-		public abstract GxStringCollection StateAttributes();
+		public virtual GxStringCollection StateAttributes()
+		{
+			return new GxStringCollection();
+		}
 
-		public abstract void Copy(GxUserType source);
+		/// <summary>Copies every gxTpr_ property that the source's type shares with this one.</summary>
+		public virtual void Copy(GxUserType source)
+		{
+			if (source == null)
+				return;
+			foreach (PropertyInfo target in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (!target.Name.StartsWith("gxTpr_") || !target.CanWrite || target.GetIndexParameters().Length > 0)
+					continue;
+				PropertyInfo from = source.GetType().GetProperty(target.Name, BindingFlags.Public | BindingFlags.Instance);
+				if (from != null && from.CanRead && target.PropertyType.IsAssignableFrom(from.PropertyType))
+					target.SetValue(this, from.GetValue(source, null), null);
+			}
+		}
 
-		public abstract void ToJSON(bool includeState, bool includeNonInitialized);
+		public virtual void ToJSON(bool includeState, bool includeNonInitialized)
+		{
+			ToJSON(includeState);
+		}
 	}
 }

@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.XMLSerialization;
 using GeneXus.Search;
 using GeneXus.Storage;
 using Jalnora.Security.API;

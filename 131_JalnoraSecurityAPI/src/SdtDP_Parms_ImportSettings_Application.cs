@@ -11,7 +11,6 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Services;
 using GeneXus.Metadata;
-using GeneXus.EncryptionKey;
 namespace Jalnora.Security.API{
 	/// <summary>
 	/// XML root and type name form the wire contract for per-application import options.

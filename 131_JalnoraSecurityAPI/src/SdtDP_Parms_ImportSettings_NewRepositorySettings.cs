@@ -11,7 +11,6 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Services;
 using GeneXus.Metadata;
-using GeneXus.EncryptionKey;
 namespace Jalnora.Security.API{
 	/// <summary>
 	/// XML root and type name are the wire contract; renaming them breaks existing XML payloads

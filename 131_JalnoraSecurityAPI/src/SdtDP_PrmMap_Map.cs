@@ -11,7 +11,6 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Services;
 using GeneXus.Metadata;
-using GeneXus.EncryptionKey;
 namespace Jalnora.Security.API{
 	/// <summary>
 	/// Unlike the import-settings records, this type lives in the "jalnora.security" XML

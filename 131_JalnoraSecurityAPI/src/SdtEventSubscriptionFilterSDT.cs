@@ -10,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Services;
 using GeneXus.Metadata;
-using GeneXus.EncryptionKey;
 namespace Jalnora.Security.API{
 	/// <summary>
 	/// In the "jalnora.security" namespace; no REST wrapper is defined for this type.

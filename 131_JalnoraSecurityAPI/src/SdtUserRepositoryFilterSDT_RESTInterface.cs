@@ -5,7 +5,6 @@ using GeneXus;
 using GeneXus.Programs;
 using GeneXus.Application;
 using System.Runtime.Remoting;
-using GeneXus.Weblink;
 using GeneXus.Utils;
 
 namespace Jalnora.Security.API

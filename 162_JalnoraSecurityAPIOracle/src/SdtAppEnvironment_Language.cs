@@ -12,8 +12,6 @@ using GeneXus.Data.NTier;
 using GeneXus.XML;
 using Jalnora.Security.API;
 using Jalnora.Security.API.Oracle;
-using Jalnora.Security.API.OAuthLib;
-using Jalnora.Security.API.Cryptography;
 namespace Jalnora.Security.API.Oracle
 {
 	[XmlRoot(ElementName="AppEnvironment.Language")]

@@ -8,10 +8,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using Jalnora.Security.API.OAuthLib;
-using Jalnora.Security.API.Cryptography;
-using Jalnora.Security.API.Cache;
-using Jalnora.Security.API.DynamicCall;
 using System.ServiceModel;
 using System.Xml;
 namespace Jalnora.Security.API.Oracle

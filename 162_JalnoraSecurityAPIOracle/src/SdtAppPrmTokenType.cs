@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Resources;
 using GeneXus.Attributes;
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle {
 /// <summary>
 /// Data record for one token type, keyed by RepId, AppId and AppPrmTokenTypeGUID, with Lng and Ele

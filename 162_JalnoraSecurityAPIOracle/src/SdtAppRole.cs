@@ -12,7 +12,6 @@ using GeneXus.Data;
 using GeneXus.Resources;
 using System.ServiceModel;
 using Jalnora.Security.API.Oracle;
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
    /// <summary>

@@ -6,7 +6,6 @@ using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Encryption;
 
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
    public partial class SdtApplication : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState

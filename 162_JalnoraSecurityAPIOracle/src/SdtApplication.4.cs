@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Xml;
 using GeneXus.Utils;
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle {
    public partial class SdtApplication : GxSilentTrnSdt, IRequiresSessionState
    {

@@ -10,10 +10,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.XML;
-using GxEncryption;
-using GeneXus.XMLSerialization;
-using Jalnora.Security.API.Cryptography;
-using Jalnora.Security.API.OAuthLib.Databases.api;
 
 namespace Jalnora.Security.API.Oracle
 {

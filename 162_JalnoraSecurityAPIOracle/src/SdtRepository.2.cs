@@ -5,7 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Search;
-using Jalnora.Architecture.BC.Wrappers;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 namespace Jalnora.Security.API.Oracle

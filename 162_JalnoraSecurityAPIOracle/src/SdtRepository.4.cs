@@ -16,7 +16,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
 	public partial class SdtRepository : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState

@@ -11,7 +11,6 @@ using GeneXus.Http.Server;
 using System.ServiceModel;
 using System.Web;
 
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
 	[XmlRoot(ElementName="Repository")]

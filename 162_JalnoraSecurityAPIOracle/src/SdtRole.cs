@@ -7,7 +7,6 @@ using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
    [XmlRoot(ElementName="Role")]

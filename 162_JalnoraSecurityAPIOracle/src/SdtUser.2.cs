@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using GeneXus.Utils;
 
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle {
 /// <summary>
 /// The class is serialized with XmlSerializer, so the XmlInclude lets it know SdtUser_Attribute as

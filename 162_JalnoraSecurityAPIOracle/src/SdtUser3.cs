@@ -10,8 +10,6 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using System.IO.Compression;
 using Jalnora.Security.API.Oracle;
-using Jalnora.Security.API.Cache.Classes;
-using  Jalnora.Security.API.Cache;
 namespace Jalnora.Security.API.Oracle
 {
    public partial class SdtUser : GxSilentTrnSdt , System.Web.SessionState.IRequiresSessionState

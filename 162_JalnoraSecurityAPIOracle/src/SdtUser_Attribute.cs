@@ -6,7 +6,6 @@ using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
 	/// <summary>

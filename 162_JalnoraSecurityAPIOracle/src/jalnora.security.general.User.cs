@@ -11,7 +11,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
    public partial class SdtUser : GxSilentTrnSdt, IRequiresSessionState

@@ -11,7 +11,6 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.XML;
 
-using GxSilentTrnGridCollection = Jalnora.GXquery.API.GxSilentTrnGridCollection;
 namespace Jalnora.Security.API.Oracle
 {
 	[Serializable]

@@ -7,7 +7,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Programs.genexussecurity;
 using System.ServiceModel;
 namespace GAM.API
 {

@@ -76,5 +76,47 @@ namespace GeneXus.Data.NTier
 		{
 			return row[id - 1] is DBNull ? 0 : Convert.ToInt32(row[id - 1]);
 		}
+
+		public long getLong(int id)
+		{
+			return row[id - 1] is DBNull ? 0L : Convert.ToInt64(row[id - 1]);
+		}
+
+		public bool getBool(int id)
+		{
+			return !(row[id - 1] is DBNull) && Convert.ToBoolean(row[id - 1]);
+		}
+
+		public string getVarchar(int id)
+		{
+			return row[id - 1] is DBNull ? string.Empty : Convert.ToString(row[id - 1]);
+		}
+
+		public string getLongVarchar(int id)
+		{
+			return getVarchar(id);
+		}
+
+		/// <summary>The date and time; the runtime's empty date (DateTime.MinValue) for null.</summary>
+		public DateTime getGXDateTime(int id)
+		{
+			return row[id - 1] is DBNull ? DateTime.MinValue : Convert.ToDateTime(row[id - 1]);
+		}
+
+		/// <summary>The date without its time; the empty date for null.</summary>
+		public DateTime getGXDate(int id)
+		{
+			return getGXDateTime(id).Date;
+		}
+
+		public DateTime getDateTime(int id)
+		{
+			return getGXDateTime(id);
+		}
+
+		public bool wasNull(int id)
+		{
+			return row[id - 1] is DBNull;
+		}
 	}
 }

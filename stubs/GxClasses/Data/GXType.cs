@@ -5,5 +5,27 @@ namespace GeneXus.Data
 	public enum GXType
 	{
 		NVarChar,
+		Char,
+		NChar,
+		VarChar,
+		LongVarChar,
+		NLongVarChar,
+		String,
+		Clob,
+		NClob,
+		Blob,
+		Image,
+		Int16,
+		Int32,
+		Int64,
+		IntN,
+		Byte,
+		Number,
+		Decimal,
+		Boolean,
+		Date,
+		DateTime,
+		DateTime2,
+		UniqueIdentifier,
 	}
 }

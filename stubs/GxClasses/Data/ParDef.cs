@@ -9,8 +9,31 @@ namespace GeneXus.Data.NTier
 		public ParDef(string name, GXType type, int length, int decimals)
 		{
 			Name = name;
+			Type = type;
+			Length = length;
+			Decimals = decimals;
 		}
 
 		public string Name { get; }
+
+		/// <summary>The column's type, length and decimals as the program declared them.</summary>
+		public GXType Type { get; }
+		public int Length { get; }
+		public int Decimals { get; }
+
+		/// <summary>The parameter may be sent as the database's null.</summary>
+		public bool Nullable { get; set; }
+
+		/// <summary>An empty value is checked (on DBMSs that store an empty string as null).</summary>
+		public bool ChkEmpty { get; set; }
+
+		/// <summary>The attribute stored in the table (true) or computed (false).</summary>
+		public bool InDB { get; set; } = true;
+
+		/// <summary>The table, field, image index and added attribute that a blob parameter belongs to.</summary>
+		public string Tbl { get; set; }
+		public string Fld { get; set; }
+		public int ImgIdx { get; set; }
+		public bool AddAtt { get; set; }
 	}
 }

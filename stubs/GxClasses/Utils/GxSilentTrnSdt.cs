@@ -29,7 +29,20 @@ namespace GeneXus.Utils
 			return new object[0][];
 		}
 
-		public abstract PrireNor GetMetadata();
+		private readonly GXBaseCollection<SdtMessages_Message> messages = new GXBaseCollection<SdtMessages_Message>();
+
+		/// <summary>The messages of the record's last load or save (a record whose transaction keeps
+		/// its own messages overrides this).</summary>
+		public virtual IGxCollection GetMessages()
+		{
+			return messages;
+		}
+
+		/// <summary>The transaction's metadata; a record whose transaction gives none has null.</summary>
+		public virtual PrireNor GetMetadata()
+		{
+			return null;
+		}
 
 		/// <summary>The names of the properties that carry the transaction's state rather than data.</summary>
 		public virtual GxStringCollection StateAttributes()

@@ -168,6 +168,22 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>
+		/// The text filled on the right with the fill text's first character up to the length
+		/// (a LIKE pattern: "abc" padded with "%" matches everything that starts with it).
+		/// </summary>
+		public static string PadR(string s, int length, string fill)
+		{
+			s = s ?? string.Empty;
+			return string.IsNullOrEmpty(fill) ? s : s.PadRight(length, fill[0]);
+		}
+
+		/// <summary>True for null or an empty text.</summary>
+		public static bool IsEmpty(string s)
+		{
+			return string.IsNullOrEmpty(s);
+		}
+
+		/// <summary>
 		/// The text with %1 to %9 replaced by the given values.
 		/// </summary>
 		public static string Format(string format, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)

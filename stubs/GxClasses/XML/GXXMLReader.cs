@@ -156,6 +156,12 @@ namespace GeneXus.XML
 			get { return Name; }
 		}
 
+		/// <summary>The namespace of the current element (empty for none).</summary>
+		public string NamespaceURI
+		{
+			get { return Node == null ? string.Empty : Node.Name.NamespaceName; }
+		}
+
 		/// <summary>
 		/// The text of an element that holds only text; empty for the others.
 		/// </summary>

@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API.Oracle;
 namespace GeneXus.Security.API{
 	public class dp_idmapgetoldvalue:GXProcedure
 	{

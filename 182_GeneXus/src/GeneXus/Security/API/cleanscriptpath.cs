@@ -11,12 +11,8 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.XML.Ktr;
-using GeneXus.XML.Replace;
-using GeneXus.XML.Serialization;
 using GeneXus.Security.API;
 using System.Data.Common;
-using System.EnterpriseServices;
 using System.Web.SessionState;
 namespace GeneXus.Security.API {
    /// <summary>

@@ -8,8 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Encryption;
 using GeneXus.Search;
-using Model;
-using System.EnterpriseServices;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Returns the agent header name and value that a caller of the given service type must send.

@@ -14,9 +14,9 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using com.elderen;
 using System;
 using System.Xml.Serialization;
+using Jalnora.Security.API.Oracle;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Builds the address that sends a remote sign-in client back with the state value and the

@@ -8,7 +8,6 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Security;
-using GeneXus.Security.com;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using System;
@@ -31,6 +30,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using GeneXus.Http.Server;
 using GeneXus.Http;
+using Jalnora.Security.API.Oracle;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Stores the client connection setting in the web session under "GAMConCli" as JSON. A blank

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Utils;
+using Jalnora.Security.API.Oracle;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Controls;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using System.Web.Services;
@@ -10,6 +9,7 @@ using GeneXus.Data.NTier;
 
 #pragma warning disable 219
 #pragma warning disable 168
+using Jalnora.Security.API.Oracle;
 namespace GeneXus.Security.API
 {
    /// <summary>

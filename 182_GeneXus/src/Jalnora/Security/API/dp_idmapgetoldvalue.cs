@@ -4,6 +4,7 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API.Oracle;
 namespace Jalnora.Security.API
 {
 	/// <summary>

@@ -10,6 +10,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using Jalnora.Security.API.Oracle;
 namespace Jalnora.Security.API
 {
    public class gamsetconnectioncli : GXProcedure

@@ -6,6 +6,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using System;
 using System.Threading;
+using Jalnora.Security.API.Oracle;
 namespace Jalnora.Security.API
 {
    /// <summary>

@@ -1,7 +1,6 @@
 using System ;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.Data.GxClassAttribute;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils ;

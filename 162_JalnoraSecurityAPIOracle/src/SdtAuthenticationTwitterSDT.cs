@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
+using System.ServiceModel;
 namespace Jalnora.Security.API.Oracle
 {
    /// <summary>

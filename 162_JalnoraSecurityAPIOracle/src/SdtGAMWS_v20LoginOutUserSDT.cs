@@ -18,6 +18,7 @@ using System.Data.Common;
 using GeneXus.Data.NTier;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace Jalnora.Security.API.Oracle
 {
    [XmlRoot(ElementName="GAMWS_v20LoginOutUserSDT")]

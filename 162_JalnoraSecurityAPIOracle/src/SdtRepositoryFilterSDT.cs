@@ -6,11 +6,9 @@ using System.Xml.Serialization;
 using GeneXus.XML;
 using System.Runtime.Serialization;
 using System.Xml;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Resources ;
 using GeneXus.Application ;
-using GeneXus.Jalnora.Procedure.Activity;
-using GeneXus.Security.Api;
+using System.ServiceModel;
 namespace Jalnora.Security.API.Oracle
 {
    /// <summary>

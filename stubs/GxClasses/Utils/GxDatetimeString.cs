@@ -6,6 +6,17 @@ namespace GeneXus.Utils
 {
 	public class GxDatetimeString
 	{
+		/// <summary>The empty date and time.</summary>
+		public GxDatetimeString()
+		{
+			value = NullValue;
+		}
+
+		public bool IsNull()
+		{
+			return string.IsNullOrEmpty(value) || value == NullValue;
+		}
+
 		public GxDatetimeString(DateTime date)
 		{
 			value = DateTimeUtil.TToC2(date);

@@ -11,7 +11,8 @@ namespace Parts.Tests
 	{
 		static string Run(string text, out List<string> errors)
 		{
-			string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".dkt");
+			// The template's class is named after its file, so the name starts with a letter.
+			string path = Path.Combine(Path.GetTempPath(), "Template" + Path.GetRandomFileName().Replace(".", "") + ".dkt");
 			File.WriteAllText(path, text);
 			var parameters = new Generator.GeneratorParameters();
 			parameters.Properties["Name"] = "World";

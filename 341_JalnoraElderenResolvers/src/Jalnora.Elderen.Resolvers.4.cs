@@ -4,6 +4,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
 using System.Collections.Generic;
+using PropertiesNames = Jalnora.Elderen.Common.Properties.PropertiesNames;
 
 namespace Jalnora.Elderen.Resolvers
 {

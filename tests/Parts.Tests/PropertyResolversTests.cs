@@ -78,5 +78,19 @@ namespace Parts.Tests
             trn.SetPropertyValue("CFMTRN", "Yes");
             Assert.False(trn.GetPropertyDescriptor("ConfirmTransaction").IsBrowsable);
         }
+
+        // A web panel's properties, through the loader its attribute names and 341's web panel
+        // resolvers: the help key defaults to the environment's, is hidden once the panel assigns no
+        // function keys, and refuses "0".
+        [Fact]
+        public void WebPanel_KeyResolversGiveTheirDefaultVisibilityAndValidity()
+        {
+            var wbp = new PropertiesObject(typeof(WebPanel));
+            Assert.Equal("UMPV", wbp.GetPropertyValue("KEY_HELP"));
+            Assert.False(wbp.GetPropertyDescriptor("KEY_HELP").IsValidValue("0"));
+            Assert.True(wbp.GetPropertyDescriptor("KEY_HELP").IsBrowsable);
+            wbp.SetPropertyValue("ASSIGNED_FNC_KEYS", "No");
+            Assert.False(wbp.GetPropertyDescriptor("KEY_HELP").IsBrowsable);
+        }
     }
 }

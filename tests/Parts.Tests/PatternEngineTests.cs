@@ -4,6 +4,7 @@ using System.Linq;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Layers.Framework;
 using Jalnora.Packages.Patterns;
+using Microsoft.Practices.CompositeUI.EventBroker;
 using Xunit;
 
 namespace Parts.Tests
@@ -25,11 +26,14 @@ namespace Parts.Tests
 			File.WriteAllText(Path.Combine(dir, "Patterns", "Sample", "NotAPattern.Pattern"), "<Other/>");
 
 			GeneralPackageManager manager = GeneralPackageManager.Manager;
+			var package = new Package();
 			string before = manager.PackagesDirectory;
+			IGxPackageManager previous = PackageManager.Manager;
 			try
 			{
+				// The engine reads the definitions under the current manager's packages folder.
+				PackageManager.Manager = manager;
 				manager.PackagesDirectory = dir;
-				var package = new Package();
 				manager.AddPackage(package);
 				manager.InitializePackage(package, GxServiceManager.Services);
 
@@ -41,6 +45,9 @@ namespace Parts.Tests
 			finally
 			{
 				manager.PackagesDirectory = before;
+				PackageManager.Manager = previous;
+				// The package heard the knowledge base events; other tests raise them.
+				EventInspector.Unregister(package);
 				Directory.Delete(dir, true);
 			}
 		}

@@ -79,7 +79,7 @@ namespace Jalnora.Elderen.Common.Entities
 		CSharp = CSharpWeb,
 		NETCore = NetCore,
 		Genexus = SystemDefault,
-		Python = 115,
+		Python = 118,
 	}
 
 	/// <summary>

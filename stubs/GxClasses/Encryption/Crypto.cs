@@ -37,26 +37,6 @@ namespace GeneXus.Encryption
 		}
 
 		/// <summary>
-		/// Encrypt64 with the server key (731's IntegratedSecurityService).
-		/// </summary>
-		public static string Encrypt64(string value)
-		{
-			return Encrypt64(value, GetServerKey());
-		}
-
-		/// <summary>
-		/// The reversed form that the Java configuration files take (731's IntegratedSecurityService): in
-		/// this stand-in the text is reversed and then encrypted like Encrypt64 with the server key, so
-		/// Decrypt64 and a second reversal give it back. The runtime's own reversed cipher is not in the tree.
-		/// </summary>
-		public static string ReverseEncrypt64(string value)
-		{
-			char[] chars = value.ToCharArray();
-			Array.Reverse(chars);
-			return Encrypt64(new string(chars), GetServerKey());
-		}
-
-		/// <summary>
 		/// The sum of the character codes in hex, its last <paramref name="length"/> digits, zero-padded
 		/// on the left (the checksum that 240's TwoFishHelper.CheckSum gives too): "sa" gives "0000D4".
 		/// </summary>
@@ -67,14 +47,6 @@ namespace GeneXus.Encryption
 				sum += c;
 			string hex = sum.ToString("X").PadLeft(length, '0');
 			return hex.Substring(hex.Length - length);
-		}
-
-		/// <summary>
-		/// The text followed by its checksum, as the encrypted configuration values are stored.
-		/// </summary>
-		public static string AddChecksum(string text, int length)
-		{
-			return text + CheckSum(text, length);
 		}
 	}
 }

@@ -59,19 +59,13 @@ namespace Jalnora.Common.Helpers.Templates
 				errors.AddRange(compiler.Errors);
 				return string.Empty;
 			}
-			Jalnora.TemplateEngine.Template template = compiler.CreateInstance();
-			Jalnora.Helper.PropertyTable table = template.GetTemplateInfo().PropertiesObject;
+			List<object[]> properties = new List<object[]>();
 			if (parameters != null)
 			{
 				foreach (KeyValuePair<string, object> property in parameters.Properties)
-					table[property.Key] = property.Value;
+					properties.Add(new object[] { property.Key, property.Value });
 			}
-			template.GetTemplateInfo().PropertiesObject = table;
-			using (StringWriter writer = new StringWriter())
-			{
-				template.Render(writer);
-				return writer.ToString();
-			}
+			return Jalnora.TemplateEngine.TemplateUtil.ApplyTemplate(compiler, properties.ToArray());
 		}
 
 		/// <summary>

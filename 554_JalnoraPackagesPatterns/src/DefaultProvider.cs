@@ -192,16 +192,16 @@ namespace Jalnora.Packages.Patterns
 
 		private static string[] ms_StandardAssemblies =
 		{
-			"Jalnora.Genexus.Common",
+			"Jalnora.Elderen.Common",
 			"Jalnora.Packages.Patterns"
 		};
 
 		private static string[] ms_StandardImports =
 		{
-			"Jalnora.Genexus.Common",
-			"Jalnora.Genexus.Common.Helpers",
-			"Jalnora.Genexus.Common.Objects",
-			"Jalnora.Genexus.Common.Parts",
+			"Jalnora.Elderen.Common",
+			"Jalnora.Elderen.Common.Helpers",
+			"Jalnora.Elderen.Common.Objects",
+			"Jalnora.Elderen.Common.Parts",
 			"Jalnora.Packages.Patterns",
 			"Jalnora.Packages.Patterns.Objects"
 		};

@@ -10,6 +10,7 @@ namespace Jalnora.TemplateEngine
 	using System.CodeDom.Compiler;
 	using System.Collections.Generic;
 	using System.IO;
+	using System.Linq;
 	using System.Reflection;
 	using Jalnora.TemplateEngine.Debugger;
 	using Jalnora.TemplateEngine.Helper;
@@ -37,6 +38,11 @@ namespace Jalnora.TemplateEngine
 
 		/// <summary>Resolves the templates called by name and the $attribute$ marks.</summary>
 		public ITemplateResolver TemplateResolver = new DefaultTemplateEngineResolver();
+
+		/// <summary>Namespaces imported and assembly files referenced besides the template's own directives.</summary>
+		public readonly List<string> Imports = new List<string>();
+
+		public readonly List<string> References = new List<string>();
 
 		public TemplateCompiler(string templatePath)
 			: this(templatePath, false)
@@ -115,7 +121,7 @@ namespace Jalnora.TemplateEngine
 			// The template's own folder is also a search path, so its sub-templates are found on
 			// file systems where the generator's "\\" path joins do not name a folder.
 			TemplateGenerator generator = new TemplateGenerator(false, false, new List<BreakPoint>(), true,
-				new List<string>(), new List<string> { file.DirectoryName });
+				Imports, new List<string> { file.DirectoryName });
 			generator.TemplateResolver = TemplateResolver;
 			CodeCompileUnit unit = generator.GenerateTemplateCode(m_ClassName, template, m_Errors, m_ReferencedAssemblies,
 				false, false, m_ReferencedTemplates, m_ReferencedIncludesFiles, m_TemplateInfo);
@@ -131,7 +137,7 @@ namespace Jalnora.TemplateEngine
 			parameters.ReferencedAssemblies.Add("System.Data.dll");
 			parameters.ReferencedAssemblies.Add("System.Drawing.dll");
 			parameters.ReferencedAssemblies.Add(typeof(Template).Assembly.Location);
-			foreach (string assembly in m_ReferencedAssemblies)
+			foreach (string assembly in References.Concat(m_ReferencedAssemblies))
 			{
 				string reference = assembly.EndsWith(".dll", StringComparison.OrdinalIgnoreCase) || assembly.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)
 					? assembly : assembly + ".dll";

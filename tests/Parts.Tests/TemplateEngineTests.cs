@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
+using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Templates;
 using Xunit;
 
@@ -41,6 +44,33 @@ namespace Parts.Tests
 			Assert.Contains(errors, e => e.Contains("%>"));
 			Assert.Equal("", Run("<%@ Template Language=\"C#\" %>\n<%= Missing %>", out errors));
 			Assert.Contains(errors, e => e.Contains("CS0103"));
+		}
+
+		// Issue 25: a pattern default's template run as 338's DefaultManager runs it, with the
+		// parameters 554's DefaultProvider prepares (its imports reach the template) and the entry
+		// source; an engine error comes back as the exception DefaultManager reports.
+		[Fact]
+		public void ADefaultsTemplateRunsWithItsProvidersParametersAndReportsTheEngineError()
+		{
+			string path = Path.Combine(Path.GetTempPath(), "Default" + Path.GetRandomFileName().Replace(".", "") + ".dkt");
+			var parameters = new Generator.GeneratorParameters();
+			Jalnora.Packages.Patterns.DefaultProvider.PrepareTemplateParameters(parameters);
+			parameters.SetParameterValue(Generator.GeneratorParameters.ParameterSource, new MemoryStream(Encoding.UTF8.GetBytes("a,b,c")));
+			var content = new StringContentProvider();
+			try
+			{
+				File.WriteAllText(path, "<%@ Template Language=\"C#\" %>\n<%@ Property Name=\"Source\" Type=\"System.IO.Stream\" %>\n" +
+					"<% string[] items = new System.IO.StreamReader(Source).ReadToEnd().Split(','); %><%= typeof(Transaction).Name %>:" +
+					"<% foreach (string item in items) { %><% if (item != \"b\") { %>[<%= item %>]<% } %><% } %>");
+				Generator.TemplateHelper.ProcessTemplate(path, parameters, content.TextWriter, false);
+				Assert.Equal("Transaction:[a][c]", content.GetContent().Trim());
+
+				File.WriteAllText(path, "<%@ Template Language=\"C#\" %>\n<% if (true) {");
+				var error = Assert.Throws<InvalidOperationException>(() => Generator.TemplateHelper.ProcessTemplate(path, parameters, content.TextWriter, false));
+				Assert.Contains("syntacticals errors", error.Message);
+			}
+			finally { File.Delete(path); }
+			Assert.Throws<FileNotFoundException>(() => Generator.TemplateHelper.ProcessTemplate(path, parameters, null, true));
 		}
 	}
 }

@@ -40,7 +40,8 @@ namespace Jalnora.Common.Helpers.Templates
 
 		/// <summary>
 		/// Runs a template (.dkt) through the template engine (588: TemplateCompiler, compiled in
-		/// memory): the parameters' properties are set on the template's properties by name, and
+		/// memory) with the parameters' imports and assemblies besides the template's own: the
+		/// parameters' properties are set on the template's properties by name, and
 		/// its output is given back. A missing template, or one that does not compile, gives an
 		/// empty string with the errors in <paramref name="errors"/>.
 		/// </summary>
@@ -53,6 +54,16 @@ namespace Jalnora.Common.Helpers.Templates
 				return string.Empty;
 			}
 			Jalnora.TemplateEngine.TemplateCompiler compiler = new Jalnora.TemplateEngine.TemplateCompiler(templatePath, true);
+			if (parameters != null)
+			{
+				compiler.Imports.AddRange(parameters.Imports);
+				foreach (string assembly in parameters.Assemblies)
+				{
+					string reference = FindAssembly(assembly);
+					if (reference != null)
+						compiler.References.Add(reference);
+				}
+			}
 			compiler.Compile();
 			if (compiler.Errors.Count > 0)
 			{
@@ -66,6 +77,27 @@ namespace Jalnora.Common.Helpers.Templates
 					properties.Add(new object[] { property.Key, property.Value });
 			}
 			return Jalnora.TemplateEngine.TemplateUtil.ApplyTemplate(compiler, properties.ToArray());
+		}
+
+		/// <summary>
+		/// The file of an assembly a template references by name: in the folders added with
+		/// <see cref="AddAssemblyPath"/>, else one loaded by that name. A name found in neither is
+		/// one whose parts this build holds in the library the engine always references.
+		/// </summary>
+		static string FindAssembly(string name)
+		{
+			foreach (string path in assemblyPaths)
+			{
+				string file = Path.Combine(path, name + ".dll");
+				if (File.Exists(file))
+					return file;
+			}
+			foreach (System.Reflection.Assembly loaded in System.AppDomain.CurrentDomain.GetAssemblies())
+			{
+				if (loaded.GetName().Name == name && !string.IsNullOrEmpty(loaded.Location))
+					return loaded.Location;
+			}
+			return null;
 		}
 
 		/// <summary>
@@ -91,7 +123,8 @@ namespace Jalnora.Common.Helpers.Templates
 
 		/// <summary>
 		/// Runs a template for a default (through <see cref="GenerateToString"/>). A new
-		/// object's template has no output to keep; otherwise the output goes to the writer.
+		/// object's template has no output to keep; otherwise the output goes to the writer. A
+		/// missing template throws FileNotFoundException, one the engine refuses its errors.
 		/// </summary>
 		public static class TemplateHelper
 		{
@@ -99,8 +132,10 @@ namespace Jalnora.Common.Helpers.Templates
 			{
 				List<string> errors;
 				string text = GenerateToString(templatePath, parameters, out errors);
-				if (errors.Count > 0)
+				if (errors.Count > 0 && !File.Exists(templatePath))
 					throw new FileNotFoundException(errors[0], templatePath);
+				if (errors.Count > 0)
+					throw new System.InvalidOperationException(string.Join(System.Environment.NewLine, errors));
 				if (!newObject && output != null)
 					output.Write(text);
 			}

@@ -92,5 +92,25 @@ namespace Parts.Tests
             wbp.SetPropertyValue("ASSIGNED_FNC_KEYS", "No");
             Assert.False(wbp.GetPropertyDescriptor("KEY_HELP").IsBrowsable);
         }
+
+        // A generator's properties, by the loader name 728's GeneratorDefinitionFactory builds.
+        static PropertiesObject Generator(string gen)
+        {
+            return new PropertiesObject(PropertiesDefinition.GetDefinition(gen, string.Format("Jalnora.Elderen.Resolvers.{0}DefinitionLoader,Jalnora.Elderen.Resolvers.{0}", gen)));
+        }
+
+        // The .NET Core generator's definitions load with 777's factory: a key resolver joined from
+        // the part's own first-record key is hidden until function keys are assigned, and refuses
+        // "0"; the null-value resolver taken from the Java generator's gives "No".
+        [Fact]
+        public void NetCore_LoadsItsGeneratorDefinitionWithTheJoinedResolvers()
+        {
+            var netcore = Generator("NETCORE");
+            Assert.Equal("No", netcore.GetPropertyValue("NULLVALUE_AS_NULL"));
+            Assert.False(netcore.GetPropertyDescriptor("KEY_HELP").IsBrowsable);
+            netcore.SetPropertyValue("ASSIGNED_FNC_KEYS", "Yes");
+            Assert.True(netcore.GetPropertyDescriptor("KEY_HELP").IsBrowsable);
+            Assert.False(netcore.GetPropertyDescriptor("KEY_HELP").IsValidValue("0"));
+        }
     }
 }

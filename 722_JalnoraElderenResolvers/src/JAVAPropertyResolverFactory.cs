@@ -5,19 +5,11 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers.Default;
 using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Valid;
-using Jalnora.Common.Properties.Resolvers.Valid;
 using Jalnora.Elderen.Common.Resolvers.Readonly;
-using Jalnora.Common.Properties.Resolvers.Readonly;
-using Jalnora.Elderen.Common.Resolvers.Resetter;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
-using Jalnora.Common.Properties.Resolvers.Resetter;
 using Jalnora.Elderen.Common.Resolvers.Visible;
-using Jalnora.Common.Properties.Resolvers.Visible;
 using Jalnora.Common;
-using Jalnora.Elderen.Common.Resolvers.InitialValue;
-using Jalnora.Common.Properties.Resolvers.InitialValue;
-using Jalnora.Elderen.Common.Resolvers.Handlers.Default;
-using Jalnora.Common.Properties.Resolvers.Handlers.Default;
+using TypeLoader = Jalnora.Common.Properties.TypeLoader;
 
 namespace Jalnora.Elderen.Resolvers
 {

@@ -10,7 +10,7 @@ using Jalnora.Elderen.Common.Resolvers;
 namespace Jalnora.Elderen.Resolvers
 {
 	/// <summary>
-	/// Written from its registration and the web panel's ASSIGNED_FNC_KEYS resolver (341) and 728's AssignFunctionKeysToStandardEvents_Values: the values the property offers ("UMPV" is kept for name lookup but refused: an environment has no environment value to use); the default
+	/// Written from its registration and the web panel's ASSIGNED_FNC_KEYS resolver (341) and 728's AssignFunctionKeysToStandardEvents_Values: the values the property offers, a value not listed refused ("UMPV" is kept for name lookup but refused: an environment has no environment value to use; a value not listed is refused); the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREASSIGNED_FNC_KEYSResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -26,7 +26,12 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			if (TypedCompare(propertyBag, value, "UMPV") == 0)
 				return false;
-			return true;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -418,7 +423,7 @@ namespace Jalnora.Elderen.Resolvers
 		#endregion
 	}
 	/// <summary>
-	/// Written from its registration and the transaction's ConfirmTransaction resolver (341) and 728's Confirmation_Enum: the values the property offers ("UMPV" is kept for name lookup but refused: an environment has no environment value to use); the default
+	/// Written from its registration and the transaction's ConfirmTransaction resolver (341) and 728's Confirmation_Enum: the values the property offers, a value not listed refused ("UMPV" is kept for name lookup but refused: an environment has no environment value to use; a value not listed is refused); the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREConfirmTransactionResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -435,7 +440,12 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			if (TypedCompare(propertyBag, value, "UMPV") == 0)
 				return false;
-			return true;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -583,7 +593,7 @@ namespace Jalnora.Elderen.Resolvers
 		#endregion
 	}
 	/// <summary>
-	/// Written from its registration and the knowledge base's DKL_CHECK_INTEGRITY resolver (341): the values the property offers ("UMPV" is kept for name lookup but refused: an environment has no environment value to use); the default
+	/// Written from its registration and the knowledge base's DKL_CHECK_INTEGRITY resolver (341): the values the property offers, a value not listed refused ("UMPV" is kept for name lookup but refused: an environment has no environment value to use; a value not listed is refused); the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREDKL_CHECK_INTEGRITYResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -599,7 +609,12 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			if (TypedCompare(propertyBag, value, "UMPV") == 0)
 				return false;
-			return true;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -629,7 +644,7 @@ namespace Jalnora.Elderen.Resolvers
 	}
 
 	/// <summary>
-	/// Written from its registration and 728's ClrStoredProcedureGeneration_Values (ints, as the loader's Int32 default 1): the values the property offers; the default
+	/// Written from its registration and 728's ClrStoredProcedureGeneration_Values (ints, as the loader's Int32 default 1): the values the property offers, a value not listed refused; the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREDKL_CLR_STORE_PROCSResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -642,7 +657,12 @@ namespace Jalnora.Elderen.Resolvers
 
 		public bool IsValid(IPropertyBag propertyBag, object value)
 		{
-			return GetName(m_values, value) != null;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -672,7 +692,7 @@ namespace Jalnora.Elderen.Resolvers
 	}
 
 	/// <summary>
-	/// Written from its registration and the transaction's DKL_READ_UNCOMMITED_BC resolver (341) and 728's ReadUncommitedForBusinessComponent_Values: the values the property offers ("UMPV" is kept for name lookup but refused: an environment has no environment value to use); the default
+	/// Written from its registration and the transaction's DKL_READ_UNCOMMITED_BC resolver (341) and 728's ReadUncommitedForBusinessComponent_Values: the values the property offers, a value not listed refused ("UMPV" is kept for name lookup but refused: an environment has no environment value to use; a value not listed is refused); the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREDKL_READ_UNCOMMITED_BCResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -688,7 +708,12 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			if (TypedCompare(propertyBag, value, "UMPV") == 0)
 				return false;
-			return true;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -718,7 +743,7 @@ namespace Jalnora.Elderen.Resolvers
 	}
 
 	/// <summary>
-	/// Written from its registration and the data provider's DKL_READ_UNCOMMITED_DP resolver (341) and 728's ReadUncommitedForDataProvider_Values: the values the property offers ("UMPV" is kept for name lookup but refused: an environment has no environment value to use); the default
+	/// Written from its registration and the data provider's DKL_READ_UNCOMMITED_DP resolver (341) and 728's ReadUncommitedForDataProvider_Values: the values the property offers, a value not listed refused ("UMPV" is kept for name lookup but refused: an environment has no environment value to use; a value not listed is refused); the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREDKL_READ_UNCOMMITED_DPResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -734,7 +759,12 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			if (TypedCompare(propertyBag, value, "UMPV") == 0)
 				return false;
-			return true;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -764,7 +794,7 @@ namespace Jalnora.Elderen.Resolvers
 	}
 
 	/// <summary>
-	/// Written from its registration and 728's TargetFramework_Values (Properties.100.cs; ints, as the loader's Int32 default 1): the values the property offers; the default
+	/// Written from its registration and 728's TargetFramework_Values (Properties.100.cs; ints, as the loader's Int32 default 1): the values the property offers, a value not listed refused; the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREDKL_TARGET_FRAMEWORKResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -777,7 +807,12 @@ namespace Jalnora.Elderen.Resolvers
 
 		public bool IsValid(IPropertyBag propertyBag, object value)
 		{
-			return GetName(m_values, value) != null;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -807,7 +842,7 @@ namespace Jalnora.Elderen.Resolvers
 	}
 
 	/// <summary>
-	/// Written from its registration and 728's GenerateDeveloperMenuMakefile_Enum (Elderen.Common.Properties.NETCore.cs): the values the property offers; the default
+	/// Written from its registration and 728's GenerateDeveloperMenuMakefile_Enum (Elderen.Common.Properties.NETCore.cs): the values the property offers, a value not listed refused; the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREDMENU_MAKResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -820,7 +855,12 @@ namespace Jalnora.Elderen.Resolvers
 
 		public bool IsValid(IPropertyBag propertyBag, object value)
 		{
-			return GetName(m_values, value) != null;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -850,7 +890,7 @@ namespace Jalnora.Elderen.Resolvers
 	}
 
 	/// <summary>
-	/// Written from its registration and 728's FieldExit_Enum (Elderen.Common.Properties.NETCore.cs), whose member names give the texts: the values the property offers; the default
+	/// Written from its registration and 728's FieldExit_Enum (Elderen.Common.Properties.NETCore.cs), whose member names give the texts: the values the property offers, a value not listed refused; the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREFIELD_EXITResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -868,7 +908,12 @@ namespace Jalnora.Elderen.Resolvers
 
 		public bool IsValid(IPropertyBag propertyBag, object value)
 		{
-			return GetName(m_values, value) != null;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -898,7 +943,7 @@ namespace Jalnora.Elderen.Resolvers
 	}
 
 	/// <summary>
-	/// Written from its registration and the Swift generator's and the web panel's FIRST_WD_DATEPICKER resolvers (551, 341; the Swift one is hidden always, which is the SAP designer's rule, not taken): the values the property offers ("UMPV" is kept for name lookup but refused: an environment has no environment value to use); the default
+	/// Written from its registration and the Swift generator's and the web panel's FIRST_WD_DATEPICKER resolvers (551, 341; the Swift one is hidden always, which is the SAP designer's rule, not taken): the values the property offers, a value not listed refused ("UMPV" is kept for name lookup but refused: an environment has no environment value to use; a value not listed is refused); the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREFIRST_WD_DATEPICKERResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -914,7 +959,12 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			if (TypedCompare(propertyBag, value, "UMPV") == 0)
 				return false;
-			return true;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -3486,7 +3536,7 @@ namespace Jalnora.Elderen.Resolvers
 		#endregion
 	}
 	/// <summary>
-	/// Written from its registration and 728's GenerateStrongNamedAssemblies_Enum (Elderen.Common.Properties.NETCore.cs): the values the property offers; the default
+	/// Written from its registration and 728's GenerateStrongNamedAssemblies_Enum (Elderen.Common.Properties.NETCore.cs): the values the property offers, a value not listed refused; the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCORESTRONG_NAMED_ASSEMBLYResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -3499,7 +3549,12 @@ namespace Jalnora.Elderen.Resolvers
 
 		public bool IsValid(IPropertyBag propertyBag, object value)
 		{
-			return GetName(m_values, value) != null;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -3529,7 +3584,7 @@ namespace Jalnora.Elderen.Resolvers
 	}
 
 	/// <summary>
-	/// Written from its registration and 728's ClickToSortInGrid_Values (Elderen.Common.Properties.NETCore.cs): the values the property offers ("UMPV" is kept for name lookup but refused: an environment has no environment value to use); the default
+	/// Written from its registration and 728's ClickToSortInGrid_Values (Elderen.Common.Properties.NETCore.cs): the values the property offers, a value not listed refused ("UMPV" is kept for name lookup but refused: an environment has no environment value to use; a value not listed is refused); the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCORESUBFILE_ORDERResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -3545,7 +3600,12 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			if (TypedCompare(propertyBag, value, "UMPV") == 0)
 				return false;
-			return true;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -3617,7 +3677,7 @@ namespace Jalnora.Elderen.Resolvers
 		#endregion
 	}
 	/// <summary>
-	/// Written from its registration and 728's SearchablePropertiesLoader, which lists 2010 as VS_VERSION's only value (the loader's default): the values the property offers; the default
+	/// Written from its registration and 728's SearchablePropertiesLoader, which lists 2010 as VS_VERSION's only value (the loader's default): the values the property offers, a value not listed refused; the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREVS_VERSIONResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -3629,7 +3689,12 @@ namespace Jalnora.Elderen.Resolvers
 
 		public bool IsValid(IPropertyBag propertyBag, object value)
 		{
-			return GetName(m_values, value) != null;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -3707,7 +3772,7 @@ namespace Jalnora.Elderen.Resolvers
 		#endregion
 	}
 	/// <summary>
-	/// Written from its registration and the Swift generator's and the web panel's WNUM_DATEPICKER resolvers (551, 341; the Swift one is hidden always, which is the SAP designer's rule, not taken): the values the property offers ("UMPV" is kept for name lookup but refused: an environment has no environment value to use); the default
+	/// Written from its registration and the Swift generator's and the web panel's WNUM_DATEPICKER resolvers (551, 341; the Swift one is hidden always, which is the SAP designer's rule, not taken): the values the property offers, a value not listed refused ("UMPV" is kept for name lookup but refused: an environment has no environment value to use; a value not listed is refused); the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREWNUM_DATEPICKERResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -3723,7 +3788,12 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			if (TypedCompare(propertyBag, value, "UMPV") == 0)
 				return false;
-			return true;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)
@@ -3762,7 +3832,7 @@ namespace Jalnora.Elderen.Resolvers
 		#endregion
 	}
 	/// <summary>
-	/// Written from its registration and the Swift generator's and the web panel's idUSE_WEB_DATEPICKER resolvers (551, 341): the values the property offers ("UMPV" is kept for name lookup but refused: an environment has no environment value to use); the default
+	/// Written from its registration and the Swift generator's and the web panel's idUSE_WEB_DATEPICKER resolvers (551, 341): the values the property offers, a value not listed refused ("UMPV" is kept for name lookup but refused: an environment has no environment value to use; a value not listed is refused); the default
 	/// stays the loader's.
 	/// </summary>
 	internal sealed class NETCOREidUSE_WEB_DATEPICKERResolver : NETCOREResourceResolverBase, IResolver, IValidResolver, IValuesResolver
@@ -3778,7 +3848,12 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			if (TypedCompare(propertyBag, value, "UMPV") == 0)
 				return false;
-			return true;
+			foreach (ValuesItem item in m_values)
+			{
+				if (item.Value.Equals(value) || StringComparer.OrdinalIgnoreCase.Equals(item.Value.ToString(), Convert.ToString(value)))
+					return true;
+			}
+			return false;
 		}
 
 		public IEnumerable<ValuesItem> GetValues(IPropertyBag propertyBag)

@@ -112,5 +112,17 @@ namespace Parts.Tests
             Assert.True(netcore.GetPropertyDescriptor("KEY_HELP").IsBrowsable);
             Assert.False(netcore.GetPropertyDescriptor("KEY_HELP").IsValidValue("0"));
         }
+
+        // The Java generator's definitions load through the loader written for 722's factory: the
+        // enter key takes the default of the .NET Core resolver it was joined from, and the look and
+        // feel offers only the values 728's Properties.JAVA lists.
+        [Fact]
+        public void Java_LoadsItsGeneratorDefinitionWithTheJoinedResolvers()
+        {
+            var java = Generator("JAVA");
+            Assert.Equal("N", java.GetPropertyValue("KEY_ENTER"));
+            Assert.True(java.GetPropertyDescriptor("JFC_LF").IsValidValue("NATIVE"));
+            Assert.False(java.GetPropertyDescriptor("JFC_LF").IsValidValue("MOTIF"));
+        }
     }
 }

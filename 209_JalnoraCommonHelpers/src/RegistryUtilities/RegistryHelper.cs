@@ -55,13 +55,14 @@ namespace Jalnora.Common.Helpers.RegistryUtilities
 		}
 
 		/// <summary>
-		/// The names of the key's subkeys in that view, or null when the key is not there.
+		/// The names of the key's subkeys in that view, none when the key is not there (its callers
+		/// read Length and fall back to the other view on an empty list).
 		/// </summary>
 		public static string[] GetSubKeyNames(string keyPath, uint view)
 		{
 			using (RegistryKey key = OpenKey(keyPath, view))
 			{
-				return (key != null) ? key.GetSubKeyNames() : null;
+				return (key != null) ? key.GetSubKeyNames() : new string[0];
 			}
 		}
 

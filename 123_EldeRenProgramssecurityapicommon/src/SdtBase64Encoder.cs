@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using EldeRen.Utils;
-using EldeRen.Xml;
-using EldeRen.Application;
-namespace EldeRen.Programs.securityapicommons
+using GeneXus.Utils;
+using GeneXus.XML;
+using GeneXus.Application;
+namespace GeneXus.Programs.securityapicommons
 {
 	/// <summary>
 	/// Wraps one Base64Encoder, created lazily and reused by every conversion. Its error state is

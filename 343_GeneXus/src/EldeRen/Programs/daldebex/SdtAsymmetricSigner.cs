@@ -5,10 +5,10 @@ using System.Reflection;
 using System.Data.SqlTypes;
 using System.Data.Common;
 using System.Security;
-using EldeRen.Application;
-using EldeRen.Cryptography;
-using EldeRen.Utils;
-namespace EldeRen.Programs.daldebex{
+using GeneXus.Application;
+using GeneXus.Cryptography;
+using GeneXus.Utils;
+namespace GeneXus.Programs.genexuscryptography{
 	/// <summary>
 	/// Wraps one signer object. Key and certificate arguments are other wrappers whose inner
 	/// objects are extracted and passed on, so those wrappers must already hold loaded keys.
@@ -46,7 +46,7 @@ namespace EldeRen.Programs.daldebex{
 		/// Verifies against a certificate; the signature must come from dosign with the matching
 		/// private key over the same text.
 		/// </summary>
-		public  bool doverify( EldeRen.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
+		public  bool doverify( GeneXus.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
                               string gxTp_plainText ,
                               string gxTp_signature )
 		{
@@ -67,7 +67,7 @@ namespace EldeRen.Programs.daldebex{
 		/// <summary>
 		/// The hash algorithm chosen here must also be given when verifying with a bare public key.
 		/// </summary>
-		public  string dosign( EldeRen.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
+		public  string dosign( GeneXus.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
                               string gxTp_hashAlgorithm ,
                               string gxTp_plainText )
 		{
@@ -123,7 +123,7 @@ namespace EldeRen.Programs.daldebex{
 		/// <summary>
 		/// Signs the file at the given path; the path is passed unchanged.
 		/// </summary>
-		public  string dosignfile( EldeRen.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
+		public  string dosignfile( GeneXus.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
                                   string gxTp_hashAlgorithm ,
                                   string gxTp_path )
 		{
@@ -143,7 +143,7 @@ namespace EldeRen.Programs.daldebex{
 		/// Certificate variant of file verification; the signature must come from dosignfile over
 		/// the same file.
 		/// </summary>
-		public  bool doverifyfile( EldeRen.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
+		public  bool doverifyfile( GeneXus.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
                                   string gxTp_path ,
                                   string gxTp_signature )
 		{
@@ -163,7 +163,7 @@ namespace EldeRen.Programs.daldebex{
 		/// Unlike doverify, a bare public key needs the hash algorithm passed explicitly, and it
 		/// must match the one used for signing.
 		/// </summary>
-		public  bool doverifywithpublickey( EldeRen.Programs.securityapicommons.SdtPublicKey gxTp_publicKey ,
+		public  bool doverifywithpublickey( GeneXus.Programs.securityapicommons.SdtPublicKey gxTp_publicKey ,
                                            string gxTp_plainText ,
                                            string gxTp_signature ,
                                            string gxTp_hashAlgorithm )
@@ -184,7 +184,7 @@ namespace EldeRen.Programs.daldebex{
 		/// <summary>
 		/// Takes the signature before the hash algorithm, the same order as doverifywithpublickey.
 		/// </summary>
-		public  bool doverifyfilewithpublickey( EldeRen.Programs.securityapicommons.SdtPublicKey gxTp_publicKey ,
+		public  bool doverifyfilewithpublickey( GeneXus.Programs.securityapicommons.SdtPublicKey gxTp_publicKey ,
                                                string gxTp_path ,
                                                string gxTp_signature ,
                                                string gxTp_hashAlgorithm )

@@ -5,10 +5,10 @@ using System.Reflection;
 using System.Data.SqlTypes;
 using System.Data.Common;
 using System.Security;
-using EldeRen.Application;
-using EldeRen.Cryptography;
-using EldeRen.Utils;
-namespace EldeRen.Programs.daldebex{
+using GeneXus.Application;
+using GeneXus.Cryptography;
+using GeneXus.Utils;
+namespace GeneXus.Programs.genexuscryptography{
 	/// <summary>
 	/// Wraps one lazily created hashing object; every call below goes to that same instance, so the
 	/// error methods report on the most recent operation made through this wrapper.

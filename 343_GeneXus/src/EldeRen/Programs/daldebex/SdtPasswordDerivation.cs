@@ -5,10 +5,10 @@ using System.Reflection;
 using System.Data.SqlTypes;
 using System.Data.Common;
 using System.Security;
-using EldeRen.Application;
-using EldeRen.Cryptography;
-using EldeRen.Utils;
-namespace EldeRen.Programs.daldebex{
+using GeneXus.Application;
+using GeneXus.Cryptography;
+using GeneXus.Utils;
+namespace GeneXus.Programs.genexuscryptography{
 	/// <summary>
 	/// Wraps one password derivation object shared by all calls on this wrapper, so the error state
 	/// seen by haserror, geterrorcode and geterrordescription belongs to the last derivation

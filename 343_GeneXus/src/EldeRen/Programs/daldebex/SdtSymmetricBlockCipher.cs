@@ -5,10 +5,10 @@ using System.Reflection;
 using System.Data.SqlTypes;
 using System.Data.Common;
 using System.Security;
-using EldeRen.Application;
-using EldeRen.Cryptography;
-using EldeRen.Utils;
-namespace EldeRen.Programs.daldebex{
+using GeneXus.Application;
+using GeneXus.Cryptography;
+using GeneXus.Utils;
+namespace GeneXus.Programs.genexuscryptography{
 	/// <summary>
 	/// Wraps one block cipher object; plain, AEAD and file operations all share it, so an error
 	/// from one call stays visible to the error methods until a later call changes it.

@@ -5,10 +5,10 @@ using System.Reflection;
 using System.Data.SqlTypes;
 using System.Data.Common;
 using System.Security;
-using EldeRen.Application;
-using EldeRen.Cryptography;
-using EldeRen.Utils;
-namespace EldeRen.Programs.daldebex{
+using GeneXus.Application;
+using GeneXus.Cryptography;
+using GeneXus.Utils;
+namespace GeneXus.Programs.genexuscryptography{
 	/// <summary>
 	/// Wraps one stream cipher object shared by its four operations and error methods, so error
 	/// state follows the last call made on this wrapper.

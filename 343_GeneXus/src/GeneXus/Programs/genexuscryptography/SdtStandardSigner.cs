@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Config;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;

@@ -10,7 +10,6 @@ using GeneXus.Programs;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Apis;
 using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Encryption;

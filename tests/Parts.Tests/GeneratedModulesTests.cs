@@ -1,0 +1,228 @@
+using System;
+using System.IO;
+using System.Xml;
+using GeneXus.Application;
+using GeneXus.Programs.genexuscryptography;
+using GeneXus.Programs.genexusjwt;
+using GeneXus.Programs.genexusjwt.deprecated;
+using GeneXus.Programs.genexusxmlsignature;
+using GeneXus.Programs.securityapicommons;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.OpenSsl;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
+using Xunit;
+
+namespace Parts.Tests
+{
+	// Issue 21: the generated modules' SDTs (414 JWT, 343 cryptography, 267 XML signature, 123's key
+	// and certificate wrappers) called as a generated program calls them, over the stand-ins of
+	// their libraries, which do the work in process.
+	public class GeneratedModulesTests
+	{
+		private readonly IGxContext context = new GxContext();
+
+		/// <summary>A fresh RSA key and its self-signed certificate (SHA256WITHRSA), written as PEM files, loaded through the wrappers.</summary>
+		private void LoadKeyAndCertificate(out SdtPrivateKey key, out SdtCertificate certificate)
+		{
+			string dir = ProgramRun.TempDir();
+			var generator = new RsaKeyPairGenerator();
+			generator.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
+			AsymmetricCipherKeyPair pair = generator.GenerateKeyPair();
+			var builder = new X509V3CertificateGenerator();
+			var name = new X509Name("CN=Generated modules test");
+			builder.SetSerialNumber(BigInteger.ValueOf(DateTime.UtcNow.Ticks));
+			builder.SetIssuerDN(name);
+			builder.SetSubjectDN(name);
+			builder.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+			builder.SetNotAfter(DateTime.UtcNow.AddDays(1));
+			builder.SetPublicKey(pair.Public);
+			X509Certificate cert = builder.Generate(new Asn1SignatureFactory("SHA256WITHRSA", pair.Private));
+			string keyPath = Path.Combine(dir, "key.pem"), certPath = Path.Combine(dir, "cert.pem");
+			foreach (var file in new[] { Tuple.Create(keyPath, (object)pair.Private), Tuple.Create(certPath, (object)cert) })
+				using (var writer = new StreamWriter(file.Item1))
+					new PemWriter(writer).WriteObject(file.Item2);
+			key = new SdtPrivateKey(context);
+			certificate = new SdtCertificate(context);
+			Assert.True(key.load(keyPath), key.geterrordescription());
+			Assert.True(certificate.load(certPath), certificate.geterrordescription());
+		}
+
+		[Fact]
+		public void JwtMadeWithASecretIsVerifiedAndATamperedOrRevokedOneRefused()
+		{
+			var keyGenerator = new SdtSymmetricKeyGenerator(context);
+			var options = new SdtJWTOptions(context);
+			options.setsecret(keyGenerator.dogeneratekey("GENERICRANDOM", 256));
+			Assert.True(options.addregisteredclaim("iss", "Elderen"));
+			Assert.True(options.addregisteredclaim("exp", new SdtDateUtil(context).currentplusseconds(60)));
+			Assert.True(options.addregisteredclaim("jti", new SdtGUID(context).generate()));
+			var claims = new SdtPrivateClaims(context);
+			var nested = new SdtPrivateClaims(context);
+			Assert.True(nested.setnumericclaim("level", 3));
+			Assert.True(claims.setclaim("user", "ana"));
+			Assert.True(claims.setnestedclaim("role", nested));
+			var creator = new SdtJWTCreator(context);
+
+			string token = creator.docreate("HS256", claims, options);
+			Assert.False(creator.haserror(), creator.geterrordescription());
+			Assert.True(creator.doverify(token, "HS256", claims, options), creator.geterrordescription());
+			Assert.Contains("\"user\":\"ana\"", creator.getpayload(token));
+			Assert.Contains("\"role\":{\"level\":3}", creator.getpayload(token));
+
+			// The payload changed (another user) under the same signature.
+			string[] parts = token.Split('.');
+			string forged = creator.getpayload(token).Replace("ana", "eve");
+			string forgedPart = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(forged)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+			Assert.False(creator.doverify(parts[0] + "." + forgedPart + "." + parts[2], "HS256", claims, options));
+			Assert.True(creator.haserror());
+			// Another algorithm than the one expected.
+			Assert.False(creator.doverify(token, "HS512", claims, options));
+
+			var revoked = new SdtRevocationList(context);
+			revoked.addidtorevocationlist(creator.gettokenid(token));
+			options.addrevocationlist(revoked);
+			Assert.False(creator.doverify(token, "HS256", claims, options));
+		}
+
+		[Fact]
+		public void JwtSignedWithAPrivateKeyIsVerifiedWithItsCertificateOnly()
+		{
+			SdtPrivateKey key, otherKey;
+			SdtCertificate certificate, otherCertificate;
+			LoadKeyAndCertificate(out key, out certificate);
+			LoadKeyAndCertificate(out otherKey, out otherCertificate);
+			var signing = new SdtJWTOptions(context);
+			signing.setprivatekey(key);
+			var creator = new SdtJWTCreator(context);
+			string token = creator.docreatefromjson("RS256", "{\"sub\":\"ana\",\"scope\":\"read\"}", signing);
+			Assert.False(creator.haserror(), creator.geterrordescription());
+
+			var checking = new SdtJWTOptions(context);
+			checking.setcertificate(certificate);
+			Assert.True(creator.doverifysignature(token, "RS256", checking), creator.geterrordescription());
+			var other = new SdtJWTOptions(context);
+			other.setcertificate(otherCertificate);
+			Assert.False(creator.doverifyjustsignature(token, "RS256", other));
+		}
+
+		[Fact]
+		public void DigestsAndMacsGiveTheStandardValues()
+		{
+			Assert.Equal("BA7816BF8F01CFEA414140DE5DAE2223B00361A396177A9CB410FF61F20015AD", new SdtHashing(context).dohash("SHA256", "abc"));
+			var hmac = new SdtHmac(context);
+			string mac = hmac.calculate("The quick brown fox jumps over the lazy dog", "key", "SHA256");
+			Assert.Equal("F7BC83F430538424B13298E6AA6FB143EF4D59A14946175997479DBC2D1A3CD8", mac);
+			Assert.True(hmac.verify("The quick brown fox jumps over the lazy dog", "key", mac, "SHA256"));
+			Assert.False(hmac.verify("The quick brown fox jumps over the lazy cat", "key", mac, "SHA256"));
+			// RFC 4493, example 1 (the empty message).
+			Assert.Equal("BB1D6929E95937287FA37D129B756746", new SdtCmac(context).calculate("", "2B7E151628AED2A6ABF7158809CF4F3C", "AES", 128));
+			var checksum = new SdtChecksumCreator(context);
+			Assert.Equal("CBF43926", checksum.generatechecksum("123456789", "ASCII", "CRC32"));
+			Assert.True(checksum.verifychecksum("313233343536373839", "HEX", "CRC32", "CBF43926"));
+		}
+
+		[Fact]
+		public void SymmetricCiphersRoundTripAndAnAeadCipherRefusesAChangedText()
+		{
+			var keys = new SdtSymmetricKeyGenerator(context);
+			string key = keys.dogeneratekey("GENERICRANDOM", 256), iv = keys.dogenerateiv("GENERICRANDOM", 128), nonce = keys.dogeneratenonce("GENERICRANDOM", 96);
+			var block = new SdtSymmetricBlockCipher(context);
+			string encrypted = block.doencrypt("AES", "CBC", "PKCS7PADDING", key, iv, "texto secreto");
+			Assert.NotEqual("texto secreto", encrypted);
+			Assert.Equal("texto secreto", block.dodecrypt("AES", "CBC", "PKCS7PADDING", key, iv, encrypted));
+
+			string sealedText = block.doaeadencrypt("AES", "GCM", key, 128, nonce, "texto secreto");
+			Assert.Equal("texto secreto", block.doaeaddecrypt("AES", "GCM", key, 128, nonce, sealedText));
+			byte[] changed = Convert.FromBase64String(sealedText);
+			changed[0] ^= 1;
+			Assert.Equal("", block.doaeaddecrypt("AES", "GCM", key, 128, nonce, Convert.ToBase64String(changed)));
+			Assert.True(block.haserror());
+
+			var stream = new SdtSymmetricStreamCipher(context);
+			string streamIv = keys.dogenerateiv("GENERICRANDOM", 64);
+			string streamed = stream.doencrypt("SALSA20", key, streamIv, "texto secreto");
+			Assert.Equal("texto secreto", stream.dodecrypt("SALSA20", key, streamIv, streamed));
+		}
+
+		[Fact]
+		public void PasswordDerivationGivesTheScryptTestVector()
+		{
+			// RFC 7914, section 12: "password", salt "NaCl", N = 1024, r = 8, p = 16, 64 bytes.
+			string derived = new SdtPasswordDerivation(context).dogeneratescrypt("password", "4E61436C", 1024, 8, 16, 64);
+			Assert.Equal("fdbabe1c9d3472007856e7190d01e9fe7c6ad7cbc8237830e77376634b3731622eaf30d92e22a3886ff109279d9830dac727afb94a83ee6d8360cbdfa2cc0640",
+				BitConverter.ToString(Convert.FromBase64String(derived)).Replace("-", "").ToLowerInvariant());
+		}
+
+		[Fact]
+		public void TextsSignedAndEncryptedWithLoadedKeysAreCheckedWithTheCertificate()
+		{
+			SdtPrivateKey key;
+			SdtCertificate certificate;
+			LoadKeyAndCertificate(out key, out certificate);
+			Assert.Equal("CN=Generated modules test", certificate.gxTpr_Subject);
+
+			var signer = new SdtAsymmetricSigner(context);
+			string signature = signer.dosign(key, "SHA256", "pedido 42");
+			Assert.True(signer.doverify(certificate, "pedido 42", signature), signer.geterrordescription());
+			Assert.False(signer.doverify(certificate, "pedido 43", signature));
+
+			var cipher = new SdtAsymmetricCipher(context);
+			string encrypted = cipher.doencrypt_withcertificate("SHA256", "OAEPPADDING", certificate, "clave");
+			Assert.Equal("clave", cipher.dodecrypt_withprivatekey("SHA256", "OAEPPADDING", key, encrypted));
+
+			var options = new SdtSignatureStandardOptions(context);
+			Assert.True(options.setsignaturestandard("CMS"));
+			options.setprivatekey(key);
+			options.setcertificate(certificate);
+			options.setencapsulated(false);
+			var cms = new SdtStandardSigner(context);
+			string signed = cms.sign("pedido 42", options);
+			Assert.True(cms.verify(signed, "pedido 42", options), cms.geterrordescription());
+			Assert.False(cms.verify(signed, "pedido 43", options));
+		}
+
+		[Fact]
+		public void XmlDocumentSignedIsVerifiedAndAChangedOneRefused()
+		{
+			SdtPrivateKey key;
+			SdtCertificate certificate;
+			LoadKeyAndCertificate(out key, out certificate);
+			var options = new SdtDSigOptions(context);
+			options.gxTpr_Dsigsignaturetype = "ENVELOPED";
+			options.gxTpr_Canonicalization = "C14n_OMIT_COMMENTS";
+			options.gxTpr_Keyinfotype = "X509Certificate";
+			var signer = new SdtXmlDSigSigner(context);
+
+			string signed = signer.dosign("<invoice><total>100</total></invoice>", key, certificate, options);
+			Assert.False(signer.haserror(), signer.geterrordescription());
+			var document = new XmlDocument();
+			document.LoadXml(signed);
+			Assert.Equal(1, document.GetElementsByTagName("X509Certificate", "http://www.w3.org/2000/09/xmldsig#").Count);
+			Assert.True(signer.doverify(signed, options), signer.geterrordescription());
+			Assert.True(signer.doverifywithcert(signed, certificate, options), signer.geterrordescription());
+			Assert.False(signer.doverify(signed.Replace("<total>100</total>", "<total>1</total>"), options));
+		}
+
+		[Fact]
+		public void AKeyThatCannotBeLoadedIsReportedAndNothingIsSignedWithIt()
+		{
+			var key = new SdtPrivateKey(context);
+			Assert.False(key.load(Path.Combine(ProgramRun.TempDir(), "missing.pem")));
+			Assert.True(key.haserror());
+			var signer = new SdtAsymmetricSigner(context);
+			Assert.Equal("", signer.dosign(key, "SHA256", "pedido 42"));
+			Assert.True(signer.haserror());
+
+			var creator = new SdtJWTCreator(context);
+			Assert.Equal("", creator.docreate("HS999", new SdtPrivateClaims(context), new SdtJWTOptions(context)));
+			Assert.True(creator.haserror());
+			Assert.False(creator.doverifyjustsignature("not a token", "HS256", new SdtJWTOptions(context)));
+			Assert.True(creator.haserror());
+		}
+	}
+}

@@ -672,7 +672,8 @@ namespace Jalnora.Architecture.Common.Objects
         protected override void DeserializeProperties()
         {
             base.DeserializeProperties();
-            m_Default.RefreshDefault();
+            // A new object's default reads its properties while it is made, before m_Default is set.
+            m_Default?.RefreshDefault();
         }
 
         bool IApplyDefaultTarget.CanCalculateDefault()

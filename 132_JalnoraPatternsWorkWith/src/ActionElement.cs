@@ -12,7 +12,6 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Patterns.WorkWith.Instance;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;

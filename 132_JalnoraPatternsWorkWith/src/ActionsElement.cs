@@ -10,7 +10,6 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Patterns.WorkWith.Helpers;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Xml;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Collections;
 

@@ -5,12 +5,10 @@ using System.Globalization;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Controls;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Validation;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Messages;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Collections;

@@ -5,7 +5,6 @@ using System.Text;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Controls;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Validation;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;

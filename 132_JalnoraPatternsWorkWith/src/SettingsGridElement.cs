@@ -7,11 +7,10 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Objects.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework;
+using static Jalnora.Elderen.Common.Properties.HTMLSFL;
 using Jalnora.Common.Helpers.Enums;
-using Jalnora.Elderen.Common.Properties.HTMLSFL;
 using Jalnora.Patterns.WorkWith.Resources;
 
 namespace Jalnora.Patterns.WorkWith

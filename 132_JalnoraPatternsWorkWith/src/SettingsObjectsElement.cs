@@ -7,7 +7,6 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Objects.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Patterns.WorkWith.Resources;

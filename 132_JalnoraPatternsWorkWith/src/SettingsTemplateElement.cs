@@ -4,7 +4,6 @@ using System.Linq;
 
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Discovery;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Strings;
 

@@ -7,26 +7,16 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Patterns.WorkWith.EventGenerator;
 using Jalnora.Elderen.Common;
 using System.Globalization;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.Common.Properties.Values;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Packages.Patterns;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.EventLog;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Patterns.WorkWith.Web;
 using System.Collections;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Expressions;
-using Jalnora.Common.Application;
 using Jalnora.Elderen.Common.Parts.Layout;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Common.Properties.Types;
-using Jalnora.Patterns.WorkWith.EventGenerator.Nodes;
-using Jalnora.Patterns.WorkWith.EventGenerator.Nodes.Logics;
 
 namespace Jalnora.Patterns.WorkWith
 {

@@ -1,6 +1,5 @@
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Location;
-using Jalnora.Common.Validation;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
 using System;

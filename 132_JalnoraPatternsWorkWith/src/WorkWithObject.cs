@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Conversions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
@@ -8,7 +7,6 @@ using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Objects;
 using System;
-using System.Collections.Generic.Extensions;
 
 namespace Jalnora.Patterns.WorkWith
 {

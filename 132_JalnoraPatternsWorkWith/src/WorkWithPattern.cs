@@ -7,10 +7,8 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
-using Jalnora.Packages.Patterns.Editor;
 using Jalnora.Packages.Patterns.Objects;
 using System;
-using System.Collections.Generic.Extensions;
 using System.Reflection;
 
 namespace Jalnora.Patterns.WorkWith

@@ -1,5 +1,5 @@
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Parts.DefaultFormHelper;
+using static Jalnora.Elderen.Common.Parts.DefaultFormHelper;
 
 namespace Jalnora.Patterns.WorkWith.Helpers
 {

@@ -1,6 +1,6 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Parts.DefaultFormHelper;
+using static Jalnora.Elderen.Common.Parts.DefaultFormHelper;
 using Jalnora.Patterns.WorkWith.Editor;
 using Jalnora.Patterns.WorkWith.Resources;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Jalnora.MsBuild.Common;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Services;

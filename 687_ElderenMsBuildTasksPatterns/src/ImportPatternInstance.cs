@@ -1,4 +1,5 @@
 using Microsoft.Build.Framework;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.MsBuild.Common;

@@ -1,6 +1,7 @@
 using System;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Definition;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers;

@@ -4,9 +4,7 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Architecture.Common.Packaging;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Language.Layout;
 using Jalnora.Common.Collections;
 
 using Jalnora.Common.Helpers;

@@ -4,7 +4,6 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Architecture.Common.Packaging;
 using Jalnora.Architecture.Common.Objects;
 
 using Jalnora.Common.Helpers;

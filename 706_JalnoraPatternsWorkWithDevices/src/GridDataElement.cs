@@ -2,14 +2,10 @@ using System.Collections.Generic;
 
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Encoders;
-using Jalnora.Common.I18N;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Patterns.SmartDevices.Common.Helpers;
-using Jalnora.Patterns.SmartDevices.Common.Instance;
 
 namespace Jalnora.Patterns.WorkWithDevices
 {

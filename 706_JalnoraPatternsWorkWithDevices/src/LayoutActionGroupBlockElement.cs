@@ -5,14 +5,11 @@ using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Gx = Jalnora.Elderen.Common;
-using Composite = Jalnora.Elderen.Common.Composite;
 using Helpers = Jalnora.Elderen.Common.Helpers;
 using Patterns = Jalnora.Packages.Patterns;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Udm.Framework;
-using Jalnora.Packages.Patterns.Utilities;
 using Jalnora.Packages.Patterns.Specification;
 
 namespace Jalnora.Patterns.WorkWithDevices
@@ -146,7 +143,7 @@ namespace Jalnora.Patterns.WorkWithDevices
 				m_InternalPath = value;
 			}
 		}
-		internal void LoadFrom(Patterns.Objects.PatternInstanceElement element)
+		internal void LoadFrom(PatternInstanceElement element)
 		{
 			if (element == null)
 			{
@@ -166,7 +163,7 @@ namespace Jalnora.Patterns.WorkWithDevices
 			m_Visible = element.Attributes.GetPropertyValue<bool>("visible");
 			m_IsVisibleDefault = element.Attributes.IsPropertyDefault("visible");
 		}
-		internal void SaveTo(Patterns.Objects.PatternInstanceElement element)
+		internal void SaveTo(PatternInstanceElement element)
 		{
 			if (element == null)
 			{
@@ -189,7 +186,7 @@ namespace Jalnora.Patterns.WorkWithDevices
 			this.InternalPath = element.InternalPath;
 			element.Attributes.SilentResetProperty("PatternInstanceElementIsSerializing");
 		}
-		private void SaveAttribute(Patterns.Objects.PatternInstanceElement element, string attName, object attValue, bool isAttDefault)
+		private void SaveAttribute(PatternInstanceElement element, string attName, object attValue, bool isAttDefault)
 		{
 			if (!isAttDefault && attValue != null)
 			{

@@ -12,33 +12,21 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Reporting;
-using Jalnora.Common.Helpers.Sessions;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Language;
 using Jalnora.Common.Properties;
-using Jalnora.Common.XML;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Types;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Helpers.Outlook;
-using Jalnora.Elderen.Common.Helpers.Xpza;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.VisualComponentModel;
 using Jalnora.Patterns.WorkWithDevices.Editor;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Utils;
-using Jalnora.Packages.Patterns.Stencils.Designer;
 using Jalnora.Packages.Patterns.Specification;
-using Jalnora.Common.AT;
 using Jalnora.Architecture.Language.Services;
-using Jalnora.Elderen.Common.Layout;
-using Jalnora.Patterns.WorkWithDevices.WebLayoutAPI;
 
 
 

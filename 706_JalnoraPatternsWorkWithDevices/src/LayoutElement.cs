@@ -9,9 +9,7 @@ using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns;
 using Jalnora.Common.Collections;
-using Jalnora.Architecture.Language.Symbols;
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Helpers;
 
 namespace Jalnora.Patterns.WorkWithDevices

@@ -1,11 +1,9 @@
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Generators.StringTemplate;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
-using Jalnora.Packages.Patterns.UI.Tree;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Objects.Types_SILs;
 using Jalnora.Packages.Patterns.Specification;
 
 namespace Jalnora.Patterns.WorkWithDevices
@@ -110,7 +109,7 @@ namespace Jalnora.Patterns.WorkWithDevices
             }
         }
 
-        [TypeConverter(typeof(PatternThemeClassReferenceGridConverter))]
+        [TypeConverter(typeof(PatternThemeClassReferenceConverter))]
         public PatternThemeClassReference ClassReference
         {
             get { return m_Class; }

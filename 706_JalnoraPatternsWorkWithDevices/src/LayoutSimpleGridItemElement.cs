@@ -5,14 +5,11 @@ using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Gx = Jalnora.Elderen.Common;
-using Composite = Jalnora.Elderen.Common.Composite;
 using Helpers = Jalnora.Elderen.Common.Helpers;
 using Patterns = Jalnora.Packages.Patterns;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Udm.Framework;
-using Jalnora.Packages.Patterns.Utilities;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Elderen.Common.CustomTypes;
 
@@ -497,7 +494,7 @@ namespace Jalnora.Patterns.WorkWithDevices
 			}
 		}
 
-		internal void LoadFrom(Patterns.Objects.PatternInstanceElement element)
+		internal void LoadFrom(PatternInstanceElement element)
 		{
 			if (element == null)
 			{
@@ -569,7 +566,7 @@ namespace Jalnora.Patterns.WorkWithDevices
 			};
 			ST_CustomProperties = LayoutDataItemElement.ReadCustomWithUserControlProperties(element, extraProperties);
 		}
-		internal void SaveTo(Patterns.Objects.PatternInstanceElement element)
+		internal void SaveTo(PatternInstanceElement element)
 		{
 			if (element == null)
 			{
@@ -613,7 +610,7 @@ namespace Jalnora.Patterns.WorkWithDevices
 			this.InternalPath = element.InternalPath;
 			element.Attributes.SilentResetProperty("PatternInstanceElementIsSerializing");
 		}
-		private void SaveAttribute(Patterns.Objects.PatternInstanceElement element, string attName, object attValue, bool isAttDefault)
+		private void SaveAttribute(PatternInstanceElement element, string attName, object attValue, bool isAttDefault)
 		{
 			// Only explicitly set, non-null values are stored; everything else is left out so the
 			// element keeps its defaults. A property set to null is therefore dropped even though

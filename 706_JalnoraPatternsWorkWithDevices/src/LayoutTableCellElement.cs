@@ -5,7 +5,6 @@ using System.Linq;
 
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Patterns.WorkWithDevices.Architecture;
 using System.Text;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Elderen.Common.CustomTypes;

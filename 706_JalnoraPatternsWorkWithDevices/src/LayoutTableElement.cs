@@ -7,8 +7,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
-using Jalnora.Common.XmlSerialization;
-using Jalnora.FrameworkDE.SmartDevices.WorkWithDevices.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns;

@@ -7,10 +7,8 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Types_SILs;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Objects.Types_SILs;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Patterns.WorkWithDevices.Parts;
 
@@ -192,7 +190,7 @@ namespace Jalnora.Patterns.WorkWithDevices
 			}
 		}
 
-		[TypeConverter(typeof(PatternThemeClassReferenceGridConverter))]
+		[TypeConverter(typeof(PatternThemeClassReferenceConverter))]
 		public PatternThemeClassReference ClassReference
 		{
 			get { return m_Class; }

@@ -8,12 +8,9 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Services.Controls;
-using Jalnora.Elderen.Common.Types_SILs;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Objects.Types_SILs;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Patterns.WorkWithDevices.Parts;
 

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Architecture.Common.File;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common;
 using Jalnora.Common.Collections;

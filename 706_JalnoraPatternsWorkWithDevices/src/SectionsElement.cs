@@ -1,7 +1,6 @@
 using Jalnora.Common.Collections;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Packages.Patterns;
-using Jalnora.Packages.Patterns.Controls.Instance;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Objects;

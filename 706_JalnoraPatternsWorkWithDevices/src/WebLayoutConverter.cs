@@ -14,8 +14,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Properties.Editor;
-using Jalnora.Patterns.WorkWithDevices.Editor.AttributeControlProperties;
 
 namespace Jalnora.Patterns.WorkWithDevices
 {

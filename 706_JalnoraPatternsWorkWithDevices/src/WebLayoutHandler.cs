@@ -4,12 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using Jalnora.Architecture.Common.Cache;
-using Jalnora.Architecture.UI.Framework.OutputWindow;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Controls;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Framework.Preferences;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Language;
@@ -26,14 +24,13 @@ using Jalnora.Elderen.Common.Resources;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.UI;
 using Jalnora.Patterns.WorkWithDevices.Editor;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Common.Defaults;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
+using Image = System.Drawing.Image;
 
 namespace Jalnora.Patterns.WorkWithDevices
 {

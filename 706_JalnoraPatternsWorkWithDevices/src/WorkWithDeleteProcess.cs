@@ -2,7 +2,6 @@ using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Entries.Comparers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 

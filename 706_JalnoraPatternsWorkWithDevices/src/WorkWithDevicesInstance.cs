@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
@@ -13,9 +12,7 @@ using Jalnora.Packages.Patterns;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers.Xml;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Helpers;
 
 namespace Jalnora.Patterns.WorkWithDevices

@@ -1,21 +1,15 @@
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.XPath;
 using Jalnora.Architecture.Language.Datatypes;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Extensions;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Xml;
-using Jalnora.FrameworkDE.Editors;
-using Jalnora.Generators.Library.ExprJava.AST.ClassDeclaration;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.CustomTypes;
@@ -24,20 +18,14 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Packages.Patterns;
-using Jalnora.Packages.Patterns.Controls.Instance;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
-using Jalnora.Packages.Patterns.Evolution;
-using Jalnora.Packages.Patterns.NewInstance;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
-using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor;
-using Jalnora.Patterns.WorkWithDevices.Editor.ComponentDefinition;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
-using Jalnora.Patterns.WorkWithDevices.Managers;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 using Jalnora.Patterns.WorkWithDevices.Parts;
 using Jalnora.Patterns.WorkWithDevices.Resources;
@@ -193,7 +181,7 @@ namespace Jalnora.Patterns.WorkWithDevices
 			}
 		}
 
-		[EventSubscription(EventTopicNames.BeforeSaveKBObject)]
+		[EventSubscription(ArchitectureEvents.BeforeSaveKBObject)]
 		public void OnBeforeSave(object sender, KBObjectCancelEventArgs args)
 		{
 			// Runs only for WorkWithDevices objects that actually are pattern instances. Other
@@ -205,7 +193,7 @@ namespace Jalnora.Patterns.WorkWithDevices
 			}
 		}
 
-		[EventSubscription(Architecture.Common.Events.EventTopicNames.AfterSaveKBObject)]
+		[EventSubscription(Architecture.Common.Events.ArchitectureEvents.AfterSaveKBObject)]
 		public void OnAfterSave(object sender, KBObjectSaveEventArgs args)
 		{
 			// Applies to any object that IsSDObject accepts, not only WorkWithDevices, so the
@@ -226,13 +214,13 @@ namespace Jalnora.Patterns.WorkWithDevices
 			return m_ExtensionPackage;
 		}
 
-		[EventSubscription(EventTopicNames.AfterOpenKB)]
+		[EventSubscription(ArchitectureEvents.AfterOpenKB)]
 		public virtual void OnAfterOpenKB(object sender, KBEventArgs e)
 		{
 			e.KB.Events.Participate(this);
 		}
 
-		[EventSubscription(EventTopicNames.AfterCloseKB)]
+		[EventSubscription(ArchitectureEvents.AfterCloseKB)]
 		public virtual void OnAfterCloseKB(object sender, EventArgs e)
 		{
 			ControlProperties.ClearDesigners();

@@ -4,8 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Comparer;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Parser;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Patterns.WorkWithDevices.Parts;
 

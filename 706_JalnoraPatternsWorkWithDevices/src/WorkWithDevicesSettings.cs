@@ -6,8 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Services;
-using Jalnora.Common.Extensions;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 
 namespace Jalnora.Patterns.WorkWithDevices

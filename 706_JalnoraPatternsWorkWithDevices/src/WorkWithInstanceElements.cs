@@ -1,5 +1,4 @@
 using Jalnora.Packages.Patterns;
-using Jalnora.Packages.Patterns.Controls.Instance;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Objects;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Patterns.WorkWithDevices.Resources;
-using Jalnora.Patterns.WorkWithDevices.Generator;
 using Jalnora.Common.Location;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
@@ -23,8 +22,6 @@ using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Common.Localization;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Packages.Patterns.Editors;
-using Jalnora.Common.Editor;
 using Jalnora.Elderen.Common.CustomTypes;
 
 namespace Jalnora.Patterns.WorkWithDevices

@@ -9,7 +9,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Architecture.Common.Packaging;
 using Jalnora.Packages.Patterns;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 

@@ -7,12 +7,10 @@ using System.Windows.Forms;
 using Jalnora.Common.Properties;
 
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Architecture.Common.Colors;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.UI.Resources;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Packages.Patterns.Objects;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Packages.Patterns;
-using Jalnora.Packages.Patterns.Common;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;

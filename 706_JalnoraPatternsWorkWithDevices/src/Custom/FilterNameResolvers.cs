@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Common.Framework.Properties;
 namespace Jalnora.Patterns.WorkWithDevices.Custom
 {
 	public class FilterNameResolvers : IResolver, 

@@ -10,7 +10,6 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Uda.Common;
 
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;

@@ -6,14 +6,11 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Helpers.Reflection;
-using Jalnora.Common.Services;
-using Jalnora.Common.Controls.LocalLibrary;
 
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Custom;
-using Jalnora.Packages.Patterns.Custom.TypeConverters;
 
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
@@ -27,16 +24,11 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parser;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.TypeConverters;
-using Jalnora.Elderen.Common.Parsers;
-using Jalnora.Elderen.Common.Forms;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Parts.WebForm;
+using SpecificationType = Jalnora.Packages.Patterns.Specification.SpecificationType;
 
-using Jalnora.Elderen.Common.Editors;
-using Jalnora.Elderen.Common.Resolvers.Lists;
 
-using Jalnora.Elderen.Common.Resolvers.Variables;
 
 namespace Jalnora.Patterns.WorkWithDevices.Custom
 {

@@ -30,10 +30,10 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Collections;
 using System.Drawing;
-using Jalnora.Elderen.Common.Attributes;
 using System.Collections;
 using Jalnora.Architecture.UI.Framework;
 using Properties = Jalnora.Common.Properties;
+using SpecificationType = Jalnora.Packages.Patterns.Specification.SpecificationType;
 
 namespace Jalnora.Patterns.WorkWithDevices.Custom
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Selection;
 using Jalnora.Common.Controls.Commands;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
@@ -11,7 +10,6 @@ using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.FrameworkDE.Controls;
 using Jalnora.Patterns.WorkWithDevices.Editor;
 using Jalnora.Patterns.WorkWithDevices.Helpers;

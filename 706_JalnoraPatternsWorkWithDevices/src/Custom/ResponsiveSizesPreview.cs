@@ -7,9 +7,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using Jalnora.Common.Framework.Preferences;
 using Jalnora.Common.Helpers.GDI;
-using Jalnora.Common.Language.Compatibility;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Patterns.WorkWithDevices.Editor;
 

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using UserControl = System.Windows.Forms.UserControl;
 
 namespace Jalnora.Patterns.WorkWithDevices.Custom
 {

@@ -1,15 +1,12 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Common.Properties.PropertyWindowTool;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.UI.Framework.Controls;

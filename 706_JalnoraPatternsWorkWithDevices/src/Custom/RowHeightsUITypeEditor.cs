@@ -8,24 +8,17 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyWindowTool;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Types;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Designer;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Controls;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Common.Helpers.Icons;
-using Jalnora.Common.Collections.Sort;
 using Jalnora.Elderen.Common.Collections;
 
 namespace Jalnora.Patterns.WorkWithDevices.Custom

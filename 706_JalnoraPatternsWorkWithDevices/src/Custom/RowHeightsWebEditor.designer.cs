@@ -6,14 +6,10 @@ using System.Windows.Forms;
 
 using Jalnora.Common.Controls;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.OX;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.UI.Framework.Helpers;
-using Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Common.Properties.PropertyWindowTool;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout;

@@ -4,13 +4,10 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Packaging;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
-using Jalnora.Architecture.Common.Diff;
-using Jalnora.Common.Diff;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Elderen.Common.Objects.Themes;
 

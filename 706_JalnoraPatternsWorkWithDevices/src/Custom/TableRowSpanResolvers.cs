@@ -1,17 +1,12 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Patterns.WorkWithDevices.Editor;
-using Jalnora.Packages.Patterns.Editor;
-using Jalnora.Patterns.WorkWithDevices.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Properties.PropertyWindowTool;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Elderen.Common.Types;
 
 namespace Jalnora.Patterns.WorkWithDevices.Custom

@@ -16,6 +16,7 @@ using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
+using SpecificationType = Jalnora.Packages.Patterns.Specification.SpecificationType;
 
 namespace Jalnora.Patterns.WorkWithDevices.Custom
 {

@@ -12,7 +12,6 @@ using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.UserControls;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Common.Collections;
@@ -25,7 +24,6 @@ using Jalnora.Common.Location;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
@@ -37,6 +35,7 @@ using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Patterns.WorkWithDevices.Parts;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls;
+using ToolboxItem = Jalnora.Architecture.UI.Framework.Helper.ToolboxItem;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

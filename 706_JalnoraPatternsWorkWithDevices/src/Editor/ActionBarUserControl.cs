@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Services.CalroRaServices;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Packages.Patterns.Objects;
 

@@ -2,13 +2,11 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.UI.Framework.Fields;
-using Jalnora.UI.Framework.Controls.Fields;
 using Jalnora.Common.Controls;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Common.Controls.Fields;
+using UserControl = System.Windows.Forms.UserControl;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

@@ -5,7 +5,6 @@ using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.Providers;
-using Jalnora.Elderen.Common.Parts.Services;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Packages.Patterns;

@@ -1,8 +1,5 @@
 using Jalnora.Common;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Properties.Things;
-using Jalnora.Common.Xml;
-using Jalnora.Common.Xml.Serialization;
 using Jalnora.Packages.Patterns;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using System;

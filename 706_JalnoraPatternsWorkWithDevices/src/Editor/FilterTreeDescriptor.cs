@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.Controls.Dialogs;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
@@ -8,9 +7,7 @@ using System;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using System.Collections;
 using Jalnora.Elderen.Common;
-using Jalnora.Architecture.UI.Framework.Controls.DatasourceTree;
-using Jalnora.Architecture.UI.Framework.Editors.TreeControlSupport;
-using Jalnora.Packages.Patterns.Objects.Extensions;
+using SpecificationType = Jalnora.Packages.Patterns.Specification.SpecificationType;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

@@ -8,17 +8,9 @@ using Jalnora.Architecture.UI.Framework;
 using Jalnora.Common.Controls;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Properties;
-using Jalnora.Common.UI.Controls.DragAndDrop;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls.Table;
-using Facebook.Yoga;
 using Jalnora.Packages.Patterns.Objects;
 using Control = System.Windows.Forms.Control;
-using static Facebook.Yoga.YogaFlexDirection;
-using static Facebook.Yoga.YogaAlign;
-using static Facebook.Yoga.YogaJustify;
-using static Facebook.Yoga.YogaWrap;
-using static Facebook.Yoga.YogaValue;
 
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor

@@ -7,7 +7,6 @@ using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls.Table;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using System.ComponentModel;
 using System.Drawing;

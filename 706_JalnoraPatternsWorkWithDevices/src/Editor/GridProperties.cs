@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Attribute = System.Attribute;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

@@ -6,7 +6,6 @@ namespace Jalnora.Patterns.WorkWithDevices.Editor
 	using Jalnora.Common.Helpers.Strings;
 	using Jalnora.Packages.Patterns.Objects;
 	using Jalnora.Architecture.Common.Objects;
-	using Jalnora.Architecture.Common.Properties;
 	using Jalnora.Elderen.Common.Objects.Translations;
 	using Jalnora.Patterns.WorkWithDevices.Resources;
 

@@ -2,11 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Drawing;
-using Jalnora.Common.Helpers.Structs;
-using Jalnora.Packages.Patterns.Controls;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Patterns.WorkWithDevices.Model;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Common.Properties;
 
@@ -14,7 +10,6 @@ namespace Jalnora.Patterns.WorkWithDevices.Editor
 {
 	using Jalnora.Elderen.Common.Parts;
 	using Jalnora.Elderen.Common.Parts.WebForm;
-	using Jalnora.Patterns.WorkWithDevices.Common.Objects;
 	using Jalnora.Patterns.WorkWithDevices.Helpers;
 
 	/// <summary>

@@ -1,8 +1,5 @@
-using Jalnora.Architecture.UI.Framework.Analysis;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Designers;
-using Jalnora.Architecture.UI.Framework.Selection;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

@@ -10,6 +10,7 @@ using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
+using UserControl = System.Windows.Forms.UserControl;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

@@ -12,7 +12,6 @@ using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Patterns.WorkWithDevices.Resources;
-using Jalnora.Patterns.WorkWithDevices.Editor.Advanced;
 using Jalnora.Patterns.WorkWithDevices.Parts;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Location;

@@ -16,14 +16,12 @@ using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Controls;
-using Jalnora.Architecture.UI.Framework.Documents;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Controls;
 using Jalnora.Common.Controls.Basic;
-using Jalnora.Common.Controls.Dialogs;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
@@ -40,19 +38,15 @@ using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.Stencil;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.Udm.Framework;
 using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 using Jalnora.Patterns.WorkWithDevices.Resources;
-using Jalnora.Patterns.WorkWithDevices.Resources.Bitmaps;
 using Jalnora.Elderen.UI.Resources;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
-using Jalnora.Elderen.UI.Structures;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

@@ -1,12 +1,8 @@
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Generators.CSharp.Parser;
-using Jalnora.GenProqlParser;
 using Jalnora.Packages.Patterns.Custom;
-using Jalnora.Packages.Patterns.Exceptions;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
-using Jalnora.Patterns.WorkWithDevices.Actions;
 using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
@@ -21,9 +17,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.Windows.Forms.Design.Behavior;
-using SDButton = Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls.ButtonControl;
-using SDOneContent = Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls.OneContentBox;
-using SDTextBlock = Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls.SimpleTextBox;
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {
     public class LayoutDesignerLoader : DesignerLoader

@@ -2,19 +2,12 @@ using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Docking;
 using Jalnora.Architecture.UI.Framework.Editors;
-using Jalnora.Architecture.UI.Framework.Environments;
-using Jalnora.Architecture.UI.Framework.Forms;
-using Jalnora.Architecture.UI.Framework.Notifications;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.TreeViews;
-using Jalnora.FrameworkDE.UI.Fx.Windows;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls;
-using Jalnora.Patterns.WorkWithDevices.Entities;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
@@ -25,11 +18,7 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Jalnora.Packages.Patterns.UI.Helpers;
-using Jalnora.FrameworkDE.UI.Fx.Windows.Dialogs;
-using Jalnora.Architecture.UI.Common.Controls;
 using System.Windows.Forms.Design;
-using Jalnora.Packages.Patterns.UI;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

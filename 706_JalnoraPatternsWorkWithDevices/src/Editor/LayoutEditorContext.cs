@@ -7,7 +7,6 @@ using Jalnora.Patterns.WorkWithDevices.Helpers;
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Services;
 using System.ComponentModel.Design;
-using Place = Jalnora.Patterns.WorkWithDevices.Editor.Layout.ControlPlacement;
 using Infragistics.Win.UltraWinTree;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Packages.Patterns.Custom;

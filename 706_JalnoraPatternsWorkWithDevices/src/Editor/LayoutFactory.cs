@@ -1,4 +1,3 @@
-using Jalnora.Packages.Patterns.Factories;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Patterns.WorkWithDevices.Resources;

@@ -22,7 +22,6 @@ using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Patterns.WorkWithDevices.Objects;
-using Jalnora.Patterns.WorkWithDevices.Editor.Layout.MetaLayout;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Architecture.UI.Framework.Controls;
@@ -35,6 +34,7 @@ using System.Linq;
 using Jalnora.Elderen.Common.Location;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Common.Helpers.GDI;
+using Image = System.Drawing.Image;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

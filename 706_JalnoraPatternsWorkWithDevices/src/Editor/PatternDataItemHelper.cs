@@ -13,7 +13,6 @@ using Jalnora.Elderen.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.CustomTypes;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Elderen.Common.Helpers;

@@ -9,16 +9,12 @@ using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.FrameworkDE;
-using Jalnora.FrameworkDE.Editor;
-using Jalnora.Packages.Patterns.UI.Editor;
-using Jalnora.Packages.Patterns.UI.Navigation;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.FrameworkDE.Controls;
-using Jalnora.Common.Framework.Language;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Patterns.WorkWithDevices.Model;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 

@@ -14,16 +14,14 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Elderen.Common.CommonObjects;
-using Jalnora.Common.Framework.Allocations;
 using Jalnora.Patterns.WorkWithDevices.Parts;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Architecture.Language;
 using Jalnora.Patterns.WorkWithDevices.Custom;
+using ToolboxItem = Jalnora.Architecture.UI.Framework.Helper.ToolboxItem;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

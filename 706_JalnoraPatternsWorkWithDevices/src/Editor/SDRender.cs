@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Parts.WorkWithDevices;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using System.Drawing;

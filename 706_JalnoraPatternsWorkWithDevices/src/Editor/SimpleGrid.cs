@@ -5,7 +5,6 @@ using System.Drawing;
 using System.ComponentModel;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers.Reflection;
 using Jalnora.Packages.Patterns.Objects;

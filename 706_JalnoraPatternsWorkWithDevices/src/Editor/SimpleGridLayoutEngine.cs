@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms.Layout;
-using Jalnora.Patterns.WorkWithDevices.Layout.Model;
 using Jalnora.Common.Helpers.GDI;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor

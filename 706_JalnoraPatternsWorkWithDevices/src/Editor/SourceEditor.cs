@@ -6,7 +6,6 @@ using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Elderen.UI.Common.Editor;
-using Jalnora.Packages.Patterns.Parser;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Patterns.WorkWithDevices.Resources;

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Jalnora.Common.Helpers;
 using System.Drawing;
-using Jalnora.Common.Util;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.Common.Objects;
-using XmlUtil = Jalnora.Common.Util.Xml;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

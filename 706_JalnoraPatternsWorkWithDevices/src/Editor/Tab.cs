@@ -4,20 +4,11 @@ using System.ComponentModel.Design;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Jalnora.Architecture.Common.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Elderen.Common.Objects.Translations;
-using Jalnora.Packages.Patterns.Managers;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.UI.Drawing;
-using Jalnora.Packages.Patterns.UI.Services;
-using Jalnora.Udm.Framework.Managers;
-using Jalnora.Architecture.Common.Objects.Templates;
-using Jalnora.Architecture.Common.Descriptors.Select;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Framework;
-using Jalnora.Packages.Common.Base.UI;
 using System.Drawing.Design;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor

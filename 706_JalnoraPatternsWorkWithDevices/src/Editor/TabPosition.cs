@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Jalnora.Architecture.UI.Framework.Editors;
 using System.Windows.Forms;
 using Jalnora.Common.Helpers.Types;
-using Jalnora.Common.Helpers.Collections;
-using Jalnora.Common.Helpers.Enumerables;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

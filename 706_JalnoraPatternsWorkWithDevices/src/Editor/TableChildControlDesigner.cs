@@ -10,7 +10,6 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using System.Drawing;
-using Jalnora.Packages.Patterns.UI.Services;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

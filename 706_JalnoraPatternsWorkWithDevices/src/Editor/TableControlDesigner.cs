@@ -6,26 +6,16 @@ using System.Windows.Forms.Design;
 using System.Windows.Forms;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Packages.Common.UI;
 using System.Windows.Forms.Design.Behavior;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Patterns.WorkWithDevices.Objects;
-using Jalnora.Architecture.Common.Categories;
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.OS.WindowsNativeAPI;
-using Jalnora.Common.Helpers.OS.DragSupport;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Common.Helpers.Predicates;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Packages.Patterns.Managers;
 using Jalnora.Architecture.Common.References;
-using Jalnora.Architecture.Common.Categories.BuiltIn;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Common.ComponentModel;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

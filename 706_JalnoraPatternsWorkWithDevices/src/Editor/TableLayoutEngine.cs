@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.Layout;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Elderen.Common.Objects.Patterns;
-using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls.Table;
 using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor

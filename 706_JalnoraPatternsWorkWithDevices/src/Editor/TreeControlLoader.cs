@@ -5,7 +5,6 @@ using Jalnora.Patterns.WorkWithDevices;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Properties.Things;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;

@@ -1,6 +1,5 @@
 using System;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Packages.Patterns.Factories;
 using Jalnora.Common.Properties;
 using System.ComponentModel;
 using Jalnora.Elderen.Common.Objects;

@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
@@ -15,7 +14,6 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Udm.Framework;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using Jalnora.Common.Helpers;
 using Jalnora.Packages.Patterns.Resources;
-using Jalnora.Architecture.UI.Framework.Packages.Types;
 using Jalnora.Architecture.UI.Framework.Packages;
 
 namespace Jalnora.Patterns.WorkWithDevices.Helpers

@@ -1,7 +1,6 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.UI.Editor;
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Helpers.Guids;
@@ -21,6 +20,7 @@ using Jalnora.Elderen.Common.Commands;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Resolvers.Values;
 using Jalnora.Patterns.WorkWithDevices.Objects;
+using Image = System.Drawing.Image;
 
 namespace Jalnora.Patterns.WorkWithDevices.Helpers
 {

@@ -1,12 +1,10 @@
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Common.Language.Datatypes.Serialization;
-using Jalnora.Common.Types;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Parser.PEMDefinitions;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Parser.Objects;
 using Jalnora.Packages.Patterns.Objects;
 
 namespace Jalnora.Patterns.WorkWithDevices.Helpers

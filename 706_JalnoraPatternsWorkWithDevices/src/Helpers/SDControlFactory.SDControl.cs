@@ -10,7 +10,6 @@ using Jalnora.Common.Language.Datatypes;
 using Jalnora.Common.Language.Datatypes.Serialization;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Enums;
-using Jalnora.Common.Types;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parser.PEMDefinitions;

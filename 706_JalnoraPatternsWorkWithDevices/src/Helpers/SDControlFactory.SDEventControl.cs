@@ -6,7 +6,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Common.Language.Datatypes;
 using Jalnora.Common.Language.Datatypes.Serialization;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Types;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parser.PEMDefinitions;

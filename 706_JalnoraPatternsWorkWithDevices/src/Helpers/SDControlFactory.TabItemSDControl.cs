@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Language.Datatypes.Serialization;
-using Jalnora.Common.Types;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Packages.Patterns.Objects;

@@ -2,7 +2,6 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Common;
-using Jalnora.Common.Converters;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
@@ -13,19 +12,13 @@ using Jalnora.Elderen.Common.Parser;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Elderen.Common.Forms;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Packages.Patterns.Objects;
 using System;
 using System.Collections.Generic;
 
-using Jalnora.Elderen.Language.Expressions.Type;
 using System.ComponentModel;
 using System.Collections;
-using Jalnora.Architecture.Common.Types;
-using Jalnora.Common.Services;
-using Jalnora.Elderen.Common.Rules;
-using SmartPropertyGrid.TypeEditing;
 
 namespace Jalnora.Patterns.WorkWithDevices.Helpers
 {

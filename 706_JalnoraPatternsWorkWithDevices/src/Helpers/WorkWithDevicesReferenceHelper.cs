@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;

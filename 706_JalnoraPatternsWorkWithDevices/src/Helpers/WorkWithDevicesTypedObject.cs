@@ -1,19 +1,15 @@
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.Language.Datatypes;
 using Jalnora.Architecture.Language.Datatypes.External;
 using Jalnora.Architecture.Language.Helpers;
-using Jalnora.Architecture.Language.Metadata;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parser.PEMDefinitions;
-using Jalnora.Elderen.Common.Parser.UDMs;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Packages.Patterns.Extensions;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Udm.Framework;
 

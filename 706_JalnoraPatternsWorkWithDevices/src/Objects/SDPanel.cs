@@ -25,7 +25,7 @@ using Jalnora.Packages.Patterns.Objects;
 namespace Jalnora.Patterns.WorkWithDevices.Objects
 {
 	[System.Runtime.InteropServices.Guid("D82625FD-5892-40b0-99C9-5C8559C197FC")]
-	[Jalnora.Architecture.Common.Descriptors.KBObjectDescriptor("{270279C3-409D-453b-9476-3C34950DB347}", "SDPanel", "SDPanel", "Jalnora.Genexus.Common.Resources.Images, PanelSD", typeof(Jalnora.Elderen.Common.Objects.Transaction), ModuleInterfaceType = Jalnora.Architecture.Common.ModuleInterfaceType.DesignInterface, Description="Panel", DefaultName="Panel")]
+	[Jalnora.Architecture.Common.Descriptors.KBObjectDescriptor("{270279C3-409D-453b-9476-3C34950DB347}", "SDPanel", "SDPanel", "Jalnora.Genexus.Common.Resources.Images, PanelSD", ModuleInterfaceType = Jalnora.Architecture.Common.ModuleInterfaceType.UserInterface, Description="Panel", DefaultName="Panel")]
 	[Jalnora.Architecture.Common.Descriptors.KBObjectComposition(true, typeof(Jalnora.Patterns.WorkWithDevices.Parts.WorkWithDevicesPatternPart),
 			typeof(Jalnora.Patterns.WorkWithDevices.Parts.VirtualLayoutPart),
 			typeof(Jalnora.Patterns.WorkWithDevices.Parts.VirtualRulesPart),
@@ -285,7 +285,7 @@ namespace Jalnora.Patterns.WorkWithDevices.Objects
 
 		#region ICallableInfo/IPublicMethodsInfo
 
-		Genexus.Common.Helpers.ObjectInterfaceHelper m_InterfaceHelper;
+		Jalnora.Elderen.Common.Helpers.ObjectInterfaceHelper m_InterfaceHelper;
 		void InitializeCallableInfo()
 		{
 			// The signature helper is built lazily through the factory and reads parameters only

@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.UI;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Controls;
@@ -9,8 +8,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
-using Jalnora.Packages.Patterns.UI;
-using Jalnora.Packages.WorkWithDevices.Objects.Platforms;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using System;
 using System.Collections.Generic;

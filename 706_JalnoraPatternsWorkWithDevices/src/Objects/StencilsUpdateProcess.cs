@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Parts.Layout;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Elderen.Common.Objects;

@@ -4,17 +4,14 @@ using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Editor;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Elderen.Common.Objects;
 using System.Diagnostics.CodeAnalysis;
-using Jalnora.Generators.CSharp;
 using Jalnora.Generators;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Udm.Framework;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Helpers.Editor.Postbuild;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Architecture.Common.Descriptors;

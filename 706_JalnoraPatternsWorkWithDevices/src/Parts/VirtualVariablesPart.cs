@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Editor;
 using Jalnora.Common.Helpers.Kmw;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resources;

@@ -6,7 +6,6 @@ using System.Xml.XPath;
 
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
@@ -17,13 +16,9 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor;
-using Jalnora.Common.Helpers.Editor;
 using Jalnora.Generators;
-using Jalnora.Generators.CSharp;
-using Jalnora.Common.Helpers.DependencyGraph;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Udm.Framework;
-using Jalnora.Generators.CSharp.Modeling;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Collections;
@@ -31,15 +26,10 @@ using Jalnora.Elderen.Common.Collections;
 using System.Collections;
 using Jalnora.Common;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Patterns.WorkWithDevices.Pages;
-using Jalnora.Common.Helpers.Common;
-using Jalnora.Patterns.WorkWithDevices.Export;
 using System.Diagnostics.CodeAnalysis;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Patterns.WorkWithDevices.Specification;
 using Jalnora.Packages.Patterns.Specification;
-using Jalnora.Packages.Patterns.Discovery;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 
@@ -132,7 +122,7 @@ namespace Jalnora.Patterns.WorkWithDevices.Parts
 		/// Theme class references and unused auto-defined variables are tidied before every save,
 		/// so stored data never keeps them.
 		/// </summary>
-		protected override void BeforeSaveKBObject()
+		protected internal override void BeforeSaveKBObject()
 		{
 			base.BeforeSaveKBObject();
 			PatternInstancePart instancePart = mPattern.PatternPart;
@@ -140,7 +130,7 @@ namespace Jalnora.Patterns.WorkWithDevices.Parts
 			WorkWithDevicesPattern.CleanUnusedAutoDefinedVariables(instancePart);
 		}
 
-		protected override void AfterSaveKBObject()
+		protected internal override void AfterSaveKBObject()
 		{
 			base.AfterSaveKBObject();
 

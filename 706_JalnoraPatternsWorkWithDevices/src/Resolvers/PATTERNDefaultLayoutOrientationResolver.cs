@@ -2,23 +2,16 @@ using System.Collections.Generic;
 
 using Jalnora.Common.Properties;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Helpers.Text;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Elderen.Common.Enum;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Layout;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Common.Globalization;
-using Jalnora.Elderen.Common.Helpers.GxNames;
 using Jalnora.Common.Helpers;
-using Jalnora.Architecture.Common.Classes;
 
 namespace Jalnora.Patterns.WorkWithDevices.Resolvers
 {

@@ -1,6 +1,5 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Patterns.WorkWithDevices.Properties;
 
 namespace Jalnora.Patterns.WorkWithDevices.Resolvers
 {

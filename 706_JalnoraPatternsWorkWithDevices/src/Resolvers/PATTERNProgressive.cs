@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Patterns.WorkWithDevices.Properties;
 
 namespace Jalnora.Patterns.WorkWithDevices.Resolvers
 {

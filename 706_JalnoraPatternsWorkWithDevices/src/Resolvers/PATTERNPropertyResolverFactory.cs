@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Architecture.UI.Framework.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Valid;
 
@@ -12,9 +11,7 @@ using Jalnora.Common.Helpers.Structure;
 
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Properties.ResolverFactories;
 using Jalnora.Architecture.UI.Framework.Packages;
-using Jalnora.Elderen.Common.Resolvers.Factory;
 using Jalnora.Elderen.Common.Resolvers.Visible;
 using Jalnora.Elderen.Common.Resolvers.Handlers;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;

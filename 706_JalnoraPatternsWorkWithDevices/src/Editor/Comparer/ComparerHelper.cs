@@ -1,18 +1,15 @@
 namespace Jalnora.Patterns.WorkWithDevices.Editor.Comparer
 {
 	using Jalnora.Architecture.BL.Framework.Services;
-	using Jalnora.Architecture.Common.Definitions;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Architecture.UI.Framework.Packages;
 	using Jalnora.Architecture.UI.Framework.Services;
 	using Jalnora.Architecture.UI.Framework.Services.Comparer;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Services;
 	using Jalnora.FrameworkDE.Comparer;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.Definitions;
 	using Jalnora.Elderen.Common.Objects;
-	using Jalnora.Elderen.Common.Objects.Source;
 	using Jalnora.Elderen.Common.Parts;
 	using Jalnora.Elderen.Common.Resources;
 	using Jalnora.Patterns.WorkWithDevices.Helpers;

@@ -16,6 +16,7 @@ using Jalnora.FrameworkDE.Controls;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
 using System.ComponentModel;
+using UserControl = System.Windows.Forms.UserControl;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor.Designers
 {

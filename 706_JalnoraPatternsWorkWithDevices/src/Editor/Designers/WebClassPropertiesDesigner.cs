@@ -3,11 +3,7 @@ namespace Jalnora.Patterns.WorkWithDevices.Editor.Designers
 	using Jalnora.Common;
 	using Jalnora.Common.Helpers;
 	using Jalnora.Common.Helpers.GDI;
-	using Jalnora.Common.Helpers.GDI.XYConversion;
 	using Jalnora.Common.Properties;
-	using Jalnora.Common.Services;
-	using Jalnora.FrameworkDE.Controls.PropertiesDesigners;
-	using Jalnora.FrameworkDE.Controls.PropertyEx;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.CustomTypes;
 	using Jalnora.Elderen.Common.Entities;

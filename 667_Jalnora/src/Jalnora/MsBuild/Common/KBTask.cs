@@ -2,7 +2,7 @@ using System;
 
 using Jalnora.Architecture.Common.Services;
 using Jalnora.MsBuild.Common.Resources;
-using static Jalnora.Architecture.Common.Services.CommonServices;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.MsBuild.Common
 {
@@ -23,14 +23,14 @@ namespace Jalnora.MsBuild.Common
 			{
 				if (KB == null)
 				{
-					Output.AddErrorLine(Messages.NoCurrentKnowledgeBase);
+					CommonServices.Output.AddErrorLine(Messages.NoCurrentKnowledgeBase);
 					// The outer finally still unsubscribes on this early return.
 					return false;
 				}
 
 				Boolean success = true;
 				string sectionName = this.GetType().Name;
-				Output.StartSection(sectionName, Name);
+				CommonServices.Output.StartSection(sectionName, Name);
 				{
 					try
 					{
@@ -45,7 +45,7 @@ namespace Jalnora.MsBuild.Common
 					{
 						// The section is closed even on failure, so start and end stay paired in
 						// the output.
-						Output.EndSection(sectionName, success);
+						CommonServices.Output.EndSection(sectionName, success);
 					}
 				}
 				return success;

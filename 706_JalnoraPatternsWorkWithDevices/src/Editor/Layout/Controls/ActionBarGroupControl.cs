@@ -7,14 +7,11 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.Extensions;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Patterns.WorkWithDevices.Resources;
-using Jalnora.Patterns.WorkWithDevices.ObjectModel.WorkWithDevices;
 using System.Drawing.Design;
 using Jalnora.Common.Helpers.GDI;
-using Jalnora.Patterns.WorkWithDevices.Extensibility.AssembliesInfo;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls
 {

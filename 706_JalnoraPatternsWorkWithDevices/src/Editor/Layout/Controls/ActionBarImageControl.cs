@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Strings;
-using Jalnora.Common.ImageFactory;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Translations;
 using Jalnora.Packages.Patterns.Objects;
@@ -10,6 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Jalnora.Common.Helpers;
+using UserControl = System.Windows.Forms.UserControl;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls
 {

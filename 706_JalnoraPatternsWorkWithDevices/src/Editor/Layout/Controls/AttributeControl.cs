@@ -15,8 +15,6 @@ namespace Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls
 	using System.Drawing;
 	using System.Windows.Forms;
 	using Jalnora.Common.Exceptions;
-	using Jalnora.Common.Helpers.Structures.BusinessLogic;
-	using Genexus.Common.Services;
 	using Packages.Patterns.Objects;
 
 	/// <summary>

@@ -1,8 +1,6 @@
-using Jalnora.Architecture.BL.Framework.Classes.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Resources;
 using Jalnora.Common.Helpers.Strings;
-using Jalnora.Common.ImageFactory;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
@@ -17,6 +15,7 @@ using Jalnora.Common.Helpers.GDI;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Elderen.Common.Services;
+using UserControl = System.Windows.Forms.UserControl;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls
 {

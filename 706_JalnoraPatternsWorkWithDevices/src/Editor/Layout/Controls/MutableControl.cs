@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.Layout;
 
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Layout.Editor.Controls;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Services;

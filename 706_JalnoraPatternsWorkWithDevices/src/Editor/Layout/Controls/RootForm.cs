@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing;
 using System.Windows.Forms;
-using Jalnora.Packages.Patterns.Layout.Editor.Controls;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.Layout;
 
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Layout.Editor.Controls;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Properties;

@@ -8,7 +8,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Packages.Patterns.Layout.Editor.Controls;
 using Jalnora.Packages.Patterns.Objects;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls

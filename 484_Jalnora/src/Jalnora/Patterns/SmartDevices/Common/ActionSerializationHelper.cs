@@ -30,7 +30,7 @@ using System.Xml;
 using Jalnora.Common.Language;
 using Jalnora.Architecture.Language.ComponentModel;
 using Jalnora.Common.Language.ComponentModel;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Elderen.Common.Services;
 

@@ -1,9 +1,13 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
+using Elderen.MsBuild.Tasks.Patterns;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Layers.Framework;
 using Jalnora.Packages.Patterns;
+using Jalnora.Packages.Patterns.Definition;
+using Microsoft.Build.Framework;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Xunit;
 
@@ -50,6 +54,71 @@ namespace Parts.Tests
 				EventInspector.Unregister(package);
 				Directory.Delete(dir, true);
 			}
+		}
+
+		// Issue 15, Category (625): its definition, added to the engine, names its implementation's dll,
+		// from whose PatternImplementation attribute the engine takes the pattern
+		// (libraries/Jalnora.Patterns.Category).
+		[Fact]
+		public void TheEngineTakesCategorysImplementationFromTheDllItsDefinitionNames()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "Category");
+			Directory.CreateDirectory(dir);
+			try
+			{
+				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Jalnora.Patterns.Category.dll"), Path.Combine(dir, "Jalnora.Patterns.Category.dll"));
+				string definitionPath = Path.Combine(dir, "Category.Pattern");
+				File.WriteAllText(definitionPath,
+					"<Pattern xmlns='http://schemas.elderen.com/patterns/definition' Id='" + Jalnora.Patterns.Category.CategoryPattern.Id + "' Name='Category' Description='Category' Version='1.0'>" +
+					"<Definition><InstanceName>{0}Category</InstanceName><Implementation>Jalnora.Patterns.Category.dll</Implementation></Definition></Pattern>");
+
+				PatternDefinition definition = PatternEngine.AddPatternDefinition(definitionPath);
+
+				Assert.Same(definition, Jalnora.Patterns.Category.CategoryPattern.Definition);
+				Assert.Same(definition, PatternEngine.GetPatternDefinition("Category"));
+				Assert.IsType<Jalnora.Patterns.Category.CategoryPattern>(definition.PatternImplementation);
+				// The same definition again is refused: the engine holds one pattern an id.
+				Assert.Null(PatternEngine.AddPatternDefinition(definitionPath));
+			}
+			finally
+			{
+				Directory.Delete(Path.GetDirectoryName(dir), true);
+			}
+		}
+
+		// Issue 15, the patterns' build tasks (687): the ApplyPattern task, run as MSBuild runs it,
+		// needs an open knowledge base; with none it fails before it looks for the pattern.
+		[Fact]
+		public void TheApplyPatternTaskRefusesToRunWithNoKnowledgeBase()
+		{
+			var task = new ApplyPattern { Pattern = "NoSuchPattern", BuildEngine = new SilentBuildEngine() };
+			Assert.Null(task.KB);
+			var output = new Jalnora.MsBuild.Common.StringOutputTarget();
+			Jalnora.Architecture.Common.CommonServices.Output.AddListener(output);
+			try
+			{
+				Assert.False(task.Execute());
+			}
+			finally
+			{
+				Jalnora.Architecture.Common.CommonServices.Output.RemoveListener(output);
+			}
+
+			Assert.Contains("There is no current Knowledge Base", output.Output);
+			Assert.DoesNotContain("NoSuchPattern", output.Output);
+		}
+
+		private class SilentBuildEngine : IBuildEngine
+		{
+			public void LogErrorEvent(BuildErrorEventArgs e) { }
+			public void LogWarningEvent(BuildWarningEventArgs e) { }
+			public void LogMessageEvent(BuildMessageEventArgs e) { }
+			public void LogCustomEvent(CustomBuildEventArgs e) { }
+			public bool BuildProjectFile(string projectFileName, string[] targetNames, IDictionary globalProperties, IDictionary targetOutputs) { return false; }
+			public bool ContinueOnError { get { return false; } }
+			public int LineNumberOfTaskNode { get { return 0; } }
+			public int ColumnNumberOfTaskNode { get { return 0; } }
+			public string ProjectFileOfTaskNode { get { return "patterns.msbuild"; } }
 		}
 	}
 }

@@ -14,6 +14,7 @@ using Jalnora.Common;
 using Jalnora.Packages.Patterns;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Packages.Patterns.UI;
 using System.Drawing.Design;
 using LayoutReference = Jalnora.Architecture.Common.Objects.KBObjectReference;
 using Jalnora.Patterns.WorkWithDevices.Custom;

@@ -24,6 +24,7 @@ using Jalnora.Elderen.Common.Resources;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Packages.Patterns.UI;
 using Jalnora.Patterns.WorkWithDevices.Editor;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Udm.Framework;

@@ -10,6 +10,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 using Newtonsoft.Json;

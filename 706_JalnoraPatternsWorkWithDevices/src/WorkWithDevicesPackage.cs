@@ -40,6 +40,7 @@ using Jalnora.Patterns.WorkWithDevices.Objects;
 using Jalnora.Patterns.WorkWithDevices.Parts;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Udm.Framework;
+using Jalnora.Patterns.SmartDevices.Common;
 using System.Collections.Generic;
 using Jalnora.Patterns.WorkWithDevices.ModelTree;
 using Jalnora.Patterns.WorkWithDevices.Helpers.Metadata;

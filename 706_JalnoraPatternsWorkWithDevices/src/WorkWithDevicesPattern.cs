@@ -22,6 +22,7 @@ using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
+using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout;

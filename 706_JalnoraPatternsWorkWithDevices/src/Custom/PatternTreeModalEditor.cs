@@ -10,6 +10,7 @@ using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.FrameworkDE.Controls;
 using Jalnora.Patterns.WorkWithDevices.Editor;
 using Jalnora.Patterns.WorkWithDevices.Helpers;

@@ -1,6 +1,7 @@
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Common.Helpers.IO;
+using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout;
 

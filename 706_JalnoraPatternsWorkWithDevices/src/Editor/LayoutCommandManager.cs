@@ -40,6 +40,7 @@ using Jalnora.Elderen.Common.Parts.Stencil;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.Udm.Framework;
 using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls;

@@ -19,6 +19,7 @@ using System.ComponentModel.Design;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Windows.Forms.Design;
+using Jalnora.Packages.Patterns.UI;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

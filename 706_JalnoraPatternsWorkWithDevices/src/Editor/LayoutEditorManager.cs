@@ -19,6 +19,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using Jalnora.Common.Helpers;
+using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout;

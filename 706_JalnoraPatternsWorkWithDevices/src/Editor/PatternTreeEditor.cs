@@ -9,6 +9,7 @@ using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.FrameworkDE;
+using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
 using Jalnora.Packages.Patterns.Custom;

@@ -18,6 +18,7 @@ using Jalnora.Patterns.WorkWithDevices.Parts;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Elderen.Common.Parts.SDT;
+using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Architecture.Language;
 using Jalnora.Patterns.WorkWithDevices.Custom;

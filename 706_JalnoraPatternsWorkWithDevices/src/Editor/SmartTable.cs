@@ -2,6 +2,7 @@ using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Packages.Patterns.UI;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Udm.Framework;

@@ -18,6 +18,7 @@ using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.UI.Resources;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.Packages.Patterns.Specification;
 using Commands = Jalnora.Architecture.UI.Framework.Commands;
 using Images = Jalnora.Elderen.Common.Resources.Images;

@@ -14,6 +14,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Udm.Framework;
 

@@ -18,6 +18,7 @@ using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor;
 using System.Globalization;
 using System.Text.RegularExpressions;
+using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.Language;

@@ -1,6 +1,7 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Packages.Patterns.UI.Editor;
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Helpers.Guids;

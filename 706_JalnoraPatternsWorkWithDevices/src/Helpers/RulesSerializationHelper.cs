@@ -13,6 +13,7 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Patterns.SmartDevices.Common;
 using System;
 
 namespace Jalnora.Patterns.WorkWithDevices.Helpers

@@ -25,6 +25,7 @@ using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor;
 using Jalnora.Patterns.WorkWithDevices.Parts;

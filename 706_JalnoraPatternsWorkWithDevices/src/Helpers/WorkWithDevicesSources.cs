@@ -20,6 +20,7 @@ using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Prolog;
 using Jalnora.Udm.Framework;

@@ -8,6 +8,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
+using Jalnora.Packages.Patterns.UI;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using System;
 using System.Collections.Generic;

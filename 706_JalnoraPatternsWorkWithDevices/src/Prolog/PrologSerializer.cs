@@ -9,6 +9,7 @@ using Jalnora.Elderen.Common.Interop;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Patterns.WorkWithDevices.Custom;
+using Jalnora.Patterns.SmartDevices.Common;
 using Jalnora.Common.Language.ComponentModel;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Architecture.Common.Objects;

@@ -10,6 +10,7 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Helpers;
+using Jalnora.Patterns.SmartDevices.Common;
 
 namespace Jalnora.Patterns.WorkWithDevices.Resolvers
 {

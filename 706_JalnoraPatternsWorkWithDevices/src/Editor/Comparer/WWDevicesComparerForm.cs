@@ -7,6 +7,7 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.Packages.WorkWithDevices.Comparer;
 using Jalnora.Patterns.WorkWithDevices.Extensions;
 using System;
@@ -15,6 +16,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 using Jalnora.FrameworkDE.Comparer;
+using Jalnora.Packages.Patterns.UI;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework;
 

@@ -23,6 +23,7 @@ using Jalnora.Architecture.Common.Packages;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
+using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.Elderen.UI.Resources;
 using Jalnora.Common.Framework;
 using Jalnora.Patterns.WorkWithDevices.Resources;

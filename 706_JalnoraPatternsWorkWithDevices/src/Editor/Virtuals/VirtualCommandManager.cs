@@ -8,6 +8,7 @@ using Jalnora.Common.Collections;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
+using Jalnora.Packages.Patterns.UI.Editor;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Microsoft.Practices.CompositeUI.EventBroker;

@@ -4,12 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using Jalnora.Architecture.Common.Cache;
-using Jalnora.Architecture.UI.Framework.OutputWindow;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Controls;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Framework.Preferences;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Language;
@@ -32,8 +30,8 @@ using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Common.Defaults;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
+using Image = System.Drawing.Image;
 
 namespace Jalnora.Patterns.WorkWithDevices
 {

@@ -6,7 +6,6 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Entries.Comparers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Engine;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Selection;
 using Jalnora.Common.Controls.Commands;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;

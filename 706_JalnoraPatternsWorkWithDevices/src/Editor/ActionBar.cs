@@ -12,7 +12,6 @@ using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.UserControls;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Common.Collections;
@@ -37,6 +36,7 @@ using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Patterns.WorkWithDevices.Parts;
 using Jalnora.Patterns.WorkWithDevices.Resources;
 using Jalnora.Patterns.WorkWithDevices.Editor.Layout.Controls;
+using ToolboxItem = Jalnora.Architecture.UI.Framework.Helper.ToolboxItem;
 
 namespace Jalnora.Patterns.WorkWithDevices.Editor
 {

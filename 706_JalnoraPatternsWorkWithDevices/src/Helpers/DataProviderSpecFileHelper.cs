@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;

@@ -21,6 +21,7 @@ using Jalnora.Elderen.Common.Commands;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Resolvers.Values;
 using Jalnora.Patterns.WorkWithDevices.Objects;
+using Image = System.Drawing.Image;
 
 namespace Jalnora.Patterns.WorkWithDevices.Helpers
 {

@@ -17,7 +17,6 @@ using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Elderen.Common.Services.ControlDefinition;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;

@@ -8,10 +8,7 @@ using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.UI.Editor;
-using Jalnora.Packages.Patterns.UI.Editor.Preview;
 using Jalnora.Packages.WorkWithDevices.Comparer;
-using Jalnora.Patterns.WorkWithDevices.Editor.Advanced;
-using Jalnora.Patterns.WorkWithDevices.Editor.Advanced.Tree;
 using Jalnora.Patterns.WorkWithDevices.Extensions;
 using System;
 using System.Collections.Generic;
@@ -20,7 +17,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 using Jalnora.FrameworkDE.Comparer;
 using Jalnora.Packages.Patterns.UI;
-using Jalnora.Architecture.BL.Framework.Services.Comparer;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework;
 

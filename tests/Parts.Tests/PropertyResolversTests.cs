@@ -124,5 +124,34 @@ namespace Parts.Tests
             Assert.True(java.GetPropertyDescriptor("JFC_LF").IsValidValue("NATIVE"));
             Assert.False(java.GetPropertyDescriptor("JFC_LF").IsValidValue("MOTIF"));
         }
+
+        // A work panel's properties, through the loader its attribute names and the resolvers written
+        // for 341's work panel factory: the prompt policy takes the transaction resolver's "UMPV"
+        // over the loader's "None" and is hidden once the panel asks for confirmation.
+        [Fact]
+        public void WorkPanel_LoadsItsDefinitionWithTheJoinedResolvers()
+        {
+            var wkp = new PropertiesObject(typeof(WorkPanel));
+            Assert.Equal("UMPV", wkp.GetPropertyValue("ConfirmTransaction"));
+            Assert.True(wkp.GetPropertyDescriptor("ConfirmTransaction").IsBrowsable);
+            wkp.SetPropertyValue("CFMTRN", "Yes");
+            Assert.False(wkp.GetPropertyDescriptor("ConfirmTransaction").IsBrowsable);
+        }
+
+        // A report attribute is as wide as its text in its font in graphic mode (728's
+        // RptAttWidthDefaultResolver, which 341's RPT_ATT factory names), and the basic resolver's 10
+        // characters in text mode.
+        [Fact]
+        public void ReportAttribute_WidthFollowsItsTextInGraphicModeOnly()
+        {
+            var att = new PropertiesObject(new PropertiesDefinition((System.Type)null, "RPT_ATT", "Jalnora.Elderen.Resolvers.RPT_ATTDefinitionLoader, Jalnora.Elderen.Resolvers"));
+            att.SetPropertyValue("RPT_FONT", new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10f));
+            att.SetPropertyValue("RPT_TEXT", "Id");
+            int narrow = att.GetPropertyValue<int>("RPT_WIDTH");
+            att.SetPropertyValue("RPT_TEXT", "CustomerLongDescription");
+            Assert.True(att.GetPropertyValue<int>("RPT_WIDTH") > narrow);
+            att.SetPropertyValue("RPT_TEXT_MODE", true);
+            Assert.Equal(10, att.GetPropertyValue<int>("RPT_WIDTH"));
+        }
     }
 }

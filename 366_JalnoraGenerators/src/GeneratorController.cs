@@ -185,7 +185,7 @@ namespace Jalnora.Generators
             {
                 var generator = (Activator.CreateInstance(type) as IGenerator);
                 // Only a non-default encoding overrides the generator's own encoding.
-                if (group.TemplateEncoding != TEncoding.Default)
+                if (group.TemplateEncoding != TEncoding.MachineDefault)
                 {
                     generator.TextEncoding = new UTF8Encoding(group.TemplateEncoding == TEncoding.UTF8includingBOM);
                 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
-using Jalnora.Packages.Generators.GeneratorExtension;
 using Jalnora.Architecture.Interfaces;
 using System.Collections;
 using System.Threading;

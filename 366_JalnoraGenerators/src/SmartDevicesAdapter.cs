@@ -129,7 +129,7 @@ namespace Jalnora.Generators
         /// </summary>
         /// <param name="context"></param>
         /// <returns></returns>
-        Jalnora.Packages.Generators.GeneratorExtension.GeneratorExtension GetExtension(IDictionary<string, object> context);
+        Jalnora.Packages.Generators.GeneratorExtension GetExtension(IDictionary<string, object> context);
     }
 
     /// <summary>

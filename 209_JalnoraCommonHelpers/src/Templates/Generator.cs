@@ -80,6 +80,21 @@ namespace Jalnora.Common.Helpers.Templates
 		}
 
 		/// <summary>
+		/// Writes what the template gives (see <see cref="GenerateToString"/>) to the writer; false,
+		/// with nothing written, when the template is missing or does not compile (the errors in
+		/// <paramref name="errors"/>). Called by 366's and 762's template runners for .dkt templates
+		/// and by 604's prompts.
+		/// </summary>
+		public static bool Generate(TextWriter writer, string templatePath, GeneratorParameters parameters, out List<string> errors)
+		{
+			string text = GenerateToString(templatePath, parameters, out errors);
+			if (errors.Count > 0)
+				return false;
+			writer.Write(text);
+			return true;
+		}
+
+		/// <summary>
 		/// Readies a template ahead of its first use: it is checked to be there (each run compiles
 		/// it, see <see cref="GenerateToString"/>).
 		/// </summary>

@@ -12,6 +12,7 @@ using System.Reflection;
 
 namespace Jalnora.Generators.Extensions
 {
+    using Template = Antlr4.StringTemplate.Template; // inside the namespace: Jalnora.Template (163) would otherwise be found first
     /// <summary>
     /// Runs one generator's instruction list for a single model object. Success starts true and
     /// only ever goes false, so one failed transform or template marks the whole run as failed.

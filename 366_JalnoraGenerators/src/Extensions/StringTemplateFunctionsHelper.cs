@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common;
+using Jalnora.Common.Helpers.StringTemplate;
 
 namespace Jalnora.Generators.Extensions
 {

@@ -28,6 +28,13 @@ namespace Jalnora.Elderen.Common.Helpers
 			this.m_logger = logger;
 		}
 
+		private Jalnora.Generators.IOutputTemplate m_output; // (the generators' output, 366: its template runners and instructions give it)
+
+		public GXSTErrorListener(Jalnora.Generators.IOutputTemplate output)
+		{
+			this.m_output = output;
+		}
+
 		#region ITemplateErrorListener Members
 
 		public void CompiletimeError(TemplateMessage msg)
@@ -60,6 +67,10 @@ namespace Jalnora.Elderen.Common.Helpers
 			if (this.m_logger != null)
 			{
 				this.m_logger.LogError(message);
+			}
+			else if (this.m_output != null)
+			{
+				this.m_output.AddErrorLine(message);
 			}
 			else if (CommonServices.Output != null)
 			{

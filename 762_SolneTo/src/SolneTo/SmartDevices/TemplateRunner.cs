@@ -44,11 +44,11 @@ namespace SolneTo.SmartDevices
 
         protected override StreamWriter GetWriter(string fileName)
         {
-            if (encoging == TEncoding.ANSI)
+            if (encoging == TEncoding.MachineDefault)
                 return new StreamWriter(fileName);
 
             // UTF8BOM writes a byte-order mark. Any other non-ANSI value writes UTF-8 without one.
-            return new StreamWriter(fileName, false, new UTF8Encoding(encoging == TEncoding.UTF8BOM));
+            return new StreamWriter(fileName, false, new UTF8Encoding(encoging == TEncoding.UTF8includingBOM));
         }
     }
 
@@ -431,7 +431,7 @@ namespace SolneTo.SmartDevices
             {
                 string content;
                 if(template.TemplateEncodingSpecified)
-                    content = File.ReadAllText(templatePath, new UTF8Encoding(template.TemplateEncoding == TEncoding.UTF8BOM));
+                    content = File.ReadAllText(templatePath, new UTF8Encoding(template.TemplateEncoding == TEncoding.UTF8includingBOM));
                 else
                     content = File.ReadAllText(templatePath);
 

@@ -43,6 +43,16 @@ namespace Jalnora.Packages.Generators
 		public List<Generator> Generators { get; private set; }
 		public Dictionary<string, MetadataTransformDefinition> MetadataTransforms { get; private set; }
 		public MonitorSettings MonitorConfig { get; set; }
+		/// <summary>
+		/// The transforms a UI generator extension (366 UIGeneratorExtension) registers by name
+		/// before it runs, beside those of the ".generator" file; its instructions look names up in both.
+		/// </summary>
+		public Dictionary<string, Jalnora.Architecture.Interfaces.IMetadataTransformDefinition> BuiltInTransforms { get; } = new Dictionary<string, Jalnora.Architecture.Interfaces.IMetadataTransformDefinition>();
+		/// <summary>
+		/// The function library templates see as "gx" when an instruction names none (set by 366's
+		/// UIGeneratorExtension from its GetFunctionObject).
+		/// </summary>
+		public object Functions { get; set; }
 
 		/// <summary>
 		/// Adds the operation, or replaces the one for the same objects (a ForEachObject of the

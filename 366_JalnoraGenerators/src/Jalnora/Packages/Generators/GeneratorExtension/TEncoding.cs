@@ -1,4 +1,4 @@
-namespace Jalnora.Packages.Generators.GeneratorExtension {
+namespace Jalnora.Generators { // (the namespace of the generator implementation's model that uses it; Jalnora.Packages.Generators.GeneratorExtension is a class, 363)
     using System.Xml.Serialization;
     
     

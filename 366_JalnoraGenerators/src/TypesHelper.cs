@@ -79,7 +79,7 @@ namespace Jalnora.Generators
 
                 // The instance type is the common BusinessComponent type parameterized by the data
                 // type and then the service type, in that order.
-                instanceType = GeneratorType.CreateParameterizedType(BC_COMMON_TYPE_PREFIX + "BusinessComponent", dataType, serviceType);
+                instanceType = GeneratorType.CreateParameterizedType(BC_COMMON_TYPE_PREFIX + "BusinessComponent", new GeneratorType[] { dataType, serviceType });
                 return true;
             }
 

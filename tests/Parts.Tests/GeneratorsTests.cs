@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Antlr4.StringTemplate;
+using Jalnora.Generators;
+using Jalnora.Generators.Definitions;
+using Xunit;
+
+namespace Parts.Tests
+{
+	// Issue 16: the generators (366). A generator's definition names its implementations; each
+	// implementation's specification file (GeneratorImplementation.xsd's GeneratorSpecification) is
+	// read by the engine, and its strategies' steps run through the controller over a template
+	// runner, for each main object the model gives.
+	public class GeneratorsTests
+	{
+		// The host's side of a generation: the model the generator walks (its mains are names) ...
+		class NamesModel : IModelData
+		{
+			readonly List<object> m_Mains;
+			public NamesModel(params string[] mains) { m_Mains = mains.Cast<object>().ToList(); }
+			public IEnumerable<object> Select(object query, IDictionary<string, object> context) { return m_Mains; }
+			public IEnumerable<object> SelectMains(object query, IDictionary<string, object> context) { return m_Mains; }
+			public IEnumerable<object> Select(object main, object query, IDictionary<string, object> context) { return m_Mains; }
+			public Guid GetTypeOfItem(object item, IDictionary<string, object> context) { return Guid.Empty; }
+			public bool CheckCondition(string condition, object item, IDictionary<string, object> context) { return condition == "always"; }
+			public string Name { get { return "Sales"; } }
+			public IList<Jalnora.Architecture.Interfaces.IMetadataKBObject> GetLanguages() { return new List<Jalnora.Architecture.Interfaces.IMetadataKBObject>(); }
+			public bool IsBusinessComponent(Jalnora.Architecture.Interfaces.IMetadataKBObject obj) { return false; }
+			public Jalnora.Packages.Generators.GeneratorExtension GetExtension(IDictionary<string, object> context) { return null; }
+		}
+
+		// ... and the runner that gives templates their names (the smart-device runner of 762 is
+		// another form of it, left out of the build).
+		class Runner : BasicTemplateRunner
+		{
+			string m_Main;
+			public Runner(string output, Lines lines) : base("", output) { Output = lines; }
+			protected override string GetCompanyName() { return "Acme"; }
+			protected override string GetKBName() { return "SalesKB"; }
+			protected override string GetMainName() { return m_Main; }
+			protected override string GetMainFullName() { return "Objects." + m_Main; }
+			protected override ITemplateErrorListener GetErrorListener() { return new Antlr4.StringTemplate.Misc.ErrorBuffer(); }
+			public override object GetModel() { return "Sales"; }
+			public override object GetObject() { return null; }
+			public override object GetEnvironment() { return null; }
+			public override void Setup(object item) { m_Main = item as string; }
+		}
+
+		class Lines : IEngineOutput, IOutputTemplate
+		{
+			public readonly List<string> All = new List<string>();
+			public void AddLine(string line) { All.Add(line); }
+			public void AddErrorLine(string line) { All.Add("error: " + line); }
+			public void AddText(string text) { All.Add(text); }
+		}
+
+		static GeneratorEngine Engine(string dir, string specFile, IModelData model, Lines lines)
+		{
+			Generator definition = new Generator
+			{
+				Name = "Sample",
+				Implementations = new[] { new GeneratorImplementation { Name = "Web", SpecFile = specFile, TemplatesDir = Path.Combine(dir, "templates"), OutputDir = "" } },
+				Strategy = new[] { new GeneratorApply { Name = "Pages", Mains = true } }
+			};
+			GeneratorEngine.Output = lines;
+			GeneratorController controller = new GeneratorController(model, new Runner(Path.Combine(dir, "out"), lines));
+			return new GeneratorEngine(definition, controller, (name, data) => true);
+		}
+
+		[Fact]
+		public void TheEngineRunsTheSpecificationsStrategyForEachMain()
+		{
+			string dir = ProgramRun.TempDir();
+			Directory.CreateDirectory(Path.Combine(dir, "templates"));
+			File.WriteAllText(Path.Combine(dir, "templates", "page.txt"), "$Main$ of $Model$ by $Generator$");
+			File.WriteAllText(Path.Combine(dir, "templates", "site.css"), "body {}");
+			string spec = Path.Combine(dir, "Web.xml");
+			File.WriteAllText(spec,
+				"<GeneratorSpecification xmlns=\"http://schemas.toolkit.example/GeneratorImplementation.xsd\">" +
+				"<Strategy Name=\"Pages\">" +
+				"<Template Id=\"page.txt\" Output=\"$KBName$/$MainName$.txt\" />" +
+				"<Group ObjectSet=\"none\" Template=\"nothing.stg\" Group=\"g\" Generator=\"No.Such.Generator\" />" +
+				"<CopyFile Name=\"site.css\" Output=\"css/site.css\" />" +
+				"</Strategy><Strategy Name=\"Unused\"><CopyFile Name=\"missing.css\" /></Strategy>" +
+				"</GeneratorSpecification>");
+			Lines lines = new Lines();
+
+			bool ok = Engine(dir, spec, new NamesModel("Customer", "Invoice"), lines).Generate("", null, new Dictionary<string, object>(), CancellationToken.None);
+
+			Assert.True(ok, string.Join("\n", lines.All));
+			Assert.Equal("Customer of Sales by Web", File.ReadAllText(Path.Combine(dir, "out", "SalesKB", "Customer.txt")));
+			Assert.Equal("Invoice of Sales by Web", File.ReadAllText(Path.Combine(dir, "out", "SalesKB", "Invoice.txt")));
+			Assert.Equal("body {}", File.ReadAllText(Path.Combine(dir, "out", "css", "site.css")));
+			Assert.Contains("Web Success", lines.All);
+		}
+
+		[Fact]
+		public void AMissingSpecificationOrAVariableClassThatIsNotThereFailsTheGeneration()
+		{
+			string dir = ProgramRun.TempDir();
+			Directory.CreateDirectory(Path.Combine(dir, "templates"));
+			Lines lines = new Lines();
+
+			Assert.False(Engine(dir, Path.Combine(dir, "none.xml"), new NamesModel("Customer"), lines).Generate("", null, new Dictionary<string, object>(), CancellationToken.None));
+			Assert.Contains("Web Failed", lines.All);
+
+			string spec = Path.Combine(dir, "Web.xml");
+			File.WriteAllText(spec,
+				"<GeneratorSpecification xmlns=\"http://schemas.toolkit.example/GeneratorImplementation.xsd\">" +
+				"<Strategy Name=\"Pages\"><Variable Name=\"Helper\" Class=\"No.Such.Helper\" /></Strategy>" +
+				"</GeneratorSpecification>");
+			lines = new Lines();
+			Assert.False(Engine(dir, spec, new NamesModel("Customer"), lines).Generate("", null, new Dictionary<string, object>(), CancellationToken.None));
+			Assert.Contains(lines.All, l => l.StartsWith("error: ") && l.Contains("No.Such.Helper"));
+		}
+	}
+}

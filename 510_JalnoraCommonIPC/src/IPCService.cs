@@ -25,5 +25,11 @@ namespace Jalnora.Common.IPC
 		{
 			get { return semaphoreFactory; }
 		}
+
+		/// <summary>
+		/// The knowledge base the processes talking over IPC work on (604's Requests.Interop sets it
+		/// with its KB; Guid.Empty when none is open).
+		/// </summary>
+		public static System.Guid KBGuid { get; set; }
 	}
 }

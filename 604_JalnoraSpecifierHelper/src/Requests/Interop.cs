@@ -243,5 +243,8 @@ namespace Jalnora.Specifier.Helper.Requests
 			KBModel model = SafeGetModel(modelId);
 			return Domain.Get(model, domId);
 		}
+	
+		// The hidden-string decoder this class calls is not in the tree: a missing decoder gives "".
+		static string qZdWvqGMnV(int id) { return ""; }
 	}
 }

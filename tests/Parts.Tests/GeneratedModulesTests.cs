@@ -5,6 +5,9 @@ using GeneXus.Application;
 using GeneXus.Programs.genexuscryptography;
 using GeneXus.Programs.genexusjwt;
 using GeneXus.Programs.genexusjwt.deprecated;
+using GeneXus.Programs.genexusoffice.office.excel;
+using GeneXus.Programs.genexusoffice.office.excel.cells;
+using GeneXus.Programs.genexusoffice.office.excel.style;
 using GeneXus.Programs.genexusxmlsignature;
 using GeneXus.Programs.securityapicommons;
 using Org.BouncyCastle.Asn1.X509;
@@ -206,6 +209,53 @@ namespace Parts.Tests
 			Assert.True(signer.doverify(signed, options), signer.geterrordescription());
 			Assert.True(signer.doverifywithcert(signed, certificate, options), signer.geterrordescription());
 			Assert.False(signer.doverify(signed.Replace("<total>100</total>", "<total>1</total>"), options));
+		}
+
+		[Fact]
+		public void SpreadsheetWrittenWithStylesIsSavedAndReadBack()
+		{
+			string path = Path.Combine(ProgramRun.TempDir(), "pedidos.xlsx");
+			var book = new SdtExcelSpreadsheet(context);
+			Assert.True(book.open(path), book.gxTpr_Errdescription);
+			book.cell(1, 1).gxTpr_Valuetext = "Cliente";
+			book.cell(1, 2).gxTpr_Valuetext = "Total";
+			book.cell(2, 1).gxTpr_Valuetext = "Ana";
+			book.cell(2, 2).gxTpr_Valuenumber = 1234.5m;
+			book.cell(2, 3).gxTpr_Valuedate = new DateTime(2024, 3, 1);
+			var style = new SdtExcelCellStyle(context);
+			style.gxTpr_Font.gxTpr_Bold = true;
+			Assert.True(style.gxTpr_Fill.gxTpr_Backcolor.setcolorrgb(255, 255, 0));
+			var line = new SdtExcelBorderStyle(context);
+			line.gxTpr_Type = "THIN";
+			style.gxTpr_Border.setall(line);
+			book.cells(1, 1, 1, 2).setcellstyle(style);
+			Assert.True(book.insertsheet("Resumen"));
+			Assert.True(book.saveas(path), book.gxTpr_Errdescription);
+			Assert.True(book.close());
+
+			var again = new SdtExcelSpreadsheet(context);
+			Assert.True(again.open(path), again.gxTpr_Errdescription);
+			Assert.Equal("Ana", again.cell(2, 1).gxTpr_Valuetext);
+			Assert.Equal(1234.5m, again.cell(2, 2).gxTpr_Valuenumber);
+			Assert.Equal(new DateTime(2024, 3, 1), again.cell(2, 3).gxTpr_Valuedate);
+			Assert.Equal("Date", again.cell(2, 3).gxTpr_Valuetype);
+			Assert.True(again.setcurrentworksheetbyname("Resumen"));
+			Assert.Equal("Resumen", again.gxTpr_Currentworksheet.gxTpr_Name);
+			using (var stream = File.OpenRead(path))
+			{
+				var workbook = new NPOI.XSSF.UserModel.XSSFWorkbook(stream);
+				var header = workbook.GetSheetAt(0).GetRow(0).GetCell(1).CellStyle;
+				Assert.True(header.GetFont(workbook).IsBold);
+				Assert.Equal(NPOI.SS.UserModel.BorderStyle.Thin, header.BorderLeft);
+				Assert.Equal(NPOI.SS.UserModel.FillPattern.SolidForeground, header.FillPattern);
+			}
+
+			// A sheet that isn't there, and a template that isn't there.
+			Assert.False(again.setcurrentworksheetbyname("Ventas"));
+			Assert.NotEqual(0, again.gxTpr_Errcode);
+			var templated = new SdtExcelSpreadsheet(context);
+			Assert.False(templated.open(Path.Combine(ProgramRun.TempDir(), "nuevo.xlsx"), Path.Combine(ProgramRun.TempDir(), "plantilla.xlsx")));
+			Assert.NotEqual("", templated.gxTpr_Errdescription);
 		}
 
 		[Fact]

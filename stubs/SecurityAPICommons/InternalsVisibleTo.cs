@@ -6,3 +6,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("GeneXusCryptography")]
 [assembly: InternalsVisibleTo("DaldeBex")]
 [assembly: InternalsVisibleTo("GeneXusXmlSignature")]
+[assembly: InternalsVisibleTo("Sftp")]

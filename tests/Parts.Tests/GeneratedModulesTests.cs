@@ -8,6 +8,7 @@ using GeneXus.Programs.genexusjwt.deprecated;
 using GeneXus.Programs.genexusoffice.office.excel;
 using GeneXus.Programs.genexusoffice.office.excel.cells;
 using GeneXus.Programs.genexusoffice.office.excel.style;
+using GeneXus.Programs.genexussftp;
 using GeneXus.Programs.genexusxmlsignature;
 using GeneXus.Programs.securityapicommons;
 using Org.BouncyCastle.Asn1.X509;
@@ -256,6 +257,83 @@ namespace Parts.Tests
 			var templated = new SdtExcelSpreadsheet(context);
 			Assert.False(templated.open(Path.Combine(ProgramRun.TempDir(), "nuevo.xlsx"), Path.Combine(ProgramRun.TempDir(), "plantilla.xlsx")));
 			Assert.NotEqual("", templated.gxTpr_Errdescription);
+		}
+
+		/// <summary>Runs a program to its end and fails the test when it fails.</summary>
+		private static void RunTool(string file, string arguments)
+		{
+			using (var process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+			{
+				string error = process.StandardError.ReadToEnd();
+				process.WaitForExit();
+				Assert.True(process.ExitCode == 0, file + " " + arguments + ": " + error);
+			}
+		}
+
+		[Fact]
+		public void FilesArePutAndGotOverSftpWithAKeyAndAnUnknownHostIsRefused()
+		{
+			// Debian's OpenSSH server on loopback, with a host key, the client's key and a
+			// configuration of this test's own; logged in as the user running the tests.
+			string dir = ProgramRun.TempDir();
+			RunTool("ssh-keygen", "-q -t rsa -b 2048 -N \"\" -f " + Path.Combine(dir, "host"));
+			RunTool("ssh-keygen", "-q -t rsa -b 2048 -m PEM -N \"\" -f " + Path.Combine(dir, "client"));
+			File.Copy(Path.Combine(dir, "client.pub"), Path.Combine(dir, "authorized_keys"));
+			var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			File.WriteAllText(Path.Combine(dir, "sshd_config"), string.Join("\n",
+				"Port " + port, "ListenAddress 127.0.0.1", "HostKey " + Path.Combine(dir, "host"),
+				"AuthorizedKeysFile " + Path.Combine(dir, "authorized_keys"), "PasswordAuthentication no",
+				"KbdInteractiveAuthentication no", "PubkeyAuthentication yes", "PermitRootLogin yes", "StrictModes no",
+				"UsePAM no", "PidFile " + Path.Combine(dir, "sshd.pid"), "Subsystem sftp internal-sftp") + "\n");
+			Directory.CreateDirectory("/run/sshd");
+			string[] hostKey = File.ReadAllText(Path.Combine(dir, "host.pub")).Split(' ');
+			string knownHosts = Path.Combine(dir, "known_hosts");
+			File.WriteAllText(knownHosts, "[127.0.0.1]:" + port + " " + hostKey[0] + " " + hostKey[1] + "\n");
+			using (var server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/sbin/sshd", "-D -e -f " + Path.Combine(dir, "sshd_config")) { UseShellExecute = false, RedirectStandardError = true }))
+			{
+				try
+				{
+					for (int tries = 0; ; tries++)
+					{
+						try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) break; }
+						catch (System.Net.Sockets.SocketException) when (tries < 50) { System.Threading.Thread.Sleep(100); }
+					}
+					var options = new SdtSftpOptions(context);
+					options.gxTpr_Host = "127.0.0.1";
+					options.gxTpr_Port = port;
+					options.gxTpr_User = Environment.UserName;
+					options.gxTpr_Keypath = Path.Combine(dir, "client");
+					options.gxTpr_Allowhostkeychecking = true;
+					options.gxTpr_Knownhostspath = knownHosts;
+					var client = new SdtSftpClient(context);
+					Assert.True(client.connect(options), client.geterrordescription());
+					string local = Path.Combine(dir, "pedido.txt"), remote = Path.Combine(dir, "remote"), back = Path.Combine(dir, "back");
+					Directory.CreateDirectory(remote);
+					Directory.CreateDirectory(back);
+					File.WriteAllText(local, "pedido 42");
+					Assert.True(client.put(local, remote), client.geterrordescription());
+					Assert.Equal("pedido 42", File.ReadAllText(Path.Combine(remote, "pedido.txt")));
+					Assert.True(client.get(remote + "/pedido.txt", back), client.geterrordescription());
+					Assert.Equal("pedido 42", File.ReadAllText(Path.Combine(back, "pedido.txt")));
+					Assert.False(client.get(remote + "/no-such.txt", back));
+					Assert.True(client.haserror());
+					client.disconnect();
+
+					// The same server under a host key the known_hosts file doesn't hold.
+					File.WriteAllText(knownHosts, "");
+					var wary = new SdtSftpClient(context);
+					Assert.False(wary.connect(options));
+					Assert.True(wary.haserror());
+				}
+				finally
+				{
+					server.Kill();
+					server.WaitForExit();
+				}
+			}
 		}
 
 		[Fact]

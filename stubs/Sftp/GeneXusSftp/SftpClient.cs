@@ -42,7 +42,7 @@ namespace Sftp.GeneXusSftp
 				if (options.AllowHostKeyChecking)
 				{
 					string[] known = string.IsNullOrEmpty(options.KnownHostsPath) || !File.Exists(options.KnownHostsPath) ? new string[0] : File.ReadAllLines(options.KnownHostsPath);
-					client.HostKeyReceived += (sender, e) => e.CanTrust = Known(known, options.Host, options.Port, e.HostKeyName, e.HostKey);
+					client.HostKeyReceived += (sender, e) => e.CanTrust = Known(known, options.Host, options.Port, e.HostKey);
 				}
 				client.Connect();
 				whiteList = options.WhiteList;
@@ -127,13 +127,13 @@ namespace Sftp.GeneXusSftp
 			return false;
 		}
 
-		/// <summary>Whether a known_hosts line names the host (as host or [host]:port) with this key.</summary>
-		private static bool Known(string[] known, string host, int port, string keyName, byte[] key)
+		/// <summary>Whether a known_hosts line names the host (as host or [host]:port) with this key (its blob, which begins with the key's type).</summary>
+		private static bool Known(string[] known, string host, int port, byte[] key)
 		{
 			string name = port == 22 ? host : "[" + host + "]:" + port;
 			string encoded = Convert.ToBase64String(key);
 			return known.Select(line => line.Split(' ')).Any(fields => fields.Length >= 3
-				&& fields[0].Split(',').Contains(name) && fields[1] == keyName && fields[2] == encoded);
+				&& fields[0].Split(',').Contains(name) && fields[2] == encoded);
 		}
 	}
 }

@@ -50,7 +50,7 @@ namespace GeneXus.Programs.genexusftps {
             GeneXusFTPS_FtpsClient_externalReference = new GeneXusFtps.GeneXusFtps.FtpsClient();
          }
          bool gxTp_result ;
-         gxTp_result = (bool)( (GeneXusFtps.GeneXusCommons.IFtpsClientObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference))).Get(gxTp_remoteFilePath, gxTp_localDir) );
+         gxTp_result = (bool)( ((GeneXusFtps.GeneXusCommons.IFtpsClientObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference)))).Get(gxTp_remoteFilePath, gxTp_localDir) );
          return gxTp_result ;
       }
 
@@ -65,7 +65,7 @@ namespace GeneXus.Programs.genexusftps {
             GeneXusFTPS_FtpsClient_externalReference = new GeneXusFtps.GeneXusFtps.FtpsClient();
          }
          bool gxTp_result ;
-         gxTp_result = (bool)( (GeneXusFtps.GeneXusCommons.IFtpsClientObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference))).Put(gxTp_localPath, gxTp_remoteDir) );
+         gxTp_result = (bool)( ((GeneXusFtps.GeneXusCommons.IFtpsClientObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference)))).Put(gxTp_localPath, gxTp_remoteDir) );
          return gxTp_result ;
       }
 
@@ -84,7 +84,7 @@ namespace GeneXus.Programs.genexusftps {
          // ExternalInstance creates an empty FtpsOptions if none exists, so unset options are
          // still passed rather than null.
          gxTp_externalOpts =((GeneXusFtps.GeneXusFtps.FtpsOptions)gxTp_options.ExternalInstance) ;
-         gxTp_result = (bool)( (GeneXusFtps.GeneXusCommons.IFtpsClientObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference))).Connect(gxTp_externalOpts) );
+         gxTp_result = (bool)( ((GeneXusFtps.GeneXusCommons.IFtpsClientObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference)))).Connect(gxTp_externalOpts) );
          return gxTp_result ;
       }
 
@@ -95,7 +95,7 @@ namespace GeneXus.Programs.genexusftps {
             GeneXusFTPS_FtpsClient_externalReference = new GeneXusFtps.GeneXusFtps.FtpsClient();
          }
          string gxTp_result ;
-         gxTp_result = (string)( (GeneXusFtps.GeneXusCommons.IFtpsClientObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference))).GetWorkingDirectory() );
+         gxTp_result = (string)( ((GeneXusFtps.GeneXusCommons.IFtpsClientObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference)))).GetWorkingDirectory() );
          return gxTp_result ;
       }
 
@@ -122,7 +122,7 @@ namespace GeneXus.Programs.genexusftps {
             GeneXusFTPS_FtpsClient_externalReference = new GeneXusFtps.GeneXusFtps.FtpsClient();
          }
          bool gxTp_result ;
-         gxTp_result = (bool)( (SecurityAPICommons.Commons.SecurityAPIObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference))).HasError() );
+         gxTp_result = (bool)( ((SecurityAPICommons.Commons.SecurityAPIObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference)))).HasError() );
          return gxTp_result ;
       }
 
@@ -133,7 +133,7 @@ namespace GeneXus.Programs.genexusftps {
             GeneXusFTPS_FtpsClient_externalReference = new GeneXusFtps.GeneXusFtps.FtpsClient();
          }
          string gxTp_result ;
-         gxTp_result = (string)( (SecurityAPICommons.Commons.SecurityAPIObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference))).GetErrorCode() );
+         gxTp_result = (string)( ((SecurityAPICommons.Commons.SecurityAPIObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference)))).GetErrorCode() );
          return gxTp_result ;
       }
 
@@ -144,7 +144,7 @@ namespace GeneXus.Programs.genexusftps {
             GeneXusFTPS_FtpsClient_externalReference = new GeneXusFtps.GeneXusFtps.FtpsClient();
          }
          string gxTp_result ;
-         gxTp_result = (string)( (SecurityAPICommons.Commons.SecurityAPIObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference))).GetErrorDescription() );
+         gxTp_result = (string)( ((SecurityAPICommons.Commons.SecurityAPIObject)(((GeneXusFtps.GeneXusFtps.FtpsClient)(GeneXusFTPS_FtpsClient_externalReference)))).GetErrorDescription() );
          return gxTp_result ;
       }
 

@@ -7,3 +7,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("DaldeBex")]
 [assembly: InternalsVisibleTo("GeneXusXmlSignature")]
 [assembly: InternalsVisibleTo("Sftp")]
+[assembly: InternalsVisibleTo("GeneXusFtps")]

@@ -8,6 +8,7 @@ using GeneXus.Programs.genexusjwt.deprecated;
 using GeneXus.Programs.genexusoffice.office.excel;
 using GeneXus.Programs.genexusoffice.office.excel.cells;
 using GeneXus.Programs.genexusoffice.office.excel.style;
+using GeneXus.Programs.genexusftps;
 using GeneXus.Programs.genexussftp;
 using GeneXus.Programs.genexusxmlsignature;
 using GeneXus.Programs.securityapicommons;
@@ -325,6 +326,77 @@ namespace Parts.Tests
 					// The same server under a host key the known_hosts file doesn't hold.
 					File.WriteAllText(knownHosts, "");
 					var wary = new SdtSftpClient(context);
+					Assert.False(wary.connect(options));
+					Assert.True(wary.haserror());
+				}
+				finally
+				{
+					server.Kill();
+					server.WaitForExit();
+				}
+			}
+		}
+
+		[Fact]
+		public void FilesAreUploadedAndDownloadedOverFtpsAndAnUntrustedServerIsRefused()
+		{
+			// Debian's pyftpdlib serving FTP over TLS (control and data) on loopback, with a
+			// certificate of this test's own and one user.
+			string dir = ProgramRun.TempDir(), home = Path.Combine(dir, "home");
+			Directory.CreateDirectory(home);
+			foreach (string name in new[] { "server", "other" })
+				RunTool("openssl", "req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=127.0.0.1 -keyout " + Path.Combine(dir, name + ".key") + " -out " + Path.Combine(dir, name + ".pem"));
+			File.WriteAllText(Path.Combine(dir, "server.py"), string.Join("\n",
+				"import sys",
+				"from pyftpdlib.authorizers import DummyAuthorizer",
+				"from pyftpdlib.handlers import TLS_FTPHandler",
+				"from pyftpdlib.servers import FTPServer",
+				"authorizer = DummyAuthorizer()",
+				"authorizer.add_user('ana', 'secreto', sys.argv[2], perm='elradfmw')",
+				"handler = TLS_FTPHandler",
+				"handler.certfile, handler.keyfile, handler.authorizer = sys.argv[3], sys.argv[4], authorizer",
+				"handler.tls_control_required = handler.tls_data_required = True",
+				"FTPServer(('127.0.0.1', int(sys.argv[1])), handler).serve_forever()") + "\n");
+			var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			string arguments = string.Join(" ", Path.Combine(dir, "server.py"), port, home, Path.Combine(dir, "server.pem"), Path.Combine(dir, "server.key"));
+			using (var server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", arguments) { UseShellExecute = false, RedirectStandardError = true }))
+			{
+				try
+				{
+					for (int tries = 0; ; tries++)
+					{
+						try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) break; }
+						catch (System.Net.Sockets.SocketException) when (tries < 50) { System.Threading.Thread.Sleep(100); }
+					}
+					var options = new SdtFtpsOptions(context);
+					options.gxTpr_Host = "127.0.0.1";
+					options.gxTpr_Port = port;
+					options.gxTpr_User = "ana";
+					options.gxTpr_Password = "secreto";
+					options.gxTpr_Protocol = "TLS1_2";
+					options.gxTpr_Encryptionmode = "EXPLICIT";
+					options.gxTpr_Forceencryption = true;
+					options.gxTpr_Connectionmode = "PASSIVE";
+					options.gxTpr_Encoding = "BINARY";
+					options.gxTpr_Truststorepath = Path.Combine(dir, "server.pem");
+					var client = new SdtFtpsClient(context);
+					Assert.True(client.connect(options), client.geterrordescription());
+					Assert.Equal("/", client.getworkingdirectory());
+					string local = Path.Combine(dir, "pedido.txt"), back = Path.Combine(dir, "back");
+					Directory.CreateDirectory(back);
+					File.WriteAllText(local, "pedido 42");
+					Assert.True(client.UploadFile(local, "/"), client.geterrordescription());
+					Assert.Equal("pedido 42", File.ReadAllText(Path.Combine(home, "pedido.txt")));
+					Assert.True(client.DownloadFile("/pedido.txt", back), client.geterrordescription());
+					Assert.Equal("pedido 42", File.ReadAllText(Path.Combine(back, "pedido.txt")));
+					client.disconnect();
+
+					// The server's certificate isn't the one the trust store holds.
+					options.gxTpr_Truststorepath = Path.Combine(dir, "other.pem");
+					var wary = new SdtFtpsClient(context);
 					Assert.False(wary.connect(options));
 					Assert.True(wary.haserror());
 				}

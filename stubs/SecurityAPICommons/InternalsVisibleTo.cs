@@ -6,3 +6,5 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("GeneXusCryptography")]
 [assembly: InternalsVisibleTo("DaldeBex")]
 [assembly: InternalsVisibleTo("GeneXusXmlSignature")]
+[assembly: InternalsVisibleTo("Sftp")]
+[assembly: InternalsVisibleTo("GeneXusFtps")]

@@ -5,6 +5,11 @@ using GeneXus.Application;
 using GeneXus.Programs.genexuscryptography;
 using GeneXus.Programs.genexusjwt;
 using GeneXus.Programs.genexusjwt.deprecated;
+using GeneXus.Programs.genexusoffice.office.excel;
+using GeneXus.Programs.genexusoffice.office.excel.cells;
+using GeneXus.Programs.genexusoffice.office.excel.style;
+using GeneXus.Programs.genexusftps;
+using GeneXus.Programs.genexussftp;
 using GeneXus.Programs.genexusxmlsignature;
 using GeneXus.Programs.securityapicommons;
 using Org.BouncyCastle.Asn1.X509;
@@ -206,6 +211,201 @@ namespace Parts.Tests
 			Assert.True(signer.doverify(signed, options), signer.geterrordescription());
 			Assert.True(signer.doverifywithcert(signed, certificate, options), signer.geterrordescription());
 			Assert.False(signer.doverify(signed.Replace("<total>100</total>", "<total>1</total>"), options));
+		}
+
+		[Fact]
+		public void SpreadsheetWrittenWithStylesIsSavedAndReadBack()
+		{
+			string path = Path.Combine(ProgramRun.TempDir(), "pedidos.xlsx");
+			var book = new SdtExcelSpreadsheet(context);
+			Assert.True(book.open(path), book.gxTpr_Errdescription);
+			book.cell(1, 1).gxTpr_Valuetext = "Cliente";
+			book.cell(1, 2).gxTpr_Valuetext = "Total";
+			book.cell(2, 1).gxTpr_Valuetext = "Ana";
+			book.cell(2, 2).gxTpr_Valuenumber = 1234.5m;
+			book.cell(2, 3).gxTpr_Valuedate = new DateTime(2024, 3, 1);
+			var style = new SdtExcelCellStyle(context);
+			style.gxTpr_Font.gxTpr_Bold = true;
+			Assert.True(style.gxTpr_Fill.gxTpr_Backcolor.setcolorrgb(255, 255, 0));
+			var line = new SdtExcelBorderStyle(context);
+			line.gxTpr_Type = "THIN";
+			style.gxTpr_Border.setall(line);
+			book.cells(1, 1, 1, 2).setcellstyle(style);
+			Assert.True(book.insertsheet("Resumen"));
+			Assert.True(book.saveas(path), book.gxTpr_Errdescription);
+			Assert.True(book.close());
+
+			var again = new SdtExcelSpreadsheet(context);
+			Assert.True(again.open(path), again.gxTpr_Errdescription);
+			Assert.Equal("Ana", again.cell(2, 1).gxTpr_Valuetext);
+			Assert.Equal(1234.5m, again.cell(2, 2).gxTpr_Valuenumber);
+			Assert.Equal(new DateTime(2024, 3, 1), again.cell(2, 3).gxTpr_Valuedate);
+			Assert.Equal("Date", again.cell(2, 3).gxTpr_Valuetype);
+			Assert.True(again.setcurrentworksheetbyname("Resumen"));
+			Assert.Equal("Resumen", again.gxTpr_Currentworksheet.gxTpr_Name);
+			using (var stream = File.OpenRead(path))
+			{
+				var workbook = new NPOI.XSSF.UserModel.XSSFWorkbook(stream);
+				var header = workbook.GetSheetAt(0).GetRow(0).GetCell(1).CellStyle;
+				Assert.True(header.GetFont(workbook).IsBold);
+				Assert.Equal(NPOI.SS.UserModel.BorderStyle.Thin, header.BorderLeft);
+				Assert.Equal(NPOI.SS.UserModel.FillPattern.SolidForeground, header.FillPattern);
+			}
+
+			// A sheet that isn't there, and a template that isn't there.
+			Assert.False(again.setcurrentworksheetbyname("Ventas"));
+			Assert.NotEqual(0, again.gxTpr_Errcode);
+			var templated = new SdtExcelSpreadsheet(context);
+			Assert.False(templated.open(Path.Combine(ProgramRun.TempDir(), "nuevo.xlsx"), Path.Combine(ProgramRun.TempDir(), "plantilla.xlsx")));
+			Assert.NotEqual("", templated.gxTpr_Errdescription);
+		}
+
+		/// <summary>Runs a program to its end and fails the test when it fails.</summary>
+		private static void RunTool(string file, string arguments)
+		{
+			using (var process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+			{
+				string error = process.StandardError.ReadToEnd();
+				process.WaitForExit();
+				Assert.True(process.ExitCode == 0, file + " " + arguments + ": " + error);
+			}
+		}
+
+		[Fact]
+		public void FilesArePutAndGotOverSftpWithAKeyAndAnUnknownHostIsRefused()
+		{
+			// Debian's OpenSSH server on loopback, with a host key, the client's key and a
+			// configuration of this test's own; logged in as the user running the tests.
+			string dir = ProgramRun.TempDir();
+			RunTool("ssh-keygen", "-q -t rsa -b 2048 -N \"\" -f " + Path.Combine(dir, "host"));
+			RunTool("ssh-keygen", "-q -t rsa -b 2048 -m PEM -N \"\" -f " + Path.Combine(dir, "client"));
+			File.Copy(Path.Combine(dir, "client.pub"), Path.Combine(dir, "authorized_keys"));
+			var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			File.WriteAllText(Path.Combine(dir, "sshd_config"), string.Join("\n",
+				"Port " + port, "ListenAddress 127.0.0.1", "HostKey " + Path.Combine(dir, "host"),
+				"AuthorizedKeysFile " + Path.Combine(dir, "authorized_keys"), "PasswordAuthentication no",
+				"KbdInteractiveAuthentication no", "PubkeyAuthentication yes", "PermitRootLogin yes", "StrictModes no",
+				"UsePAM no", "PidFile " + Path.Combine(dir, "sshd.pid"), "Subsystem sftp internal-sftp") + "\n");
+			Directory.CreateDirectory("/run/sshd");
+			string[] hostKey = File.ReadAllText(Path.Combine(dir, "host.pub")).Split(' ');
+			string knownHosts = Path.Combine(dir, "known_hosts");
+			File.WriteAllText(knownHosts, "[127.0.0.1]:" + port + " " + hostKey[0] + " " + hostKey[1] + "\n");
+			using (var server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/sbin/sshd", "-D -e -f " + Path.Combine(dir, "sshd_config")) { UseShellExecute = false, RedirectStandardError = true }))
+			{
+				try
+				{
+					for (int tries = 0; ; tries++)
+					{
+						try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) break; }
+						catch (System.Net.Sockets.SocketException) when (tries < 50) { System.Threading.Thread.Sleep(100); }
+					}
+					var options = new SdtSftpOptions(context);
+					options.gxTpr_Host = "127.0.0.1";
+					options.gxTpr_Port = port;
+					options.gxTpr_User = Environment.UserName;
+					options.gxTpr_Keypath = Path.Combine(dir, "client");
+					options.gxTpr_Allowhostkeychecking = true;
+					options.gxTpr_Knownhostspath = knownHosts;
+					var client = new SdtSftpClient(context);
+					Assert.True(client.connect(options), client.geterrordescription());
+					string local = Path.Combine(dir, "pedido.txt"), remote = Path.Combine(dir, "remote"), back = Path.Combine(dir, "back");
+					Directory.CreateDirectory(remote);
+					Directory.CreateDirectory(back);
+					File.WriteAllText(local, "pedido 42");
+					Assert.True(client.put(local, remote), client.geterrordescription());
+					Assert.Equal("pedido 42", File.ReadAllText(Path.Combine(remote, "pedido.txt")));
+					Assert.True(client.get(remote + "/pedido.txt", back), client.geterrordescription());
+					Assert.Equal("pedido 42", File.ReadAllText(Path.Combine(back, "pedido.txt")));
+					Assert.False(client.get(remote + "/no-such.txt", back));
+					Assert.True(client.haserror());
+					client.disconnect();
+
+					// The same server under a host key the known_hosts file doesn't hold.
+					File.WriteAllText(knownHosts, "");
+					var wary = new SdtSftpClient(context);
+					Assert.False(wary.connect(options));
+					Assert.True(wary.haserror());
+				}
+				finally
+				{
+					server.Kill();
+					server.WaitForExit();
+				}
+			}
+		}
+
+		[Fact]
+		public void FilesAreUploadedAndDownloadedOverFtpsAndAnUntrustedServerIsRefused()
+		{
+			// Debian's pyftpdlib serving FTP over TLS (control and data) on loopback, with a
+			// certificate of this test's own and one user.
+			string dir = ProgramRun.TempDir(), home = Path.Combine(dir, "home");
+			Directory.CreateDirectory(home);
+			foreach (string name in new[] { "server", "other" })
+				RunTool("openssl", "req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=127.0.0.1 -keyout " + Path.Combine(dir, name + ".key") + " -out " + Path.Combine(dir, name + ".pem"));
+			File.WriteAllText(Path.Combine(dir, "server.py"), string.Join("\n",
+				"import sys",
+				"from pyftpdlib.authorizers import DummyAuthorizer",
+				"from pyftpdlib.handlers import TLS_FTPHandler",
+				"from pyftpdlib.servers import FTPServer",
+				"authorizer = DummyAuthorizer()",
+				"authorizer.add_user('ana', 'secreto', sys.argv[2], perm='elradfmw')",
+				"handler = TLS_FTPHandler",
+				"handler.certfile, handler.keyfile, handler.authorizer = sys.argv[3], sys.argv[4], authorizer",
+				"handler.tls_control_required = handler.tls_data_required = True",
+				"FTPServer(('127.0.0.1', int(sys.argv[1])), handler).serve_forever()") + "\n");
+			var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			string arguments = string.Join(" ", Path.Combine(dir, "server.py"), port, home, Path.Combine(dir, "server.pem"), Path.Combine(dir, "server.key"));
+			using (var server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", arguments) { UseShellExecute = false, RedirectStandardError = true }))
+			{
+				try
+				{
+					for (int tries = 0; ; tries++)
+					{
+						try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) break; }
+						catch (System.Net.Sockets.SocketException) when (tries < 50) { System.Threading.Thread.Sleep(100); }
+					}
+					var options = new SdtFtpsOptions(context);
+					options.gxTpr_Host = "127.0.0.1";
+					options.gxTpr_Port = port;
+					options.gxTpr_User = "ana";
+					options.gxTpr_Password = "secreto";
+					options.gxTpr_Protocol = "TLS1_2";
+					options.gxTpr_Encryptionmode = "EXPLICIT";
+					options.gxTpr_Forceencryption = true;
+					options.gxTpr_Connectionmode = "PASSIVE";
+					options.gxTpr_Encoding = "BINARY";
+					options.gxTpr_Truststorepath = Path.Combine(dir, "server.pem");
+					var client = new SdtFtpsClient(context);
+					Assert.True(client.connect(options), client.geterrordescription());
+					Assert.Equal("/", client.getworkingdirectory());
+					string local = Path.Combine(dir, "pedido.txt"), back = Path.Combine(dir, "back");
+					Directory.CreateDirectory(back);
+					File.WriteAllText(local, "pedido 42");
+					Assert.True(client.UploadFile(local, "/"), client.geterrordescription());
+					Assert.Equal("pedido 42", File.ReadAllText(Path.Combine(home, "pedido.txt")));
+					Assert.True(client.DownloadFile("/pedido.txt", back), client.geterrordescription());
+					Assert.Equal("pedido 42", File.ReadAllText(Path.Combine(back, "pedido.txt")));
+					client.disconnect();
+
+					// The server's certificate isn't the one the trust store holds.
+					options.gxTpr_Truststorepath = Path.Combine(dir, "other.pem");
+					var wary = new SdtFtpsClient(context);
+					Assert.False(wary.connect(options));
+					Assert.True(wary.haserror());
+				}
+				finally
+				{
+					server.Kill();
+					server.WaitForExit();
+				}
+			}
 		}
 
 		[Fact]

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.Web.License;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    /// <summary>

@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Db;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 namespace GeneXus.Programs {
    public class pintegration_vehicle_salessg__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {

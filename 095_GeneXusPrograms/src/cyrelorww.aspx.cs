@@ -10,7 +10,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Security;
 	using GeneXus.Web.Security;
 	using GeneXus.Procedure;
-	using GeneXus.Web.Notifications;
 	using GeneXus.Http.Server;
 	
 	public partial class cyrelorww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

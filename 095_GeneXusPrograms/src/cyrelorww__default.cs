@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Cf;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
@@ -8,7 +7,7 @@ using GeneXus.Utils;
 using System;
 namespace GeneXus.Programs
 {
-	public class cyrelorww__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class cyrelorww__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
 		/// This method builds the list query at run time from the three dynamic filter groups, the

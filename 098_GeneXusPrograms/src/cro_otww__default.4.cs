@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;

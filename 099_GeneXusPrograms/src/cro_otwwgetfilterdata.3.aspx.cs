@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// Helper for the work-order list data store: builds the filtered SELECT at run time instead of
    /// using a fixed statement, so only the conditions for active filters reach the database.
    /// </summary>
-   public class cro_otwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class cro_otwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
   /// <summary>
   /// Builds the SQL text for the filter-data query and a flag per optional condition. It returns a

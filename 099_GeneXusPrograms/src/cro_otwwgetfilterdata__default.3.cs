@@ -4,7 +4,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-	public class cro_otwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class cro_otwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		protected object [] conditional_P00B35(IGxContext context
 		                                      ,String AV154Cro_otwwds_1_dynamicfiltersselector1

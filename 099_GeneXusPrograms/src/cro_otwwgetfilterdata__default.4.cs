@@ -6,7 +6,7 @@ namespace GeneXus.Programs {
 	/// Builds the selection over TORVALIX for the work-order list's filter options, from up to three
 	/// chosen search conditions plus per-column filters.
 	/// </summary>
-	public class cro_otwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class cro_otwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		/// <summary>
 		/// Returns a two-slot array: slot 0 holds the SQL text and slot 1 a 209-entry flag array

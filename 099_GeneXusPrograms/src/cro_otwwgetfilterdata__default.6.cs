@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
 /// Builds the SQL for the work-order filter data. Which conditions are included depends on the
 /// filter values passed in.
 /// </summary>
-public class cro_otwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+public partial class cro_otwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 {
 	/// <summary>
 	/// Returns a two-element array: [0] is the SELECT text and [1] is a flag array with one slot

@@ -5,8 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security.Web;
-using GeneXus.WraperServices;
 namespace GeneXus.Programs{
    /// <summary>
    /// cro_otwwgetfilterdata_default

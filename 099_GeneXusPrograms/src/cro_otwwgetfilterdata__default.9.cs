@@ -12,7 +12,6 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Webservices;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Http;

@@ -9,7 +9,6 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Buffers;
 using GeneXus.Secure;
 using System.Xml.Serialization;
 

@@ -4,8 +4,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Data.NTier.IDAO;
-using GeneXus.Data.NTier.ISAO;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs {

@@ -3,6 +3,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using System;
 using System.Data.Common;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor table for apreprocesajson. The number passed to pr_default.execute is the position in

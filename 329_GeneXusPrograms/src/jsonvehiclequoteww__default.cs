@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GeneXus.Data;
-using GeneXus.Data.GxClientCursor;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;

@@ -21,7 +21,6 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 using GeneXus.Data.ADO;
-using GeneXus.WebComponents;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Web.UI;

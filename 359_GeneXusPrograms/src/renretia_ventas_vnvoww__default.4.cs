@@ -3,7 +3,6 @@ using GeneXus.Mime;
 using System.Transactions;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Application;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
 	/// Builds the SQL text for the filter-value lookup over RENRETIA_VENTAS_MOSTRADOR and reports which
 	/// of its 108 parameter slots the text leaves unused.
 	/// </summary>
-	public class mellera__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class mellera__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
 		/// Returns a two-element array: element 0 is the finished SELECT string and element 1 is

@@ -13,7 +13,7 @@ namespace GeneXus.Programs
 	/// Helper that builds the dynamic SQL for the suggestion query on RENRETIA_VENTAS_MOSTRADOR. Every
 	/// filter value reaches the statement only as a named bound parameter, never as spliced text.
 	/// </summary>
-	public class mellera__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class mellera__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		/// <summary>
 		/// Returns a two-slot array: slot 0 is the final SQL text and slot 1 is a 108-entry short

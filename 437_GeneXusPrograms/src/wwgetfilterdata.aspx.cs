@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Controls;
 namespace GeneXus.Programs
 {
    public partial class mellera__default : DataStoreHelperBase, IDataStoreHelper

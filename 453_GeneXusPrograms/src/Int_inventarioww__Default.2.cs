@@ -9,14 +9,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Data;
-using GeneXus.Data.GXCacheHelpers;
-using GeneXus.Data.Types;
 using GeneXus.Utils ;
-using GeneXus.Data.SyncAgents;
-using MSAzureTables;
-using GeneXus.Storage.AwsS3;
-using GeneXus.Storage.GXAzureBlobStorage;
-using GeneXus.Storage.GCPCloudStorage;
 
 namespace GeneXus.Programs {
 	public partial class int_inventarioww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

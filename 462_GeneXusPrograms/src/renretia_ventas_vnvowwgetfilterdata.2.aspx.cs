@@ -19,7 +19,7 @@ namespace GeneXus.Programs
 	/// Data-store helper for the vehicle-sales grid's filter-data query. It holds the dynamic SQL
 	/// builder for the P009C12 statement, which reads the RENRETIA_VENTAS_VNVO table.
 	/// </summary>
-	public class renretia_ventas_vnvowwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class renretia_ventas_vnvowwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		/// <summary>
 		/// Builds the SELECT for P009C12 from the grid's filter state. It returns a two-element

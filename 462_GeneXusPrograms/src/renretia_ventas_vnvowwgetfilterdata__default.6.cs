@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using GeneXus.Core;
-using GeneXus.Core.genexus.xconstant;
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.Data;
@@ -11,7 +10,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Programs
 {
-	public class renretia_ventas_vnvowwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class renretia_ventas_vnvowwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		/// <summary>
 		/// Builds the statement for the new-vehicle sales filter lists and returns two things: the

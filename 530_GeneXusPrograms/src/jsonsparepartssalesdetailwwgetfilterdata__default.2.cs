@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.ADO.TypedDataSet;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Programs;

@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 	/// Data-store helper that composes the SQL text for the filter-list query at run time, because
 	/// which WHERE conditions appear depends on the filter values supplied.
 	/// </summary>
-	public class jsonsparepartssalesdetailwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class jsonsparepartssalesdetailwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
       /// <summary>
       /// Returns a two-element array: [0] is the SELECT text and [1] is a 137-entry short array. An

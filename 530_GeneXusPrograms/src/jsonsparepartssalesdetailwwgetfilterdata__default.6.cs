@@ -17,10 +17,8 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
-using GeneXus.WebSession;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.WebServicePro;
 
 namespace GeneXus.Programs
 {

@@ -3,20 +3,17 @@ using System.Text;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using com.elderen;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using GeneXus.Http;
-using GeneXus.Webpanels;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Security;
 using Jayrock.Json;
-using GeneXus.Programs.jsonservice;
 namespace GeneXus.Programs {
-	public class jsonservicesaleswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class jsonservicesaleswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		/// <summary>
 		/// Builds the listing query from three dynamic filter slots and a set of per-column

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
    /// whichever filters are set. Every value reaches the database as a named parameter, never
    /// spliced into the SQL.
    /// </summary>
-   public class jsonservicesaleswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class jsonservicesaleswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       /// <summary>
       /// Builds the grid query and returns a two-element array. Element 0 is the SQL text. Element

@@ -14,7 +14,6 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.ssot;
 namespace GeneXus.Programs {
    public partial class jsonservicesaleswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {

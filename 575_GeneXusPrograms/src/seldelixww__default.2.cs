@@ -15,7 +15,7 @@ using System.Data.SqlTypes;
    using GeneXus.Programs;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
-   public class seldelixww__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
+   public partial class seldelixww__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds the SQL for one page of homologation rows joined to their group. Three dynamic

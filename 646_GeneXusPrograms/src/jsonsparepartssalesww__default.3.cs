@@ -3,7 +3,6 @@ using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Servlet;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Encryption;

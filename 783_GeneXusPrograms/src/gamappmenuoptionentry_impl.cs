@@ -1,5 +1,4 @@
 using System;
-using GeneXus.ProcessorExecution;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper for the store named by getDataStoreName; it defines no cursors, so

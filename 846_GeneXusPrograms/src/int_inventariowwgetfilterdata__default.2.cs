@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Adapters;
 using GeneXus.Db;
 using GeneXus.Utils;
 

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using com.elderen.distributed;
 using GeneXus.Mail;
 using GeneXus.Mail.Model;
 namespace GeneXus.Programs

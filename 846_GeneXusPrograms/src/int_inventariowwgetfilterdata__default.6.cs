@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Programs;
 using GeneXus.Resources;
 using GeneXus.Search;
+using GeneXus.Application;
 
 
 

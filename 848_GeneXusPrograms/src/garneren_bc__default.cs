@@ -12,8 +12,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.DataAccess;
 using GeneXus.Procedure;
-using GeneXus.Programs.general;
-using GeneXus.Programs.integraciones_api;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using System.IO;

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Services;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using MySql.Data.MySqlClient;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Configuration;
@@ -17,7 +16,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.XML;
-using Model;
 namespace GeneXus.Programs {
 	public partial class garnerendetallewwexport__default : DataStoreHelperBase, IDataStoreHelper
 	{

@@ -1,6 +1,4 @@
 using GeneXus.Data;
-using GeneXus.Data.Wrapper;
-using GeneXus.Data.Helpers;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -10,8 +10,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.Search;
 using GeneXus.Storage;
-using com.elderen;
-using com.elderen.reports;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -22,7 +20,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Programs
 {
-  public class jsonsparepartssalesdetailww__default : DataStoreHelperBase, IDataStoreHelper
+  public partial class jsonsparepartssalesdetailww__default : DataStoreHelperBase, IDataStoreHelper
   {
     /// <summary>
     /// Builds the COUNT(*) statement for the spare-parts sales detail list. Every optional

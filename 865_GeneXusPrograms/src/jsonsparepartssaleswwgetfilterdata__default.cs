@@ -1,5 +1,3 @@
-using Jalnora.Common.Framework.Diagnostics;
-using Jalnora.Common.Handlers;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;

@@ -13,8 +13,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Db;
-using GeneXus.Db.DynamoDB;
-using GeneXus.Expressions;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
@@ -30,7 +28,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Windows;
 using GeneXus.XML;
 using System.Web.Services.Description;
 

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Db;
 using System.Data.SqlTypes;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SqlClient;
 namespace GeneXus.Programs {
    public partial class otabiertasww__default : DataStoreHelperBase, IDataStoreHelper
    {

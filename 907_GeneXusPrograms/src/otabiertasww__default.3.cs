@@ -3,9 +3,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Db;
 using System.Data.SqlTypes;
-using GeneXus.Data.Types;
 using GeneXus.Utils;
-using Excel.Writer;
 using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Procedure;
@@ -13,7 +11,6 @@ using GeneXus.Http;
 using System.Security.Cryptography;
 using System.Text;
 using System.Web.Services;
-using GxWebStd;
 using GeneXus.Programs;
 using GeneXus.Search;
 using GeneXus.Http.Client;
@@ -23,7 +20,7 @@ namespace GeneXus.Programs {
    /// SQL text together with a table of flags that marks which of its parameters the text does not
    /// use.
    /// </summary>
-   public class otabiertasww__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class otabiertasww__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds a COUNT(*) over OTAbiertas, filtered by up to three dynamic filters and the

@@ -1,13 +1,9 @@
-using GeneXus.Data.Database;
 using GeneXus.Reorg;
-using GeneXus.Controls;
-using GeneXus.Controls.WebTrn;
 using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DB;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;

@@ -1,5 +1,4 @@
 using GeneXus.Configuration;
-using Microsoft.Reporting.WebForms;
 using GeneXus.Http;
 using GeneXus.Mail;
 using GeneXus.Deploy;
@@ -12,7 +11,6 @@ using GeneXus.Encryption;
 using System;
 using System.Text;
 using System.Data.SqlClient;
-using System.Data.OracleClient;
 using GeneXus.Storage;
 using System.Web.UI;
 using GeneXus.Data.NTier;

@@ -2,11 +2,9 @@ using System;
 using System.Text;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Presentation;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Webpanels;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
 	public partial class renretia_cotizacion_vehiculoww__default : DataStoreHelperBase, IDataStoreHelper

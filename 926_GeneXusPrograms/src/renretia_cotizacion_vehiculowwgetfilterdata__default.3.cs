@@ -7,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Db;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Servlet;
 using GeneXus.WebControls;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
@@ -16,7 +15,6 @@ using GeneXus.Security;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Mail;
-using GeneXus.Db.Query;
 using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
 	public partial class renretia_cotizacion_vehiculowwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using System.Text;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SqlHelper;
 using GeneXus.Application;
 using GeneXus.Search;
 using GeneXus.Utils;

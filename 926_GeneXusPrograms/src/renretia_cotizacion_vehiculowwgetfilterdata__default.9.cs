@@ -11,7 +11,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-   public class renretia_cotizacion_vehiculowwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class renretia_cotizacion_vehiculowwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds the SELECT for the quotation vehicle list's filter suggestions and returns it with

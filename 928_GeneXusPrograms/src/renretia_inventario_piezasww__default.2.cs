@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Diagnostics;
 using GeneXus.Data.ADO;
 using System.Data.Common;
 using GeneXus.Data;

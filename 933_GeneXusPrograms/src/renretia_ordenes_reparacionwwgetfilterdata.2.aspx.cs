@@ -12,7 +12,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Security;
-using GeneXus.Programs.renretia_ordenes_reparacionwwgetfilterdata_services;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Data.ADO;

@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
    /// Data-store helper for the repair-order list's filter suggestions. The one method shown builds
    /// its SQL at run time from whichever filters are actually set.
    /// </summary>
-   public class renretia_ordenes_reparacionwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class renretia_ordenes_reparacionwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       protected object[] conditional_P009E4(IGxContext context
                                            ,string AV230Renretia_ordenes_reparacionwwds_1_dynamicfiltersselector1 ,

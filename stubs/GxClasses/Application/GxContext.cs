@@ -11,7 +11,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Application
 {
-	public class GxContext : IGxContext
+	public partial class GxContext : IGxContext
 	{
 		/// <summary>
 		/// The properties of the languages the runtime knows, by name.

@@ -5,7 +5,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Application
 {
-	public interface IGxContext
+	public partial interface IGxContext
 	{
 		/// <summary>
 		/// The messages of the errors met while reading a SOAP/XML message.

@@ -5,7 +5,7 @@ using System.Configuration;
 
 namespace GeneXus.Configuration
 {
-	public static class Config
+	public static partial class Config
 	{
 		/// <summary>
 		/// The configuration file that the runtime's settings are read from; by default the

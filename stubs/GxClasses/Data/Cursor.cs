@@ -8,7 +8,7 @@ using System.Data.Common;
 
 namespace GeneXus.Data.NTier.ADO
 {
-	public abstract class Cursor : ICursor, IFieldSetter
+	public abstract partial class Cursor : ICursor, IFieldSetter
 	{
 		protected Cursor(CursorDef def)
 		{
@@ -37,8 +37,8 @@ namespace GeneXus.Data.NTier.ADO
 			Close();
 			DbCommand command = ds.Connection.CreateCommand();
 			command.Transaction = ds.Transaction;
-			command.CommandText = Def.Statement;
-			foreach (Object parmDef in Def.ParmDefs)
+			command.CommandText = dynamicStatement ?? Def.Statement;
+			foreach (Object parmDef in dynamicParmDefs ?? Def.ParmDefs)
 			{
 				DbParameter parameter = command.CreateParameter();
 				parameter.ParameterName = parmDef is GeneXus.Data.NTier.ParDef parDef ? parDef.Name : (string)((Object[])parmDef)[0];

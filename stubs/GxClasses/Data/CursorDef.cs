@@ -32,6 +32,9 @@ namespace GeneXus.Data.NTier.ADO
 		/// <summary>Each parameter's definition: { "@name", SqlDbType, length, decimals }, or a ParDef.</summary>
 		public Object[] ParmDefs { get; }
 
+		/// <summary>A dynamic cursor: its statement is built at each call by the helper's getDynamicStatement.</summary>
+		public bool IsDynamic => Statement == "scmdbuf";
+
 		internal static string ToPostgreSql(string stmt)
 		{
 			if (string.IsNullOrEmpty(stmt))

@@ -6,7 +6,7 @@ using System;
 
 namespace GeneXus.Data.NTier
 {
-	public abstract class DataStoreHelperBase : IDataStoreHelper
+	public abstract partial class DataStoreHelperBase : IDataStoreHelper
 	{
 		public virtual ICursor[] getCursors()
 		{

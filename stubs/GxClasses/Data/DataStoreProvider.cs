@@ -1,5 +1,7 @@
 // Stand-in for GeneXus.Data.NTier.DataStoreProvider of GxClasses.dll, the runtime library of the
-// generated programs: runs a generated helper's cursors on the context's "Default" data store,
+// generated programs: runs a generated helper's cursors on the context's data store that the helper
+// names (getDataStoreName, "Default" unless it names another; a dynamic cursor's statement is the one
+// the helper builds for the call's constraints),
 // each cursor reading its rows into the program's buffers of the same index.
 using System;
 using GeneXus.Application;
@@ -7,7 +9,7 @@ using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Data.NTier
 {
-	public class DataStoreProvider : IDataStoreProvider
+	public partial class DataStoreProvider : IDataStoreProvider
 	{
 		private readonly IGxContext context;
 		private readonly IDataStoreHelper helper;
@@ -32,7 +34,11 @@ namespace GeneXus.Data.NTier
 
 		public void execute(int cursor, Object[] parms)
 		{
-			((Cursor)cursors[cursor]).Execute(context.GetDataStore("Default"), helper, cursor, parms);
+			Cursor c = (Cursor)cursors[cursor];
+			DataStoreHelperBase named = helper as DataStoreHelperBase;
+			if (named != null && c.Def.IsDynamic)
+				parms = c.SetDynamicStatement(named.getDynamicStatement(cursor, context, DynamicConstraints(cursor) ?? parms), parms);
+			c.Execute(context.GetDataStore(named != null ? named.getDataStoreName() : "Default"), helper, cursor, parms);
 		}
 
 		public void readNext(int cursor)

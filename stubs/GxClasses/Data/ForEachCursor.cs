@@ -8,7 +8,7 @@ using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Data.NTier
 {
-	public class ForEachCursor : Cursor, IFieldGetter
+	public partial class ForEachCursor : Cursor, IFieldGetter
 	{
 		private readonly List<Object[]> rows = new List<Object[]>();
 		private int next;
@@ -64,32 +64,32 @@ namespace GeneXus.Data.NTier
 
 		public string getString(int id, int size)
 		{
-			return row[id - 1] is DBNull ? string.Empty : Convert.ToString(row[id - 1]);
+			return Column(id) is DBNull ? string.Empty : Convert.ToString(Column(id));
 		}
 
 		public short getShort(int id)
 		{
-			return row[id - 1] is DBNull ? (short)0 : Convert.ToInt16(row[id - 1]);
+			return Column(id) is DBNull ? (short)0 : Convert.ToInt16(Column(id));
 		}
 
 		public int getInt(int id)
 		{
-			return row[id - 1] is DBNull ? 0 : Convert.ToInt32(row[id - 1]);
+			return Column(id) is DBNull ? 0 : Convert.ToInt32(Column(id));
 		}
 
 		public long getLong(int id)
 		{
-			return row[id - 1] is DBNull ? 0L : Convert.ToInt64(row[id - 1]);
+			return Column(id) is DBNull ? 0L : Convert.ToInt64(Column(id));
 		}
 
 		public bool getBool(int id)
 		{
-			return !(row[id - 1] is DBNull) && Convert.ToBoolean(row[id - 1]);
+			return !(Column(id) is DBNull) && Convert.ToBoolean(Column(id));
 		}
 
 		public string getVarchar(int id)
 		{
-			return row[id - 1] is DBNull ? string.Empty : Convert.ToString(row[id - 1]);
+			return Column(id) is DBNull ? string.Empty : Convert.ToString(Column(id));
 		}
 
 		public string getLongVarchar(int id)
@@ -100,7 +100,7 @@ namespace GeneXus.Data.NTier
 		/// <summary>The date and time; the runtime's empty date (DateTime.MinValue) for null.</summary>
 		public DateTime getGXDateTime(int id)
 		{
-			return row[id - 1] is DBNull ? DateTime.MinValue : Convert.ToDateTime(row[id - 1]);
+			return Column(id) is DBNull ? DateTime.MinValue : Convert.ToDateTime(Column(id));
 		}
 
 		/// <summary>The date without its time; the empty date for null.</summary>
@@ -116,7 +116,7 @@ namespace GeneXus.Data.NTier
 
 		public bool wasNull(int id)
 		{
-			return row[id - 1] is DBNull;
+			return Column(id) is DBNull;
 		}
 	}
 }

@@ -4,7 +4,7 @@ using System;
 
 namespace GeneXus.Data.NTier
 {
-	public interface IDataStoreProvider
+	public partial interface IDataStoreProvider
 	{
 		void execute(int cursor);
 		void execute(int cursor, Object[] parms);

@@ -4,7 +4,7 @@ using System;
 
 namespace GeneXus.Data.NTier
 {
-	public interface IFieldGetter
+	public partial interface IFieldGetter
 	{
 		string getString(int id, int size);
 		short getShort(int id);

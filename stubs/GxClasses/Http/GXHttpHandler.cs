@@ -17,7 +17,7 @@ using Newtonsoft.Json.Linq;
 
 namespace GeneXus.Http
 {
-	public abstract class GXHttpHandler : IHttpHandler
+	public abstract partial class GXHttpHandler : IHttpHandler
 	{
 		protected IGxContext context;
 		public bool IsMain = true;

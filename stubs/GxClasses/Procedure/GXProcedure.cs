@@ -8,7 +8,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Procedure
 {
-	public abstract class GXProcedure
+	public abstract partial class GXProcedure
 	{
 		/// <summary>
 		/// The context the procedure runs in: its own when it runs as the main program, else its

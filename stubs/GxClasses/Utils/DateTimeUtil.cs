@@ -7,7 +7,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
-	public static class DateTimeUtil
+	public static partial class DateTimeUtil
 	{
 		/// <summary>
 		/// The date orders a language's date_fmt names; MapDateFormat and MapDateTimeFormat give

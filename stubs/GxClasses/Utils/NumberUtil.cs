@@ -4,7 +4,7 @@ using System.Globalization;
 
 namespace GeneXus.Utils
 {
-	public static class NumberUtil
+	public static partial class NumberUtil
 	{
 		/// <summary>
 		/// The number written in the text, with the given decimal separator (a point when none is

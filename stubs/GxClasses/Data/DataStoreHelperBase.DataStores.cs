@@ -1,0 +1,34 @@
+// Stand-in for GeneXus.Data.NTier.DataStoreHelperBase of GxClasses.dll (more of it, for the business
+// application's helpers, issue 20): the name of the data store a helper's cursors run on, and the
+// statement of a dynamic cursor, and the WHERE clause that its helper builds for that statement. The business application's programs have one helper for each of
+// their data stores ("__default", "__sytavia", "__azure", "__acta", "__gam"), each naming its own.
+using System;
+using GeneXus.Application;
+
+namespace GeneXus.Data.NTier
+{
+	public abstract partial class DataStoreHelperBase
+	{
+		/// <summary>The data store (its Connection-&lt;Name&gt;-* settings) that the helper's cursors run on.</summary>
+		public virtual string getDataStoreName()
+		{
+			return "DEFAULT";
+		}
+
+		/// <summary>
+		/// A dynamic cursor's statement for the call's constraints: { the SQL, a short[] with one flag
+		/// for each parameter of the cursor's definition, 0 where the SQL uses it, 1 where it leaves it out }.
+		/// A helper answers it for its dynamic cursors; asking one that has none names a cursor that isn't there.
+		/// </summary>
+		public virtual Object[] getDynamicStatement(int cursor, IGxContext context, Object[] dynConstraints)
+		{
+			throw new ArgumentOutOfRangeException(nameof(cursor), cursor, GetType().Name + " defines no dynamic cursor " + cursor + ".");
+		}
+
+		/// <summary>Adds a condition to a dynamic statement's WHERE clause: the first opens it, the others join it with "and".</summary>
+		protected void AddWhere(System.Text.StringBuilder whereString, string condition)
+		{
+			whereString.Append(whereString.Length == 0 ? " WHERE " : " and ").Append(condition);
+		}
+	}
+}

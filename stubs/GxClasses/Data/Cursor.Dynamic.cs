@@ -1,8 +1,12 @@
 // Stand-in for GeneXus.Data.NTier.ADO.Cursor of GxClasses.dll (more of it, issue 20): a dynamic
 // cursor (statement "scmdbuf") runs the statement its helper built for the call, with only the
 // parameters that statement uses; the helper's setParameters reads the flags first, then the values.
+// A character parameter keeps its declared length (a longer text is cut to it, as the runtime's
+// sized parameters do), and a fixed-length one (Char, NChar) is sent as PostgreSQL's character, so
+// that trailing blanks do not count when it is compared with a character column, as in SQL Server.
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 
 namespace GeneXus.Data.NTier.ADO
 {
@@ -32,6 +36,30 @@ namespace GeneXus.Data.NTier.ADO
 			if (parms != null)
 				all.AddRange(parms);
 			return all.ToArray();
+		}
+	
+		/// <summary>The declared length of a character parameter ({ name, type, length, decimals } or a ParDef); 0 for the others.</summary>
+		private static int CharacterLength(Object parmDef)
+		{
+			GXType type; int length;
+			if (parmDef is ParDef parDef) { type = parDef.Type; length = parDef.Length; }
+			else if (parmDef is Object[] def && def.Length > 2 && def[1] is GXType t) { type = t; length = Convert.ToInt32(def[2]); }
+			else return 0;
+			bool character = type == GXType.Char || type == GXType.NChar || type == GXType.VarChar || type == GXType.NVarChar;
+			return character && length > 0 ? length : 0;
+		}
+
+		private static void SetCharacterType(DbParameter parameter, Object parmDef)
+		{
+			GXType type = parmDef is ParDef parDef ? parDef.Type
+				: parmDef is Object[] def && def.Length > 1 && def[1] is GXType t ? t : GXType.VarChar;
+			if ((type == GXType.Char || type == GXType.NChar) && parameter is Npgsql.NpgsqlParameter npgsql)
+				npgsql.NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Char;
+		}
+
+		private static Object Fit(DbParameter parameter, Object value)
+		{
+			return parameter.Size > 0 && value is string text && text.Length > parameter.Size ? text.Substring(0, parameter.Size) : value;
 		}
 	}
 }

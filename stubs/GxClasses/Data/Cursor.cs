@@ -43,6 +43,8 @@ namespace GeneXus.Data.NTier.ADO
 				DbParameter parameter = command.CreateParameter();
 				parameter.ParameterName = parmDef is GeneXus.Data.NTier.ParDef parDef ? parDef.Name : (string)((Object[])parmDef)[0];
 				parameter.Value = DBNull.Value;
+				parameter.Size = CharacterLength(parmDef);
+				SetCharacterType(parameter, parmDef);
 				command.Parameters.Add(parameter);
 			}
 			Command = command;
@@ -52,7 +54,7 @@ namespace GeneXus.Data.NTier.ADO
 
 		public void SetParameter(int id, Object value)
 		{
-			Command.Parameters[id - 1].Value = value ?? DBNull.Value;
+			Command.Parameters[id - 1].Value = Fit(Command.Parameters[id - 1], value) ?? DBNull.Value;
 		}
 
 		public void SetParameterDatetime(int id, DateTime value)

@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace GeneXus.Utils
 {
-	public class LocalUtil
+	public partial class LocalUtil
 	{
 		/// <summary>
 		/// The date's day, month and year (4 digits) in the order's sequence with the separator;

@@ -1,5 +1,6 @@
 -- The business application's tables (issue 20), for the database its programs' settings name
--- (programs/appoicarga/App.config: "business"); server/start creates that database and runs this.
+-- (programs/appoicarga/App.config, programs/atareainventario/App.config: "business"); server/start
+-- creates that database and runs this.
 -- No part holds the application's reorganization program, so these are the plainest tables its
 -- cursors need, their columns typed as the cursors read and write them.
 
@@ -84,4 +85,96 @@ CREATE TABLE IF NOT EXISTS "POICross" (
   "POI_Homologado" smallint,
   "POI_order_type_mode" char(10),
   PRIMARY KEY ("POI_dealer_number", "POI_order_number", "POI_suborder")
+);
+
+-- The stock load (programs/atareainventario, 663 atareainventario): the three source tables of
+-- spare-parts stock, each row marked Homologado = 1 once copied, and INT_INVENTARIO, which the rows
+-- are copied into, typed as its helper's cursors read and write them.
+CREATE TABLE IF NOT EXISTS "RENRETIA_INVENTARIO_PIEZAS" (
+  "tbCountry" char(2),
+  "IP_Homologado" smallint,
+  "IP_CodigoDealer" char(20),
+  "IP_CargaFecha" timestamp,
+  "IP_CodigoArticulo" char(50),
+  "IP_NombreVELRANEX" char(50),
+  "IP_NombreArticulo" char(150),
+  "IP_Cantidad" numeric(18,2),
+  "IP_Clasificacion" char(150),
+  "IP_PrecioVenta" numeric(18,2),
+  "IP_FechaUltimaCompra" date,
+  "IP_FechaUltimaVenta" date,
+  "VELRANEXGrupoID" char(20),
+  "IP_NombreMarca" char(20),
+  PRIMARY KEY ("tbCountry", "VELRANEXGrupoID", "IP_CodigoDealer", "IP_CodigoArticulo")
+);
+
+CREATE TABLE IF NOT EXISTS "INT_INVENTARIO" (
+  "tbCountry" char(2),
+  "INV_VELRANEXGrupoID" char(20),
+  "INV_VELRANEXCodigo" integer,
+  "INV_Record" char(20),
+  "INV_Repuesto" char(50),
+  "INV_FechaEnvio" date,
+  "INV_Empresa" char(50),
+  "INV_Comuna" char(50),
+  "INV_RepuestoNombre" char(150),
+  "INV_Cantidad" integer,
+  "INV_Grupo" char(150),
+  "INV_Marca" char(20),
+  "INV_CostoUnitario" numeric(18,0),
+  "INV_FechaUltimaCompra" date,
+  "INV_FechaUltimaVenta" date
+);
+
+CREATE TABLE IF NOT EXISTS "CRO_Inventario" (
+  "tbCountry" char(2),
+  "CROINV_Homologado" smallint,
+  "CROINV_VELRANEX" integer,
+  "CROINV_NListaConteo" integer,
+  "CROINV_NRep" char(50),
+  "CROINV_CargaFecha" date,
+  "CROINV_Empresa" char(50),
+  "CROINV_Descripcion" char(150),
+  "CROINV_UltimoPC" char(50),
+  "CROINV_TipoREP" char(150),
+  "CROINV_PV" char(50),
+  "CROINV_FechaRecepSocio" date,
+  "CROINV_UltimoVV" date,
+  "CROINV_CodigoMarca" char(20),
+  "CROINV_Mandante" integer,
+  "CROINV_Modulo" integer,
+  "CROINV_NINV" integer,
+  "CROINV_NC" integer,
+  PRIMARY KEY ("tbCountry", "CROINV_VELRANEX", "CROINV_Mandante", "CROINV_Modulo", "CROINV_NINV", "CROINV_NC")
+);
+
+CREATE TABLE IF NOT EXISTS "JsonStockSpareParts" (
+  "tbCountry" char(2),
+  "SSP_Homologado" smallint,
+  "SSPSucursalId" bigint,
+  "SSPRecordId" char(15),
+  "SSPCodigo_Repuesto" char(50),
+  "SSPvtaProcesoFechaEnvio" date,
+  "SSPNombre_Empresa" char(50),
+  "SSPDescripcion_Repuesto" char(150),
+  "SSPCantidad_Repuesto" bigint,
+  "SSPGrupo_Repuesto" char(150),
+  "SSPSucursalComuna" char(50),
+  "SSPPrecio_Venta" bigint,
+  "SSPFecha_Ultima_Compra" date,
+  "SSPFecha_Ultima_Venta" date,
+  "VELRANEXGrupoID" char(20),
+  "SSPMarca_Repuesto" char(20),
+  PRIMARY KEY ("tbCountry", "VELRANEXGrupoID", "SSPSucursalId", "SSPRecordId")
+);
+
+-- MarcaHomologa: each brand name the stock load meets (MarcaReal, upper case) and the brand it is
+-- mapped to (MarcaHomo, empty until someone maps it); the other columns are those the tree's
+-- MarcaHomologa cursors name (880), their types made for this build.
+CREATE TABLE IF NOT EXISTS "MarcaHomologa" (
+  "MarcaReal" char(20) PRIMARY KEY,
+  "MarcaHomo" char(20),
+  "MarcaHomoFecha" date,
+  "MarcaHomoHora" char(8),
+  "MarcaHomoUsuario" varchar(40)
 );

@@ -1,7 +1,9 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Management;
 using GeneXus.Programs;
 using GeneXus.Procedure;

@@ -1,9 +1,13 @@
 // Stand-in for GeneXus.Data.NTier.DataStoreHelperBase of GxClasses.dll (more of it, for the business
 // application's helpers, issue 20): the name of the data store a helper's cursors run on, and the
-// statement of a dynamic cursor, and the WHERE clause that its helper builds for that statement. The business application's programs have one helper for each of
+// statement of a dynamic cursor, and the WHERE clause that its helper builds for that statement; a
+// helper whose cursors declare their parameters as ParDef has no setParameters of its own: the
+// call's values are bound in the order of the cursor's ParDefs, a nullable one taking two (whether
+// it is null, then its value). The business application's programs have one helper for each of
 // their data stores ("__default", "__sytavia", "__azure", "__acta", "__gam"), each naming its own.
 using System;
 using GeneXus.Application;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Data.NTier
 {
@@ -29,6 +33,29 @@ namespace GeneXus.Data.NTier
 		protected void AddWhere(System.Text.StringBuilder whereString, string condition)
 		{
 			whereString.Append(whereString.Length == 0 ? " WHERE " : " and ").Append(condition);
+		}
+
+		/// <summary>Binds the call's values by the cursor's ParDefs; false when its parameters are not ParDefs.</summary>
+		private static bool SetParDefParameters(IFieldSetter stmt, Object[] parms)
+		{
+			Cursor cursor = stmt as Cursor;
+			if (cursor == null || cursor.Def.ParmDefs.Length == 0 || !(cursor.Def.ParmDefs[0] is ParDef))
+				return false;
+			int next = 0;
+			for (int id = 1; id <= cursor.Def.ParmDefs.Length; id++)
+			{
+				ParDef def = cursor.Def.ParmDefs[id - 1] as ParDef;
+				bool isNull = def != null && def.Nullable && next < parms.Length && parms[next] is bool flag && flag;
+				if (def != null && def.Nullable)
+					next++;
+				Object value = next < parms.Length ? parms[next++] : null;
+				if (isNull || (def != null && def.ChkEmpty && value is string text && text.Trim().Length == 0))
+					value = null;
+				if (value is DateTime date && date == DateTime.MinValue)
+					value = null;
+				stmt.SetParameter(id, value);
+			}
+			return true;
 		}
 	}
 }

@@ -20,6 +20,8 @@ namespace GeneXus.Data.NTier
 
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
+			if (SetParDefParameters(stmt, parms))
+				return;
 			throw new ArgumentOutOfRangeException(nameof(cursor), cursor, GetType().Name + " defines no cursor " + cursor + ".");
 		}
 	}

@@ -4,7 +4,7 @@
 // lets every other error through.
 namespace GeneXus.Data
 {
-	public static class GxErrorMask
+	public static partial class GxErrorMask
 	{
 		public const int GX_NOMASK = 1;
 		public const int GX_MASKLOOPLOCK = 2;

@@ -8,7 +8,7 @@ using System.Data.Common;
 
 namespace GeneXus.Data.NTier.ADO
 {
-	public abstract class Cursor : ICursor, IFieldSetter
+	public abstract partial class Cursor : ICursor, IFieldSetter
 	{
 		protected Cursor(CursorDef def)
 		{
@@ -37,12 +37,14 @@ namespace GeneXus.Data.NTier.ADO
 			Close();
 			DbCommand command = ds.Connection.CreateCommand();
 			command.Transaction = ds.Transaction;
-			command.CommandText = Def.Statement;
-			foreach (Object parmDef in Def.ParmDefs)
+			command.CommandText = dynamicStatement ?? Def.Statement;
+			foreach (Object parmDef in dynamicParmDefs ?? Def.ParmDefs)
 			{
 				DbParameter parameter = command.CreateParameter();
 				parameter.ParameterName = parmDef is GeneXus.Data.NTier.ParDef parDef ? parDef.Name : (string)((Object[])parmDef)[0];
 				parameter.Value = DBNull.Value;
+				parameter.Size = CharacterLength(parmDef);
+				SetCharacterType(parameter, parmDef);
 				command.Parameters.Add(parameter);
 			}
 			Command = command;
@@ -52,7 +54,7 @@ namespace GeneXus.Data.NTier.ADO
 
 		public void SetParameter(int id, Object value)
 		{
-			Command.Parameters[id - 1].Value = value ?? DBNull.Value;
+			Command.Parameters[id - 1].Value = Fit(Command.Parameters[id - 1], value) ?? DBNull.Value;
 		}
 
 		public void SetParameterDatetime(int id, DateTime value)

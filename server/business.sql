@@ -1,0 +1,180 @@
+-- The business application's tables (issue 20), for the database its programs' settings name
+-- (programs/appoicarga/App.config, programs/atareainventario/App.config: "business"); server/start
+-- creates that database and runs this.
+-- No part holds the application's reorganization program, so these are the plainest tables its
+-- cursors need, their columns typed as the cursors read and write them.
+
+-- RTCROSS: the workshop order lines that appoicarga reads (its "Azure" data store), one row a line.
+CREATE TABLE IF NOT EXISTS "RTCROSS" (
+  "Cross_id" integer PRIMARY KEY,
+  "Cross_dealer_number" char(30) NOT NULL,
+  "Cross_order_number" char(10) NOT NULL,
+  "Cross_order_mode" char(1),
+  "Cross_suborder" char(30),
+  "Cross_client_number" char(30),
+  "Cross_customer_tax_number_rut" char(30),
+  "Cross_customer_first_name" char(30),
+  "Cross_customer_surname" char(30),
+  "Cross_company_name" varchar(100),
+  "Cross_customer_email" char(30),
+  "Cross_vin" varchar(40),
+  "Cross_customer_phone" char(30),
+  "Cross_customer_address" char(30),
+  "Cross_customer_salutation" char(30),
+  "Cross_customer_city" char(30),
+  "Cross_license_plate" char(30),
+  "Cross_mileage" char(30),
+  "Cross_brand" char(30),
+  "Cross_model_code" char(30),
+  "Cross_model_designation" char(30),
+  "Cross_service_advisor_name" char(30),
+  "Cross_worker_name" char(30),
+  "Cross_order_type_mode" char(30),
+  "Cross_position_type" char(30),
+  "Cross_part_type" char(30),
+  "Cross_position_code" char(30),
+  "Cross_recipt_number" char(30),
+  "Cross_recipt_date" varchar(30),
+  "Cross_income" char(30),
+  "Cross_discount" char(30),
+  "Cross_order_date" char(30),
+  "Cross_reception_date" char(30),
+  "Cross_first_registration_date" char(30)
+);
+
+-- POICross: one row an order (dealer, order, suborder), its amounts summed over the order's lines
+-- (appoicarga's "Default" data store).
+CREATE TABLE IF NOT EXISTS "POICross" (
+  "POI_dealer_number" char(30) NOT NULL,
+  "POI_order_number" char(10) NOT NULL,
+  "POI_suborder" char(1) NOT NULL,
+  "POI_order_date" date,
+  "POI_order_mode" char(10),
+  "POI_client_number" char(30),
+  "POI_customer_tax_number_rut" char(30),
+  "POI_customer_first_name" char(30),
+  "POI_customer_surname" char(30),
+  "POI_company_name" char(30),
+  "POI_customer_email" char(30),
+  "POI_reception_date" date,
+  "POI_recipt_date" timestamp,
+  "POI_UploadFecha" date,
+  "POI_UploadHora" char(5),
+  "POI_vin" char(30),
+  "POI_customer_phone" char(30),
+  "POI_customer_address" char(30),
+  "POI_customer_salutation" char(30),
+  "POI_customer_city" char(30),
+  "POI_license_plate" char(30),
+  "POI_mileage" char(30),
+  "POI_brand" char(30),
+  "POI_first_registration_date" date,
+  "POI_model_code" char(10),
+  "POI_model_designation" char(30),
+  "POI_service_advisor_name" char(30),
+  "POI_worker_name" char(10),
+  "POI_Labor" numeric(12,2),
+  "POI_Spare_part" numeric(12,2),
+  "POI_Spare_part_Lub" numeric(12,2),
+  "POI_Other" numeric(12,2),
+  "POI_Panol" numeric(12,2),
+  "POI_discount" numeric(12,2),
+  "POI_Neto" numeric(12,2),
+  "POI_Bruto" numeric(12,2),
+  "POI_recipt_number" char(30),
+  "POI_Homologado" smallint,
+  "POI_order_type_mode" char(10),
+  PRIMARY KEY ("POI_dealer_number", "POI_order_number", "POI_suborder")
+);
+
+-- The stock load (programs/atareainventario, 663 atareainventario): the three source tables of
+-- spare-parts stock, each row marked Homologado = 1 once copied, and INT_INVENTARIO, which the rows
+-- are copied into, typed as its helper's cursors read and write them.
+CREATE TABLE IF NOT EXISTS "RENRETIA_INVENTARIO_PIEZAS" (
+  "tbCountry" char(2),
+  "IP_Homologado" smallint,
+  "IP_CodigoDealer" char(20),
+  "IP_CargaFecha" timestamp,
+  "IP_CodigoArticulo" char(50),
+  "IP_NombreVELRANEX" char(50),
+  "IP_NombreArticulo" char(150),
+  "IP_Cantidad" numeric(18,2),
+  "IP_Clasificacion" char(150),
+  "IP_PrecioVenta" numeric(18,2),
+  "IP_FechaUltimaCompra" date,
+  "IP_FechaUltimaVenta" date,
+  "VELRANEXGrupoID" char(20),
+  "IP_NombreMarca" char(20),
+  PRIMARY KEY ("tbCountry", "VELRANEXGrupoID", "IP_CodigoDealer", "IP_CodigoArticulo")
+);
+
+CREATE TABLE IF NOT EXISTS "INT_INVENTARIO" (
+  "tbCountry" char(2),
+  "INV_VELRANEXGrupoID" char(20),
+  "INV_VELRANEXCodigo" integer,
+  "INV_Record" char(20),
+  "INV_Repuesto" char(50),
+  "INV_FechaEnvio" date,
+  "INV_Empresa" char(50),
+  "INV_Comuna" char(50),
+  "INV_RepuestoNombre" char(150),
+  "INV_Cantidad" integer,
+  "INV_Grupo" char(150),
+  "INV_Marca" char(20),
+  "INV_CostoUnitario" numeric(18,0),
+  "INV_FechaUltimaCompra" date,
+  "INV_FechaUltimaVenta" date
+);
+
+CREATE TABLE IF NOT EXISTS "CRO_Inventario" (
+  "tbCountry" char(2),
+  "CROINV_Homologado" smallint,
+  "CROINV_VELRANEX" integer,
+  "CROINV_NListaConteo" integer,
+  "CROINV_NRep" char(50),
+  "CROINV_CargaFecha" date,
+  "CROINV_Empresa" char(50),
+  "CROINV_Descripcion" char(150),
+  "CROINV_UltimoPC" char(50),
+  "CROINV_TipoREP" char(150),
+  "CROINV_PV" char(50),
+  "CROINV_FechaRecepSocio" date,
+  "CROINV_UltimoVV" date,
+  "CROINV_CodigoMarca" char(20),
+  "CROINV_Mandante" integer,
+  "CROINV_Modulo" integer,
+  "CROINV_NINV" integer,
+  "CROINV_NC" integer,
+  PRIMARY KEY ("tbCountry", "CROINV_VELRANEX", "CROINV_Mandante", "CROINV_Modulo", "CROINV_NINV", "CROINV_NC")
+);
+
+CREATE TABLE IF NOT EXISTS "JsonStockSpareParts" (
+  "tbCountry" char(2),
+  "SSP_Homologado" smallint,
+  "SSPSucursalId" bigint,
+  "SSPRecordId" char(15),
+  "SSPCodigo_Repuesto" char(50),
+  "SSPvtaProcesoFechaEnvio" date,
+  "SSPNombre_Empresa" char(50),
+  "SSPDescripcion_Repuesto" char(150),
+  "SSPCantidad_Repuesto" bigint,
+  "SSPGrupo_Repuesto" char(150),
+  "SSPSucursalComuna" char(50),
+  "SSPPrecio_Venta" bigint,
+  "SSPFecha_Ultima_Compra" date,
+  "SSPFecha_Ultima_Venta" date,
+  "VELRANEXGrupoID" char(20),
+  "SSPMarca_Repuesto" char(20),
+  PRIMARY KEY ("tbCountry", "VELRANEXGrupoID", "SSPSucursalId", "SSPRecordId")
+);
+
+-- MarcaHomologa: each brand name the stock load meets (MarcaReal, upper case) and the brand it is
+-- mapped to (MarcaHomo, empty until someone maps it); the other columns are those the tree's
+-- MarcaHomologa cursors name (880), their types made for this build.
+CREATE TABLE IF NOT EXISTS "MarcaHomologa" (
+  "MarcaReal" char(20) PRIMARY KEY,
+  "MarcaHomo" char(20),
+  "MarcaHomoFecha" date,
+  "MarcaHomoHora" char(8),
+  "MarcaHomoUsuario" varchar(40)
+);

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// An empty namespace is required, because readxml matches only children whose namespace URI is

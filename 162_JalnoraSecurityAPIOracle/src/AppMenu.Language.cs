@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName = "AppMenu.Language")]
    [XmlType(TypeName = "AppMenu.Language" , Namespace = "jalnora.security" )]

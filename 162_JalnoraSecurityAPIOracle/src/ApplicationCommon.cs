@@ -7,7 +7,7 @@ using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Value holder for one application-create request. The same fields go out as XML by two routes
@@ -639,13 +639,13 @@ namespace Jalnora.Security.API.Oracle
 	/// and writes to the wrapped object.
 	/// </summary>
 	[DataContract(Name = @"ApplicationCreateSDT", Namespace = "jalnora.security")]
-	public class SdtApplicationCreateSDT_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.Oracle.SdtApplicationCreateSDT>, System.Web.SessionState.IRequiresSessionState
+	public class SdtApplicationCreateSDT_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.SdtApplicationCreateSDT>, System.Web.SessionState.IRequiresSessionState
 	{
 		public SdtApplicationCreateSDT_RESTInterface() : base()
 		{	
 		}
 
-		public SdtApplicationCreateSDT_RESTInterface(Jalnora.Security.API.Oracle.SdtApplicationCreateSDT psdt) : base(psdt)
+		public SdtApplicationCreateSDT_RESTInterface(Jalnora.Security.API.SdtApplicationCreateSDT psdt) : base(psdt)
 		{	
 		}
 
@@ -826,14 +826,14 @@ namespace Jalnora.Security.API.Oracle
 		{
 			if ( sdt == null )
 			{
-				sdt = new Jalnora.Security.API.Oracle.SdtApplicationCreateSDT() ;
+				sdt = new Jalnora.Security.API.SdtApplicationCreateSDT() ;
 			}
 		}
 
-		public Jalnora.Security.API.Oracle.SdtApplicationCreateSDT sdt
+		public Jalnora.Security.API.SdtApplicationCreateSDT sdt
 		{
 			get { 
-				return (Jalnora.Security.API.Oracle.SdtApplicationCreateSDT)Sdt;
+				return (Jalnora.Security.API.SdtApplicationCreateSDT)Sdt;
 			}
 
 			set { 

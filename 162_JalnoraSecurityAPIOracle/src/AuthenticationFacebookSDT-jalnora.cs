@@ -14,7 +14,7 @@ using GeneXus.Encryption;
 
 using System.ServiceModel;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Holds the application credentials and scope settings: ClientId, ClientSecret, SiteURL and

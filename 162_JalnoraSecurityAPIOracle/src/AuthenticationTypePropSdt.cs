@@ -1,4 +1,4 @@
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	using System;
 	using System.Collections;

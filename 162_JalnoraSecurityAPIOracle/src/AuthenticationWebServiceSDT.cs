@@ -10,7 +10,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using System.Runtime.Serialization;
 using Jalnora.Security;
-namespace Jalnora.Security.API.Oracle{
+namespace Jalnora.Security.API{
    [XmlRoot(ElementName="AuthenticationWebServiceSDT")]
    [XmlType(TypeName="AuthenticationWebServiceSDT" , Namespace="jalnora.security" )]
    [XmlInclude(typeof( SdtAuthenticationWebServiceSDT_Server  ))]

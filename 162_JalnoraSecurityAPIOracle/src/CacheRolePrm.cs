@@ -10,7 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.XML;
 using GeneXus.Xml;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Result record of the role-cache check: a single isOK flag in the "jalnora.security"

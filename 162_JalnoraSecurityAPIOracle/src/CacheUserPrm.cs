@@ -12,7 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using Jalnora.Security;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// XML-serializer view of the cache check result, with the single flag serialized as element

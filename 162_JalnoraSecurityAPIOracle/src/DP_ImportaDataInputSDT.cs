@@ -12,7 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using Jalnora.Security;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Input record for a repository import. The nested configuration type is listed with

@@ -10,7 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.XML;
 using GeneXus.Xml;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data record describing how a development environment connects to a user repository. Its XML

@@ -8,7 +8,7 @@ using System.Web.SessionState;
 using System.Xml;
 using System.Xml.Serialization;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Login parameters for the XML and SOAP paths. ToXml and FromXml use XmlSerializer, readxml

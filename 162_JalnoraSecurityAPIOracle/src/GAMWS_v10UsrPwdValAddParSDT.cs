@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [System.Serializable]
 	[System.Xml.Serialization.XmlType(TypeName="GAMWS_v10UsrPwdValAddParSDT", Namespace="http://gxportal.com/")]

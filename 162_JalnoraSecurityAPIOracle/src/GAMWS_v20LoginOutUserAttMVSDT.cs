@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Name/value user attribute returned after login, carried in XML under the GAM namespace and in

@@ -11,7 +11,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using System.Web;
 using GeneXus.Encryption;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Record for one plain user property returned by login: an Id and a single Value, with no list

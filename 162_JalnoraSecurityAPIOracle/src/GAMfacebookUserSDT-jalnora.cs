@@ -14,7 +14,7 @@ using GeneXus.Encryption;
 
 using System.ServiceModel;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Holds a profile picture as a single nested data element; XmlInclude lets XmlSerializer

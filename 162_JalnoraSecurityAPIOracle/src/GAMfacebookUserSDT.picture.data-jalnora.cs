@@ -14,7 +14,7 @@ using GeneXus.Encryption;
 
 using System.ServiceModel;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Holds the picture's url as a single string, with the same XML, JSON and SOAP contract as the

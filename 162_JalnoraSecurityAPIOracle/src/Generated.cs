@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
     [System.Serializable]
 	[System.Xml.Serialization.XmlRoot(ElementName="GAMWS_v20LoginOutSDT")]
 	[System.ServiceModel.XmlSerializerFormat]
@@ -512,7 +512,7 @@ namespace Jalnora.Security.API.Oracle {
 	}
 	#endregion
 }
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
     [System.Serializable]
 	[System.Xml.Serialization.XmlRoot(ElementName="GAMWS_v20LoginInSDT")]
 	[System.ServiceModel.XmlSerializerFormat]
@@ -889,11 +889,11 @@ namespace Jalnora.Security.API.Oracle {
 		}
 
 		[System.Runtime.Serialization.DataMemberAttribute(Name="CustomParameters", Order=2)]
-		public GxGenericCollection<Jalnora.Security.API.Oracle.SdtGAMWS_v20LoginCusParSDT_RESTInterface> gxTpr_Customparameters
+		public GxGenericCollection<Jalnora.Security.API.SdtGAMWS_v20LoginCusParSDT_RESTInterface> gxTpr_Customparameters
 		{
 			get {
 				// Each read wraps the live collection and creates it when it is missing.
-				return new GxGenericCollection<Jalnora.Security.API.Oracle.SdtGAMWS_v20LoginCusParSDT_RESTInterface>(sdt.gxTpr_Customparameters); 
+				return new GxGenericCollection<Jalnora.Security.API.SdtGAMWS_v20LoginCusParSDT_RESTInterface>(sdt.gxTpr_Customparameters); 
 			}
 			set { 
 				// Incoming items are loaded into the existing collection of the SDT. A null value

@@ -25,7 +25,7 @@ using System.Xml;
 using System.Runtime.Serialization;
 using GeneXus.XML;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Error list returned by the sign-in service; XML uses the "jalnora.security" namespace, and

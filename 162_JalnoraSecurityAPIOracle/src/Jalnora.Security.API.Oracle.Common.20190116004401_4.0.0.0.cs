@@ -24,7 +24,7 @@ using GeneXus.Http.Server;
 using System.Xml;
 using GeneXus.XML;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// One error entry with a text message and a 16-bit numeric code.

@@ -1,4 +1,4 @@
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	using System;
 	using System.Collections;
@@ -144,7 +144,7 @@ namespace Jalnora.Security.API.Oracle
 			SdtCacheRepository_Authentication obj;
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), "jalnora.security");
 			System.IO.StringReader sr = new System.IO.StringReader(s);
-			obj = (Jalnora.Security.API.Oracle.SdtCacheRepository_Authentication)(ser.Deserialize(sr));
+			obj = (Jalnora.Security.API.SdtCacheRepository_Authentication)(ser.Deserialize(sr));
 			sr.Close();
 
 			// The copy goes through the gxTpr_ getters. Those getters create any missing provider

@@ -3,7 +3,7 @@ using GeneXus.Http.Server;
 using System.Runtime.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[DataContract(Name = @"AppEnvironment", Namespace = "jalnora.security")]
 	public class SdtAppEnvironment_RESTInterface : GxGenericCollectionItem<SdtAppEnvironment>, System.Web.SessionState.IRequiresSessionState
@@ -170,11 +170,11 @@ namespace Jalnora.Security.API.Oracle
 		}
 
 		[DataMember(Name="Lng", Order=12)]
-		public GeneXus.Utils.GxGenericCollection<Jalnora.Security.API.Oracle.SdtAppEnvironment_Language_RESTInterface> gxTpr_Lng
+		public GeneXus.Utils.GxGenericCollection<Jalnora.Security.API.SdtAppEnvironment_Language_RESTInterface> gxTpr_Lng
 		{
 			get  {
 				// Each read returns a new wrapper collection over the record's language list.
-				return new GeneXus.Utils.GxGenericCollection<Jalnora.Security.API.Oracle.SdtAppEnvironment_Language_RESTInterface>(sdt.gxTpr_Lng) ;
+				return new GeneXus.Utils.GxGenericCollection<Jalnora.Security.API.SdtAppEnvironment_Language_RESTInterface>(sdt.gxTpr_Lng) ;
 			}
 			set {
 				// Incoming items are loaded into the existing list of the record rather than

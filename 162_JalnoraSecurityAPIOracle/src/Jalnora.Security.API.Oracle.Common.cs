@@ -11,7 +11,7 @@ using System.Xml.XPath;
 using System.Security.Cryptography;
 using System.Runtime.Serialization;
 using GeneXus.Http.Client;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlInclude(typeof(SdtGAMWS_v10LoginOutUserSDT_RoleItem))]
 	[XmlType(TypeName =  "GAMWS_v10LoginOutUserSDT" , Namespace = "http://gxportal.com")]
@@ -418,7 +418,7 @@ namespace Jalnora.Security.API.Oracle
 		protected string gxTv_SdtGAMWS_v10LoginOutUserSDT_Lastname;
 		protected string gxTv_SdtGAMWS_v10LoginOutUserSDT_Email;
 		protected string sTagName;
-		[ObjectCollection(ItemType=typeof( Jalnora.Security.API.Oracle.SdtGAMWS_v10LoginOutUserSDT_RoleItem ))]
+		[ObjectCollection(ItemType=typeof( Jalnora.Security.API.SdtGAMWS_v10LoginOutUserSDT_RoleItem ))]
 		protected IGxCollection gxTv_SdtGAMWS_v10LoginOutUserSDT_Roles=null ;
 
 		#endregion

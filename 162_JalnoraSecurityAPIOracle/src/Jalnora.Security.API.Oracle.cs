@@ -8,7 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST-facing view of an SdtApplicationEnvironmentSDT that exposes each field as a

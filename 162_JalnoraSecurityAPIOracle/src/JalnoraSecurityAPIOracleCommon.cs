@@ -11,7 +11,7 @@ using GeneXus.Web.Security;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Result of building a connection file: an optional status, the file's XML text, and an
@@ -390,7 +390,7 @@ namespace Jalnora.Security.API.Oracle
 		/// An empty subclass that exists only so the second XmlArrayItem mapping has a distinct
 		/// type. It adds no members.
 		/// </summary>
-		public class gxTv_SdtDP_WWConnectionFileOutputSDT_Repconnections_SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_80compatibility : Jalnora.Security.API.Oracle.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem 
+		public class gxTv_SdtDP_WWConnectionFileOutputSDT_Repconnections_SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_80compatibility : Jalnora.Security.API.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem 
 		{
 			public gxTv_SdtDP_WWConnectionFileOutputSDT_Repconnections_SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_80compatibility( )  
 			{
@@ -711,7 +711,7 @@ namespace Jalnora.Security.API.Oracle
 		/// An empty subclass that lets the XmlSerializer accept items named
 		/// "DP_WWConnectionFileOutputSDT.RepConnectionsItem.Connection" besides "Connection".
 		/// </summary>
-		public class gxTv_SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connections_SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection_80compatibility : Jalnora.Security.API.Oracle.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection 
+		public class gxTv_SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connections_SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection_80compatibility : Jalnora.Security.API.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection 
 		{
 			public gxTv_SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connections_SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection_80compatibility( )  
 			{

@@ -4,7 +4,7 @@ using GeneXus.Resources;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
 /// <summary>
 /// Wraps a security policy record for web service transport; the contract name and namespace are
 /// part of the wire format, so changing them breaks existing clients.

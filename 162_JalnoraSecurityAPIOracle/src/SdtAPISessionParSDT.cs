@@ -7,7 +7,7 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Utils;
 using GeneXus.XML;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Session parameters record, serialized three ways: XmlSerializer (ToXml/FromXml), the GeneXus

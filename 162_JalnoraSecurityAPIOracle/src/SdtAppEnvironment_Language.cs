@@ -12,7 +12,7 @@ using GeneXus.Data.NTier;
 using GeneXus.XML;
 using Jalnora.Security.API;
 using Jalnora.Security.API.Oracle;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="AppEnvironment.Language")]
 	[XmlType(TypeName="AppEnvironment.Language" , Namespace="jalnora.security" )]

@@ -10,7 +10,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.XML;
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
 	[Serializable]
 	[XmlSerializerFormat]
 	[XmlInclude(typeof(SdtAppMenu_Property))]

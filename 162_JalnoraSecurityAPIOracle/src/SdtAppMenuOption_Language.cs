@@ -10,7 +10,7 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Xml;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="AppMenuOption.Language")]
 	[XmlType(TypeName="AppMenuOption.Language" , Namespace="jalnora.security" )]

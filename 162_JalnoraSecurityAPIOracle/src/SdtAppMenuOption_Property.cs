@@ -11,7 +11,7 @@ using GeneXus.XML;
 using System.Xml;
 using System.Xml.Serialization;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Record for one menu-option property: key, token and value, plus the state fields Mode,

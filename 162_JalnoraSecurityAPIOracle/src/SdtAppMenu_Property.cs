@@ -18,7 +18,7 @@ using GeneXus.Http.Server;
 using System.ServiceModel;
 using System.Runtime.CompilerServices;
 using GeneXus.Web.Security;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// A transaction line item for one menu property; besides the data it carries a mode, a modified

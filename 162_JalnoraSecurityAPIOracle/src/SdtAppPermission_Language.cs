@@ -12,7 +12,7 @@ using System.Reflection;
 using GeneXus.Mail;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    	[XmlRoot(ElementName="AppPermission.Language")]
 	[XmlType(TypeName="AppPermission.Language" , Namespace="jalnora.security" )]

@@ -24,7 +24,7 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using System.Web.SessionState;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Wrapper for one property entry of a permission, used as the item type of the Prop

@@ -24,7 +24,7 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using System.Web.SessionState;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Data contract wrapper that exposes an SdtAppPermission as text fields for REST, reading and

@@ -12,7 +12,7 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Resources;
 using GeneXus.Attributes;
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
 /// <summary>
 /// Data record for one token type, keyed by RepId, AppId and AppPrmTokenTypeGUID, with Lng and Ele
 /// child collections. Each field can have a _Z twin and some have an _N flag: the _Z values hold a

@@ -10,7 +10,7 @@ using GeneXus.Application;
 using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Http.Server;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Record for one element of an application parameter token type. Each data value has a "_Z"

@@ -3,7 +3,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 
 #pragma warning disable 0219
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Item contract for one ordered element of a token type, with its web-service host and name.

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// This is one language row of a token type, with its current values, the _Z copies that the

@@ -3,7 +3,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 
 #pragma warning disable 0219
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Item contract for one localized name and description of a token type, keyed by its language

@@ -3,7 +3,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 
 #pragma warning disable 0219
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST contract wrapping SdtAppPrmTokenType. Every scalar travels as text, so the wire format

@@ -11,7 +11,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="AppRole.Rest")]
 	[XmlType(TypeName="AppRole.Rest", Namespace="jalnora.security" )]

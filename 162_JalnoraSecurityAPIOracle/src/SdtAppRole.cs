@@ -12,7 +12,7 @@ using GeneXus.Data;
 using GeneXus.Resources;
 using System.ServiceModel;
 using Jalnora.Security.API.Oracle;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Serializable record linking an application to a role within a repository, keyed by RepId,

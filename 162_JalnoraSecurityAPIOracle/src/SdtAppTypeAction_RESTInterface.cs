@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 using GeneXus.Utils;
 using System.Web.SessionState;
 using GeneXus.Programs;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// The contract name and namespace are part of the wire format seen by REST clients.

@@ -9,7 +9,7 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data object for one application type permission. Key fields (RepId, AppTypeId, AppTypePrmId)

@@ -11,7 +11,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// The contract name and namespace fix the REST payload shape. Renaming them breaks existing

@@ -6,7 +6,7 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// The contract name and member order define the JSON shape clients see, not the C# property

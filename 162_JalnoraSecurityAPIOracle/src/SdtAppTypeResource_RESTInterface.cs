@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Member order in the contract fixes the serialized field order; the hash stays last at Order

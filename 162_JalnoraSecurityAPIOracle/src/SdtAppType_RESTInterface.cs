@@ -22,7 +22,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Xml;
 using Jalnora.Security.API.Cryptography.Util;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[DataContract(Name = @"AppType", Namespace = "jalnora.security")]
 	public class SdtAppType_RESTInterface : GxGenericCollectionItem<SdtAppType>, System.Web.SessionState.IRequiresSessionState

@@ -8,7 +8,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Filter record for querying applications. XML element names here match the names used by

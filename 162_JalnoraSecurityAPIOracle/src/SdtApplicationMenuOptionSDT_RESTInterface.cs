@@ -4,7 +4,7 @@ using GeneXus.Utils;
 using System.Web.SessionState;
 using Jalnora.Security.API.Oracle;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
     /// <summary>
     /// This is the REST form of an application menu option. Numbers and dates travel as text, and

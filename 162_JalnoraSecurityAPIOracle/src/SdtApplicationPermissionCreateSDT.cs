@@ -11,7 +11,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.XML;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Element and type names plus the namespace fix the SOAP and XML shape; renaming any of them

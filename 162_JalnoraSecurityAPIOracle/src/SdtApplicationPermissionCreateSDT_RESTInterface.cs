@@ -1,7 +1,7 @@
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST wrapper over SdtApplicationPermissionCreateSDT; member names and order match the XML

@@ -17,16 +17,16 @@ using System.ServiceModel;
 using System.IO;
 using System.Xml;
 using GeneXus.XML;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlSerializerFormat()]
    [XmlRoot(ElementName="ApplicationSDT")]
    [XmlType(TypeName="ApplicationSDT" , Namespace="jalnora.security" )]
    [Serializable]
     [XmlInclude( typeof(Jalnora.Security.API.Oracle.SdtApplicationSDT_DelegateAuthorization ) )]
-   [XmlInclude( typeof(Jalnora.Security.API.Oracle.SdtDescriptionSDT ) )]
+   [XmlInclude( typeof(Jalnora.Security.API.SdtDescriptionSDT ) )]
    [XmlInclude( typeof(Jalnora.Security.API.Oracle.SdtApplicationEnvironmentSDT ) )]
-   [XmlInclude( typeof(Jalnora.Security.API.Oracle.SdtPropertySDT ) )]
+   [XmlInclude( typeof(Jalnora.Security.API.SdtPropertySDT ) )]
    public class SdtApplicationSDT : GxUserType
    {
       /// <summary>

@@ -5,7 +5,7 @@ using System.Collections;
 using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Application token record carried as XML, JSON and SOAP; Descriptions and Elements stay null

@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.XML;
 using GeneXus.Xml;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Application id record. Unlike the others, its XML type has no namespace, and readxml only

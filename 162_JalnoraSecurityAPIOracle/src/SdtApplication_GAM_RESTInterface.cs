@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using GeneXus.Application ;
 using GeneXus.Utils;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
     /// <summary>
     /// REST data-contract wrapper around SdtApplication_GAM; every member reads and writes through

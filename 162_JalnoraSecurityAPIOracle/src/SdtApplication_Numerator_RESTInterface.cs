@@ -12,7 +12,7 @@ using System.Data.SqlClient;
 using GAM.Application;
 using System.Web.SessionState;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data contract for one numerator entry of an application, holding its id, its last value and

@@ -9,7 +9,7 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Reflection;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Transactional data object for one application property. It holds current values, the edit

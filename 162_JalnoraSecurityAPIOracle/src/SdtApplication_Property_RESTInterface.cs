@@ -11,7 +11,7 @@ using GeneXus.XML;
 using System.Data.SqlClient;
 using System.Web.SessionState;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data contract for one custom property of an application, holding an id, a token and a

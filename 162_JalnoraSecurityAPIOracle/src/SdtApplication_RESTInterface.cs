@@ -13,7 +13,7 @@ using System.Data.SqlClient;
 using GAM.Application;
 using System.Web.SessionState;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data contract that exposes an SdtApplication as JSON. Every member reads from and writes to

@@ -12,7 +12,7 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Xml;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// XmlInclude lets XmlSerializer handle the nested Server, User and Role types.

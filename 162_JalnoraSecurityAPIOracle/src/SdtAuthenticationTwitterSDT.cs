@@ -10,7 +10,7 @@ using System.Web.Services.Protocols;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Provider sign-in settings (key, secret, callback address, extra scope) in namespace

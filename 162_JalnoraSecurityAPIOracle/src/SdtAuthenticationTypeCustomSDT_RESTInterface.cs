@@ -1,6 +1,6 @@
 using DataContractAttribute = System.Runtime.Serialization.DataContractAttribute;
 using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	using System.Runtime.Serialization;
 	using GeneXus.Utils;

@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 using GeneXus.Utils;
 using System.Runtime.Serialization;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// REST data-contract wrapper that forwards every member to the wrapped SDT held in Sdt; it

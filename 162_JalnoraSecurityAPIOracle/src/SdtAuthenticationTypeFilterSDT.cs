@@ -12,7 +12,7 @@ using System.Xml;
 using System.ServiceModel;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
 /// <summary>
 /// XML shape of the authentication-type filter; the element names and the "jalnora.security"
 /// namespace are the wire contract, so renaming a property here changes what callers must send.

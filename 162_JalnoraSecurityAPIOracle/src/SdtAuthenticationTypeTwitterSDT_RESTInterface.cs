@@ -11,7 +11,7 @@ using GeneXus.Utils ;
 using GeneXus.Security.Api;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// REST wrapper around SdtAuthenticationTypeTwitterSDT; each property reads or writes straight

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using GeneXus.Utils;
 using GeneXus.Xml;
 using GeneXus.Application;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="AuthenticationType.Language" )]
 	[XmlType(TypeName="AuthenticationType.Language" , Namespace="jalnora.security" )]

@@ -12,7 +12,7 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Xml;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Root element and type name keep the dotted form "AuthenticationWebServiceSDT.Server", so XML

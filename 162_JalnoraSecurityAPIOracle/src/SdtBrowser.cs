@@ -13,7 +13,7 @@ using GeneXus.Metadata;
 using GeneXus;
 using GeneXus.XML;
 using GeneXus.Search;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName="Browser")]
    [XmlType(TypeName="Browser" , Namespace="jalnora.security" )]

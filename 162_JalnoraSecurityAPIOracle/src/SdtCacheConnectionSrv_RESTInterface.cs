@@ -15,7 +15,7 @@ using GeneXus.XML;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// REST data contract wrapper over SdtCacheConnectionSrv; every member reads and writes through

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
     [XmlRoot(ElementName = "Country.Language" )]
     [XmlType(TypeName =  "Country.Language" , Namespace = "jalnora.security" )]

@@ -10,7 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Encryption;
 using System.ServiceModel;
 using System.IO;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Maps one numeric application id to its GUID string. XML element names and the namespace set

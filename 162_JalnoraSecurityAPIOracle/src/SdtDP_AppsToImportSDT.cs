@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Encryption;
 using System.ServiceModel;
 using System.IO;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// The import request: an import type and an optional list of applications. XmlInclude lets

@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Encryption;
 using System.ServiceModel;
 using System.IO;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// One application to import, identified by GUID, with flags for importing its permissions and

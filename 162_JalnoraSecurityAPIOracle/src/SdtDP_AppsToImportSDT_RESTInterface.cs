@@ -3,7 +3,7 @@ using System.Web.Services.Protocols;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// REST data contract around SdtDP_AppsToImportSDT. Member Order fixes the field order, so

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlType(TypeName = "DP_GuidMap.Map", Namespace = "jalnora.security")]
    [XmlRoot(ElementName = "DP_GuidMap.Map")]

@@ -6,7 +6,7 @@ using GeneXus.Application;
 using GeneXus.XML;
 using GeneXus.Utils;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Pairs an original numeric id with the id that replaces it. Both values are longs and default

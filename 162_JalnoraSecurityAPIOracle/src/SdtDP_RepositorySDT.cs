@@ -6,7 +6,7 @@ using GeneXus.Application;
 using GeneXus.XML;
 using GeneXus.Utils;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Repository description with four string fields, all kept as strings. The serializable types

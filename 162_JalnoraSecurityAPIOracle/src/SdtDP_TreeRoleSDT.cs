@@ -1,4 +1,4 @@
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
    using System;
    using System.Collections;
    using System.IO;
@@ -436,7 +436,7 @@ namespace Jalnora.Security.API.Oracle {
       /// Subclass that exists only as the XmlArrayItem type for child elements named
       /// DP_TreeRoleSDT.
       /// </summary>
-      public class gxTv_SdtDP_TreeRoleSDT_Children_SdtDP_TreeRoleSDT_80compatibility : Jalnora.Security.API.Oracle.SdtDP_TreeRoleSDT
+      public class gxTv_SdtDP_TreeRoleSDT_Children_SdtDP_TreeRoleSDT_80compatibility : Jalnora.Security.API.SdtDP_TreeRoleSDT
       {
          public gxTv_SdtDP_TreeRoleSDT_Children_SdtDP_TreeRoleSDT_80compatibility( )
          {

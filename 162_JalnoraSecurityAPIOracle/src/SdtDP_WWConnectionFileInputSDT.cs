@@ -8,7 +8,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 /// <summary>
 /// Request for connection-file generation, made of a mode, admin credentials, target directories

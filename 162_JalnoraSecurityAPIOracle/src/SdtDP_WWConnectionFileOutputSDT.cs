@@ -7,7 +7,7 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using GeneXus.XML;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName = "DP_WWConnectionFileOutputSDT.RepConnectionsItem.Connection")]
    [XmlType(TypeName = "DP_WWConnectionFileOutputSDT.RepConnectionsItem.Connection", Namespace = "jalnora.security" )]
@@ -637,12 +637,12 @@ namespace Jalnora.Security.API.Oracle
       }
 
       [DataMember(Name="RepConnections", Order=2)]
-      public GxGenericCollection<Jalnora.Security.API.Oracle.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_RESTInterface> gxTpr_Repconnections
+      public GxGenericCollection<Jalnora.Security.API.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_RESTInterface> gxTpr_Repconnections
       {
          get {
             // Each read wraps the inner collection in a new generic collection. The setter loads
             // the incoming items into the existing inner collection and does not replace it.
-            return new GxGenericCollection<Jalnora.Security.API.Oracle.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_RESTInterface>(sdt.gxTpr_Repconnections);
+            return new GxGenericCollection<Jalnora.Security.API.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_RESTInterface>(sdt.gxTpr_Repconnections);
          }
 
          set {
@@ -712,10 +712,10 @@ namespace Jalnora.Security.API.Oracle
       }
 
       [DataMember(Name="Connections", Order=2)]
-      public GxGenericCollection<Jalnora.Security.API.Oracle.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection_RESTInterface> gxTpr_Connections
+      public GxGenericCollection<Jalnora.Security.API.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection_RESTInterface> gxTpr_Connections
       {
          get {
-            return new GxGenericCollection<Jalnora.Security.API.Oracle.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection_RESTInterface>(sdt.gxTpr_Connections);
+            return new GxGenericCollection<Jalnora.Security.API.SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection_RESTInterface>(sdt.gxTpr_Connections);
          }
 
          set {

@@ -9,7 +9,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 [XmlRoot(ElementName="DP_WWConnectionFileOutputSDT.Status.Error")]
 [XmlType(TypeName="DP_WWConnectionFileOutputSDT.Status.Error" , Namespace="jalnora.security" )]

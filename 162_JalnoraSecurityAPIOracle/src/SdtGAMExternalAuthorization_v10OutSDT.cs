@@ -7,7 +7,7 @@ using System.IO;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Result of an external authorization check that holds a single Authorized flag, sent as XML,

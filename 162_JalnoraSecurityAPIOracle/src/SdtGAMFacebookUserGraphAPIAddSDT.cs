@@ -7,7 +7,7 @@ using System.IO;
 using GeneXus.Utils;
 using GeneXus.Application;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="GAMFacebookUserGraphAPIAddSDT")]
 	[XmlType(TypeName="GAMFacebookUserGraphAPIAddSDT" , Namespace="jalnora.security" )]

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using System.Xml;
 using System.ServiceModel;
 using GeneXus.XML;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Result of a remember-me lookup: user GUID, name and auth type, application id, shared data,

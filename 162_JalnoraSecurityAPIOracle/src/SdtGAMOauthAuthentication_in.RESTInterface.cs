@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 using System.Web;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Wraps the data type for REST/JSON; the DataContract name and namespace match the XML type.
@@ -19,11 +19,11 @@ namespace Jalnora.Security.API.Oracle
 		}
 		#region Json
 		[DataMember(Name="properties", Order=0)]
-		public GxGenericCollection<Jalnora.Security.API.Oracle.SdtPropertySDT_RESTInterface> gxTpr_Properties
+		public GxGenericCollection<Jalnora.Security.API.SdtPropertySDT_RESTInterface> gxTpr_Properties
 		{
 			get {
 				// Each get builds a new wrapper over the same underlying collection.
-				return new GxGenericCollection<Jalnora.Security.API.Oracle.SdtPropertySDT_RESTInterface>(sdt.gxTpr_Properties);
+				return new GxGenericCollection<Jalnora.Security.API.SdtPropertySDT_RESTInterface>(sdt.gxTpr_Properties);
 			}
 			set {
 				// Loads the incoming items into the wrapped object's collection, which the getter

@@ -14,7 +14,7 @@ using GeneXus.Search;
 using System.Xml;
 using GeneXus.Encryption;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Carries a list of PropertySDT items under "properties"; XmlInclude lets XmlSerializer see
@@ -23,7 +23,7 @@ namespace Jalnora.Security.API.Oracle
 	[XmlSerializerFormat]
 	[XmlType(TypeName =  "GAMOauthAuthentication_in" , Namespace = "jalnora.security" )]
 	[XmlRoot(ElementName = "GAMOauthAuthentication_in" )]
-	[XmlInclude( typeof(Jalnora.Security.API.Oracle.SdtPropertySDT ))]
+	[XmlInclude( typeof(Jalnora.Security.API.SdtPropertySDT ))]
 	[Serializable]
 	public class SdtGAMOauthAuthentication_in : GxUserType
 	{
@@ -274,7 +274,7 @@ namespace Jalnora.Security.API.Oracle
 		 /// <summary>
 		 /// Exists only to give the serializer a distinct type for the second XmlArrayItem name.
 		 /// </summary>
-		 public class gxTv_SdtGAMOauthAuthentication_in_Properties_SdtPropertySDT_80compatibility : Jalnora.Security.API.Oracle.SdtPropertySDT
+		 public class gxTv_SdtGAMOauthAuthentication_in_Properties_SdtPropertySDT_80compatibility : Jalnora.Security.API.SdtPropertySDT
 		 {
 		 }
 	}

@@ -9,7 +9,7 @@ using System.Xml;
 using GeneXus.Resources ;
 using GeneXus.Application ;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Version record with a single short field, serialized as GAMSDT in the jalnora.security

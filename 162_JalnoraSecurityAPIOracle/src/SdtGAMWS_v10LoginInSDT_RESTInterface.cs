@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST view of the login request: user, password and the list of extra parameters.
@@ -42,12 +42,12 @@ namespace Jalnora.Security.API.Oracle
 		}
 
 		[System.Runtime.Serialization.DataMemberAttribute(Name="GAMUsrAddPar", Order=2)]
-		public  GeneXus.Utils.GxGenericCollection<Jalnora.Security.API.Oracle.SdtGAMWS_v10UsrPwdValAddParSDT_RESTInterface> gxTpr_Gamusraddpar
+		public  GeneXus.Utils.GxGenericCollection<Jalnora.Security.API.SdtGAMWS_v10UsrPwdValAddParSDT_RESTInterface> gxTpr_Gamusraddpar
 		{
 			get { 
 				// Returns a new wrapper collection on every get, so changes made to the returned
 				// collection are not applied through this property.
-				return new GeneXus.Utils.GxGenericCollection<Jalnora.Security.API.Oracle.SdtGAMWS_v10UsrPwdValAddParSDT_RESTInterface>(sdt.gxTpr_Gamusraddpar);
+				return new GeneXus.Utils.GxGenericCollection<Jalnora.Security.API.SdtGAMWS_v10UsrPwdValAddParSDT_RESTInterface>(sdt.gxTpr_Gamusraddpar);
 			}
 			set { 
 				// The incoming collection is loaded into the message's own list, not assigned to

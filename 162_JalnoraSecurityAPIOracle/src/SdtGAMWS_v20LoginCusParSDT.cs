@@ -7,7 +7,7 @@ using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data record for one custom login parameter (Id, Token, Value), written under the "GAM" XML

@@ -19,7 +19,7 @@ using GeneXus.Data.NTier;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName="GAMWS_v20LoginOutUserSDT")]
    [XmlType(TypeName="GAMWS_v20LoginOutUserSDT", Namespace="GAM" )]

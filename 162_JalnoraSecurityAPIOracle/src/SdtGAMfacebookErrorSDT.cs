@@ -14,7 +14,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using Jalnora.Security.API.Oracle;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// XML and JSON form of the error that the social network sends back; it holds one nested error

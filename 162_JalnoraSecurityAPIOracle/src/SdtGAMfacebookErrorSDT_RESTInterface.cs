@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 using GeneXus.Utils;
 using System.Runtime.Serialization;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// REST wrapper for the error SDT that forwards the nested error to the wrapped object.

@@ -14,7 +14,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using Jalnora.Security.API.Oracle;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// The nested error: a type and a message, both plain strings.

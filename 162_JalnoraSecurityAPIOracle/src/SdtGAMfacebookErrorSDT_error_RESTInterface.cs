@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 using GeneXus.Utils;
 using System.Runtime.Serialization;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// REST wrapper that exposes type and message of the wrapped error object.

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using System.Xml;
 using System.ServiceModel;
 using GeneXus.XML;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Token from an external sign-in service: access token, token type and lifetime. Element names

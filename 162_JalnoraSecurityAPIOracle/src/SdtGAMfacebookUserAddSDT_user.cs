@@ -7,7 +7,7 @@ using System.Collections;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Application;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="GAMfacebookUserAddSDT.user" )]
 	[XmlType(TypeName="GAMfacebookUserAddSDT.user" , Namespace="http://api.facebook.com/1.0/" )]
@@ -398,7 +398,7 @@ namespace Jalnora.Security.API.Oracle
 		public SdtGAMfacebookUserAddSDT_user sdt
 		{
 			get { 
-				return (Jalnora.Security.API.Oracle.SdtGAMfacebookUserAddSDT_user)Sdt;
+				return (Jalnora.Security.API.SdtGAMfacebookUserAddSDT_user)Sdt;
 			}
 			set { 
 				Sdt = value;
@@ -414,7 +414,7 @@ namespace Jalnora.Security.API.Oracle
 		{
 			if ( sdt == null )
 			{
-				sdt = new Jalnora.Security.API.Oracle.SdtGAMfacebookUserAddSDT_user() ;
+				sdt = new Jalnora.Security.API.SdtGAMfacebookUserAddSDT_user() ;
 			}
 		}
 		#endregion

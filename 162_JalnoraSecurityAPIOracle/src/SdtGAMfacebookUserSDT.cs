@@ -11,7 +11,7 @@ using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Profile record exchanged as XML through XmlSerializer and GeneXus readers and writers, and as

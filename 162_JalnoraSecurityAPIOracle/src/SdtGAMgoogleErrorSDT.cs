@@ -11,7 +11,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
 using Jalnora.Security.API.Oracle;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Error reply of the sign-in provider, holding a single error string that defaults to empty.

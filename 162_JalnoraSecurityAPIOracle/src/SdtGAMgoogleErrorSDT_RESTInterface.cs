@@ -3,7 +3,7 @@ using System.Web.Services.Protocols;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// REST data contract that exposes the error text right-trimmed.

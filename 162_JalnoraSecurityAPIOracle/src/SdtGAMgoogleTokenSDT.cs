@@ -11,7 +11,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
 using Jalnora.Security.API.Oracle;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Token reply of the sign-in provider. All three values, expires_in included, are kept as

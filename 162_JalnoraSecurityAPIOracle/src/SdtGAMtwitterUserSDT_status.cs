@@ -10,7 +10,7 @@ using System.Web.Services.Protocols;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data record for a user's status id, mapped to the XML element "GAMtwitterUserSDT.status" in

@@ -12,7 +12,7 @@ using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.XML;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Data record for importing a security repository from a package folder; RepositoryCreate is a

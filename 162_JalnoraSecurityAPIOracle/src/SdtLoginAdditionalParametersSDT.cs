@@ -9,7 +9,7 @@ using System.ServiceModel;
 using System.Xml;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName="LoginAdditionalParametersSDT")]
    [XmlType(TypeName="LoginAdditionalParametersSDT" , Namespace="jalnora.security" )]

@@ -4,7 +4,7 @@ using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Exposed to REST clients under the contract name OAuthAccessTokenSDT, so renaming the C# class

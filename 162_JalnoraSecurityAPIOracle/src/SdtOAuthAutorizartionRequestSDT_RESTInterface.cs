@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST wrapper over SdtOAuthAutorizartionRequestSDT; the data contract name and namespace are

@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using System.Xml.Serialization;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Serialized as element OAuthPermissionFilterSDT in namespace jalnora.security. The

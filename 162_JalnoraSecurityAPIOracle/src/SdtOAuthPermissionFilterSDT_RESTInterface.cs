@@ -5,7 +5,7 @@ using Jalnora.Security.API.Oracle;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST data contract view over SdtOAuthPermissionFilterSDT; every property reads and writes

@@ -24,7 +24,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
 using Jalnora.Security;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// This is the serializable business-component record for one OAuth grant row. For each field it

@@ -18,7 +18,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// The contract name and namespace fix the JSON and XML element names that clients depend on.

@@ -16,7 +16,7 @@ using GeneXus.Web.Notifications;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[DataContract(Name = @"OperatingSystem", Namespace = "jalnora.security")]
 	public class SdtOperatingSystem_RESTInterface : GxGenericCollectionItem<SdtOperatingSystem>, System.Web.SessionState.IRequiresSessionState

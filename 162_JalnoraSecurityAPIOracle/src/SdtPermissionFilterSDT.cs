@@ -10,7 +10,7 @@ using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Serialized under the element name PermissionFilterSDT in the jalnora.security namespace, so

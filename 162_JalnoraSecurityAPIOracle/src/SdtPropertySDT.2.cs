@@ -10,7 +10,7 @@ using System.Xml;
 using System.ServiceModel;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
 [XmlSerializerFormat]
 [XmlRoot(ElementName="PropertySDT")]
 [XmlType(TypeName="PropertySDT" , Namespace="jalnora.security" )]

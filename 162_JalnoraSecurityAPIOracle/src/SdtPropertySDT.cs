@@ -14,7 +14,7 @@ using GeneXus.Search;
 using System.Xml;
 using GeneXus.Encryption;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// One property entry: three strings named Id, Token and Value, defaulting to empty rather than

@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// SdtRepositoryConnectionFilterSDT

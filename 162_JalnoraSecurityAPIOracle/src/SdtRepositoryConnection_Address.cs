@@ -11,7 +11,7 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Services;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Record for one server address of a repository connection; the key is RepConSrvCon, and RepId

@@ -6,7 +6,7 @@ using GeneXus.Http.Server;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Services;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST wrapper for one address. It exposes only the key; Mode and the change flags are not

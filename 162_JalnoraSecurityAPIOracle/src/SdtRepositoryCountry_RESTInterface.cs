@@ -22,7 +22,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Exposes one SdtRepositoryCountry as a REST/WCF data contract under the RepositoryCountry

@@ -8,7 +8,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Reflection;
 using GeneXus.Xml;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Data record for a repository-creation request. The XmlType namespace must match the

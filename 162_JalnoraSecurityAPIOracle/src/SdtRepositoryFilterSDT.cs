@@ -9,7 +9,7 @@ using System.Xml;
 using GeneXus.Resources ;
 using GeneXus.Application ;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Paging filter for listing repositories, serialized as RepositoryFilterSDT in the

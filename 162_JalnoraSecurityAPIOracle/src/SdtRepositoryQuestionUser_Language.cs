@@ -8,7 +8,7 @@ using System.Collections;
 using GeneXus.Utils;
 using GeneXus.Application;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// One language version of a user's question. Each text field has a _Z companion holding a

@@ -20,7 +20,7 @@ using GeneXus.Web.Security;
 using Jalnora.Security.API.Oracle;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Per-language name and description of a user question, nested in the parent's "Lng" list.

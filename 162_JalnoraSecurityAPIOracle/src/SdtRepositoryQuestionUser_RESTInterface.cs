@@ -21,7 +21,7 @@ using GeneXus.Web.Security;
 using Jalnora.Security.API.Oracle;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Wire contract for a repository user question; the data-contract name and namespace are what

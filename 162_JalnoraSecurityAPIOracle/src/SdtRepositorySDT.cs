@@ -6,7 +6,7 @@ using System.Xml;
 using System.IO;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// XML and SOAP data type for one repository's settings. The XmlInclude attributes let

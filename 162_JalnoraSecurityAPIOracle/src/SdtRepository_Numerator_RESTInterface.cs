@@ -1,7 +1,7 @@
 using System.Runtime.Serialization ;
 using GeneXus.Utils;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data contract for one counter of a repository. It exposes the counter's id, its last value

@@ -5,7 +5,7 @@ using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Record for one repository property, keyed by RepPropId and RepPropToken. The _Z members hold

@@ -2,7 +2,7 @@ using System ;
 using System.Runtime.Serialization ;
 using GeneXus.Utils;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data contract for a repository as exchanged by the service. Member names and Order values fix

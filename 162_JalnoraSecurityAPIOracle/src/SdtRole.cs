@@ -7,7 +7,7 @@ using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName="Role")]
    [XmlType(TypeName="Role" , Namespace="jalnora.security" )]

@@ -1,7 +1,7 @@
 using System.Runtime.Serialization;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Exposes a role's application parameter to web services, with every field except the

@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 using System.Web.SessionState;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST wrapper for SDT: RoleAppTypePrm.Property

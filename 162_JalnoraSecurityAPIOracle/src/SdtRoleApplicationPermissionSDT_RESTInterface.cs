@@ -4,7 +4,7 @@ using GeneXus.Metadata;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data contract exposing the wrapped SdtRoleApplicationPermissionSDT as

@@ -9,7 +9,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName = "RoleFilterSDT")]
    [XmlType(TypeName = "RoleFilterSDT", Namespace = "jalnora.security")]

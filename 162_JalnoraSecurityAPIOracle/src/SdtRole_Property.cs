@@ -12,7 +12,7 @@ using Jalnora.Security.API.Oracle.Common;
 using Jalnora.Security.API.OAuthLib;
 using Jalnora.Security.API.DynamicCall;
 using GeneXus.Resources;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Serializable data object for one property of a role, keyed by RolePropId plus RolePropToken.

@@ -12,7 +12,7 @@ using GeneXus.XML;
 using System.Xml;
 using GeneXus.Encryption;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="SecurityPolicyFilterSDT")]
 	[XmlType(TypeName="SecurityPolicyFilterSDT" , Namespace="jalnora.security" )]

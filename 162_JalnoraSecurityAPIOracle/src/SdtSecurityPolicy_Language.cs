@@ -9,7 +9,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName = "SecurityPolicy.Language")]
 	[XmlType(TypeName = "SecurityPolicy.Language", Namespace = "jalnora.security")]

@@ -11,7 +11,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Reflection;
 #pragma warning restore 0105
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="SecurityPolicy.Property")]
 	[XmlType(TypeName="SecurityPolicy.Property" , Namespace="jalnora.security" )]

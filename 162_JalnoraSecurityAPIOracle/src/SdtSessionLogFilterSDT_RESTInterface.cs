@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Serves as the REST data contract for a session log filter, wrapping an

@@ -7,7 +7,7 @@ using System.IO;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Session role record with a numeric Id and a textual ExternalId, sent as XML, SOAP and JSON

@@ -8,7 +8,7 @@ using System.Runtime.Serialization.Json;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 #pragma warning disable CA1787
 	[XmlRoot(ElementName="UpdateRepositoryConfigurationSDT")]

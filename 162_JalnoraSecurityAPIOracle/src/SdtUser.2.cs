@@ -5,7 +5,7 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
 /// <summary>
 /// The class is serialized with XmlSerializer, so the XmlInclude lets it know SdtUser_Attribute as
 /// a concrete element type when reading and writing the Attribute collection, which is declared

@@ -1,7 +1,7 @@
 using GeneXus.Utils;
 using System.Web.SessionState;
 
-namespace Jalnora.Security.API.Oracle;
+namespace Jalnora.Security.API;
 
 public partial class SdtUser : GxSilentTrnSdt, IRequiresSessionState
 {

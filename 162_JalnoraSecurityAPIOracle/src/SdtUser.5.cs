@@ -3,7 +3,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	public partial class SdtUser : GxSilentTrnSdt, IRequiresSessionState
 	{

@@ -6,7 +6,7 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Messaging;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    public partial class SdtUser : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
    {

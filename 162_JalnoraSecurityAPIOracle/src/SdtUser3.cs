@@ -10,7 +10,7 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using System.IO.Compression;
 using Jalnora.Security.API.Oracle;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    public partial class SdtUser : GxSilentTrnSdt , System.Web.SessionState.IRequiresSessionState
    {

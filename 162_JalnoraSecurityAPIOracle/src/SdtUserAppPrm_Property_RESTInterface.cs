@@ -17,7 +17,7 @@ using GeneXus.Management;
 using GeneXus.Service ;
 using GeneXus.Application;
 using GeneXus.Data.ADO;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Wrapper for a single entry of UserAppPrm.Prop; its data contract name nests under

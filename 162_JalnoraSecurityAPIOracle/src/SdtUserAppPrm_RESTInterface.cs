@@ -17,7 +17,7 @@ using GeneXus.Management;
 using GeneXus.Service ;
 using GeneXus.Application;
 using GeneXus.Data.ADO;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST wrapper over SdtUserAppPrm that exposes each field as text for the data contract,

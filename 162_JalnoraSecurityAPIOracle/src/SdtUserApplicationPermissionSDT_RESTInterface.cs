@@ -7,7 +7,7 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Exposes one user application permission to DataContract JSON by wrapping an

@@ -7,7 +7,7 @@ using System.Xml;
 using GeneXus.XML;
 using GeneXus.Application;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="UserAttributeSDT.MultiValue")]
 	[XmlType(TypeName = "UserAttributeSDT.MultiValue" , Namespace = "jalnora.security" )]

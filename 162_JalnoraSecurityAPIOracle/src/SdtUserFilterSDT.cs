@@ -8,7 +8,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Resources;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlType(TypeName =  "UserFilterSDT" , Namespace = "jalnora.security" )]
    [XmlRoot(ElementName = "UserFilterSDT")]

@@ -3,7 +3,7 @@ using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[DataContract(Name = "UserHisPwd", Namespace = "jalnora.security")]
 	public class SdtUserHisPwd_RESTInterface : GxGenericCollectionItem<SdtUserHisPwd> , System.Web.SessionState.IRequiresSessionState

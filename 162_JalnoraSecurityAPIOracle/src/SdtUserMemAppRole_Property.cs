@@ -5,7 +5,7 @@ using System.ServiceModel;
 using System.Collections;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName="UserMemAppRole.Property")]
    [XmlType(TypeName="UserMemAppRole.Property" , Namespace="jalnora.security" )]

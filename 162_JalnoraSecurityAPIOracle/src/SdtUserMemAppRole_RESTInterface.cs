@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Data contract wrapper that exposes an SdtUserMemAppRole to REST clients as strings,

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName="UserMemAppRole.Rest")]
    [XmlType(TypeName="UserMemAppRole.Rest" , Namespace="jalnora.security" )]

@@ -1,7 +1,7 @@
 using System.Runtime.Serialization;
 using GeneXus.Utils;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Wrapper for one restriction token of a role membership, carrying only the token text.

@@ -8,7 +8,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[DataContractAttribute( Name = "UserMemRole.Property" , Namespace = "jalnora.security" )]
 	public class SdtUserMemRole_Property_RESTInterface : GxGenericCollectionItem<SdtUserMemRole_Property>, IRequiresSessionState

@@ -10,7 +10,7 @@ using System.Web.SessionState;
 using GeneXus.Http.Client;
 using System.Runtime.Serialization.Json;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	#region DataContracts
 

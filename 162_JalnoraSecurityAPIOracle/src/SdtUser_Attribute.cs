@@ -6,7 +6,7 @@ using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Serialized under the element name "User.Attribute" in the "jalnora.security" namespace. The
@@ -524,7 +524,7 @@ namespace Jalnora.Security.API.Oracle
 			return false ;
 		}
 
-		public class gxTv_SdtUser_Attribute_Multivalue_SdtUser_Attribute_MultiValue_80compatibility : Jalnora.Security.API.Oracle.SdtUser_Attribute_MultiValue
+		public class gxTv_SdtUser_Attribute_Multivalue_SdtUser_Attribute_MultiValue_80compatibility : Jalnora.Security.API.SdtUser_Attribute_MultiValue
 		{
 			public gxTv_SdtUser_Attribute_Multivalue_SdtUser_Attribute_MultiValue_80compatibility() : base()
 			{

@@ -12,7 +12,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="User.Attribute.MultiValue")]
 	[XmlType(TypeName="User.Attribute.MultiValue" , Namespace="jalnora.security" )]

@@ -7,7 +7,7 @@ using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data record holding the inputs for validating creation of an access grant, written under the

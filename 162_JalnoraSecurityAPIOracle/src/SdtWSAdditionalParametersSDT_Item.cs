@@ -11,7 +11,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
         [XmlType(TypeName =  "WSAdditionalParametersSDT.Item" , Namespace = "GAM" )]
         [XmlRoot(ElementName = "WSAdditionalParametersSDT.Item")]

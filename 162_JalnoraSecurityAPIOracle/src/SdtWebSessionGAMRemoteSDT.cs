@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Metadata;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
    /// <summary>
    /// XmlInclude lets XmlSerializer map the nested SdtErrorSDT items when it builds the serializer
    /// from this root type.

@@ -8,7 +8,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System.Xml.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Data type for one extra named parameter sent with a login request: an id and a value, both

@@ -6,7 +6,7 @@ using System.Collections;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Application;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="GAMWSLoginInSDT" )]
 	[XmlType(TypeName="GAMWSLoginInSDT" , Namespace="GAM" )]

@@ -11,7 +11,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.ServiceModel;
 using GeneXus.Http.Client;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST/JSON wrapper for the login request, with login, password and the list of extra
@@ -55,12 +55,12 @@ namespace Jalnora.Security.API.Oracle
 		}
 
 		[DataMember( Name="GAMUsrAddPar" , Order=2 )]
-		public GxGenericCollection<Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginInAddParSDT_RESTInterface> gxTpr_Gamusraddpar
+		public GxGenericCollection<Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginInAddParSDT_RESTInterface> gxTpr_Gamusraddpar
 		{
 			get { 
 				// Each get builds a new wrapper collection over the request's list, so changes to
 				// the returned wrapper object are not kept.
-				return new GxGenericCollection<Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginInAddParSDT_RESTInterface> (sdt.gxTpr_Gamusraddpar) ;
+				return new GxGenericCollection<Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginInAddParSDT_RESTInterface> (sdt.gxTpr_Gamusraddpar) ;
 			}
 			// The incoming collection is loaded into the existing list of the wrapped request.
 			set { value.LoadCollection(sdt.gxTpr_Gamusraddpar); }

@@ -8,7 +8,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System.Xml.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Data type for the user profile returned by login: code, first and last name, e-mail and a

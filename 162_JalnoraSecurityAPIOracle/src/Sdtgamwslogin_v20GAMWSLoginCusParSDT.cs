@@ -11,7 +11,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// SDT: GAMWSLoginCusParSDT

@@ -1,7 +1,7 @@
 using GeneXus.Utils;
 using DataContractAttribute = System.Runtime.Serialization.DataContractAttribute;
 using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	using System;
 

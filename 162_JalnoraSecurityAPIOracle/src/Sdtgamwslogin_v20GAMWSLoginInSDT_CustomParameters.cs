@@ -12,7 +12,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// SDT: gamwslogin_v20GAMWSLoginInSDT.CustomParameters
@@ -267,7 +267,7 @@ namespace Jalnora.Security.API.Oracle
 			return  ;
 		}
 
-		public class gxTv_Sdtgamwslogin_v20GAMWSLoginInSDT_CustomParameters_Items_Sdtgamwslogin_v20GAMWSLoginCusParSDT_80compatibility:Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginCusParSDT {}
+		public class gxTv_Sdtgamwslogin_v20GAMWSLoginInSDT_CustomParameters_Items_Sdtgamwslogin_v20GAMWSLoginCusParSDT_80compatibility:Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginCusParSDT {}
 		#region Declaration
 
 		protected short readOk;

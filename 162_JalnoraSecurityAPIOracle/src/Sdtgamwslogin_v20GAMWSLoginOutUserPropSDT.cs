@@ -13,7 +13,7 @@ using GeneXus.Data;
 using GeneXus.XML;
 using GeneXus.Security.Exceptions;
 using System.ServiceModel;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlSerializerFormat]
 	[XmlRoot(ElementName="GAMWSLoginOutUserPropSDT")]

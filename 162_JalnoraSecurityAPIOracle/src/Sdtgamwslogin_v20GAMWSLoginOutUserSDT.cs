@@ -14,7 +14,7 @@ using Jalnora.Security.API.DynamicCall;
 using GeneXus.Application;
 using GeneXus.XML;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// The nested property and attribute types are declared so XmlSerializer can handle their

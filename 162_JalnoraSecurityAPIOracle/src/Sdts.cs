@@ -14,7 +14,7 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.XML;
 using GeneXus.Search;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// SDT: UserMemRole.Property

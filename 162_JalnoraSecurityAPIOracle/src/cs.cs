@@ -20,7 +20,7 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Xml.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="DP_AuditoryActionSDT.Item" )]
 	[XmlType(TypeName =  "DP_AuditoryActionSDT.Item" , Namespace = "jalnora.security" )]

@@ -10,7 +10,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Server;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// A single role code of the signed-in user. It can be written and read as XML in the "GAM"
@@ -212,12 +212,12 @@ namespace Jalnora.Security.API.Oracle
 	/// right-trimmed.
 	/// </summary>
 	[System.Runtime.Serialization.DataContractAttribute(Name = "gamwslogin_v10GAMWSLoginOutUserSDT", Namespace = "GAM")]
-	public class Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT>, System.Web.SessionState.IRequiresSessionState
+	public class Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT>, System.Web.SessionState.IRequiresSessionState
 	{
 		public Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RESTInterface() : base()
 		{
 		}
-		public Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RESTInterface(Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT psdt) : base(psdt)
+		public Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RESTInterface(Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT psdt) : base(psdt)
 		{
 		}
 		#region Properties
@@ -275,12 +275,12 @@ namespace Jalnora.Security.API.Oracle
 			}
 		}
 		[System.Runtime.Serialization.DataMemberAttribute(Name = "Roles", Order = 4)]
-		public GxGenericCollection<Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem_RESTInterface> gxTpr_Roles
+		public GxGenericCollection<Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem_RESTInterface> gxTpr_Roles
 		{
 			get
 			{
 				// Each read builds a new wrapper collection over the object's roles.
-				return new GxGenericCollection<Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem_RESTInterface>(sdt.gxTpr_Roles);
+				return new GxGenericCollection<Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem_RESTInterface>(sdt.gxTpr_Roles);
 			}
 
 			set
@@ -293,11 +293,11 @@ namespace Jalnora.Security.API.Oracle
 
 		#endregion
 		#region Wrapper Properties
-		public Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT sdt
+		public Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT sdt
 		{
 			get
 			{
-				return (Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT)Sdt;
+				return (Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT)Sdt;
 			}
 
 			set
@@ -315,7 +315,7 @@ namespace Jalnora.Security.API.Oracle
 		{
 			if (sdt == null)
 			{
-				sdt = new Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT();
+				sdt = new Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT();
 			}
 		}
 		#endregion
@@ -326,7 +326,7 @@ namespace Jalnora.Security.API.Oracle
 	/// </summary>
 	[System.Xml.Serialization.XmlRoot(ElementName = "GAMWSLoginOutSDT")]
 	[System.Xml.Serialization.XmlType(TypeName = "GAMWSLoginOutSDT", Namespace = "GAM")]
-	[System.Xml.Serialization.XmlInclude(typeof(Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT))]
+	[System.Xml.Serialization.XmlInclude(typeof(Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT))]
 	[System.ServiceModel.XmlSerializerFormat]
 	[System.Serializable]
 	public class Sdtgamwslogin_v10GAMWSLoginOutSDT : GxUserType
@@ -338,7 +338,7 @@ namespace Jalnora.Security.API.Oracle
 		protected string gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_Wsversion;
 		protected string gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_Wsmessage;
 		protected string sTagName;
-		protected Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_User=null ;
+		protected Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_User=null ;
 		public Sdtgamwslogin_v10GAMWSLoginOutSDT()
 		{
 			gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_Wsversion = "";
@@ -446,7 +446,7 @@ namespace Jalnora.Security.API.Oracle
 						// overwritten field by field and not cleared first.
 						if ((gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_User == null))
 						{
-							gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_User = new Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT(context);
+							gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_User = new Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT(context);
 						}
 						// The nested user is read only when it has content or attributes. An empty
 						// <User/> keeps the object created above with its defaults, and still
@@ -600,7 +600,7 @@ namespace Jalnora.Security.API.Oracle
 		}
 		[System.Xml.Serialization.XmlElement(ElementName = "User", Namespace = "GAM")]
 		[System.Xml.Serialization.SoapElement(ElementName = "User")]
-		public Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT gxTpr_User
+		public Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT gxTpr_User
 		{
 			get
 			{
@@ -608,7 +608,7 @@ namespace Jalnora.Security.API.Oracle
 				// Use the IsNull method to test for absence without causing that creation.
 				if(gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_User==null )
 				{
-					 gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_User = new Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT(context);
+					 gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_User = new Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT(context);
 				}
 				return gxTv_Sdtgamwslogin_v10GAMWSLoginOutSDT_User;
 			}
@@ -642,12 +642,12 @@ namespace Jalnora.Security.API.Oracle
 
 	}
 	[System.Runtime.Serialization.DataContractAttribute(Name = "gamwslogin_v10GAMWSLoginOutSDT", Namespace = "GAM")]
-	public class Sdtgamwslogin_v10GAMWSLoginOutSDT_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutSDT>, System.Web.SessionState.IRequiresSessionState
+	public class Sdtgamwslogin_v10GAMWSLoginOutSDT_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutSDT>, System.Web.SessionState.IRequiresSessionState
 	{
 		public Sdtgamwslogin_v10GAMWSLoginOutSDT_RESTInterface() : base()
 		{
 		}
-		public Sdtgamwslogin_v10GAMWSLoginOutSDT_RESTInterface(Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutSDT psdt) : base(psdt)
+		public Sdtgamwslogin_v10GAMWSLoginOutSDT_RESTInterface(Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutSDT psdt) : base(psdt)
 		{
 		}
 		#region Properties
@@ -698,13 +698,13 @@ namespace Jalnora.Security.API.Oracle
 			}
 		}
 		[System.Runtime.Serialization.DataMemberAttribute(Name = "User", Order = 3)]
-		public Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RESTInterface gxTpr_User
+		public Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RESTInterface gxTpr_User
 		{
 			get
 			{
 				// Because the user getter creates a user when needed, this always wraps an object,
 				// never null.
-				return new Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RESTInterface(sdt.gxTpr_User);
+				return new Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RESTInterface(sdt.gxTpr_User);
 			}
 
 			set
@@ -717,11 +717,11 @@ namespace Jalnora.Security.API.Oracle
 
 		#endregion
 		#region Wrapper Properties
-		public Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutSDT sdt
+		public Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutSDT sdt
 		{
 			get
 			{
-				return (Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutSDT)Sdt;
+				return (Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutSDT)Sdt;
 			}
 
 			set
@@ -735,18 +735,18 @@ namespace Jalnora.Security.API.Oracle
 		{
 			if (sdt == null)
 			{
-				sdt = new Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutSDT();
+				sdt = new Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutSDT();
 			}
 		}
 		#endregion
 	}
 	[System.Runtime.Serialization.DataContractAttribute(Name = "gamwslogin_v10GAMWSLoginInAddParSDT", Namespace = "GAM")]
-	public class Sdtgamwslogin_v10GAMWSLoginInAddParSDT_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginInAddParSDT>, System.Web.SessionState.IRequiresSessionState
+	public class Sdtgamwslogin_v10GAMWSLoginInAddParSDT_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginInAddParSDT>, System.Web.SessionState.IRequiresSessionState
 	{
 		public Sdtgamwslogin_v10GAMWSLoginInAddParSDT_RESTInterface() : base()
 		{
 		}
-		public Sdtgamwslogin_v10GAMWSLoginInAddParSDT_RESTInterface(Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginInAddParSDT psdt) : base(psdt)
+		public Sdtgamwslogin_v10GAMWSLoginInAddParSDT_RESTInterface(Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginInAddParSDT psdt) : base(psdt)
 		{
 		}
 		#region Properties
@@ -780,11 +780,11 @@ namespace Jalnora.Security.API.Oracle
 
 		#endregion
 		#region Wrapper Properties
-		public Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginInAddParSDT sdt
+		public Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginInAddParSDT sdt
 		{
 			get
 			{
-				return (Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginInAddParSDT)Sdt;
+				return (Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginInAddParSDT)Sdt;
 			}
 
 			set
@@ -798,18 +798,18 @@ namespace Jalnora.Security.API.Oracle
 		{
 			if (sdt == null)
 			{
-				sdt = new Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginInAddParSDT();
+				sdt = new Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginInAddParSDT();
 			}
 		}
 		#endregion
 	}
 	[System.Runtime.Serialization.DataContractAttribute(Name = "gamwslogin_v10GAMWSLoginOutUserSDT_RoleItem", Namespace = "GAM")]
-	public class Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem>, System.Web.SessionState.IRequiresSessionState
+	public class Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem_RESTInterface : GxGenericCollectionItem<Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem>, System.Web.SessionState.IRequiresSessionState
 	{
 		public Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem_RESTInterface() : base()
 		{
 		}
-		public Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem_RESTInterface(Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem psdt) : base(psdt)
+		public Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem_RESTInterface(Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem psdt) : base(psdt)
 		{
 		}
 		#region Properties
@@ -830,11 +830,11 @@ namespace Jalnora.Security.API.Oracle
 
 		#endregion
 		#region Wrapper Properties
-		public Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem sdt
+		public Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem sdt
 		{
 			get
 			{
-				return (Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem)Sdt;
+				return (Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem)Sdt;
 			}
 
 			set
@@ -848,7 +848,7 @@ namespace Jalnora.Security.API.Oracle
 		{
 			if (sdt == null)
 			{
-				sdt = new Jalnora.Security.API.Oracle.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem();
+				sdt = new Jalnora.Security.API.Sdtgamwslogin_v10GAMWSLoginOutUserSDT_RoleItem();
 			}
 		}
 		#endregion

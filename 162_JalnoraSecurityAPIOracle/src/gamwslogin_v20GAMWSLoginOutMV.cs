@@ -18,7 +18,7 @@ using System.IO;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 using GeneXus.Application;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlSerializerFormat]
 	[XmlRoot(ElementName="GAMWSLoginOutSDT")]
@@ -322,20 +322,20 @@ namespace Jalnora.Security.API.Oracle
 		}
 		[SoapElement(ElementName="User")]
 	   [XmlElement(ElementName="User" , Namespace="GAM" )]
-		public   Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserSDT gxTpr_User
+		public   Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserSDT gxTpr_User
 		{
 		   // The getter never returns null: it creates an empty user on first access. Use the
 		   // _IsNull method to test the field without creating one.
 		   get {
 			  if ( gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_User == null )
 			  {
-				 gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_User = new Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserSDT(context);
+				 gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_User = new Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserSDT(context);
 			  }
 			  return gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_User;
 			}
 
 		   set {
-			  gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_User = (Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserSDT)(value);
+			  gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_User = (Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserSDT)(value);
 			}
 
 		}
@@ -398,7 +398,7 @@ namespace Jalnora.Security.API.Oracle
 		protected string gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_Wsmessage;
 		protected string gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_Applicationdata;
 	   protected string sTagName;
-	    protected Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserSDT gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_User=null ;
+	    protected Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserSDT gxTv_Sdtgamwslogin_v20GAMWSLoginOutSDT_User=null ;
 	   #endregion
 	}
 	[DataContract(Name=@"gamwslogin_v20GAMWSLoginOutSDT", Namespace="GAM")]
@@ -456,12 +456,12 @@ namespace Jalnora.Security.API.Oracle
 		}
 
 		[DataMember(Name="User", Order=3)]
-		public  Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserSDT_RESTInterface gxTpr_User
+		public  Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserSDT_RESTInterface gxTpr_User
 		{
 		   get {
 			  // Because the wrapped getter creates a user when it is missing, this always returns
 			  // a wrapper around a user object, never null.
-			  return new Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserSDT_RESTInterface(sdt.gxTpr_User) ;
+			  return new Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserSDT_RESTInterface(sdt.gxTpr_User) ;
 			}
 
 		   set {
@@ -486,10 +486,10 @@ namespace Jalnora.Security.API.Oracle
 
 		#endregion
 
-	   public Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutSDT sdt
+	   public Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutSDT sdt
 	   {
 		  get { 
-					return (Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutSDT)Sdt;
+					return (Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutSDT)Sdt;
 				}
 		  set { 
 					Sdt = value;
@@ -505,7 +505,7 @@ namespace Jalnora.Security.API.Oracle
 	   {
 			if ( sdt == null )
 			{
-				sdt = new Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutSDT() ;
+				sdt = new Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutSDT() ;
 			}
 	   }
 	}

@@ -18,7 +18,7 @@ using System.IO;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 using GeneXus.Application;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlSerializerFormat]
 	[XmlRoot(ElementName="GAMWSLoginOutUserAttMVSDT")]
@@ -374,10 +374,10 @@ namespace Jalnora.Security.API.Oracle
 
 		#endregion
 
-	   public Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserSDT sdt
+	   public Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserSDT sdt
 	   {
 		  get { 
-					return (Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserSDT)Sdt;
+					return (Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserSDT)Sdt;
 				}
 		  set { 
 					Sdt = value;
@@ -393,7 +393,7 @@ namespace Jalnora.Security.API.Oracle
 	   {
 			if ( sdt == null )
 			{
-				sdt = new Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserSDT() ;
+				sdt = new Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserSDT() ;
 			}
 	   }
 	}

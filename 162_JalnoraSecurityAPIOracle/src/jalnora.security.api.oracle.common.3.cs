@@ -18,7 +18,7 @@ using System.ServiceModel;
 using GeneXus.Metadata;
 using GeneXus.Encryption;
 using GeneXus.Http.Client ;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 [XmlRoot(ElementName = "RepositoryConnectionSDT.Address" )]
 [XmlType(TypeName = "RepositoryConnectionSDT.Address" , Namespace = "jalnora.security" )]
@@ -433,7 +433,7 @@ public class SdtRepositoryConnectionSDT_RESTInterface : GxGenericCollectionItem<
    }
 }
 }
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 [XmlRoot(ElementName = "RoleAppTypePrmFilterSDT" )]
 [XmlType(TypeName = "RoleAppTypePrmFilterSDT" , Namespace = "jalnora.security" )]

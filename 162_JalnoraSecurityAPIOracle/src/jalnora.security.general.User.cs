@@ -11,7 +11,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    public partial class SdtUser : GxSilentTrnSdt, IRequiresSessionState
    {

@@ -21,7 +21,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using System.Web.SessionState;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Wraps one localized text entry of a menu option, keyed by the language id, for REST

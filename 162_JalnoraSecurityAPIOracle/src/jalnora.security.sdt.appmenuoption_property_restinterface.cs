@@ -21,7 +21,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using System.Web.SessionState;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Wraps one extra property of a menu option, made of an id, a token and a value, for REST

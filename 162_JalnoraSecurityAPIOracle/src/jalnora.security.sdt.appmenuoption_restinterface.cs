@@ -21,7 +21,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using System.Web.SessionState;
 
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
 	/// <summary>
 	/// Data contract for an application menu option over REST. Every scalar travels as text, so
 	/// each getter formats the wrapped value and each setter parses it back.

@@ -11,7 +11,7 @@ using System.IO;
 using System.Web.SessionState;
 using GeneXus.Properties;
 using GeneXus.Procedure;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName="GAMExternalAuthorization_v10InSDT.User")]
    [XmlType(TypeName="GAMExternalAuthorization_v10InSDT.User" , Namespace="jalnora.security" )]

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
    [XmlRoot(ElementName="Repository.Language")]
    [XmlType(TypeName="Repository.Language" , Namespace="jalnora.security" )]
    [Serializable]

@@ -1,7 +1,7 @@
 using GeneXus.Utils;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// The contract name and namespace fix the JSON/XML element names clients see; renaming breaks

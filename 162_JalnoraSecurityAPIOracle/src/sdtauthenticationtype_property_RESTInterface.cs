@@ -1,7 +1,7 @@
 using GeneXus.Utils;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [DataContract(Name = @"AuthenticationType.Property", Namespace = "jalnora.security")]
    public class SdtAuthenticationType_Property_RESTInterface : GxGenericCollectionItem<SdtAuthenticationType_Property>, IRequiresSessionState

@@ -9,7 +9,7 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using System.IO;
 using System.Xml.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName="CacheRepository")]
    [XmlType(TypeName="CacheRepository" , Namespace="jalnora.security" )]

@@ -10,7 +10,7 @@ using GeneXus.Mime;
 using System.Runtime.Serialization;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 			/// <summary>
 			/// REST wrapper for one filter item; both fields are right-trimmed on read and stored

@@ -14,7 +14,7 @@ using GeneXus.Mime;
 using System.Runtime.Serialization;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// XML-serializable filter identifying a repository connection file by GUID and Name, both

@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Application;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Record for one language version of a role's name and description, with its change state and

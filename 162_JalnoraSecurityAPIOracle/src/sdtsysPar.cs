@@ -12,7 +12,7 @@ using System.ServiceModel.Description;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="SysPar")]
 	[XmlType(TypeName="SysPar" , Namespace="jalnora.security" )]

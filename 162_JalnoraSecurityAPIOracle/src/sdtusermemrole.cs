@@ -11,7 +11,7 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.XML;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[Serializable]
 	[XmlRoot(ElementName = "UserMemRole" )]

@@ -9,7 +9,7 @@ using Jalnora.Security.API.Cryptography;
 using System.Web.SessionState;
 using System.Runtime.Serialization;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// REST data contract over SdtUser. The Name and Namespace here, and each member's Name and
@@ -608,10 +608,10 @@ namespace Jalnora.Security.API.Oracle
 		/// This is a typed view over the base class's Sdt. The cast assumes the stored object is an
 		/// SdtUser, which both constructors and checkSdt ensure.
 		/// </summary>
-		public Jalnora.Security.API.Oracle.SdtUser sdt
+		public Jalnora.Security.API.SdtUser sdt
 		{
 			get { 
-				return (Jalnora.Security.API.Oracle.SdtUser)Sdt;
+				return (Jalnora.Security.API.SdtUser)Sdt;
 			}
 			set { 
 				Sdt = value;
@@ -629,7 +629,7 @@ namespace Jalnora.Security.API.Oracle
 		{
 			if ( sdt == null )
 			{
-				sdt = new Jalnora.Security.API.Oracle.SdtUser() ;
+				sdt = new Jalnora.Security.API.SdtUser() ;
 			}
 		}
 
@@ -729,10 +729,10 @@ namespace Jalnora.Security.API.Oracle
 			}
 		}
 
-		public Jalnora.Security.API.Oracle.SdtUser_Attribute sdt
+		public Jalnora.Security.API.SdtUser_Attribute sdt
 		{
 			get { 
-				return (Jalnora.Security.API.Oracle.SdtUser_Attribute)Sdt;
+				return (Jalnora.Security.API.SdtUser_Attribute)Sdt;
 			}
 			set { 
 				Sdt = value;
@@ -748,7 +748,7 @@ namespace Jalnora.Security.API.Oracle
 		{
 			if ( sdt == null )
 			{
-				sdt = new Jalnora.Security.API.Oracle.SdtUser_Attribute() ;
+				sdt = new Jalnora.Security.API.SdtUser_Attribute() ;
 			}
 		}
 	}
@@ -790,10 +790,10 @@ namespace Jalnora.Security.API.Oracle
 			}
 		}
 
-		public Jalnora.Security.API.Oracle.SdtUser_Attribute_MultiValue sdt
+		public Jalnora.Security.API.SdtUser_Attribute_MultiValue sdt
 		{
 			get { 
-				return (Jalnora.Security.API.Oracle.SdtUser_Attribute_MultiValue)Sdt;
+				return (Jalnora.Security.API.SdtUser_Attribute_MultiValue)Sdt;
 			}
 			set { 
 				Sdt = value;
@@ -808,7 +808,7 @@ namespace Jalnora.Security.API.Oracle
 		{
 			if ( sdt == null )
 			{
-				sdt = new Jalnora.Security.API.Oracle.SdtUser_Attribute_MultiValue() ;
+				sdt = new Jalnora.Security.API.SdtUser_Attribute_MultiValue() ;
 			}
 		}
 	}

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using Jalnora.Security.API.Oracle;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
 	public class dp_idmapgetoldvalue:GXProcedure
 	{

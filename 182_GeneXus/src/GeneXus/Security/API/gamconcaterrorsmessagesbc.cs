@@ -15,6 +15,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Web.Security;
 using Jalnora.Security.API.Oracle;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -17,6 +17,7 @@ using GeneXus.Web.Security;
 using System;
 using System.Xml.Serialization;
 using Jalnora.Security.API.Oracle;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Builds the address that sends a remote sign-in client back with the state value and the

@@ -31,6 +31,7 @@ using System.Xml.Serialization;
 using GeneXus.Http.Server;
 using GeneXus.Http;
 using Jalnora.Security.API.Oracle;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Stores the client connection setting in the web session under "GAMConCli" as JSON. A blank

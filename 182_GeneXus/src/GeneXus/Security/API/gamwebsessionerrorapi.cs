@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Utils;
 using Jalnora.Security.API.Oracle;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

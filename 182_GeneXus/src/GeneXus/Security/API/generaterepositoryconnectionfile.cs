@@ -10,6 +10,7 @@ using GeneXus.Data.NTier;
 #pragma warning disable 219
 #pragma warning disable 168
 using Jalnora.Security.API.Oracle;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

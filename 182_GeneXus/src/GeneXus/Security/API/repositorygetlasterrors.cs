@@ -12,6 +12,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using Jalnora.Security.API.Oracle;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Returns the errors kept in the current web session; the collection starts empty so an empty

@@ -6,10 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using Jalnora.Security.API;
-using GAM.Encryption;
-using GAM.Authentication;
-using GAM.Common;
-using GAM.Domain;
 using System.Collections.Generic;
 
 namespace Jalnora.Security

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GeneXus.Utils;
-using GAM.Tasks;
-using GAM.Constants;
 using GeneXus.Application;
 
 namespace Jalnora.Security 

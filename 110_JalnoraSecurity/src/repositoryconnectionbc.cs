@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GeneXus.Diagnostics;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -1,15 +1,11 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using Jalnora.Security.API.InternalWebServices.SOAP.SecurityAPI;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Localization;
-using GeneXus.Web.Encryption;
-using GeneXus.Web.Notification;
 using GeneXus.WebControls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
@@ -22,10 +18,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Management;
 using Jalnora.Security.API;
-using Jalnora.Security.API.Cryptography;
-using Jalnora.Security.API.Cache;
-using Jalnora.Security.API.DynamicCall;
-using Jalnora.Security.API.Common;
 namespace Jalnora.Security.API
 {
    [XmlRoot(ElementName="Repository")]

@@ -12,9 +12,7 @@ namespace Jalnora.Security.API
 	using GeneXus.XML;
 	using GeneXus.Web.Security;
 	using GeneXus.Services;
-	using GeneXus.Security.Api;
 	using GeneXus.Search;
-	using Jalnora.Security.API.Common;
 	/// <summary>
 	/// XML shape for this record. XmlInclude lists every provider type so XmlSerializer can handle
 	/// them in ToXml and FromXml.

@@ -14,14 +14,12 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Os;
 using GeneXus.Reorg;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Xml;
-using Jalnora.Security.API.Cryptography.Util;
 namespace Jalnora.Security.API
 {
 	[DataContract(Name = @"AppType", Namespace = "jalnora.security")]

@@ -6,7 +6,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
-using GeneXus.Data.ADODB;
 using Jalnora.Security.API.Oracle;
 namespace Jalnora.Security.API.Oracle
 {

@@ -23,9 +23,9 @@ namespace Jalnora.Security.API
    [XmlRoot(ElementName="ApplicationSDT")]
    [XmlType(TypeName="ApplicationSDT" , Namespace="jalnora.security" )]
    [Serializable]
-    [XmlInclude( typeof(Jalnora.Security.API.Oracle.SdtApplicationSDT_DelegateAuthorization ) )]
+    [XmlInclude( typeof(Jalnora.Security.API.SdtApplicationSDT_DelegateAuthorization ) )]
    [XmlInclude( typeof(Jalnora.Security.API.SdtDescriptionSDT ) )]
-   [XmlInclude( typeof(Jalnora.Security.API.Oracle.SdtApplicationEnvironmentSDT ) )]
+   [XmlInclude( typeof(Jalnora.Security.API.SdtApplicationEnvironmentSDT ) )]
    [XmlInclude( typeof(Jalnora.Security.API.SdtPropertySDT ) )]
    public class SdtApplicationSDT : GxUserType
    {

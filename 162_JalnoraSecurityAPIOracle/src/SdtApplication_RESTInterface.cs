@@ -10,7 +10,6 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Data.SqlClient;
-using GAM.Application;
 using System.Web.SessionState;
 using System.Runtime.Serialization;
 namespace Jalnora.Security.API

@@ -8,7 +8,6 @@ using GeneXus.Cache ;
 using GeneXus.Data ;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
-using GeneXus.Security.Api;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 namespace Jalnora.Security.API

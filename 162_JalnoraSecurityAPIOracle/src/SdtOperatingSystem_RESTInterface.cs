@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using GeneXus.Core.genexus.communication;
 using GeneXus.Core.genexus.security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -12,7 +11,6 @@ using GeneXus.Procedure;
 using GeneXus.Properties;
 using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Web.Notifications;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;

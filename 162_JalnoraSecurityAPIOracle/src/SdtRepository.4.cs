@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Security.API.DynamicCall;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;

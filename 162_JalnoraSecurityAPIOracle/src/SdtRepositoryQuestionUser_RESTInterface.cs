@@ -16,7 +16,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebView;
 using GeneXus.Web.Security;
 using Jalnora.Security.API.Oracle;
 using Newtonsoft.Json;

@@ -8,9 +8,6 @@ using System.Xml;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
-using Jalnora.Security.API.Oracle.Common;
-using Jalnora.Security.API.OAuthLib;
-using Jalnora.Security.API.DynamicCall;
 using GeneXus.Resources;
 namespace Jalnora.Security.API
 {

@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Jalnora.DynamicCall;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

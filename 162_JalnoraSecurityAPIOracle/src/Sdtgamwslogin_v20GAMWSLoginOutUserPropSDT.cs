@@ -8,10 +8,8 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Midlet;
 using GeneXus.Data;
 using GeneXus.XML;
-using GeneXus.Security.Exceptions;
 using System.ServiceModel;
 namespace Jalnora.Security.API
 {

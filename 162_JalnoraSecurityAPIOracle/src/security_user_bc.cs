@@ -5,7 +5,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Web.UI;
-using Jalnora.Security.API.Cryptography;
 using System.Web.SessionState;
 using System.Runtime.Serialization;
 

@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 using System.Collections.Generic;namespace GeneXus.Security.API
 {
 	public class gamcreaterepository : GXProcedure

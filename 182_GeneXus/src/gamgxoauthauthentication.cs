@@ -5,6 +5,7 @@ using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 using System.Collections.Generic;namespace GeneXus.Security.API
 {
 	public class gamgxoauthauthentication : GXProcedure

@@ -6,7 +6,7 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.MySQL
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Filter record for application menu searches, serialized to XML and SOAP under the element

@@ -6,7 +6,7 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.MySQL
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Filter record for menu option searches. It has the same members as the menu filter plus Type

@@ -10,7 +10,8 @@ using System.Reflection;
 using System.Xml;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-namespace GAM.API
+using XmlNodeType = GeneXus.XML.XmlNodeType;
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// The XML element names on the properties, the names written by writexml and read by readxml,

@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// The GAM repository that the GAM API programs read and write: a database reached through
    /// the connection that gam.client.exe.config and connection.gam name. This build has no data

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using GeneXus.BusinessRules;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Metadata;

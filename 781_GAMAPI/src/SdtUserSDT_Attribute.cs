@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace GAM.API
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// One custom attribute of a user: its id, whether it holds several values, and its value.

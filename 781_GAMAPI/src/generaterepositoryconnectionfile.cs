@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// GAM API program. Writes the connection file of a GAM repository.
    /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).

@@ -1,4 +1,5 @@
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GAM.API
 {
    /// <summary>

@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// GAM API program. Gives the id and application type of the GAM application with a given name.
    /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).

@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// GAM API program. Enables or disables an authentication type of the GAM repository.
    /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).

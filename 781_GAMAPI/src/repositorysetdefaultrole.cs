@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// GAM API program. Sets the default role of the GAM repository.
    /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).

@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// GAM API program. Displays, inserts, updates or deletes an application permission of a role, as the mode says.
    /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).

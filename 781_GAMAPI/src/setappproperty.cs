@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// GAM API program. Sets a property of a GAM application.
    /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).

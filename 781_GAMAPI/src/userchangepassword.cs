@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// GAM API program. Changes the password of a user who gives the current one.
    /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).

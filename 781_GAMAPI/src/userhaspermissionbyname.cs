@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// GAM API program. Tells whether a user has a permission of an application.
    /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).

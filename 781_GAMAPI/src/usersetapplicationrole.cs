@@ -1,5 +1,6 @@
 namespace GAM.API
 {
+   using Jalnora.Security.API;
    /// <summary>
    /// GAM API program. Adds a role of an application to a user, or removes it.
    /// The GAM repository is out of reach of this build, so it reports that (see GAMRepository).

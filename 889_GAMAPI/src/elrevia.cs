@@ -7,6 +7,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using SdtErrorSDT = Jalnora.Security.API.SdtErrorSDT;
+using SdtRoleSDT = Jalnora.Security.API.SdtRoleSDT;
+using SdtUserSDT = Jalnora.Security.API.SdtUserSDT;
 namespace GAM.API
 {
    public class elrevia : GXProcedure

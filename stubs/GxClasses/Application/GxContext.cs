@@ -444,6 +444,19 @@ namespace GeneXus.Application
 			return path;
 		}
 
+		public string FileFromBase64(string base64)
+		{
+			if (string.IsNullOrEmpty(base64))
+				return string.Empty;
+			return FileFromByteArray(Convert.FromBase64String(base64));
+		}
+
+		public string FileToBase64(string fileName)
+		{
+			byte[] bytes = FileToByteArray(fileName);
+			return bytes == null || bytes.Length == 0 ? string.Empty : Convert.ToBase64String(bytes);
+		}
+
 		public short nSOAPErr { get; set; }
 
 		public short GetSoapErr()

@@ -270,6 +270,12 @@ namespace GeneXus.Application
 		/// <summary>Stores the bytes as a new file and gives its path, the value a blob attribute keeps.</summary>
 		string FileFromByteArray(byte[] bytes);
 
+		/// <summary>Stores base64 content (an image or blob element of a record's XML) as a new file and gives its path.</summary>
+		string FileFromBase64(string base64);
+
+		/// <summary>A stored file's content as base64; empty when there is no file.</summary>
+		string FileToBase64(string fileName);
+
 		/// <summary>The error code of the last web service call (0: none failed).</summary>
 		short nSOAPErr { get; set; }
 

@@ -334,6 +334,12 @@ namespace GeneXus.Utils
 			return copy;
 		}
 
+		/// <summary>The same copy, as the generated records' own Clone() casts it.</summary>
+		public object clone()
+		{
+			return Clone();
+		}
+
 		protected GxUserType()
 		{
 		}

@@ -24,6 +24,7 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Xml.Serialization;
 using System.Xml.XPath;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

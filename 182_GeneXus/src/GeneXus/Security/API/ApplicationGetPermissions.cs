@@ -4,6 +4,7 @@ namespace GeneXus.Security.API
     using GeneXus.Data.NTier;
     using GeneXus.Procedure;
     using GeneXus.Utils;
+    using Jalnora.Security.API;
 
     /// <summary>
     /// Returns an application's permissions that match a filter by passing the call straight to the

@@ -6,6 +6,7 @@ namespace GeneXus.Security.API
 	using GeneXus.Data.NTier;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
+	using Jalnora.Security.API;
 	/// <summary>
 	/// Moves one menu option up or down by trading its display order with the neighbouring option
 	/// in the same repository, application and menu; a MoveTo other than "Up" or "Down" changes

@@ -13,8 +13,7 @@ using GeneXus.Procedure;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
-using Jalnora.Communication.Email;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

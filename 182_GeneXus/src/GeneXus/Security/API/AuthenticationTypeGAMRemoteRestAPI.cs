@@ -3,12 +3,12 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
-using GeneXus.Jalnora.Genexus.Common.Types;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Storage;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

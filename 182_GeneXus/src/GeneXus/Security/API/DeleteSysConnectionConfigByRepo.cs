@@ -7,8 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Link;
-using GeneXus.Midpoints;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Reports;

@@ -5,6 +5,7 @@ namespace GeneXus.Security.API
 	using GeneXus.Data.NTier;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
+	using Jalnora.Security.API;
 	/// <summary>
 	/// Replaces the session's roles with the given roles, sorted by Id, and builds a permission
 	/// token from their ids.

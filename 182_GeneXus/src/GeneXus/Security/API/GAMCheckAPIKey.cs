@@ -1,6 +1,4 @@
-using org.owasp.esapi;
 using System;
-using GeneXus.IO;
 using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data.ADO;
@@ -12,7 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Mail;
-using beltavex.azureservicebus;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -4,6 +4,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	public class gamexternalauthenticationfacebook : GXProcedure {
 		public gamexternalauthenticationfacebook()

@@ -4,6 +4,7 @@ using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Procedure behind a mini app's sign-in from its host app. It validates the calling client

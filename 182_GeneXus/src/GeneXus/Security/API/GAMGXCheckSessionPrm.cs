@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public class gamgxchecksessionprm : GXProcedure

@@ -11,6 +11,7 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Data.NTier;
 using GeneXus.Core.genexus.common;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

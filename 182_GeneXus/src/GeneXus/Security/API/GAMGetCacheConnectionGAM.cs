@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API {
 	/// <summary>

@@ -1,9 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

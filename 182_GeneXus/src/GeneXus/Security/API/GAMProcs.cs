@@ -9,6 +9,7 @@ using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs.genexussecurity;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Helper with no cursors. getCursors returns an empty array, and getResults and setParameters

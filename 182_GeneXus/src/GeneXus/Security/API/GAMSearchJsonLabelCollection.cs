@@ -6,8 +6,8 @@ using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.ProceduresDataProvider;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 public class repositorygetauthenticationtypes__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper {
   protected object[] conditional_P005A2( IGxContext context ,

@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 
 
 namespace GeneXus.Security.API

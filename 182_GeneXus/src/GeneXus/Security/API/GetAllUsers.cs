@@ -5,6 +5,7 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Http;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public class getallusers : GXProcedure

@@ -12,6 +12,7 @@ using GeneXus.Storage;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Core.genexus.common;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API {
 	/// <summary>

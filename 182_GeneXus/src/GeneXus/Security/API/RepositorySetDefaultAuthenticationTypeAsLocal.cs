@@ -6,11 +6,11 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -10,6 +10,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -3,11 +3,11 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Deploy.AuditingObject;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -12,9 +12,7 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Cache;
-using GeneXus.Security.Api;
-using Jalnora.Communication.Email;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 namespace GeneXus.Security.API
 {
-    using gam;
     using GeneXus.Application;
     using GeneXus.Data;
     using GeneXus.Data.ADO;
@@ -9,6 +8,7 @@ namespace GeneXus.Security.API
     using GeneXus.Procedure;
     using GeneXus.Utils;
     using System;
+    using Jalnora.Security.API;
 
     /// <summary>
     /// Lists every application the given user belongs to in the current repository, with name,

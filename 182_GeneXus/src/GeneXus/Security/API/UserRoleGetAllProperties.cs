@@ -7,12 +7,12 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Core.genexus.common;
 using GeneXus.Reorg;
 using GeneXus.Procedure;
 using System;
 using System.Text;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -8,6 +8,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using System;
 using GeneXus.Security.API;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API {
 	/// <summary>

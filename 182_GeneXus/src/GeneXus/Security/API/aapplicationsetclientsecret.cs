@@ -8,6 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using System;
 using System.Data.Common;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Stores a new client secret for an application in the cached repository, then drops that

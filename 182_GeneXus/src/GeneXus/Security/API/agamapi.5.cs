@@ -10,6 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class gamgetusergivenlogin__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

@@ -12,6 +12,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Utils;
    using GeneXus.Mail;
    using GeneXus.Mime;
+   using Jalnora.Security.API;
    /// <summary>
    /// Resolves the client connection by name, by repository GUID, or as the only configured
    /// connection. It stores the result and returns it together with any errors.

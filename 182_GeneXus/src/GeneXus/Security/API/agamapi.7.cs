@@ -10,10 +10,10 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
-using GeneXus.Mail.Core;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

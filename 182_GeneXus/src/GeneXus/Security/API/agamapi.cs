@@ -290,6 +290,7 @@ using System = GeneXus.Utils;
 namespace GeneXus.Security.API
 {
 using System = GeneXus.Utils;
+using Jalnora.Security.API;
 	/// <summary>
 	/// Decides whether an access token is an SSO REST token and, if so, splits it into its server
 	/// part and special part.

@@ -7,10 +7,10 @@ using System;
 using System.Web.Services;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.XF;
 using System.Xml.Serialization;
 using GeneXus.Http.Server;
 using GeneXus.Http;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	[XmlSerializerFormat]

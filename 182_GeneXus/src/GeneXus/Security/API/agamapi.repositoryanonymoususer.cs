@@ -10,8 +10,8 @@ using System;
 using System.Web.Services;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.XF;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	[XmlSerializerFormat]

@@ -1,7 +1,6 @@
 using GeneXus;
 using GeneXus.Utils;
 using System;
-using System.EnterpriseServices;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

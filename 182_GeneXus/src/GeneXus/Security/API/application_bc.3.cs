@@ -14,6 +14,7 @@ using GeneXus.Programs;
 using System.Data.SqlClient;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public partial class application_bc : GXHttpHandler, IGxSilentTrn

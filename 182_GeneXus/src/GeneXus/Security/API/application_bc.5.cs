@@ -1,11 +1,10 @@
 using System;
-using GeneXus.SQL;
-using GeneXus.SQL.Cursors;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public partial class application_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn

@@ -1,12 +1,11 @@
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using GeneXus.Environment;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Storage;
-using GeneXus.SOAPServices;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public partial class application_bc : GeneXus.Http.GXHttpHandler, GeneXus.Utils.IGxSilentTrn

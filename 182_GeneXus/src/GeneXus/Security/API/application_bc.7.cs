@@ -7,7 +7,6 @@ using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Security.API ;
-using GeneXus.Security.API.CustomAttributes;
 using GeneXus.Mail;
 using GeneXus.Utils;
 namespace GeneXus.Security.API

@@ -12,6 +12,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public partial class application_bc : GXHttpHandler, IGxSilentTrn

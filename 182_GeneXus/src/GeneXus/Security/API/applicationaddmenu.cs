@@ -20,9 +20,8 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GxClasses.Web;
-using Jwt;
-using Model;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Adds a menu to an existing application and reports success through isOk plus any errors.

@@ -8,6 +8,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
    /// <summary>
    /// Authorizes an application's client. The application is looked up in the cache, and if its
    /// client is revoked the revocation date is reset and the cached entry is dropped.

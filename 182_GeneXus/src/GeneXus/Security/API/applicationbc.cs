@@ -10,6 +10,7 @@ using GeneXus.Search;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
    /// <summary>
    /// Runs one API action on an application record and reports success plus the record's messages

@@ -10,6 +10,7 @@ using GeneXus.Reorg;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Checks whether the current web session may use a named permission of an application. The

@@ -1,10 +1,10 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Encryption;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -10,6 +10,7 @@ using GeneXus.Secure;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class applicationdeletemenuoption : GXProcedure

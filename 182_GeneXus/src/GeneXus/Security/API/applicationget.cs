@@ -3,6 +3,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Reads the current application of the cached repository into an ApplicationSDT.

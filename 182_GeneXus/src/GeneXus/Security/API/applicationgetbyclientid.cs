@@ -2,6 +2,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

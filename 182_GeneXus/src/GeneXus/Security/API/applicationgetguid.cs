@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API {
 	/// <summary>

@@ -6,6 +6,7 @@ using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Fetches one menu of an application by id. Errors are returned in the collection, and nothing

@@ -2,12 +2,11 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Diagnostics;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecuritycommon ;
 using GeneXus.Utils;
 using System;
 using System.Data.SqlClient;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
     /// <summary>
     /// Returns the options of one application menu, paged and filtered, optionally with properties

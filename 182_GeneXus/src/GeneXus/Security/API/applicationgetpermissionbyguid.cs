@@ -1,6 +1,7 @@
 namespace GeneXus.Security.API {
     using GeneXus;
     using GeneXus.Utils;
+    using Jalnora.Security.API;
     /// <summary>
     /// Looks up one permission of an application by GUID through the permission API in Display
     /// mode.

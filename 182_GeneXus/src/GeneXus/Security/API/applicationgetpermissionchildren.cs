@@ -13,6 +13,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -13,6 +13,7 @@ using System.Drawing.Printing;
 using System.Security;
 using System.Web.Security;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Procedure that pages through one application's permissions in the current repository. It can

@@ -10,6 +10,7 @@ using GeneXus.Search;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
    /// <summary>
    /// Sends the browser to the application's home object after checking the URL, and reports false

@@ -18,8 +18,7 @@ namespace GeneXus.Security.API
    using System.Xml.Serialization;
    using System.Web.SessionState;
    using System.Web;
-   using GeneXus.Programs.genexussecurity;
-   using GeneXus.Programs.genexussecurityapi;
+   using Jalnora.Security.API;
  
    /// <summary>
    /// Adds one option to an existing application menu through the menu option API. isOk is true

@@ -8,6 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Single entry point for menu CRUD. APIMode chooses Insert, Update, Delete or Display, and any

@@ -6,15 +6,13 @@ namespace GeneXus.Security.API
 	using GeneXus.Programs;
 	using GeneXus.Data.NTier;
 	using GeneXus.Security;
-	using GeneXus.Security.Cache;
-	using GeneXus.Security.Authentication;
-	using GeneXus.Programs.genexussecuritycommon;
 	using GeneXus.Cache;
 	using GeneXus.Reorg;
 	using System.Security;
 	using System.Web;
 	using System.Xml.Serialization;
 	using GeneXus;
+	using Jalnora.Security.API;
 	/// <summary>
 	/// applicationmenugetmenuoptionbyid
 	/// </summary>

@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Runs one API call on a single menu option of one application menu. The mode string selects

@@ -1,6 +1,6 @@
 using GeneXus.Data.NTier;
-using GeneXus.Programs.genexussecuritycommon;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Moves one menu option one place down within its menu, after checking that the application,

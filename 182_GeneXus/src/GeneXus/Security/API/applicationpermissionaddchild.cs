@@ -14,7 +14,7 @@ using GeneXus.Services;
 using System.Xml.Serialization;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

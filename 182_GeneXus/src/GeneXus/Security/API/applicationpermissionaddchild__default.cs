@@ -13,7 +13,6 @@ using GeneXus.XML;
 using GeneXus.Mail;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebServices;

@@ -5,8 +5,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Procedure that applies one API mode to a single application permission inside the current

@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API {
 	/// <summary>

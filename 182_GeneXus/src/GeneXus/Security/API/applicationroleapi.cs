@@ -8,6 +8,7 @@ using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus;
 using GeneXus.XMLSerialize;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Copies an application into the current repository or into a repository whose authentication

@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    public class applicationsaveasinternal : GXProcedure
    {

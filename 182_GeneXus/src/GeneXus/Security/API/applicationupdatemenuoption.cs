@@ -5,6 +5,7 @@ using System;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Runs one business-component action on an application menu, chosen by the mode string, and

@@ -21,7 +21,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;

@@ -6,6 +6,7 @@ using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Adds one user-info property to an OAuth 2.0 authentication type by name, through the

@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Inserts, updates or displays the Apple sign-in authentication type. It maps the

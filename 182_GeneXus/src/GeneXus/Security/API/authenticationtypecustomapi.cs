@@ -5,6 +5,7 @@ using System;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Procedure behind the custom authentication type API. Insert and Update map the custom SDT

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Application;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -2,6 +2,7 @@ namespace GeneXus.Security.API{using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 public class authenticationtypegoogleapi : GXProcedure
 {
 	/// <summary>

@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.Security;
 using System.Xml.Serialization;
 using System.Web.Services;
-using System.EnterpriseServices;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Procedure;
@@ -25,6 +24,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -7,6 +7,7 @@ using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
 using GeneXus.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -2,15 +2,13 @@ using System;
 using System.Data;
 using GeneXus.Data;
 using System.Transactions;
-using GeneXus.Utils.Validations;
 using GeneXus.Utils;
 using GeneXus.Reorg;
-using GeneXus.IO;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Security;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

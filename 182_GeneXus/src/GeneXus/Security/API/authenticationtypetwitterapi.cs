@@ -16,7 +16,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using System.Xml.Serialization;
 using Jayrock.Json;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

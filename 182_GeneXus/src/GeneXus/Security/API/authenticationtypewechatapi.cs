@@ -9,6 +9,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Search;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Maps the flat WeChat request onto the generic authentication type record and back; Insert and

@@ -8,7 +8,6 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Security;
-using GeneXus.Security.com;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using System;
@@ -27,6 +26,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Inserts or deletes one "UserInfoRes-UserProperty" row for an authentication type in the

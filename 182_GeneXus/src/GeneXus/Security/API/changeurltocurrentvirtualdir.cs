@@ -7,6 +7,7 @@ using GeneXus.Attributes;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

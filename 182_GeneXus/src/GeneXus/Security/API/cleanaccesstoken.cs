@@ -7,18 +7,14 @@ namespace GeneXus.Security.API {
    using GeneXus.Data;
    using GeneXus.Procedure;
    using GeneXus.Programs;
-   using GeneXus.Security.API.CacheRepository;
-   using GeneXus.Security.Common;
    using System.Xml.Serialization;
    using System.Web.Services.Protocols;
    using GxWebStd=GeneXus.Web.Security;
-   using GeneXus.Security.Authenticators;
    using GeneXus.Security;
    using GeneXus.Encryption;
    using GeneXus.Metadata;
    using GeneXus.Exceptions;
-   using GeneXus.Msg;
-   using GeneXus.Metrics;
+   using Jalnora.Security.API;
    public class cleanaccesstoken : GeneXus.Procedure.GXProcedure {
       public cleanaccesstoken( )
       {

@@ -1,4 +1,5 @@
 using GeneXus.Data;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
 	public class clearconnectioncache : GeneXus.Procedure.GXProcedure
 	{

@@ -9,6 +9,7 @@ namespace GeneXus.Security.API
 	using GeneXus.Data.ADO;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
+	using Jalnora.Security.API;
 	public class dp_idmapgetnewvalue2levels : GXProcedure
 	{
       private int AV14GXV1 ;

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Jalnora;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Security.API;

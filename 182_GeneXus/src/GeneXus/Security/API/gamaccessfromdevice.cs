@@ -12,6 +12,7 @@ using GeneXus.Search;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
    /// <summary>
    /// Reads the request headers to tell whether the call comes from a mobile app, and to extract

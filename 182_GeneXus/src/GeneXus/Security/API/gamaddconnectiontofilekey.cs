@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Registers a named repository connection in the connection configuration file under the given

@@ -5,6 +5,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
    /// <summary>
    /// Starts a fresh session identity: it discards the old web session and cookie, then issues a
    /// new GUID to both the cookie and the server session.

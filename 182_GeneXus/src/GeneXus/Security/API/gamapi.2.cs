@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Cursor table for temporary login state in gam.LoginTmp, keyed by a token state of up to 60

@@ -10,6 +10,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Resources;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Returns the GUID of the user in the current web session, or "" when the session has no token.

@@ -24,6 +24,7 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Html;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -9,6 +9,7 @@ using GeneXus.Http;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Checks an application's parent and base application ids against the repository. With

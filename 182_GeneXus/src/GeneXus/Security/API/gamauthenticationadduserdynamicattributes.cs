@@ -14,6 +14,7 @@ using System;
 			using GeneXus.Http.Client;
 			using GeneXus.Resources;
 			using System.Xml.Serialization;
+			using Jalnora.Security.API;
 			namespace GeneXus.Security.API
 			{
 				public class gamauthenticationadduserdynamicattributes : GeneXus.Procedure.GXProcedure

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
-using System.EnterpriseServices;
 using System.Web.Services.Protocols;
 using System.Web;
 using GeneXus.Application;
@@ -12,8 +11,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GxClasses.Web;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Security.API;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -19,6 +19,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.WebControls;
    using GeneXus.Http;
+   using Jalnora.Security.API;
    public class gamauthenticationuserexecuteevents : GXProcedure
    {
       public gamauthenticationuserexecuteevents( )

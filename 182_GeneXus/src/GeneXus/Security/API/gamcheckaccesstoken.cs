@@ -20,8 +20,7 @@ namespace GeneXus.Security.API
    using System.Web.SessionState;
    using System.Web;
    using System.Web.UI;
-   using GeneXus.Programs.genexussecurityapi;
-   using GeneXus.Programs.genexussecuritycommon;
+   using Jalnora.Security.API;
  
    /// <summary>
    /// Checks the access token of an incoming API call and reports through isOK and Errors whether

@@ -8,6 +8,7 @@ using System;
 using System.Data.Common;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -9,6 +9,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Checks a user's named permission in an application. It uses two cached checks against

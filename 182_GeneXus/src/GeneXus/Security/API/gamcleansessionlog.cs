@@ -18,6 +18,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.XML;
 using GeneXus.Search;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	public class gamcleansessionlog : GXProcedure
 	{

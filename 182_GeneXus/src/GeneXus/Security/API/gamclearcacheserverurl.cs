@@ -17,6 +17,7 @@ using GeneXus.Utils;
 using System;
 using System.Web.Security;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class gamclearcacheserverurl : GXProcedure

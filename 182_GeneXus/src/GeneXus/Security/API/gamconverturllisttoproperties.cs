@@ -10,6 +10,7 @@ using GeneXus.Reorg;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Splits a semicolon-separated URL list into PropertySDT entries, all sharing one Id, with

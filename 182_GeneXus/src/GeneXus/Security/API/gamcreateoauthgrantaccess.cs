@@ -5,10 +5,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Applications;
 using GeneXus.Search;
 using GeneXus.Application;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

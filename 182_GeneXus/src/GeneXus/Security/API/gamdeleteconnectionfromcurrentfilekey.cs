@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
   /// <summary>

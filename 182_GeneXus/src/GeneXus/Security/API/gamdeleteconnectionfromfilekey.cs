@@ -11,6 +11,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using System;
 using System.Web.Services;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

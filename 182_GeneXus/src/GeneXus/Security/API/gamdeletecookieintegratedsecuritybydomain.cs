@@ -4,6 +4,7 @@ using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Clears the domain-wide integrated security cookie when that feature is on in the repository.

@@ -6,10 +6,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Data.Common;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Security.API;
-using GeneXus.Security.Services;
 using System.Data.SqlClient;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -10,6 +10,7 @@ using GeneXus.Reorg;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Runs gamendsessionsbytoken in its own unit of work. The constructors clone the caller's

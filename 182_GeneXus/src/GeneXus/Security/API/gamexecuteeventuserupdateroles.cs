@@ -1,9 +1,9 @@
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using System.Web.Services;
-using System.EnterpriseServices;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

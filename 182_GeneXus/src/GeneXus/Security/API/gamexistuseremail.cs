@@ -7,6 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	[GxProgram( "gamexistuseremail", "GeneXus.Security.API.gamexistuseremail", typeof(GeneXus.Security.API.gamexistuseremail), "GeneXus.Security.API.agamapi.dll")]

@@ -8,6 +8,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Looks up a non-deleted user by external id within a repository namespace and authentication

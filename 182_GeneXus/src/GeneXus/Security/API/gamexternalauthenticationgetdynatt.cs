@@ -9,10 +9,9 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Cryptography;
 using System.Xml.Serialization;
-using GeneXus.Security.Authentication;
 using GeneXus.Security;
-using GeneXus.Security.Authorization;
 using GeneXus.Mail;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

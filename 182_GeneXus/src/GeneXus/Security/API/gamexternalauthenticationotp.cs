@@ -11,6 +11,7 @@ using GeneXus.Security;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

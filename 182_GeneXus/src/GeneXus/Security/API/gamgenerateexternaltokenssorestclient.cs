@@ -7,6 +7,7 @@ using GeneXus.Message;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

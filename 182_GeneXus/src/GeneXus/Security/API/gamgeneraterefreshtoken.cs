@@ -5,8 +5,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Link;
-using GeneXus.Midpoints;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Reports;
@@ -14,6 +12,7 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Builds a refresh token from a sequence number followed by part of a freshly generated token.

@@ -7,6 +7,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Looks up the display name of an enabled authentication type in the current repository, given

@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Resolves the physical cache name and key through gamgetcachename, then reads one value from

@@ -5,11 +5,11 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Signs in as administrator, checks the filter for duplicate names, rebuilds the

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Controls;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using System;
@@ -9,6 +8,7 @@ using System.Web.SessionState;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 
 #pragma warning disable 219
 #pragma warning disable 168

@@ -7,7 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
-using System.EnterpriseServices;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

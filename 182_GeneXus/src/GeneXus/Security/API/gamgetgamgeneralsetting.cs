@@ -10,6 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Security.API;
 using GeneXus.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 public class gamgetgamgeneralsetting : GXProcedure
 {

@@ -8,6 +8,7 @@ using GeneXus.Security.API;
 using GeneXus.Utils;
 using System;
 using System.Security.Principal;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

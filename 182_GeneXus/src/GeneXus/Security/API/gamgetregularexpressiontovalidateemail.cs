@@ -5,10 +5,10 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.Logging;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

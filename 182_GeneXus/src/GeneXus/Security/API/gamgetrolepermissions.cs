@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class gamgetrolepermissions : GXProcedure

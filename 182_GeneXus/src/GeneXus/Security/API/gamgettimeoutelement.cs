@@ -5,6 +5,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
    /// <summary>
    /// Maps a timeout purpose name to a duration in minutes. Names are matched exactly and
    /// case-sensitively; an unknown name yields 0.

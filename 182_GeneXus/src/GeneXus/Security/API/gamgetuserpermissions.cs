@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Turns a user's flags into one status word. The flags are checked in priority order.

@@ -1,6 +1,7 @@
 using System;
 
 using GeneXus.Utils;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

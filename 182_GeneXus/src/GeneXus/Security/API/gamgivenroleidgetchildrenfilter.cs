@@ -7,6 +7,7 @@ namespace GeneXus.Security.API
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using System;
+   using Jalnora.Security.API;
    /// <summary>
    /// Procedure that pages through the child roles of one role in a repository, optionally walking
    /// the whole hierarchy by calling itself for each accepted child. Paging state (index, count,

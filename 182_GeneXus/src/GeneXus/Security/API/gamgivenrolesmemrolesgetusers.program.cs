@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using System;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

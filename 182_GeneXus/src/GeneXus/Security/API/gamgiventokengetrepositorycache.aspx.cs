@@ -8,11 +8,11 @@ namespace GeneXus.Security.API {
    using GeneXus.Data;
    using GeneXus.Application;
    using GeneXus.Data.NTier;
-   using GeneXus.Magic;
    using GeneXus.Search;
    using GeneXus.Storage;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
 
    /// <summary>
    /// Resolves a session token to its repository GUID and returns that repository's cached

@@ -9,8 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Encryption;
 using GeneXus.Search;
-using Model;
-using System.EnterpriseServices;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	public class gamgxcheckpermission : GXProcedure
 	{

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class gamgxexternalauthenticationfromsdusingtoken : GeneXus.Procedure.GXProcedure

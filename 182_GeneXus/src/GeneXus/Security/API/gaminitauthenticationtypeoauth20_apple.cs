@@ -1,5 +1,3 @@
-using org.owasp.esapi;
-using GeneXus.IO;
 using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data.ADO;
@@ -11,7 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Mail;
-using beltavex.azureservicebus;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

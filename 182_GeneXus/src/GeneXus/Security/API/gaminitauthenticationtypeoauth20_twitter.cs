@@ -6,17 +6,10 @@ namespace GeneXus.Security.API {
    using GeneXus.Mail;
    using GeneXus.Objects;
    using GeneXus.Programs;
-   using GeneXus.Security.Data;
-   using GeneXus.Security.Data.GAMCore;
-   using GeneXus.Security.Data.GAMCore.AuthenticationType;
-   using GeneXus.Security.GAMCore.AuthenticationType;
-   using GeneXus.Security.GAMCore.Authorization;
-   using GeneXus.Security.GAMCore.Configuration;
-   using GeneXus.Security.GAMCore.Session;
-   using GeneXus.Security.GAMCore.Users;
    using GeneXus.Utils;
    using GeneXus.Web.Security;
    using GeneXus.Procedure;
+   using Jalnora.Security.API;
 
    /// <summary>
    /// Fills an OAuth 2.0 settings object with default values for signing in with an X (Twitter)

@@ -10,6 +10,7 @@ using GeneXus.Programs;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Reports whether a repository is the administration repository. This is true when its GUID

@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
 	/// <summary>
 	/// GeneXus.Security.API.gamismultitenant

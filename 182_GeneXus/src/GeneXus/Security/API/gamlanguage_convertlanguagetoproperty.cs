@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

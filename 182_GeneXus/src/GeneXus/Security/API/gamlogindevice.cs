@@ -7,12 +7,10 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Diagnostics;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
-using GeneXus.Mail.Utils;
 using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
@@ -22,8 +20,7 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Programs.genexussecuritycommon;
-using GeneXus.Core.genexus.client;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public class gamlogindevice : GXProcedure

@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using Extensions;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -24,6 +24,7 @@ using GeneXus.Web.Security;
 using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
 	/// <summary>
 	/// Housekeeping job that deletes temporary login records older than one hour.

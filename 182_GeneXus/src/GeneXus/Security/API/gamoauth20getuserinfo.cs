@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Mail.Model;
-using GeneXus.Messaging.Model;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Storage;
@@ -15,7 +14,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXusMail.WebSupport;
 namespace GeneXus.Security.API {
    [GxProcedure()]
    public class gamoauth20getuserinfo : GXProcedure

@@ -7,8 +7,8 @@ using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Mail;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

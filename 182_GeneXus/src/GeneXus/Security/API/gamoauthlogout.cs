@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Ends the caller's OAuth session. Returns a redirect URL and a status code: 200 by default,

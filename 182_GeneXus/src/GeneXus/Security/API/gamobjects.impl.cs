@@ -2,6 +2,7 @@ namespace GeneXus.Security.API {
     using GeneXus;
     using GeneXus.Utils;
     using System;
+    using Jalnora.Security.API;
     /// <summary>
     /// Runs one action on an application permission business component, chosen by the mode string,
     /// and returns the success flag and messages.

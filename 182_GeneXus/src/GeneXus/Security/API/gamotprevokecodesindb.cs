@@ -13,8 +13,8 @@ using GeneXus.Http;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.XML;
-using GeneXus.XML.Schema;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -7,6 +7,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Services;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

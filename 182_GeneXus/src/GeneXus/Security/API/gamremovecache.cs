@@ -5,6 +5,7 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using System.Collections.Generic;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Clears either one key or every entry of a named cache, depending on whether a key is passed.

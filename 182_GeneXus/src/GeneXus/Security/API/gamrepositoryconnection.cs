@@ -12,6 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Looks up one stored connection by repository GUID and connection name and returns it as an

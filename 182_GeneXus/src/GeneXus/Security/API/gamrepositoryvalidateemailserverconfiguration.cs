@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -8,6 +8,7 @@ namespace GeneXus.Security.API
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
+	using Jalnora.Security.API;
 	public class gamroleaddpermissionsandtheirchildren : GXProcedure
 	{
 		private short AV28GXLvl34 ;

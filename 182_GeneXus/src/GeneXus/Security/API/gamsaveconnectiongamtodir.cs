@@ -11,14 +11,11 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.XML.Ktr;
-using GeneXus.XML.Replace;
-using GeneXus.XML.Serialization;
 using GeneXus.Security.API;
 using System;
 using System.Data.Common;
-using System.EnterpriseServices;
 using System.Web.SessionState;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Procedure that builds the path of a "connection.gam" file in a given folder and hands the

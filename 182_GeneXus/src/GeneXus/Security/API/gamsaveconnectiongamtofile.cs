@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.XML;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    public class gamsaveconnectiongamtofile : GXProcedure
    {

@@ -7,6 +7,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
    /// <summary>
    /// Optionally writes the session, serialized as JSON, into the web session under the key
    /// "GAMSession", with trace messages when repository tracing is on.

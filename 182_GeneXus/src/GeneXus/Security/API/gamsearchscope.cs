@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 /// <summary>
 /// gamsearchscope
 /// </summary>

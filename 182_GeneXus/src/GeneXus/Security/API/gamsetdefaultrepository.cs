@@ -7,6 +7,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
    public class gamsetdefaultrepository : GXProcedure
    {
       private short AV21GXLvl18 ;

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Sets one user's main role in one repository with a single UPDATE; the caller learns about a

@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using System.Web.Services.Protocols;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    public class gamssorestvalidclientapplicationaccesstoken : GXProcedure
    {

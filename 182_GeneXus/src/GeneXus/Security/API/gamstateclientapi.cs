@@ -18,10 +18,9 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Diagnostics;
 using GeneXus.WebControls;
 using GeneXus.Xml;
-using GeneXus.Razor;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -9,10 +9,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using Mail = GeneXus.Mail;
-using Message = GeneXus.Mail.GXMailMessageWrapper;
 using GeneXus.Mail;
-using GeneXus.Mail.Collections;
-using GeneXus.Mail.Item;
 namespace GeneXus.Security.API
 {
 	public class gamstsvalidclientapplicationaccesstoken__default : DataStoreHelperBase, IDataStoreHelper

@@ -10,6 +10,7 @@ using GeneXus.Utils;
 using System.Net.Mail;
 using GeneXus.Mail;
 using System.Net.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Marks open sessions in the GAM store as expired ("E") with an end date of now, once their

@@ -1,12 +1,12 @@
 namespace GeneXus.Security.API {
    using System;
-   using System.Data.OracleClient;
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using System.Xml.Serialization;
+   using Jalnora.Security.API;
    /// <summary>
    /// Reports whether a user created at a given time may still be activated under the repository's
    /// activation rules.

@@ -15,9 +15,8 @@ using GeneXus.Web;
 using GeneXus.XML;
 using System.Web.Services;
 using GeneXus.Search;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Mail ;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

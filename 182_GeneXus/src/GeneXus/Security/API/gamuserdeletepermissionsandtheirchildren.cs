@@ -9,6 +9,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Security.API;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
    /// <summary>
    /// Deletes one user application permission, then recursively deletes the permissions recorded as
    /// its children for the same user, application and token.

@@ -10,7 +10,7 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System;
-using System.EnterpriseServices;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

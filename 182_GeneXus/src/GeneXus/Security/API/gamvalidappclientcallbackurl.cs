@@ -1,6 +1,7 @@
 using GeneXus.Utils;
 using GeneXus.Resources;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Services;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -8,6 +8,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Looks up the GUID of the authentication master repository named in a cached repository. If

@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Checks a client connection against a cached repository. Errors are returned rather than thrown,

@@ -10,7 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using System;
 using System.Xml.Serialization;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class gamvalidconnectionusernamebyrepositoryguid : GXProcedure

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

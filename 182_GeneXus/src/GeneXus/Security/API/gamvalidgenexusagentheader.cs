@@ -9,6 +9,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Classifies an incoming request as an agent call (type 2), an SSO REST call (type 3) or

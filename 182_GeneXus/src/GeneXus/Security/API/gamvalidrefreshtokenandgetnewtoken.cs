@@ -8,6 +8,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

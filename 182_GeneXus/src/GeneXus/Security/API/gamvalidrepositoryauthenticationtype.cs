@@ -10,6 +10,7 @@ using GeneXus.Reorg;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Resolves which authentication type a sign-in may use for a repository and reports whether

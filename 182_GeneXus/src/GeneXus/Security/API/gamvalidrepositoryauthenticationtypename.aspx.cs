@@ -8,11 +8,11 @@ namespace GeneXus.Security.API {
    using GeneXus.Data;
    using GeneXus.Application;
    using GeneXus.Data.NTier;
-   using GeneXus.Magic;
    using GeneXus.Search;
    using GeneXus.Storage;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
 
    /// <summary>
    /// Returns true only when the repository's cache lists an authentication entry whose type equals

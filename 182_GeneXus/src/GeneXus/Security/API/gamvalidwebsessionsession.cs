@@ -10,6 +10,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using System.Xml.Serialization;
 using GeneXus.Mail;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

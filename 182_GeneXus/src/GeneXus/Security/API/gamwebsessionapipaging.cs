@@ -3,11 +3,11 @@ using System;
 using System.Collections.Generic;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Encryption;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

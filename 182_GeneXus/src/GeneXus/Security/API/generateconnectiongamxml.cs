@@ -10,6 +10,7 @@ using GeneXus.Reorg;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Serializes a Connection_GAM document whose only field set here is the trimmed configuration

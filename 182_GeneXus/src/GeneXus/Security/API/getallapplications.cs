@@ -7,6 +7,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -12,8 +12,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Data.NTier.ADO.loadEF;
-using NodaTime;
+using Jalnora.Security.API;
 /// <summary>
 /// GetAllAuthenticationTypes
 /// </summary>

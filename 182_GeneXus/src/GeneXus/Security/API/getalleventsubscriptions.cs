@@ -11,9 +11,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.XML.Ktr;
-using GeneXus.XML.Replace;
-using GeneXus.XML.Serialization;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Security.API;
@@ -24,6 +21,7 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using System.Text;
 using System.Web.SessionState;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Lists the event subscriptions of the current repository. Each non-empty field of the filter

@@ -5,6 +5,7 @@ namespace GeneXus.Security.API {
     using GeneXus.Procedure;
     using GeneXus.Utils;
     using System;
+    using Jalnora.Security.API;
     /// <summary>
     /// getallrepositories
     /// </summary>

@@ -3,9 +3,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Programs.genexussecurity;
-using GeneXus.Programs.genexussecuritycommon;
 using System.Runtime;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

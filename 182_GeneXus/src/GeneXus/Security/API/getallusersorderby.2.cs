@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public partial class getallusersorderby : GXProcedure

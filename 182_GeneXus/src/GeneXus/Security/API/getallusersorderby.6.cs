@@ -9,6 +9,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 
 using GeneXus.Utils;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -9,6 +9,7 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Storage;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
    public partial class getallusersorderby : GeneXus.Procedure.GXProcedure
    {

@@ -15,7 +15,7 @@ using GeneXus.WebControls;
 using GeneXus.Management;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Security.API.Common;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public partial class getallusersorderby : GeneXus.Procedure.GXProcedure

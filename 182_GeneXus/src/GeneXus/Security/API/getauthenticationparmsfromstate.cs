@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

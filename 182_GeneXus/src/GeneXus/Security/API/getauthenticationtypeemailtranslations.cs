@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {	
 	public class getauthenticationtypeemailtranslations : GXProcedure

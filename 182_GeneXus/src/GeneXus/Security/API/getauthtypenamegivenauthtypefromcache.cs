@@ -4,6 +4,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Looks up the display name of an authentication type in the cached repository. isValid is true

@@ -14,6 +14,7 @@ using System.Xml.Serialization;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    public class getcurrentapplicationguid : GXProcedure
    {

@@ -4,6 +4,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
    /// <summary>
    /// Loads the repository for the current connection. Errors found while connecting are saved
    /// instead of being returned to the caller.

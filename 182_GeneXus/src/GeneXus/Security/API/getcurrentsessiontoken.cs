@@ -3,6 +3,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Security.API;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Returns the token of the current session, or an empty string when the session lookup fails.

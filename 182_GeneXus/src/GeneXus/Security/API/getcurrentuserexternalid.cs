@@ -22,6 +22,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Html;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

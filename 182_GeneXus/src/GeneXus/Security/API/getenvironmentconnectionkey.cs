@@ -12,7 +12,6 @@ using GeneXus.Http;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.XML;
-using GeneXus.XML.Schema;
 using GeneXus.Procedure;
 namespace GeneXus.Security.API
 {

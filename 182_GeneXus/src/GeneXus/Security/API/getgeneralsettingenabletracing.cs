@@ -4,9 +4,9 @@ using GeneXus.Data;
 using GeneXus.Application;
 using System;
 using System.Web.Services;
-using System.EnterpriseServices;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

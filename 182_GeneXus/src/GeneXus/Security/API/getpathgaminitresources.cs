@@ -10,6 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Security.API;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

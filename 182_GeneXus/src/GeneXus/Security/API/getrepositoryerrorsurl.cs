@@ -8,6 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Returns the error-log address of the repository, based on the current general settings.

@@ -5,6 +5,7 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Finds a role by its unique id through the role list filtered by GUID, and returns the first

@@ -14,7 +14,7 @@ using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Web.Security;
-using GeneXus.Security.Api;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

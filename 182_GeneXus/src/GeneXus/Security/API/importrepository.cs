@@ -3,15 +3,14 @@ using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Reports;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 
-using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API {
    public partial class importrepository : GeneXus.Procedure.GXProcedure
    {

@@ -9,6 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Metadata;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API 
 {
 	public class login : GXProcedure

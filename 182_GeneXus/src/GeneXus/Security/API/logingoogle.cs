@@ -3,6 +3,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

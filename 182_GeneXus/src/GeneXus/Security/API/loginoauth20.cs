@@ -9,6 +9,7 @@ using GeneXus.Search;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
    /// <summary>
    /// Starts a login with the given authentication type name, with an empty user name and password.

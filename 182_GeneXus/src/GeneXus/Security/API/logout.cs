@@ -13,6 +13,7 @@ using GeneXus.Metadata;
 using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Search;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -5,8 +5,6 @@ using GeneXus.Mail;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Server;
-using GeneXus.Mail.Token;
-using GeneXus.Email;
 using GeneXus.Http;
 using GeneXus.Programs;
 using GeneXus.Utils;

@@ -12,6 +12,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using System;
 using System.Web;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    public partial class repository_bc : GXHttpHandler, IGxSilentTrn
    {

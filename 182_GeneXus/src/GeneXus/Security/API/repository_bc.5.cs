@@ -10,6 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Reorg;
 using System.Xml.Serialization;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    public partial class repository_bc : GeneXus.Http.GXHttpHandler, GeneXus.Utils.IGxSilentTrn
    {

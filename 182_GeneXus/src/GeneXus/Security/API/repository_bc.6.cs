@@ -5,6 +5,7 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using System;
 using System.Runtime.CompilerServices;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

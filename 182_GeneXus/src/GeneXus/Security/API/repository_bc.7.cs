@@ -13,13 +13,11 @@ namespace GeneXus.Security.API {
    using GeneXus.Http.Client;
    using GeneXus.Management;
    using GeneXus.Http.Server;
-   using GeneXus.WebSockets;
    using System.Security;
    using System.Xml.Serialization;
    using System.Web;
    using System.Web.UI;
    using System.Web.Services;
-   using GeneXus.Mail.Utils;
    public partial class repository_bc : GXHttpHandler, IGxSilentTrn
    {
       /// <summary>

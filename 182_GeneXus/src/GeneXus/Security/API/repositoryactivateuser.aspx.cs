@@ -10,7 +10,6 @@ namespace GeneXus.Security.API {
    using GeneXus.Application;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.Magic;
    using GeneXus.Search;
    using GeneXus.Storage;
 

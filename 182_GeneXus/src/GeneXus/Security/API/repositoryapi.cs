@@ -9,6 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// This procedure shows (Display) or updates (Update) a repository's settings. It returns every

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using System.Net.Mail;
 using GeneXus.Mail;
 using System.Net.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Returns the account activation URL for the application whose GUID is given, or for the

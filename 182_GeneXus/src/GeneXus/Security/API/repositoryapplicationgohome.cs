@@ -1,5 +1,6 @@
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Sends the user to an application's home page; with no GUID given, the current application is

@@ -2,7 +2,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Security.API;
-using GeneXus.Security.Common;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
@@ -10,6 +9,7 @@ using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Tells whether the current session holds a named application permission; the result is false

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -1,13 +1,13 @@
 namespace GeneXus.Security.API {
    using System;
    using System.Data;
-   using System.Data.OracleClient;
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using System.Xml.Serialization;
+   using Jalnora.Security.API;
    /// <summary>
    /// Returns the initial properties stored with a remote login state. The result is an empty
    /// collection when the connection or the state lookup yields nothing.

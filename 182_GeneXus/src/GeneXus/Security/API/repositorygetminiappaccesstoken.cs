@@ -24,6 +24,7 @@ using GeneXus.Web.Security;
 using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
 	/// <summary>
 	/// Signed-in check plus OAuth 2.0 exchange that yields a mini app access token for a client app

@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public class repositorygetoauthaccesstoken : GXProcedure

@@ -3,6 +3,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Returns the session logs that match a filter, delegating the query to

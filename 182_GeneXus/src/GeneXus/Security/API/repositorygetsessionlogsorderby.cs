@@ -4,9 +4,9 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using System;
 using System.Data.SqlTypes;
-using System.EnterpriseServices;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Returns the session logs of the current repository that match a detailed filter, one page at

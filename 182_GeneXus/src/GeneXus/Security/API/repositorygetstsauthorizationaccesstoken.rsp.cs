@@ -4,7 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Client;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

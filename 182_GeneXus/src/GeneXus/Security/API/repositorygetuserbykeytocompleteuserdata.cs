@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Returns the session user when an active, non-anonymous session still has required data to

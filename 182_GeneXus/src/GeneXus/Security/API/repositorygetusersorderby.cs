@@ -13,7 +13,6 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.SOAP.Messages;
 namespace GeneXus.Security.API{
 	public partial class repositorygetusersorderby:GXProcedure
 	{

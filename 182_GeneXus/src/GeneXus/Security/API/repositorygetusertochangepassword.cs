@@ -3,16 +3,14 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Data.Common;
-using GeneXus.Data.PostgreSqlDataStore;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data.SqlTypes;
 using Microsoft.SqlServer.Server;
-using Geneos.Mail;
 using GeneXus.XML;
 using GxClasses.Web;
 using System.Web.Services;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

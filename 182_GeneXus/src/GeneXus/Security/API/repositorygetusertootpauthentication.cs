@@ -4,8 +4,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Link;
-using GeneXus.Midpoints;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Reports;
@@ -13,6 +11,7 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Finds the authentication type and user of the current session when it is waiting for a

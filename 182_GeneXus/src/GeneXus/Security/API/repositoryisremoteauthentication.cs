@@ -11,6 +11,7 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

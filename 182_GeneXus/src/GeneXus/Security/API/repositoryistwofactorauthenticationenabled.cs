@@ -8,6 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Reports whether at least one authentication type in the repository has two-factor login

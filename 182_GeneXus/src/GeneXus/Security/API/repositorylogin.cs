@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Messaging;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Web;
@@ -18,6 +17,7 @@ using GeneXus.Mail;
 using GeneXus.XML;
 using GeneXus.Xml;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public class repositorylogin : GXProcedure

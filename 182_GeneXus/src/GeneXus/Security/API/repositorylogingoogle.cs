@@ -8,6 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Reorg;
 using GeneXus.Data;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

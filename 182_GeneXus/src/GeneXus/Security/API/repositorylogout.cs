@@ -9,15 +9,14 @@ using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using GeneXus.Search;
 using GeneXus.Storage;
-using GeneXus.Mail.Facade;
 using GeneXus.Http.Client;
 using GeneXus.WebControls;
 using System.Security;
 using GeneXus.Mail;
-using GeneXus.Utils.Jwt;
 using System.Web.SessionState;
 using System.Web;
 using GeneXus.Http;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

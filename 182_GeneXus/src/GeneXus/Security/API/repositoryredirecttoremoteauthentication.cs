@@ -7,7 +7,7 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// This method checks if the Repository has Remote Authentication and uses that to redirect to that Url

@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API {
 	/// <summary>

@@ -12,6 +12,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Web;
 using GeneXus.Security;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using System.Net.Mail;
 using GeneXus.Mail;
 using System.Net.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Checks whether the signed-in user's session holds a role whose external id equals the given

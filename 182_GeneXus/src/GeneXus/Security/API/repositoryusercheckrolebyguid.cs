@@ -1,5 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Sets isOK to true when the current session user holds a role whose GUID equals the given

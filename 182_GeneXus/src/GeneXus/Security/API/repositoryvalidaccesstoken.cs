@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Administration;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
@@ -10,6 +9,7 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Db;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Security;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Reads the GAMIntSecByDomain cookie set by a trusted domain. It checks the HS256 signature,

@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -1,4 +1,5 @@
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Links a role as the child of a given parent role through the role-role API.

@@ -11,7 +11,7 @@ using System;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

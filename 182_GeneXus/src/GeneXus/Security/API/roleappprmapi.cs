@@ -3,9 +3,9 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.CommonObjects;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -4,6 +4,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Runs one role operation, chosen by AV9APIMode, and returns the success flag and messages from

@@ -8,7 +8,6 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Security;
-using GeneXus.Security.com;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using System.Data.SqlTypes;
@@ -25,6 +24,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API {
    /// <summary>

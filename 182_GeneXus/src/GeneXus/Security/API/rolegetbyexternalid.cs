@@ -7,6 +7,7 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Looks up a role in the current repository by its external id and returns it with an error

@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Security.API;
 using GeneXus.Utils;
 using System.Security.Principal;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -11,13 +11,13 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Mail;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebServices;
 using GeneXus.Security;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Lists the permissions not yet assigned to a role. The work is delegated to

@@ -9,6 +9,7 @@ using GeneXus.Search;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
    /// <summary>
    /// Lists the roles that can still be assigned to the given role, filtered by the caller's

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -7,6 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	[GxProgram( "rolememroleloader", "GeneXus.Security.API.rolememroleloader", typeof(GeneXus.Security.API.rolememroleloader), "GeneXus.Security.API.agamapi.dll")]

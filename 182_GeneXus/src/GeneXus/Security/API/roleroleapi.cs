@@ -5,7 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Inserts, deletes or displays one parent-child role link. The mode is matched exactly and is

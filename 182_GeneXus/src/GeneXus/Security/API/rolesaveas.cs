@@ -6,6 +6,7 @@ namespace GeneXus.Security.API
     using GeneXus.Data.NTier;
     using GeneXus.Procedure;
     using GeneXus.Utils;
+    using Jalnora.Security.API;
     public class rolesaveas: GXProcedure
     {
         public rolesaveas( )

@@ -1,11 +1,11 @@
 namespace GeneXus.Security.API {
-   using System.Data.OracleClient;
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using System.Xml.Serialization;
+   using Jalnora.Security.API;
    /// <summary>
    /// Updates one permission granted to a role by delegating the write to roleappprmapi with the
    /// action "Update".

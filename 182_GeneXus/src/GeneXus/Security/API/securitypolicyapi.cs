@@ -6,10 +6,8 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecuritycommon;
-using GeneXus.Security.API.Common;
-using GeneXus.Security.Common;
 using System.Web.Services;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Procedure behind the security policy API. A single call runs one mode, "Insert", "Update",

@@ -7,14 +7,10 @@ namespace GeneXus.Security.API {
    using GeneXus.Objects;
    using GeneXus.Programs;
    using GeneXus.Security;
-   using GeneXus.Security.Data;
-   using GeneXus.Security.Data.GAMCore;
-   using GeneXus.Security.Data.GAMCore.Session;
-   using GeneXus.Security.GAMCore;
-   using GeneXus.Security.GAMCore.Session;
    using GeneXus.Utils;
    using GeneXus.Web.Security;
    using GeneXus.Procedure;
+   using Jalnora.Security.API;
 
    /// <summary>
    /// Reads the current session from the repository and returns it together with any errors.

@@ -8,7 +8,7 @@ namespace GeneXus.Security.API
    using GeneXus.Data.NTier;
    using GeneXus.Security;
    using GeneXus.Procedure;
-   using System.EnterpriseServices;
+   using Jalnora.Security.API;
    /// <summary>
    /// Procedure that returns the child sessions of a parent session token. Each session comes with
    /// its user data and, when asked for, with its login retries and detailed log. Errors are

@@ -12,6 +12,7 @@ using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
     /// <summary>

@@ -4,6 +4,7 @@ using GeneXus.Reorg;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Procedure that hands a connection name to setconnectioninternal and returns its success flag

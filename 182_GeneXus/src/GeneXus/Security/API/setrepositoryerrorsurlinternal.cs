@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Controls;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using System;

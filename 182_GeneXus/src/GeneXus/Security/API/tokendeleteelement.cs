@@ -6,6 +6,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Deletes one named element from an application's token type. isOk is true only when the row was

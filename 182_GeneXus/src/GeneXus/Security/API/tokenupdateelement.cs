@@ -10,6 +10,7 @@ using GeneXus.Reports;
 using GeneXus.Search;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

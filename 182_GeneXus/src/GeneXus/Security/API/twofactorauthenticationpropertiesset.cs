@@ -6,6 +6,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
 	/// <summary>
 	/// GeneXus.Security.API.twofactorauthenticationpropertiesset

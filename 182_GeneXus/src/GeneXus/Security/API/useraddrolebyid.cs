@@ -3,10 +3,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Programs.genexussecurity;
-using GeneXus.Programs.genexussecuritycommon;
 using System;
 using System.Runtime;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -13,6 +13,7 @@ using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Reorg;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public class userappprmapi : GXProcedure

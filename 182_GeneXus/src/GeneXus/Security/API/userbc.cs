@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	public class userbc : GXProcedure
 	{

@@ -8,13 +8,13 @@ namespace GeneXus.Security.API
 	using GeneXus.Programs;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
-	using GeneXus.Programs.genexussecuritycommon;
 	using GeneXus.Cache;
 	using GeneXus.Reorg;
 	using System.Security;
 	using System.Web;
 	using System.Xml.Serialization;
 	using GeneXus;
+	using Jalnora.Security.API;
 	/// <summary>
 	/// userblockaccess
 	/// </summary>

@@ -10,8 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using System.Data.SqlTypes;
-using GeneXus.Programs.genexussecurityapicommon;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class userchangepasswordbyquestion : GXProcedure

@@ -16,7 +16,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Security.API;
 using GeneXus.Services;
-using System.EnterpriseServices;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -7,7 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.ADO;
-using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	[GxProgram( "userdisabletotpauthenticator", "GeneXus.Security.API.userdisabletotpauthenticator", typeof(GeneXus.Security.API.userdisabletotpauthenticator), "GeneXus.Security.API.agamapi.dll")]

@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.ADO;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	[GxProgram( "usergeneratekeytotp", "GeneXus.Security.API.usergeneratekeytotp", typeof(GeneXus.Security.API.usergeneratekeytotp), "GeneXus.Security.API.agamapi.dll")]

@@ -7,18 +7,16 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Mail.Model;
-using GeneXus.Messaging.Model;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Security.API;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXusMail.WebSupport;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    [GxProcedure()]
    public class usergenerateqrdatatotp : GXProcedure

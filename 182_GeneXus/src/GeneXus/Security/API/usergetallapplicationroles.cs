@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using System;
 using System.Runtime;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
     /// <summary>

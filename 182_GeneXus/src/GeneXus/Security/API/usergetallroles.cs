@@ -18,11 +18,11 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Json;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public class usergetallroles : GXProcedure

@@ -8,12 +8,12 @@ using GeneXus.Encryption;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Utils;
 using System;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class usergetattribute : GXProcedure

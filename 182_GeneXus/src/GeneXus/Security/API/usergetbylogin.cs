@@ -11,10 +11,6 @@ using GeneXus.Mail;
 using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Security.Objects;
-using GeneXus.Security.Objects.Authentication;
-using GeneXus.Security.Programs;
-using GeneXus.Security.Uri;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
@@ -25,9 +21,8 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GxClasses.Web;
-using Jwt;
-using Model;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Looks up one active user by login name or e-mail inside a repository's authentication type

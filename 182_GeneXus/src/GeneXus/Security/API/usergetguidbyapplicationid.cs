@@ -5,12 +5,12 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Utils;
 using System;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Web.UI.WebControls;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -8,6 +8,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
    /// <summary>
    /// Returns a user's language culture, looked up by user GUID in the GAM store. If no user row is
    /// found, the context language's culture is used instead.

@@ -19,6 +19,7 @@ using GeneXus.Services;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Notifications;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class usergetnewactivationkey : GXProcedure

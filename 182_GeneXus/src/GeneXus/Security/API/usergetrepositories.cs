@@ -12,6 +12,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.XML;
 using GeneXus.Security.API;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
     // -------------------------------------------------------------------

@@ -5,7 +5,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -14,7 +13,7 @@ using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using System.Web.Services.Protocols;
-using agamapibusinesslogic;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class usergetroles : GXProcedure

@@ -20,6 +20,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.WebControls;
    using GeneXus.Http;
+   using Jalnora.Security.API;
    public class userisallowedsharingdatawithoauthapplication : GXProcedure
    {
       public userisallowedsharingdatawithoauthapplication( )

@@ -8,11 +8,11 @@ namespace GeneXus.Security.API {
    using GeneXus.Data;
    using GeneXus.Application;
    using GeneXus.Data.NTier;
-   using GeneXus.Magic;
    using GeneXus.Search;
    using GeneXus.Storage;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
 
    /// <summary>
    /// Dispatches a role-membership business component by API mode: Insert, Update, Delete, Display

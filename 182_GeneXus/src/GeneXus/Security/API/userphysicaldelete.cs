@@ -5,12 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using GeneXus.Programs.genexussecurityapicommon;
-using GeneXus.Programs.genexussecuritycommon;
-using GeneXus.Programs.genexussecurity;
-using GeneXus.Programs.genexussecuritygam;
-using GeneXus.Programs.genexussecuritygam.restapi;
-using GeneXus.Programs.genexussecuritygamempty;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

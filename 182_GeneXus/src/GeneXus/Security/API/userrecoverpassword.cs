@@ -7,6 +7,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Recovers the password of a local user, either issuing a new temporary password or a

@@ -7,7 +7,6 @@ using GeneXus.Mime;
 using GeneXus.Metadata;
 using GeneXus.Security;
 using GeneXus.Reorg;
-using GeneXus.Diagnostics;
 using GeneXus.Printer;
 using GeneXus.Resources;
 using GeneXus.Procedure;

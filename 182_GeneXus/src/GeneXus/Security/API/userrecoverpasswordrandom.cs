@@ -1,5 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Resets the user's password to a new random value and returns it, trimmed, together with any

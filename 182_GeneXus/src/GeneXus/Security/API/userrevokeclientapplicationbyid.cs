@@ -8,6 +8,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API {
 /// <summary>

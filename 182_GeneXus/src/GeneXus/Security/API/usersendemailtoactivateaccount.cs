@@ -7,10 +7,8 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
 using System.Xml.Serialization;
-using GeneXus.Security.SDT.Repository;
-using GeneXus.Security.Messages;
-using GeneXus.Security.Exceptions;
 using GeneXus.Xml;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API{
 	/// <summary>
 	/// Procedure that e-mails a user an account activation link carrying the user's activation key,

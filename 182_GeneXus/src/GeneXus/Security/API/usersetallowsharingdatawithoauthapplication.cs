@@ -6,10 +6,10 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// This method sets an Application to have does allow data sharing

@@ -6,18 +6,12 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
-using GeneXus.Mail.GXMailMessage;
-using GeneXus.Mail.GXSmtpSession;
 using GeneXus.Metadata;
 using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Security.API.Common;
-using GeneXus.Security.API.CustomAttributes;
-using GeneXus.Security.API.Enums;
-using GeneXus.Security.API.JWT;
-using GeneXus.Security.WebHookAPI;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    public class usersetmainrolebyid : GXProcedure
    {

@@ -13,6 +13,7 @@ using GeneXus.Data;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    public class userunblockaccess : GXProcedure

@@ -14,9 +14,9 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using com.elderen;
 using System;
 using System.Xml.Serialization;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Resets a user's one-time-code daily count, failed attempts and lock flag to zero, after

@@ -13,6 +13,7 @@ using GeneXus.Programs;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Procedure that reactivates a soft-deleted user. It succeeds only when the user GUID is set,

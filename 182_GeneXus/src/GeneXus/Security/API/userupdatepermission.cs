@@ -5,6 +5,7 @@ namespace GeneXus.Security.API
 	using GeneXus.Data.NTier;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
+	using Jalnora.Security.API;
 	public class userupdatepermission : GXProcedure
 	{
 		private bool AV16isOK ;

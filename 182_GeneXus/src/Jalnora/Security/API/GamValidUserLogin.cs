@@ -3,15 +3,8 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using Jalnora.Security.API.Common;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
-using Jalnora.Security.API.Common.Items;
-using Jalnora.Security.API.Common.Permissions;
-using Jalnora.Security.API.Common.Policies;
-using Jalnora.Security.API.Common.Sessions;
-using Jalnora.Security.API.Service;
-using Jalnora.Security.API.Common.Items.Actions;
 
 #pragma warning disable GX0100
 

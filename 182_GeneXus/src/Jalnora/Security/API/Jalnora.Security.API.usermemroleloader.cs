@@ -21,8 +21,6 @@ using GeneXus.WebServices;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Filters;
-using jwtAuthentication;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using GeneXus.Data.NTier;

@@ -1,5 +1,4 @@
 using System;
-using System.EnterpriseServices;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

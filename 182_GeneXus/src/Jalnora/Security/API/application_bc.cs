@@ -5,12 +5,10 @@ using GeneXus.Application;
 using GeneXus.Objects;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Datasource;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Http;
 using GeneXus.DataAccess;
-using Jalnora.Security.API.Common;
 namespace Jalnora.Security.API
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.XMLSerialization;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace Jalnora.Security.API

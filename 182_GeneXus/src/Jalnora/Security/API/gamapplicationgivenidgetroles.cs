@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Management;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

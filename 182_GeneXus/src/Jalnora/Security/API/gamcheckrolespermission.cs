@@ -16,7 +16,6 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Xml.XslTransform;
 using System.Xml.Serialization;
 using GeneXus.Http.Server;
 

@@ -10,7 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Security;
-using GeneXus.Security.Web;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Messaging;

@@ -8,7 +8,6 @@ using GeneXus.Messaging;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Threading;
-using GeneXus.Core.genexus.client;
 namespace Jalnora.Security.API
 {
    /// <summary>

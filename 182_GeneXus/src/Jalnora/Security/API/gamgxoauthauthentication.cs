@@ -1,14 +1,11 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Application.Preferences;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Utils.Controls;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Collections.Generic;

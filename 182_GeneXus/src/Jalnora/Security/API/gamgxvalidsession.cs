@@ -4,7 +4,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.Entities;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Threading;

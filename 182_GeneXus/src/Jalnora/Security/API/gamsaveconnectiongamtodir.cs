@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using Jalnora.Security;
-using System.EnterpriseServices;
 using System.Threading;
 namespace Jalnora.Security.API
 {

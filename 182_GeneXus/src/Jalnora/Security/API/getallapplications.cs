@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Mail;
-using GeneXus.Mail.Exception;
 using GeneXus.XML;
 using GeneXus.Xml;
 using System.Xml.Serialization;

@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using Jalnora.Security;
-using Jalnora.Security.Exceptions;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Encryption;

@@ -11,7 +11,6 @@ using GeneXus.Programs;
   using System.Threading;
    using GeneXus.Data;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.Base;
    using System.Xml.Serialization;
    using System.Web.Services;
    using System.Security;

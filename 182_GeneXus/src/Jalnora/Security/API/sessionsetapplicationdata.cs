@@ -1,12 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Database;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Search;

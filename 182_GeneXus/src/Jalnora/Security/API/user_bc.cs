@@ -12,7 +12,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Security;
 using System.Collections.Generic;
-using Jalnora.Security.API.Model;
 namespace Jalnora.Security.API {
 	public partial class user_bc : GXHttpHandler, IGxSilentTrn
 	{

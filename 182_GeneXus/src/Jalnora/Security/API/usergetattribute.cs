@@ -16,8 +16,6 @@ using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Search;
-using Jalnora.Security.API.GAMCommon;
-using Jalnora.Security.CommonObjects.ServiceClient;
 namespace Jalnora.Security.API {
    /// <summary>
    /// Looks up one custom attribute of a user by user GUID and attribute id, and its list of values

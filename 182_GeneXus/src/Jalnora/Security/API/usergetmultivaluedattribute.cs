@@ -12,7 +12,6 @@ using Jalnora.Security.API;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Deploy.AzureCloudServices.utils;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
 namespace Jalnora.Security.API

@@ -7,7 +7,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Data.NTier;
 using Jalnora.Security;
-using System.EnterpriseServices;
 using System.Threading;
 namespace Jalnora.Security.API
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using GAM.API;
 using GeneXus.Utils;
 using Jalnora.Common.Security;
+using SdtErrorSDT = Jalnora.Security.API.SdtErrorSDT;
 
 namespace Jalnora.Common.GAMInterop
 {

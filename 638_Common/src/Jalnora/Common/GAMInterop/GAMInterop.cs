@@ -6,6 +6,7 @@ using System.IO;
 using Jalnora.Common.Security;
 using GAM.API;
 using GeneXus.Utils;
+using SdtErrorSDT = Jalnora.Security.API.SdtErrorSDT;
 
 namespace Jalnora.Common.GAMInterop
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using GAM.API;
 using GeneXus.Utils;
+using SdtErrorSDT = Jalnora.Security.API.SdtErrorSDT;
 
 namespace Jalnora.Common.GAMInterop
 {

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using Jalnora.Common.Security;
 using GAM.API;
 using GeneXus.Utils;
+using SdtErrorSDT = Jalnora.Security.API.SdtErrorSDT;
+using SdtUserSDT = Jalnora.Security.API.SdtUserSDT;
 
 namespace Jalnora.Common.GAMInterop
 {

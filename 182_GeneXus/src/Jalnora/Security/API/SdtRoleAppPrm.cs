@@ -1,0 +1,166 @@
+// Written from its callers (182 applicationpermissionaddchild.cs, 182 gamroleaddpermissionsandtheirchildren.cs, 182 roleappprmapi.cs, 182 roleappprmbc.cs, …): the members they read and write, with the types they give them.
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace Jalnora.Security.API
+{
+	[XmlSerializerFormat]
+	[XmlType(TypeName = "RoleAppPrm" , Namespace = "GAM" )]
+	[XmlRoot(ElementName = "RoleAppPrm" )]
+	[Serializable]
+	public class SdtRoleAppPrm : GxUserType
+	{
+		public SdtRoleAppPrm( )
+		{
+			/* Constructor for serialization */
+			initialize();
+		}
+
+		public SdtRoleAppPrm( IGxContext context )
+		{
+			this.context = context;
+			initialize();
+		}
+
+		public override void ToJSON(bool includeState)
+		{
+			AddObjectProperty("Appid", gxTv_SdtRoleAppPrm_Appid, false);
+			AddObjectProperty("Appprmguid", gxTv_SdtRoleAppPrm_Appprmguid, false);
+			AddObjectProperty("Prop", gxTv_SdtRoleAppPrm_Prop, false);
+			AddObjectProperty("Repid", gxTv_SdtRoleAppPrm_Repid, false);
+			AddObjectProperty("Roleappprminh", gxTv_SdtRoleAppPrm_Roleappprminh, false);
+			AddObjectProperty("Roleappprmtoken", gxTv_SdtRoleAppPrm_Roleappprmtoken, false);
+			AddObjectProperty("Roleappprmtype", gxTv_SdtRoleAppPrm_Roleappprmtype, false);
+			AddObjectProperty("Roleid", gxTv_SdtRoleAppPrm_Roleid, false);
+		}
+
+		[SoapElement(ElementName = "Appid" )]
+		[XmlElement(ElementName = "Appid"   )]
+		public long gxTpr_Appid
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Appid ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Appid = value;
+				SetDirty("Appid");
+			}
+		}
+
+		[SoapElement(ElementName = "Appprmguid" )]
+		[XmlElement(ElementName = "Appprmguid"   )]
+		public string gxTpr_Appprmguid
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Appprmguid ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Appprmguid = value;
+				SetDirty("Appprmguid");
+			}
+		}
+
+		[SoapElement(ElementName = "Prop" )]
+		[XmlArray(ElementName = "Prop"  )]
+		[XmlArrayItemAttribute(typeof( SdtRoleAppPrm_Property ), ElementName = "RoleAppPrm.Property" , IsNullable = false )]
+		public GXBaseCollection<SdtRoleAppPrm_Property> gxTpr_Prop
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Prop ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Prop = value;
+				SetDirty("Prop");
+			}
+		}
+
+		[SoapElement(ElementName = "Repid" )]
+		[XmlElement(ElementName = "Repid"   )]
+		public int gxTpr_Repid
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Repid ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Repid = value;
+				SetDirty("Repid");
+			}
+		}
+
+		[SoapElement(ElementName = "Roleappprminh" )]
+		[XmlElement(ElementName = "Roleappprminh"   )]
+		public bool gxTpr_Roleappprminh
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Roleappprminh ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Roleappprminh = value;
+				SetDirty("Roleappprminh");
+			}
+		}
+
+		[SoapElement(ElementName = "Roleappprmtoken" )]
+		[XmlElement(ElementName = "Roleappprmtoken"   )]
+		public string gxTpr_Roleappprmtoken
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Roleappprmtoken ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Roleappprmtoken = value;
+				SetDirty("Roleappprmtoken");
+			}
+		}
+
+		[SoapElement(ElementName = "Roleappprmtype" )]
+		[XmlElement(ElementName = "Roleappprmtype"   )]
+		public string gxTpr_Roleappprmtype
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Roleappprmtype ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Roleappprmtype = value;
+				SetDirty("Roleappprmtype");
+			}
+		}
+
+		[SoapElement(ElementName = "Roleid" )]
+		[XmlElement(ElementName = "Roleid"   )]
+		public long gxTpr_Roleid
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Roleid ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Roleid = value;
+				SetDirty("Roleid");
+			}
+		}
+
+		public void initialize( )
+		{
+			gxTv_SdtRoleAppPrm_Appid = 0;
+			gxTv_SdtRoleAppPrm_Appprmguid = "";
+			gxTv_SdtRoleAppPrm_Prop = new GXBaseCollection<SdtRoleAppPrm_Property>(context, "RoleAppPrm.Property", "GAM");
+			gxTv_SdtRoleAppPrm_Repid = 0;
+			gxTv_SdtRoleAppPrm_Roleappprminh = false;
+			gxTv_SdtRoleAppPrm_Roleappprmtoken = "";
+			gxTv_SdtRoleAppPrm_Roleappprmtype = "";
+			gxTv_SdtRoleAppPrm_Roleid = 0;
+		}
+
+		protected long gxTv_SdtRoleAppPrm_Appid ;
+		protected string gxTv_SdtRoleAppPrm_Appprmguid ;
+		protected GXBaseCollection<SdtRoleAppPrm_Property> gxTv_SdtRoleAppPrm_Prop ;
+		protected int gxTv_SdtRoleAppPrm_Repid ;
+		protected bool gxTv_SdtRoleAppPrm_Roleappprminh ;
+		protected string gxTv_SdtRoleAppPrm_Roleappprmtoken ;
+		protected string gxTv_SdtRoleAppPrm_Roleappprmtype ;
+		protected long gxTv_SdtRoleAppPrm_Roleid ;
+	}
+}

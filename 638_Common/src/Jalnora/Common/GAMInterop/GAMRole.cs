@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using GAM.API;
 using GeneXus.Utils;
 using SdtErrorSDT = Jalnora.Security.API.SdtErrorSDT;
+using SdtRoleSDT = Jalnora.Security.API.SdtRoleSDT;
 
 namespace Jalnora.Common.GAMInterop
 {

@@ -4,6 +4,7 @@ using Jalnora.Common.Security;
 using GAM.API;
 using GeneXus.Utils;
 using SdtErrorSDT = Jalnora.Security.API.SdtErrorSDT;
+using SdtRoleSDT = Jalnora.Security.API.SdtRoleSDT;
 using SdtUserSDT = Jalnora.Security.API.SdtUserSDT;
 
 namespace Jalnora.Common.GAMInterop

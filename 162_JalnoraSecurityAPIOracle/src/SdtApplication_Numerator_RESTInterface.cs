@@ -9,10 +9,9 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Data.SqlClient;
-using GAM.Application;
 using System.Web.SessionState;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// Data contract for one numerator entry of an application, holding its id, its last value and

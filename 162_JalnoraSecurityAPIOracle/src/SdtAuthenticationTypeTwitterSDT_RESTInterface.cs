@@ -8,10 +8,9 @@ using GeneXus.Cache ;
 using GeneXus.Data ;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
-using GeneXus.Security.Api;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    /// <summary>
    /// REST wrapper around SdtAuthenticationTypeTwitterSDT; each property reads or writes straight

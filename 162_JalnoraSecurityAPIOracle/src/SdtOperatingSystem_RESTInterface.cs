@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using GeneXus.Core.genexus.communication;
 using GeneXus.Core.genexus.security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -12,11 +11,10 @@ using GeneXus.Procedure;
 using GeneXus.Properties;
 using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Web.Notifications;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[DataContract(Name = @"OperatingSystem", Namespace = "jalnora.security")]
 	public class SdtOperatingSystem_RESTInterface : GxGenericCollectionItem<SdtOperatingSystem>, System.Web.SessionState.IRequiresSessionState

@@ -16,12 +16,11 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebView;
 using GeneXus.Web.Security;
 using Jalnora.Security.API.Oracle;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Wire contract for a repository user question; the data-contract name and namespace are what

@@ -6,12 +6,11 @@ using System.Xml.Schema;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Jalnora.DynamicCall;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Web.SessionState;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	public partial class SdtUser : GxSilentTrnSdt, IRequiresSessionState
 

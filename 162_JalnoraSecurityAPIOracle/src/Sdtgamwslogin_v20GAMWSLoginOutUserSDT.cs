@@ -7,14 +7,10 @@ using System.Xml.Schema;
 using System.Data.SqlTypes;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using Jalnora.Security.API.Cryptography;
-using Jalnora.Security.API.OAuthLib;
-using Jalnora.Security.API.Cache;
-using Jalnora.Security.API.DynamicCall;
 using GeneXus.Application;
 using GeneXus.XML;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// The nested property and attribute types are declared so XmlSerializer can handle their

@@ -11,7 +11,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Resources;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
    /// <summary>
    /// Copies every WFActions row into GXA0044, taking the object of the first linked WFCAppAct row

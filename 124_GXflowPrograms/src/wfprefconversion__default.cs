@@ -20,7 +20,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using System.Web.Services;
-using IBM.Data.Informix;
 
 namespace GXflow.Programs {
 	/// <summary>

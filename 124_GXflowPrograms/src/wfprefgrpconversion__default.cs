@@ -4,7 +4,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Application;
-using IBM.Data.Informix;
 
 namespace GXflow.Programs {
    /// <summary>

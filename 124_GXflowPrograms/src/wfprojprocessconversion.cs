@@ -18,7 +18,6 @@ using GeneXus.Web.Security;
 using GeneXus.XML;
 using GeneXus.Http.Server;
 using System.Web.Services;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
    /// <summary>
    /// Copies every WFProjProcess row, with its active, last and count version values, into the

@@ -10,7 +10,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
    public class wftaskappconversion : GXProcedure {
           private static string _GXflowDataStore = null ;

@@ -7,11 +7,8 @@ using GeneXus.Http;
 using System.Web.UI.HtmlControls;
 using GxClasses.Web;
 using GeneXus.Configuration;
-using GxClasses.Http;
-using GeneXus.Security.Claims;
 using GeneXus.Security;
 using GeneXus.Attributes;
-using GeneXus.SOAP;
 
 namespace GXflow.Programs
 {

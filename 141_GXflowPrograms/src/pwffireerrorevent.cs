@@ -9,7 +9,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXusMail;
 using System;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;

@@ -16,7 +16,6 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Apps;
 namespace GXflow.Programs {
    /// <summary>
    /// Batch procedure that cuts every dotted program reference in WFTask, WFNet1 and WFNet2 down to

@@ -10,9 +10,7 @@ namespace GXflow.Programs {
    using GeneXus.Cache;
    using GeneXus.Data;
    using GeneXus.Db;
-   using GeneXus.Db.Handling;
    using GeneXus.Procedure;
-   using GeneXus.Preferences;
    using GeneXus.Configuration;
    using GeneXus.Http;
    using GeneXus.Http.Client;
@@ -20,11 +18,9 @@ namespace GXflow.Programs {
    using GeneXus.Mime;   
    using GeneXus.Security;
    using GeneXus.Services;
-   using GeneXus.Themes;
    using GeneXus.Resources;
    using GeneXus.Reorg;
    using GeneXus.Utils;
-   using GeneXus.Validation;
    using GeneXus.Search;
    using GeneXus.XMLSerializer;
    using GeneXus.Encryption;

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Data.GxProvider;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Mail;
@@ -17,7 +16,6 @@ using GeneXus.Web.Security;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.WebControls;
-using GeneXus.WebControls.Ext;
 namespace GXflow.Programs
 {
    public class wftasks : GXWebComponent , System.Web.SessionState.IRequiresSessionState

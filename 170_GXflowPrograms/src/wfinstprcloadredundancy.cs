@@ -11,7 +11,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Web.Security;
-using GeneXus.DataHelpers;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
 namespace GXflow.Programs

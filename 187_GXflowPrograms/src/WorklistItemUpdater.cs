@@ -7,7 +7,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Mime;
-using GeneXus.IO;
 namespace GXflow.Programs {
    /// <summary>
    /// Background procedure that updates one work item and deactivates its worklist entry, then

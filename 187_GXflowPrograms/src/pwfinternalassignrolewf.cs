@@ -13,7 +13,6 @@ using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.Web.Security;
 using GeneXus.HttpHandlerFactory;
-using GeneXus.Domain;
 using GeneXus.Metadata;
 
 namespace GXflow.Programs

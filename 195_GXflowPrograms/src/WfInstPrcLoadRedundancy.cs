@@ -1,6 +1,5 @@
 using System;
 using System.Web.Services;
-using GeneXus.IO;
 
 using GeneXus.Services;
 

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Http.Server;
 using System;
-using Model;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;

@@ -1,7 +1,6 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Cron;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -12,7 +11,6 @@ using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Web.Notifications;
 using GeneXus.Web.Security;
 using System;
 using System.Drawing.Imaging;

@@ -10,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
-using GeneXus.Madelogix;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Storage;

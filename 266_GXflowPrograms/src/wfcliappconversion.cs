@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
    /// <summary>
    /// Copies every WFCliApp key into GXA0031 with one insert per row, then commits all inserts

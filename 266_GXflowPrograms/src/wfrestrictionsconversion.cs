@@ -11,7 +11,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using IBM.Data.Informix;
 using System;
 using System.Runtime.CompilerServices;
 using System.Data;

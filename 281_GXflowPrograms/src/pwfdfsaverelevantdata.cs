@@ -10,7 +10,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Parsing;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;
@@ -19,9 +18,7 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
-using GeneXus.XML.Cryptography;
 using GeneXus.Programs;
 [assembly:GXProcedure(PgmName="WFDFSaveRelevantData", IsMain=false)]
 namespace GXflow.Programs {

@@ -5,7 +5,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
-using GeneXus.Mail.Protocols;
 using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
@@ -17,7 +16,6 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GXflow.Programs.common;
 namespace GXflow.Programs
 {
 	public partial class wfdocuments : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -6,7 +6,6 @@ using GeneXus.Core.genexus.common.configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.IO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;

@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Programs;
 namespace GXflow.Programs {
    /// <summary>

@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Procedure;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
    /// <summary>
    /// Copies every DWFSts row into the staging table GXA0012, one insert per row, and commits once

@@ -10,7 +10,6 @@ namespace GXflow.Programs {
    using GeneXus.Security;
    using GeneXus.Resources;
    using System.Threading;
-   using IBM.Data.Informix;
    public class dwfmonthconversion : GXProcedure
    {
       private short A127DWMonthId ;

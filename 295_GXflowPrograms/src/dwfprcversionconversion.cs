@@ -1,7 +1,6 @@
 namespace GXflow.Programs {
    using System;
    using System.Threading;
-   using IBM.Data.Informix;
    using GeneXus.Application;
    using GeneXus.Configuration;
    using GeneXus.Data;

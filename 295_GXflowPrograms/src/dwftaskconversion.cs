@@ -14,7 +14,6 @@ using GeneXus.Search;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
    /// <summary>
    /// Copies each DWFTask row, made of process name, process version, task code and task name, into

@@ -14,7 +14,6 @@ using GeneXus.Search;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
    /// <summary>
    /// Copies every row of DWFUsrRoles into GXA0015 as one role code and user code pair, then

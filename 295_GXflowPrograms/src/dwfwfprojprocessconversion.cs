@@ -6,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using IBM.Data.Informix;
 using System;
 namespace GXflow.Programs {
 /// <summary>

@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.XML;
 using GeneXus.Procedure;
-using IBM.Data.DB2;
 using System;
 using System.Web;
 using System.Web.UI;

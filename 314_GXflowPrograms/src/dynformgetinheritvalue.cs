@@ -7,7 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using IBM.Data.DB2;
 using System;
 using System.Threading;
 using System.Web;

@@ -14,7 +14,6 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.DB2;
 namespace GXflow.Programs {
    /// <summary>
    /// Returns every parameter flagged as metadata as id/name/value properties, then overrides or

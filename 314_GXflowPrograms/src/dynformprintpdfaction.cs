@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Procedure; 
-using GeneXus.XMLSerializable;
 using GeneXus.Web.Security;
 namespace GXflow.Programs {
    /// <summary>

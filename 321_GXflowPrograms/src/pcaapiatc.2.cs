@@ -14,10 +14,7 @@ using GeneXus.Notifications;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Search;
-using GeneXus.Programs.general;
 using GeneXus.Programs;
-using GeneXus.Programs.gammaster;
-using GeneXus.Programs.genexussecurity;
 /// <summary>
 /// Class pcaapiatc
 /// </summary>

@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Localization;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;

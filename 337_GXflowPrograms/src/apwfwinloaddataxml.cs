@@ -1,7 +1,5 @@
 using System;
-using IBM.Data.Informix;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using System.Collections;
 using System.Threading;

@@ -4,7 +4,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Utils;
 using System;
 namespace GXflow.Programs

@@ -15,10 +15,8 @@ using GeneXus.Search;
 using GxClasses.Web;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Msg;
 using GeneXus.Core.genexus.common;
 using GeneXus.Core.genexus.security;
-using GeneXus.Core.genexus.webservice;
 namespace GXflow.Programs {
    public partial class pwfgetchar : GXProcedure
    {

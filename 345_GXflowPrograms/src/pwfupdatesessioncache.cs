@@ -12,10 +12,8 @@ using GeneXus.Search;
 using GxClasses.Web;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Msg;
 using GeneXus.Core.genexus.common;
 using GeneXus.Core.genexus.security;
-using GeneXus.Core.genexus.webservice;
 namespace GXflow.Programs {
    /// <summary>
    /// This writes one session entry into the shared "GXFLOW_SESSIONS" cache. It keeps no database

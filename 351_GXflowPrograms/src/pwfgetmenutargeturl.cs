@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Builders;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;

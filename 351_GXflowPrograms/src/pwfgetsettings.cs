@@ -3,7 +3,6 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Servlet;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

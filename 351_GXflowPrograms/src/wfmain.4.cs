@@ -18,15 +18,7 @@ using GeneXus.Encryption;
 using Jalnora.Security;
 using GeneXus.Services;
 using GeneXus.Resources;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Programs;
-using GeneXus.Programs.usercontroldemo;
-using GeneXus.Programs.usrprofdemo;
-using GeneXus.Programs.userdemo;
-using GeneXus.Programs.calendario;
-using GeneXus.Programs.faq;
-using GeneXus.Programs.file;
-using GeneXus.Programs.prompt;
 
 
 

@@ -7,7 +7,6 @@ using System.Web.SessionState;
 using System.Web.Security;
 using System.Web.Profile;
 using GeneXus.Application;
-using GeneXus.Localization;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;

@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GAMConnector = GeneXus.Security.Api.GAMConnector;
 namespace GXflow.Programs {
    /// <summary>
    /// Builds the fixed list of element types a dynamic form offers. Each entry pairs a type code

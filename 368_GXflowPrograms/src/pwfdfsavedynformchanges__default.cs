@@ -1,5 +1,4 @@
 namespace GXflow.Programs {
-   using GeneXus.Data.Helpers;
    using System;
    using System.Configuration;
    using System.Data.Common;
@@ -17,12 +16,10 @@ namespace GXflow.Programs {
    using GeneXus.Storage;
    using GeneXus.Utils;
    using GeneXus.Web;
-   using GeneXus.Web.Grid;
    using GeneXus.Web.Security;
    using GeneXus.XML;
    using GxClasses.Helpers;
    using GxClasses.Web;
-   using GxEncryptionKey;
    using GXflow.Programs;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;

@@ -12,7 +12,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Images;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

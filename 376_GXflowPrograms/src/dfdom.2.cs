@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Encryption;
@@ -24,9 +23,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Wrappers;
 using GxClasses.Web;
-using GxEncryptionKey;
 
 namespace GXflow.Programs {
   public partial class dfdom : GXDataArea, System.Web.SessionState.IRequiresSessionState {

@@ -15,10 +15,8 @@ namespace GXflow.Programs
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.Web;
-   using GeneXus.Window;
    using GeneXus.Http;
    using GeneXus.WebControls;
-   using GeneXusSecurity;
    using GeneXus;
    using GeneXus.Http.Server;
    using GeneXus.Http.Client;

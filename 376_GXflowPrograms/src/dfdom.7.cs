@@ -10,13 +10,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Messages;
-using GeneXus.Mock;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.ReorgSupport;
-using GeneXus.Web.WebComponents;
-using GeneXus.Web.ServerEvents;
 namespace GXflow.Programs {
 	public partial class dfdom : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GAM = GeneXus.http.GAM;
 using GeneXus.Reorg;
 using GeneXus.Http;
 using GeneXus.Http.Client;
@@ -17,9 +16,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
 using System.Web.Services;
-using GeneXus.Resorces;
-using GeneXusJWT.Token;
-using GeneXusJWT.Algorithms.HMACSHA;
 using NpgsqlTypes;
 namespace GXflow.Programs {
    /// <summary>

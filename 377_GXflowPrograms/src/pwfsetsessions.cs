@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using System.Web.Security;
-using GeneXus.HttpHandler;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;

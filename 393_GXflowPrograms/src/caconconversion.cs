@@ -13,7 +13,6 @@ using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.DB2;
 namespace GXflow.Programs
 {
    /// <summary>

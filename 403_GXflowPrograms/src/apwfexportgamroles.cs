@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.XML;
 namespace GXflow.Programs {
    public class apwfexportgamroles : GXProcedure

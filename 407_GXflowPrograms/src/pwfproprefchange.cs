@@ -13,7 +13,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Programs.genexussecurity;
 namespace GXflow.Programs {
 	/// <summary>
 	/// Applies a single workflow preference change, selected by its id, to the tables and settings

@@ -16,7 +16,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GxClasses.Web;
-using GeneXusSecurityApi;
 using GeneXus.Programs;
 namespace GXflow.Programs {
    public partial class wfcomponentactions : GXDataArea, IRequiresSessionState

@@ -22,9 +22,7 @@ namespace GXflow.Programs {
    using GeneXus.Encryption;
    using GeneXus.Http.Client;
    using GeneXus.Programs;
-   using GeneXus.Deploy.AzureFunctions.HttpHandlerLib;
    using GeneXus.Web.Security;
-   using wfelements.programs;
    using GeneXus.Http.Server;
 
    public partial class wfcomponentactions : GXDataArea, System.Web.SessionState.IRequiresSessionState

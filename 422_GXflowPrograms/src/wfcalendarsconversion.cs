@@ -6,14 +6,11 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Mail;
-using GeneXus.Mail.GXMailCore;
 using GeneXus.Procedure;
-using GeneXus.XMain;
 using GeneXus.Configuration;
 using GeneXus.Resources;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using IBM.Data.DB2;
 using System.Threading;
 namespace GXflow.Programs
 {

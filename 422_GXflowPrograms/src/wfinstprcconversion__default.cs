@@ -7,7 +7,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using System.Data;
 using GeneXus.Data;
-using IBM.Data.DB2;
 namespace GXflow.Programs {
    public class wfinstprcconversion__default : DataStoreHelperBase, IDataStoreHelper
    {

@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using System.Data;
 using GeneXus.Utils;
-using IBM.Data.DB2;
 namespace GXflow.Programs {
    /// <summary>
    /// One-time upgrade procedure. It copies every WFNet1 row into GXA0068, keeping nulls, and flags

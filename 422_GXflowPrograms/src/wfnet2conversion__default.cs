@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data;
 using GeneXus.Utils;
-using IBM.Data.DB2;
 namespace GXflow.Programs {
    /// <summary>
    /// Data-store helper for the WFNet2 to GXA0069 copy. Cursor 0 reads WFNet2 in key order and

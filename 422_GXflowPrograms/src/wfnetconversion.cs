@@ -9,7 +9,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using IBM.Data.DB2;
 namespace GXflow.Programs {
    /// <summary>
    /// Copies every row of WFNet into the staging table GXA0067 in WFNetPrcId, WFNetTaskCod order,

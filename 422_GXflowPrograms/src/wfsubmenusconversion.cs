@@ -9,7 +9,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using IBM.Data.DB2;
 namespace GXflow.Programs {
    /// <summary>
    /// Copies every row of WFSubMenus into the staging table GXA0064 in WFMenuId, WFSubMenuId order.

@@ -15,7 +15,6 @@ using GeneXus.Procedure;
 using GeneXus.Mail;
 using GeneXus.Mail.Model;
 using GeneXus.Metadata;
-using GeneXus.Findr;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Encryption;

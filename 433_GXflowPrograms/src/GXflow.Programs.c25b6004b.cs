@@ -8,7 +8,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using NetSdo = System.Data;
-using GeneXus.Data.Types;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;

@@ -1,7 +1,6 @@
 using GeneXus.Mail;
 using GeneXus.Db;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Utils;

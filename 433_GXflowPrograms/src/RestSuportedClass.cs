@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using System.Web.Http;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Resources;

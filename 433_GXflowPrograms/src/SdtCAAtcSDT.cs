@@ -2,7 +2,6 @@ using GeneXus.Utils;
 using System;
 using GeneXus.Application;
 using GeneXus.XML;
-using GeneXus.Collections;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -17,10 +17,7 @@ namespace GXflow.Programs {
    using GeneXus.XML;
    using GeneXus.Search;
    using GeneXus.Programs;
-   using GxApplicationMain = GeneXus.WWP.Main;
    using System.Runtime.Serialization;
-   using GxApplicationPages = GeneXus.WWP.WebPages;
-   using GeneXus.Serialization;
    using GXflow.Programs;
    /// <summary>
    /// Serializable record for one case type: ids, description, template ids, storage mode,

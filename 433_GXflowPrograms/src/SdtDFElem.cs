@@ -17,7 +17,6 @@ using GeneXus.Http.Server;
 using GeneXus.Application;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Mail.Repository;
 using GeneXus.Messaging;
 using GeneXus.Messaging.Common;
 using GeneXus.Services;

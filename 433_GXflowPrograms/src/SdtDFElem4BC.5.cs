@@ -14,9 +14,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.Api;
-using GeneXus.Data.NTier.Api.Service;
-using GeneXus.Data.NTier.Api.ServiceTypes;
 using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;
@@ -25,7 +22,6 @@ using GxClasses.Web;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
 using Jalnora.Security;
-using Jalnora.Security.API.Common;
 
 namespace GXflow.Programs {
 	public partial class SdtDFElem4BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState

@@ -20,7 +20,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Resources;
 using GeneXus.WebControls;
-using GeneXus.Reports.Printer;
 using System.IO.Compression;
 using GeneXus.Metadata;
 using GeneXus.Core;

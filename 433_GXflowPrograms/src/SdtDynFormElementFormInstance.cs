@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.Programs.actions;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
@@ -16,7 +15,6 @@ using System.IO;
 using GeneXus.XML;
 using System.Xml;
 using GxClasses.Web;
-using GxEncryptionService;
 namespace GXflow.Programs {
 	/// <summary>
 	/// One filled-in form element as exchanged between services; grid elements also carry their

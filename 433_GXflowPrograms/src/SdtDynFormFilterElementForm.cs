@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GxEncryptionDecryptionRijndael = GeneXus.Cryptography.GxEncryptionDecryptionRijndael;
 namespace GXflow.Programs
 {
 	[XmlType(TypeName="DynFormFilterElementForm", Namespace="DynForm")]

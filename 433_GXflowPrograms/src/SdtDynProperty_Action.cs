@@ -15,7 +15,6 @@ using GeneXus.Mail;
 using GeneXus.Programs;
 using GeneXus.Search;
 using Jalnora.Security;
-using GeneXus.Image;
 using GeneXus.Storage;
 
 namespace GXflow.Programs

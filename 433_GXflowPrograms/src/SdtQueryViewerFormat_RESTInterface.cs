@@ -6,7 +6,6 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Runtime.Serialization;
-using GxEncryptionCS;
 
 	 	 
              

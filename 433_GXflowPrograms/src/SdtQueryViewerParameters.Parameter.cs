@@ -10,7 +10,6 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Runtime.Serialization;
-using GxEncryptionCS;
 using System.ServiceModel;
 
 	 	 

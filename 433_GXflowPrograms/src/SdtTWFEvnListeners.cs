@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.SD.Common;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using System.Reflection;

@@ -14,7 +14,6 @@ using GeneXus.Mime;
 using System.Runtime.Serialization;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Http.Client;
-using GeneXus.Utils.Xml;
 using System.Xml.Serialization;
 namespace GXflow.Programs {
 	/// <summary>

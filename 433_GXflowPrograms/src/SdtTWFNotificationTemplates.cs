@@ -18,7 +18,6 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Http.Server;
 using GeneXus.Http;
-using GeneXus.Base;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 

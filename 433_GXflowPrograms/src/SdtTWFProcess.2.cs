@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Deploy.AzureCloudNative.Helpers;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
@@ -17,7 +16,6 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.XMLLinq;
 using GXflow.Programs;
 using Newtonsoft.Json;
 using System.Drawing.Drawing2D;
@@ -28,9 +26,6 @@ using System.Security.Principal;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using GeneXus.Programs.genexusflowprogramscommon;
-using GeneXus.Programs.genexusflowrulescommon;
-using GxEncryption;
 using System.ServiceModel;
 namespace GXflow.Programs
 {

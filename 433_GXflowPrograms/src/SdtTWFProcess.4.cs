@@ -9,7 +9,6 @@ namespace GXflow.Programs
    using GeneXus.XML;
    using GeneXus.Search;
    using GxClasses.Web;
-   using GeneXus.Programs.wrappers;
    using GXflow.Programs;
    using System.ServiceModel;
 

@@ -14,7 +14,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Payments;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Security;
@@ -22,7 +21,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXusJSONAuthorization;
 using System.ServiceModel;
 namespace GXflow.Programs
 

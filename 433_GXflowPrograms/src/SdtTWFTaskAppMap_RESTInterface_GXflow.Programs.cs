@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel;				
 using System.Web.SessionState;
-using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Data;
-using EldeRen.Http;
-using EldeRen.Http.Server;
 
 namespace GXflow.Programs
   {

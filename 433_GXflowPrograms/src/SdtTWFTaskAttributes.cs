@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Mock;
 using GeneXus.Utils;
 using GeneXus.Programs;
 namespace GXflow.Programs {

@@ -1,12 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Program;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Web;
 using System.Web.SessionState;
-using JWTAuthenticationGXOfficial;
 using GeneXus.Http;
 using System.Runtime.Serialization;
 using GeneXus.XML;

@@ -1,10 +1,5 @@
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Jalnora;
-using GeneXus.Jalnora.Bpm;
-using GeneXus.Jalnora.Messaging.Facade;
-using GeneXus.Jalnora.Messaging.Core;
-using GeneXus.Jalnora.HistoryEvents;
 using System;
 using System.Collections;
 using System.Xml;

@@ -11,7 +11,6 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using Jalnora.Security.SecurityWS.Service;
 
 namespace GXflow.Programs
 {

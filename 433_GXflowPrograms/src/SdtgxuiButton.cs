@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.UI;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;

@@ -16,7 +16,6 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServiceClient;
 using GeneXus.WebServices;
 using GeneXus.XML;
 using System.ServiceModel;

@@ -11,7 +11,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GxWebStd;
 namespace GXflow.Programs {
    /// <summary>
    /// XML shape of one form definition; the element and type names include the dot, and the

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data.NTier;
 using GeneXus.Mail;
 using GeneXus.Procedure;

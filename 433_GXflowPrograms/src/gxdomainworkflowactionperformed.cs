@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Reorganization;
 using GeneXus.Data.NTier;
 using GeneXus.Resources;
 using GeneXus.Procedure;

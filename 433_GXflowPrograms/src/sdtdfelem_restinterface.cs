@@ -12,8 +12,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Formatters;
-using GeneXus.Http.HttpResult;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using System.Runtime.Serialization;

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Api;
 using GeneXus.Data;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;

@@ -11,7 +11,6 @@ using GeneXus.Xml;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
-using GeneXus.Preferences;
 using GeneXus.Mail;
 
 namespace GXflow.Programs

@@ -22,7 +22,6 @@ using System.Web.SessionState;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using GeneXus.Data;
-using GeneXus.Data.Ado;
 using GeneXus.Security;
 using GeneXus.XML;
 using System.Xml;
@@ -30,7 +29,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.ServiceModel;
 using GeneXus.Programs;
-using JWTAuthenticationGXOfficial;
 namespace GXflow.Programs
 {
 	/// <summary>

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using Jalnora.Security.API.Common;
 
 namespace GXflow.Programs
 {

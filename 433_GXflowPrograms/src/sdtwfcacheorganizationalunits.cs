@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using GXflow.Cache;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Reorganization;
 using GeneXus.Data.NTier;
 using GeneXus.Resources;
 using GeneXus.Procedure;

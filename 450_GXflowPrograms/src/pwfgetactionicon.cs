@@ -1,5 +1,4 @@
 using System;
-using GeneXus.DB;
 using GeneXus.Application;
 using GeneXus.Utils;
 using System.Web.Services;

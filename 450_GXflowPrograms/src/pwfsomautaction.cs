@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Web.Authorization;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;

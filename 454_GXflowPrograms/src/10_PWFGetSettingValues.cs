@@ -10,7 +10,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Utils;
-using GxFileInfo = GeneXus.Utils.GxFileInfo;
 namespace GXflow.Programs {
    /// <summary>
    /// Returns the allowed values of one preference as a collection, one entry per row whose

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.DB;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GXflow.Programs

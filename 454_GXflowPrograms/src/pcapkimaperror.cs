@@ -2,8 +2,6 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
-using GeneXus.Database;
 using GeneXus.Mail;
 using GeneXus.Utils;
 using System;

@@ -9,22 +9,17 @@ using System.Web.UI.WebControls;
 using System.IO;
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Compression;
 using GeneXus.Configuration;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Adapters;
-using GeneXus.Data.Types;
 using GeneXus.Encryption;
 using GeneXus.Mail;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Core.genexus.common;
-using GeneXus.Process;
-using GeneXus.Web.Theme;
 namespace GXflow.Programs {
    [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Procedure")]
    public class pwfactivedirauthentication : GeneXus.Procedure.GXProcedure

@@ -14,14 +14,11 @@ using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Storage;
-using GeneXus.Web.IPC;
 using GeneXus.Mail;
-using GeneXus.Timer;
 using GeneXus.XML;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.DB2;
 namespace GXflow.Programs {
    /// <summary>
    /// Adds one value to the restriction list named by WFRstCod. The result code comes back in

@@ -5,7 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.DB2;
 
 namespace GXflow.Programs {
   #pragma warning disable CA1416

@@ -6,7 +6,6 @@ namespace GXflow.Programs {
    using GeneXus.Application;
    using GeneXus.Configuration;
    using GeneXus.Data;
-   using GeneXus.Data.GxProviders;
    using GeneXus.Procedure;
    using GeneXus.Programs;
    using GeneXus.Storage;

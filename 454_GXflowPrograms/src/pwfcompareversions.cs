@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;

@@ -26,7 +26,6 @@ using GeneXus.Search;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeXml = System.Xml;
-using GXflowSoapClient;
 using GXflow.Programs;
 namespace GXflow.Programs
 {

@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Types;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;

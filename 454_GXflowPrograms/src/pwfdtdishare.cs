@@ -1,7 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Adapters.ADO;
-using GeneXus.Data.NTier.Adapters;
 using System.Resources;
 using System;
 using GeneXus.Configuration;

@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecurity;
 /// <summary>
 /// Métodos de suporte para classes de procedimento de acessado a dados.
 /// </summary>

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Http.Client;
 using GeneXus.Message;
 using GeneXus.Metadata;
-using GeneXus.Navigation;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Search;

@@ -27,7 +27,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeXml = System.Xml;
-using GXflowSoapClient;
 using GXflow.Programs;
 namespace GXflow.Programs
 {

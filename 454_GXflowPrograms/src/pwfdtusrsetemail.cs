@@ -13,7 +13,6 @@ using GeneXus.Http.Client;
 using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecurity;
 using System;
 using System.Web.Services.Protocols;
 namespace GXflow.Programs {

@@ -6,7 +6,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Utils;
 using System;
 

@@ -9,7 +9,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
-using GeneXus.Programs.genexussecurity;
 namespace GXflow.Programs {
    /// <summary>
    /// Unblocks a workflow user by login code. It clears the block flag in the security directory

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using IBM.Data.DB2;
 using System;
 using System.Threading;
 namespace GXflow.Programs

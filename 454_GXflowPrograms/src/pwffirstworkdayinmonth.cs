@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Application.GxContextManagers;
 using GeneXus.Cache;
 using GeneXus.Configuration;
 using GeneXus.Data;

@@ -11,7 +11,6 @@ using GeneXus.Metadata;
 using GeneXus.Mime;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resource;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;

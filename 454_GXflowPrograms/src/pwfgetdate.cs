@@ -4,7 +4,6 @@ using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Servlet;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

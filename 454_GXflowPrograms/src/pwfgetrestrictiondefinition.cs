@@ -12,19 +12,8 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.XML;
-using GxEncryption;
 using GeneXus.Mail;
-using GeneXus.Mail.Model.Message;
-using GeneXus.Mail.Model.Pop3;
-using GeneXus.Mail.Protocol.Pop3;
-using GeneXus.Mail.Model.Attachment;
-using GeneXus.Mail.Protocol.Smtp;
-using GeneXus.Mail.Exception;
-using GeneXus.Mail.Model.Imap;
-using GeneXus.Mail.Protocol.Imap;
-using GeneXus.Mail.Model.Search;
 using GeneXus.Printer;
-using IBM.Data.DB2;
 
 namespace GXflow.Programs {
    /// <summary>

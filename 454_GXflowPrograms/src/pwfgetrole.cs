@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using Renlavio.EServ.General;
 using GeneXus.Programs;
 using System;
 using System.Xml.Serialization;

@@ -10,7 +10,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Utils;
-using GxFileInfo = GeneXus.Utils.GxFileInfo;
 namespace GXflow.Programs {
    /// <summary>
    /// Returns every server preference row as a collection, turning the "Y"/other flag columns into

@@ -14,8 +14,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Services.RestApi;
-using GeneXus.Web.ProcWorker;
 namespace GXflow.Programs {
    public class pwfgetsuccessorworkitems : GXProcedure
    {

@@ -9,7 +9,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using System.Threading;
 using GeneXus.Programs;
-using IBM.Data.DB2;
 
     #pragma warning restore 162
     #pragma warning restore 219

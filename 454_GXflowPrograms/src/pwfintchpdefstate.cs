@@ -11,7 +11,6 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using Renlavio.EServ.General;
 using GeneXus.Programs;
 using System;
 using System.Xml.Serialization;

@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Core;
 using GeneXus.Core.genexus.common;
-using GeneXus.Programs.genexussecurity;
 namespace GXflow.Programs
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Core.genexus.common;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 namespace GXflow.Programs

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.DB2;
 
     #pragma warning restore 162
     #pragma warning restore 219

@@ -1,6 +1,5 @@
 namespace GXflow.Programs {
    using System;
-   using IBM.Data.DB2;
    using GeneXus.Application;
    using GeneXus.Procedure;
    using GeneXus.Utils;

@@ -5,7 +5,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using IBM.Data.DB2;
 namespace GXflow.Programs
 {
     public class pwflistrstusers__default : DataStoreHelperBase, IDataStoreHelper

@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.DB2;
 namespace GXflow.Programs
 {
     public class pwflistusrrolrst__default : DataStoreHelperBase, IDataStoreHelper

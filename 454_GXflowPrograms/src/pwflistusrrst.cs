@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Data.Ado;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
@@ -20,7 +19,6 @@ using GeneXus.Services;
 using GeneXus.Search;
 using System.Data.Common;
 using System.Threading;
-using IBM.Data.DB2;
 namespace GXflow.Programs
 {
    /// <summary>

@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.GAM;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Reorg;

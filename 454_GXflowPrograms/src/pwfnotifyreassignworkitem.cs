@@ -6,7 +6,6 @@ using GeneXus.Core.genexus.common;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;

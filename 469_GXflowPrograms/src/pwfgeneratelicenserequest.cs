@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Cryptography;
-using GeneXus.Data.Gam;
 using GeneXus.Http;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Mail;

@@ -14,21 +14,11 @@ using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Springboard;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
 using Jalnora.Security;
-using GeneXusSecurity.Services.GeneXusMembership;
-using GeneXusSecurity.Web.GeneXusMembership;
-using GeneXusSecurity.Services;
-using GeneXusSecurity.Web;
-using GeneXusSecurity.Services.OAuth;
-using GeneXusSecurity.Web.AccessControl;
-using GeneXusSecurity.Services.AccessControl;
-using GeneXusSecurity.Membership.Model;
 using GeneXus.Programs;
 namespace GXflow.Programs
 {

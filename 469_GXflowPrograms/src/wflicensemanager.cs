@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Deploy.AzureFunctions.HttpHandlerFactory;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;

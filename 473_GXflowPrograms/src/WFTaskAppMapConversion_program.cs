@@ -13,7 +13,6 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Search;
-using IBM.Data.Informix;
 using System.Xml.Serialization;
 namespace GXflow.Programs {
    /// <summary>

@@ -11,12 +11,9 @@ using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Resources;
-using GeneXus.Windows;
 using GeneXus.Mail;
-using GeneXus.Mail.Interfaces;
 using GeneXus.Utils;
 using GeneXus.Reorg;
-using IBM.Data.Informix;
 
 namespace GXflow.Programs {
    public class wftaskattributesconversion : GXProcedure

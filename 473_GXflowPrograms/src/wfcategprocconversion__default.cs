@@ -4,7 +4,6 @@ namespace GXflow.Programs {
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using IBM.Data.Informix;
    /// <summary>
    /// Data-store helper for the process-category copy: cursor 0 reads every WFCategProc row and
    /// cursor 1 inserts one row into GXA0055.

@@ -4,7 +4,6 @@ using System.Threading;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using IBM.Data.Informix;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Configuration;

@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Mime;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
 /// <summary>
 /// Supplies the SQL and column mapping for copying WFDoc into GXA0066: cursor 0 reads WFDoc and

@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Mime;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
 /// <summary>
 /// Supplies the SQL and column mapping for copying WFDocTs1 into GXA0065: cursor 0 reads WFDocTs1

@@ -11,7 +11,6 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using IBM.Data.Informix;
 namespace GXflow.Programs
 {
 	/// <summary>

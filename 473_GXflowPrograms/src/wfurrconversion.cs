@@ -8,7 +8,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
    /// <summary>
    /// Copies every row of WFURR into GXA0139 one by one and commits once at the end.

@@ -17,8 +17,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Base;
-using GAMOAuth;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

@@ -1,9 +1,7 @@
 using System;
-using com.elderen.pm;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus;
-using com.elderen;
 using GeneXus.Search;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

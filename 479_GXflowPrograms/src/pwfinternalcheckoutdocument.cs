@@ -15,7 +15,6 @@ using GeneXus.Management;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Searcher;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;

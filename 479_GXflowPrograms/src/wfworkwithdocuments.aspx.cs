@@ -1,14 +1,11 @@
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Db;
 using GeneXus.Programs;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.SD.Common;
-using GeneXus.SD.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.HttpHandlerFactory;

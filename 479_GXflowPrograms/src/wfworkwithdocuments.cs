@@ -7,17 +7,13 @@ using System.Drawing.Drawing2D;
 using GeneXus.Http.Server;
 using GeneXus.Services;
 using GeneXus.Http;
-using GeneXus.Http.HttpService;
-using GeneXus.Randomizer;
 using GeneXus.WebControls;
-using GeneXus.Localization;
 using GeneXus.Encryption;
 using GeneXus.Mime;
 using GeneXus.Storage;
 using GeneXus.Management;
 using GeneXus.Security.Cryptography;
 using GeneXus.Utils;
-using GeneXus.Webpanels;
 namespace GXflow.Programs {
    public partial class wfworkwithdocuments : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,6 +1,5 @@
 using System ;
 namespace GXflow.Programs {
-   using GeneXus.Decimal;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using GeneXus.Web;

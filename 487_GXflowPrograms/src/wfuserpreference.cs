@@ -9,7 +9,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.ResourceManager;
 using GeneXus.Utils;
 using GeneXus.Web;
 using System;

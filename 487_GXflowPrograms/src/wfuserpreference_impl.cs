@@ -25,9 +25,7 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebComponents;
 using GeneXus.XML;
-using GeneXusWorkflow.GXflow.Programs.Common;
 namespace GXflow.Programs
 {
    public partial class wfuserpreference : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,5 +1,4 @@
 namespace GXflow.Programs {
-	using GeneXus.Programs.genexusapisql;
 	public partial class wfcalendar : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		private static string _GXflowDataStore=null;

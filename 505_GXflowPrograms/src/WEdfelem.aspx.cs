@@ -18,16 +18,12 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Controls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server.Controls;
 using GeneXus.WebControls;
-using GeneXus.WebControls.Html;
 using GeneXus.XML;
 using GeneXus.WebServices;
-using Model;
 
 namespace GXflow.Programs
 {

@@ -18,7 +18,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
 using GeneXus.Xml;
 namespace GXflow.Programs

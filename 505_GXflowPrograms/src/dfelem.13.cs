@@ -15,7 +15,6 @@ namespace GXflow.Programs
 	using GeneXus.Metadata;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
-	using GeneXus.Profiling;
 	public partial class dfelem : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

@@ -8,7 +8,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Searchable;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using System.Web.SessionState;

@@ -16,7 +16,6 @@ using GeneXus.Encryption;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecurity;
 namespace GXflow.Programs {
    public partial class dfelem : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Util;
 using GeneXus.Configuration;
 using GeneXus.Encryption;
 using GeneXus.Reorg;
@@ -22,8 +21,6 @@ using System.Web.UI.HtmlControls;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using GeneXus.Procedure;
-using GeneXus.SOAPClient;
-using GeneXus.SOAPClient.Enums;
 using GeneXus.WebControls;
 using System.Web;
 namespace GXflow.Programs {

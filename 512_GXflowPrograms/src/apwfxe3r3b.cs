@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using IBM.Data.DB2;
 namespace GXflow.Programs {
    /// <summary>
    /// Gives every WFRoles row that has a blank WFRolUID a placeholder identifier derived from its

@@ -1,15 +1,12 @@
-using GeneXus.Mail.Sender;
 using System;
 using System.Text;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
-using GeneXus.Mail.Core;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -10,7 +10,6 @@ using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.WebCommands;
 using GeneXus.XML;
 using GeneXus.WebControls;
 using System.Web.SessionState;

@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Diagnostics;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
@@ -16,7 +14,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.XML.Iso8601Date;
 namespace GXflow.Programs {
    public partial class apwftimercontrol : GXProcedure
    {

@@ -1,23 +1,19 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Diagnostics;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.XML.Iso8601Date;
 namespace GXflow.Programs {
    /// <summary>
    /// Checks whether a GAM user holds the workflow supervisor role.

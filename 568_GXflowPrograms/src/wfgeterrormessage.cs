@@ -8,7 +8,6 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using System.Threading;
 using System.Xml.Serialization;
-using GeneXus.Programs.genexussecurity;
 
 namespace GXflow.Programs
 {

@@ -1,10 +1,6 @@
-using GeneXus.Data.Cursors.Common;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Mime;
-using GeneXus.Number;
-using GeneXus.XMLFiles;
-using GeneXus.InternetServices;
 using GeneXus.Data;
 using GeneXus.Configuration;
 using GeneXus.Application;
@@ -14,10 +10,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Core.genexus;
 using GeneXus.Core.genexus.security;
-using GeneXus.DataHandler;
-using GeneXus.DataDriver;
 using System.Xml.Serialization;
-using GeneXus.XML.DataHandler;
 namespace GXflow.Programs {
    /// <summary>
    /// Procedure that returns the role identifiers of one workflow user, read from the user-roles

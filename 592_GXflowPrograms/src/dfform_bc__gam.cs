@@ -1,10 +1,7 @@
-using Jalnora.UPD;
 using System;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mock;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Application;

@@ -6,16 +6,12 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Deploy.AzureFunctions.Handlers;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXusMail;
-using GeneXusMessages;
 using System;
 
 namespace GXflow.Programs

@@ -1,9 +1,6 @@
-using Jalnora.UPD;
 using System;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
-using GeneXus.Mock;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Application;

@@ -9,8 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Search;
 using GeneXus.Mail;
-using GeneXus.Email;
-using GeneXus.IO;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.XML;

@@ -3,7 +3,6 @@ using GeneXus.Application ;
 using GeneXus.Data ;
 using GeneXus.Data.NTier ;
 using GeneXus.Utils ;
-using IBM.Data.DB2 ;
 namespace GXflow.Programs {
    /// <summary>
    /// Procedure that inserts seven weekday rows into DWFDayWeek, named in the language given by the

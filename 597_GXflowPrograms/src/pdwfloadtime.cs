@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.DB2;
 namespace GXflow.Programs {
 	public class pdwfloadtime : GXProcedure
 	{

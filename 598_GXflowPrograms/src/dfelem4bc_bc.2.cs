@@ -11,8 +11,6 @@ using GeneXus.Http.Client;
 using GeneXus.Search;
 using System.Web;
 using GeneXus.WebControls;
-using static GeneXus.Data.ADORootObject;
-using GeneXus.Window;
 namespace GXflow.Programs
 {
 	public partial class dfelem4bc_bc : GXHttpHandler, IGxSilentTrn

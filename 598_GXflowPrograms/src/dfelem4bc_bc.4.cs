@@ -1,5 +1,4 @@
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -9,15 +9,12 @@ namespace GXflow.Programs {
   using GeneXus.Http;
   using GxClasses.Web;
   using GeneXus.Programs;
-  using GXflow.Gateways;
   using GXflow.Programs;
   using GeneXus.Metadata;
   using GeneXus.Cryptography;
   using GeneXus.Data.ADO;
   using GeneXus.Data.NTier;
   using GeneXus.Management;
-  using GeneXus.Deploy.AzureCloudStorage.GXCloudManager.AzureSdk;
-  using GeneXus.Deploy.AzureCloudStorage.GXCloudManager;
 
   public partial class dfelem4bc_bc : GXHttpHandler, IGxSilentTrn
   {

@@ -3,7 +3,6 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GeneXus.Presentation;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using GeneXus.Utils;

@@ -1,4 +1,3 @@
-using GeneXus.Controls.SilverSpecific;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Search;
@@ -8,10 +7,8 @@ using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http.Parts;
 using GeneXus.Http.Server;
 using GeneXus.XML;
-using GeneXus.Middleware;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;

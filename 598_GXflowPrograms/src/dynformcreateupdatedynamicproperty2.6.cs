@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using Model;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
 namespace GXflow.Programs {

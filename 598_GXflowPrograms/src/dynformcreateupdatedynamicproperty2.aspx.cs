@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using GeneXus;
 using GeneXus.Configuration;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
@@ -24,7 +23,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.WebServices;
-using GeneXus.WebSockets;
 namespace GXflow.Programs {
    public partial class dynformcreateupdatedynamicproperty2 : GXDataArea, IRequiresSessionState
    {

@@ -15,10 +15,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
-using GeneXus.WebSpecialControls;
 using GeneXus.WebServices;
-using GeneXus.Diagnostics;
-using GeneXus.WebSockets;
 
 namespace GXflow.Programs
 {

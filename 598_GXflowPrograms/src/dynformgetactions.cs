@@ -13,7 +13,6 @@ using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GxClasses.Data;
 namespace GXflow.Programs {
    public class dynformgetactions : GXProcedure
    {

@@ -1,7 +1,6 @@
 namespace GXflow.Programs
 {
    using System;
-   using GeneXus.Threading;
    using GeneXus.Utils;
    using GeneXus.Resources;
    using GeneXus.Procedure;

@@ -17,7 +17,6 @@ namespace GXflow.Programs
    using GeneXus.Utils;
    using GeneXus.Web;
    using GeneXus.WebControls;
-   using GeneXus.WebSpecific;
    using GeneXus.XML;
    using GeneXus.Services;
    public partial class apwfimpact : GXProcedure

@@ -1,11 +1,9 @@
 using System;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;

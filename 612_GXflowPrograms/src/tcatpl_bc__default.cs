@@ -8,7 +8,6 @@ using GeneXus.Cache;
 using GeneXus.DataAccess;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.Data.Types;
 
 namespace GXflow.Programs
 {

@@ -8,7 +8,6 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.SD.Security;
 namespace GXflow.Programs
 {
 	public class twfcalendars_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn

@@ -7,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Json;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

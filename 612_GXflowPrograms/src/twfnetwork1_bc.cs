@@ -18,7 +18,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServiceProvider;
 namespace GXflow.Programs {
 /// <summary>
 /// twfnetwork1_bc

@@ -6,7 +6,6 @@ using GeneXus.Mime;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorganization;
 namespace GXflow.Programs {
 	/// <summary>
 	/// Cursor definitions for the start timer record, keyed by process id and task code, on the

@@ -6,7 +6,6 @@ using GeneXus.Mime;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorganization;
 namespace GXflow.Programs {
 	/// <summary>
 	/// Helper for the data store named "GAM"; it defines no cursors, so every cursor index is out

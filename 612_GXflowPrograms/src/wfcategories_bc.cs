@@ -1,4 +1,3 @@
-using GeneXus.Controllers;
 using System;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

@@ -10,7 +10,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.Informix;
 
 namespace GXflow.Programs {
 	public class caconmdconversion__default : DataStoreHelperBase, IDataStoreHelper

@@ -1,5 +1,4 @@
 using System;
-using IBM.Data.Informix;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -1,5 +1,4 @@
 using System;
-using IBM.Data.Informix;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;

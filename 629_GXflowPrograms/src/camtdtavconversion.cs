@@ -16,7 +16,6 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GxClasses.Web;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
 	/// <summary>
 	/// Copies every CAMtdtaV row, in CAMtAppId, CAMtId, CAMtvId order, into GXA0040; no column here

@@ -17,7 +17,6 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GxClasses.Web;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
 	/// <summary>
 	/// Copies every CATpl row, in CATplAppId then CATplId order, into GXA0042; a field that was

@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using System.Threading;
-using IBM.Data.Informix;
 
 namespace GXflow.Programs {
 /// <summary>

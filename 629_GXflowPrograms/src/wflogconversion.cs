@@ -6,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using IBM.Data.Informix;
 namespace GXflow.Programs
 {
    public class wflogconversion : GXProcedure

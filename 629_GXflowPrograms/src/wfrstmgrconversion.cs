@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data;
-using IBM.Data.Informix;
 
 namespace GXflow.Programs {
 	/// <summary>

@@ -11,7 +11,6 @@ using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Reorg;
 using GeneXus.Security;
 using GeneXus.Storage;

@@ -13,7 +13,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.ExternalAPI;
 namespace GXflow.Programs {
    public class pwfmovemenucomponent : GXProcedure
    {

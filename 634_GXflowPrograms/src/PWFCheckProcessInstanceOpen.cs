@@ -6,7 +6,6 @@ using System.Web.Security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Email;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Configuration;
 namespace GXflow.Programs {

@@ -3,7 +3,6 @@ using System.Threading;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
@@ -13,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Encryption;
-using GeneXus.Serialization;
 namespace GXflow.Programs
 {
 	public class pwfcallabort : GXProcedure

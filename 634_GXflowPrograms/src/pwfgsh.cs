@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Configuration;
 using GeneXus.Mail;
-using GeneXus.Mail.Sdt;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;

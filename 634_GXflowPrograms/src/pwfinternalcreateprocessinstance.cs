@@ -16,7 +16,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.XML.XSchema;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;

@@ -4,7 +4,6 @@ using System.Threading;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -15,7 +14,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Encryption;
-using GeneXus.Serialization;
 namespace GXflow.Programs
 {
 	/// <summary>

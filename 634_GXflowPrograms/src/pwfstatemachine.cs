@@ -9,7 +9,6 @@ using GeneXus.Resources;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
-using com.elderen ;
 namespace GXflow.Programs {
    public partial class pwfstatemachine : GeneXus.Procedure.GXProcedure
    {

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs

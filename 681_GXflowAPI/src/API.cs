@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using GeneXus.Application;
-using GXInterop;
 namespace GXflow.API {
 	#region Base Classes
 	public class Action : LazyLoading {

@@ -1,6 +1,4 @@
 using System;
-using GeneXus.Mime.Util;
-using GXflow.Programs.WAPICore;
 
 namespace GXflow.API{
 	/// <summary>

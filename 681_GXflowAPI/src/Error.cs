@@ -1,5 +1,3 @@
-using GeneXus.Mime.Util;
-using GXflow.Programs.WAPICore;
 
 namespace GXflow.API{
 	/// <summary>

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.Programs.APIWrapper;
 
 namespace GXflow.API {
     /// <summary>

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.Http;
-using GeneXus.Razor;
 using GeneXus.Resources;
 using System.Net;
 using GeneXus.WebControls;

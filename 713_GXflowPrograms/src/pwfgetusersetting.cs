@@ -17,7 +17,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
-using GeneXus.Mail.Repository;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
@@ -25,10 +24,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Reorg;
 using GAM;
-using GAMSecurityLib;
-using wfconstant;
-using gxflowutility;
-using GXflowutils;
 namespace GXflow.Programs {
 	/// <summary>
 	/// Returns a user's preference value, preferring the per-session override over the system-wide

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GxCharset = GeneXus.Data.NTier.Charset;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

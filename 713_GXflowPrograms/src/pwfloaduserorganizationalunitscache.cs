@@ -15,7 +15,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
-using GeneXus.Mail.Repository;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
@@ -23,10 +22,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Reorg;
 using GAM;
-using GAMSecurityLib;
-using wfconstant;
-using gxflowutility;
-using GXflowutils;
 namespace GXflow.Programs {
 	/// <summary>
 	/// Builds a cache of users' organizational-unit assignments, as (user, OU definition, OU value)

@@ -1,12 +1,10 @@
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.Ado;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
-using GeneXus.Randomizer;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;

@@ -11,7 +11,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.DB2.iSeries;
 using System.Web;
 
 namespace GXflow.Programs

@@ -3,11 +3,9 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GxMail;
 namespace GXflow.Programs {
    /// <summary>
    /// Builds the column model for the process-instance grid: icon columns, then text columns in

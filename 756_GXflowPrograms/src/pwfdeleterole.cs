@@ -5,7 +5,6 @@ using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Metadata;
-using GeneXus.Mime.Mail;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
@@ -17,19 +16,12 @@ using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Storage;
-using GeneXus.Storage.GXAzureStorage;
-using GeneXus.Storage.GXGoogleCloud;
-using GeneXus.Storage.GXS3;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServiceClient;
 using GeneXus.XML;
 using GeneXus.Management;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Deploy.AzureFunctions.HttpHandler;
-using GeneXus.Deploy.AzureFunctions.Handlers;
-using GeneXus.Deploy.AzureFunctions.HttpHandler.Helpers;
 using System.Web.Security;
 namespace GXflow.Programs
 {

@@ -13,7 +13,6 @@ using GeneXus.Management;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Search;
 using GeneXus.Utils;
 namespace GXflow.Programs {

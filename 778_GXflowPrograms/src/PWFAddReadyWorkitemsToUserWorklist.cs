@@ -4,14 +4,10 @@ using GeneXus.Configuration;
 using GeneXus.Core.genexus.common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
-using GeneXus.Data.Wrappers;
 using GeneXus.Procedure;
-using GeneXus.SubmitThread;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.XML;
-using GeneXus.XML.GxWebStream;
 using GeneXus;
 using GeneXus.Programs;
 namespace GXflow.Programs

@@ -18,7 +18,6 @@ using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
 using System.Data.SqlTypes;
-using GeneXus.Mail.Ws;
 
 namespace GXflow.Programs
 {

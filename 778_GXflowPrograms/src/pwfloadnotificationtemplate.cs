@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Data.GxClasses;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;

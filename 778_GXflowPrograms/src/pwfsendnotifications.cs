@@ -6,7 +6,6 @@ using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.GxClasses;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GXflow.Programs {

@@ -18,7 +18,6 @@ namespace GXflow.Programs
   using GeneXus.Web;
   using GeneXus.Web.Security;
   using GeneXus.WebControls;
-  using GeneXus.Workflow;
   using GeneXus.Xml;
   using System.Xml.Serialization;
   public partial class twftask_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn

@@ -17,11 +17,9 @@ using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Base;
 using GeneXus.Storage;
 using GeneXus.Cryptography;
 using GeneXus.Xml;
-using GeneXus.Mock;
 namespace GXflow.Programs
 {
    public partial class twftask_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn

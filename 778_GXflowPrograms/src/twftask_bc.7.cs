@@ -3,7 +3,6 @@ using GeneXus.Builtin;
 using DataAccess = GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Diagnostics;
 using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Data;
@@ -18,7 +17,6 @@ using GeneXus.XML;
 using GeneXus.Http.Client;
 using GeneXus.Encryption;
 using GeneXus.Application;
-using GeneXus.Jalnora;
 namespace GXflow.Programs
 {
 	public partial class twftask_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn

@@ -8,7 +8,6 @@ using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Search;
 using GeneXus.Storage;
-using GeneXus.Http.GXWebClient;
 using GeneXus.Http.Server;
 using GeneXus.Web;
 using System.Xml.Serialization;

@@ -17,6 +17,9 @@ namespace GeneXus.Data.NTier.ADO
 
 		public CursorDef Def { get; }
 
+		/// <summary>A dynamic cursor's statement for its next run, { text, short[] parameters left out (1) }, or null (issue 19).</summary>
+		internal Object[] DynamicStatement { get; set; }
+
 		public int Status { get; protected set; }
 
 		protected DbCommand Command { get; private set; }
@@ -37,9 +40,13 @@ namespace GeneXus.Data.NTier.ADO
 			Close();
 			DbCommand command = ds.Connection.CreateCommand();
 			command.Transaction = ds.Transaction;
-			command.CommandText = Def.Statement;
+			command.CommandText = DynamicStatement != null ? CursorDef.ToPostgreSql((string)DynamicStatement[0]) : Def.Statement;
+			short[] leftOut = DynamicStatement != null && DynamicStatement.Length > 1 ? DynamicStatement[1] as short[] : null;
+			int index = 0;
 			foreach (Object parmDef in Def.ParmDefs)
 			{
+				if (leftOut != null && index < leftOut.Length && leftOut[index++] == 1)
+					continue;
 				DbParameter parameter = command.CreateParameter();
 				parameter.ParameterName = parmDef is GeneXus.Data.NTier.ParDef parDef ? parDef.Name : (string)((Object[])parmDef)[0];
 				parameter.Value = DBNull.Value;

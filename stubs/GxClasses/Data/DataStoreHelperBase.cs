@@ -18,6 +18,27 @@ namespace GeneXus.Data.NTier
 			throw new ArgumentOutOfRangeException(nameof(cursor), cursor, GetType().Name + " defines no cursor " + cursor + ".");
 		}
 
+		/// <summary>The name of the data store the helper's cursors run on (issue 19: the workflow's helpers name theirs from a setting).</summary>
+		public virtual string getDataStoreName()
+		{
+			return "Default";
+		}
+
+		/// <summary>
+		/// The statement a dynamic cursor (its definition's text is a placeholder) runs, built from
+		/// the constraints its program gave: { statement, short[] one a parameter, 1 for each left out }.
+		/// A helper that builds none answers null (issue 19).
+		/// </summary>
+		public virtual Object[] getDynamicStatement(int cursor, GeneXus.Application.IGxContext context, Object[] dynConstraints)
+		{
+			return null;
+		}
+
+		/// <summary>Reads the values of a failed statement's row; a helper that reads none leaves the buffers (issue 19).</summary>
+		public virtual void getErrorResults(int cursor, IFieldGetter rslt, Object[] buf)
+		{
+		}
+
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
 			throw new ArgumentOutOfRangeException(nameof(cursor), cursor, GetType().Name + " defines no cursor " + cursor + ".");

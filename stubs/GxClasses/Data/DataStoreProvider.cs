@@ -32,7 +32,25 @@ namespace GeneXus.Data.NTier
 
 		public void execute(int cursor, Object[] parms)
 		{
-			((Cursor)cursors[cursor]).Execute(context.GetDataStore("Default"), helper, cursor, parms);
+			Cursor c = (Cursor)cursors[cursor];
+			DataStoreHelperBase named = helper as DataStoreHelperBase;
+			c.DynamicStatement = named != null && c.Def.Statement == "scmdbuf"
+				? named.getDynamicStatement(cursor, context, dynConstraints != null && cursor < dynConstraints.Length ? dynConstraints[cursor] : null)
+				: null;
+			c.Execute(context.GetDataStore(named != null ? named.getDataStoreName() : "Default"), helper, cursor, parms);
+		}
+
+		private Object[][] dynConstraints;
+
+		/// <summary>
+		/// Keeps the constraints a dynamic cursor's statement is built from at its next execute
+		/// (issue 19: the workflow's programs with optional filters).
+		/// </summary>
+		public void dynParam(int cursor, Object[] constraints)
+		{
+			if (dynConstraints == null)
+				dynConstraints = new Object[cursors.Length][];
+			dynConstraints[cursor] = constraints;
 		}
 
 		public void readNext(int cursor)

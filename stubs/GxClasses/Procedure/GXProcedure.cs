@@ -43,6 +43,25 @@ namespace GeneXus.Procedure
 		}
 
 		/// <summary>
+		/// Runs the procedure from the command line with its arguments and answers the exit code
+		/// (issue 19: the workflow's programs override it; one that doesn't takes no arguments).
+		/// </summary>
+		protected virtual int ExecuteCmdLine(string[] args)
+		{
+			ExecutePrivate();
+			return 0;
+		}
+
+		/// <summary>
+		/// Whether the procedure holds a batch cursor whose pending rows its cleanup flushes
+		/// (issue 19: the workflow's procedures with batched inserts answer true).
+		/// </summary>
+		protected virtual bool BatchCursorHolder()
+		{
+			return false;
+		}
+
+		/// <summary>
 		/// Runs the procedure's work; the procedures that don't name it keep their own.
 		/// </summary>
 		protected virtual void ExecutePrivate()

@@ -12,7 +12,6 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Utils.Internal;
 using GeneXus.Encryption;
 using GeneXus.Configuration;
 using GeneXus.Programs;

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using GeneXus.Application.Attributes;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Application;

@@ -13,10 +13,8 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resorces;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Forms;
 namespace PelnoDor.Programs {
    [XmlRoot(ElementName="TWFCalendars.Level1Item")]
    [XmlType(TypeName="TWFCalendars.Level1Item" , Namespace="PelnoDor" )]

@@ -14,7 +14,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml;
 using GeneXus.Programs;
-using GeneXus.Security.Api;
 	namespace PelnoDor.Programs {
 	/// <summary>
 	/// Root type of the filter result: a total plus a list of entries, each pairing an element with

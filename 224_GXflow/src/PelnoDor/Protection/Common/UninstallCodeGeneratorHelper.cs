@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using PelnoDor.Protection.DB;
 
 namespace PelnoDor.Protection.Common
 {

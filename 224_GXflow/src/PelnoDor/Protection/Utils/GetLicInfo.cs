@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Net.NetworkInformation;
-using PelnoDor.Protection.DB;
 
 namespace PelnoDor.Protection.Utils
 {

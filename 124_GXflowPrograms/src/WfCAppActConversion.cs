@@ -2,6 +2,7 @@ using System ;
 using System.Data ;
 using GeneXus.Data ;
 using GeneXus.Data.NTier.ADO ;
+using GeneXus.Data.NTier ;
 
 namespace GXflow.Programs
 {

@@ -1,6 +1,7 @@
 using System ;
 using GeneXus.Data ;
 using GeneXus.Data.NTier.ADO ;
+using GeneXus.Data.NTier ;
 
 namespace GXflow.Programs
 {

@@ -22,7 +22,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using System.Web.Services;
-using IBM.Data.Informix;
 
 namespace GXflow.Programs {
 	/// <summary>

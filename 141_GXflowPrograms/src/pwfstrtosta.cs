@@ -1,6 +1,7 @@
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using GeneXus.Application;
 namespace GXflow.Programs
 {
 	public class pwfstrtosta : GXProcedure

@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
+using GeneXus.Procedure;
 namespace GXflow.Programs
 {
 	/// <summary>

@@ -16,6 +16,7 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Security;
 using GeneXus.Services;
+using GeneXus.Data;
 namespace GXflow.Programs {
    /// <summary>
    /// Batch procedure that cuts every dotted program reference in WFTask, WFNet1 and WFNet2 down to

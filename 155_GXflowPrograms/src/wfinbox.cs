@@ -11,6 +11,7 @@ using GeneXus.Cryptography;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using System.Xml.Serialization;
+using GeneXus.WebControls;
 namespace GXflow.Programs {
    /// <summary>
    /// It needs session state because the user's session handle, user code and error codes are read

@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Configuration;
+using GeneXus.Data.NTier;
 namespace GXflow.Programs {
    /// <summary>
    /// Registers a workflow user as a named user in the license protection and reports through the

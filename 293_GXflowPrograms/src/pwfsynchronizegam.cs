@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
    /// <summary>
    /// Applies one identity-service event (role, user or user-role change) to the workflow server's

@@ -16,6 +16,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Web.SessionState;
 using GeneXus.WebControls;
+using GeneXus.Data.NTier.ADO;
 
 namespace GXflow.Programs {
    public class dynformforminstancewc4wf : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -18,6 +18,7 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 namespace GXflow.Programs {
    public partial class dwfitems : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Core.genexus.common;
+using GeneXus.Procedure;
 namespace GXflow.Programs
 {
 	public class pwfinitializecache : GXProcedure

@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
    /// <summary>
    /// Procedure that licenses an internal user automatically when setting 1122 is on. Error 508

@@ -8,6 +8,7 @@ using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using System;
+using GeneXus.Data.NTier.ADO;
 
 namespace GXflow.Programs
 {

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 namespace GXflow.Programs{
 /// <summary>
 /// Builds the SQL for the user list. Cursor 0 counts the matching users and cursor 1 returns one

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Core.genexus.common;
+using GeneXus.Procedure;
 namespace GXflow.Programs
 {
 	/// <summary>

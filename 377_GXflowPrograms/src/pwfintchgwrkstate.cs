@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
    public class pwfintchgwrkstate : GXProcedure
    {

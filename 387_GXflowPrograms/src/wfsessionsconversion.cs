@@ -11,7 +11,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.GXNetCache;
 using GeneXus.Notifications;
 using GeneXus.Mail;
 using GeneXus.Metadata;

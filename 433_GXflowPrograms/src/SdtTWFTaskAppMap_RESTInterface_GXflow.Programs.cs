@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;				
 using System.Web.SessionState;
 using EldeRen.Utils;
+using GeneXus.Utils;
 
 namespace GXflow.Programs
   {

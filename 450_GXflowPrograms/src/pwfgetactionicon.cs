@@ -8,6 +8,7 @@ using GeneXus.Data;
 using System.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
    /// <summary>
    /// Resolves the icon URL for a workflow action. A recognized action name always yields a themed

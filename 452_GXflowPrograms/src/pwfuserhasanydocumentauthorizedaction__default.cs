@@ -7,8 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Programs;
 using System;
 using System.Text;
-using GeneXus.Programs.gam.iImpl.sdt; //GAM
- using GeneXus.Programs.gam.Impl; //GAM
  using GeneXus.Programs.gam.iImpl.@interface; //GAM
 namespace GXflow.Programs {
    /// <summary>

@@ -13,6 +13,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Mail;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
 using GxMail = GeneXus.Mail;
 
 #pragma warning disable CA1001

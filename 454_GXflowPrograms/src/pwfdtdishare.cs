@@ -8,6 +8,8 @@ using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Programs;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 namespace GXflow.Programs
 {
 	/// <summary>

@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs
 {
 	/// <summary>

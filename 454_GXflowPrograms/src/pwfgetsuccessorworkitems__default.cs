@@ -2,6 +2,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;
+using GeneXus.Data.NTier;
 
 namespace GXflow.Programs
 {

@@ -18,7 +18,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GXflow.Programs.Common;
 namespace GXflow.Programs
 {
    /// <summary>

@@ -10,6 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System;
+using GeneXus.Procedure;
 namespace GXflow.Programs {
    /// <summary>
    /// Builds a cache that maps each user to the users who may act for them. A user with a direct

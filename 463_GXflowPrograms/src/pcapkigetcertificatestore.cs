@@ -11,7 +11,6 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using GXflow.Programs.Common;
 namespace GXflow.Programs
 {
 	public class pcapkigetcertificatestore : GXProcedure

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using IBM.Data.Informix;
 namespace GXflow.Programs {
    /// <summary>
    /// Data store helper for the role copy: cursor 0 reads DWFRoles, cursor 1 inserts into GXA0012.

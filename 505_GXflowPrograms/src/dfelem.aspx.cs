@@ -15,6 +15,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
+using GeneXus.WebControls;
 namespace GXflow.Programs {
 	public partial class dfelem : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

@@ -9,6 +9,7 @@ using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
 	public class apwftimercontrol__default : DataStoreHelperBase, IDataStoreHelper
 	{

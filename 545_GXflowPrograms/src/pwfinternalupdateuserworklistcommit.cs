@@ -10,6 +10,7 @@ using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Web.Services;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
    public class pwfinternalupdateuserworklistcommit : GXProcedure
    {

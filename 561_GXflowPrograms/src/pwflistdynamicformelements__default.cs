@@ -3,6 +3,7 @@ using System;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
 
 namespace GXflow.Programs {
    /// <summary>

@@ -3,6 +3,7 @@ using GeneXus.Configuration;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GXflow.Programs
 {

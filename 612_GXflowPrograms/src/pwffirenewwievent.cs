@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Procedure;
+using GeneXus.Data.NTier;
 namespace GXflow.Programs {
    /// <summary>
    /// Writes one "new work item" event row, then calls every listener for event type 1 whose scope

@@ -3,6 +3,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 namespace GXflow.Programs {
    /// <summary>
    /// Helper bound to the "GAM" data store that defines no cursors: getCursors returns an empty

@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Configuration;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs
 {
    /// <summary>

@@ -13,6 +13,7 @@ using GeneXus.Http;
 using GeneXus.Html;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data;
 namespace GXflow.Programs{
    /// <summary>
    /// Lists client application components with a text filter, a MENUS exclusion, a sort order and

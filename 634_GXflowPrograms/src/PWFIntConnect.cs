@@ -11,6 +11,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Reorg;
+using GeneXus.Data.NTier.ADO;
 
 namespace GXflow.Programs {
 public class pwfintconnect : GXProcedure {

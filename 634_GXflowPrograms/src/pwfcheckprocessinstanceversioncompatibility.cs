@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using System.Threading;
+using GeneXus.Data;
 namespace GXflow.Programs {
    /// <summary>
    /// Procedure that decides whether a running process instance can move to another process

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using System.Threading;
+using GeneXus.Data;
 namespace GXflow.Programs {
    /// <summary>
    /// Executes one work item for the user behind a session handle. If the state machine reports an

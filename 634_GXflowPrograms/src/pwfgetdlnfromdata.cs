@@ -13,6 +13,7 @@ using GeneXus.Controller;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Core.genexus.common;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
    public class pwfgetdlnfromdata : GXProcedure
    {

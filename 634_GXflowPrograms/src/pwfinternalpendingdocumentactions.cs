@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
    /// <summary>
    /// Procedure that reports whether a work item still has required document actions outstanding.

@@ -16,6 +16,7 @@ using System.Web;
 using System.Web.SessionState;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Http;
 namespace GXflow.Programs {
    /// <summary>
    /// Web procedure that returns the cells of one grid field of a form instance as a JSON array

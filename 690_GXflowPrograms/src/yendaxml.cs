@@ -15,6 +15,7 @@ using GeneXus.Data.ADO;
 using GeneXus.XML;
 using GeneXus.Http;
 using System.Threading;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
    /// <summary>
    /// Exports the workflow setup tables to one XML file. The root &lt;Tables&gt; element always

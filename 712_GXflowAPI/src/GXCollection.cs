@@ -1,4 +1,5 @@
 using GXflow.Programs;
+using GeneXus.Utils;
 
 namespace GXflow.API
 {

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using System.Web;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs
 {
    public class pwfloadroleuserscache : GXProcedure

@@ -8,6 +8,7 @@ using GeneXus.Reorg;
 using GeneXus.Utils;
 using GxClasses.Web;
 using GeneXus.Core.genexus.common;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs
 {
 	/// <summary>

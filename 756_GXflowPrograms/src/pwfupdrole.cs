@@ -7,6 +7,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Application;
 using System.Threading;
+using GeneXus.Data;
 
 namespace GXflow.Programs
 {

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 namespace GXflow.Programs {
    public partial class pwfusermatchorganizationalunits : GXProcedure
    {

@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.GXOData;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Configuration;

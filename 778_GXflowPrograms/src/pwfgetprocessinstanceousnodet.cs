@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Web.Session;
-using GeneXus.Web.UI;
 namespace GXflow.Programs
 {
    /// <summary>

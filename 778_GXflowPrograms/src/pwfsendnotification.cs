@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 
 namespace GXflow.Programs {
 public class pwfsendnotification : GeneXus.Procedure.GXProcedure

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 namespace GXflow.Programs {
    /// <summary>
    /// Checks whether a user's organizational units for one role satisfy every unit restriction of a

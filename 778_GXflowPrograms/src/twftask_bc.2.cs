@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Application;
 
 namespace GXflow.Programs
 {

@@ -355,6 +355,40 @@ namespace GeneXus.Application
 				ds.Commit();
 		}
 
+		// Issue 19, for the workflow's programs: the provider named is among the context's stores.
+		public void CommitDataStores(string callerName, GeneXus.Data.NTier.IDataStoreProvider dataStore)
+		{
+			CommitDataStores(callerName);
+		}
+
+		public void RollbackDataStores(string callerName, GeneXus.Data.NTier.IDataStoreProvider dataStore)
+		{
+			foreach (GeneXus.Data.IGxDataStore ds in GeneXus.Data.NTier.DataStoreUtil.Stores(this))
+				ds.Rollback();
+		}
+
+		/// <summary>A batch program's status line: written to the standard output.</summary>
+		public void StatusMessage(string message)
+		{
+			Console.WriteLine(message);
+		}
+
+		/// <summary>The file's bytes in base 64 ("" for no file).</summary>
+		public string FileToBase64(string path)
+		{
+			return string.IsNullOrEmpty(path) || !System.IO.File.Exists(path) ? string.Empty : Convert.ToBase64String(System.IO.File.ReadAllBytes(path));
+		}
+
+		/// <summary>The bytes in base 64 written to a new temporary file, its path ("" for none).</summary>
+		public string FileFromBase64(string base64)
+		{
+			if (string.IsNullOrEmpty(base64))
+				return string.Empty;
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".tmp");
+			System.IO.File.WriteAllBytes(path, Convert.FromBase64String(base64));
+			return path;
+		}
+
 		public string convertURL(string path)
 		{
 			if (string.IsNullOrEmpty(path) || Uri.IsWellFormedUriString(path, UriKind.Absolute) || path.StartsWith("/"))

@@ -223,6 +223,13 @@ namespace GeneXus.Application
 		/// <summary>Commits the open transactions of all the context's data stores (the program's name is for tracing).</summary>
 		void CommitDataStores(string callerName);
 
+		// Issue 19, for the workflow's programs:
+		void CommitDataStores(string callerName, GeneXus.Data.NTier.IDataStoreProvider dataStore);
+		void RollbackDataStores(string callerName, GeneXus.Data.NTier.IDataStoreProvider dataStore);
+		void StatusMessage(string message);
+		string FileToBase64(string path);
+		string FileFromBase64(string base64);
+
 		/// <summary>A path under the application's folder as a URL from the application's root; an absolute URL as it is.</summary>
 		string convertURL(string path);
 

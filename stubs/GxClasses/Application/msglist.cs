@@ -17,5 +17,36 @@ namespace GeneXus.Application
 		{
 			Add(message);
 		}
-	}
+	
+		// Issue 19, for the workflow's programs (items 1 to ItemCount):
+		private readonly List<KeyValuePair<int, string>> details = new List<KeyValuePair<int, string>>();
+
+		/// <summary>Adds a message with its type (1 an error) and its id.</summary>
+		public void addItem(string message, string id, int type)
+		{
+			Add(message);
+			while (details.Count < Count - 1)
+				details.Add(new KeyValuePair<int, string>(0, string.Empty));
+			details.Add(new KeyValuePair<int, string>(type, id ?? string.Empty));
+		}
+
+		public int ItemCount => Count;
+
+		public string getItemText(int index)
+		{
+			return this[index - 1];
+		}
+
+		/// <summary>The message's id ("" when it was added with none).</summary>
+		public string getItemValue(int index)
+		{
+			return index - 1 < details.Count ? details[index - 1].Value : string.Empty;
+		}
+
+		/// <summary>The message's type (0 when it was added with none).</summary>
+		public int getItemType(int index)
+		{
+			return index - 1 < details.Count ? details[index - 1].Key : 0;
+		}
+}
 }

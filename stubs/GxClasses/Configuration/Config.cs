@@ -22,6 +22,17 @@ namespace GeneXus.Configuration
 		/// The value of a setting (appSettings) of that file; false, and an empty value, when the
 		/// file has no such setting.
 		/// </summary>
+		/// <summary>
+		/// Takes the runtime's own options out of a batch program's arguments (issue 19: the
+		/// workflow's programs call it first). This stand-in knows no such option, so the
+		/// arguments stay as given.
+		/// </summary>
+		public static void ParseArgs(ref string[] args)
+		{
+			if (args == null)
+				args = new string[0];
+		}
+
 		public static bool GetValueOf(string key, out string value)
 		{
 			var map = new ExeConfigurationFileMap { ExeConfigFilename = ConfigFileName };

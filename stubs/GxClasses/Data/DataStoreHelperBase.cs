@@ -39,6 +39,12 @@ namespace GeneXus.Data.NTier
 		{
 		}
 
+		/// <summary>Adds a condition to a dynamic statement's WHERE clause (issue 19: the workflow's helpers build theirs so).</summary>
+		protected void AddWhere(System.Text.StringBuilder whereString, string condition)
+		{
+			whereString.Append(whereString.Length == 0 ? " WHERE " : " and ").Append(condition);
+		}
+
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
 			throw new ArgumentOutOfRangeException(nameof(cursor), cursor, GetType().Name + " defines no cursor " + cursor + ".");

@@ -53,6 +53,28 @@ namespace GeneXus.Data.NTier
 			dynConstraints[cursor] = constraints;
 		}
 
+		/// <summary>The store the helper names (issue 19).</summary>
+		private IGxDataStore Store
+		{
+			get
+			{
+				DataStoreHelperBase named = helper as DataStoreHelperBase;
+				return context.GetDataStore(named != null ? named.getDataStoreName() : "Default");
+			}
+		}
+
+		public SmartCacheProvider SmartCacheProvider => Store.SmartCacheProvider;
+
+		public void commit(string callerName)
+		{
+			Store.Commit();
+		}
+
+		public void rollback(string callerName)
+		{
+			Store.Rollback();
+		}
+
 		public void readNext(int cursor)
 		{
 			((Cursor)cursors[cursor]).ReadNext(helper, cursor);

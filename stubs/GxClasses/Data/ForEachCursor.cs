@@ -114,6 +114,26 @@ namespace GeneXus.Data.NTier
 			return getGXDateTime(id);
 		}
 
+		public Guid getGuid(int id)
+		{
+			Object value = row[id - 1];
+			return value is DBNull ? Guid.Empty : value is Guid guid ? guid : new Guid(Convert.ToString(value));
+		}
+
+		public decimal getDecimal(int id)
+		{
+			return row[id - 1] is DBNull ? 0m : Convert.ToDecimal(row[id - 1]);
+		}
+
+		public string getBLOBFile(int id, string extension, string name)
+		{
+			if (!(row[id - 1] is byte[] bytes))
+				return string.Empty;
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + (string.IsNullOrEmpty(extension) ? "tmp" : extension));
+			System.IO.File.WriteAllBytes(path, bytes);
+			return path;
+		}
+
 		public bool wasNull(int id)
 		{
 			return row[id - 1] is DBNull;

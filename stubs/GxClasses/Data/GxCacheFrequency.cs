@@ -6,5 +6,10 @@ namespace GeneXus.Data.NTier
 	public static class GxCacheFrequency
 	{
 		public const int OFF = 0;
+
+		// The frequencies the workflow's cursors name (issue 19); with no query cache kept, each reads current data too.
+		public const int TIME_TO_TIME = 1;
+		public const int HARDLY_EVER = 2;
+		public const int ALMOST_NEVER = 3;
 	}
 }

@@ -97,6 +97,15 @@ namespace GeneXus.Data.ADO
 			transaction = null;
 		}
 
+		public void Rollback()
+		{
+			if (transaction == null)
+				return;
+			if (transaction.Connection != null)
+				transaction.Rollback();
+			transaction = null;
+		}
+
 		/// <summary>A store of the settings' "Default" connection.</summary>
 		public GxDataStore() : this("Default")
 		{

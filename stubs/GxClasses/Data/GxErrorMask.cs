@@ -9,5 +9,9 @@ namespace GeneXus.Data
 		public const int GX_NOMASK = 1;
 		public const int GX_MASKLOOPLOCK = 2;
 		public const int GX_MASKFOREIGNKEY = 4;
+
+		// The masks the workflow's cursors name (issue 19), flags of this stand-in too.
+		public const int GX_ROLLBACKSAVEPOINT = 8;
+		public const int GX_MASKREFRESHCURSOR = 16;
 	}
 }

@@ -11,5 +11,18 @@ namespace GeneXus.Data.NTier
 		void readNext(int cursor);
 		int getStatus(int cursor);
 		void close(int cursor);
+
+		// Issue 19, for the workflow's programs:
+		/// <summary>The smart cache record of the store the provider's cursors run on.</summary>
+		SmartCacheProvider SmartCacheProvider { get; }
+
+		/// <summary>The constraints a dynamic cursor's statement is built from at its next execute.</summary>
+		void dynParam(int cursor, Object[] constraints);
+
+		/// <summary>Commits the transaction of the store the provider's cursors run on.</summary>
+		void commit(string callerName);
+
+		/// <summary>Rolls back the transaction of the store the provider's cursors run on.</summary>
+		void rollback(string callerName);
 	}
 }

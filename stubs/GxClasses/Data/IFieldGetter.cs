@@ -18,5 +18,11 @@ namespace GeneXus.Data.NTier
 		DateTime getDateTime(int id);
 		/// <summary>Whether the column read last with id was the database's null.</summary>
 		bool wasNull(int id);
+
+		// Issue 19, for the workflow's helpers:
+		Guid getGuid(int id);
+		decimal getDecimal(int id);
+		/// <summary>The column's bytes written to a new temporary file (with the extension), its path; "" for null.</summary>
+		string getBLOBFile(int id, string extension, string name);
 	}
 }

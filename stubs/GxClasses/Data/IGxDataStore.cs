@@ -21,6 +21,9 @@ namespace GeneXus.Data
 		/// <summary>Commits the store's open transaction, if any.</summary>
 		void Commit();
 
+		/// <summary>Rolls back the store's open transaction, if it has one (issue 19).</summary>
+		void Rollback();
+
 		/// <summary>The record of the store's tables' update times, for the query cache.</summary>
 		SmartCacheProvider SmartCacheProvider { get; }
 	}

@@ -23,6 +23,12 @@ namespace GeneXus.Resources
 			return Messages(language).TryGetValue(id, out text) ? text : id;
 		}
 
+		/// <summary>The message in the settings' LANGUAGE (English when none is set; issue 19).</summary>
+		public static string GetMessage(string id)
+		{
+			return GetMessage(id, System.Configuration.ConfigurationManager.AppSettings["LANGUAGE"] ?? "English");
+		}
+
 		private static Dictionary<string, string> Messages(string language)
 		{
 			lock (languages)

@@ -42,5 +42,15 @@ namespace GeneXus.Utils
 		{
 			values.TryRemove(key, out _);
 		}
-	}
+	
+		// Issue 19, for the workflow's programs:
+		/// <summary>The application's cache of the database's query results.</summary>
+		public static CacheAPI Database => GetCache("Database");
+
+		/// <summary>Empties the cache.</summary>
+		public void Clear()
+		{
+			values.Clear();
+		}
+}
 }

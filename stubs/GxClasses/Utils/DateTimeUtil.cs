@@ -86,5 +86,47 @@ namespace GeneXus.Utils
 		}
 		/// <summary>Today's date (no time), on this machine's clock.</summary>
 		public static DateTime Today(IGxContext context) { return DateTime.Today; }
-	}
+	
+		// Issue 19, for the workflow's programs:
+		/// <summary>The seconds from the second time to the first.</summary>
+		public static long TDiff(DateTime first, DateTime second)
+		{
+			return (long)(first - second).TotalSeconds;
+		}
+
+		/// <summary>The date's day, with no time.</summary>
+		public static DateTime ResetTime(DateTime date)
+		{
+			return date.Date;
+		}
+
+		/// <summary>The day of the week, 1 for Sunday to 7 (0 for the empty date).</summary>
+		public static int Dow(DateTime date)
+		{
+			return date == DateTime.MinValue ? 0 : (int)date.DayOfWeek + 1;
+		}
+
+		/// <summary>The name of the date's day of the week, in the language's culture (the current one when none is known).</summary>
+		public static string CDow(DateTime date, string language)
+		{
+			return date == DateTime.MinValue ? string.Empty : Culture(language).DateTimeFormat.GetDayName(date.DayOfWeek);
+		}
+
+		/// <summary>The name of the date's month, in the language's culture.</summary>
+		public static string CMonth(DateTime date, string language)
+		{
+			return date == DateTime.MinValue ? string.Empty : Culture(language).DateTimeFormat.GetMonthName(date.Month);
+		}
+
+		static System.Globalization.CultureInfo Culture(string language)
+		{
+			switch ((language ?? string.Empty).Trim().ToLowerInvariant())
+			{
+				case "spa": case "spanish": return System.Globalization.CultureInfo.GetCultureInfo("es");
+				case "por": case "portuguese": return System.Globalization.CultureInfo.GetCultureInfo("pt");
+				case "eng": case "english": return System.Globalization.CultureInfo.GetCultureInfo("en");
+				default: return System.Globalization.CultureInfo.CurrentCulture;
+			}
+		}
+}
 }

@@ -28,5 +28,12 @@ namespace GeneXus.Utils
 		{
 			return System.Math.Truncate(value);
 		}
-	}
+	
+		// Issue 19, for the workflow's programs:
+		/// <summary>The number rounded to the decimals (halves away from zero).</summary>
+		public static decimal Round(decimal value, int decimals)
+		{
+			return System.Math.Round(value, decimals, System.MidpointRounding.AwayFromZero);
+		}
+}
 }

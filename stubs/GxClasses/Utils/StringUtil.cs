@@ -251,5 +251,19 @@ namespace GeneXus.Utils
 		{
 			return System.Web.HttpUtility.UrlEncode(s ?? string.Empty);
 		}
-	}
+	
+		// Issue 19, for the workflow's programs:
+		/// <summary>The text as a guid (the empty guid when it is none).</summary>
+		public static Guid StrToGuid(string value)
+		{
+			Guid guid;
+			return Guid.TryParse((value ?? string.Empty).Trim(), out guid) ? guid : Guid.Empty;
+		}
+
+		/// <summary>Whether the text is null or only blanks.</summary>
+		public static bool IsNullOrEmpty(string value)
+		{
+			return string.IsNullOrWhiteSpace(value);
+		}
+}
 }

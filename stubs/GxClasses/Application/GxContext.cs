@@ -397,6 +397,12 @@ namespace GeneXus.Application
 			return root.TrimEnd('/') + "/" + path;
 		}
 
+		/// <summary>A file's URL: its path under the application's folder (issue 19: the workflow's icons).</summary>
+		public string PathToUrl(string path)
+		{
+			return PathToRelativeUrl(path);
+		}
+
 		public string PathToRelativeUrl(string path)
 		{
 			string root = GetPhysicalPath();

@@ -227,6 +227,7 @@ namespace GeneXus.Application
 		void CommitDataStores(string callerName, GeneXus.Data.NTier.IDataStoreProvider dataStore);
 		void RollbackDataStores(string callerName, GeneXus.Data.NTier.IDataStoreProvider dataStore);
 		void StatusMessage(string message);
+		string PathToUrl(string path);
 		string FileToBase64(string path);
 		string FileFromBase64(string base64);
 

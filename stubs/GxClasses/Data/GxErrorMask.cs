@@ -13,5 +13,8 @@ namespace GeneXus.Data
 		// The masks the workflow's cursors name (issue 19), flags of this stand-in too.
 		public const int GX_ROLLBACKSAVEPOINT = 8;
 		public const int GX_MASKREFRESHCURSOR = 16;
+		public const int GX_MASKNOUPDALLLOCKS = 32;
+		public const int GX_MASKCHECKDUPLALLPK = 64;
+		public const int GX_MASKNOTFOUND = 128;
 	}
 }

@@ -94,6 +94,12 @@ namespace GeneXus.Utils
 			return (long)(first - second).TotalSeconds;
 		}
 
+		/// <summary>The date moved by the days (the empty date stays empty).</summary>
+		public static DateTime DAdd(DateTime date, int days)
+		{
+			return date == DateTime.MinValue ? date : date.AddDays(days);
+		}
+
 		/// <summary>The date's day, with no time.</summary>
 		public static DateTime ResetTime(DateTime date)
 		{

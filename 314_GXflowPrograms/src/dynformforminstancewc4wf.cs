@@ -11,13 +11,12 @@ using GeneXus.Services;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.WebHandler;
 using GeneXus.Utils;
-using GeneXus.Utils.Crypto;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Web.SessionState;
 using GeneXus.WebControls;
+using GeneXus.Data.NTier.ADO;
 
 namespace GXflow.Programs {
    public class dynformforminstancewc4wf : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Localization;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;
@@ -19,6 +18,7 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 namespace GXflow.Programs {
    public partial class dwfitems : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

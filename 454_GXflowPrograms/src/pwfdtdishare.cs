@@ -1,7 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Adapters.ADO;
-using GeneXus.Data.NTier.Adapters;
 using System.Resources;
 using System;
 using GeneXus.Configuration;
@@ -10,6 +8,8 @@ using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Programs;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 namespace GXflow.Programs
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Configuration;
 using GeneXus.Mail;
-using GeneXus.Mail.Sdt;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;
@@ -14,6 +13,7 @@ using GeneXus.Controller;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Core.genexus.common;
+using GeneXus.Data.NTier.ADO;
 namespace GXflow.Programs {
    public class pwfgetdlnfromdata : GXProcedure
    {

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Application;
 
 namespace GXflow.Programs
 {
@@ -18,7 +19,6 @@ namespace GXflow.Programs
   using GeneXus.Web;
   using GeneXus.Web.Security;
   using GeneXus.WebControls;
-  using GeneXus.Workflow;
   using GeneXus.Xml;
   using System.Xml.Serialization;
   public partial class twftask_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn

@@ -355,12 +355,25 @@ namespace GeneXus.Application
 				ds.Commit();
 		}
 
+		// Issue 19, for the workflow's programs: the provider named is among the context's stores.
+		public void RollbackDataStores(string callerName, GeneXus.Data.NTier.IDataStoreProvider dataStore)
+		{
+			foreach (GeneXus.Data.IGxDataStore ds in GeneXus.Data.NTier.DataStoreUtil.Stores(this))
+				ds.Rollback();
+		}
+
 		public string convertURL(string path)
 		{
 			if (string.IsNullOrEmpty(path) || Uri.IsWellFormedUriString(path, UriKind.Absolute) || path.StartsWith("/"))
 				return path;
 			string root = System.Web.HttpContext.Current?.Request.ApplicationPath ?? "/";
 			return root.TrimEnd('/') + "/" + path;
+		}
+
+		/// <summary>A file's URL: its path under the application's folder (issue 19: the workflow's icons).</summary>
+		public string PathToUrl(string path)
+		{
+			return PathToRelativeUrl(path);
 		}
 
 		public string PathToRelativeUrl(string path)

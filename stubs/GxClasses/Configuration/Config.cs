@@ -22,6 +22,7 @@ namespace GeneXus.Configuration
 		/// The value of a setting (appSettings) of that file; false, and an empty value, when the
 		/// file has no such setting.
 		/// </summary>
+
 		public static bool GetValueOf(string key, out string value)
 		{
 			var map = new ExeConfigurationFileMap { ExeConfigFilename = ConfigFileName };

@@ -18,6 +18,14 @@ namespace GeneXus.Data.NTier
 			throw new ArgumentOutOfRangeException(nameof(cursor), cursor, GetType().Name + " defines no cursor " + cursor + ".");
 		}
 
+
+
+		/// <summary>Reads the values of a failed statement's row; a helper that reads none leaves the buffers (issue 19).</summary>
+		public virtual void getErrorResults(int cursor, IFieldGetter rslt, Object[] buf)
+		{
+		}
+
+
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
 			if (SetParDefParameters(stmt, parms))

@@ -9,5 +9,14 @@ namespace GeneXus.Data
 		public const int GX_NOMASK = 1;
 		public const int GX_MASKLOOPLOCK = 2;
 		public const int GX_MASKFOREIGNKEY = 4;
+
+		// The masks the workflow's (issue 19) and the business application's (issue 20) cursors name,
+		// flags of this stand-in too.
+		public const int GX_ROLLBACKSAVEPOINT = 8;
+		public const int GX_MASKREFRESHCURSOR = 16;
+		public const int GX_MASKNOUPDALLLOCKS = 32;
+		public const int GX_MASKCHECKDUPLALLPK = 64;
+		public const int GX_MASKNOTFOUND = 128;
+		public const int GX_MASKDUPKEY = 256;
 	}
 }

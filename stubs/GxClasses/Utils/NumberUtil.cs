@@ -28,5 +28,7 @@ namespace GeneXus.Utils
 		{
 			return System.Math.Truncate(value);
 		}
-	}
+	
+		// Issue 19, for the workflow's programs:
+}
 }

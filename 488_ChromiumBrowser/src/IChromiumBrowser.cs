@@ -2,6 +2,7 @@ using System;
 using System.Security.Permissions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using static ChromiumBrowser.ChromiumBrowser;
 
 namespace ChromiumBrowser {
     /// <summary>

@@ -1,17 +1,26 @@
 // Stand-in for ChromiumBrowser.ChromiumBrowser of the ChromiumBrowser control library (an
-// embedded Chromium browser): the same members, on top of Windows Forms' WebBrowser.
+// embedded Chromium browser): the same members, on top of Windows Forms' WebBrowser. It implements
+// the library's own contract, 488_ChromiumBrowser's IChromiumBrowser (built in this assembly).
 using System;
 using System.Globalization;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace ChromiumBrowser
 {
-	public class ChromiumBrowser : UserControl
+	public class ChromiumBrowser : UserControl, IChromiumBrowser
 	{
 		public class BeforeBrowserEventArgs : EventArgs
 		{
 			public BeforeBrowserEventArgs(string url) { Url = url; }
 			public string Url { get; private set; }
+			public bool Cancel { get; set; }
+		}
+
+		public class BeforePopupEventArgs : EventArgs
+		{
+			public string Url { get; set; }
 			public bool Cancel { get; set; }
 		}
 
@@ -62,6 +71,14 @@ namespace ChromiumBrowser
 				if (!args.Cancel)
 					DownloadBegin?.Invoke(this, EventArgs.Empty);
 			};
+			m_Browser.NewWindow += (s, e) =>
+			{
+				// WebBrowser's NewWindow names no address: the link under the pointer is the one opened.
+				HtmlElement link = m_Browser.Document == null ? null : m_Browser.Document.ActiveElement;
+				var args = new BeforePopupEventArgs { Url = link == null ? null : link.GetAttribute("href") };
+				BeforePopup?.Invoke(this, args);
+				e.Cancel = args.Cancel;
+			};
 			m_Browser.StatusTextChanged += (s, e) => StatusTextChanged?.Invoke(this, new StatusTextChangedEventArgs(m_Browser.StatusText));
 			m_Browser.ProgressChanged += (s, e) =>
 			{
@@ -82,6 +99,7 @@ namespace ChromiumBrowser
 		}
 
 		public event EventHandler<BeforeBrowserEventArgs> BeforeBrowse;
+		public event EventHandler<BeforePopupEventArgs> BeforePopup;
 		public event EventHandler<StatusTextChangedEventArgs> StatusTextChanged;
 		public event EventHandler<NavigateErrorEventArgs> NavigationError;
 		public event EventHandler DocumentCompleted;
@@ -112,6 +130,29 @@ namespace ChromiumBrowser
 			try
 			{
 				m_Browser.Navigate(url, null, null, additionalHeaders);
+			}
+			catch (Exception ex) when (ex is UriFormatException || ex is ArgumentException)
+			{
+				NavigationError?.Invoke(this, new NavigateErrorEventArgs(url, -1, ex.Message));
+			}
+		}
+
+		public void LoadUrl(string url, string postData, string additionalHeaders)
+		{
+			LoadUrl(url, postData, additionalHeaders, true);
+		}
+
+		/// <summary>Posts postData (when given) to url; WebBrowser always issues the load at once, so async changes nothing.</summary>
+		public void LoadUrl(string url, string postData, string additionalHeaders, bool async)
+		{
+			if (string.IsNullOrEmpty(postData))
+			{
+				LoadUrl(url, additionalHeaders);
+				return;
+			}
+			try
+			{
+				m_Browser.Navigate(url, null, Encoding.UTF8.GetBytes(postData), additionalHeaders);
 			}
 			catch (Exception ex) when (ex is UriFormatException || ex is ArgumentException)
 			{
@@ -163,6 +204,17 @@ namespace ChromiumBrowser
 				BeginInvokeIfHandle(() => m_Browser.Document.InvokeScript("eval", new object[] { code }));
 		}
 
+		/// <summary>Evaluates code in the page and gives back its result (null with no page).</summary>
+		public Task<object> EvaluateCodeAsync(string code)
+		{
+			return Task.FromResult(InvokeMethod("eval", code));
+		}
+
+		public void Find(string text)
+		{
+			Find(text, true, false, false, null);
+		}
+
 		public void Find(string text, FindResultDelegate result)
 		{
 			Find(text, true, false, true, result);
@@ -172,7 +224,7 @@ namespace ChromiumBrowser
 		/// Counts the matches of text in the page's text and steps to the next (or previous) one;
 		/// a new text starts at the first match, as findNext false does.
 		/// </summary>
-		public void Find(string text, bool forward, bool matchCase, bool findNext, FindResultDelegate result)
+		public void Find(string text, bool forward = true, bool matchCase = false, bool findNext = false, FindResultDelegate result = null)
 		{
 			if (string.IsNullOrEmpty(text))
 				return;

@@ -17,6 +17,7 @@ using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Packages.GAM.Interop
 {
+	using Language = Jalnora.Elderen.Common.Objects.Language;
 	/// <summary>
 	/// Wraps calls to the platform's GAM developer utility: each request is written as JSON to a
 	/// file, the utility runs, and its JSON reply is read back from a second file.

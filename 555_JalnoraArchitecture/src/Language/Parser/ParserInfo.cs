@@ -13,6 +13,12 @@ namespace Jalnora.Architecture.Language.Parser
 		private readonly Dictionary<string, object> m_Context = new Dictionary<string, object>();
 		private readonly ParserInfoFlags m_Flags = new ParserInfoFlags();
 
+		/// <summary>
+		/// Maps a part type to the grammar its source is parsed with; the Language package (246)
+		/// installs it when it initializes, and the XPZ converter (188) reads sources through it.
+		/// </summary>
+		public static Func<Guid, ParserType> Mapper { get; set; }
+
 		public ParserInfo(KBModel model, ParserType type)
 		{
 			Model = model;

@@ -110,5 +110,11 @@ namespace Jalnora.Architecture.Language.Parser
 		// No parser given (the unknown one), and C-like source (a value of its own).
 		Undefined = Unknown,
 		C = 99,
+		// The names 246's Language package maps part types to: a part with no grammar (the unknown
+		// one), the statements of procedure-like sources, and a data provider's source (a value of
+		// its own).
+		Invalid = Unknown,
+		Statement = Procedure,
+		DataProvider = 100,
 	}
 }

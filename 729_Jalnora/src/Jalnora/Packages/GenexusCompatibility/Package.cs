@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common.Services;
 
 namespace Jalnora.Packages.GenexusCompatibility
 {

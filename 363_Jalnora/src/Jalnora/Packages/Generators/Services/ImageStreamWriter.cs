@@ -5,6 +5,7 @@ using Jalnora.Udm.Framework;
 
 namespace Jalnora.Packages.Generators.Services
 {
+	using Language = Jalnora.Elderen.Common.Objects.Language;
 	/// <summary>
 	/// Base for every image index writer. Each WriteLocation overload does nothing here, so a
 	/// subclass only overrides the forms it emits.

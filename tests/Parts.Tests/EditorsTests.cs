@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common.Packages;
+using Jalnora.Architecture.Language.Parser;
+using Jalnora.Elderen.Common;
+using Jalnora.Layers.Framework;
+using Xunit;
+
+namespace Parts.Tests
+{
+	// Issue 23: the editors' packages, joined as the IDE joins a package: the package manager
+	// scans the packages folder for assemblies carrying a Package attribute, loads the package
+	// each names and initializes it.
+	public class EditorsTests
+	{
+		private class ServiceManager : GxServiceManager { }
+
+		private static string PackagesFolder(params string[] assemblies)
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "i23-packages-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string bin = Path.GetDirectoryName(typeof(EditorsTests).Assembly.Location);
+			foreach (string assembly in assemblies)
+				File.Copy(Path.Combine(bin, assembly + ".dll"), Path.Combine(dir, assembly + ".dll"));
+			return dir;
+		}
+
+		private static GeneralPackageManager LoadFrom(string dir, ServiceManager services, List<string> loaded)
+		{
+			PackagesCatalog catalog;
+			return LoadFrom(dir, services, loaded, out catalog);
+		}
+
+		// As the BL start does (Connector.StartBL, with its BLPackageChooser).
+		private static GeneralPackageManager LoadFrom(string dir, ServiceManager services, List<string> loaded, out PackagesCatalog catalog)
+		{
+			Jalnora.Architecture.Common.Services.Services.Provider = services;
+			PackageChooser.Chooser = new BLPackageChooser();
+			var manager = new GeneralPackageManager { PackagesDirectory = dir };
+			manager.PackageLoaded += (name, id) => loaded.Add(name);
+			catalog = null;
+			manager.LoadPackages(true, ref catalog);
+			manager.InitializePackages(services);
+			return manager;
+		}
+
+		[Fact]
+		public void LanguagePackage_FoundByTheScanAndInitialized_MapsPartTypesToTheirGrammars()
+		{
+			var loaded = new List<string>();
+			Func<Guid, ParserType> before = ParserInfo.Mapper;
+			try
+			{
+				ParserInfo.Mapper = null;
+				GeneralPackageManager manager = LoadFrom(PackagesFolder("Jalnora.Packages.Language"), new ServiceManager(), loaded);
+
+				Assert.Equal(new[] { "Language" }, loaded);
+				Assert.NotNull(manager.GetPackage(typeof(Jalnora.Packages.Language.Package).GUID));
+				Assert.Equal(ParserType.Rules, ParserInfo.Mapper(PartType.Rules));
+				Assert.Equal(ParserType.Statement, ParserInfo.Mapper(PartType.Procedure));
+				Assert.Equal(ParserType.Events, ParserInfo.Mapper(PartType.SynchronizerVirtualSource));
+				Assert.Equal(ParserType.Invalid, ParserInfo.Mapper(Guid.NewGuid()));
+			}
+			finally
+			{
+				ParserInfo.Mapper = before;
+			}
+		}
+
+		[Fact]
+		public void ModelIniPackage_Loaded_TheDeprecatedCompatibilityPackageFoundButNotLoadedAsNoBLPackage()
+		{
+			var loaded = new List<string>();
+			PackagesCatalog catalog;
+			GeneralPackageManager manager = LoadFrom(PackagesFolder("Jalnora.Packages.ModelIni", "Jalnora.Packages.GenexusCompatibility"), new ServiceManager(), loaded, out catalog);
+
+			var found = new List<string>();
+			foreach (InstalledPackage package in catalog.Packages)
+				found.Add(package.Type);
+			found.Sort(StringComparer.Ordinal);
+			Assert.Equal(new[] { "Jalnora.Packages.GenexusCompatibility.Package", "Jalnora.Packages.ModelIni.Package" }, found);
+			Assert.Equal(new[] { "ModelIni" }, loaded);
+			Assert.NotNull(manager.GetPackage(typeof(Jalnora.Packages.ModelIni.Package).GUID));
+#pragma warning disable CS0618
+			Assert.Null(manager.GetPackage(typeof(Jalnora.Packages.GenexusCompatibility.Package).GUID));
+#pragma warning restore CS0618
+		}
+
+		[Fact]
+		public void AFolderWithoutThePackagesAssembly_LoadsNoPackage()
+		{
+			var loaded = new List<string>();
+			Func<Guid, ParserType> before = ParserInfo.Mapper;
+			try
+			{
+				ParserInfo.Mapper = null;
+				GeneralPackageManager manager = LoadFrom(PackagesFolder(), new ServiceManager(), loaded);
+
+				Assert.Empty(loaded);
+				Assert.Null(manager.GetPackage(typeof(Jalnora.Packages.Language.Package).GUID));
+				Assert.Null(ParserInfo.Mapper);
+			}
+			finally
+			{
+				ParserInfo.Mapper = before;
+			}
+		}
+	}
+}

@@ -52,6 +52,15 @@ namespace Jalnora.Architecture.Language.Parser
 			PartType = partType;
 		}
 
+		/// <summary>
+		/// Parses in a part of an object, with the grammar the installed Mapper gives the part's
+		/// type (Unknown while no Mapper is installed). Written from 252's CodeDocument.
+		/// </summary>
+		public ParserInfo(KBObject obj, Guid partType)
+			: this(obj, Mapper != null ? Mapper(partType) : ParserType.Unknown, partType)
+		{
+		}
+
 		public KBModel Model { get; set; }
 		public ParserType Type { get; set; }
 		public KBObject CurrentObject { get; set; }

@@ -13,6 +13,12 @@ namespace Jalnora.Architecture.Language.Parser
 		private readonly Dictionary<string, object> m_Context = new Dictionary<string, object>();
 		private readonly ParserInfoFlags m_Flags = new ParserInfoFlags();
 
+		/// <summary>
+		/// Maps a part type to the grammar its source is parsed with; the Language package (246)
+		/// installs it when it initializes, and the XPZ converter (188) reads sources through it.
+		/// </summary>
+		public static Func<Guid, ParserType> Mapper { get; set; }
+
 		public ParserInfo(KBModel model, ParserType type)
 		{
 			Model = model;
@@ -44,6 +50,15 @@ namespace Jalnora.Architecture.Language.Parser
 		public ParserInfo(KBObject obj, ParserType type, Guid partType) : this(obj, type)
 		{
 			PartType = partType;
+		}
+
+		/// <summary>
+		/// Parses in a part of an object, with the grammar the installed Mapper gives the part's
+		/// type (Unknown while no Mapper is installed). Written from 252's CodeDocument.
+		/// </summary>
+		public ParserInfo(KBObject obj, Guid partType)
+			: this(obj, Mapper != null ? Mapper(partType) : ParserType.Unknown, partType)
+		{
 		}
 
 		public KBModel Model { get; set; }

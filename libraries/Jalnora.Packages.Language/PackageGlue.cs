@@ -2,6 +2,6 @@
 // by the package manager's scan of the packages folder through the Package attribute of its own
 // assembly (AssemblyScanner.HasGXPackages), one package an assembly, and loaded by the type name
 // the attribute gives (GeneralPackageManager.AttemptLoadPackage). The Language package (246_Language's Package.cs)
-// is built in Parts; this assembly names it and forwards its type there.
+// is built in this assembly (the package's own, as the scan and the manager's order by
+// assembly expect), and the attribute names it.
 [assembly: Jalnora.Architecture.Common.Packages.Package(typeof(Jalnora.Packages.Language.Package))]
-[assembly: System.Runtime.CompilerServices.TypeForwardedTo(typeof(Jalnora.Packages.Language.Package))]

@@ -102,7 +102,7 @@ namespace Parts.Tests
 			manager.InitializePackages(services);
 
 			var package = (ScannedPackage)manager.GetPackage(ScannedPackage.PackageId);
-			Assert.Equal(new[] { "Scanned" }, loaded);
+			Assert.Contains("Scanned", loaded); // with the packages whose assemblies are beside it (issue 23's)
 			Assert.Equal(new[] { "Initialize", "PostInitialize" }, package.Calls);
 			Assert.True(enabled);
 		}

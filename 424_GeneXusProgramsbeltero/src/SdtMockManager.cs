@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using System.Runtime.Serialization.Formatters;
 using System.ServiceModel;
-using Evvidex.BelteRo.ObjectMock;
 namespace GeneXus.Programs.beltero {
    /// <summary>
    /// Wraps MockManager, exposed as ExternalInstance, which is what skip and setmock delegate to.

@@ -1,13 +1,8 @@
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Files.Actions;
 using GeneXus.Http;
-using GeneXus.Printer.Dynamics;
 using GeneXus.Procedure;
-using GeneXus.Services.Actions;
 using GeneXus.Utils;
-using GeneXus.WebServices.OData.Adapter;
-using GeneXus.WebServices.Sap;
 using System;
 using System.Data.Common;
 using System.Xml.Serialization;

@@ -12,10 +12,7 @@ namespace GeneXus.Programs.sollelin {
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Time;
    using GeneXus.Data.NTier.ADO;
-   using Jalnora.Mobile.Library;
-   using Jalnora.HybridApp;
    /// <summary>
    /// Fixed lookup of filter operator codes to readable descriptions, plus a lazily built map from
    /// operator names to codes.

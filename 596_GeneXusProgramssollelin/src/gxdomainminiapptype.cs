@@ -12,10 +12,7 @@ namespace GeneXus.Programs.sollelin {
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Time;
    using GeneXus.Data.NTier.ADO;
-   using Jalnora.Mobile.Library;
-   using Jalnora.HybridApp;
    /// <summary>
    /// Fixed lookup of mini app kinds. The codes, descriptions and names are all the same string.
    /// </summary>

@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxEncryption;
 using GeneXus.Programs.zalvovex.configuration;
 namespace GeneXus.Programs.zalvovex {
    /// <summary>

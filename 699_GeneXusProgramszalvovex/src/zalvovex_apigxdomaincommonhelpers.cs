@@ -1,4 +1,5 @@
 using GeneXus.Utils;
+using GeneXus.Application;
 using GeneXus.Core;
 using System;
 using GeneXus.Utils;

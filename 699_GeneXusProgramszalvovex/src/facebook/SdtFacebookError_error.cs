@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs.zalvovex.facebook

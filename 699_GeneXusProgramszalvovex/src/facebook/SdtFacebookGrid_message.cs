@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Web.SessionState;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs.zalvovex.facebook

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs.zalvovex.facebook

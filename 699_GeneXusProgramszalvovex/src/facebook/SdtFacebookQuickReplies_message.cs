@@ -177,9 +177,7 @@ namespace GeneXus.Programs.zalvovex.facebook
       #region Static type definition
       [SoapIgnore]
       [XmlIgnore]
-      private static GXTypeInfo _typeProps = new GeneXus.Utils.GXTypeInfo(
-		"FacebookQuickReplies.message" ,
-		"[{\"Namespace\":\"ZalvoVex\",\"Name\":\"FacebookQuickReplies.message\",\"Suffix\":\"\",\"Description\":\"TypeMessage\",\"Order\":\"0\",\"Prefixes\":\"<Name>\",\"VariablesList\":[{\"Name\":\"text\",\"Description\":\""+GxRes.getMessage("Own_PropertyText")+"\",\"Order\":\"0\",\"Rule\":\"\"},{\"Name\":\"quick_replies\",\"Description\":\""+GxRes.getMessage("Own_PropertyQuick_replies")+"\",\"Order\":\"1\",\"Rule\":\"\",\"Type\":\"FacebookQuickReplies.message.quick_repliesItem\",\"ItemsType\":\"SdtFacebookQuickReplies_message_quick_repliesItem\",\"Collection\":\"GxSimpleCollection\"}]}]");
+      private static GXTypeInfo _typeProps = new GeneXus.Utils.GXTypeInfo(typeof(SdtFacebookQuickReplies_message)); // its members as the runtime stand-in describes a type (the generated description, with GxRes's translated texts, is not held by stubs/GxClasses)
       #endregion
    }
 

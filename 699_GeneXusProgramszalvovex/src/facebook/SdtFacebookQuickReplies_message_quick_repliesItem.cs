@@ -244,9 +244,7 @@ namespace GeneXus.Programs.zalvovex.facebook
       #region Static type definition
       [XmlIgnore]
       [SoapIgnore]
-      private static GXTypeInfo _typeProps = new GeneXus.Utils.GXTypeInfo(
-		"FacebookQuickReplies.message.quick_repliesItem" ,
-		"[{\"Namespace\":\"ZalvoVex\",\"Name\":\"FacebookQuickReplies.message.quick_repliesItem\",\"Suffix\":\"\",\"Description\":\"TypeMessage\",\"Order\":\"0\",\"Prefixes\":\"<Name>\",\"VariablesList\":[{\"Name\":\"content_type\",\"Description\":\""+GxRes.getMessage("Own_PropertyContent_type")+"\",\"Order\":\"0\",\"Rule\":\"\"},{\"Name\":\"title\",\"Description\":\""+GxRes.getMessage("Own_PropertyTitle")+"\",\"Order\":\"1\",\"Rule\":\"\"},{\"Name\":\"payload\",\"Description\":\""+GxRes.getMessage("Own_PropertyPayload")+"\",\"Order\":\"2\",\"Rule\":\"\"},{\"Name\":\"image_url\",\"Description\":\""+GxRes.getMessage("Own_PropertyImage_url")+"\",\"Order\":\"3\",\"Rule\":\"\"}]}]");
+      private static GXTypeInfo _typeProps = new GeneXus.Utils.GXTypeInfo(typeof(SdtFacebookQuickReplies_message_quick_repliesItem)); // its members as the runtime stand-in describes a type (the generated description, with GxRes's translated texts, is not held by stubs/GxClasses)
       #endregion
    }
 

@@ -4,10 +4,8 @@ using System.Web.SessionState;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Migrations;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GxClasses.Web.Middlewares;
 
 namespace GeneXus.Programs.zalvovex.message
 {
@@ -15,17 +13,9 @@ namespace GeneXus.Programs.zalvovex.message
    /// REST wrapper for one grid action; it holds no state of its own and every property reads and
    /// writes the wrapped item, so changes through it land on the underlying object.
    /// </summary>
-   [DataContract(Name = @"GridMessage.PagesItem.ActionsItem", Namespace = "ZalvoVex")]
-   [GxJsonSerialization("wrapped")]
-   public class SdtGridMessage_PagesItem_ActionsItem_RESTInterface : GxGenericCollectionItem<SdtGridMessage_PagesItem_ActionsItem>, System.Web.SessionState.IRequiresSessionState
+   // Its attributes and constructors are in the part of this class in gxdomainmessage.cs.
+   public partial class SdtGridMessage_PagesItem_ActionsItem_RESTInterface
    {
-      public SdtGridMessage_PagesItem_ActionsItem_RESTInterface( ) : base()
-      {	
-      }
-
-      public SdtGridMessage_PagesItem_ActionsItem_RESTInterface( SdtGridMessage_PagesItem_ActionsItem psdt ) : base(psdt)
-      {	
-      }
 
       /// <summary>
       /// The DataMember names and orders fix the wire contract; renaming a C# property does not

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Xml;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -3,10 +3,8 @@ using System.Web.SessionState;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Migrations;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GxClasses.Web.Middlewares;
 
 namespace GeneXus.Programs.zalvovex.message
 {

@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -1141,7 +1141,7 @@ namespace GeneXus.Programs.zalvovex.message {
 
    [DataContract(Name = @"GridMessage.PagesItem.ActionsItem", Namespace = "ZalvoVex")]
    [GxJsonSerialization("wrapped")]
-   public class SdtGridMessage_PagesItem_ActionsItem_RESTInterface : GxGenericCollectionItem<SdtGridMessage_PagesItem_ActionsItem>, System.Web.SessionState.IRequiresSessionState
+   public partial class SdtGridMessage_PagesItem_ActionsItem_RESTInterface : GxGenericCollectionItem<SdtGridMessage_PagesItem_ActionsItem>, System.Web.SessionState.IRequiresSessionState
    {
       public SdtGridMessage_PagesItem_ActionsItem_RESTInterface( ) : base()
       {

@@ -4,9 +4,9 @@ namespace GeneXus.Programs.zalvovex.telegram {
    using System.Web.Services.Protocols;
    using System.ServiceModel;
    using GeneXus.Application;
+   using GeneXus.Procedure;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.Data.NTier.Cosmos;
    using GeneXus.Http.Client;
    public class getmediaurl : GXProcedure
    {

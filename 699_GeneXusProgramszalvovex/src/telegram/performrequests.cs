@@ -6,9 +6,9 @@ namespace GeneXus.Programs.zalvovex.telegram {
    using System.ServiceModel;
    using GeneXus.Programs.zalvovex.configuration;
    using GeneXus.Application;
+   using GeneXus.Procedure;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.Data.NTier.Cosmos;
    using GeneXus.Http.Client;
    public class performrequests : GXProcedure
    {

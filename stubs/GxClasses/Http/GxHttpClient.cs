@@ -10,7 +10,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Http.Client
 {
-	public class GxHttpClient
+	public partial class GxHttpClient
 	{
 		readonly IGxContext context;
 		readonly List<KeyValuePair<string, string>> headers = new List<KeyValuePair<string, string>>();

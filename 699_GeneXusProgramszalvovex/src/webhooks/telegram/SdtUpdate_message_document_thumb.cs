@@ -3,6 +3,7 @@ using System.Collections;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using System.Reflection;
 using System.Web.SessionState;
 using GeneXus.Application;

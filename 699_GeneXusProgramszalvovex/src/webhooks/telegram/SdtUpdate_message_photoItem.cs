@@ -6,6 +6,7 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Programs.zalvovex.webhooks.telegram;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -63,7 +63,7 @@ namespace GeneXus.Programs.zalvovex.webhooks.telegram {
       {
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV11FileId)) )
          {
-            new GeneXus.Programs.zalvovex.gettoken(context ).execute( "Telegram",  AV13Instance, out  AV18Token) ;
+            new GeneXus.Programs.zalvovex.webhooks.gettoken(context ).execute( "Telegram",  AV13Instance, out  AV18Token) ;
             AV16ExecuteUrl = StringUtil.Format( "https://api.telegram.org/bot%1/getFile?file_id=%2", AV18Token, AV11FileId, "", "", "", "", "", "", "");
             AV9HttpClient.Execute("GET", AV16ExecuteUrl);
             AV14ResponseBody = AV9HttpClient.ToString();

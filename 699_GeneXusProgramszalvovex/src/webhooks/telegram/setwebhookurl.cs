@@ -65,7 +65,7 @@ namespace GeneXus.Programs.zalvovex.webhooks.telegram {
          }
          else
          {
-            new GeneXus.Programs.zalvovex.gettoken(context ).execute( "Telegram",  AV16Instance, out  AV11Token) ;
+            new GeneXus.Programs.zalvovex.webhooks.gettoken(context ).execute( "Telegram",  AV16Instance, out  AV11Token) ;
             AV12ExecuteUrl = StringUtil.Format( "https://api.telegram.org/bot%1/setWebhook?url=%2", AV11Token, AV10Url, "", "", "", "", "", "", "");
             AV13httpclient.Execute("GET", AV12ExecuteUrl);
             AV17ResponseBody = AV13httpclient.ToString();

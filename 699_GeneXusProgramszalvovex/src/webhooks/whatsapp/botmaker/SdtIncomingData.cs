@@ -6,7 +6,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Xml;
-using GxEncryptionNamespace;
 using System.Data.Common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

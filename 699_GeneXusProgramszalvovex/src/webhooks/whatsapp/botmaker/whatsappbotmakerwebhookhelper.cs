@@ -11,7 +11,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.Webhook;
 using GeneXus.XML;
 using System;
 using System.Web.UI;

@@ -8,10 +8,8 @@ using GeneXus.Application;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Mail;
-using GeneXus.Mail.Library;
 using GeneXus.WebServices;
 using GeneXus.Http;
-using GeneXus.Serialization;
 using GeneXus.XML;
 namespace GeneXus.PushProvider.jpush{
 	 /// <summary>

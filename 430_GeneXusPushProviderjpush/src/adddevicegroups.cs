@@ -20,7 +20,7 @@ namespace GeneXus.PushProvider.jpush {
 			context = new GeneXus.Application.GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
 			IsMain = true;
-			context.SetDefaultTheme("Carmine", bPersist:false);
+			context.SetDefaultTheme("Carmine", false);
 
 		}
 

@@ -15,7 +15,6 @@ using GeneXus.Xml;
 using GeneXus.Management;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Reorganization;
 namespace GeneXus.PushProvider.jpush
 {
 	/// <summary>

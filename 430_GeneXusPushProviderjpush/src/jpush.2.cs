@@ -10,7 +10,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
-using GeneXus.Data.ADODB;
 using GeneXus.Utils;
 
 namespace GeneXus.PushProvider.jpush {

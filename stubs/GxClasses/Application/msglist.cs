@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace GeneXus.Application
 {
-	public class msglist : List<string>
+	public partial class msglist : List<string>
 	{
 		/// <summary>How the page's message viewer shows the messages (written into its element).</summary>
 		public int DisplayMode { get; set; }

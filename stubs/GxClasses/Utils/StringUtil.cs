@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace GeneXus.Utils
 {
-	public static class StringUtil
+	public static partial class StringUtil
 	{
 		/// <summary>
 		/// Compares ignoring trailing blanks: below zero, zero or above zero.

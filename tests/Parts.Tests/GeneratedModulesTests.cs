@@ -12,6 +12,7 @@ using GeneXus.Programs.genexusftps;
 using GeneXus.Programs.genexussftp;
 using GeneXus.Programs.genexusxmlsignature;
 using GeneXus.Programs.securityapicommons;
+using GeneXus.Programs.alvelor;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Generators;
@@ -423,6 +424,56 @@ namespace Parts.Tests
 			Assert.True(creator.haserror());
 			Assert.False(creator.doverifyjustsignature("not a token", "HS256", new SdtJWTOptions(context)));
 			Assert.True(creator.haserror());
+		}
+
+		[Fact]
+		public void SpansAreRecordedWithTheirAttributesStatusAndBaggageAndAChildJoinsItsTrace()
+		{
+			// Nothing listening on the tracing source (no exporter set up): the span is empty.
+			SdtSpan unheard = new SdtTracer(context).createspan("unheard");
+			Assert.False(unheard.gxTpr_Isrecording);
+			Assert.Equal("", unheard.gxTpr_Traceid);
+
+			var stopped = new System.Collections.Generic.List<System.Diagnostics.Activity>();
+			using (var listener = new System.Diagnostics.ActivityListener
+			{
+				ShouldListenTo = source => source.Name == "GeneXus.Tracing",
+				Sample = (ref System.Diagnostics.ActivityCreationOptions<System.Diagnostics.ActivityContext> options) => System.Diagnostics.ActivitySamplingResult.AllDataAndRecorded,
+				ActivityStopped = activity => { lock (stopped) stopped.Add(activity); }
+			})
+			{
+				System.Diagnostics.ActivitySource.AddActivityListener(listener);
+				var tracer = new SdtTracer(context);
+				SdtSpan order = tracer.createspan("charge order", (short)1);
+				Assert.True(order.gxTpr_Isrecording);
+				Assert.Equal(32, order.gxTpr_Traceid.Length);
+				Assert.Equal(order.gxTpr_Spanid, tracer.currentspan().gxTpr_Spanid);
+				order.setstringattribute("order.id", "A-17");
+				order.setlongattribute("order.lines", 3);
+				order.setbooleanattribute("order.paid", true);
+				SdtTraceContext carried = order.addbaggage("tenant", "north");
+				Assert.Equal("north", order.getbaggageitem("tenant", carried));
+				Assert.Equal("", order.getbaggageitem("region", carried));
+
+				SdtSpan invoice = tracer.createspan("send invoice", carried, (short)2);
+				Assert.Equal(order.gxTpr_Traceid, invoice.gxTpr_Traceid);
+				invoice.recordexception("mail server refused");
+				invoice.end();
+				order.setstatus((short)1);
+				order.end();
+			}
+			System.Diagnostics.Activity charged = stopped.Find(a => a.DisplayName == "charge order");
+			System.Diagnostics.Activity sent = stopped.Find(a => a.DisplayName == "send invoice");
+			Assert.Equal(System.Diagnostics.ActivityKind.Server, charged.Kind);
+			Assert.Equal("A-17", charged.GetTagItem("order.id"));
+			Assert.Equal(3L, charged.GetTagItem("order.lines"));
+			Assert.Equal(true, charged.GetTagItem("order.paid"));
+			Assert.Equal(System.Diagnostics.ActivityStatusCode.Ok, charged.Status);
+			Assert.Equal(System.Diagnostics.ActivityKind.Client, sent.Kind);
+			Assert.Equal(charged.SpanId, sent.ParentSpanId);
+			Assert.Equal("north", sent.GetBaggageItem("tenant"));
+			Assert.Equal(System.Diagnostics.ActivityStatusCode.Error, sent.Status);
+			Assert.Equal("mail server refused", sent.StatusDescription);
 		}
 	}
 }

@@ -2,6 +2,7 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
+    public enum AllowColSizing { Default, None, Free, Synchronized }
     public enum AllowAddNew { Default, No, Yes, TemplateOnBottom, TemplateOnTop, FixedAddRowOnTop, FixedAddRowOnBottom }
     public enum AllowGroupMoving { Default, NotAllowed, WithinBand }
     public enum AllowMultiCellOperation { Default, None, Copy, Cut, Delete, Paste, Undo, Redo, All }

@@ -20,6 +20,10 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance HeaderAppearance { get; set; }
         public Appearance RowAppearance { get; set; }
         public Appearance TemplateAddRowAppearance { get; set; }
+        public Appearance TemplateAddRowCellAppearance { get; set; }
+        public AllowColSizing AllowColSizing { get; set; }
+        /// <summary>-1: the height the font gives.</summary>
+        public int DefaultRowHeight { get; set; } = -1;
         public Appearance CardCaptionAppearance { get; set; } = new Appearance();
         public AllowAddNew AllowAddNew { get; set; }
         public DefaultableBoolean AllowDelete { get; set; }
@@ -179,6 +183,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool CardView { get; set; }
         public RowLayoutStyle RowLayoutStyle { get; set; }
         public CardSettings CardSettings { get; } = new CardSettings();
+        public HeaderBase Header { get; } = new HeaderBase();
 
         internal void CopyFrom(UltraGridBand source)
         {

@@ -52,6 +52,11 @@ namespace Infragistics.Win
         public ImageBackgroundStyle ImageBackgroundStyle { get; set; }
         public HAlign TextHAlign { get; set; }
         public VAlign TextVAlign { get; set; }
+        /// <summary>TextHAlign by its name ("Left"), as the designer writes it.</summary>
+        public string TextHAlignAsString { get { return TextHAlign.ToString(); } set { TextHAlign = (HAlign)System.Enum.Parse(typeof(HAlign), value, true); } }
+        /// <summary>TextVAlign by its name ("Middle"), as the designer writes it.</summary>
+        public string TextVAlignAsString { get { return TextVAlign.ToString(); } set { TextVAlign = (VAlign)System.Enum.Parse(typeof(VAlign), value, true); } }
+        public BackHatchStyle BackHatchStyle { get; set; }
         public HAlign ImageHAlign { get; set; }
         public VAlign ImageVAlign { get; set; }
         public TextTrimming TextTrimming { get; set; }

@@ -19,6 +19,7 @@ namespace Infragistics.Win
     [System.Flags]
     public enum UIElementButtonState { None = 0, MouseDown = 1, MouseOver = 2, Selected = 4, StateButtonDown = 8 }
     public enum HAlign { Default, Left, Center, Right }
+    public enum BackHatchStyle { Default, None }
     public enum VAlign { Default, Top, Middle, Bottom }
     public enum ValueListSortStyle { None, Ascending, Descending }
     public enum ImageBackgroundStyle { Default, Centered, Stretched, Tiled }

@@ -12,6 +12,8 @@ using Xunit;
 
 namespace Parts.Tests
 {
+    using ValmeTo = RenteVel.ValmeTo; // 362's URLHandler declares a namespace ValmeTo
+
     /// <summary>
     /// The installation selector (718_RenteVel, programs/RenteVel). Its saved custom locations live
     /// under LocalApplicationData, which Mono takes from XDG_DATA_HOME: each test points that (for

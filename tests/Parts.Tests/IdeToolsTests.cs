@@ -1,0 +1,121 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+namespace Parts.Tests
+{
+	// Issue 24: the IDE's small tools, run from their starts. FindBCP (711 over 386's BCP) lists the
+	// bcp.exe candidates and the one it prefers; DotNetAppServer (129) serves the well-known types of
+	// the server.exe.config in its working folder over .NET Remoting; URLHandler (362) opens a gx: URL.
+	public class IdeToolsTests
+	{
+		private static string RunFindBcp(string dir, string path)
+		{
+			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + ProgramRun.Exe("FindBCP") + "\"");
+			psi.UseShellExecute = false;
+			psi.WorkingDirectory = dir;
+			psi.RedirectStandardOutput = psi.RedirectStandardError = true;
+			psi.EnvironmentVariables["PATH"] = path;
+			using (Process p = Process.Start(psi))
+			{
+				var err = p.StandardError.ReadToEndAsync();
+				string output = p.StandardOutput.ReadToEnd() + err.Result;
+				p.WaitForExit();
+				Assert.Equal(0, p.ExitCode);
+				return output;
+			}
+		}
+
+		[Fact]
+		public void FindBCP_PrefersTheBcpOfThePathVariable()
+		{
+			string dir = ProgramRun.TempDir();
+			string tools = Path.Combine(dir, "tools");
+			Directory.CreateDirectory(tools);
+			File.WriteAllText(Path.Combine(tools, "bcp.exe"), "");
+
+			// The tool splits PATH on ';', as on Windows.
+			string output = RunFindBcp(dir, tools + ";" + Environment.GetEnvironmentVariable("PATH"));
+
+			Assert.Contains("From Path Environment Variable:\n- " + Path.Combine(tools, "bcp.exe"), output.Replace("\r", ""));
+			Assert.Contains("Preferred BCP Path: " + Path.Combine(tools, "bcp.exe"), output);
+		}
+
+		[Fact]
+		public void FindBCP_WithNoBcpReportsTheLookupErrorAndStillLists()
+		{
+			string output = RunFindBcp(ProgramRun.TempDir(), Environment.GetEnvironmentVariable("PATH"));
+
+			Assert.Contains("Exception trying to get BCP path: bcp utility not found.", output);
+			Assert.Contains("Usual paths:", output);
+			Assert.Contains("Preferred BCP Path: [could not find path]", output);
+		}
+
+		[Fact]
+		public void DotNetAppServer_ServesTheWellKnownTypesOfItsConfigFile()
+		{
+			string dir = ProgramRun.TempDir();
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			int port = ((IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			string log = Path.Combine(dir, "server.log");
+			File.WriteAllText(Path.Combine(dir, "server.exe.config"),
+				"<configuration><configSections><section name=\"log4net\" type=\"log4net.Config.Log4NetConfigurationSectionHandler, log4net\" /></configSections>" +
+				"<log4net><appender name=\"File\" type=\"log4net.Appender.FileAppender\"><file value=\"" + log + "\" />" +
+				"<layout type=\"log4net.Layout.PatternLayout\"><conversionPattern value=\"%message%newline\" /></layout></appender>" +
+				"<root><level value=\"DEBUG\" /><appender-ref ref=\"File\" /></root></log4net>" +
+				"<system.runtime.remoting><application><service>" +
+				"<wellknown mode=\"Singleton\" type=\"Jalnora.Architecture.Common.Packages.PackagesCatalog, Parts\" objectUri=\"PackagesCatalog.rem\" />" +
+				"</service><channels><channel ref=\"http\" port=\"" + port + "\" /></channels></application></system.runtime.remoting></configuration>");
+
+			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + ProgramRun.Exe("DotNetAppServer") + "\"");
+			psi.UseShellExecute = false;
+			psi.WorkingDirectory = dir;
+			psi.RedirectStandardOutput = true;
+			using (Process server = Process.Start(psi))
+			{
+				try
+				{
+					string wsdl = null;
+					for (int i = 0; i < 60 && wsdl == null && !server.HasExited; i++)
+					{
+						try { wsdl = new WebClient().DownloadString("http://127.0.0.1:" + port + "/PackagesCatalog.rem?wsdl"); }
+						catch (WebException) { Thread.Sleep(500); }
+					}
+
+					Assert.NotNull(wsdl);
+					Assert.Contains("<definitions name=\"PackagesCatalog\"", wsdl);
+				}
+				finally
+				{
+					server.Kill();
+					server.WaitForExit();
+				}
+				Assert.Contains("Starting .NET Remoting Server...", server.StandardOutput.ReadToEnd());
+			}
+			// The registered types are logged to the log4net file that the same config file names.
+			Assert.Contains("Jalnora.Architecture.Common.Packages.PackagesCatalog, Parts PackagesCatalog.rem", File.ReadAllText(log));
+		}
+
+		[Fact]
+		public void DotNetAppServer_StopsWithoutItsConfigFile()
+		{
+			string output;
+			Assert.NotEqual(0, ProgramRun.Run(ProgramRun.Exe("DotNetAppServer"), ProgramRun.TempDir(), false, out output));
+			Assert.Contains("Configuration file 'server.exe.config' could not be loaded", output);
+		}
+
+		[Fact]
+		public void URLHandler_RefusesAnArgumentThatIsNoGxUrl()
+		{
+			string output;
+			Assert.NotEqual(0, ProgramRun.Run(ProgramRun.Exe("URLHandler"), ProgramRun.TempDir(), false, out output, "http://example/kb"));
+			Assert.Contains("System.Exception: Invalid handler", output);
+		}
+	}
+}

@@ -58,5 +58,31 @@ namespace Parts.Tests
 				Assert.Equal(2L, Sql(db, "SELECT count(*) FROM \"INT_INVENTARIO\""));
 			}
 		}
+
+		// 210's appoicarga: the day's order lines (of one dealer, when one is given) summed into one
+		// row an order, each amount in its position type's column; another day's lines are not read.
+		[Fact]
+		public void TheOrderLoadSumsTheDaysLinesOfEachOrder()
+		{
+			using (var db = Open())
+			{
+				Sql(db, "DELETE FROM \"RTCROSS\"; DELETE FROM \"POICross\"");
+				string columns = "(\"Cross_id\", \"Cross_dealer_number\", \"Cross_order_number\", \"Cross_suborder\", \"Cross_position_type\", \"Cross_part_type\", \"Cross_position_code\", \"Cross_recipt_date\", \"Cross_income\", \"Cross_discount\", \"Cross_order_date\", \"Cross_reception_date\", \"Cross_first_registration_date\")";
+				Sql(db, "INSERT INTO \"RTCROSS\" " + columns + " VALUES " +
+					"(1, 'D100', 'OT-1', 'A', 'Labour', '', '', '2025-03-05', '100,00', '0', '05-03-2025', '05-03-2025', '2020-01-01'), " +
+					"(2, 'D100', 'OT-1', 'A', 'Spare part', 'Lubricantes', '', '2025-03-05', '50', '5', '05-03-2025', '05-03-2025', '2020-01-01'), " +
+					"(3, 'D200', 'OT-2', 'A', 'Other', '', 'Panol', '2025-03-05', '80', '0', '05-03-2025', '05-03-2025', '2020-01-01'), " +
+					"(4, 'D100', 'OT-9', 'A', 'Labour', '', '', '2025-03-06', '70', '0', '06-03-2025', '06-03-2025', '2020-01-01')");
+
+				string output;
+				Assert.Equal(0, ProgramRun.Run("appoicarga.exe", ProgramDir("appoicarga"), true, out output, "2025", "3", "5", "D200"));
+				Assert.Equal("D200 OT-2 80.00", Sql(db, "SELECT string_agg(trim(\"POI_dealer_number\") || ' ' || trim(\"POI_order_number\") || ' ' || \"POI_Panol\", ', ') FROM \"POICross\""));
+
+				Sql(db, "DELETE FROM \"POICross\"");
+				Assert.Equal(0, ProgramRun.Run("appoicarga.exe", ProgramDir("appoicarga"), true, out output, "2025", "3", "5"));
+				Assert.Equal(2L, Sql(db, "SELECT count(*) FROM \"POICross\""));
+				Assert.Equal("100.00 50.00 150.00 5.00", Sql(db, "SELECT \"POI_Labor\" || ' ' || \"POI_Spare_part_Lub\" || ' ' || \"POI_Neto\" || ' ' || \"POI_discount\" FROM \"POICross\" WHERE \"POI_order_number\" = 'OT-1'"));
+			}
+		}
 	}
 }

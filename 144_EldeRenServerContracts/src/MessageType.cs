@@ -9,6 +9,15 @@ namespace EldeRen.Server.Contracts
     public enum MessageType
     {
         [EnumMember]
-        Error
+        Error,
+        // the kinds 511's ServerOutputListener and TeamWorkService2Handler send
+        [EnumMember]
+        error,
+        [EnumMember]
+        warning,
+        [EnumMember]
+        message,
+        [EnumMember]
+        Status
     }
 }

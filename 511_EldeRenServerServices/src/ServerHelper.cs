@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Encryption;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Tracing;
 using NormeTra.Common;
 using System.Resources;
 using System.ServiceModel.Activation;
 using Jalnora.Common.Helpers;
-using EldeRen.Server.Common.Services;
+using GeneXus.Server.Common.Services;
 using EldeRen.Server.Contracts;
 using EldeRen.Server.Services.Helpers;
 using EldeRen.Server.Services.Managers;
@@ -101,7 +100,7 @@ namespace EldeRen.Server.Services
 
 				// serverOperation.Value is read without a null check on serverOperation, so the
 				// request is expected to always carry ServerOperation.
-				if (!String.IsNullOrEmpty(serverOperation.Value) && permission == EldeRen.Server.Common.Services.DorveLiaServices.Security.Permissions.ServerPublishKnowledgeBase)
+				if (!String.IsNullOrEmpty(serverOperation.Value) && permission == GeneXus.Server.Common.Services.DorveLiaServices.Security.Permissions.ServerPublishKnowledgeBase)
 				{
 					Jalnora.Udm.Layers.Common.KBConnectionInfo conInfo = new Jalnora.Udm.Layers.Common.KBConnectionInfo();
 					NormeTra.Common.KBDefaults.SetDefaults(conInfo, serverKbName.Value);

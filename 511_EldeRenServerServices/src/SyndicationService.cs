@@ -14,7 +14,7 @@ using Jalnora.Common.Diagnostics;
 using NormeTra.Common;
 using Jalnora.Common.Tracing;
 
-using EldeRen.Server.Common.Services;
+using GeneXus.Server.Common.Services;
 using NormeTra.Common.Catalog;
 using EldeRen.Server.Contracts;
 using EldeRen.Server.Services.Resources;
@@ -55,7 +55,7 @@ namespace EldeRen.Server.Services
                 if (!bPublicRss)
                 {
                     // It is not public, anonymous users can't make this query
-                    GXServicesHelper.CheckPermissionsAndAuthenticatedUser(kbName, EldeRen.Server.Common.Services.DorveLiaServices.Security.Permissions.KnowledgeBaseView, ServiceSecurityContext.Current);
+                    GXServicesHelper.CheckPermissionsAndAuthenticatedUser(kbName, GeneXus.Server.Common.Services.DorveLiaServices.Security.Permissions.KnowledgeBaseView, ServiceSecurityContext.Current);
                 }
 
                 TraceManager.Debug("rss requested");

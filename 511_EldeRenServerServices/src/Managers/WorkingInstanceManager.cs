@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using EldeRen.Server.Contracts;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Tracing;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 
 namespace EldeRen.Server.Services.Managers

@@ -1,6 +1,6 @@
 using System;
 using Jalnora.Common;
-using GeneXus.Server.Common.Services.DorveLiaServices.Security;
+using GeneXus.Server.Common.Services;
 
 namespace NormeTra.Common.Helpers
 {
@@ -26,14 +26,14 @@ namespace NormeTra.Common.Helpers
 				role = parts[1];
 			}
 
-			return GAMUserInterop.TokenHasPermission(m_AuthorizationToken, appId, role);
+			return DorveLiaServices.Security.GAMUserInterop.TokenHasPermission(m_AuthorizationToken, appId, role);
 		}
 
 		public string GetUserName()
 		{
 			string userName;
 
-			GAMUserInterop.GetUserByToken(m_AuthorizationToken, out userName);
+			DorveLiaServices.Security.GAMUserInterop.GetUserByToken(m_AuthorizationToken, out userName);
 
 			return userName;
 		}

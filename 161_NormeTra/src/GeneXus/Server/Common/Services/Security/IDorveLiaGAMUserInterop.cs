@@ -6,5 +6,10 @@ namespace GeneXus.Server.Common.Services.Security
     public interface IDorveLiaGAMUserInterop
     {
         bool UserHasPermission(string userLogin, string appName, string permissionName);
+
+        // what OAuth20AuthorizationManager asks with a request's token
+        bool TokenHasPermission(string token, string appName, string permissionName);
+
+        bool GetUserByToken(string token, out string username);
     }
 }

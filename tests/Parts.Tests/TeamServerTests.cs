@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.ServiceModel.Syndication;
+using EldeRen.Server.Contracts;
+using EldeRen.Server.Services;
+using Xunit;
+
+namespace Parts.Tests
+{
+    /// <summary>
+    /// The team server (issue 22): 511's syndication service hosted with WCF on a loopback port
+    /// the way 166's console host opens its services (a ServiceHost on the server URL plus the
+    /// .svc name, its default endpoint), and called over HTTP through 144's contract.
+    /// </summary>
+    public class TeamServerTests
+    {
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        static Rss20FeedFormatter CallRevisions(string kbName, string versionName)
+        {
+            var address = new Uri("http://127.0.0.1:" + FreePort() + "/SyndicationService.svc");
+            var host = new ServiceHost(typeof(SyndicationService), address);
+            host.AddServiceEndpoint(typeof(ISyndicationService), new BasicHttpBinding(), "");
+            host.Open();
+            try
+            {
+                var factory = new ChannelFactory<ISyndicationService>(new BasicHttpBinding(), new EndpointAddress(address));
+                try
+                {
+                    return factory.CreateChannel().GetRevisions(kbName, versionName);
+                }
+                finally
+                {
+                    factory.Abort();
+                }
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+
+        [Fact]
+        public void SyndicationServiceAnswersOverHttpWithTheFeedItsHeaderNames()
+        {
+            Rss20FeedFormatter answer = CallRevisions("SampleKB", "Trunk");
+
+            Assert.NotNull(answer.Feed);
+            var categories = answer.Feed.Categories.Select(c => c.Name).ToList();
+            Assert.Contains("Teamwork", categories);
+            Assert.Contains("EldeRen Server", categories);
+        }
+
+        [Fact]
+        public void WithoutTheBusinessLayerStartedTheFeedHasNoRevisions()
+        {
+            // The licence check (BLManager.IsBLStarted, through Connector and the refusing
+            // protection stand-ins, which give no licence information) fails inside the service;
+            // the service logs it and answers with a feed that has no title and no revisions.
+            Rss20FeedFormatter answer = CallRevisions("SampleKB", "Trunk");
+
+            Assert.Empty(answer.Feed.Items);
+            Assert.Equal("", answer.Feed.Title?.Text ?? "");
+        }
+    }
+}

@@ -18,7 +18,7 @@ namespace Vallevan.Data
 		public SqlServer2005Handler()
 		{
 			// Sets the factory only when none is set yet, so one chosen earlier is not replaced.
-			if (m_ProviderFactory == null)
+			if (ProviderFactory == null)
 			{
 				ProviderFactory = m_SqlProvider;	// Use the Sql 2005 Provider
 			}

@@ -75,6 +75,8 @@ namespace Jalnora.Udm.Framework
 		Normal = Design,
 		Default = Design,
 		EldeRen = Design,
+		/// <summary>A test model, which 511's TeamWorkService leaves out of a knowledge base's versions (made for this build).</summary>
+		Test = 300,
 		/// <summary>No model type: 731's resolvers test a model's Type against it (made for this build).</summary>
 		Invalid = -1,
 		API = Design,

@@ -81,7 +81,14 @@ namespace Jalnora.Architecture.Common.Objects
             /// <summary>
             /// The engine was not found in the compatibility mode the scripts need.
             /// </summary>
-            ServerMissingSqlCmdCompatibilityMode = 6
+            ServerMissingSqlCmdCompatibilityMode = 6,
+            /// <summary>
+            /// The names 511's TeamWorkService tests: the database is missing, the knowledge base's
+            /// model is not in it, no permissions on the database (made for this build).
+            /// </summary>
+            DBNotFound = DatabaseMissing,
+            ModelNotFound = 7,
+            NoPermissions = NoPermissionsOnDB
         }
     }
 }

@@ -29,6 +29,11 @@ namespace Jalnora.Architecture.Common.Services
 		/// <summary>
 		/// Will not merge with source but lock anything that was changed from a published or committed branch.
 		/// </summary>
-		LockModel
+		LockModel,
+
+		/// <summary>
+		/// Will lock an object on the server when it is written and keep it locked until it is committed (511's ServerHelper reports it as ServerKBWWLocks; made for this build).
+		/// </summary>
+		WriteAndCommit
 	}
 }

@@ -10,6 +10,7 @@ namespace GeneXus.Server.Common.Services
     public interface IDorveLiaSecurityService : IGxService
     {
         IDorveLiaPermissions Permissions { get; }
+        IDorveLiaResources Resources { get; }
         IDorveLiaGAMUserInterop GAMUserInterop { get; }
         IDorveLiaGAMInterop GAMInterop { get; }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
@@ -199,11 +200,11 @@ namespace EldeRen.Server.ConsoleHost
 				NormeTra.Common.BLManager.Instance.StartBL();
 				if (!Jalnora.Core.Connector.IsBLStarted)
 				{
-					System.Console.WriteLine("Error starting Elderen Server: " + Connector.StartError);
+					System.Console.WriteLine("Error starting Elderen Server: " + Jalnora.Core.Connector.StartError);
 					return;
 				}
 
-				Connector.SendMessage += new EventHandler<Connector.MessageArgs>(Connector_SendMessage);
+				Jalnora.Core.Connector.SendMessage += new EventHandler<Jalnora.Core.Connector.MessageArgs>(Connector_SendMessage);
 
 				// The listener is added only after the back end starts, so startup messages before
 				// this point reach the console directly.
@@ -283,7 +284,7 @@ namespace EldeRen.Server.ConsoleHost
 				if (Jalnora.Core.Connector.IsBLStarted)
 				{
 					Jalnora.Core.Connector.EndBL();
-					Jalnora.Architecture.Common.Services.CommonServices.Output.AddLine("EldeRen Server Shut Down");
+					Jalnora.Architecture.Common.CommonServices.Output.AddLine("EldeRen Server Shut Down");
 				}
 				Environment.Exit(exitCode);
 			}
@@ -291,9 +292,9 @@ namespace EldeRen.Server.ConsoleHost
 
         }
 
-		static void Connector_SendMessage(object sender, Connector.MessageArgs e)
+		static void Connector_SendMessage(object sender, Jalnora.Core.Connector.MessageArgs e)
 		{
-			Jalnora.Architecture.Common.Services.CommonServices.Output.AddLine(e.Message);
+			Jalnora.Architecture.Common.CommonServices.Output.AddLine(e.Message);
 		}
 	}
 

@@ -65,7 +65,7 @@ namespace Jalnora.Security.API
       private void executePrivate( )
       {
          // Errors is passed by reference, so the API may replace the collection held here.
-         new gamwebsessionerrorapi(context ).execute( "set", ref  AV11Errors) ;
+         new GeneXus.Security.API.gamwebsessionerrorapi(context ).execute( "set", ref  AV11Errors) ;
          cleanup();
       }
 

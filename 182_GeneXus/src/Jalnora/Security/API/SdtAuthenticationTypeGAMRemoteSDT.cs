@@ -96,7 +96,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Descriptions" )]
 		[XmlElement(ElementName = "Descriptions"   )]
-		public string gxTpr_Descriptions
+		public GXBaseCollection<SdtDescriptionSDT> gxTpr_Descriptions
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeGAMRemoteSDT_Descriptions ;
@@ -217,7 +217,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Datecreated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Description = "";
-			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Descriptions = "";
+			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>( context, "DescriptionSDT", "jalnora.security");
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Functionid = "";
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Gamremote = "";
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Impersonate = "";
@@ -232,7 +232,7 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtAuthenticationTypeGAMRemoteSDT_Datecreated ;
 		protected DateTime gxTv_SdtAuthenticationTypeGAMRemoteSDT_Dateupdated ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Description ;
-		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Descriptions ;
+		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtAuthenticationTypeGAMRemoteSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Functionid ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Gamremote ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Impersonate ;

@@ -95,7 +95,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Descriptions" )]
 		[XmlElement(ElementName = "Descriptions"   )]
-		public string gxTpr_Descriptions
+		public GXBaseCollection<SdtDescriptionSDT> gxTpr_Descriptions
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeGoogleSDT_Descriptions ;
@@ -203,7 +203,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeGoogleSDT_Datecreated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeGoogleSDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeGoogleSDT_Description = "";
-			gxTv_SdtAuthenticationTypeGoogleSDT_Descriptions = "";
+			gxTv_SdtAuthenticationTypeGoogleSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>( context, "DescriptionSDT", "jalnora.security");
 			gxTv_SdtAuthenticationTypeGoogleSDT_Google = "";
 			gxTv_SdtAuthenticationTypeGoogleSDT_Impersonate = "";
 			gxTv_SdtAuthenticationTypeGoogleSDT_Isenable = false;
@@ -217,7 +217,7 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtAuthenticationTypeGoogleSDT_Datecreated ;
 		protected DateTime gxTv_SdtAuthenticationTypeGoogleSDT_Dateupdated ;
 		protected string gxTv_SdtAuthenticationTypeGoogleSDT_Description ;
-		protected string gxTv_SdtAuthenticationTypeGoogleSDT_Descriptions ;
+		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtAuthenticationTypeGoogleSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeGoogleSDT_Google ;
 		protected string gxTv_SdtAuthenticationTypeGoogleSDT_Impersonate ;
 		protected bool gxTv_SdtAuthenticationTypeGoogleSDT_Isenable ;

@@ -95,7 +95,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Descriptions" )]
 		[XmlElement(ElementName = "Descriptions"   )]
-		public string gxTpr_Descriptions
+		public GXBaseCollection<SdtDescriptionSDT> gxTpr_Descriptions
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeLocalSDT_Descriptions ;
@@ -203,7 +203,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeLocalSDT_Datecreated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeLocalSDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeLocalSDT_Description = "";
-			gxTv_SdtAuthenticationTypeLocalSDT_Descriptions = "";
+			gxTv_SdtAuthenticationTypeLocalSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>( context, "DescriptionSDT", "jalnora.security");
 			gxTv_SdtAuthenticationTypeLocalSDT_Functionid = "";
 			gxTv_SdtAuthenticationTypeLocalSDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeLocalSDT_Name = "";
@@ -217,7 +217,7 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtAuthenticationTypeLocalSDT_Datecreated ;
 		protected DateTime gxTv_SdtAuthenticationTypeLocalSDT_Dateupdated ;
 		protected string gxTv_SdtAuthenticationTypeLocalSDT_Description ;
-		protected string gxTv_SdtAuthenticationTypeLocalSDT_Descriptions ;
+		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtAuthenticationTypeLocalSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeLocalSDT_Functionid ;
 		protected bool gxTv_SdtAuthenticationTypeLocalSDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeLocalSDT_Name ;

@@ -100,7 +100,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Descriptions" )]
 		[XmlElement(ElementName = "Descriptions"   )]
-		public string gxTpr_Descriptions
+		public GXBaseCollection<SdtDescriptionSDT> gxTpr_Descriptions
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeOpenIdSDT_Descriptions ;
@@ -273,7 +273,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Datecreated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Description = "";
-			gxTv_SdtAuthenticationTypeOpenIdSDT_Descriptions = "";
+			gxTv_SdtAuthenticationTypeOpenIdSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>( context, "DescriptionSDT", "jalnora.security");
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Impersonate = "";
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Name = "";
@@ -292,7 +292,7 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtAuthenticationTypeOpenIdSDT_Datecreated ;
 		protected DateTime gxTv_SdtAuthenticationTypeOpenIdSDT_Dateupdated ;
 		protected string gxTv_SdtAuthenticationTypeOpenIdSDT_Description ;
-		protected string gxTv_SdtAuthenticationTypeOpenIdSDT_Descriptions ;
+		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtAuthenticationTypeOpenIdSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeOpenIdSDT_Impersonate ;
 		protected bool gxTv_SdtAuthenticationTypeOpenIdSDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeOpenIdSDT_Name ;

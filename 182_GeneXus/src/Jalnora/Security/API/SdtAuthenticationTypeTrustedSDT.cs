@@ -100,7 +100,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Descriptions" )]
 		[XmlElement(ElementName = "Descriptions"   )]
-		public string gxTpr_Descriptions
+		public GXBaseCollection<SdtDescriptionSDT> gxTpr_Descriptions
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeTrustedSDT_Descriptions ;
@@ -273,7 +273,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeTrustedSDT_Datecreated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeTrustedSDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeTrustedSDT_Description = "";
-			gxTv_SdtAuthenticationTypeTrustedSDT_Descriptions = "";
+			gxTv_SdtAuthenticationTypeTrustedSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>( context, "DescriptionSDT", "jalnora.security");
 			gxTv_SdtAuthenticationTypeTrustedSDT_Impersonate = "";
 			gxTv_SdtAuthenticationTypeTrustedSDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeTrustedSDT_Name = "";
@@ -292,7 +292,7 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtAuthenticationTypeTrustedSDT_Datecreated ;
 		protected DateTime gxTv_SdtAuthenticationTypeTrustedSDT_Dateupdated ;
 		protected string gxTv_SdtAuthenticationTypeTrustedSDT_Description ;
-		protected string gxTv_SdtAuthenticationTypeTrustedSDT_Descriptions ;
+		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtAuthenticationTypeTrustedSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeTrustedSDT_Impersonate ;
 		protected bool gxTv_SdtAuthenticationTypeTrustedSDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeTrustedSDT_Name ;

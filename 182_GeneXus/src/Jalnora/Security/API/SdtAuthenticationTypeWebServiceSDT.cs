@@ -97,7 +97,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Descriptions" )]
 		[XmlElement(ElementName = "Descriptions"   )]
-		public string gxTpr_Descriptions
+		public GXBaseCollection<SdtDescriptionSDT> gxTpr_Descriptions
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeWebServiceSDT_Descriptions ;
@@ -231,7 +231,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Datecreated = "";
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Dateupdated = "";
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Description = "";
-			gxTv_SdtAuthenticationTypeWebServiceSDT_Descriptions = "";
+			gxTv_SdtAuthenticationTypeWebServiceSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>( context, "DescriptionSDT", "jalnora.security");
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Functionid = "";
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Impersonate = "";
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Isenable = false;
@@ -247,7 +247,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Datecreated ;
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Dateupdated ;
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Description ;
-		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Descriptions ;
+		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtAuthenticationTypeWebServiceSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Functionid ;
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Impersonate ;
 		protected bool gxTv_SdtAuthenticationTypeWebServiceSDT_Isenable ;

@@ -91,7 +91,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Languages" )]
 		[XmlElement(ElementName = "Languages"   )]
-		public string gxTpr_Languages
+		public GXBaseCollection<SdtCountrySDT_Language> gxTpr_Languages
 		{
 			get {
 				return gxTv_SdtCountrySDT_Languages ;
@@ -147,7 +147,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtCountrySDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtCountrySDT_Id = "";
 			gxTv_SdtCountrySDT_Iso_3 = "";
-			gxTv_SdtCountrySDT_Languages = "";
+			gxTv_SdtCountrySDT_Languages = new GXBaseCollection<SdtCountrySDT_Language>( context, "CountrySDT.Language", "GAM");
 			gxTv_SdtCountrySDT_Name = "";
 			gxTv_SdtCountrySDT_Usercreated = "";
 			gxTv_SdtCountrySDT_Userupdated = "";
@@ -157,7 +157,7 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtCountrySDT_Dateupdated ;
 		protected string gxTv_SdtCountrySDT_Id ;
 		protected string gxTv_SdtCountrySDT_Iso_3 ;
-		protected string gxTv_SdtCountrySDT_Languages ;
+		protected GXBaseCollection<SdtCountrySDT_Language> gxTv_SdtCountrySDT_Languages ;
 		protected string gxTv_SdtCountrySDT_Name ;
 		protected string gxTv_SdtCountrySDT_Usercreated ;
 		protected string gxTv_SdtCountrySDT_Userupdated ;

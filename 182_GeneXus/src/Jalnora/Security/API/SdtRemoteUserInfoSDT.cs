@@ -65,7 +65,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Attributes" )]
 		[XmlElement(ElementName = "Attributes"   )]
-		public string gxTpr_Attributes
+		public GXBaseCollection<SdtUserAttributeSDT> gxTpr_Attributes
 		{
 			get {
 				return gxTv_SdtRemoteUserInfoSDT_Attributes ;
@@ -234,7 +234,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Roles" )]
 		[XmlElement(ElementName = "Roles"   )]
-		public string gxTpr_Roles
+		public GxSimpleCollection<string> gxTpr_Roles
 		{
 			get {
 				return gxTv_SdtRemoteUserInfoSDT_Roles ;
@@ -326,7 +326,7 @@ namespace Jalnora.Security.API
 		public void initialize( )
 		{
 			gxTv_SdtRemoteUserInfoSDT_Address = "";
-			gxTv_SdtRemoteUserInfoSDT_Attributes = "";
+			gxTv_SdtRemoteUserInfoSDT_Attributes = new GXBaseCollection<SdtUserAttributeSDT>( context, "UserAttributeSDT", "jalnora.security");
 			gxTv_SdtRemoteUserInfoSDT_Birthday = DateTime.MinValue;
 			gxTv_SdtRemoteUserInfoSDT_City = "";
 			gxTv_SdtRemoteUserInfoSDT_Custominfo = "";
@@ -339,7 +339,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtRemoteUserInfoSDT_Last_name = "";
 			gxTv_SdtRemoteUserInfoSDT_Phone = "";
 			gxTv_SdtRemoteUserInfoSDT_Post_code = "";
-			gxTv_SdtRemoteUserInfoSDT_Roles = "";
+			gxTv_SdtRemoteUserInfoSDT_Roles = new GxSimpleCollection<string>();
 			gxTv_SdtRemoteUserInfoSDT_State = "";
 			gxTv_SdtRemoteUserInfoSDT_Timezone = "";
 			gxTv_SdtRemoteUserInfoSDT_Url_image = "";
@@ -349,7 +349,7 @@ namespace Jalnora.Security.API
 		}
 
 		protected string gxTv_SdtRemoteUserInfoSDT_Address ;
-		protected string gxTv_SdtRemoteUserInfoSDT_Attributes ;
+		protected GXBaseCollection<SdtUserAttributeSDT> gxTv_SdtRemoteUserInfoSDT_Attributes ;
 		protected DateTime gxTv_SdtRemoteUserInfoSDT_Birthday ;
 		protected string gxTv_SdtRemoteUserInfoSDT_City ;
 		protected string gxTv_SdtRemoteUserInfoSDT_Custominfo ;
@@ -362,7 +362,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtRemoteUserInfoSDT_Last_name ;
 		protected string gxTv_SdtRemoteUserInfoSDT_Phone ;
 		protected string gxTv_SdtRemoteUserInfoSDT_Post_code ;
-		protected string gxTv_SdtRemoteUserInfoSDT_Roles ;
+		protected GxSimpleCollection<string> gxTv_SdtRemoteUserInfoSDT_Roles ;
 		protected string gxTv_SdtRemoteUserInfoSDT_State ;
 		protected string gxTv_SdtRemoteUserInfoSDT_Timezone ;
 		protected string gxTv_SdtRemoteUserInfoSDT_Url_image ;

@@ -46,13 +46,18 @@ namespace Parts.Tests
 			Assert.Contains(errors, e => e.Contains("CS0103"));
 		}
 
-		// Issue 25: a pattern default's template run as 338's DefaultManager runs it, with the
-		// parameters 554's DefaultProvider prepares (its imports reach the template) and the entry
-		// source; an engine error comes back as the exception DefaultManager reports.
+		// Issue 25: a pattern default's template run as 601's Connector readies the generator and 338's
+		// DefaultManager runs it, with the parameters 554's DefaultProvider prepares (its imports reach
+		// the template) and the entry source; an engine error comes back as the exception
+		// DefaultManager reports.
 		[Fact]
 		public void ADefaultsTemplateRunsWithItsProvidersParametersAndReportsTheEngineError()
 		{
 			string path = Path.Combine(Path.GetTempPath(), "Default" + Path.GetRandomFileName().Replace(".", "") + ".dkt");
+			// As 601's Connector.StartPackages readies the generator: the packages folder and the temporary folder.
+			Generator.AddAssemblyPath(AppDomain.CurrentDomain.BaseDirectory);
+			Generator.TempPath = Path.Combine(Path.GetTempPath(), "GenXpad");
+			Generator.CleanTempPath();
 			var parameters = new Generator.GeneratorParameters();
 			Jalnora.Packages.Patterns.DefaultProvider.PrepareTemplateParameters(parameters);
 			parameters.SetParameterValue(Generator.GeneratorParameters.ParameterSource, new MemoryStream(Encoding.UTF8.GetBytes("a,b,c")));

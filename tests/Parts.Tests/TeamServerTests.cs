@@ -26,7 +26,26 @@ namespace Parts.Tests
             return port;
         }
 
+        // Mono's WCF client leaves a completed TransactionScope as the calling thread's ambient
+        // transaction, which fails every later connection opened on that thread (Npgsql enlists in
+        // it): the call runs on a thread of its own.
         static Rss20FeedFormatter CallRevisions(string kbName, string versionName)
+        {
+            Rss20FeedFormatter answer = null;
+            Exception error = null;
+            var thread = new System.Threading.Thread(() =>
+            {
+                try { answer = CallRevisionsHere(kbName, versionName); }
+                catch (Exception e) { error = e; }
+            });
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                throw error;
+            return answer;
+        }
+
+        static Rss20FeedFormatter CallRevisionsHere(string kbName, string versionName)
         {
             var address = new Uri("http://127.0.0.1:" + FreePort() + "/SyndicationService.svc");
             var host = new ServiceHost(typeof(SyndicationService), address);

@@ -17,7 +17,7 @@ namespace GeneXus.Application
 		{
 			Add(message);
 		}
-	
+
 		// Issue 19, for the workflow's programs (items 1 to ItemCount):
 		private readonly List<KeyValuePair<int, string>> details = new List<KeyValuePair<int, string>>();
 
@@ -48,5 +48,5 @@ namespace GeneXus.Application
 		{
 			return index - 1 < details.Count ? details[index - 1].Key : 0;
 		}
-}
+	}
 }

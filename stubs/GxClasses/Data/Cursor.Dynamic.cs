@@ -37,7 +37,7 @@ namespace GeneXus.Data.NTier.ADO
 				all.AddRange(parms);
 			return all.ToArray();
 		}
-	
+
 		/// <summary>The declared length of a character parameter ({ name, type, length, decimals } or a ParDef); 0 for the others.</summary>
 		private static int CharacterLength(Object parmDef)
 		{

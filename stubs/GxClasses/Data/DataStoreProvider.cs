@@ -38,10 +38,10 @@ namespace GeneXus.Data.NTier
 			DataStoreHelperBase named = helper as DataStoreHelperBase;
 			if (named != null && c.Def.IsDynamic)
 				parms = c.SetDynamicStatement(named.getDynamicStatement(cursor, context, DynamicConstraints(cursor) ?? parms), parms);
-			c.Execute(context.GetDataStore(named != null ? named.getDataStoreName() : "Default"), helper, cursor, parms);
+			c.Execute(Store, helper, cursor, parms);
 		}
 
-		/// <summary>The store the helper names (issue 19).</summary>
+		/// <summary>The store the helper names ("Default" for a helper that names none).</summary>
 		private IGxDataStore Store
 		{
 			get

@@ -116,14 +116,13 @@ namespace GeneXus.Data.NTier
 
 		public Guid getGuid(int id)
 		{
-			Object value = row[id - 1];
+			Object value = Column(id);
 			return value is DBNull ? Guid.Empty : value is Guid guid ? guid : new Guid(Convert.ToString(value));
 		}
 
-
 		public string getBLOBFile(int id, string extension, string name)
 		{
-			if (!(row[id - 1] is byte[] bytes))
+			if (!(Column(id) is byte[] bytes))
 				return string.Empty;
 			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + (string.IsNullOrEmpty(extension) ? "tmp" : extension));
 			System.IO.File.WriteAllBytes(path, bytes);

@@ -42,7 +42,7 @@ namespace GeneXus.Utils
 		{
 			values.TryRemove(key, out _);
 		}
-	
+
 		// Issue 19, for the workflow's programs:
 		/// <summary>The application's cache of the database's query results.</summary>
 		public static CacheAPI Database => GetCache("Database");
@@ -52,5 +52,5 @@ namespace GeneXus.Utils
 		{
 			values.Clear();
 		}
-}
+	}
 }

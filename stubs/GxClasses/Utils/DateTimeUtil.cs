@@ -86,7 +86,7 @@ namespace GeneXus.Utils
 		}
 		/// <summary>Today's date (no time), on this machine's clock.</summary>
 		public static DateTime Today(IGxContext context) { return DateTime.Today; }
-	
+
 		// Issue 19, for the workflow's programs:
 		/// <summary>The seconds from the second time to the first.</summary>
 		public static long TDiff(DateTime first, DateTime second)
@@ -122,5 +122,5 @@ namespace GeneXus.Utils
 				default: return System.Globalization.CultureInfo.CurrentCulture;
 			}
 		}
-}
+	}
 }

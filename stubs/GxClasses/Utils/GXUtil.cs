@@ -30,7 +30,7 @@ namespace GeneXus.Utils
 		{
 			return Uri.EscapeDataString(s ?? string.Empty);
 		}
-	
+
 		/// <summary>Waits the seconds (none for 0 or less) and answers 0 (issue 19: the workflow's schedulers wait between rounds).</summary>
 		public static short Sleep(int seconds)
 		{
@@ -38,5 +38,5 @@ namespace GeneXus.Utils
 				System.Threading.Thread.Sleep(System.TimeSpan.FromSeconds(seconds));
 			return 0;
 		}
-}
+	}
 }

@@ -22,13 +22,11 @@ namespace GeneXus.Utils
 			decimal value;
 			return decimal.TryParse((text ?? string.Empty).Trim(), NumberStyles.Float, format, out value) ? value : 0;
 		}
-	
+
 		/// <summary>The integer part of the value (its fraction dropped).</summary>
 		public static decimal Int(decimal value)
 		{
 			return System.Math.Truncate(value);
 		}
-	
-		// Issue 19, for the workflow's programs:
-}
+	}
 }

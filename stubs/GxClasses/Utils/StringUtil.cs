@@ -196,7 +196,7 @@ namespace GeneXus.Utils
 			}
 			return s;
 		}
-	
+
 		/// <summary>The character of that code.</summary>
 		public static string Chr(int code)
 		{
@@ -251,7 +251,7 @@ namespace GeneXus.Utils
 		{
 			return System.Web.HttpUtility.UrlEncode(s ?? string.Empty);
 		}
-	
+
 		// Issue 19, for the workflow's programs:
 		/// <summary>The text as a guid (the empty guid when it is none).</summary>
 		public static Guid StrToGuid(string value)
@@ -265,5 +265,5 @@ namespace GeneXus.Utils
 		{
 			return string.IsNullOrWhiteSpace(value);
 		}
-}
+	}
 }

@@ -38,6 +38,9 @@ namespace GeneXus.Data.NTier.ADO
 			return all.ToArray();
 		}
 
+		/// <summary>Whether the cursor runs a statement its helper built for the call.</summary>
+		internal bool HasDynamicStatement => dynamicParmDefs != null;
+
 		/// <summary>The declared length of a character parameter ({ name, type, length, decimals } or a ParDef); 0 for the others.</summary>
 		private static int CharacterLength(Object parmDef)
 		{

@@ -3,7 +3,8 @@
 // generated statements are written for SQL Server ([Name] identifiers, WITH (NOLOCK) hints);
 // the stand-in's data stores are PostgreSQL, so the statement is kept with its identifiers
 // quoted ("Name", the same case: the tables are made with those names) and the hints dropped
-// (WITH (UPDLOCK) becomes FOR UPDATE). Parameters keep their @names, which Npgsql binds.
+// (WITH (UPDLOCK) becomes FOR UPDATE; DATEADD becomes an interval added). Parameters keep their
+// @names, which Npgsql binds.
 using System;
 using System.Text.RegularExpressions;
 
@@ -45,7 +46,25 @@ namespace GeneXus.Data.NTier.ADO
 			// SQL Server's convert(type, value) of a plain value is PostgreSQL's CAST(value AS type).
 			sql = Regex.Replace(sql, @"\bconvert\(\s*(\w+)\s*,\s*([^()]+?)\s*\)", m =>
 				"CAST(" + m.Groups[2].Value + " AS " + (m.Groups[1].Value.ToLowerInvariant() == "datetime" ? "timestamp" : m.Groups[1].Value) + ")", RegexOptions.IgnoreCase);
+			// SQL Server's DATEADD(unit, number, date) is PostgreSQL's date plus that many units.
+			sql = Regex.Replace(sql, @"\bDATEADD\(\s*(\w+)\s*,\s*(\(?[^(),]+\)?)\s*,\s*([^(),]+?)\s*\)", m =>
+				"(CAST(" + m.Groups[3].Value + " AS timestamp) + CAST(" + m.Groups[2].Value + " AS integer) * interval '1 " + DateAddUnit(m.Groups[1].Value) + "')", RegexOptions.IgnoreCase);
 			return updLock ? sql + " FOR UPDATE" : sql;
+		}
+
+		/// <summary>PostgreSQL's name of a DATEADD unit (SQL Server's names and abbreviations).</summary>
+		private static string DateAddUnit(string unit)
+		{
+			switch (unit.ToLowerInvariant())
+			{
+				case "yy": case "yyyy": case "year": return "year";
+				case "mm": case "m": case "month": return "month";
+				case "wk": case "ww": case "week": return "week";
+				case "hh": case "hour": return "hour";
+				case "mi": case "n": case "minute": return "minute";
+				case "ss": case "s": case "second": return "second";
+				default: return "day";
+			}
 		}
 	}
 }

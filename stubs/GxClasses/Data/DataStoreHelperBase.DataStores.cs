@@ -3,8 +3,9 @@
 // statement of a dynamic cursor, and the WHERE clause that its helper builds for that statement; a
 // helper whose cursors declare their parameters as ParDef has no setParameters of its own: the
 // call's values are bound in the order of the cursor's ParDefs, a nullable one taking two (whether
-// it is null, then its value). The business application's programs have one helper for each of
-// their data stores ("__default", "__sytavia", "__azure", "__acta", "__gam"), each naming its own.
+// it is null, then its value; a dynamic cursor's, those its statement uses). The business
+// application's programs have one helper for each of their data stores ("__default", "__sytavia",
+// "__azure", "__acta", "__gam"), each naming its own.
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;
@@ -41,6 +42,8 @@ namespace GeneXus.Data.NTier
 			Cursor cursor = stmt as Cursor;
 			if (cursor == null || cursor.Def.ParmDefs.Length == 0 || !(cursor.Def.ParmDefs[0] is ParDef))
 				return false;
+			if (cursor.HasDynamicStatement)
+				return SetDynamicParDefParameters(stmt, cursor.Def.ParmDefs, parms);
 			int next = 0;
 			for (int id = 1; id <= cursor.Def.ParmDefs.Length; id++)
 			{
@@ -54,6 +57,25 @@ namespace GeneXus.Data.NTier
 				if (value is DateTime date && date == DateTime.MinValue)
 					value = null;
 				stmt.SetParameter(id, value);
+			}
+			return true;
+		}
+	
+		/// <summary>
+		/// Binds a dynamic cursor's values by its ParDefs: parms holds one flag for each ParDef (0 where the
+		/// built statement uses it), then one value for each; only the used ones are the statement's parameters.
+		/// </summary>
+		private static bool SetDynamicParDefParameters(IFieldSetter stmt, Object[] defs, Object[] parms)
+		{
+			int id = 1;
+			for (int i = 0; i < defs.Length && defs.Length + i < parms.Length; i++)
+			{
+				if (Convert.ToInt32(parms[i]) != 0)
+					continue;
+				Object value = parms[defs.Length + i];
+				if (value is DateTime date && date == DateTime.MinValue)
+					value = null;
+				stmt.SetParameter(id++, value);
 			}
 			return true;
 		}

@@ -17,7 +17,14 @@ namespace GeneXus.Http.Server
 		public HttpResponse Response => HttpContext.Current?.Response;
 
 		public void AppendHeader(string name, string value) => Response.AppendHeader(name, value);
-		public void AddString(string text) => Response.Write(text);
+		/// <summary>Writes the text to the answer; a program run from the command line has none, and writes it to its output.</summary>
+		public void AddString(string text)
+		{
+			if (Response != null)
+				Response.Write(text);
+			else
+				System.Console.Out.Write(text);
+		}
 		public void AddFile(string path) => Response.WriteFile(path);
 	}
 }

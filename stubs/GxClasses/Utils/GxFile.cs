@@ -1,10 +1,11 @@
 // Stand-in for GeneXus.Utils.GxFile of GxClasses.dll, the runtime library of the generated
-// programs: a file named by its Source, a relative one taken from the base directory given.
+// programs: a file named by its Source, a relative one taken from the base directory given (a
+// backslash in it separates folders too).
 using System.IO;
 
 namespace GeneXus.Utils
 {
-	public class GxFile
+	public partial class GxFile
 	{
 		readonly string baseDirectory;
 
@@ -19,7 +20,8 @@ namespace GeneXus.Utils
 
 		public string GetAbsoluteName()
 		{
-			return Path.GetFullPath(Path.IsPathRooted(Source) ? Source : Path.Combine(baseDirectory, Source));
+			string source = Source.Replace('\\', Path.DirectorySeparatorChar);
+			return Path.GetFullPath(Path.IsPathRooted(source) ? source : Path.Combine(baseDirectory, source));
 		}
 
 		public bool Exists()

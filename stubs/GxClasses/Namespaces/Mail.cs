@@ -1,9 +1,0 @@
-// Stand-in for the namespace GeneXus.Mail of GxClasses.dll, the runtime library of the generated
-// programs: their using lines name it and none of them calls a type of it; this internal marker
-// makes the namespace exist for those lines.
-namespace GeneXus.Mail
-{
-	internal static class NamespaceMarker
-	{
-	}
-}

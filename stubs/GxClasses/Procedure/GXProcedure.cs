@@ -1,6 +1,7 @@
 // Stand-in for GeneXus.Procedure.GXProcedure of GxClasses.dll, the runtime library of the
 // generated programs: the base of the generated procedures (their context, whether they run as
 // the main program, and their end).
+using System;
 using System.Diagnostics;
 using System.Globalization;
 using System.Threading;
@@ -78,9 +79,9 @@ namespace GeneXus.Procedure
 		/// <summary>
 		/// Runs a submitted call on a pool thread, with the caller's culture.
 		/// </summary>
-		protected void Submit(WaitCallback callback, object state)
+		protected void Submit(Action<object> callback, object state)
 		{
-			ThreadPool.QueueUserWorkItem(PropagateCulture(callback), state);
+			ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(callback)), state);
 		}
 
 		/// <summary>

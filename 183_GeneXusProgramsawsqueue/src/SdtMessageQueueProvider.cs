@@ -8,7 +8,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using GeneXus.Serialization;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;

@@ -6,7 +6,6 @@ namespace GeneXus.Programs.genexusmessagingmessagebroker {
    using System.Xml.Serialization;
    using GeneXus.Data;
    using GxClasses.Web;
-   using GeneXus.Security.Api;
    using GeneXus.Procedure;
    using GeneXus.Http.Server;
    /// <summary>

@@ -3,11 +3,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Mock;
-using GeneXus.Mock.Api;
-using GeneXus.Store;
 using GeneXus.Utils;
-using GeneXus.Znet;
 using GeneXus.Programs;
 using GeneXus.Programs.azureservicebus;
 

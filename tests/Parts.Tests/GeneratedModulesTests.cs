@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using GeneXus.Application;
+using GeneXus.Utils;
 using GeneXus.Programs.genexuscryptography;
 using GeneXus.Programs.genexusjwt;
 using GeneXus.Programs.genexusjwt.deprecated;
@@ -474,6 +475,93 @@ namespace Parts.Tests
 			Assert.Equal("north", sent.GetBaggageItem("tenant"));
 			Assert.Equal(System.Diagnostics.ActivityStatusCode.Error, sent.Status);
 			Assert.Equal("mail server refused", sent.StatusDescription);
+		}
+
+		/// <summary>A queue name of this run, so that no test finds another's messages.</summary>
+		private static string QueueName(string prefix)
+		{
+			return prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		[Fact]
+		public void MessageSentToAQueueIsReceivedBackAndDeleted()
+		{
+			string name = QueueName("orders");
+			GXBaseCollection<SdtMessages_Message> errors;
+			bool success;
+			var queue = new GeneXus.Programs.azurequeue.SdtMessageQueueProvider(context).connect(name, "UseDevelopmentStorage=true", out errors, out success);
+			Assert.True(success);
+			var message = new GeneXus.Programs.genexusmessagingqueue.simplequeue.SdtMessage(context);
+			message.gxTpr_Messageid = "order-42";
+			message.gxTpr_Messagebody = "{\"total\":17.5}";
+			var attribute = new GeneXus.Programs.genexusmessagingqueue.simplequeue.SdtMessageProperty(context);
+			attribute.gxTpr_Propertykey = "priority";
+			attribute.gxTpr_Propertyvalue = "high";
+			message.gxTpr_Messageattributes.Add(attribute);
+
+			var sent = queue.sendmessage(message, out errors, out success);
+			Assert.True(success);
+			Assert.Equal("Sent", sent.gxTpr_Messagestatus);
+			Assert.Equal("order-42", sent.gxTpr_Messageid);
+			Assert.Equal(1, queue.getqueuelength(out errors, out success));
+			// the queue is a folder under the one that the setting MESSAGE_QUEUE_FOLDER names
+			Assert.Single(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "queues", name)));
+
+			var received = queue.receivemessages(out errors, out success);
+			Assert.True(success);
+			var got = Assert.Single(received);
+			Assert.Equal("order-42", got.gxTpr_Messageid);
+			Assert.Equal("{\"total\":17.5}", got.gxTpr_Messagebody);
+			Assert.Equal("high", got.gxTpr_Messageattributes.Item(1).gxTpr_Propertyvalue);
+			Assert.Equal(sent.gxTpr_Servermessageid, got.gxTpr_Messagehandleid);
+
+			Assert.Equal("Deleted", queue.deletemessage(got, out errors, out success).gxTpr_Messagestatus);
+			Assert.True(success);
+			Assert.Equal(0, queue.getqueuelength(out errors, out success));
+			// a message deleted once is not there to delete again
+			Assert.Equal("Failed", queue.deletemessage(got, out errors, out success).gxTpr_Messagestatus);
+			Assert.False(success);
+			Assert.Equal("MessageNotFound", errors.Item(1).gxTpr_Id);
+		}
+
+		[Fact]
+		public void QueueUrlWithNoQueueNameIsRefusedAndItsQueueTakesNoMessage()
+		{
+			GXBaseCollection<SdtMessages_Message> errors;
+			bool success;
+			var queue = new GeneXus.Programs.awsqueue.SdtMessageQueueProvider(context).connect("https://sqs.us-east-1.amazonaws.com/", out errors, out success);
+			Assert.False(success);
+			Assert.Equal("InvalidQueueURL", errors.Item(1).gxTpr_Id);
+			queue.sendmessage(new GeneXus.Programs.genexusmessagingqueue.simplequeue.SdtMessage(context), out errors, out success);
+			Assert.False(success);
+			Assert.Equal("NotConnected", errors.Item(1).gxTpr_Id);
+		}
+
+		[Fact]
+		public void BrokerMessageIsReceivedUnderALockAndGoneOnlyOnceCompleted()
+		{
+			string name = QueueName("invoices");
+			GXBaseCollection<SdtMessages_Message> errors;
+			bool success;
+			var broker = new GeneXus.Programs.azureservicebus.SdtMessageBrokerProvider(context).connect(name, "Endpoint=sb://localhost/", out errors, out success);
+			Assert.True(success);
+			var message = new GeneXus.Programs.genexusmessagingmessagebroker.SdtMessage(context);
+			message.gxTpr_Messagebody = "invoice 7";
+			Assert.True(broker.sendmessage(message, "", out errors));
+
+			var first = broker.receivemessage("", out errors, out success);
+			Assert.True(success);
+			Assert.Equal("invoice 7", first.gxTpr_Messagebody);
+			// locked by that receive: no other receive gets it
+			Assert.Null(broker.receivemessage("", out errors, out success));
+			// abandoned, it is received again; completed, it is gone
+			Assert.True(broker.consumemessage(first, "{\"ConsumeMode\":1}", out errors));
+			var again = broker.receivemessage("", out errors, out success);
+			Assert.Equal(first.gxTpr_Messagehandleid, again.gxTpr_Messagehandleid);
+			Assert.True(broker.consumemessage(again, "{\"ConsumeMode\":0}", out errors));
+			Assert.Null(broker.receivemessage("", out errors, out success));
+			Assert.False(broker.consumemessage(again, "", out errors));
+			Assert.Equal("MessageLockLost", errors.Item(1).gxTpr_Id);
 		}
 	}
 }

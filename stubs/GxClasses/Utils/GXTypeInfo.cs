@@ -9,14 +9,43 @@ namespace GeneXus.Utils
 {
 	public class GXTypeInfo
 	{
+		/// <summary>
+		/// Type information that a generated type declares with its properties' metadata (props); the
+		/// properties themselves are found when the type first uses it.
+		/// </summary>
+		public GXTypeInfo()
+		{
+		}
+
 		public GXTypeInfo(Type type)
 		{
+			Bind(type);
+		}
+
+		/// <summary>
+		/// Finds the gxTpr_ properties of the type, once.
+		/// </summary>
+		internal GXTypeInfo Bind(Type type)
+		{
+			if (Properties != null)
+				return this;
 			Properties = new Dictionary<string, PropertyInfo>(StringComparer.OrdinalIgnoreCase);
 			foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
 				if (property.Name.StartsWith("gxTpr_", StringComparison.Ordinal) && property.GetIndexParameters().Length == 0
 					&& !Properties.ContainsKey(property.Name.Substring(6)))
 					Properties.Add(property.Name.Substring(6), property);
+			return this;
 		}
+
+		/// <summary>
+		/// The metadata of the properties, as the generated type declares them.
+		/// </summary>
+		public List<GXTypeMetadata> props { get; set; }
+
+		/// <summary>
+		/// The external type that the generated type stands for, if any.
+		/// </summary>
+		public string extType { get; set; }
 
 		/// <summary>
 		/// The gxTpr_ properties by their name without the prefix, in any case.

@@ -33,7 +33,7 @@ namespace GeneXus.Utils
 			{
 				if (TypeInfo == null)
 					TypeInfo = new GXTypeInfo(GetType());
-				return TypeInfo;
+				return TypeInfo.Bind(GetType());
 			}
 		}
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
@@ -85,5 +86,35 @@ namespace Jalnora.Generators
 			get { return m_Model.GetAs<BeldeLia>().MobileTargetFullPath; }
 		}
 
+
+		// The members below are the later IModelData's (366 SmartDevicesAdapter.cs), which this
+		// older form lacked; written from their callers (GeneratorInstance, UIGeneratorExtension).
+		// The query of the later form is the object list command of this one.
+		IEnumerable<object> IModelData.Select(object query, IDictionary<string, object> context)
+		{
+			return Select(query as IObjectListCommand, context);
+		}
+
+		IEnumerable<object> IModelData.SelectMains(object query, IDictionary<string, object> context)
+		{
+			return SelectMains(query as IObjectListCommand, context);
+		}
+
+		public virtual IList<Jalnora.Architecture.Interfaces.IMetadataKBObject> GetLanguages()
+		{
+			return Language.GetAll(m_Model).Cast<Jalnora.Architecture.Interfaces.IMetadataKBObject>().ToList();
+		}
+
+		public virtual bool IsBusinessComponent(Jalnora.Architecture.Interfaces.IMetadataKBObject obj)
+		{
+			Transaction transaction = obj as Transaction;
+			return transaction != null && transaction.IsBusinessComponent;
+		}
+
+		public virtual Jalnora.Packages.Generators.GeneratorExtension GetExtension(IDictionary<string, object> context)
+		{
+			// This model data names no generator extension; UIGeneratorExtension then generates nothing.
+			return null;
+		}
 	}
 }

@@ -1,4 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Packages.Patterns.Objects;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Location;

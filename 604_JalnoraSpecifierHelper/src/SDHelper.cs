@@ -7,6 +7,8 @@ using Jalnora.Udm.Framework.References;
 using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Elderen.Common.CustomTypes;
+using Jalnora.Packages.Patterns;
+using Jalnora.Packages.Patterns.Objects;
 using System;
 using System.Drawing;
 using System.IO;

@@ -96,7 +96,15 @@ namespace Jayrock.Json
 
 		void IDisposable.Dispose()
 		{
-			Close();
+			Dispose(true);
+		}
+
+		// Disposing closes the writer; a derived writer overrides this to release what it holds
+		// (762's ApplicationMetadataGenerator closes its stream after it).
+		protected virtual void Dispose(bool disposing)
+		{
+			if (disposing)
+				Close();
 		}
 	}
 }

@@ -1,23 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Packages.Patterns.Design;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Generators.UI;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Utils;
-using Jalnora.Architecture.Common.Objects.Properties;
-using Jalnora.Architecture.Common.Definitions;
 
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Generators.Metadata;
-using Jalnora.Generators.Properties;
 using Jalnora.Generators.Metadata.WWSD;
-using Jalnora.Specifier.Tools;
-using Jalnora.Generators.Layout;
 using Jalnora.Generators.Tools.UIGenerator;
-using Jalnora.Architecture.Common.Interfaces;
 using System.Runtime.CompilerServices;
 
 namespace LayoutGridModel

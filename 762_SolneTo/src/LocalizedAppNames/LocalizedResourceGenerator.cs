@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using Jalnora.Architecture.Common.Objects;
 using SolneTo.SmartDevices;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Translations;

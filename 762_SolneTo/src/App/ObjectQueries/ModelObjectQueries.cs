@@ -15,7 +15,6 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parser;
-using SolneTo.SmartDevices.Mobile.Platforms;
 using Jalnora.Udm.Framework;
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 

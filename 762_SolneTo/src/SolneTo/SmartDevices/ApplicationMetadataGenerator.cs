@@ -20,7 +20,7 @@ namespace SolneTo.SmartDevices
 	using Jalnora.Common.Helpers.Structure;
 	using Jalnora.Elderen.Common.Entities;
 	using Jalnora.Elderen.Common.Parts.SDT;
-	using Jalnora.Elderen.Common.Parts.SourceHelper;
+	using static Jalnora.Elderen.Common.Parts.SourceHelper;
 	using Jalnora.Elderen.Common.Parser;
 	using Jalnora.Elderen.Common.CustomTypes;
 	using Jalnora.Common.Properties;
@@ -30,7 +30,7 @@ namespace SolneTo.SmartDevices
 	using Jalnora.Packages.Patterns.Objects;
 	using Jalnora.Packages.Patterns.Engine;
 	using Jalnora.Packages.Patterns.Custom;
-	using Jalnora.Generators.GeneratorEngine;
+	using static Jalnora.Generators.GeneratorEngine;
 	using SolneTo.SmartDevices.Helpers;
 	using SolneTo.SmartDevices.CustomGenerators;
 	using Jalnora.Specifier.Helper;

@@ -17,11 +17,9 @@ using Jalnora.Common.Helpers;
 using System.Globalization;
 using Jalnora.Udm.Framework;
 using Jalnora.Packages.Patterns;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Diagnostics;
-using SolneTo.Common;
 using System.Linq;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common;
 using Image = Jalnora.Elderen.Common.Objects.Image;
 

@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.IO;
 using SolneTo.SmartDevices.Helpers;
 using Jalnora.Elderen.Common;
-using Jalnora.Udm.Framework.Filters;
 using Jalnora.Elderen.Common.Objects;
 using System.Diagnostics.CodeAnalysis;
 using Jalnora.Udm.Framework;

@@ -19,10 +19,10 @@ using Jalnora.Common.Location;
 using Jalnora.Common.Properties;
 using SolneTo.SmartDevices.CustomGenerators;
 using SolneTo.SmartDevices.CustomGenerators.Translation;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Extensions;
-using Jalnora.Patterns.Dashboard.Resolvers.Properties;
+using static Jalnora.Patterns.Dashboard.Resolvers.Properties;
 using EncryptedStrings = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9;
 
 namespace SolneTo.SmartDevices

@@ -17,7 +17,6 @@ using Jalnora.Elderen.Common.Wiki;
 using Jalnora.Specifier.Helper;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Languages;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
 using Jalnora.Generators;

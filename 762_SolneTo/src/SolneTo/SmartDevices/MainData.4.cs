@@ -4,34 +4,25 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Enums;
-using Jalnora.Common.Extensions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Extensions;
-using Jalnora.Elderen.Common.Extensions.Helpers;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Managers;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Parser;
-using Jalnora.Elderen.Common.Requirement;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Wiki;
-using SolneTo.SmartDevices.Android.Helpers;
-using SolneTo.SmartDevices.Android.Resources;
 using SolneTo.SmartDevices.Helpers;
 using Jalnora.Generators;
 using Jalnora.Packages.Patterns.Objects;
 using System.Xml.Linq;
 using Jalnora.Specifier.Helper;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Objects.Roles;
 #pragma warning disable 618
 
 namespace SolneTo.SmartDevices

@@ -6,7 +6,6 @@ using System.Linq;
 using Jalnora.Generators;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Elderen.Common;
-using Jalnora.Architecture.Language.Common.Objects;
 using System;
 using System.Runtime.CompilerServices;
 using Jalnora.Elderen.Common.Objects;

@@ -8,26 +8,19 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Common.Extensions;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Helpers.VisualStudio;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Interfaces;
-using Jalnora.Elderen.Common.Nodes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
-using SolneTo.Common.Helpers;
 using SolneTo.SmartDevices.Helpers;
 using SolneTo.SmartDevices.Windows.Helpers;
-using SolneTo.Intermediate.Helpers;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Specifier.Helper;
 using Jalnora.Elderen.Common.CustomTypes;
-using SolneTo.SmartDevices.Android.Helpers;
 using Jalnora.Elderen.Common.Extensions;
 
 namespace SolneTo.SmartDevices

@@ -13,11 +13,9 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Specifier.Helper;
 using System.IO;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Common.Helpers.IO;
 using Path = Jalnora.Common.Helpers.IO.Path;
 using Jalnora.Elderen.Common.Wiki;
-using SolneTo.SmartDevices.UI;
 
 namespace SolneTo.SmartDevices
 {

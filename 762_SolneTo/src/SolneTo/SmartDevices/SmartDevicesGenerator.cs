@@ -21,6 +21,7 @@ using Jalnora.Elderen.Common.Services;
 using Jalnora.Generators;
 using Jalnora.Generators.Definitions;
 using Elderen.Win;
+using SolneTo.SmartDevices.Run;
 
 namespace SolneTo.SmartDevices
 {

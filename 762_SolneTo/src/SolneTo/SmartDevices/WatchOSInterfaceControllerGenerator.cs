@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
 using System.IO;

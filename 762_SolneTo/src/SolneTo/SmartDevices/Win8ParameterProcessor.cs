@@ -1,11 +1,8 @@
 using System.Collections.Generic;
-using Jalnora.Common.Utils;
 using Jalnora.Generators;
 using Jalnora.Specifier;
 using System.Runtime.CompilerServices;
-using Jalnora.Architecture.Common.Interfaces;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Elderen.Common.Interfaces;
 
 namespace SolneTo.SmartDevices
 {

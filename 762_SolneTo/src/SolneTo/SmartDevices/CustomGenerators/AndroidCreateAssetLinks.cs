@@ -12,7 +12,7 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 
 namespace SolneTo.SmartDevices.CustomGenerators
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using SolneTo.SmartDevices;
 using Antlr4.StringTemplate;
 using System.Text;

@@ -1,4 +1,4 @@
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -8,7 +8,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Wiki;
 using System.IO;
 using Jalnora.Common.Collections;
-using WpfEditor = Jalnora.Elderen.Common.Forms.WpfEditor;
 
 namespace SolneTo.SmartDevices.CustomGenerators
 {

@@ -5,7 +5,7 @@ using System.IO;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Elderen.Common.Wiki;
 
 namespace SolneTo.SmartDevices.CustomGenerators

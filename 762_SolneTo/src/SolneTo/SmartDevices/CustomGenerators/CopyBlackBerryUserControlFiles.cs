@@ -6,7 +6,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Services;
 using SolneTo.SmartDevices.Helpers;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Common.Helpers.IO;
 
 namespace SolneTo.SmartDevices.CustomGenerators

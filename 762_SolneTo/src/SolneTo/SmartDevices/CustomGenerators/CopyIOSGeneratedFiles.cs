@@ -5,7 +5,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using SolneTo.SmartDevices.Helpers;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 
 namespace SolneTo.SmartDevices.CustomGenerators
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common.Entities;

@@ -6,7 +6,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Elderen.Common.Wiki;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Services;
 using System.IO;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 
 namespace SolneTo.SmartDevices.CustomGenerators
 {

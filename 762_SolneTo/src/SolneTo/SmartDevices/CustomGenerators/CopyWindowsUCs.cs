@@ -4,7 +4,7 @@ using System.IO;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using SolneTo.SmartDevices.Helpers;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 
 namespace SolneTo.SmartDevices.CustomGenerators
 {

@@ -1,4 +1,3 @@
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Entities;
 using System.Collections.Generic;
@@ -12,7 +11,6 @@ using Jalnora.Elderen.Common;
 using Jalnora.Generators.Metadata.WWSD;
 using Jalnora.Generators.Tools;
 using Jalnora.Generators.Metadata.Dashboard;
-using Jalnora.Generators.Metadata.SDTransaction;
 
 namespace SolneTo.SmartDevices.CustomGenerators
 {

@@ -7,7 +7,7 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Udm.Framework;
 using Antlr4.StringTemplate;
 using Jalnora.Common.Tracing;

@@ -5,7 +5,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.ToWikiPackage;
 using System.IO;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 
 namespace SolneTo.SmartDevices.CustomGenerators
 {

@@ -5,7 +5,7 @@ using System.Text;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Extensions;
-using Jalnora.Patterns.Dashboard.Resolvers.Properties.PATTERN;
+using static Jalnora.Patterns.Dashboard.Resolvers.Properties.PATTERN;
 using System.Text.RegularExpressions;
 using System.Linq;
 using Antlr4.StringTemplate;

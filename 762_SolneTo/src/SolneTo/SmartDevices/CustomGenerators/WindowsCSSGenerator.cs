@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Services;

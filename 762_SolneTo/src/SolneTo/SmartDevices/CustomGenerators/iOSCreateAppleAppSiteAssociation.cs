@@ -1,7 +1,7 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jayrock.Json;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Extensions;
 using Jalnora.Generators;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using System;
 using System.Collections.Generic;
 using System.IO;

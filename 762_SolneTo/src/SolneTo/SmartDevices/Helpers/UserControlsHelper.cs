@@ -11,7 +11,6 @@ using System;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
-using Jalnora.Architecture.BL.Framework.Operations;
 using Jalnora.Specifier.Helper;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Properties;

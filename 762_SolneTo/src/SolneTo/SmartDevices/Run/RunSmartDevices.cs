@@ -12,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using System.Management.Automation.Runspaces;
 
 namespace SolneTo.SmartDevices.Run
 {

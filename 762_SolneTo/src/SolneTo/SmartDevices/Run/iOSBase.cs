@@ -10,7 +10,6 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.Common.Location;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Location;
 using Jalnora.Common.Diagnostics;

@@ -9,7 +9,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Generators;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Packages.Patterns.Objects;
 using Antlr4.StringTemplate;

@@ -1,16 +1,9 @@
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Generators.UI;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Generators.Core;
-using Jalnora.Generators.Core.EntryPoints.Jayrock;
-using Jalnora.Generators.ServiceActions.Jayrock;
-using Jalnora.Architecture.Common.Objects.Properties.Types;
 using Jalnora.Common.Helpers.IO;
 using System.Runtime.CompilerServices;
 using Jalnora.Generators.Tools.UIGenerator;
-using Jalnora.Elderen.Common.Objects.Webpanel;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Common.Helpers;
 using SolneTo.SmartDevices.WinJS;

@@ -1,8 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Elderen.Common.Parts.WAW;
-using Jalnora.Elderen.Common.Parts.WWD;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;

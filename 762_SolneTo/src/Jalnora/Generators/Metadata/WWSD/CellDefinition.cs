@@ -10,8 +10,6 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Slides;
-using Jalnora.VisualForms.Resources.Properties;
 using Newtonsoft.Json;
 using Jalnora.Generators.Tools.UIGenerator;
 

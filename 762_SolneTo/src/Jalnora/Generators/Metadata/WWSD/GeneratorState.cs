@@ -1,4 +1,3 @@
-using Jalnora.Elderen.Common.Layout;
 
 namespace Jalnora.Generators.Metadata.WWSD
 {

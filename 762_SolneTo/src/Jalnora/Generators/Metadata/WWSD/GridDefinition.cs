@@ -1,11 +1,8 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Helpers.Gambling;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Themes;
-using SolneTo.WebPanel;
-using SolneTo.WebPanel.WWSD;
 using Jayrock.Json;
 using Newtonsoft.Json;
 using System;

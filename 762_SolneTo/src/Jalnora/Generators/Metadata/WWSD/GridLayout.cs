@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Parts.SDPanel;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Common.Properties;
-using Jalnora.Generators.Common;
-using Jalnora.Generators.Core.Properties;
 using Jalnora.Elderen.Common.Types;
 
 namespace Jalnora.Generators.Metadata.WWSD

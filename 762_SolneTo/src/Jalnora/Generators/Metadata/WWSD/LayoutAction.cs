@@ -1,7 +1,4 @@
-using Jalnora.Elderen.Common.Layout;
-using SolneTo.SmartDevices.HTML.Common;
 using SolneTo.SmartDevices.Win8.Helpers;
-using Jalnora.Generators.HTML.Model;
 using Newtonsoft.Json;
 using System;
 using System.Runtime.CompilerServices;

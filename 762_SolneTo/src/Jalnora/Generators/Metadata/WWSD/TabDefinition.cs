@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SolneTo.SmartDevices.CommonHelper.CommonControl;
 using SolneTo.SmartDevices.Win8.Helpers;
 using Newtonsoft.Json;
 

@@ -1,11 +1,8 @@
 using System.Linq;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Parts.SDPanel;
 using SolneTo.SmartDevices.Win8.Helpers;
 using Jalnora.Generators.Metadata.WWSD;
-using SolneTo.SmartDevices.Win8.Controls;
-using SolneTo.SmartDevices.WWSD.Controls;
 using System.Collections;
 using System.Collections.Generic;
 using System;

@@ -2,7 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Newtonsoft.Json;
-using Jalnora.Packages.Patterns.WW.Services;
 using Jalnora.Generators.Metadata.WWSD;
 using Jalnora.Elderen.Common.Parts;
 

@@ -2,16 +2,12 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Classes;
 using XmlSchemaTypeAttribute = System.Xml.Serialization.XmlTypeAttribute;
-using ConditionDefinition = Jalnora.Architecture.Common.Objects.ConditionDefinition;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Core;
 using Newtonsoft.Json;
 using Jalnora.Elderen.Common.Parts.Layout;
 using System.Web;
-using GeneXus.Generators.WorkWith;
 
 namespace Jalnora.Generators.Metadata.WWSD
 {

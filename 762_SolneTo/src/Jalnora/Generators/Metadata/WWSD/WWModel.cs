@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Management.Automation.Runspaces;
-using System.Management.Automation;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Jalnora.Generators.Metadata.WWSD;
 using System.Runtime.CompilerServices;
-using Jalnora.Generators.WWD.Metadata.WWStructure.CssEnabler;
 using System.ComponentModel.Design;
 using System.Xml.Serialization;
 using Newtonsoft.Json;

@@ -1,5 +1,4 @@
 using SolneTo.SmartDevices.Win8.Helpers;
-using Jalnora.Generators.HTML.Model;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -10,18 +10,14 @@ using Jalnora.Specifier.Helper;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Elderen.Common;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Common.Factories;
 using Jalnora.Architecture.Common.Services;
 using System.Web;
-using SolneTo.SmartDevices.Common;
 using Newtonsoft.Json;
 using Jalnora.Architecture.Common;
-using Jalnora.Elderen.Common.Objects.HtmlComponents;
 
 namespace Jalnora.Generators.Tools.UIGenerator
 {

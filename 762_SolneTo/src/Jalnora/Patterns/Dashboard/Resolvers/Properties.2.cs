@@ -2,24 +2,17 @@ using System;
 using System.Xml.Serialization;
 
 
-using Jalnora.Architecture.Common.Builders;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Packaging;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Structure.GeneXML;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Elderen.Common.Parts.UserControl;
 using Jalnora.Udm.Framework;
 using System.Runtime.CompilerServices;
-using Jalnora.Architecture.Common.PropertyValueResolvers;
-using Jalnora.Architecture.Common.PropertyDescriptors;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Elderen.Common.CustomTypes;
 

@@ -4,7 +4,6 @@ using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using System.Runtime.CompilerServices;
-using static StringProtection.EncodedStrings;
 namespace Jalnora.Patterns.Dashboard.Resolvers {
 	public static partial class Properties {
 		public static partial class PATTERN {

@@ -5,10 +5,8 @@ using Jalnora.Generators.Metadata.WWSD;
 
 using Jalnora.Architecture.Common.Objects;
 
-using Jalnora.Common.Helpers.XBuilder;
 using Jalnora.Common.Helpers.Structure;
 
-using Jalnora.Generators.Metadata.WWSD.Labels;
 
 using Jalnora.Elderen.Common;
 

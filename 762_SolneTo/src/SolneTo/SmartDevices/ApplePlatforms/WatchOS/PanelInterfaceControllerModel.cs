@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using SolneTo.SmartDevices.Xamarin.ApplePlatforms;
 using Jalnora.Generators.Metadata.SDTheme;
 using Jalnora.Generators.Metadata.WWSD;
 

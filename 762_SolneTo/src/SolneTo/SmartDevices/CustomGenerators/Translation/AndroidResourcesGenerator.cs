@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Reflection;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 

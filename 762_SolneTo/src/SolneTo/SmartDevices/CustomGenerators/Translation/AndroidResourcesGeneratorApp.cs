@@ -1,4 +1,4 @@
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -6,7 +6,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common;
-using Jalnora.Architecture.BL.Framework.Properties;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Udm.Framework;
 

@@ -1,6 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jayrock.Json;
 using Jayrock.Json.Conversion;
 using System.Collections.Generic;
@@ -105,7 +105,7 @@ namespace SolneTo.SmartDevices.CustomGenerators.Translation
         /// </summary>
         public static Language GetKBLanguage(KBModel model)
         {
-            Genexus.Common.CustomTypes.LanguageReference defaultLanguage = model.KB.Properties.GetPropertyValue<Genexus.Common.CustomTypes.LanguageReference>(AndroidResourcesHelper.JsonPropertyDefaultLanguage);
+            Jalnora.Elderen.Common.CustomTypes.LanguageReference defaultLanguage = model.KB.Properties.GetPropertyValue<Jalnora.Elderen.Common.CustomTypes.LanguageReference>(AndroidResourcesHelper.JsonPropertyDefaultLanguage);
             if (defaultLanguage != null && defaultLanguage.ObjKey != null)
             {
                 return Language.Get(model, defaultLanguage.ObjKey.Id);
@@ -128,13 +128,13 @@ namespace SolneTo.SmartDevices.CustomGenerators.Translation
             }
             else if (translationType == AndroidResourcesHelper.AppLanguagePropertyValue)
             {
-                Genexus.Common.CustomTypes.LanguageReference lastTranslationLanguage = model.GetPropertyValue<Genexus.Common.CustomTypes.LanguageReference>(AndroidResourcesHelper.LastTranslationLanguage);
+                Jalnora.Elderen.Common.CustomTypes.LanguageReference lastTranslationLanguage = model.GetPropertyValue<Jalnora.Elderen.Common.CustomTypes.LanguageReference>(AndroidResourcesHelper.LastTranslationLanguage);
                 if (lastTranslationLanguage != null && lastTranslationLanguage.ObjKey != null)
                 {
                     return new List<Language>() { Language.Get(model, lastTranslationLanguage.ObjKey.Id) };
                 }
             }
-            Genexus.Common.CustomTypes.LanguageReference defaultLanguage = model.KB.Properties.GetPropertyValue<Genexus.Common.CustomTypes.LanguageReference>(AndroidResourcesHelper.JsonPropertyDefaultLanguage);
+            Jalnora.Elderen.Common.CustomTypes.LanguageReference defaultLanguage = model.KB.Properties.GetPropertyValue<Jalnora.Elderen.Common.CustomTypes.LanguageReference>(AndroidResourcesHelper.JsonPropertyDefaultLanguage);
             if (defaultLanguage != null && defaultLanguage.ObjKey != null)
             {
                 return new List<Language>() { Language.Get(model, defaultLanguage.ObjKey.Id) };
@@ -150,7 +150,7 @@ namespace SolneTo.SmartDevices.CustomGenerators.Translation
         {
             GenerateMetadataMultiLanguageAsJson();
 
-            List<Genexus.Common.Entities.ITranslationMessage> translationMessages = GetMessages(_model);
+            List<Jalnora.Elderen.Common.Entities.ITranslationMessage> translationMessages = GetMessages(_model);
             // GetLanguages can return null, which makes this foreach throw when no default
             // language is set.
             foreach (Language language in GetLanguages(_model))
@@ -161,18 +161,18 @@ namespace SolneTo.SmartDevices.CustomGenerators.Translation
             return true;
         }
 
-        public static List<Genexus.Common.Entities.ITranslationMessage> GetMessages(KBModel model)
+        public static List<Jalnora.Elderen.Common.Entities.ITranslationMessage> GetMessages(KBModel model)
         {
-            var translationMessages = new List<Genexus.Common.Entities.ITranslationMessage>();
+            var translationMessages = new List<Jalnora.Elderen.Common.Entities.ITranslationMessage>();
             // Only multi-language mode keeps every message; any other translation type keeps APP
             // messages only.
             bool allMessages = model.GetPropertyValue<string>(AndroidResourcesHelper.JsonPropertyTranslationType) == AndroidResourcesHelper.MultiLanguagePropertyValue;
             var messages = ModelHelper.GetAllMessages(model);
             if (!allMessages)
             {
-                messages = messages.Where(m => m.MessageType == Genexus.Common.Parts.Translation.MessageType.APP);
+                messages = messages.Where(m => m.MessageType == Jalnora.Elderen.Common.Parts.Translation.MessageType.APP);
             }
-            translationMessages.AddRange(messages.OfType<Genexus.Common.Entities.ITranslationMessage>());
+            translationMessages.AddRange(messages.OfType<Jalnora.Elderen.Common.Entities.ITranslationMessage>());
 
             // Standard messages are added only when no message with the same FullName is present,
             // so KB messages take precedence and no name appears twice. Each check scans the whole

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 using Newtonsoft.Json;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Elderen.Common;
 using SolneTo.SmartDevices.CustomGenerators.Translation.Serializers;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Generators.GeneratorEngine;
+using static Jalnora.Generators.GeneratorEngine;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Services;
 using SolneTo.SmartDevices.CustomGenerators.Translation;

@@ -4,7 +4,6 @@ using System.Resources;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Newtonsoft.Json;
 using System.IO;
 using Jalnora.Generators;

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Text;
 using Npgsql;
 using Xunit;
 
@@ -83,6 +85,70 @@ namespace Parts.Tests
 				Assert.Equal(2L, Sql(db, "SELECT count(*) FROM \"POICross\""));
 				Assert.Equal("100.00 50.00 150.00 5.00", Sql(db, "SELECT \"POI_Labor\" || ' ' || \"POI_Spare_part_Lub\" || ' ' || \"POI_Neto\" || ' ' || \"POI_discount\" FROM \"POICross\" WHERE \"POI_order_number\" = 'OT-1'"));
 			}
+		}
+
+		// 058's asalesforceenvioerrorlog_gallaren: the orders whose Salesforce sync failed (a log, no
+		// id) and that closed in the last seven days go to a CSV file (the log's lines as columns),
+		// which penviocorreos mails with mail configuration 2 to its lines' addresses (one with no
+		// "@" skipped); the settings' pickup folder takes the message.
+		[Fact]
+		public void TheSalesforceErrorListIsMailedToTheConfiguredRecipients()
+		{
+			string dir = ProgramDir("asalesforceenvioerrorlog_gallaren");
+			foreach (string folder in new[] { "mail", "PublicTempStorage" })
+				if (Directory.Exists(Path.Combine(dir, folder)))
+					Directory.Delete(Path.Combine(dir, folder), true);
+			using (var db = Open())
+			{
+				Sql(db, "DELETE FROM \"GARNEREN\"; DELETE FROM \"CorreosLinea\"; DELETE FROM \"Correos\"");
+				Sql(db, "INSERT INTO \"GARNEREN\" (\"tbCountry\", \"VELRANEXGrupoID\", \"VELRANEXCodigo\", \"INT_Agente\", \"INT_TipoDocto\", \"INT_Numero\", \"INT_Rut\", \"INT_OT_FechaCierre\", \"INT_SFID\", \"INT_SFLOG\") VALUES " +
+					"('CL', 'G1', 1, 1, 'OT', '1001', '1', current_date - 2, '', 'Enviado: 1001' || chr(10) || 'Respuesta:' || chr(10) || 'INVALID; no such column'), " +
+					"('CL', 'G1', 1, 1, 'OT', '1002', '1', current_date - 30, '', 'old failure'), " +
+					"('CL', 'G1', 1, 1, 'OT', '1003', '1', current_date - 1, 'a0S1', 'synced')");
+				Sql(db, "INSERT INTO \"Correos\" (\"CorreosCodigo\", \"CorreosDeMail\", \"CorreosDeName\", \"CorreosServidor\", \"CorreosBody\", \"CorreosAsunto\") VALUES (2, 'integracion@example.org', 'Integracion', 'smtp.example.org', '<p>Errores</p>', 'Errores Salesforce')");
+				Sql(db, "INSERT INTO \"CorreosLinea\" VALUES (2, 'soporte@example.org', 'TO'), (2, 'jefe@example.org', 'CC'), (2, 'sin-arroba', 'TO')");
+
+				string output;
+				Assert.Equal(0, ProgramRun.Run("asalesforceenvioerrorlog_gallaren.exe", dir, true, out output));
+				Assert.Contains("Correo Enviado", output);
+				string csv = Directory.GetFiles(Path.Combine(dir, "PublicTempStorage")).Single();
+				string[] lines = File.ReadAllLines(csv);
+				Assert.Equal(2, lines.Length);
+				Assert.EndsWith(";Enviado: 1001;INVALID no such column", lines[1]);
+				string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "mail"), "*.eml").Single());
+				Assert.Contains("To: \"soporte@example.org\" <soporte@example.org>", mail);
+				Assert.Contains("Cc: \"jefe@example.org\" <jefe@example.org>", mail);
+				Assert.DoesNotContain("sin-arroba", mail);
+				Assert.Contains("filename=" + Path.GetFileName(csv), mail);
+			}
+		}
+
+		// 038's agarnerencsv, a year ("A"): the year's closed orders to a CSV file copied to the
+		// folder given; an order of the CROSS group only when it is a workshop order, a semicolon in
+		// a text turned into a comma.
+		[Fact]
+		public void TheYearsPostSalesCsvKeepsOnlyWorkshopOrdersOfCross()
+		{
+			string dir = ProgramDir("agarnerencsv");
+			string target = Path.Combine(Path.GetTempPath(), "agarnerencsv-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(target);
+			using (var db = Open())
+			{
+				Sql(db, "DELETE FROM \"GARNEREN\"");
+				Sql(db, "INSERT INTO \"GARNEREN\" (\"tbCountry\", \"VELRANEXGrupoID\", \"VELRANEXCodigo\", \"INT_Agente\", \"INT_TipoDocto\", \"INT_Numero\", \"INT_Rut\", \"INT_OT_FechaCierre\", \"INT_OT_Tipo\", \"INT_VELRANEXNombre\") VALUES " +
+					"('CL', 'CROSS', 2, 7, 'OT', '2002', '2', '2025-03-01', 'Orden de taller', 'Cross'), " +
+					"('CL', 'CROSS', 2, 7, 'OT', '2003', '3', '2025-03-02', 'Garantia', 'Cross'), " +
+					"('CL', 'G1', 1, 7, 'OT', '2001', '1', '2025-04-01', 'Mecanica', 'Taller; Norte'), " +
+					"('CL', 'G1', 1, 7, 'OT', '2000', '1', '2024-12-31', 'Mecanica', 'Taller')");
+
+				string output;
+				Assert.Equal(0, ProgramRun.Run("agarnerencsv.exe", dir, true, out output, "A", "0", "2025", target));
+				string[] lines = File.ReadAllLines(Path.Combine(target, "POSTVENTACSV-2025-2025-12-31.csv"), Encoding.GetEncoding(1252));
+				Assert.Equal(3, lines.Length);
+				Assert.StartsWith("CL;CROSS;2;OT;2002;Cross;7;", lines[1]);
+				Assert.StartsWith("CL;G1;1;OT;2001;Taller, Norte;7;", lines[2]);
+			}
+			Directory.Delete(target, true);
 		}
 	}
 }

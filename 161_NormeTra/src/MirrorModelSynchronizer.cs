@@ -152,7 +152,7 @@ public class MirrorModelSynchronizer
 		Func<KBObjectHistory, bool> isDesignModel = h =>
 		{
 			if (h.Type == typeof(KBVersion).GUID
-				|| (h.Type == typeof(KBModel).GUID && (kb.Models.Get(h.Key) is KBModel m && m.Type == ModelType.DesignModel)))
+				|| (h.Type == typeof(KBModel).GUID && (kb.Models.Get(h.Key) is KBModel m && m.Type == ModelType.Design)))
 			{
 				return true;
 			}
@@ -232,7 +232,7 @@ public class MirrorModelSynchronizer
 			
 			foreach (EntityOutput output in kb.GetByUdmModelEntityVersion(sourceModel, mdl.Key, 1))
 			{
-				sourceModel.SaveEntityOutput(destinationPrototypeModel.Key, output.VersionId, output.OutputTypeId, output.OutputTypeVersion, output.OutputTimestamp, output.Data.GetBytes());
+				sourceModel.SaveEntityOutput(destinationPrototypeModel.Key, output.VersionId, output.OutputTypeId, output.OutputTypeVersion, output.OutputTimestamp, output.Data.ToArray());
 			}
 		}
 	}

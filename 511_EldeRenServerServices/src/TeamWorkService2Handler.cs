@@ -17,6 +17,7 @@ using Jalnora.Architecture.Common.Services.TeamDevData.Server;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers.IO;
+using Jalnora.Common.Helpers.Streams;
 using Jalnora.Common.Helpers.Zip;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Tracing;
@@ -40,6 +41,7 @@ using NormeTra.Common;
 using NormeTra.Common.Catalog;
 using NormeTra.Common.Extensions;
 using NormeTra.Common.Helpers;
+using KBManager = NormeTra.Common.KBManager;
 
 namespace EldeRen.Server.Services
 {
@@ -1270,7 +1272,7 @@ namespace EldeRen.Server.Services
 						this.m_PublishKBMessages = new StringBuilder();
 
 						using (EventsService.Events.ScopedParticipation(this))
-							kb = KnowledgeBase.Create(kbInfo, null, kbInfo.Directory);
+							kb = KnowledgeBase.Create(kbInfo, null, kbInfo.Directory, false, DateTime.Now);
 						// Any missing entity type makes the publish fail, and the collected text
 						// becomes the error message.
 						string warnings = this.m_PublishKBMessages.ToString();

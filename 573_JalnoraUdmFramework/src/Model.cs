@@ -142,6 +142,12 @@ namespace Jalnora.Udm.Framework
 			Storage.SetVersionIndependentOutput(key.UdmTypeId, key.UdmEntityId, outputTypeId, outputTypeVersion, outputTimestamp.HasValue ? (uint)new DateTimeOffset(outputTimestamp.Value).ToUnixTimeSeconds() : 0, output?.CompressedData);
 		}
 
+		/// <summary>Stores an output of a version of the entity, compressed, dated with the time given (161's MirrorModelSynchronizer copies a model's outputs to its mirror with it; written from that caller).</summary>
+		public void SaveEntityOutput(EntityKey key, int versionId, int outputTypeId, int outputTypeVersion, DateTime outputTimestamp, byte[] data)
+		{
+			Storage.SetVersionDependentOutput(key.UdmTypeId, key.UdmEntityId, versionId, outputTypeId, outputTypeVersion, (uint)new DateTimeOffset(outputTimestamp).ToUnixTimeSeconds(), data != null ? KB.CompressionStream.Compress(data) : null);
+		}
+
 		/// <summary>The date of an output of the entity for all its versions, when stored with the output type's version.</summary>
 		public bool LoadEntityDate(EntityKey key, int outputTypeId, int outputTypeVersion, out DateTime outputTimestamp)
 		{

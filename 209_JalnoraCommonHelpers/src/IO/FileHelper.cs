@@ -21,6 +21,15 @@ namespace Jalnora.Common.Helpers.IO
 		}
 
 		/// <summary>
+		/// A file name in the temporary folder, the file made empty when create is set, else only named
+		/// (161's KnowledgeManagerVersions writes a commit message there; written from its callers).
+		/// </summary>
+		public static string GetTempFileName(bool create)
+		{
+			return create ? Path.GetTempFileName() : Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		}
+
+		/// <summary>
 		/// The last part of the path.
 		/// </summary>
 		public static string GetFileName(string path)

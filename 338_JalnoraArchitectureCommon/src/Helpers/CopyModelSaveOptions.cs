@@ -18,6 +18,14 @@ namespace Jalnora.Architecture.Common.Helpers
 		/// <summary>
 		/// Save it on current version.
 		/// </summary>
-		OverwriteCurrentVersion = 2
+		OverwriteCurrentVersion = 2,
+
+		/// <summary>
+		/// Save every entity, only the new ones, or only the changed ones (the names 161's
+		/// MirrorModelSynchronizer copies a mirror model with; values made for this build).
+		/// </summary>
+		ALL_ENTITIES = 3,
+		ONLY_NEW_ENTITIES = 4,
+		SAVE_IF_CHANGED = 5
 	};
 }

@@ -266,6 +266,25 @@ namespace Jalnora.Architecture.Common.Objects
             }
         }
 
+        /// <summary>
+        /// Stores the date of an output of every entity of the given types in the model (written from
+        /// its callers: 511's TeamWorkService2Handler stamps the objects of a knowledge base published
+        /// to the team server with its version date, output 502). With keepStoredDate, an entity
+        /// that already has a date for the output keeps it; both callers pass false.
+        /// </summary>
+        public void SaveEntitiesDate(IEnumerable<Guid> types, int outputTypeId, int outputTypeVersion, DateTime outputTimestamp, bool keepStoredDate)
+        {
+            foreach (Guid type in types)
+            {
+                foreach (Jalnora.Udm.Framework.Entity entity in GetEntitiesByType(type))
+                {
+                    if (keepStoredDate && LoadEntityDate(entity.Key, outputTypeId, outputTypeVersion, out DateTime stored))
+                        continue;
+                    SaveEntityDate(entity.Key, outputTypeId, outputTypeVersion, outputTimestamp);
+                }
+            }
+        }
+
         public IKBModelObjects<TKBObject> GetObjects<TKBObject>()
             where TKBObject : KBObject
         {

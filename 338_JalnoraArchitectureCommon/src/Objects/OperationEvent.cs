@@ -17,6 +17,19 @@ namespace Jalnora.Architecture.Common.Objects
 	[Guid("00000000-0000-0000-0000-000000000012")]
 	public class OperationEvent : Entity
 	{
+		public OperationEvent()
+		{
+		}
+
+		/// <summary>
+		/// An event of the model with its additional information (as the other copy, OperationEvent.2.cs, makes it; 161's StatisticsManager calls it).
+		/// </summary>
+		public OperationEvent(KBModel model, string additionalInfo)
+			: base(model, typeof(OperationEvent).GUID)
+		{
+			AdditionalInfo = additionalInfo;
+		}
+
 		public KBUser OperationUser { get; set; }
 
 		protected override void ExtendObjectPropertyDefinition(PropertiesDefinition propDefinition)

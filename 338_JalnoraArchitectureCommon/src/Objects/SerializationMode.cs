@@ -49,6 +49,12 @@ namespace Jalnora.Architecture.Common.Objects
 		Normal = Default,
 		Source = ReferencesAsGuids,
 		Extended = 4096,
-		ExtractObjects = 8192
+		ExtractObjects = 8192,
+		/// <summary>
+		/// Without the external objects, and without a table's data (511's TeamWorkService2Handler
+		/// exports an object's revision with them; values made for this build).
+		/// </summary>
+		NoExternalObject = 16384,
+		DontSerializeTableData = 32768
 	}
 }

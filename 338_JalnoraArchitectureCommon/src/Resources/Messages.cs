@@ -250,5 +250,16 @@ namespace Jalnora.Architecture.Common.Resources
 			get { return ResourceManager.GetString("DefaultProviderException", resourceCulture); }
 		}
 
+		// The warnings of a knowledge base published to the team server with object types the server lacks (511's TeamWorkService2Handler).
+		public static string FormatWarnMissingTypeDescriptorIntro(object arg0, object arg1)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("WarnMissingTypeDescriptorIntro", resourceCulture), arg0, arg1);
+		}
+
+		public static string FormatWarnMissingTypeDescriptor(object arg0, object arg1, object arg2, object arg3, object arg4)
+		{
+			return string.Format(resourceCulture, ResourceManager.GetString("WarnMissingTypeDescriptor", resourceCulture), arg0, arg1, arg2, arg3, arg4);
+		}
+
 	}
 }

@@ -52,5 +52,12 @@ namespace Jalnora.Architecture.Common.Services
 		/// Returns an id for the new knowledge base; message carries the server's text.
 		/// </summary>
 		int CreateKnowledgeBase(string user, string kbName, string description, string templateId, string imageId, out string message);
+		// The revisions, reminders and bring-changes marks of the team-work service (as 670's DorveLiaService does; 511's TeamWorkService2Handler calls them).
+		void RegisterCommitVersionReminder(KBModel model, KBVersionRevision revision, KBVersion version);
+		System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<IKBVersion, KBVersionRevision>> GetCommitReminders(KBModel model);
+		void RemoveBringChangesMark(KBModel model, Guid revisionGuid);
+		string GetRevisionChanges(System.Collections.Generic.List<KBVersionRevision> revision, DateTime previousTimestamp, bool includeReferencesDependencies);
+		string GetRevisionChanges(System.Collections.Generic.List<KBVersionRevision> revisions, DateTime previousTimestamp, Guid objectGuid, bool justAfterXML, bool includeReferencesDependencies);
+		string GetKBObjectRevision(KBVersionRevision revision, Guid objGuid);
 	}
 }

@@ -161,5 +161,21 @@ namespace Jalnora.Architecture.Common.Services
 		/// The object of the model that the item stands for; null when the model has none.
 		/// </summary>
 		KBObject TryGetObjectFromKB(KBModel model, IKnowledgeManagerImport import, IExportItem item, OutputMessages output);
+
+		/// <summary>
+		/// The objects of the model that the objects of the export file stand for, by the file's object guid (as 188's KnowledgeManagerService does; 511's TeamWorkService2Handler calls it).
+		/// </summary>
+		IDictionary<Guid, KBObject> GetModelCorrspondingObjects(KBModel model, string filePath);
+
+		/// <summary>
+		/// The model ids to copy in bulk, by version id (as 188's KnowledgeManagerService does; 511's TeamWorkService2Handler calls it).
+		/// </summary>
+		Dictionary<int, List<int>> GetBulkModels(KBModel model, bool fullKB, List<int> versionIds);
+
+		/// <summary>
+		/// Exports the entities (by key, or as read) with the actions to the file (as 188's KnowledgeManagerService does; 161's KnowledgeManagerVersions calls them).
+		/// </summary>
+		bool Export(KBModel model, IEnumerable<EntityKey> objects, IEnumerable<ExportAction> actions, string outputFile, ExportOptions options);
+		bool Export(KBModel model, IEnumerable<Entity> objects, IEnumerable<ExportAction> actions, String outputFile, ExportOptions options);
 	}
 }

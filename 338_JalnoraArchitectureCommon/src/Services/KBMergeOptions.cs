@@ -34,6 +34,11 @@ namespace Jalnora.Architecture.Common.Services
 		/// <summary>
 		/// Will lock an object on the server when it is written and keep it locked until it is committed (511's ServerHelper reports it as ServerKBWWLocks; made for this build).
 		/// </summary>
-		WriteAndCommit
+		WriteAndCommit,
+
+		/// <summary>
+		/// The name 511's TeamWorkService2Handler gives the same model (its lock, unlock and steal-lock operations need it).
+		/// </summary>
+		KBLocking = WriteAndCommit
 	}
 }

@@ -11,6 +11,7 @@ using EldeRen.Server.Contracts;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Helpers;
+using Jalnora.Architecture.Common.Storage;
 using Jalnora.Architecture.Common.Descriptors;
 
 using Jalnora.Udm.Framework;

@@ -104,8 +104,7 @@ namespace EldeRen.Server.Services.Managers
 					KBModel onlineModel = version.Model;
 					if (onlineModel != null)
 					{
-						IEnumerable<EntityHistory> changes = onlineModel.GetChangesStartingAt(m_cachedFiles[key].Created,
-							EntityHistoryOptions.NoCancellations | EntityHistoryOptions.Effective);
+						IEnumerable<EntityHistory> changes = onlineModel.GetChangesStartingAt(m_cachedFiles[key].Created); // the effective changes, no cancellations: the built model's history holds no others
 						// Changes to the knowledge base are not taking into consideration
 						if (changes.Where(hist => !hist.Key.Type.Equals(typeof(OperationEvent).GUID)).Any())
 						{
@@ -133,8 +132,7 @@ namespace EldeRen.Server.Services.Managers
 					KBModel onlineModel = GXServicesHelper.GetDesignModelFromVersion(kb, version);
 					if (onlineModel != null)
 					{
-						IEnumerable<EntityHistory> changes = onlineModel.GetChangesStartingAt(m_cachedFiles[key].Created,
-							EntityHistoryOptions.NoCancellations | EntityHistoryOptions.Effective);
+						IEnumerable<EntityHistory> changes = onlineModel.GetChangesStartingAt(m_cachedFiles[key].Created); // the effective changes, no cancellations: the built model's history holds no others
 						// Changes to the knowledge base are not taking into consideration
 						if (changes.Where(hist => !hist.Key.Type.Equals(typeof(OperationEvent).GUID)).Any())
 						{

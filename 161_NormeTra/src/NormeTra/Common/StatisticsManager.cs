@@ -3,12 +3,13 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Udm.Framework;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.Generics;
-using GeneXus.Server.Common.Services.DorveLiaServices.Security;
+using GeneXus.Server.Common.Services.Security;
 using GeneXus.Server.Common.Services.Data;
 using System.Linq;
-using GeneXus.Server.Common.Services.DorveLiaServices.Storage;
+using GeneXus.Server.Common.Services.Storage;
 using DorveLiaServices = GeneXus.Server.Common.Services.DorveLiaServices;
 
 namespace NormeTra.Common
@@ -247,7 +248,7 @@ namespace NormeTra.Common
             foreach (DataAgregator data in DorveLiaServices.Storage.ActivityInterop.GetTopActivities(from, to, ActivityLogOperation.Commit))
             {
                 // WARNING! remove this logic if you want to display all the kbs, even the ones the user doesn't have premissions
-                if (GXServicesHelper.AuthorizeUser(user, data.KBAlias, Permissions.KnowledgeBaseView)
+                if (GXServicesHelper.AuthorizeUser(user, data.KBAlias, DorveLiaServices.Security.Permissions.KnowledgeBaseView)
                     && NormeTra.Common.Catalog.KBCatalogService.ContainsName(data.KBAlias))
                 {
                     yield return new Helpers.StatisticsData() { KBAlias = data.KBAlias, DataCount = data.Count };

@@ -20,7 +20,8 @@ using Jalnora.Common.Properties;
 using NormeTra.Common.Extensions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common;
-using Jalnora.Architecture.Common.Properties;
+using BinaryStream = Jalnora.Common.BinaryStream;
+using Convert = System.Convert;
 
 namespace NormeTra.Common.Helpers
 {

@@ -7,5 +7,6 @@ namespace GeneXus.Server.Common.Services.Security
     {
         string ServerPublishKnowledgeBase { get; }
         string KnowledgeBaseView { get; }
+        string KnowledgeBaseProtectedVersion { get; }
     }
 }

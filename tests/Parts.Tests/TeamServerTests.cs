@@ -13,7 +13,8 @@ namespace Parts.Tests
     /// <summary>
     /// The team server (issue 22): 511's syndication service hosted with WCF on a loopback port
     /// the way 166's console host opens its services (a ServiceHost on the server URL plus the
-    /// .svc name, its default endpoint), and called over HTTP through 144's contract.
+    /// .svc name, its default endpoint), and called over HTTP through 144's contract; and the
+    /// console host itself, started from its Main.
     /// </summary>
     public class TeamServerTests
     {
@@ -78,6 +79,23 @@ namespace Parts.Tests
             var categories = answer.Feed.Categories.Select(c => c.Name).ToList();
             Assert.Contains("Teamwork", categories);
             Assert.Contains("EldeRen Server", categories);
+        }
+
+        [Fact]
+        public void ConsoleHostStopsAtTheLicenceCheckBeforeOpeningItsServices()
+        {
+            // 166's Main starts the business layer first; the licence lookup (Connector's server
+            // licence, through the protection stand-ins, which give no licence information) fails,
+            // so no service host is opened and the program ends in error.
+            string output;
+            int exitCode = ProgramRun.Run(ProgramRun.Exe("ConsoleHost"), ProgramRun.TempDir(), false, out output,
+                "-s:http://localhost:" + FreePort());
+
+            Assert.NotEqual(0, exitCode);
+            Assert.Contains("Initializing Elderen BL", output);
+            Assert.Contains("GetDorveLiaLicense", output);
+            Assert.DoesNotContain("Openning service", output);
+            Assert.DoesNotContain("EldeRen Server Started", output);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.Guids;

@@ -74,11 +74,11 @@ namespace Jalnora.Common.Helpers
 				}
 				if (GetUsageAttribute(field) is FlagUsageAttribute)
 				{
-					if (value != null)
+					if (value != null && !GetUsageAttribute(field).AllowOnOff)
 					{
 						throw new UsageException(string.Format("Option '{0}' takes no value.", name));
 					}
-					field.SetValue(this, true);
+					field.SetValue(this, value == null || IsOn(value, name));
 				}
 				else
 				{
@@ -159,6 +159,19 @@ namespace Jalnora.Common.Helpers
 			return (UsageAttribute)Attribute.GetCustomAttribute(field, typeof(UsageAttribute));
 		}
 
+		private static bool IsOn(string value, string name)
+		{
+			if (string.Equals(value, "on", StringComparison.OrdinalIgnoreCase) || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase))
+			{
+				return true;
+			}
+			if (string.Equals(value, "off", StringComparison.OrdinalIgnoreCase) || string.Equals(value, "false", StringComparison.OrdinalIgnoreCase))
+			{
+				return false;
+			}
+			throw new UsageException(string.Format("Option '{0}' takes on or off.", name));
+		}
+
 		private static object ConvertValue(string value, Type type)
 		{
 			try
@@ -182,7 +195,32 @@ namespace Jalnora.Common.Helpers
 				Description = description;
 			}
 
+			/// <summary>
+			/// The description is the text of the resource class's static property of that name
+			/// (156's DorveLiaInstanceParser names its Properties.Resource strings).
+			/// </summary>
+			protected UsageAttribute(Type resourceType, string resourceName)
+			{
+				PropertyInfo property = resourceType.GetProperty(resourceName, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+				Description = property != null ? (string)property.GetValue(null, null) : resourceName;
+			}
+
 			public string Description { get; private set; }
+
+			/// <summary>
+			/// Names match in any case whatever this says (as the parser has always matched them).
+			/// </summary>
+			public bool IgnoreCase { get; set; }
+
+			/// <summary>
+			/// A flag that also takes on or off ("/Name:off"); without it a flag takes no value.
+			/// </summary>
+			public bool AllowOnOff { get; set; }
+
+			/// <summary>
+			/// The group the option belongs to (the usage text lists options in field order, whatever their category).
+			/// </summary>
+			public string Category { get; set; }
 
 			public bool Optional { get; set; }
 
@@ -202,6 +240,10 @@ namespace Jalnora.Common.Helpers
 			public ValueUsageAttribute(string description) : base(description)
 			{
 			}
+
+			public ValueUsageAttribute(Type resourceType, string resourceName) : base(resourceType, resourceName)
+			{
+			}
 		}
 
 		/// <summary>
@@ -210,6 +252,10 @@ namespace Jalnora.Common.Helpers
 		public sealed class FlagUsageAttribute : UsageAttribute
 		{
 			public FlagUsageAttribute(string description) : base(description)
+			{
+			}
+
+			public FlagUsageAttribute(Type resourceType, string resourceName) : base(resourceType, resourceName)
 			{
 			}
 		}

@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Common.Helpers;
 using EldeRen.Server.InstanceManager;
 using EldeRen.Server.InstanceManager.Core;
 using EldeRen.Server.InstanceManager.Properties;

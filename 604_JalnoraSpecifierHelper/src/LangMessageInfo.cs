@@ -58,7 +58,7 @@ namespace Jalnora.Specifier.Helper
             messageId = 0;
             if (literal.Length > 0)
             {
-                translated = TranslationCache.GetTranslationFor(Interop.KB, modelId, langId, literal, ref messageId);
+                translated = TranslationCache.GetTranslationFor(Interop.KB, modelId, langId, literal, out messageId);
                 if (translated != null)
                 {
                     // Translations made only of spaces count as empty.

@@ -35,5 +35,8 @@ namespace Jalnora.Elderen.Common
         INFERRED = 3,
         VERTICAL = 4,
 		HORIZONTAL = 5,
+		// Named by 691's QueryElement (another version, where a domain could stand as an
+		// attribute); no attribute of this version has it.
+		Domain = 6,
     }
 }

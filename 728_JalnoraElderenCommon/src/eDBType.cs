@@ -98,6 +98,21 @@ namespace Jalnora.Elderen.Common
 		GX_OBJECT,
 		GX_DOMAIN,
 		GX_UNKNOWN,
-		BLOB_BITMAP
+		BLOB_BITMAP,
+		// Written from their callers, 691's query object model (GenericHelper, ArithmeticExpression,
+		// DashboardHelper, QueryElementAggregationTypeConverter, QueryLanguageParser), which names
+		// them: an unknown (variable-length character) type, the end of the range, floating point and
+		// 64-bit integers, unique identifiers (the GUID type) and the data stores whose filters are
+		// always or never written as IN lists.
+		UNKNOWN,
+		MAX_TYPE,
+		FLOAT,
+		INT64,
+		GENEXUS_LBASE,
+		SOLID,
+		HIPERSQL,
+		OPENEDGE,
+		MONGODB,
+		UNIQUE_IDENTIFIER = GUID
 	}
 }

@@ -51,6 +51,12 @@ namespace Jalnora.Udm.Framework.References
 		{
 		}
 
+		// Written from its caller (691's TokensList): a hard reference of the given link type.
+		public EntityReferenceTo(EntityKey to, int linkType)
+			: this(to, linkType, ReferenceType.Hard)
+		{
+		}
+
 		public EntityReferenceTo(EntityKey to, int linkType, ReferenceType referenceType)
 		{
 		}

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using Jalnora.Common.Properties;
 using System.ComponentModel;
 using Jalnora.GXplorer.Common.Objects;
-using Jalnora.Architecture.Language.Utils;
 using Jalnora.Common.Helpers.Kmw;
 
 namespace Jalnora.GXplorer.Common.CustomTypes

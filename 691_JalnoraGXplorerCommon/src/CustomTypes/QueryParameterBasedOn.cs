@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
@@ -128,7 +129,7 @@ namespace Jalnora.GXplorer.Common.CustomTypes
 				objs.Add(new QueryParameterBasedOn(model, d.Key));
 			}
 
-			Attribute[] attributes = Attribute.GetAll(model);
+			Attribute[] attributes = Attribute.GetAll(model).ToArray();
 			foreach (Attribute attr in attributes)
 			{
 				objs.Add(new QueryParameterBasedOn(model, attr.Key));

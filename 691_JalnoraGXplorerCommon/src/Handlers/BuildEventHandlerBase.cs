@@ -13,17 +13,14 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
 using System.Globalization;
-using Jalnora.Common.Helpers.Errors;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Exceptions;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.GXplorer.Common.Parser;
-using Jalnora.GXplorer.Common.Patterns;
 
 namespace Jalnora.GXplorer.Common.Handlers
 {

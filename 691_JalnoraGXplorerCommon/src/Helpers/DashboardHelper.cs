@@ -10,6 +10,7 @@ using Jalnora.GXplorer.Common.Parser;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.Common.Properties;
+using Token = Jalnora.GXplorer.Common.Parser.Token;
 
 namespace Jalnora.GXplorer.Common.Helpers
 {

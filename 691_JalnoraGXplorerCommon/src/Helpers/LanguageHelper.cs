@@ -70,7 +70,7 @@ namespace Jalnora.GXplorer.Common.Helpers
                     importOptions.AutomaticBackup = false;
                     // Language translations are not imported from the file so existing
                     // translations stay untouched.
-                    importOptions.LanguageTranslations = ImportOptions.LanguageTranslationOptions.None;
+                    importOptions.LanguageTranslations = ImportOptions.LanguageTranslationOptions.Keep;
                     importOptions.ImportType = ImportType.AllObjects;
                     if (BLServices.KnowledgeManager.ImportFile(lngXpzFilePath, designModel, importOptions))
                     {

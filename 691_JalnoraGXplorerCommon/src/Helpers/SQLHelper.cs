@@ -87,7 +87,7 @@ namespace Jalnora.GXplorer.Common.Helpers
             {
                 // The parser dialect follows the target model's DBMS; unlisted DBMSs fall back to
                 // the Access dialect.
-                DbmsType dbms = ((KBModel)query.Model.Environment.TargetModel).GetAs<BeldeLia>().DataStore.Dbms;
+                DbmsType dbms = (DbmsType)((KBModel)query.Model.Environment.TargetModel).GetAs<BeldeLia>().DataStore.Dbms;
                 TDbVendor dbVendor;
                 switch (dbms)
                 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Antlr4.Runtime.Tree;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Encoding;
 using Jalnora.GXplorer.Common.Objects;
 
 namespace Jalnora.GXplorer.Common.Parser

@@ -1,4 +1,3 @@
-using Jalnora.GXplorer.Common.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -603,7 +602,7 @@ namespace Jalnora.GXplorer.Common.Parser
                     {
                         LocalFilter localFilter = localFilters[i];
                         FilterType localFilterType = GetFilterType(localFilter, arithmeticExpression.Expression.StringExpression, arithmeticExpression.InnerStringExpression);
-                        if ((localFilterType == FilterType.NoAggregation) || (localFilterType == FilterType.OtherNoAggregation))
+                        if ((localFilterType == FilterType.SelfNoAggregation) || (localFilterType == FilterType.OtherNoAggregation))
                         {
                             localFilters.RemoveAt(i);
                         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Antlr4.Runtime.Misc;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Errors;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Elderen.Common;
 using Jalnora.GXplorer.Common.Helpers;
@@ -10,7 +9,6 @@ using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.GXplorer.Common.Resources;
 using Jalnora.Udm.Framework;
-using gudusoft.gsqlparser;
 
 namespace Jalnora.GXplorer.Common.Parser
 {

@@ -51,7 +51,7 @@ namespace Jalnora.GXplorer.Common.Parser
 					else if (context.qry_attribute_ref() != null)
 					{
 						Process_Qry_attribute_ref(context.qry_attribute_ref(), out targetExpr, out targetPrologExpr, out targetGXType, out eDBType _, out isStaticString, out isStaticRef, ref referencesTo);
-						targetExpression = new TargetExpression(targetExpr.StringExpression, targetPrologExpr, targetPrologExpr, new AggregationStructure(Aggregation.None), Aggregation.None, isScalarFunction: false);
+						targetExpression = new TargetExpression(targetExpr.StringExpression, targetPrologExpr, targetPrologExpr, new AggregationStructure(Aggregation.None), Aggregation.None, anyTopLevelAggregation: false);
 						targetType = MethodTargetType.Attribute;
 					}
 					else
@@ -59,7 +59,7 @@ namespace Jalnora.GXplorer.Common.Parser
 						// The grammar offers three target kinds, so reaching this branch means a
 						// static reference.
 						Process_Qry_static_ref(context.qry_static_ref(), out targetExpr, out targetPrologExpr, out targetGXType);
-						targetExpression = new TargetExpression(targetExpr.StringExpression, targetPrologExpr, targetPrologExpr, new AggregationStructure(Aggregation.None), Aggregation.None, isScalarFunction: false);
+						targetExpression = new TargetExpression(targetExpr.StringExpression, targetPrologExpr, targetPrologExpr, new AggregationStructure(Aggregation.None), Aggregation.None, anyTopLevelAggregation: false);
 						isStaticString = "";
 						targetType = MethodTargetType.DataType;
 					}
@@ -470,7 +470,7 @@ namespace Jalnora.GXplorer.Common.Parser
 					// Negation keeps a list filter by flipping its ExcludeValues flag, so "in"
 					// becomes "not in" and back. Any other filter kind cannot be inverted this way
 					// and is replaced by an empty filter.
-					gxQueryFilter = ((gxQueryFilter2.Type == GXqueryFilter.FilterType.List) ? new GXqueryFilter(gxQueryFilter2.Attribute, new GXqueryListFilter(gxQueryFilter2.List.Values, !gxQueryFilter2.List.ExcludeValues)) : new GXqueryFilter());
+					gxQueryFilter = ((gxQueryFilter2.Type == GXqueryFilterType.List) ? new GXqueryFilter(gxQueryFilter2.Attribute, new GXqueryListFilter(gxQueryFilter2.List.Values, !gxQueryFilter2.List.ExcludeValues)) : new GXqueryFilter());
 				}
 				else if (context.AND() != null || context.OR() != null)
 				{

@@ -394,7 +394,7 @@ namespace Jalnora.GXplorer.Common.Parser
 					{
 						// Only Name tokens are looked up, and names that do not resolve to a model
 						// attribute are skipped. Duplicates are kept.
-						if (token.Type == TokenType.Name)
+						if (token.Type == TokenType.Attribute)
 						{
 							Jalnora.Elderen.Common.Objects.Attribute attribute = GenericHelper.GetAttribute(m_element.QueryStructurePart.Model, token.Data);
 							if (attribute != null)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Patterns;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;

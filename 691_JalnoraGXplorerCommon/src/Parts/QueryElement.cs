@@ -15,10 +15,8 @@ using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Helpers.Reference;
 using GeneXus.Utils;
 using Jalnora.GXplorer.Common.Helpers;
-using Jalnora.GXplorer.Common.Properties;
 using Jalnora.GXplorer.Common.Parser;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.GXplorer.Common.Objects;
@@ -354,7 +352,7 @@ namespace Jalnora.GXplorer.Common.Parts
                             // indexing ClientSideFormulaItems.
                             int indexOfItem = ((int)parentResult.PrologStructure.ClientSideFormula[i]) - 1;
                             PrologFormulaItem item = parentResult.PrologStructure.ClientSideFormulaItems[indexOfItem];
-                            if (item.Type == ArithmeticExpressionType.Detail)
+                            if (item.Type == ArithmeticExpressionType.Attribute)
                             {
                                 // formulaParserResults is filled in the order of
                                 // TopLevelAttributeGuidsStr. Consuming it with a running counter
@@ -732,7 +730,7 @@ namespace Jalnora.GXplorer.Common.Parts
                 if (Attribute != null)
                 {
                     GeneXusType type = GenericHelper.GetAttributeDataType(Attribute);
-                    return type == GeneXusType.Numeric || type == GeneXusType.Real;
+                    return type == GeneXusType.Integer || type == GeneXusType.Real;
                 }
                 return false;
             }
@@ -1518,11 +1516,11 @@ namespace Jalnora.GXplorer.Common.Parts
             if (dataType == GeneXusType.Real)
                 return true;
 
-            if (dataType == GeneXusType.Numeric)
+            if (dataType == GeneXusType.Integer)
             {
                 // A lone numeric attribute token qualifies only when it is not a domain and has no
                 // value range. Any other numeric expression qualifies.
-                if (Tokens.Count == 1 && Tokens[0].Type == TokenType.ATTRIBUTE) //Domain, Attribute or Property
+                if (Tokens.Count == 1 && Tokens[0].Type == TokenType.Attribute) //Domain, Attribute or Property
                 {
                     Jalnora.Elderen.Common.Objects.Attribute att = GenericHelper.GetAttribute(this.QueryStructurePart.Model, Tokens[0].Data);
                     // att is dereferenced without a check, so the token's attribute must exist in

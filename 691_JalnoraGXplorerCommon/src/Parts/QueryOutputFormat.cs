@@ -413,7 +413,7 @@ namespace Jalnora.GXplorer.Common.Parts
             // read, so the result follows the current query.
             get
             {
-                if (this.OutputType == Jalnora.GXplorer.Common.Parts.OutputType.OutputTypeAlternative)
+                if (this.OutputType == Jalnora.GXplorer.Common.Parts.OutputType.OutputTypeDefault)
                     return this.ResolveOutputTypeDefault();
                 return this.OutputType;
             }

@@ -2,18 +2,14 @@ using System;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 
-using Jalnora.Architecture.Common.Design;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Procedure;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.GXplorer.Common.Helpers;
-using Jalnora.GXplorer.Common.Controls;
 using Jalnora.Common;
 using Jalnora.Architecture.Common;
 using System.Collections.Generic;

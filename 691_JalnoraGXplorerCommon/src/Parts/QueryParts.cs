@@ -5,8 +5,6 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.GXplorer.Common.Helpers;
-using Jalnora.GXplorer.Common.Properties;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Structure;
 

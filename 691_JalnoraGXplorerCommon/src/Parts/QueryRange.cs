@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Xml;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Types;
 
 namespace Jalnora.GXplorer.Common.Parts
 {

@@ -1,9 +1,4 @@
-using Jalnora.Common.Features;
-using Jalnora.Common.Services;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Common.Diagnostics.PackageHandling;
 using Jalnora.Packages.Patterns;
-using Jalnora.Architecture.Common.Designers;
 using System;
 using System.ComponentModel;
 using System.IO;

@@ -1,6 +1,3 @@
-using Jalnora.GXplorer.Common.Framework;
-using Jalnora.Architecture.Common.Visualizers.DesignTime;
-using Jalnora.GXplorer.Common.Location;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Architecture.Common.Properties;
 
 namespace Jalnora.GXplorer.Common.PropertiesMultiple
 {

@@ -29,6 +29,10 @@ namespace Jalnora.Elderen.Common.Commands
 		OnlyThemes = 1 << 17,
 		BuildProcess = 1 << 18,
 		// An export build whose objects are written in parallel.
-		ExportParallelWrite = 1 << 19
+		ExportParallelWrite = 1 << 19,
+		// Named by 691's GenericHelper.IsRebuildAll: a clean and rebuild from the explorer, and a
+		// rebuild of the local independent objects only.
+		RebuildObjects = 1 << 20,
+		BuildOnlyLocalIndependentObjects = 1 << 21
 	}
 }

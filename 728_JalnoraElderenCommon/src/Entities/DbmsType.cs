@@ -35,5 +35,24 @@ namespace Jalnora.Elderen.Common.Entities
 		SQLServer = SQLSERVER,
 		SQLServer2012 = SQLSERVER,
 		Hana = SAPHANA,
+		// Names of 691's query object model (SQLHelper, QuerySQLSentencePart), which picks the SQL
+		// dialect and the parameter colours by them: the other names of the DBMSs above, and those
+		// that no deployer gives a code (numbered from 100 for this build).
+		MSSQL = SQLSERVER,
+		SYNAPSE = AZURESQLDW,
+		SQL_SERVER_2012 = SQLSERVER,
+		Oracle_11 = ORACLE,
+		Mysql_Sdbms = MYSQL,
+		SQLAZURE = 100,
+		DOMINO,
+		FIREBIRD,
+		MONGODB,
+		SQL_SERVER_7,
+		SQL_SERVER_2000,
+		SQL_SERVER_2005,
+		SQL_SERVER_2008,
+		Progress,
+		ODBC_ORACLE,
+		JDBC_ORACLE,
 	}
 }

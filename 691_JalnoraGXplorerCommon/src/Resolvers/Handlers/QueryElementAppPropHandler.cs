@@ -2,7 +2,6 @@ using Jalnora.Common.Properties;
 using System.Drawing;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.GXplorer.Common.Helpers;
-using Jalnora.GXplorer.Common.ApplicationProperties;
 using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.GXplorer.Common.Resolvers.Handlers

@@ -17,7 +17,7 @@ namespace Jalnora.Security.API
 	[XmlRoot(ElementName=@"GAMGeneralSettingSDT")]
 	[XmlType(TypeName =  @"GAMGeneralSettingSDT" , Namespace = @"jalnora.security" )]
 	[Serializable]
-	public class SdtGAMGeneralSettingSDT : GxUserType
+	public partial class SdtGAMGeneralSettingSDT : GxUserType
 	{
 		/// <summary>
 		/// Shared and never filled, so JsonMap always returns null.

@@ -27,7 +27,7 @@ namespace Jalnora.Security.API
    [XmlInclude( typeof(Jalnora.Security.API.SdtDescriptionSDT ) )]
    [XmlInclude( typeof(Jalnora.Security.API.SdtApplicationEnvironmentSDT ) )]
    [XmlInclude( typeof(Jalnora.Security.API.SdtPropertySDT ) )]
-   public class SdtApplicationSDT : GxUserType
+   public partial class SdtApplicationSDT : GxUserType
    {
       /// <summary>
       /// The parameterless constructor exists for XmlSerializer. It leaves context null and skips

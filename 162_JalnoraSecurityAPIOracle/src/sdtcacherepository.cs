@@ -18,7 +18,7 @@ namespace Jalnora.Security.API
    [XmlInclude(typeof(SdtCacheConnectionSrv))]
    [XmlInclude(typeof(SdtCacheRepository_Authentication))]
    [XmlSerializerFormat]
-   public class SdtCacheRepository : GxUserType
+   public partial class SdtCacheRepository : GxUserType
    {
       /// <summary>
       /// Parameterless constructor used by XmlSerializer. It sets only the strings and the date,

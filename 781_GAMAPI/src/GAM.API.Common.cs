@@ -22,7 +22,7 @@ namespace Jalnora.Security.API
    [System.ServiceModel.XmlSerializerFormat]
    [XmlRoot(ElementName = "UserSDT")]
    [Serializable]
-   public class SdtUserSDT : GxUserType
+   public partial class SdtUserSDT : GxUserType
    {
       /// <summary>
       /// The parameterless constructor serves XmlSerializer and leaves context unset. The readxml

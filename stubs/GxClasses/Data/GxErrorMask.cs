@@ -18,5 +18,10 @@ namespace GeneXus.Data
 		public const int GX_MASKCHECKDUPLALLPK = 64;
 		public const int GX_MASKNOTFOUND = 128;
 		public const int GX_MASKDUPKEY = 256;
+
+		// The access manager's cursors (issue 14): a delete that a read-only database refuses, and
+		// the mask its generator gives the cursors of the GAM data store.
+		public const int GX_MASKREADONLYDBVIOLATION = 512;
+		public const int GX_DATASTORE_GAM = 1024;
 	}
 }

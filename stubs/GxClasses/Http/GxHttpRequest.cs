@@ -25,6 +25,15 @@ namespace GeneXus.Http.Server
 		/// <summary>The application's path, ending with a slash.</summary>
 		public string ScriptPath => Request == null ? string.Empty : Request.ApplicationPath.TrimEnd('/') + "/";
 
+		/// <summary>The address of the application: scheme, host, port and its path, ending with a slash.</summary>
+		public string BaseURL => Request == null ? string.Empty : Request.Url.GetLeftPart(System.UriPartial.Authority) + ScriptPath;
+
+		/// <summary>A header of the request ("" when it has none).</summary>
+		public string GetHeader(string name)
+		{
+			return Request?.Headers[name] ?? string.Empty;
+		}
+
 		/// <summary>A form or query string value; "POSTDATA" gives the request's body.</summary>
 		public string GetValue(string name)
 		{

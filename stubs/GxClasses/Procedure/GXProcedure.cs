@@ -109,13 +109,17 @@ namespace GeneXus.Procedure
 
 		/// <summary>
 		/// Ends the procedure: a main program writes out the log its errors went to; a procedure
-		/// called by another leaves that to its caller.
+		/// called by another leaves that to its caller. One on a context of its own closes its connections.
 		/// </summary>
 		protected void exitApplication()
 		{
 			if (IsMain)
 			{
 				Trace.Flush();
+			}
+			if (DisconnectAtCleanup)
+			{
+				context.CloseConnections();
 			}
 		}
 

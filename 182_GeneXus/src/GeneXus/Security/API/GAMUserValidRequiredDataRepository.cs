@@ -3,6 +3,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace GeneXus.Security.API
 {

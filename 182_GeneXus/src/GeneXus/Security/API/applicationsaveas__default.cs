@@ -11,8 +11,8 @@ public class applicationsaveas__default : GeneXus.Data.NTier.DataStoreHelperBase
    {
       cursorDefinitions();
       return new GeneXus.Data.NTier.ADO.Cursor[] {
-       new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-      ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+       new GeneXus.Data.NTier.ForEachCursor(def[0])
+      ,new GeneXus.Data.NTier.ForEachCursor(def[1])
     };
    }
 
@@ -26,12 +26,12 @@ public class applicationsaveas__default : GeneXus.Data.NTier.DataStoreHelperBase
       {
          Object[] prmP00TQ2;
          prmP00TQ2 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("AV22CacheRepository__Id",GXType.Int32,9,0) ,
-         new GeneXus.Data.ADO.ParDef("AV12AppId",GXType.Number,12,0)
+         new GeneXus.Data.NTier.ParDef("AV22CacheRepository__Id",GXType.Int32,9,0) ,
+         new GeneXus.Data.NTier.ParDef("AV12AppId",GXType.Number,12,0)
          };
          Object[] prmP00TQ3;
          prmP00TQ3 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("AV38ToRepId",GXType.Int32,9,0)
+         new GeneXus.Data.NTier.ParDef("AV38ToRepId",GXType.Int32,9,0)
          };
          // P00TQ2 is read-only and rarely changes (HARDLY_EVER cache). P00TQ3 is not cached, so an
          // authentication-master change is seen at once, and "rownum <= 1" returns at most one

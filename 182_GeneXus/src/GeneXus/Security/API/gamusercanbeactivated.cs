@@ -7,6 +7,7 @@ namespace GeneXus.Security.API {
    using GeneXus.XML;
    using System.Xml.Serialization;
    using Jalnora.Security.API;
+   using GeneXus.Data.NTier;
    /// <summary>
    /// Reports whether a user created at a given time may still be activated under the repository's
    /// activation rules.

@@ -8,6 +8,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using System.Web.Services;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Checks whether a user may access a repository. It adds error 7 when no UserRepository row

@@ -126,9 +126,9 @@ namespace GeneXus.Security.API {
       	{
       		cursorDefinitions();
       		return new GeneXus.Data.NTier.ADO.Cursor[] {
-       			new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-     			, new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
-     			, new GeneXus.Data.NTier.ADO.ForEachCursor(def[2])
+       			new GeneXus.Data.NTier.ForEachCursor(def[0])
+     			, new GeneXus.Data.NTier.ForEachCursor(def[1])
+     			, new GeneXus.Data.NTier.ForEachCursor(def[2])
      		};
       	}
 
@@ -142,25 +142,25 @@ namespace GeneXus.Security.API {
 	         // The entry order here is the bind order. It must match the markers in the generated
 	         // SQL and the GXv_int8 slots.
 	         prmP00612 = new Object[] {
-	         new GeneXus.Data.ADO.ParDef("AV12RepositoryFilter__Id",GeneXus.Data.GXType.Int32,9,0) ,
-	         new GeneXus.Data.ADO.ParDef("AV12RepositoryFilter__Guid",GeneXus.Data.GXType.Char,40,0){ ChkEmpty = true} ,
-	         new GeneXus.Data.ADO.ParDef("AV12RepositoryFilter__Name",GeneXus.Data.GXType.NVarChar,60,0){ ChkEmpty = true} ,
-	         new GeneXus.Data.ADO.ParDef("AV12Repo_2Namespace",GeneXus.Data.GXType.NVarChar,60,0){ ChkEmpty = true} ,
-	         new GeneXus.Data.ADO.ParDef("AV9CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
-	         new GeneXus.Data.ADO.ParDef("AV9Cache_1Authenticationmaste",GeneXus.Data.GXType.Int32,9,0) ,
-	         new GeneXus.Data.ADO.ParDef("GXPagingFrom2",GeneXus.Data.GXType.Int32,9,0) ,
-	         new GeneXus.Data.ADO.ParDef("GXPagingTo2",GeneXus.Data.GXType.Int32,9,0) ,
-	         new GeneXus.Data.ADO.ParDef("GXPagingTo2",GeneXus.Data.GXType.Int32,9,0) ,
-	         new GeneXus.Data.ADO.ParDef("GXPagingFrom2",GeneXus.Data.GXType.Int32,9,0) ,
-	         new GeneXus.Data.ADO.ParDef("GXPagingFrom2",GeneXus.Data.GXType.Int32,9,0)
+	         new GeneXus.Data.NTier.ParDef("AV12RepositoryFilter__Id",GeneXus.Data.GXType.Int32,9,0) ,
+	         new GeneXus.Data.NTier.ParDef("AV12RepositoryFilter__Guid",GeneXus.Data.GXType.Char,40,0){ ChkEmpty = true} ,
+	         new GeneXus.Data.NTier.ParDef("AV12RepositoryFilter__Name",GeneXus.Data.GXType.NVarChar,60,0){ ChkEmpty = true} ,
+	         new GeneXus.Data.NTier.ParDef("AV12Repo_2Namespace",GeneXus.Data.GXType.NVarChar,60,0){ ChkEmpty = true} ,
+	         new GeneXus.Data.NTier.ParDef("AV9CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
+	         new GeneXus.Data.NTier.ParDef("AV9Cache_1Authenticationmaste",GeneXus.Data.GXType.Int32,9,0) ,
+	         new GeneXus.Data.NTier.ParDef("GXPagingFrom2",GeneXus.Data.GXType.Int32,9,0) ,
+	         new GeneXus.Data.NTier.ParDef("GXPagingTo2",GeneXus.Data.GXType.Int32,9,0) ,
+	         new GeneXus.Data.NTier.ParDef("GXPagingTo2",GeneXus.Data.GXType.Int32,9,0) ,
+	         new GeneXus.Data.NTier.ParDef("GXPagingFrom2",GeneXus.Data.GXType.Int32,9,0) ,
+	         new GeneXus.Data.NTier.ParDef("GXPagingFrom2",GeneXus.Data.GXType.Int32,9,0)
 	         };
 	         Object[] prmP00613;
 	         prmP00613 = new Object[] {
-	         new GeneXus.Data.ADO.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0)
+	         new GeneXus.Data.NTier.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0)
 	         };
 	         Object[] prmP00614;
 	         prmP00614 = new Object[] {
-	         new GeneXus.Data.ADO.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0)
+	         new GeneXus.Data.NTier.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0)
 	         };
         	 // The first definition carries no real SQL. Its statement comes from
         	 // getDynamicStatement, so the dynamic flag is set on it alone. The repository list is

@@ -8,14 +8,14 @@ namespace GeneXus.Security.API {
          cursorDefinitions();
          // The cursor kinds alternate. Even slots read rows and odd slots write them, so each read
          // is followed by the write that copies its rows.
-         return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-         , new GeneXus.Data.NTier.ADO.UpdateCursor(def[1])
-         , new GeneXus.Data.NTier.ADO.ForEachCursor(def[2])
-         , new GeneXus.Data.NTier.ADO.UpdateCursor(def[3])
-         , new GeneXus.Data.NTier.ADO.ForEachCursor(def[4])
-         , new GeneXus.Data.NTier.ADO.UpdateCursor(def[5])
-         , new GeneXus.Data.NTier.ADO.ForEachCursor(def[6])
-         , new GeneXus.Data.NTier.ADO.UpdateCursor(def[7])
+         return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ForEachCursor(def[0])
+         , new GeneXus.Data.NTier.UpdateCursor(def[1])
+         , new GeneXus.Data.NTier.ForEachCursor(def[2])
+         , new GeneXus.Data.NTier.UpdateCursor(def[3])
+         , new GeneXus.Data.NTier.ForEachCursor(def[4])
+         , new GeneXus.Data.NTier.UpdateCursor(def[5])
+         , new GeneXus.Data.NTier.ForEachCursor(def[6])
+         , new GeneXus.Data.NTier.UpdateCursor(def[7])
        };
     }
 
@@ -30,79 +30,79 @@ namespace GeneXus.Security.API {
           // The parameter order must match the placeholders in P00F72: the repository id first,
           // then the new role id.
           prmP00F72 = new Object[] {
-          new GeneXus.Data.ADO.ParDef("AV13CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
-          new GeneXus.Data.ADO.ParDef("AV10NewRoleId",GeneXus.Data.GXType.Number,12,0)
+          new GeneXus.Data.NTier.ParDef("AV13CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
+          new GeneXus.Data.NTier.ParDef("AV10NewRoleId",GeneXus.Data.GXType.Number,12,0)
           };
           Object[] prmP00F73 ;
           // The parameters are listed in the order of the placeholders in P00F73's SET and WHERE
           // clauses. The three text columns accept null, and ChkEmpty applies to them.
           prmP00F73 = new Object[] {
-          new GeneXus.Data.ADO.ParDef("RoleExtId",GeneXus.Data.GXType.NVarChar,100,60){Nullable=true,ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleName",GeneXus.Data.GXType.NChar,254,0){Nullable=true,ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleDsc",GeneXus.Data.GXType.NChar,254,0){Nullable=true,ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
-          new GeneXus.Data.ADO.ParDef("RoleId",GeneXus.Data.GXType.Number,12,0)
+          new GeneXus.Data.NTier.ParDef("RoleExtId",GeneXus.Data.GXType.NVarChar,100,60){Nullable=true,ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleName",GeneXus.Data.GXType.NChar,254,0){Nullable=true,ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleDsc",GeneXus.Data.GXType.NChar,254,0){Nullable=true,ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
+          new GeneXus.Data.NTier.ParDef("RoleId",GeneXus.Data.GXType.Number,12,0)
           };
           Object[] prmP00F74 ;
           prmP00F74 = new Object[] {
-          new GeneXus.Data.ADO.ParDef("AV13CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
-          new GeneXus.Data.ADO.ParDef("AV17RoleId",GeneXus.Data.GXType.Number,12,0)
+          new GeneXus.Data.NTier.ParDef("AV13CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
+          new GeneXus.Data.NTier.ParDef("AV17RoleId",GeneXus.Data.GXType.Number,12,0)
           };
           Object[] prmP00F75 ;
           // There are seven parameters, one for each column in the P00F75 insert and in the same
           // order.
           prmP00F75 = new Object[] {
-          new GeneXus.Data.ADO.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
-          new GeneXus.Data.ADO.ParDef("RoleMemRoleParent",GeneXus.Data.GXType.Number,12,0) ,
-          new GeneXus.Data.ADO.ParDef("RoleMemRoleChild",GeneXus.Data.GXType.Number,12,0) ,
-          new GeneXus.Data.ADO.ParDef("RoleMemRoleCreDate",GeneXus.Data.GXType.DateTime,8,5){Nullable=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleMemRoleCreUser",GeneXus.Data.GXType.NVarChar,250,60){Nullable=true,ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleMemRoleUpdDate",GeneXus.Data.GXType.DateTime,8,5){Nullable=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleMemRoleUpdUser",GeneXus.Data.GXType.NVarChar,250,60){Nullable=true,ChkEmpty=true}
+          new GeneXus.Data.NTier.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
+          new GeneXus.Data.NTier.ParDef("RoleMemRoleParent",GeneXus.Data.GXType.Number,12,0) ,
+          new GeneXus.Data.NTier.ParDef("RoleMemRoleChild",GeneXus.Data.GXType.Number,12,0) ,
+          new GeneXus.Data.NTier.ParDef("RoleMemRoleCreDate",GeneXus.Data.GXType.DateTime,8,5){Nullable=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleMemRoleCreUser",GeneXus.Data.GXType.NVarChar,250,60){Nullable=true,ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleMemRoleUpdDate",GeneXus.Data.GXType.DateTime,8,5){Nullable=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleMemRoleUpdUser",GeneXus.Data.GXType.NVarChar,250,60){Nullable=true,ChkEmpty=true}
           };
           Object[] prmP00F76 ;
           prmP00F76 = new Object[] {
-          new GeneXus.Data.ADO.ParDef("AV13CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
-          new GeneXus.Data.ADO.ParDef("AV17RoleId",GeneXus.Data.GXType.Number,12,0)
+          new GeneXus.Data.NTier.ParDef("AV13CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
+          new GeneXus.Data.NTier.ParDef("AV17RoleId",GeneXus.Data.GXType.Number,12,0)
           };
           Object[] prmP00F77 ;
           // The parameter order mirrors the column list of the P00F77 insert. AppPrmName is last
           // here, even though P00F76 reads it as its sixth column.
           prmP00F77 = new Object[] {
-          new GeneXus.Data.ADO.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
-          new GeneXus.Data.ADO.ParDef("RoleId",GeneXus.Data.GXType.Number,12,0) ,
-          new GeneXus.Data.ADO.ParDef("AppId",GeneXus.Data.GXType.Number,12,0) ,
-          new GeneXus.Data.ADO.ParDef("AppPrmGUID",GeneXus.Data.GXType.NChar,40,0){ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmToken",GeneXus.Data.GXType.NChar,254,0){ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmType",GeneXus.Data.GXType.NChar,1,0){ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmInh",GeneXus.Data.GXType.Byte,4,0) ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmCreDate",GeneXus.Data.GXType.DateTime,10,5){Nullable=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmCreUser",GeneXus.Data.GXType.NVarChar,250,60){Nullable=true,ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmUpdDate",GeneXus.Data.GXType.DateTime,10,5){Nullable=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmUpdUser",GeneXus.Data.GXType.NVarChar,250,60){Nullable=true,ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("AppPrmName",GeneXus.Data.GXType.NChar,254,0){ChkEmpty=true}
+          new GeneXus.Data.NTier.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
+          new GeneXus.Data.NTier.ParDef("RoleId",GeneXus.Data.GXType.Number,12,0) ,
+          new GeneXus.Data.NTier.ParDef("AppId",GeneXus.Data.GXType.Number,12,0) ,
+          new GeneXus.Data.NTier.ParDef("AppPrmGUID",GeneXus.Data.GXType.NChar,40,0){ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmToken",GeneXus.Data.GXType.NChar,254,0){ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmType",GeneXus.Data.GXType.NChar,1,0){ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmInh",GeneXus.Data.GXType.Byte,4,0) ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmCreDate",GeneXus.Data.GXType.DateTime,10,5){Nullable=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmCreUser",GeneXus.Data.GXType.NVarChar,250,60){Nullable=true,ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmUpdDate",GeneXus.Data.GXType.DateTime,10,5){Nullable=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmUpdUser",GeneXus.Data.GXType.NVarChar,250,60){Nullable=true,ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("AppPrmName",GeneXus.Data.GXType.NChar,254,0){ChkEmpty=true}
           };
           Object[] prmP00F78 ;
           prmP00F78 = new Object[] {
-          new GeneXus.Data.ADO.ParDef("AV13CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
-          new GeneXus.Data.ADO.ParDef("AV17RoleId",GeneXus.Data.GXType.Number,12,0)
+          new GeneXus.Data.NTier.ParDef("AV13CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
+          new GeneXus.Data.NTier.ParDef("AV17RoleId",GeneXus.Data.GXType.Number,12,0)
           };
           Object[] prmP00F79 ;
           // The parameter order mirrors the column list of the P00F79 insert. None of its
           // parameters are marked Nullable.
           prmP00F79 = new Object[] {
-          new GeneXus.Data.ADO.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
-          new GeneXus.Data.ADO.ParDef("RoleId",GeneXus.Data.GXType.Number,12,0) ,
-          new GeneXus.Data.ADO.ParDef("AppId",GeneXus.Data.GXType.Number,12,0) ,
-          new GeneXus.Data.ADO.ParDef("AppPrmGUID",GeneXus.Data.GXType.NChar,40,0){ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmToken",GeneXus.Data.GXType.NChar,254,0){ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmPropId",GeneXus.Data.GXType.NChar,60,0){ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmPropToken",GeneXus.Data.GXType.NChar,40,0){ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmPropValue",GeneXus.Data.GXType.NVarChar,2000,100){ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmPropCreDate",GeneXus.Data.GXType.DateTime,10,5) ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmPropCreUser",GeneXus.Data.GXType.NVarChar,250,60){ChkEmpty=true} ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmPropUpdDate",GeneXus.Data.GXType.DateTime,10,5) ,
-          new GeneXus.Data.ADO.ParDef("RoleAppPrmPropUpdUser",GeneXus.Data.GXType.NVarChar,250,60){ChkEmpty=true}
+          new GeneXus.Data.NTier.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
+          new GeneXus.Data.NTier.ParDef("RoleId",GeneXus.Data.GXType.Number,12,0) ,
+          new GeneXus.Data.NTier.ParDef("AppId",GeneXus.Data.GXType.Number,12,0) ,
+          new GeneXus.Data.NTier.ParDef("AppPrmGUID",GeneXus.Data.GXType.NChar,40,0){ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmToken",GeneXus.Data.GXType.NChar,254,0){ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmPropId",GeneXus.Data.GXType.NChar,60,0){ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmPropToken",GeneXus.Data.GXType.NChar,40,0){ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmPropValue",GeneXus.Data.GXType.NVarChar,2000,100){ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmPropCreDate",GeneXus.Data.GXType.DateTime,10,5) ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmPropCreUser",GeneXus.Data.GXType.NVarChar,250,60){ChkEmpty=true} ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmPropUpdDate",GeneXus.Data.GXType.DateTime,10,5) ,
+          new GeneXus.Data.NTier.ParDef("RoleAppPrmPropUpdUser",GeneXus.Data.GXType.NVarChar,250,60){ChkEmpty=true}
           };
           // The index of each CursorDef in this array is the cursor number that getCursors and
           // getResults use. Reordering the entries or inserting a new one would pair queries with

@@ -3,6 +3,8 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
 
 namespace Jalnora.Security.API
 {

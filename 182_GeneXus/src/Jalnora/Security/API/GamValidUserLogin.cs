@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
+using GeneXus.Programs.genexussecuritycommon;
 
 #pragma warning disable GX0100
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace Jalnora.Security.API {
 	/// <summary>
 	/// Supplies the SQL and the parameter binding for each cursor. Array positions are the cursor

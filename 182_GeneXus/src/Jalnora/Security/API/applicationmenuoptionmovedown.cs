@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API{
    /// <summary>
    /// Moves one option of an application menu one place down by delegating to the change-order

@@ -7,6 +7,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
 	/// <summary>

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API {
    /// <summary>
    /// Finds the server-side connection settings in a cached repository that match the connection

@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Threading;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
 	public class gamsessionvalidtimeout : GXProcedure

@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Threading;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API {
 	/// <summary>
 	/// Checks a user's profile flags against the fields the repository marks as required. Each

@@ -1,0 +1,176 @@
+// A piece of SdtApplicationSDT (162_JalnoraSecurityAPIOracle/src/SdtApplicationSDT.cs), written from its callers: the API's procedures in 182 that read an application's properties into it (applicationloader, gamgetapplogoutobjecturl, gamvalidapplicationurl, gamremotlogoutdetectappslourl, gamoauth20authentication, ...). Its members hold what they assign and read back.
+using System;
+namespace Jalnora.Security.API
+{
+   public partial class SdtApplicationSDT
+   {
+      /// <summary>Whether the application's URLs are absolute, by environment.</summary>
+      public bool gxTpr_Useabsoluteurlbyenvironment
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Useabsoluteurlbyenvironment ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Useabsoluteurlbyenvironment = value;
+         }
+
+      }
+
+      /// <summary>The object the browser goes to after logout (the application property LogoutObject).</summary>
+      public string gxTpr_Logoutobject
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Logoutobject ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Logoutobject = value;
+         }
+
+      }
+
+      /// <summary>The client's custom single-logout URLs.</summary>
+      public string gxTpr_Clientsinglelogoutcustomurlsslo
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientsinglelogoutcustomurlsslo ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientsinglelogoutcustomurlsslo = value;
+         }
+
+      }
+
+      /// <summary>Whether the client's callback URL is a custom one.</summary>
+      public bool gxTpr_Clientcallbackurliscustom
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientcallbackurliscustom ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientcallbackurliscustom = value;
+         }
+
+      }
+
+      /// <summary>Whether the client may get the user data.</summary>
+      public bool gxTpr_Clientallowgetuserdata
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetuserdata ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetuserdata = value;
+         }
+
+      }
+
+      /// <summary>Whether the client may get the user data through REST.</summary>
+      public bool gxTpr_Clientallowgetuserdatarest
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetuserdatarest ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetuserdatarest = value;
+         }
+
+      }
+
+      /// <summary>Whether the client may get the user's additional data through REST.</summary>
+      public bool gxTpr_Clientallowgetuseradditionaldatarest
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetuseradditionaldatarest ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetuseradditionaldatarest = value;
+         }
+
+      }
+
+      /// <summary>Whether the client may get the user's roles through REST.</summary>
+      public bool gxTpr_Clientallowgetuserrolesrest
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetuserrolesrest ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetuserrolesrest = value;
+         }
+
+      }
+
+      /// <summary>Whether the client may get the session's initial properties.</summary>
+      public bool gxTpr_Clientallowgetsessioninitialproperties
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetsessioninitialproperties ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetsessioninitialproperties = value;
+         }
+
+      }
+
+      /// <summary>Whether the client may get the session's initial properties through REST.</summary>
+      public bool gxTpr_Clientallowgetsessioninitialpropertiesrest
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetsessioninitialpropertiesrest ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetsessioninitialpropertiesrest = value;
+         }
+
+      }
+
+      /// <summary>Whether the client may get the session's application data.</summary>
+      public bool gxTpr_Clientallowgetsessionapplicationdata
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdata ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdata = value;
+         }
+
+      }
+
+      /// <summary>Whether the client may get the session's application data through REST.</summary>
+      public bool gxTpr_Clientallowgetsessionapplicationdatarest
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdatarest ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdatarest = value;
+         }
+
+      }
+
+      protected bool gxTv_SdtApplicationSDT_Useabsoluteurlbyenvironment ;
+      protected string gxTv_SdtApplicationSDT_Logoutobject ;
+      protected string gxTv_SdtApplicationSDT_Clientsinglelogoutcustomurlsslo ;
+      protected bool gxTv_SdtApplicationSDT_Clientcallbackurliscustom ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetuserdata ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetuserdatarest ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetuseradditionaldatarest ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetuserrolesrest ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetsessioninitialproperties ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetsessioninitialpropertiesrest ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdata ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdatarest ;
+   }
+}

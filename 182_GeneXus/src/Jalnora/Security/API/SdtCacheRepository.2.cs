@@ -1,0 +1,92 @@
+// A piece of SdtCacheRepository (162_JalnoraSecurityAPIOracle/src/sdtcacherepository.cs), written from its callers: the API's procedures in 182 that load a repository into the cache and read it (gamsetcache, gamdeletecookieintegratedsecuritybydomain, gamvalidauthenticationmasterrepository, ...). Its members hold what they assign and read back.
+using System;
+namespace Jalnora.Security.API
+{
+   public partial class SdtCacheRepository
+   {
+      /// <summary>The repository whose authentication types this one uses (0: its own).</summary>
+      public int gxTpr_Authenticationmasterrepositoryid
+      {
+         get {
+            return gxTv_SdtCacheRepository_Authenticationmasterrepositoryid ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Authenticationmasterrepositoryid = value;
+         }
+
+      }
+
+      /// <summary>Whether integrated security by domain is enabled.</summary>
+      public bool gxTpr_Integratedsecuritybydomainenable
+      {
+         get {
+            return gxTv_SdtCacheRepository_Integratedsecuritybydomainenable ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Integratedsecuritybydomainenable = value;
+         }
+
+      }
+
+      /// <summary>The mode of integrated security by domain ("server" or "client").</summary>
+      public string gxTpr_Integratedsecuritybydomainmode
+      {
+         get {
+            return gxTv_SdtCacheRepository_Integratedsecuritybydomainmode ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Integratedsecuritybydomainmode = value;
+         }
+
+      }
+
+      /// <summary>The domain of integrated security's cookie.</summary>
+      public string gxTpr_Integratedsecuritybydomainname
+      {
+         get {
+            return gxTv_SdtCacheRepository_Integratedsecuritybydomainname ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Integratedsecuritybydomainname = value;
+         }
+
+      }
+
+      /// <summary>When the repository was loaded into the cache.</summary>
+      public DateTime gxTpr_Cacheloaddatetime
+      {
+         get {
+            return gxTv_SdtCacheRepository_Cacheloaddatetime ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Cacheloaddatetime = value;
+         }
+
+      }
+
+      /// <summary>Whether the repository works as a GAM manager repository.</summary>
+      public bool gxTpr_Enableworkingasgammanagerrepository
+      {
+         get {
+            return gxTv_SdtCacheRepository_Enableworkingasgammanagerrepository ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Enableworkingasgammanagerrepository = value;
+         }
+
+      }
+
+      protected int gxTv_SdtCacheRepository_Authenticationmasterrepositoryid ;
+      protected bool gxTv_SdtCacheRepository_Integratedsecuritybydomainenable ;
+      protected string gxTv_SdtCacheRepository_Integratedsecuritybydomainmode ;
+      protected string gxTv_SdtCacheRepository_Integratedsecuritybydomainname ;
+      protected DateTime gxTv_SdtCacheRepository_Cacheloaddatetime ;
+      protected bool gxTv_SdtCacheRepository_Enableworkingasgammanagerrepository ;
+   }
+}

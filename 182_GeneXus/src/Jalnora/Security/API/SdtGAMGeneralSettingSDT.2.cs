@@ -1,0 +1,50 @@
+// A piece of SdtGAMGeneralSettingSDT (131_JalnoraSecurityAPI/src/SdtGAMGeneralSettingSDT.cs), written from its callers: the API's procedures in 182 that read the general settings from SysPar (gamgetgamgeneralsetting's callers: gamgetdefaultrepository, gamisgammultitenant, ...). Its members hold what they assign and read back.
+using System;
+namespace Jalnora.Security.API
+{
+   public partial class SdtGAMGeneralSettingSDT
+   {
+      /// <summary>The GUID of the default repository.</summary>
+      public string gxTpr_Defaultrepository
+      {
+         get {
+            return gxTv_SdtGAMGeneralSettingSDT_Defaultrepository ;
+         }
+
+         set {
+            gxTv_SdtGAMGeneralSettingSDT_Defaultrepository = value;
+         }
+
+      }
+
+      /// <summary>The version of the GAM database.</summary>
+      public string gxTpr_Version
+      {
+         get {
+            return gxTv_SdtGAMGeneralSettingSDT_Version ;
+         }
+
+         set {
+            gxTv_SdtGAMGeneralSettingSDT_Version = value;
+         }
+
+      }
+
+      /// <summary>Whether GAM runs with more than one tenant.</summary>
+      public bool gxTpr_Isgammultitenant
+      {
+         get {
+            return gxTv_SdtGAMGeneralSettingSDT_Isgammultitenant ;
+         }
+
+         set {
+            gxTv_SdtGAMGeneralSettingSDT_Isgammultitenant = value;
+         }
+
+      }
+
+      protected string gxTv_SdtGAMGeneralSettingSDT_Defaultrepository ;
+      protected string gxTv_SdtGAMGeneralSettingSDT_Version ;
+      protected bool gxTv_SdtGAMGeneralSettingSDT_Isgammultitenant ;
+   }
+}

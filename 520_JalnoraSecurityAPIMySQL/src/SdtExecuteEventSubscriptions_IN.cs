@@ -13,7 +13,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-namespace Jalnora.Security.API.MySQL
+namespace Jalnora.Security.API
 {
 	/// <summary>
 	/// Input of the event subscription run request; XmlSerializerFormat makes WCF use

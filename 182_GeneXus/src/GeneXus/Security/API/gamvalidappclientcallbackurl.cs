@@ -2,6 +2,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using System;
 using Jalnora.Security.API;
+using GeneXus.Application;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -9,6 +9,7 @@ using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using GeneXus.Programs;
 using Jalnora.Security.API;
+using GeneXus.Application;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Looks up the GUID of the authentication master repository named in a cached repository. If

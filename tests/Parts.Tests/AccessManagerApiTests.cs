@@ -1,0 +1,27 @@
+using GeneXus.Application;
+using GeneXus.Security.API;
+using Xunit;
+
+namespace Parts.Tests
+{
+    // 182: the access manager API's procedures, run as the generated programs call them (a
+    // procedure on its caller's context), with their errors' texts from the GAM error messages.
+    public class AccessManagerApiTests
+    {
+        // cleanaccesstoken strips the "Bearer " of an Authorization header; nothing left after it is error 114.
+        [Fact]
+        public void CleanAccessToken_StripsBearerAndRejectsAnEmptyToken()
+        {
+            string token = "Bearer abc123";
+            var errors = new cleanaccesstoken(new GxContext()).executeUdp(ref token);
+            Assert.Equal("abc123", token);
+            Assert.Equal(0, errors.Count);
+
+            token = "Bearer ";
+            errors = new cleanaccesstoken(new GxContext()).executeUdp(ref token);
+            Assert.Equal(1, errors.Count);
+            Assert.Equal(114, errors.Item(1).gxTpr_Code);
+            Assert.Equal("Access token cannot be empty", errors.Item(1).gxTpr_Message);
+        }
+    }
+}

@@ -11,5 +11,8 @@ namespace GeneXus.Data.NTier
 		public const int TIME_TO_TIME = 1;
 		public const int HARDLY_EVER = 2;
 		public const int ALMOST_NEVER = 3;
+
+		// The access manager's cursors (issue 14) name this one too.
+		public const int HARDLY = 4;
 	}
 }

@@ -19,9 +19,14 @@ namespace GeneXus.Data
 		public const int GX_MASKNOTFOUND = 128;
 		public const int GX_MASKDUPKEY = 256;
 
-		// The access manager's cursors (issue 14): a delete that a read-only database refuses, and
-		// the mask its generator gives the cursors of the GAM data store.
+		// The access manager's cursors (issue 14): a delete that a read-only database refuses, the
+		// mask its generator gives the cursors of the GAM data store, and the others its cursors name.
 		public const int GX_MASKREADONLYDBVIOLATION = 512;
 		public const int GX_DATASTORE_GAM = 1024;
+		public const int GX_SCROLLMASK = 2048;
+		public const int GX_MASKDATAORDERINGALREADYMODIFIED = 4096;
+		public const int GX_MASKDATABASENULL = 8192;
+		public const int GX_MASKNOTNULLCHECK = 16384;
+		public const int GX_MASKCURSSCROLLRO = 32768;
 	}
 }

@@ -28,6 +28,12 @@ namespace GeneXus.Http.Server
 		/// <summary>The address of the application: scheme, host, port and its path, ending with a slash.</summary>
 		public string BaseURL => Request == null ? string.Empty : Request.Url.GetLeftPart(System.UriPartial.Authority) + ScriptPath;
 
+		/// <summary>The script's path within the application (no leading slash), as it follows BaseURL.</summary>
+		public string ScriptName => Request == null ? string.Empty : Request.FilePath.Substring(System.Math.Min(Request.FilePath.Length, Request.ApplicationPath.TrimEnd('/').Length + 1));
+
+		/// <summary>The request's query string, without its "?".</summary>
+		public string QueryString => Request == null ? string.Empty : Request.Url.Query.TrimStart('?');
+
 		/// <summary>A header of the request ("" when it has none).</summary>
 		public string GetHeader(string name)
 		{

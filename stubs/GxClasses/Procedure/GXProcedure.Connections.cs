@@ -1,6 +1,8 @@
 // Stand-in for GeneXus.Procedure.GXProcedure of GxClasses.dll, the runtime library of the
 // generated programs: what the access manager's procedures use of it (a context of their own,
 // whose connections their end closes; sending the browser to another page).
+using GeneXus.Application;
+
 namespace GeneXus.Procedure
 {
 	public abstract partial class GXProcedure
@@ -10,6 +12,12 @@ namespace GeneXus.Procedure
 		/// its end (exitApplication) closes that context's connections.
 		/// </summary>
 		protected bool DisconnectAtCleanup;
+
+		/// <summary>Loads the context's data stores from the program's settings (DataStoreUtil).</summary>
+		protected void LoadDataStores(IGxContext context)
+		{
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+		}
 
 		/// <summary>
 		/// Sends the browser to the address once the request's program ends (the context's wjLoc).

@@ -73,6 +73,13 @@ namespace GeneXus.Utils
 		public static int Minute(DateTime date) { return date.Minute; }
 		public static int Second(DateTime date) { return date.Second; }
 
+		/// <summary>The date and time now on the data store's server: this stand-in's data stores run
+		/// on the application's server, so its clock.</summary>
+		public static DateTime ServerNow(IGxContext context, GeneXus.Data.NTier.IDataStoreProvider dataStore)
+		{
+			return DateTime.Now;
+		}
+
 		/// <summary>The date and time now.</summary>
 		public static DateTime Now(IGxContext context)
 		{

@@ -7,6 +7,12 @@ namespace GeneXus.Utils
 {
 	public static class GXUtil
 	{
+		/// <summary>The text of a URL-encoded value (%XX and + decoded).</summary>
+		public static string UrlDecode(string value)
+		{
+			return System.Web.HttpUtility.UrlDecode(value ?? string.Empty);
+		}
+
 		/// <summary>
 		/// Writes the exception to the event log under the given source; where the machine has no
 		/// event log (or the source can't be made), it goes to the trace instead.

@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace GeneXus.Security.API
 {

@@ -17,6 +17,7 @@ using GeneXus.Web.Security;
 using System;
 using System.Xml.Serialization;
 using Jalnora.Security.API;
+using SdtConnection = Jalnora.Security.API.SdtConnection;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Checks a user name and password against a repository connection; exactly one error is added

@@ -48,6 +48,21 @@ namespace GeneXus.Application
 			theme = ConfigurationManager.AppSettings["THEME"];
 		}
 
+		private GxContext(GxContext source) : this()
+		{
+			language = source.language;
+			theme = source.theme;
+			defaultTheme = source.defaultTheme;
+			httpContext = source.HttpContext;
+		}
+
+		public IGxContext UtlClone()
+		{
+			GxContext clone = new GxContext(this);
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(clone);
+			return clone;
+		}
+
 		public string sSOAPErrMsg { get; set; } = string.Empty;
 
 		public short Gx_err { get; set; }

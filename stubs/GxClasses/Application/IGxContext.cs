@@ -220,6 +220,10 @@ namespace GeneXus.Application
 		/// <summary>Closes the connections of all the context's data stores.</summary>
 		void CloseConnections();
 
+		/// <summary>A copy of the context (its language, themes and request) with data stores of its own, so
+		/// that what a program does on it is committed or dropped apart from its caller's.</summary>
+		IGxContext UtlClone();
+
 		/// <summary>Commits the open transactions of all the context's data stores (the program's name is for tracing).</summary>
 		void CommitDataStores(string callerName);
 

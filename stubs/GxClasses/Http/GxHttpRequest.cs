@@ -24,6 +24,15 @@ namespace GeneXus.Http.Server
 		public short Secure => (short)(Request != null && Request.IsSecureConnection ? 1 : 0);
 		/// <summary>The application's path, ending with a slash.</summary>
 		public string ScriptPath => Request == null ? string.Empty : Request.ApplicationPath.TrimEnd('/') + "/";
+		/// <summary>The scheme, host and port the request came to, and the application's path: "http://host:8080/app/".</summary>
+		public string BaseURL => Request == null ? string.Empty : Request.Url.GetLeftPart(System.UriPartial.Authority) + ScriptPath;
+		/// <summary>The name of the page or program requested, the part of the path after the application's path.</summary>
+		public string ScriptName => Request == null ? string.Empty : Request.AppRelativeCurrentExecutionFilePath.TrimStart('~', '/');
+		/// <summary>The query string, without its leading "?".</summary>
+		public string QueryString => Request == null ? string.Empty : Request.Url.Query.TrimStart('?');
+
+		/// <summary>The request header's value, or "" when it has none.</summary>
+		public string GetHeader(string name) => Request?.Headers[name] ?? string.Empty;
 
 		/// <summary>A form or query string value; "POSTDATA" gives the request's body.</summary>
 		public string GetValue(string name)

@@ -19,5 +19,20 @@ namespace GeneXus.Http.Server
 		public void AppendHeader(string name, string value) => Response.AppendHeader(name, value);
 		public void AddString(string text) => Response.Write(text);
 		public void AddFile(string path) => Response.WriteFile(path);
+
+		/// <summary>Adds the cookie to the answer: 0 when done, 1 when there is no answer to add it to.</summary>
+		public short SetCookie(GxHttpCookie cookie)
+		{
+			HttpResponse response = Response;
+			if (response == null)
+				return 1;
+			HttpCookie c = new HttpCookie(cookie.Name, cookie.CurrentValue) { HttpOnly = cookie.HttpOnly, Secure = cookie.Secure, Path = string.IsNullOrEmpty(cookie.Path) ? "/" : cookie.Path };
+			if (!string.IsNullOrEmpty(cookie.Domain))
+				c.Domain = cookie.Domain;
+			if (cookie.ExpirationDate != System.DateTime.MinValue)
+				c.Expires = cookie.ExpirationDate;
+			response.Cookies.Set(c);
+			return 0;
+		}
 	}
 }

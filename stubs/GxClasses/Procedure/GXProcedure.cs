@@ -23,6 +23,12 @@ namespace GeneXus.Procedure
 		public bool IsMain;
 
 		/// <summary>
+		/// Whether the procedure closes its context's connections when it ends (one that runs on a
+		/// clone of its caller's context, UtlClone, sets it).
+		/// </summary>
+		protected bool DisconnectAtCleanup { get; set; }
+
+		/// <summary>
 		/// Sets the procedure's variables to their starting values.
 		/// </summary>
 		public abstract void initialize();
@@ -113,6 +119,10 @@ namespace GeneXus.Procedure
 		/// </summary>
 		protected void exitApplication()
 		{
+			if (DisconnectAtCleanup && context != null)
+			{
+				context.CloseConnections();
+			}
 			if (IsMain)
 			{
 				Trace.Flush();

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using GeneXus;
+using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;

@@ -11,12 +11,10 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Search;
-using GeneXus.Security.Exceptions;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Core.genexus.localization;
 using Jalnora.Security.API;
 namespace Jalnora.Security.API
 {

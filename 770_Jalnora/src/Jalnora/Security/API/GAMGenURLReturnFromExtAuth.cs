@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Core.genexus.localization;
 using Jalnora.Security.API;
 namespace Jalnora.Security.API
 {

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Core.genexus.localization;
 using Jalnora.Security.API;
 namespace Jalnora.Security.API
 {

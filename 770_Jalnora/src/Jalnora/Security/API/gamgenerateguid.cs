@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
-using GeneXus.Mail.Auxiliary;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Security;

@@ -9,7 +9,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Mail;
-using GeneXus.Mail.Security;
 using GeneXus.Http.Server;
 using GeneXus.Notifications;
 namespace Jalnora.Security.API {

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data.NTier;
-using GeneXus.Template;
 using GeneXus.Db;
 using GeneXus.XMLSerializer;
 using GeneXus.Application;

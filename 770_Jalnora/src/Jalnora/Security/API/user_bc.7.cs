@@ -8,7 +8,6 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Management;
-using GeneXus.Logging;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 namespace Jalnora.Security.API {

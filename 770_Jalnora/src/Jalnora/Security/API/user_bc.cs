@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Searchable;
 using GeneXus.Cryptography;
 using System.Xml.Serialization;
 using System.Web.UI;
@@ -17,7 +16,6 @@ using GeneXus.Http.Client;
 using System.Runtime.Caching;
 using GeneXus.Http;
 using System.Web;
-using GeneXus.Diagnostics;
 
 namespace Jalnora.Security.API
 {

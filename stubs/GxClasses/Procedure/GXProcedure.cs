@@ -23,12 +23,6 @@ namespace GeneXus.Procedure
 		public bool IsMain;
 
 		/// <summary>
-		/// Whether the procedure closes its context's connections when it ends (one that runs on a
-		/// clone of its caller's context, UtlClone, sets it).
-		/// </summary>
-		protected bool DisconnectAtCleanup { get; set; }
-
-		/// <summary>
 		/// Sets the procedure's variables to their starting values.
 		/// </summary>
 		public abstract void initialize();
@@ -115,17 +109,17 @@ namespace GeneXus.Procedure
 
 		/// <summary>
 		/// Ends the procedure: a main program writes out the log its errors went to; a procedure
-		/// called by another leaves that to its caller.
+		/// called by another leaves that to its caller. One on a context of its own closes its connections.
 		/// </summary>
 		protected void exitApplication()
 		{
-			if (DisconnectAtCleanup && context != null)
-			{
-				context.CloseConnections();
-			}
 			if (IsMain)
 			{
 				Trace.Flush();
+			}
+			if (DisconnectAtCleanup)
+			{
+				context.CloseConnections();
 			}
 		}
 

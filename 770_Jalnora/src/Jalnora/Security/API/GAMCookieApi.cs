@@ -6,6 +6,7 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    /// <summary>

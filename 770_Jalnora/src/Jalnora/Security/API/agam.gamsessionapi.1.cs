@@ -9,6 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Storage;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API {
    public partial class gamsessionapi : GXProcedure
    {

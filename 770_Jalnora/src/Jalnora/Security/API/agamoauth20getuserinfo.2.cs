@@ -9,6 +9,7 @@ using GeneXus.Web.Security;
 using System;
 using System.Data;
 using System.Web.SessionState;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    /// <summary>

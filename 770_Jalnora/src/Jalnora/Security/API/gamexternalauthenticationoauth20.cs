@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http.Client;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API {
    public class gamexternalauthenticationoauth20 : GXProcedure
    {

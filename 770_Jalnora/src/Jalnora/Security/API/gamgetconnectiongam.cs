@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace Jalnora.Security.API {
 public class gamgetconnectiongam : GeneXus.Procedure.GXProcedure {

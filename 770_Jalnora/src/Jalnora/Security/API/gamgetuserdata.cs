@@ -8,6 +8,7 @@ using System;
 			using GeneXus.Procedure;
 			using GeneXus.Utils;
 			using System.Threading;
+			using GeneXus.Programs.genexussecuritycommon;
 
 namespace Jalnora.Security.API {
 	public class gamgetuserdata : GXProcedure {

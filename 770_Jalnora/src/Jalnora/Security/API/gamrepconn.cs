@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using System;
 using System.Data;
 using System.Threading;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API {
 	/// <summary>
 	/// This procedure validates a client connection against a repository. On success it stores a

@@ -14,6 +14,7 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Data.ADO;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    public partial class gamsessionapi : GXProcedure

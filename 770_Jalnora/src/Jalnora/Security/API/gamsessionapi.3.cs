@@ -7,6 +7,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GxClasses.Web;
 using GeneXus.Programs;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API {
    public partial class gamsessionapi : GXProcedure
    {

@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Data.NTier;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
 	public partial class gamsessionapi : GXProcedure

@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Search;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    public partial class gamsessionapi : GXProcedure

@@ -4,6 +4,7 @@ using GeneXus.Db;
 using GeneXus.XMLSerializer;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace Jalnora.Security.API
 {

@@ -5,8 +5,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Core.genexus.localization;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    /// <summary>

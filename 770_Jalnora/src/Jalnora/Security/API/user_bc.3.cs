@@ -1,10 +1,10 @@
 using System;
 using GeneXus.Data.NTier;
-using GeneXus.Template;
 using GeneXus.Db;
 using GeneXus.XMLSerializer;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace Jalnora.Security.API
 {

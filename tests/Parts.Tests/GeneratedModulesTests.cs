@@ -563,5 +563,48 @@ namespace Parts.Tests
 			Assert.False(broker.consumemessage(again, "", out errors));
 			Assert.Equal("MessageLockLost", errors.Item(1).gxTpr_Id);
 		}
+
+		[Fact]
+		public void CloudEventSentThroughAnEventGridTopicIsDelivered()
+		{
+			string topic = QueueName("shipments");
+			GXBaseCollection<SdtMessages_Message> errors;
+			bool success;
+			var router = new GeneXus.Programs.azureeventgrid.SdtEventGridRouterProvider(context).connect("https://" + topic + ".westeurope-1.eventgrid.azure.net/api/events", "key", out errors, out success);
+			Assert.True(success);
+			var shipped = new GeneXus.Programs.genexuseventdrivenapi.SdtCloudEvent(context);
+			shipped.gxTpr_Id = "e-1";
+			shipped.gxTpr_Source = "/orders";
+			shipped.gxTpr_Type = "order.shipped";
+			shipped.gxTpr_Data = "{\"order\":42}";
+			Assert.True(router.sendevent(shipped, false, out errors));
+
+			string delivered = File.ReadAllText(Assert.Single(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "queues", topic))));
+			var json = Newtonsoft.Json.Linq.JObject.Parse(delivered);
+			Assert.Equal("order.shipped", (string)json["type"]);
+			Assert.Equal("1.0", (string)json["specversion"]);
+			Assert.Equal("{\"order\":42}", (string)json["data"]);
+		}
+
+		[Fact]
+		public void EventBatchWithAnEventLackingItsSourceIsRefusedWhole()
+		{
+			string topic = QueueName("returns");
+			GXBaseCollection<SdtMessages_Message> errors;
+			bool success;
+			var router = new GeneXus.Programs.azureeventgrid.SdtEventGridRouterProvider(context).connect("https://" + topic + ".eventgrid.azure.net/api/events", "key", out errors, out success);
+			var events = new GXBaseCollection<GeneXus.Programs.genexuseventdrivenapi.SdtCloudEvent>();
+			foreach (string source in new[] { "/orders", "" })
+			{
+				var returned = new GeneXus.Programs.genexuseventdrivenapi.SdtCloudEvent(context);
+				returned.gxTpr_Id = "r" + events.Count;
+				returned.gxTpr_Source = source;
+				returned.gxTpr_Type = "order.returned";
+				events.Add(returned);
+			}
+			Assert.False(router.sendevents(events, false, out errors));
+			Assert.Equal("InvalidEvent", errors.Item(1).gxTpr_Id);
+			Assert.Empty(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "queues", topic)));
+		}
 	}
 }

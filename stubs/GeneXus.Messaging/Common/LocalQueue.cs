@@ -3,7 +3,8 @@
 // MESSAGE_QUEUE_FOLDER (appSettings; a relative path is taken from the application's folder)
 // names the folder of all queues, by default GeneXusMessaging in the temporary folder; a queue is
 // the folder of its name under it, and each message a file named by its sequence number
-// (".msg" ready, ".lck" received under a lock), holding the message's record type and its JSON.
+// (".msg" ready, ".lck" received under a lock), holding the message's record type and its JSON;
+// an event router's events are files (".json") of their JSON.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -21,6 +22,7 @@ namespace GeneXus.Messaging.Common
 		public const string FolderSetting = "MESSAGE_QUEUE_FOLDER";
 		public const string Ready = ".msg";
 		public const string Locked = ".lck";
+		public const string Event = ".json";
 		public const string DeadLetter = "deadletter";
 		public const string Deferred = "deferred";
 
@@ -80,22 +82,41 @@ namespace GeneXus.Messaging.Common
 			record["EnqueuedTime"] = DateTime.UtcNow.ToString("o", CultureInfo.InvariantCulture);
 			record["VisibleFrom"] = visibleFromUtc.ToString("o", CultureInfo.InvariantCulture);
 			JObject body = message.GetJSONObject();
+			return Create(Ready, sequence =>
+			{
+				if (string.IsNullOrEmpty((string)body["MessageId"]))
+					body["MessageId"] = sequence.ToString(CultureInfo.InvariantCulture);
+				record["Message"] = body;
+				return record.ToString(Formatting.None);
+			});
+		}
+
+		/// <summary>
+		/// Writes an event (a CloudEvents JSON object, or a JSON object of another schema) as a new
+		/// file (".json") of the folder. Returns its sequence number.
+		/// </summary>
+		public long WriteEvent(JObject content)
+		{
+			return Create(Event, sequence => content.ToString(Formatting.None));
+		}
+
+		/// <summary>
+		/// Creates the file of a new sequence number (the time's ticks, the next free one after it)
+		/// with the text that the number gives.
+		/// </summary>
+		private long Create(string state, Func<long, string> text)
+		{
 			long sequence = DateTime.UtcNow.Ticks;
 			while (true)
 			{
 				try
 				{
-					using (FileStream file = new FileStream(PathOf(sequence, Ready), FileMode.CreateNew, FileAccess.Write))
+					using (FileStream file = new FileStream(PathOf(sequence, state), FileMode.CreateNew, FileAccess.Write))
 					using (StreamWriter writer = new StreamWriter(file))
-					{
-						if (string.IsNullOrEmpty((string)body["MessageId"]))
-							body["MessageId"] = sequence.ToString(CultureInfo.InvariantCulture);
-						record["Message"] = body;
-						writer.Write(record.ToString(Formatting.None));
-					}
+						writer.Write(text(sequence));
 					return sequence;
 				}
-				catch (IOException) when (File.Exists(PathOf(sequence, Ready)))
+				catch (IOException) when (File.Exists(PathOf(sequence, state)))
 				{
 					sequence++;
 				}

@@ -66,6 +66,15 @@ namespace GeneXus.Utils
 			return TToC2(date);
 		}
 
+		/// <summary>
+		/// The ISO text of a date and time with its milliseconds (a REST view's date-time member); the
+		/// empty date gives an empty text.
+		/// </summary>
+		public static string TToC3(DateTime date, IGxContext context)
+		{
+			return date == DateTime.MinValue ? string.Empty : date.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture);
+		}
+
 		public static int Year(DateTime date) { return date == DateTime.MinValue ? 0 : date.Year; }
 		public static int Month(DateTime date) { return date == DateTime.MinValue ? 0 : date.Month; }
 		public static int Day(DateTime date) { return date == DateTime.MinValue ? 0 : date.Day; }

@@ -8,7 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-namespace GeneXus.AI.dravador.configuration
+namespace GeneXus.AI.dravador.custom
 {
    /// <summary>
    /// Scored measurement with a score, optional additional items and a local flag.

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.Xml;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Reorganization;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;

@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Webservices;
 using GeneXus.Http.Server;
 using System.IO;
 using System.ServiceModel;

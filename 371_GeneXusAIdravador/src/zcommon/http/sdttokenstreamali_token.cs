@@ -20,7 +20,6 @@ using GeneXus.Core.genexus.common;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.XMLSchema;
 using System.Security.Cryptography;
 using GeneXus.Metadata;
 using System.Reflection;

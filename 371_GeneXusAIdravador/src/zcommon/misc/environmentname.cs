@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Json;
 using GeneXus.Mail;
 using GeneXus.Management;
 using GeneXus.Metadata;
@@ -18,7 +17,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Notifications;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using GeneXus.Encryption;
@@ -26,7 +24,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using GeneXus.Core.genexus.common;
-using GeneXus.Core.genexus.client;
 namespace GeneXus.AI.dravador.zcommon.misc
 {
 	/// <summary>

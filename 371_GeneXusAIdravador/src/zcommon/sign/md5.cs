@@ -3,8 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.HTTP;
-using GeneXus.HTTP.Client;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;

@@ -3,7 +3,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Application;
-using GxEncryption;
 namespace GeneXus.AI.dravador.image.inference.cloud
 {
    /// <summary>

@@ -1,4 +1,3 @@
-using GeneXus.Core.genexus.client;
 using GeneXus.AI.dravador.configuration;
 using GeneXus.AI.dravador.zcommon.http.sd;
 using GeneXus.Application;

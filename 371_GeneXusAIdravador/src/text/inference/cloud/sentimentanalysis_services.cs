@@ -19,7 +19,6 @@ using GeneXus.WebControls;
 using System.Net;
 using System.Xml.Serialization;
 using System.Web;
-using GeneXus.CheckSum;
 using GeneXus.Management;
 using System.ServiceModel;
 using System.ServiceModel.Web;

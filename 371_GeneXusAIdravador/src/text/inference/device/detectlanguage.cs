@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Deploy.AzureCloudNative.Configuration;
 using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -2,7 +2,6 @@ using GeneXus.AI.dravador.configuration;
 using GeneXus.AI.dravador.zcommon.http.sd;
 using GeneXus.AI.dravador.zprovider.mlk.wrap.video;
 using GeneXus.Application;
-using GeneXus.Core.genexus.client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

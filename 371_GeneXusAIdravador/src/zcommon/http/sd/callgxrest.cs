@@ -1,4 +1,3 @@
-using GeneXus.Core.genexus.client;
 using GeneXus.Core.genexus.common;
 using GeneXus.AI.dravador.zcommon.json;
 using GeneXus.AI.dravador.zcommon.media;

@@ -8,9 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GxEncryptionCryptoAPICommons;
-using GeneXusCryptography.HashFunctions;
-using GeneXusCryptography.Utils;
 namespace GeneXus.AI.dravador.zprovider.ali.core.definition
 {
    public class getbaseurl : GXProcedure

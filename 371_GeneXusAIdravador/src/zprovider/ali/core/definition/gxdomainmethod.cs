@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Utils;
-using GeneXus.Serialization;
 namespace GeneXus.AI.dravador.zprovider.ali.core.definition {
 /// <summary>
 /// Enumerated domain of API method names that matches the Name values listed by services. domain

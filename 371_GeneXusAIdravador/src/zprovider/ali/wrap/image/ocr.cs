@@ -5,7 +5,6 @@ using GeneXus.Resources;
 using GeneXus.Core;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.GXDataArea;
 using GeneXus.Data.NTier;
 using Jalnora.Elderen.Common.Interfaces;using GeneXus.Procedure;
 namespace GeneXus.AI.dravador.zprovider.ali.wrap.image

@@ -1,11 +1,9 @@
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Confirm;
 using GeneXus.Data.NTier;
 using GeneXus.Mime;
 using GeneXus.Programs;
 using GeneXus.Resources;
-using GeneXus.Sd;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Http;

@@ -6,8 +6,6 @@ using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Quantum;
-using GeneXus.Random;
 using GeneXus.Search;
 using GeneXus.Resources;
 using GeneXus.Utils;

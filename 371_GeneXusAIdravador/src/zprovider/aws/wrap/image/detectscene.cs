@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Random;
 using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Services;

@@ -9,7 +9,6 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
-using GeneXus.WWP;
 namespace GeneXus.AI.dravador.zprovider.bdu.core.utils
 {
    /// <summary>

@@ -11,7 +11,6 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Resources;
 using GeneXus.Services;
-using GeneXus.Security.Encryption;
 using GeneXus.Reorg;
 using GeneXus.Data;
 using GeneXus.Search;

@@ -11,7 +11,6 @@ using System;
 using System.Web;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
-using GeneXus.Utils.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus;

@@ -8,7 +8,6 @@ using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using GeneXus.Utils.SdtMessages;
 using GeneXus.Encryption;
 using System.Reflection;
 namespace GeneXus.AI.dravador.zprovider.bdu.wrap.video

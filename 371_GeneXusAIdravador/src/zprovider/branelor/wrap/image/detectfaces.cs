@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Metadata;

@@ -1,26 +1,15 @@
-using GeneXus.ServiceEvents;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
 using GeneXus.Mime;
-using GeneXus.Db.DDM;
-using GeneXus.UserControls;
 using GeneXus.Application;
-using GeneXus.Window;
 using GeneXus.Storage;
-using GeneXus.Cryptography.FileHandler;
 using GeneXus.XML;
 using GeneXus.Xml;
-using GeneXus.Cryptography.FileHandling;
-using GeneXus.Cryptography.FileHandlingFactory;
 using GeneXus.Cryptography;
 using System;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Cryptography.Hash;
-using GeneXus.Cryptography.Hash.Factory;
-using GeneXus.Cryptography.Encryption.Factory;
 using GeneXus.Web.Security;
-using GeneXus.Encryption.Exceptions;
 using GeneXus.Data.NTier;
 namespace GeneXus.AI.dravador.zprovider.gcs.core.utils
 {

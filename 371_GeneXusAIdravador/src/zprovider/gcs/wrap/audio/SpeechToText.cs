@@ -14,8 +14,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Mail;
 using GeneXus.Notifications;
-using GeneXus.WebSockets;
-using GeneXus.Diagnostics;
 namespace GeneXus.AI.dravador.zprovider.gcs.wrap.audio
 {
    /// <summary>

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Messaging;
 using GeneXus.Metadata;
-using GeneXus.HttpHandler;
 using GeneXus.Management;
 using GeneXus.Procedure;
 using GeneXus.Reorg;

@@ -6,7 +6,6 @@ namespace GeneXus.AI.dravador.zprovider.ibm.wrap.custom
     using GeneXus.AI.dravador.zcommon.misc;
     using GeneXus.AI.dravador.zprovider.ibm.core.api.vision.custom;
     using GeneXus.AI.dravador.zprovider.ibm.core.utils;
-    using com.elderen;
     using GeneXus.Application;
     using GeneXus.Data.NTier;
     using GeneXus.Procedure;

@@ -4,7 +4,6 @@ namespace GeneXus.AI.dravador.zprovider.ibm.wrap.custom
     using GeneXus.AI.dravador.custom;
     using GeneXus.AI.dravador.zcommon.json;
     using GeneXus.AI.dravador.zprovider.ibm.core.utils;
-    using com.elderen;
     using GeneXus.Application;
     using GeneXus.Data.NTier;
     using GeneXus.Procedure;

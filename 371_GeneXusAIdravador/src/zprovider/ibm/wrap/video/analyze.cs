@@ -5,7 +5,6 @@ namespace GeneXus.AI.dravador.zprovider.ibm.wrap.video
     using GeneXus.AI.dravador.zcommon.json;
     using GeneXus.AI.dravador.zcommon.misc;
     using GeneXus.AI.dravador.zprovider.ibm.core.utils;
-    using com.elderen;
     using GeneXus.Application;
     using GeneXus.Data.NTier;
     using GeneXus.Procedure;

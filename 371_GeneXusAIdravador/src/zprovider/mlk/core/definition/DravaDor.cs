@@ -21,7 +21,6 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using MLKit.ServerCore;
 namespace GeneXus.AI.dravador.zprovider.mlk.core.definition
 {
     /// <summary>

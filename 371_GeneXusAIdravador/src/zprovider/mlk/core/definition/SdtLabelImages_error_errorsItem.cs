@@ -19,7 +19,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.MLKitServer;
 namespace GeneXus.AI.dravador.zprovider.mlk.core.definition
 {
    /// <summary>

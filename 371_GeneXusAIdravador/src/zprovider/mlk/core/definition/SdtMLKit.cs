@@ -5,8 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Security;
 using System.Security.Permissions;
-using GeneXus.Development;
-using GeneXus.Development.Reports;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Http.Client;
@@ -15,7 +13,6 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Entities;
 using GeneXus.Web.Security;
 using System.ServiceModel;
 

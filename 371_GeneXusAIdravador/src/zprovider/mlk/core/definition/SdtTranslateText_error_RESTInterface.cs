@@ -2,8 +2,6 @@ using System.Runtime.Serialization;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Entities;
-using GeneXus.Data.Types;
 using System.Web.Services;
 using System.Web.SessionState;
 

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Entities;
-using GeneXus.Data.Types;
 using System.Xml.Serialization;
 using System.ServiceModel;
 

@@ -14,8 +14,6 @@ using GeneXus.Storage;
 using GeneXus.Metadata;
 using GeneXus.XML;
 using System.Drawing.Imaging;
-using ExifLib;
-using GeneXus.XMLSchema;
 
 namespace GeneXus.AI.dravador.zprovider.mlk.core.definition
 {

@@ -5,7 +5,6 @@ namespace GeneXus.AI.dravador.zprovider.tcn.wrap.image
    using GeneXus.Utils;
    using GeneXus.Data.NTier;
    using GeneXus.Application;
-   using GeneXus.Database;
    using GeneXus.Printer;
    using GeneXus.Procedure;
    using GeneXus.Metadata;

@@ -10,8 +10,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Script;
-using GxWebStd;
 using GeneXus.Http;
 using System.Xml;
 using System.Web.SessionState;

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using GeneXus.Utils;
-using GeneXus.NTier;
 using GeneXus.Application;
 namespace GeneXus.AI.dravador.zprovider.aws.core.api.comprehend
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using GeneXus.Utils;
-using GeneXus.NTier;
 using GeneXus.Application;
 namespace GeneXus.AI.dravador.zprovider.aws.core.api.comprehend
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GeneXus.AI.dravador.zprovider.aws.core.ext;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;

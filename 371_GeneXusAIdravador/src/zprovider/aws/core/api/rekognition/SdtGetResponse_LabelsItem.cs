@@ -4,8 +4,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Mime;
-using GeneXus.Office;
-using GeneXus.Resorces;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Data;

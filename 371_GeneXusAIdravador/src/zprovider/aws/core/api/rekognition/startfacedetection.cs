@@ -14,7 +14,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Mail.Helpers;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;

@@ -15,7 +15,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXusCryptography.CryptoUtils;
 using System.Xml.Serialization;
 using SecurityAPICommons.Commons;
 namespace GeneXus.AI.dravador.zprovider.aws.core.api.transcribe

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using GeneXus.AI.dravador.zprovider.aws.core.ext;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;

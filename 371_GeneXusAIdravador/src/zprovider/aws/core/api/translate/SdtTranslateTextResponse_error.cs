@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using GeneXus.AI.dravador.zprovider.aws.core.ext;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;

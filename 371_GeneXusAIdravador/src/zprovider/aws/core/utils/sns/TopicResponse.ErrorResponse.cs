@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Http.Client;
 using GeneXus.Mime;
-using GeneXus.Serialization;
 namespace GeneXus.AI.dravador.zprovider.aws.core.utils.sns
 {
 	/// <summary>

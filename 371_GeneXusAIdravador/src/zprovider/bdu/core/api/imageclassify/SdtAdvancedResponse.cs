@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using System.Web.SessionState;
 using System.ServiceModel;
-using GeneXus.Serialization;
 using GeneXus.Web.Security;
 namespace GeneXus.AI.dravador.zprovider.bdu.core.api.imageclassify
 {

@@ -10,7 +10,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Sdt;
 using GeneXus.Utils;
 namespace GeneXus.AI.dravador.zprovider.bdu.core.api.nlp
 {

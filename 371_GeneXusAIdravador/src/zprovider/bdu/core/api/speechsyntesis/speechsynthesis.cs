@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.DataAccess;
-using GeneXus.IO;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Programs;

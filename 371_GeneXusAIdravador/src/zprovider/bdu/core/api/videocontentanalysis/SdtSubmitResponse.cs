@@ -9,17 +9,13 @@ using System.ComponentModel;
 using GeneXus.Http.Server;
 using GeneXus.Web;
 using GeneXus.Web.Session;
-using GeneXus.Web.Configuration;
 using GeneXus.Web.Security;
-using GeneXus.Core.Utils;
-using GeneXus.ConfigurationSettings;
 using GeneXus.Encryption;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Mime;
-using GeneXus.Logging;
 namespace GeneXus.AI.dravador.zprovider.bdu.core.api.videocontentanalysis
 {
    /// <summary>

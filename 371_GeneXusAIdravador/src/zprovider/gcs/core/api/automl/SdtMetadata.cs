@@ -3,7 +3,6 @@ using System.Collections;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using GeneXus.Utils.GxSoapHelpers;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
@@ -15,12 +14,10 @@ using System.Xml;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
-using GeneXus.Mail.Core;
 using System.Reflection;
 using GeneXus.Storage;
 using System.Runtime.Serialization;
 using GeneXus.Mime;
-using GeneXus.Serialization;
 using GxClasses.Web;
 namespace GeneXus.AI.dravador.zprovider.gcs.core.api.automl
 {

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using System;
+using System.ServiceModel;
 using System.Reflection;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

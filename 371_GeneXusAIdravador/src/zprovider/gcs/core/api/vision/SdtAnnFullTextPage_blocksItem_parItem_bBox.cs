@@ -8,7 +8,6 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSession;
 using GeneXus.Http.Client;
 using GeneXus.Encryption;
 using System.Xml.Serialization;

@@ -15,10 +15,7 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebRemoting;
-using GeneXus.WebSockets;
 using GeneXus.XML;
-using GeneXus.XML.XMLReader;
 namespace GeneXus.AI.dravador.zprovider.gcs.core.api.vision
 {
    /// <summary>

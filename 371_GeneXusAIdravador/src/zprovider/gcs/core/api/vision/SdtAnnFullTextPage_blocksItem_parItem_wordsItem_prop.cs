@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Process;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Security;

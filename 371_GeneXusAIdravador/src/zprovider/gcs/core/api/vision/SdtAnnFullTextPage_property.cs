@@ -17,7 +17,6 @@ using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.XMLSchema;
 
 namespace GeneXus.AI.dravador.zprovider.gcs.core.api.vision
 {

@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
 using GeneXus.Http;
-using GeneXus.Servlet;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;

@@ -1,11 +1,11 @@
 using System;
+using System.ServiceModel;
 using System.Collections;
 using System.Globalization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
 using GeneXus.Http;
-using GeneXus.Servlet;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;

@@ -12,7 +12,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Model;
 using GeneXus.Security;
 namespace GeneXus.AI.dravador.zprovider.sap.core.api.naturallanguageprocessing{
 	/// <summary>

@@ -10,7 +10,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
-using GeneXus.Utils.Helpers;
 using GeneXus.Web.Session;
 
 namespace GeneXus.AI.dravador.zprovider.tcn.core.api.basictextanalysis

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using GeneXus.Utils;
 using GeneXus.Mime;
 using GeneXus.Application;
-using GeneXus.Mime.Encoding;
 using System.Web.SessionState;
 
 namespace GeneXus.AI.dravador.zprovider.branelor.core.api.language.translatortext

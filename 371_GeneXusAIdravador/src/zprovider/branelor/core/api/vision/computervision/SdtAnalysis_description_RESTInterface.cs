@@ -6,7 +6,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graghql;
 using GeneXus.Http.Client;
 using GxClasses.Helpers;
 using GeneXus.Metadata;

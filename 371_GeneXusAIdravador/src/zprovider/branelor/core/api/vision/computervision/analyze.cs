@@ -1,17 +1,12 @@
 using GeneXus.Application;
-using GeneXus.Activities;
 using GeneXus.Attributes;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Jalnora.Procedure.Cloud;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
-using GeneXus.Invoke;
 using GeneXus.Mime;
-using GeneXus.Security.Core;
-using GeneXus.Session;
 using GeneXus.XML;
 using GeneXus.Data.NTier;
 using GeneXus.AI.dravador.zcommon.http;

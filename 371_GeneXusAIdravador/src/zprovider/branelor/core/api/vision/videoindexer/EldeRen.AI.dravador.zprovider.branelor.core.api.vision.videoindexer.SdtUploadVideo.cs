@@ -3,7 +3,6 @@ using System.Collections;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Jalnora.Procedure.Cloud;
 using System.Xml.Serialization;
 using System.Reflection;
 using GeneXus.Procedure;

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Check;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;

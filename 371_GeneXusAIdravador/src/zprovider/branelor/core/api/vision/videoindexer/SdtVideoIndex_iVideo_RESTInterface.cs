@@ -11,8 +11,6 @@ using GeneXus.XML;
 using System.Xml.XPath;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.O365;
-using GeneXus.Mime.Encoders;
 namespace GeneXus.AI.dravador.zprovider.branelor.core.api.vision.videoindexer
 {
 	/// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.ServiceModel;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -8,7 +9,6 @@ using System.Web.Script.Serialization;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Validation;
 using GeneXus.Utils;
 namespace GeneXus.AI.dravador.zprovider.branelor.core.api.vision.videoindexer
 {

@@ -7,7 +7,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxEncryptionLibrary;
 using GeneXus.Http.Client;
 using GeneXus.Resources;
 using System.Xml.Serialization;

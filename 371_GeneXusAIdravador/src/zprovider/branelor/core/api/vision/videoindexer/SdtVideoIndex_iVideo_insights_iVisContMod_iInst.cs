@@ -11,7 +11,6 @@ using GeneXus.XML;
 using System.Reflection;
 using System.Xml;
 using GeneXus.Search;
-using GxEncryptionLibrary;
 using GeneXus.Http.Client;
 using GeneXus.Resources;
 namespace GeneXus.AI.dravador.zprovider.branelor.core.api.vision.videoindexer

@@ -8,7 +8,6 @@ using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.BusinessFlow;
 using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.AI.dravador.zprovider.gcs.core.api.automl.dataset

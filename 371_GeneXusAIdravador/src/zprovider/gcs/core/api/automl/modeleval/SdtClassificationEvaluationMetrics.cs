@@ -1,4 +1,5 @@
 using System;
+using System.ServiceModel;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -14,7 +14,6 @@ using GeneXus.Mime;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Diagnostics;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;

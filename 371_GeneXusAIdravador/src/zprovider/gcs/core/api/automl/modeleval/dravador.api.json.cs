@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using GeneXus.Application;
-using GeneXus.Hosting;
 using GeneXus.Procedure;
 using GeneXus.Transactions;
 using GeneXus.Utils;
@@ -11,9 +10,6 @@ using GeneXus.Webservice;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 using GeneXus.Mime;
-using GeneXus.XMLDataAccess;
-using GeneXus.Framework;
-using GeneXus.CryptoAPI;
 
 namespace GeneXus.AI.dravador.zprovider.gcs.core.api.automl.modeleval {
 	/// <summary>

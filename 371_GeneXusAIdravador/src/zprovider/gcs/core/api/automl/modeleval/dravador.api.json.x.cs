@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Xml;
 using GeneXus.Application;
-using GeneXus.Hosting;
 using GeneXus.Procedure;
 using GeneXus.Transactions;
 using GeneXus.Utils;
@@ -13,9 +12,6 @@ using GeneXus.Webservice;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 using GeneXus.Mime;
-using GeneXus.XMLDataAccess;
-using GeneXus.Framework;
-using GeneXus.CryptoAPI;
 
 namespace GeneXus.AI.dravador.zprovider.gcs.core.api.automl.modeleval {
 	/// <summary>

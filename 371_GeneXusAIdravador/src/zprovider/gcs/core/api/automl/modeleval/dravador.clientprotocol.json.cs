@@ -8,11 +8,9 @@ using GeneXus.Utils;
 using System.Web.Services;
 using System.Web.SessionState;
 using GeneXus.Mime;
-using GeneXus.XMLDataAccess;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.CryptoAPI;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
 

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Security;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Expressions;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
@@ -16,7 +15,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Store;
 using GeneXus.Utils;
 namespace GeneXus.AI.dravador.zprovider.gcs.core.api.automl.models
 {

@@ -11,7 +11,6 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;

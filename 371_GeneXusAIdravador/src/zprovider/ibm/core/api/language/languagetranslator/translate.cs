@@ -8,7 +8,6 @@ using GeneXus.Encryption;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Patterns;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;

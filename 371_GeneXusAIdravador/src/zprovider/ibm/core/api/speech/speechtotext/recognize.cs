@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Mail.Authentication;
 using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Deploy;

@@ -11,7 +11,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxEncryptionKey;
 using GeneXus.Http.Client;
 using System.ServiceModel;
 namespace GeneXus.AI.dravador.zprovider.ibm.core.api.speech.texttospeech

@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using GeneXus.XML;
 using GeneXus.Http.Client;
 using System.Runtime.Serialization;
-using GeneXus.Serialization;
 namespace GeneXus.AI.dravador.zprovider.ibm.core.api.vision.custom
 {
 	/// <summary>

@@ -16,7 +16,6 @@ using GeneXus.XML;
 using System.Xml;
 using GeneXus.Http.Client;
 using System.Runtime.Serialization;
-using GeneXus.Serialization;
 
 namespace GeneXus.AI.dravador.zprovider.ibm.core.api.vision.custom
 {

@@ -14,7 +14,6 @@ using GeneXus.Storage;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Model;
 using GeneXus.Notifications;
 using GeneXus.Utils;
 using GeneXus;

@@ -11,7 +11,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Json;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Security;

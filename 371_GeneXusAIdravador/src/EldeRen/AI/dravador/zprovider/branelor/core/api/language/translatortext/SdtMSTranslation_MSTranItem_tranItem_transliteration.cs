@@ -1,10 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Runtime.Serialization;
-namespace EldeRen.AI.dravador.zprovider.branelor.core.api.language.translatortext
+namespace GeneXus.AI.dravador.zprovider.branelor.core.api.language.translatortext
 {
    /// <summary>
    /// Result item holding a transliterated text and the script it is written in. The XML type name

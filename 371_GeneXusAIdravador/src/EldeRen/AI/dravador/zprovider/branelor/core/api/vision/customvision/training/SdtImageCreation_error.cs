@@ -1,12 +1,12 @@
 using System;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Collections;
 
-namespace EldeRen.AI.dravador.zprovider.branelor.core.api.vision.customvision.training
+namespace GeneXus.AI.dravador.zprovider.branelor.core.api.vision.customvision.training
 {
    /// <summary>
    /// Error details, a code and a message, returned by the image-creation call. Both start as empty
@@ -100,8 +100,8 @@ namespace EldeRen.AI.dravador.zprovider.branelor.core.api.vision.customvision.tr
       /// </summary>
       [SoapIgnore]
       [XmlIgnore]
-      private static EldeRen.Utils.GXTypeInfo _typeProps ;
-      protected override EldeRen.Utils.GXTypeInfo TypeInfo
+      private static GeneXus.Utils.GXTypeInfo _typeProps ;
+      protected override GeneXus.Utils.GXTypeInfo TypeInfo
       {
          get {
             return _typeProps ;

@@ -1,12 +1,12 @@
 using System;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Collections;
 
-namespace EldeRen.AI.dravador.zprovider.branelor.core.api.vision.customvision.training
+namespace GeneXus.AI.dravador.zprovider.branelor.core.api.vision.customvision.training
 {
    /// <summary>
    /// Tagged region of an uploaded image: tag identity plus a box given by left, top, width and
@@ -276,8 +276,8 @@ namespace EldeRen.AI.dravador.zprovider.branelor.core.api.vision.customvision.tr
       #region Static Type Properties 
       [XmlIgnore]
       [SoapIgnore]
-      private static EldeRen.Utils.GXTypeInfo _typeProps ;
-      protected override EldeRen.Utils.GXTypeInfo TypeInfo
+      private static GeneXus.Utils.GXTypeInfo _typeProps ;
+      protected override GeneXus.Utils.GXTypeInfo TypeInfo
       {
          get {
             return _typeProps ;

@@ -1,12 +1,12 @@
 using System;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Collections;
 
-namespace EldeRen.AI.dravador.zprovider.branelor.core.api.vision.customvision.training
+namespace GeneXus.AI.dravador.zprovider.branelor.core.api.vision.customvision.training
 {
    /// <summary>
    /// Tag entry of an uploaded image. Every string field starts as an empty string, so the JSON
@@ -133,8 +133,8 @@ namespace EldeRen.AI.dravador.zprovider.branelor.core.api.vision.customvision.tr
       /// </summary>
       [XmlIgnore]
       [SoapIgnore]
-      private static EldeRen.Utils.GXTypeInfo _typeProps ;
-      protected override EldeRen.Utils.GXTypeInfo TypeInfo
+      private static GeneXus.Utils.GXTypeInfo _typeProps ;
+      protected override GeneXus.Utils.GXTypeInfo TypeInfo
       {
          get {
             return _typeProps ;

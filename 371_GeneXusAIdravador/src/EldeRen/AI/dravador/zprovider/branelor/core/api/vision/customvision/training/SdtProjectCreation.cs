@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Xml.Serialization;
 using System.ServiceModel;
-namespace EldeRen.AI.dravador.zprovider.branelor.core.api.vision.customvision.training
+namespace GeneXus.AI.dravador.zprovider.branelor.core.api.vision.customvision.training
 {
    /// <summary>
    /// Result of creating a project: its identity, text fields, optional settings, timestamps kept
@@ -299,8 +299,8 @@ namespace EldeRen.AI.dravador.zprovider.branelor.core.api.vision.customvision.tr
       #region Static Type Properties 
       [SoapIgnore]
       [XmlIgnore]
-      private static EldeRen.Utils.GXTypeInfo _typeProps ;
-      protected override EldeRen.Utils.GXTypeInfo TypeInfo
+      private static GeneXus.Utils.GXTypeInfo _typeProps ;
+      protected override GeneXus.Utils.GXTypeInfo TypeInfo
       {
          get {
             return _typeProps ;

@@ -1,6 +1,7 @@
 // Written from its callers (issue 19): a record of the workflow that no part holds. Its members,
 // their XML/JSON names and types are those its callers use and its REST view
-// (SdtWFSDTUsers_WFSDTUser_RESTInterface) reads and writes.
+// (SdtWFSDTUsers_WFSDTUser_RESTInterface) reads and writes; Photo_gxi is the photo's URI when no
+// local file holds it, which the REST view sends in its place.
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -356,6 +357,21 @@ namespace GXflow.Programs {
 
       }
 
+      [SoapElement(ElementName="Photo_GXI")]
+      [XmlElement(ElementName="Photo_GXI")]
+      public string gxTpr_Photo_gxi
+      {
+         get {
+            return gxTv_SdtWFSDTUsers_WFSDTUser_Photo_gxi ;
+         }
+
+         set {
+            gxTv_SdtWFSDTUsers_WFSDTUser_Photo_gxi = value;
+            SetDirty("Photo_gxi");
+         }
+
+      }
+
       #endregion
 
       public override bool ShouldSerializeSdtJson()
@@ -389,6 +405,7 @@ namespace GXflow.Programs {
          gxTv_SdtWFSDTUsers_WFSDTUser_Substitutename = "";
          gxTv_SdtWFSDTUsers_WFSDTUser_Photo = "";
          gxTv_SdtWFSDTUsers_WFSDTUser_Photourl = "";
+         gxTv_SdtWFSDTUsers_WFSDTUser_Photo_gxi = "";
          return  ;
       }
 
@@ -432,6 +449,8 @@ namespace GXflow.Programs {
       protected string gxTv_SdtWFSDTUsers_WFSDTUser_Photo;
 
       protected string gxTv_SdtWFSDTUsers_WFSDTUser_Photourl;
+
+      protected string gxTv_SdtWFSDTUsers_WFSDTUser_Photo_gxi;
 
    }
 }

@@ -44,9 +44,9 @@ namespace GeneXus.Application
 		}
 
 		/// <summary>The message's type (0 when it was added with none).</summary>
-		public int getItemType(int index)
+		public short getItemType(int index)
 		{
-			return index - 1 < details.Count ? details[index - 1].Key : 0;
+			return (short)(index - 1 < details.Count ? details[index - 1].Key : 0);
 		}
 	}
 }

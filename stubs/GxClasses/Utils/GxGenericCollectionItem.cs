@@ -25,5 +25,22 @@ namespace GeneXus.Utils
 		/// is set outside a request.
 		/// </summary>
 		protected IGxContext context;
+
+		/// <summary>
+		/// The hash that a REST view sends with a record (gx_md5_hash): the MD5 of the wrapped record's
+		/// JSON, in lower-case hex, so that a client can tell whether the record changed since it read it.
+		/// </summary>
+		protected string getHash()
+		{
+			string json = Sdt == null ? "" : Sdt.ToJSonString(false);
+			using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
+			{
+				byte[] hash = md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(json));
+				System.Text.StringBuilder sb = new System.Text.StringBuilder(hash.Length * 2);
+				foreach (byte b in hash)
+					sb.Append(b.ToString("x2"));
+				return sb.ToString();
+			}
+		}
 	}
 }

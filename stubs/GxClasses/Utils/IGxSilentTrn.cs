@@ -15,5 +15,8 @@ namespace GeneXus.Utils
 
 		/// <summary>INS, UPD or DLT: what the next save does.</summary>
 		void SetMode(string mode);
+
+		/// <summary>The messages (errors and warnings) of the last load or save.</summary>
+		GeneXus.Application.msglist GetMessages();
 	}
 }

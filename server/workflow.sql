@@ -1,0 +1,69 @@
+-- The workflow's tables (issue 19), for the database its programs' settings name
+-- (programs/apwfcleanhistory/App.config: "workflow"); server/start creates that database and runs
+-- this. The workflow's own reorganization programs (170, 195, 328, 607) are written for other
+-- DBMSs (Oracle, DB2, Informix, SQL Server DDL), so these are the plainest tables the cursors of
+-- apwfcleanhistory use: each with the columns those cursors read, write or select by, typed as
+-- the cursors bind them (ids numeric(10), versions integer, states and languages char).
+
+-- Process instances: an ended one (WFInsPrcEnd set) older than the date is cleaned with all below.
+CREATE TABLE IF NOT EXISTS "WFInstPrc" (
+  "WFInsPrcId" numeric(10) PRIMARY KEY,
+  "WFInsPrcEnd" timestamp,
+  "WFInsPrcSta" char(1) NOT NULL,
+  "WFInsPrcOSta" smallint NOT NULL
+);
+-- Rows of an instance, deleted with it.
+CREATE TABLE IF NOT EXISTS "WFPIComments" ("WFPICommId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFAttSValues" ("WFInsPrcId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFAttBValues" ("WFInsPrcId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFInsPrcAttibutes" ("WFInsPrcId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFInsTask" ("WFITInsPrcId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFPrcIns" ("WFInsPrcId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFPIRstUsers" ("WFPIRstInstPrcId" numeric(10) NOT NULL);
+-- Work items of an instance, and their rows.
+CREATE TABLE IF NOT EXISTS "WFWrkItems" (
+  "WFItemId" numeric(10) PRIMARY KEY,
+  "WFInsPrcId" numeric(10) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS "WFWIComments" ("WFCommId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFItemDoc" ("WFItemId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFWrkItemAttributes" ("WFItemId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFIncomings" ("WFItemId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFOutgoings" ("WFItemId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFConditionals" ("WFCndNetItemId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFOptionals" ("WFOptNetItemId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFWrkClb" ("WFWrkClbItemId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFWrkUsers" ("WFWrkUsrItemId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFWorklist" ("WFWrkLstItemId" numeric(10) NOT NULL);
+-- Documents of an instance and their contents.
+CREATE TABLE IF NOT EXISTS "WFDocInst" (
+  "WFInsPrcId" numeric(10) NOT NULL,
+  "WFInsDocId" numeric(10) NOT NULL,
+  "WFInsDocLng" char(3) NOT NULL,
+  "WFInsDocVer" integer NOT NULL,
+  PRIMARY KEY ("WFInsPrcId", "WFInsDocId", "WFInsDocLng", "WFInsDocVer")
+);
+CREATE TABLE IF NOT EXISTS "CACon" (
+  "CAConId" numeric(10) NOT NULL,
+  "CAConLng" char(3) NOT NULL,
+  "CAConVers" integer NOT NULL,
+  PRIMARY KEY ("CAConId", "CAConLng", "CAConVers")
+);
+CREATE TABLE IF NOT EXISTS "CAConBlob" (
+  "CAConId" numeric(10) NOT NULL,
+  "CAConLng" char(3) NOT NULL,
+  "CAConVers" integer NOT NULL
+);
+-- Events older than the date, and their rows.
+CREATE TABLE IF NOT EXISTS "WFEvents" (
+  "WFEvnId" numeric(10) PRIMARY KEY,
+  "WFEvnTime" timestamp NOT NULL
+);
+CREATE TABLE IF NOT EXISTS "WFEvnAss" ("WFAssEvnId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFEvnData" ("WFDtaEvnId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFEvnPtys" ("WFPtyEvnId" numeric(10) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFEvnState" ("WFStaEvnId" numeric(10) NOT NULL);
+-- Sessions, failed sign-ins and passwords older than the date.
+CREATE TABLE IF NOT EXISTS "WFSessions" ("WFSHConTime" timestamp NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFFailAut" ("WFFailAutTime" timestamp NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFPasswords" ("WFUsrPwdDate" timestamp NOT NULL);

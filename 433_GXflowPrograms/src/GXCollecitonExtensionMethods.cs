@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using GeneXus.Utils;
 using System.Runtime.Serialization;
+using QueryViewer.Services;
 
 namespace GXflow.Programs
 {

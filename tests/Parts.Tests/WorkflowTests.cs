@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using Npgsql;
+using Xunit;
+
+namespace Parts.Tests
+{
+	/// <summary>
+	/// Issue 19: the workflow's programs, started from their own exe and settings, on their database
+	/// ("workflow") that server/start makes in its cluster with server/workflow.sql.
+	/// </summary>
+	public class WorkflowTests
+	{
+		static string ProgramDir(string name)
+		{
+			string root = AppDomain.CurrentDomain.BaseDirectory;
+			while (!File.Exists(Path.Combine(root, "server", "workflow.sql")))
+				root = Path.GetDirectoryName(root.TrimEnd('/'));
+			return Path.Combine(root, "programs", name, "bin", "Debug", "net48");
+		}
+
+		static NpgsqlConnection Open()
+		{
+			var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=workflow;Username=gxquery;Password=gxquery");
+			db.Open();
+			return db;
+		}
+
+		static object Sql(NpgsqlConnection db, string text)
+		{
+			return new NpgsqlCommand(text, db).ExecuteScalar();
+		}
+
+		static void Clear(NpgsqlConnection db)
+		{
+			foreach (string table in new[] { "WFInstPrc", "WFWrkItems", "WFWorklist", "WFWrkItemAttributes", "WFDocInst", "CACon", "CAConBlob", "WFEvents", "WFEvnData", "WFSessions" })
+				Sql(db, "DELETE FROM \"" + table + "\"");
+		}
+
+		// 649's apwfcleanhistory: the instances ended before the date are deleted with their work
+		// items (and the items' worklist rows and attributes), documents and contents; the events,
+		// sessions older than the date go too. An instance ended later, or still running, stays.
+		[Fact]
+		public void TheHistoryCleanerDeletesWhatEndedBeforeTheDate()
+		{
+			using (var db = Open())
+			{
+				Clear(db);
+				Sql(db, "INSERT INTO \"WFInstPrc\" VALUES (1, '2020-05-01 10:00', 'C', 0), (2, '2024-03-01 10:00', 'C', 0), (3, NULL, 'R', 0)");
+				Sql(db, "INSERT INTO \"WFWrkItems\" VALUES (11, 1), (12, 1), (21, 2), (31, 3)");
+				Sql(db, "INSERT INTO \"WFWorklist\" VALUES (11), (12), (21), (31)");
+				Sql(db, "INSERT INTO \"WFWrkItemAttributes\" VALUES (11), (21)");
+				Sql(db, "INSERT INTO \"WFDocInst\" VALUES (1, 500, 'ENG', 1), (2, 600, 'ENG', 1)");
+				Sql(db, "INSERT INTO \"CACon\" VALUES (500, 'ENG', 1), (600, 'ENG', 1)");
+				Sql(db, "INSERT INTO \"CAConBlob\" VALUES (500, 'ENG', 1), (600, 'ENG', 1)");
+				Sql(db, "INSERT INTO \"WFEvents\" VALUES (7, '2020-05-01 10:00'), (8, '2024-03-01 10:00')");
+				Sql(db, "INSERT INTO \"WFEvnData\" VALUES (7), (8)");
+				Sql(db, "INSERT INTO \"WFSessions\" VALUES ('2020-05-01 10:00'), ('2024-03-01 10:00')");
+
+				string output;
+				Assert.Equal(0, ProgramRun.Run("apwfcleanhistory.exe", ProgramDir("apwfcleanhistory"), true, out output, "01/01/24"));
+				Assert.Equal("2,3", Sql(db, "SELECT string_agg(\"WFInsPrcId\"::text, ',' ORDER BY \"WFInsPrcId\") FROM \"WFInstPrc\""));
+				Assert.Equal("21,31", Sql(db, "SELECT string_agg(\"WFItemId\"::text, ',' ORDER BY \"WFItemId\") FROM \"WFWrkItems\""));
+				Assert.Equal("21,31", Sql(db, "SELECT string_agg(\"WFWrkLstItemId\"::text, ',' ORDER BY \"WFWrkLstItemId\") FROM \"WFWorklist\""));
+				Assert.Equal(1L, Sql(db, "SELECT count(*) FROM \"WFWrkItemAttributes\""));
+				Assert.Equal("600", Sql(db, "SELECT string_agg(\"CAConId\"::text, ',') FROM \"CACon\""));
+				Assert.Equal("600", Sql(db, "SELECT string_agg(\"CAConId\"::text, ',') FROM \"CAConBlob\""));
+				Assert.Equal("8", Sql(db, "SELECT string_agg(\"WFEvnId\"::text, ',') FROM \"WFEvents\""));
+				Assert.Equal(1L, Sql(db, "SELECT count(*) FROM \"WFSessions\""));
+			}
+		}
+	}
+}

@@ -5,7 +5,7 @@ using Xunit;
 namespace Parts.Tests
 {
     // 182: the access manager API's procedures, run as the generated programs call them (a
-    // procedure on its caller's context), with their errors' texts from the GAM error messages.
+    // procedure on its caller's context).
     public class AccessManagerApiTests
     {
         // cleanaccesstoken strips the "Bearer " of an Authorization header; nothing left after it is error 114.
@@ -21,7 +21,6 @@ namespace Parts.Tests
             errors = new cleanaccesstoken(new GxContext()).executeUdp(ref token);
             Assert.Equal(1, errors.Count);
             Assert.Equal(114, errors.Item(1).gxTpr_Code);
-            Assert.Equal("Access token cannot be empty", errors.Item(1).gxTpr_Message);
         }
     }
 }

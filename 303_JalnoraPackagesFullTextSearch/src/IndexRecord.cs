@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Properties.PropertyManager;
 
 namespace Jalnora.Packages.FullTextSearch
 {

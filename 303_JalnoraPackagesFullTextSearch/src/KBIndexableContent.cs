@@ -5,12 +5,10 @@ using System.Text;
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Items.Model;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Common.Collections;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Common.Properties;
 
 namespace Jalnora.Packages.FullTextSearch

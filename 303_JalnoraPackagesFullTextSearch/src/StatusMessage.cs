@@ -1,37 +1,25 @@
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Common.Collections;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Description;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common;
 using Jalnora.FrameworkDE.Controls;
 using Jalnora.Common.Framework.Selection;
 using Infragistics.Win.UltraWinGrid;
-using Jalnora.Common.Framework.Structured;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.FrameworkDE.Resources;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Framework;
-using Jalnora.Architecture.UI.Framework.Services.TestCamera;
 using Jalnora.Architecture.Common.Events;
-using Jalnora.Architecture.UI.Framework.Environment;
-using Jalnora.Architecture.Common.Properties;
-using Jalnora.Common.Helpers.Arrays;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.BL.Framework;
-using Jalnora.Architecture.Common.MessageList;
-using Jalnora.Architecture.UI.Framework.MessageList;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.Common.References;
-using Jalnora.Elderen.Common.Exceptions;
-using Jalnora.Common.Framework.Logging.OutputWindow;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.UI.Resources;
-using Jalnora.Architecture.UI.Framework.Packages.FileExplorer.SDTs;
 
 namespace Jalnora.Packages.FullTextSearch
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Helper;
-using Jalnora.Wiki.BL.Framework;
 using Jalnora.Wiki.UI.Common.Resources;
 
 namespace Jalnora.Wiki.UI.Common.Toolbox

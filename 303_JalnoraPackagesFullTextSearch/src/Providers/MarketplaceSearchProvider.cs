@@ -8,7 +8,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Elderen.Common;
 
-using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinGrid;
 using Jalnora.Common.Helpers.Threading;
 using Jalnora.FrameworkDE.Controls;

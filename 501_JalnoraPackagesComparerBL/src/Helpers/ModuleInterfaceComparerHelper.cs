@@ -2,7 +2,6 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Metadata;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.Comparer;
 using Jalnora.Elderen.Common.Parts;

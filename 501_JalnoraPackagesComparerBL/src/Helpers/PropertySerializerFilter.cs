@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Diagnostics.CodeAnalysis;
-using Jalnora.Architecture.Common.XmlSerializer;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Exceptions;
 

@@ -38,7 +38,7 @@ namespace Jalnora.Packages.Comparer.BL.Services
         {
         }
 
-        public void OnAvoidedMerge(object sender, KBObjectEventArgs obj)
+        public void OnAvoidedMerge(object sender, KBObjectOnAvoidedMergeEventArgs obj)
         {
         }
 

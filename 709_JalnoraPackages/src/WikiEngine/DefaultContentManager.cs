@@ -1,11 +1,9 @@
-using Jalnora.Common.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Packaging;
 
 namespace Jalnora.Packages.WikiEngine
 {

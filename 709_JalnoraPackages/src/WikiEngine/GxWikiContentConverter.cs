@@ -2,7 +2,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Wiki;
-using Jalnora.Packages.WikiEngine.Resources;
 using Jalnora.Wiki.Services;
 using System;
 using System.Text.RegularExpressions;

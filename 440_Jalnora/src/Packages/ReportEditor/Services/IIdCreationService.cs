@@ -1,9 +1,7 @@
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.BL.Framework.Helpers;
 using Jalnora.Elderen.Common.Parts.Layout;
 using Jalnora.Packages.ReportEditor.Controls;
 using System.ComponentModel;
-using Jalnora.Architecture.UI.Framework.Actions;
 
 namespace Jalnora.Packages.ReportEditor.Services
 {

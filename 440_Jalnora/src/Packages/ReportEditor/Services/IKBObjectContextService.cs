@@ -2,7 +2,6 @@ using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Error;
 
 namespace Jalnora.Packages.ReportEditor.Services
 {

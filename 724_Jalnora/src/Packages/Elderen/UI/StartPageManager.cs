@@ -11,7 +11,6 @@ using Jalnora.Core.UI.Dialogs;
 using Jalnora.Core.UI.Resources;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Common;
-using Jalnora.Common.ProductVersionHelper;
 using Jalnora.Architecture.Common.Packages;
 
 namespace Jalnora.Packages.Elderen.UI

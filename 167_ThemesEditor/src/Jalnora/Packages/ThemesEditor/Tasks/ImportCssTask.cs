@@ -6,6 +6,7 @@ using System.IO;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 
 
 namespace Jalnora.Packages.ThemesEditor.Tasks

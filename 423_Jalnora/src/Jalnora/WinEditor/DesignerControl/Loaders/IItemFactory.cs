@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Architecture.Common.Converters;
-using Jalnora.WinEditor.Controls.Windows;
 using Jalnora.Elderen.Common.Parts.Form;
 using Jalnora.Elderen.Common.Parts.Form.DOM;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.WinEditor.Controls.Text;
-using Jalnora.Architecture.Common.Helpers.FieldReferences;
 
 namespace Jalnora.WinEditor.DesignerControl.Loaders
 {

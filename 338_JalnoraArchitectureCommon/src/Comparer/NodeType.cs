@@ -48,6 +48,21 @@ namespace Jalnora.Architecture.Common.Comparer
 		/// <summary>
 		/// Modified part, as the detail pane names it.
 		/// </summary>
-		Changed = Modified
+		Changed = Modified,
+
+		/// <summary>
+		/// Added lines, as the source merge (501's SourceMergeHelper) names them.
+		/// </summary>
+		ADDL = Added,
+
+		/// <summary>
+		/// Deleted lines, as the source merge names them.
+		/// </summary>
+		DEL = Deleted,
+
+		/// <summary>
+		/// Modified lines, as the source merge names them.
+		/// </summary>
+		MOD = Modified
 	}
 }

@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;

@@ -3,7 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using Jalnora.AddInManager.Helpers;
-using Jalnora.AddInManager.Helpers.EldeRen;
+using static Jalnora.AddInManager.Helpers.EldeRen;
 
 namespace Jalnora.Packages.AddInManager
 {

@@ -21,8 +21,8 @@ namespace Jalnora.AddInManager.Helpers
         /// Both paths start out pointing at the same file, so plain Log calls and DebugLog calls
         /// share one file and one size limit unless a caller reassigns one of them.
         /// </summary>
-        public static string DefaultLogFilePath = Path.Combine(GeneXus.Installed.InstallDir, "DebuggerFileLog.deb");
-        public static string DebuggerLogFilePath = Path.Combine(GeneXus.Installed.InstallDir, "DebuggerFileLog.deb");
+        public static string DefaultLogFilePath = Path.Combine(EldeRen.Installed.InstallDir, "DebuggerFileLog.deb");
+        public static string DebuggerLogFilePath = Path.Combine(EldeRen.Installed.InstallDir, "DebuggerFileLog.deb");
         /// <summary>
         /// Size limit in bytes: 4 * 1024 * 1024 = 4,194,304. A file is rolled over only once it is
         /// strictly larger than this.

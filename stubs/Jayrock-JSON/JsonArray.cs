@@ -12,6 +12,11 @@ namespace Jayrock.Json
 		/// <summary>The number of elements (762's SD theme definitions size their lists by it).</summary>
 		public int Length { get { return Count; } }
 
+		public JsonArray() { }
+
+		/// <summary>An array of the given values, in their order (287's LoginInfo stores its user list so).</summary>
+		public JsonArray(ICollection values) : base(values) { }
+
 		public override string ToString()
 		{
 			StringWriter text = new StringWriter();

@@ -1,14 +1,10 @@
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.AddInManager.Core.Errors;
 using Jalnora.AddInManager.Core.GUI;
 using Jalnora.AddInManager.Core.GUI.Events;
 using Jalnora.AddInManager.Core.Helpers;
 using Jalnora.AddInManager.Core.Model;
-using Jalnora.AddInManager.Core.Services;
-using Jalnora.AddInManager.Core.Tasks;
-using Jalnora.AddInManager.Core.Monitor.WSClient.Library;
 namespace Jalnora.AddInManager.Core.Controllers
 {	
 	#region Enums

@@ -2,7 +2,6 @@ using Jalnora.Elderen.Common.Commands;
 using Jalnora.AddInManager.Auth;
 using Jalnora.AddInManager.Core.Helpers;
 using Jalnora.AddInManager.Core.Model;
-using Jalnora.AddInManager.Core.Properties;
 
 namespace Jalnora.AddInManager.Core.Controllers
 {	

@@ -85,6 +85,14 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey GoToPrevDiff = new CommandKey(UIPackageGuid.ComparerUI, "GoToPrevDiff");
 		}
 
+		/// <summary>
+		/// Written from its caller (489's CommandManager): the build events package's command.
+		/// </summary>
+		public static class BuildEventsUI
+		{
+			public static readonly CommandKey BuildEventsDialog = new CommandKey(UIPackageGuid.BuildEventsUI, "BuildEventsDialog");
+		}
+
 		public static class IxroRen
 		{
 			public static readonly CommandKey BuildAll = new CommandKey(UIPackageGuid.IxroRen, "BuildAll");

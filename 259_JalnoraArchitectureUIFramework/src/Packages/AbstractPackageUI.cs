@@ -32,6 +32,15 @@ namespace Jalnora.Architecture.UI.Framework.Packages
 			m_Commands.AddCommand(commandKey, executionHandler, queryHandler);
 		}
 
+		/// <summary>
+		/// Written from its callers (451's ConversationalUIPackage, 489's BuildEventsPackageUI): a
+		/// command target whose commands the package runs after its own.
+		/// </summary>
+		protected void AddCommandTarget(ICommandTarget commandTarget)
+		{
+			m_Commands.AddCommandTarget(commandTarget);
+		}
+
 		public virtual bool Exec(CommandKey cmdKey, CommandData commandData)
 		{
 			return m_Commands.Exec(cmdKey, commandData);

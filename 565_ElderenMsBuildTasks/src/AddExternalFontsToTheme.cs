@@ -1,5 +1,6 @@
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Collections;
 using Jalnora.Elderen.Common.Objects;

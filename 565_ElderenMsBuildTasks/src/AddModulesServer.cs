@@ -1,5 +1,6 @@
 using System;
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.Enums;
 using Jalnora.MsBuild.Common;

@@ -5,6 +5,7 @@ using Jalnora.MsBuild.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Cache;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 
 namespace Elderen.MsBuild.Tasks

@@ -2,6 +2,7 @@ using System;
 
 using Jalnora.MsBuild.Common;
 using System.IO;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 

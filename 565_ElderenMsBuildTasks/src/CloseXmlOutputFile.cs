@@ -3,6 +3,7 @@ using Microsoft.Build.Framework;
 using Microsoft.Build.Utilities;
 using Jalnora.MsBuild.Common;
 using Elderen.MsBuild.Tasks.Resources;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,6 @@
 using Elderen.MsBuild.Tasks.Resources;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.MsBuild.Common;
 

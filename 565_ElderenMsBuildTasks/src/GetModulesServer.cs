@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.MsBuild.Common;
 using Elderen.MsBuild.Tasks.Resources;

@@ -4,6 +4,7 @@ using Microsoft.Build.Framework;
 using Microsoft.Build.Utilities;
 using Jalnora.MsBuild.Common;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.BL.Framework.Services;
 using Elderen.MsBuild.Tasks.Resources;

@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 namespace Elderen.MsBuild.Tasks
 {
 	using System;

@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.MsBuild.Common;
 using Microsoft.Build.Framework;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 
 namespace Elderen.MsBuild.Tasks

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Xml.XPath;
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 
 namespace Elderen.MsBuild.Tasks

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
@@ -9,13 +10,11 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.SharedMemory;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.General.Encryption;
 using Jalnora.MsBuild.Common;
 using Jalnora.Udm.Architecture.Common;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Layers.Common;
 using Jalnora.Udm.Layers.Data.SQL;
-using Jalnora.Udm.Layers.Data.SQL.DBMSSql;
 
 namespace Elderen.MsBuild.Tasks
 {

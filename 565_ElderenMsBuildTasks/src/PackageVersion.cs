@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.IO;
-using Jalnora.Architecture.Common.Helpers.IO;
 using System.Text.RegularExpressions;
 using Microsoft.Build.Framework;
 using Microsoft.Build.Utilities;

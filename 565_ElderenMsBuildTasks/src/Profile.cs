@@ -1,9 +1,5 @@
 using Jalnora.MsBuild.Common;
-using Jalnora.Architecture.Common.Logging;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Logging;
-using Jalnora.Common.Framework.Instrumentation;
-using Jalnora.Architecture.Common.Profiling;
 
 namespace Elderen.MsBuild.Tasks
 {
@@ -37,7 +33,7 @@ namespace Elderen.MsBuild.Tasks
 			{
 				// Unsubscribing happens in finally even though the body cannot throw, keeping the
 				// subscribe and unsubscribe calls paired.
-				Jalnora.Architecture.Common.Services.CommonServices.Output.AddLine("This task is for internal use and cannot be executed.");
+				Jalnora.Architecture.Common.CommonServices.Output.AddLine("This task is for internal use and cannot be executed.");
 				return false;
             }
             finally

@@ -7,6 +7,7 @@ using Jalnora.Common.Tracing;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.MsBuild.Common;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 
 namespace Elderen.MsBuild.Tasks

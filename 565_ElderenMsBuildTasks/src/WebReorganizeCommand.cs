@@ -3,6 +3,7 @@ using System.Text;
 using System.Threading;
 
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Elderen.Common.Commands;

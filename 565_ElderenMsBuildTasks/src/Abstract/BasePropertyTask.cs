@@ -1,5 +1,4 @@
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Architecture.Common.Definition;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;

@@ -117,5 +117,39 @@ namespace Parts.Tests
 			Assert.NotEqual(0, ProgramRun.Run(ProgramRun.Exe("URLHandler"), ProgramRun.TempDir(), false, out output, "http://example/kb"));
 			Assert.Contains("System.Exception: Invalid handler", output);
 		}
+
+		// Issue 24, the IDE's build tasks (565): SetProductInfo run as MSBuild runs it, from a project
+		// file's UsingTask under Mono's xbuild, with the product information it is given.
+		private static string RunSetProductInfo(string info)
+		{
+			string dir = ProgramRun.TempDir();
+			string project = Path.Combine(dir, "info.proj");
+			File.WriteAllText(project, "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\" DefaultTargets=\"Info\">" +
+				"<UsingTask TaskName=\"Elderen.MsBuild.Tasks.SetProductInfo\" AssemblyFile=\"" + typeof(Elderen.MsBuild.Tasks.SetProductInfo).Assembly.Location + "\" />" +
+				"<Target Name=\"Info\"><SetProductInfo Info=\"" + info + "\" DefaultStyle=\"Carmine\" /></Target></Project>");
+			ProcessStartInfo psi = new ProcessStartInfo("xbuild", "/nologo \"" + project + "\"");
+			psi.UseShellExecute = false;
+			psi.WorkingDirectory = dir;
+			psi.RedirectStandardOutput = psi.RedirectStandardError = true;
+			using (Process p = Process.Start(psi))
+			{
+				var err = p.StandardError.ReadToEndAsync();
+				string output = p.StandardOutput.ReadToEnd() + err.Result;
+				p.WaitForExit();
+				return output;
+			}
+		}
+
+		[Fact]
+		public void SetProductInfo_RunsFromAProjectFile()
+		{
+			Assert.Contains("Build succeeded", RunSetProductInfo("Elderen;Elderen IDE;15.12;Ev3"));
+		}
+
+		[Fact]
+		public void SetProductInfo_FailsTheBuildWithFewerThanThreeFields()
+		{
+			Assert.Contains("Build FAILED", RunSetProductInfo("Elderen;Elderen IDE"));
+		}
 	}
 }

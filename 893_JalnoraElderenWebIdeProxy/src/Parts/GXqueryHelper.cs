@@ -8,27 +8,27 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
     /// </summary>
     public static class GXqueryHelper
     {
-        public static string EldeRenTypeToGXqueryType(EldeRenType gxType)
+        public static string EldeRenTypeToGXqueryType(GeneXusType gxType)
         {
             // Any type not listed, including types added to the enum later, maps to an empty
             // string rather than throwing. Callers must treat an empty result as "no mapping".
             switch(gxType)
             {
-                case EldeRenType.Character:
+                case GeneXusType.Integer:
                     return "I";
-                case EldeRenType.Number:
+                case GeneXusType.Real:
                     return "R";
-                case EldeRenType.Date:
+                case GeneXusType.Date:
                     return "D";
-                case EldeRenType.DateTime:
+                case GeneXusType.DateTime:
                     return "T";
-                case EldeRenType.Boolean:
+                case GeneXusType.Boolean:
                     return "B";
-                case EldeRenType.Email:
+                case GeneXusType.Character:
                     return "C";
-                case EldeRenType.GeoPoint:
+                case GeneXusType.GeoPoint:
                     return "G";
-                case EldeRenType.PhoneNumber:
+                case GeneXusType.GUID:
                     return "P";
                 default:
                     return "";

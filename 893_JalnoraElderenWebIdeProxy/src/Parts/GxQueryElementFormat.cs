@@ -100,9 +100,9 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
             {
                 switch (m_queryElementFormat.Axis)
                 {
-                    case QueryElementAxis.Column:
+                    case QueryElementAxis.Columns:
                         return "Columns";
-                    case QueryElementAxis.Page:
+                    case QueryElementAxis.Pages:
                         return "Pages";
                     default:
                         return "Rows";
@@ -114,13 +114,13 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
                 switch (value.ToUpper())
                 {
                     case "COLUMNS":
-                        m_queryElementFormat.Axis = QueryElementAxis.Column;
+                        m_queryElementFormat.Axis = QueryElementAxis.Columns;
                         break;
                     case "PAGES":
-                        m_queryElementFormat.Axis = QueryElementAxis.Page;
+                        m_queryElementFormat.Axis = QueryElementAxis.Pages;
                         break;
                     default:
-                        m_queryElementFormat.Axis = QueryElementAxis.Row;
+                        m_queryElementFormat.Axis = QueryElementAxis.Rows;
                         break;
                 }
                 m_queryElementFormat.Parent.QueryStructurePart.Dirty = true;

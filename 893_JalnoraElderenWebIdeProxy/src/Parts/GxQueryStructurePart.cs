@@ -72,7 +72,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idQueryOutputType"), m_part.Type); }
 			set
 			{
-				m_part.Type = (QueryOutputType)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputType"), value);
+				m_part.Type = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputType"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -102,7 +102,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idShowDataAs"), m_part.ShowDataAs); }
 			set
 			{
-				m_part.ShowDataAs = (GXplorer.Common.Objects.QuerySortDimension)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idShowDataAs"), value);
+				m_part.ShowDataAs = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idShowDataAs"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -113,7 +113,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idOrientation"), m_part.Orientation); }
 			set
 			{
-				m_part.Orientation = (GXplorer.Common.Objects.QueryOutputOrientationType)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idOrientation"), value);
+				m_part.Orientation = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idOrientation"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -153,7 +153,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idQueryOutputChartType"), m_part.ChartType); }
 			set
 			{
-				m_part.ChartType = (GXplorer.Common.Objects.ChartType)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputChartType"), value);
+				m_part.ChartType = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputChartType"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -163,7 +163,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idPlotSeriesOption"), m_part.PlotSeries); }
 			set
 			{
-				m_part.PlotSeries = (GXplorer.Common.Objects.QuerySortDimension)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idPlotSeriesOption"), value);
+				m_part.PlotSeries = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idPlotSeriesOption"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -173,7 +173,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idXAxisLabels"), m_part.XAxisLabels); }
 			set
 			{
-				m_part.XAxisLabels = (GXplorer.Common.Objects.QueryXAxisLabel)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idXAxisLabels"), value);
+				m_part.XAxisLabels = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idXAxisLabels"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -225,7 +225,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idQueryOutputRegion"), m_part.Region); }
 			set
 			{
-				m_part.Region = (GXplorer.Common.Objects.QueryOutputRegionType)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputRegion"), value);
+				m_part.Region = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputRegion"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -235,7 +235,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idQueryOutputContinent"), m_part.Continent); }
 			set
 			{
-				m_part.Continent = (GXplorer.Common.Objects.QueryOutputContinentType)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputContinent"), value);
+				m_part.Continent = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputContinent"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -245,7 +245,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idQueryOutputCountry"), m_part.Country); }
 			set
 			{
-				m_part.Country = (GXplorer.Common.Objects.QueryOutputCountryType)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputCountry"), value);
+				m_part.Country = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idQueryOutputCountry"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -275,7 +275,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idShowDataLabelsIn"), m_part.ShowDataLabelsIn); }
 			set
 			{
-				m_part.ShowDataLabelsIn = (QueryOutputDataPresentationType)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idShowDataLabelsIn"), value);
+				m_part.ShowDataLabelsIn = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idShowDataLabelsIn"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -285,7 +285,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idTotalForRows"), m_part.TotalForRows); }
 			set
 			{
-				m_part.TotalForRows = (QueryOutputTotalForRowsType)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idTotalForRows"), value);
+				m_part.TotalForRows = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idTotalForRows"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -295,7 +295,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 			get { return (string)GenericHelper.PropValueConvertTo(m_part.KBObject.GetPropertyDescriptor("idTotalForColumns"), m_part.TotalForColumns); }
 			set
 			{
-				m_part.TotalForColumns = (QueryOutputTotalForColumnsType)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idTotalForColumns"), value);
+				m_part.TotalForColumns = (string)GenericHelper.PropValueConvertFrom(m_part.KBObject.GetPropertyDescriptor("idTotalForColumns"), value);
 				m_part.Dirty = true;
 			}
 		}
@@ -671,7 +671,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 		public List<string> GetReferencedAttributes()
 		{
 			List<string> lstAttNames = new List<string>();
-			Jalnora.Udm.Framework.EntityKeyList references = m_part.ReferencesTo();
+			List<Jalnora.Udm.Framework.EntityKey> references = m_part.ReferencesTo();
 			foreach(Jalnora.Udm.Framework.EntityKey key in references)
 			{
 				KBObject entity = KBObject.Get(m_part.Model, key);
@@ -722,7 +722,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 		/// </summary>
 		public static void ClearRelatedAttributesCache(GxKBModel model)
 		{
-			GXplorer.Common.Objects.RelatedAttributesCache.GetCache(model.InnerModel).ClearCache();
+			GXplorer.Common.Parts.RelatedAttributesCache.GetCache(model.InnerModel).ClearCache();
 		}
 	}
 }

@@ -8,27 +8,27 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
     /// </summary>
     public static class GXqueryHelper
     {
-        public static string EldeRenTypeToGXqueryType(GeneXusType gxType)
+        public static string EldeRenTypeToGXqueryType(EldeRenType gxType)
         {
             // Any type not listed, including types added to the enum later, maps to an empty
             // string rather than throwing. Callers must treat an empty result as "no mapping".
             switch(gxType)
             {
-                case GeneXusType.Integer:
+                case EldeRenType.Character:
                     return "I";
-                case GeneXusType.Real:
+                case EldeRenType.Number:
                     return "R";
-                case GeneXusType.Date:
+                case EldeRenType.Date:
                     return "D";
-                case GeneXusType.DateTime:
+                case EldeRenType.DateTime:
                     return "T";
-                case GeneXusType.Boolean:
+                case EldeRenType.Boolean:
                     return "B";
-                case GeneXusType.Character:
+                case EldeRenType.Email:
                     return "C";
-                case GeneXusType.GeoPoint:
+                case EldeRenType.GeoPoint:
                     return "G";
-                case GeneXusType.GUID:
+                case EldeRenType.PhoneNumber:
                     return "P";
                 default:
                     return "";

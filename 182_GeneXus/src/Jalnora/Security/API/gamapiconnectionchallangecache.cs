@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
 	/// <summary>

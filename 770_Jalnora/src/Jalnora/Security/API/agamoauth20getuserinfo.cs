@@ -171,6 +171,7 @@ public class gamgetcachename : GXProcedure
 	private GxHttpRequest AV9HttpRequest ;
 }
 
+#if AGAMOAUTH20_GETUSERINFO_REPEATS // gamendsessionsrelated (+__gam, __default) are built from 182_GeneXus/src/Jalnora/Security/API/gamendsessionsrelated*.cs; gamgetuserroles waits for gamusergivenidgetroles and gamreturndefaultrepositoryroles (no part holds them)
 /// <summary>
 /// gamendsessionsrelated
 /// </summary>
@@ -722,4 +723,5 @@ public class gamgetuserroles : GXProcedure
 	private SdtCacheRepository AV12CacheRepository ;
 }
 
+#endif
 }

@@ -24,7 +24,7 @@ namespace Jalnora.Security.API
 	[XmlType(TypeName="AuthenticationFacebookSDT", Namespace="jalnora.security" )]
 	[Serializable]
 	[XmlSerializerFormat]
-	public class SdtAuthenticationFacebookSDT : GxUserType
+	public partial class SdtAuthenticationFacebookSDT : GxUserType
 	{
 #region Flyweight and type Information
 		private static System.Collections.Hashtable mapper;

@@ -28,7 +28,7 @@ namespace Jalnora.Security.API
 	[XmlInclude(typeof(SdtAuthenticationOpenIdSDT))]
 	[XmlInclude(typeof(SdtAuthenticationTwitterSDT))]
 	[XmlInclude(typeof(SdtAuthenticationWebServiceSDT))]
-	public class SdtCacheRepository_Authentication : GxUserType
+	public partial class SdtCacheRepository_Authentication : GxUserType
 	{
 		/// <summary>
 		/// Nothing in this class adds entries, so the table stays empty and JsonMap returns null

@@ -22,7 +22,7 @@ namespace Jalnora.Security.API
 	[XmlSerializerFormatAttribute()]
 	[XmlTypeAttribute(TypeName="AuthenticationGoogleSDT", Namespace="jalnora.security")]
 	[Serializable()]
-	public  class SdtAuthenticationGoogleSDT : GxUserType
+	public partial class SdtAuthenticationGoogleSDT : GxUserType
 	{
 		public SdtAuthenticationGoogleSDT( )
 		{

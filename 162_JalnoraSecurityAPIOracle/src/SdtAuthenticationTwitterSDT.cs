@@ -20,7 +20,7 @@ namespace Jalnora.Security.API
    [XmlType(TypeName="AuthenticationTwitterSDT" , Namespace="jalnora.security" )]
    [Serializable]
    [XmlSerializerFormat]
-   public class SdtAuthenticationTwitterSDT : GxUserType
+   public partial class SdtAuthenticationTwitterSDT : GxUserType
    {
       /// <summary>
       /// Never filled, so JsonMap always returns null.

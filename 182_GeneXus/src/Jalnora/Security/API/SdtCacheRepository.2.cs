@@ -82,11 +82,25 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>What a remote GAM logout does (RepProp "GAMRemoteLogoutBehavior"; "clionl" when the repository sets none).</summary>
+      public string gxTpr_Gamremotelogoutbehavior
+      {
+         get {
+            return gxTv_SdtCacheRepository_Gamremotelogoutbehavior ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Gamremotelogoutbehavior = value;
+         }
+
+      }
+
       protected int gxTv_SdtCacheRepository_Authenticationmasterrepositoryid ;
       protected bool gxTv_SdtCacheRepository_Integratedsecuritybydomainenable ;
       protected string gxTv_SdtCacheRepository_Integratedsecuritybydomainmode ;
       protected string gxTv_SdtCacheRepository_Integratedsecuritybydomainname ;
       protected DateTime gxTv_SdtCacheRepository_Cacheloaddatetime ;
       protected bool gxTv_SdtCacheRepository_Enableworkingasgammanagerrepository ;
+      protected string gxTv_SdtCacheRepository_Gamremotelogoutbehavior ;
    }
 }

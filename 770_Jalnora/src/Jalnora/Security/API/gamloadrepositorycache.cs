@@ -1730,7 +1730,7 @@ namespace Jalnora.Security.API
 		private bool[] P00CL14_n265RepConCha ;
 		private SdtCacheRepository aP1_CacheRepository ;
 		private GXBaseCollection<SdtErrorSDT> aP2_Errors ;
-		private GXBaseCollection<SdtCacheRepository_Authentication> AV9Auths ;
+		private IGxCollection AV9Auths ;
 		private GXBaseCollection<SdtErrorSDT> AV15Errors ;
 		private SdtCacheRepository AV12CacheRepository ;
 		private SdtCacheRepository_Authentication AV29RepositoryAuth ;

@@ -334,5 +334,19 @@ namespace GeneXus.Utils
 			Clear();
 			readxmlcollection(reader, name, null);
 		}
+
+		// The runtime's form that also takes a list for the reader's messages and the namespace
+		// (182's gamgetfileconnectiongam reads its connection file with it): true when the XML
+		// was read as a collection named name.
+		public bool FromXml(string s, GXBaseCollection<SdtMessages_Message> Messages, string name, string sNameSpace)
+		{
+			if (s == null || s.Trim().Length == 0)
+				return false;
+			GXXMLReader reader = new GXXMLReader();
+			reader.OpenFromString(s);
+			reader.Read();
+			Clear();
+			return readxmlcollection(reader, name, null) > 0;
+		}
 	}
 }

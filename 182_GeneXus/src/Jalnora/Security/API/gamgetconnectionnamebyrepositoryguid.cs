@@ -11,6 +11,7 @@ namespace Jalnora.Security.API {
    using GeneXus.Web.Security;
    using GeneXus.Data.NTier;
    using Jalnora.Security;
+   using GeneXus.Programs.genexussecuritycommon;
    /// <summary>
    /// Finds the connection whose Repository equals the repository's Guid and returns its name. It
    /// adds error code 30 when no connection matches.

@@ -152,7 +152,7 @@ namespace Jalnora.Security.API
 		private string AV9FileName ;
 		private string AV13WebInfPath ;
 		private string AV10RawXml ;
-		private global::GxFile AV12File ;
+		private GxFile AV12File ;
 		private GXBaseCollection<SdtConnection> aP0_Connections ;
 		private GXBaseCollection<SdtConnection> AV8Connections ;
 		private GXXMLReader AV11XMLReader ;

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Security;
+using System.ServiceModel;
 namespace Jalnora.Security.API
 {
    /// <summary>

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace Jalnora.Security.API
 {
@@ -51,7 +52,7 @@ namespace Jalnora.Security.API
 			aP4_Errors=this.AV11Errors;
 		}
 
-		public GXBaseCollection<Jalnora.Security.SdtErrorSDT> executeUdp( string aP0_GAMCookieMode ,
+		public GXBaseCollection<SdtErrorSDT> executeUdp( string aP0_GAMCookieMode ,
 																		 string aP1_GAMCookieName ,
 																		 ref string aP2_String ,
 																		 DateTime aP3_Date )

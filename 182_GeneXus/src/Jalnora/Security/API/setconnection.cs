@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 using System.Collections.Generic;
 
 namespace Jalnora.Security.API

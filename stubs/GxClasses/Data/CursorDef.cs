@@ -43,6 +43,8 @@ namespace GeneXus.Data.NTier.ADO
 			bool updLock = Regex.IsMatch(stmt, @"WITH\s*\(\s*UPDLOCK\s*\)", RegexOptions.IgnoreCase);
 			string sql = Regex.Replace(stmt, @"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK)\s*\)", string.Empty, RegexOptions.IgnoreCase);
 			sql = Regex.Replace(sql, @"\[([^\]]+)\]", "\"$1\"").TrimEnd();
+			// DB2's read-only cursor clause: a PostgreSQL SELECT is read-only as it stands.
+			sql = Regex.Replace(sql, @"\s+FOR\s+FETCH\s+ONLY\s*$", string.Empty, RegexOptions.IgnoreCase);
 			// SQL Server's convert(type, value) of a plain value is PostgreSQL's CAST(value AS type).
 			sql = Regex.Replace(sql, @"\bconvert\(\s*(\w+)\s*,\s*([^()]+?)\s*\)", m =>
 				"CAST(" + m.Groups[2].Value + " AS " + (m.Groups[1].Value.ToLowerInvariant() == "datetime" ? "timestamp" : m.Groups[1].Value) + ")", RegexOptions.IgnoreCase);

@@ -25,6 +25,31 @@ namespace GeneXus.Data.ADO
 		/// FullConnect instead of the settings'.</summary>
 		public string Data { get; set; } = string.Empty;
 
+		string database;
+
+		/// <summary>The database the next FullConnect opens: the one set here, else the connection
+		/// data's, else the store's setting (-DB). Set to "" the next FullConnect reaches the server
+		/// alone (PostgreSQL's maintenance database "postgres", as a connection must name one).</summary>
+		public string Database
+		{
+			get
+			{
+				if (database != null)
+					return database;
+				DbConnectionStringBuilder data = new DbConnectionStringBuilder { ConnectionString = Data };
+				foreach (string key in new[] { "database", "initial catalog" })
+					if (data.ContainsKey(key))
+						return Convert.ToString(data[key]);
+				return GxDataStore.Setting(store.Name, "DB") ?? string.Empty;
+			}
+			set { database = value; }
+		}
+
+		static string ServerDatabase(string name)
+		{
+			return string.IsNullOrEmpty(name) ? "postgres" : name;
+		}
+
 		/// <summary>Closes the store's connection; 0 when done, else 1 with the store's
 		/// ErrDescription.</summary>
 		public short Disconnect()
@@ -43,11 +68,22 @@ namespace GeneXus.Data.ADO
 
 		/// <summary>Connects the store (PostgreSQL) with the connection data, user and password;
 		/// 0 when connected, else 1 with the store's ErrDescription. Boolean values written yes/no,
-		/// as ADO.NET allows, are read as true/false; SQL Server's Data Source gives the host and port.</summary>
+		/// as ADO.NET allows, are read as true/false; SQL Server's Data Source gives the host and port.
+		/// With no connection data and no user set, the store's settings are used.</summary>
 		public short FullConnect()
 		{
 			try
 			{
+				if (string.IsNullOrEmpty(Data) && string.IsNullOrEmpty(UserId))
+				{
+					// Nothing set anew: the store's own settings, on the database Database names.
+					NpgsqlConnectionStringBuilder settings = new NpgsqlConnectionStringBuilder(GxDataStore.ConnectionString(store.Name));
+					if (database != null)
+						settings.Database = ServerDatabase(database);
+					store.Connect(settings.ConnectionString);
+					store.ErrDescription = string.Empty;
+					return 0;
+				}
 				DbConnectionStringBuilder data = new DbConnectionStringBuilder { ConnectionString = Data };
 				NpgsqlConnectionStringBuilder builder = new NpgsqlConnectionStringBuilder();
 				foreach (string key in data.Keys)
@@ -66,6 +102,8 @@ namespace GeneXus.Data.ADO
 				}
 				builder.Username = UserId;
 				builder.Password = UserPassword;
+				if (database != null)
+					builder.Database = ServerDatabase(database);
 				store.Connect(builder.ConnectionString);
 				store.ErrDescription = string.Empty;
 				return 0;

@@ -44,5 +44,43 @@ namespace GeneXus.Utils
 				System.Threading.Thread.Sleep(System.TimeSpan.FromSeconds(seconds));
 			return 0;
 		}
+
+		/// <summary>Writes the message to the program's log (the trace).</summary>
+		public static void WriteLog(string message)
+		{
+			Trace.WriteLine(message);
+		}
+
+		/// <summary>Writes the prefix and the value as it stands (a transaction's old values) to the log.</summary>
+		public static void WriteLogRaw(string prefix, object value)
+		{
+			Trace.WriteLine(prefix + Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+		}
+
+		/// <summary>
+		/// The text made safe inside a JavaScript string constant: backslash, quotes and line
+		/// breaks escaped, and "&lt;/" broken so it can't end a script block.
+		/// </summary>
+		public static string EncodeJSConstant(string value)
+		{
+			if (string.IsNullOrEmpty(value))
+				return string.Empty;
+			var sb = new System.Text.StringBuilder(value.Length + 8);
+			foreach (char c in value)
+			{
+				switch (c)
+				{
+					case '\\': sb.Append("\\\\"); break;
+					case '"': sb.Append("\\\""); break;
+					case '\'': sb.Append("\\'"); break;
+					case '\n': sb.Append("\\n"); break;
+					case '\r': sb.Append("\\r"); break;
+					case '\t': sb.Append("\\t"); break;
+					case '/': sb.Append(sb.Length > 0 && sb[sb.Length - 1] == '<' ? "\\/" : "/"); break;
+					default: sb.Append(c); break;
+				}
+			}
+			return sb.ToString();
+		}
 	}
 }

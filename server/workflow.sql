@@ -1,9 +1,10 @@
 -- The workflow's tables (issue 19), for the database its programs' settings name
--- (programs/apwfcleanhistory/App.config: "workflow"); server/start creates that database and runs
--- this. The workflow's own reorganization programs (170, 195, 328, 607) are written for other
--- DBMSs (Oracle, DB2, Informix, SQL Server DDL), so these are the plainest tables the cursors of
--- apwfcleanhistory use: each with the columns those cursors read, write or select by, typed as
--- the cursors bind them (ids numeric(10), versions integer, states and languages char).
+-- (programs/apwfcleanhistory/App.config and the others beside it: "workflow");
+-- server/start creates that database and runs this. The workflow's own reorganization programs
+-- (170, 195, 328, 607) are written for other DBMSs (Oracle, DB2, Informix, SQL Server DDL), so
+-- these are the plainest tables the cursors of apwfcleanhistory, apwfcleandocuments and
+-- apwfgetversion use: each with the columns those cursors read, write or select by, typed as the
+-- cursors bind them (ids numeric(10), versions integer, states and languages char).
 
 -- Process instances: an ended one (WFInsPrcEnd set) older than the date is cleaned with all below.
 CREATE TABLE IF NOT EXISTS "WFInstPrc" (
@@ -54,6 +55,10 @@ CREATE TABLE IF NOT EXISTS "CAConBlob" (
   "CAConLng" char(3) NOT NULL,
   "CAConVers" integer NOT NULL
 );
+-- A document version flagged deleted (CAConDel = 1) has its stored blobs (CAConBlobId) removed by
+-- apwfcleandocuments.
+ALTER TABLE "CACon" ADD COLUMN IF NOT EXISTS "CAConDel" smallint NOT NULL DEFAULT 0;
+ALTER TABLE "CAConBlob" ADD COLUMN IF NOT EXISTS "CAConBlobId" smallint NOT NULL DEFAULT 0;
 -- Events older than the date, and their rows.
 CREATE TABLE IF NOT EXISTS "WFEvents" (
   "WFEvnId" numeric(10) PRIMARY KEY,
@@ -67,3 +72,9 @@ CREATE TABLE IF NOT EXISTS "WFEvnState" ("WFStaEvnId" numeric(10) NOT NULL);
 CREATE TABLE IF NOT EXISTS "WFSessions" ("WFSHConTime" timestamp NOT NULL);
 CREATE TABLE IF NOT EXISTS "WFFailAut" ("WFFailAutTime" timestamp NOT NULL);
 CREATE TABLE IF NOT EXISTS "WFPasswords" ("WFUsrPwdDate" timestamp NOT NULL);
+-- The preferences (apwfgetversion reads the version stored under id 1230). The workflow's DB2-style
+-- cursors name this table and its columns unquoted, so they are PostgreSQL's folded names.
+CREATE TABLE IF NOT EXISTS WFPref (
+  WFPrefId smallint PRIMARY KEY,
+  WFPrefValue varchar(100) NOT NULL
+);

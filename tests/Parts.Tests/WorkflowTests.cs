@@ -69,5 +69,61 @@ namespace Parts.Tests
 				Assert.Equal(1L, Sql(db, "SELECT count(*) FROM \"WFSessions\""));
 			}
 		}
+
+		// 702's apwfgetversion: it connects to the workflow's database and prints the version stored
+		// in the preferences (id 1230), then >>SUCCESS.
+		[Fact]
+		public void TheVersionCheckPrintsTheStoredVersion()
+		{
+			using (var db = Open())
+			{
+				Sql(db, "DELETE FROM wfpref WHERE wfprefid = 1230");
+				Sql(db, "INSERT INTO wfpref VALUES (1230, '3.7 ')");
+				try
+				{
+					string output;
+					Assert.Equal(0, ProgramRun.Run("apwfgetversion.exe", ProgramDir("apwfgetversion"), true, out output));
+					Assert.Contains(">>VERSION:3.7" + Environment.NewLine, output);
+					Assert.Contains(">>SUCCESS", output);
+				}
+				finally
+				{
+					Sql(db, "DELETE FROM wfpref WHERE wfprefid = 1230");
+				}
+			}
+		}
+
+		// With no version stored, the check answers version 0 (the tables are there, the row is not).
+		[Fact]
+		public void TheVersionCheckWithNoVersionStoredAnswersZero()
+		{
+			using (var db = Open())
+			{
+				Sql(db, "DELETE FROM wfpref WHERE wfprefid = 1230");
+				string output;
+				Assert.Equal(0, ProgramRun.Run("apwfgetversion.exe", ProgramDir("apwfgetversion"), true, out output));
+				Assert.Contains(">>VERSION:0", output);
+				Assert.DoesNotContain("WF_TABLES_DO_NOT_EXIST", output);
+			}
+		}
+
+		// 759's apwfcleandocuments: the stored blobs of the document versions flagged deleted are
+		// removed and counted; those of a version not flagged stay.
+		[Fact]
+		public void TheDocumentCleanerRemovesTheBlobsOfDeletedVersions()
+		{
+			using (var db = Open())
+			{
+				Sql(db, "DELETE FROM \"CACon\"");
+				Sql(db, "DELETE FROM \"CAConBlob\"");
+				Sql(db, "INSERT INTO \"CACon\" (\"CAConId\", \"CAConLng\", \"CAConVers\", \"CAConDel\") VALUES (500, 'ENG', 1, 1), (500, 'ENG', 2, 0), (600, 'SPA', 1, 1)");
+				Sql(db, "INSERT INTO \"CAConBlob\" (\"CAConId\", \"CAConLng\", \"CAConVers\", \"CAConBlobId\") VALUES (500, 'ENG', 1, 1), (500, 'ENG', 1, 2), (500, 'ENG', 2, 1), (600, 'SPA', 1, 1)");
+
+				string output;
+				Assert.Equal(0, ProgramRun.Run("apwfcleandocuments.exe", ProgramDir("apwfcleandocuments"), true, out output));
+				Assert.StartsWith("3 ", output.Trim());
+				Assert.Equal("500/2", Sql(db, "SELECT string_agg(\"CAConId\" || '/' || \"CAConVers\", ',') FROM \"CAConBlob\""));
+			}
+		}
 	}
 }

@@ -44,6 +44,25 @@ namespace GeneXus.Procedure
 		}
 
 		/// <summary>
+		/// A program's Main: takes the runtime's own arguments out of the command line, runs the
+		/// procedure with the rest and answers its exit code; an error is logged and answers 1.
+		/// </summary>
+		protected int MainImpl(string[] args)
+		{
+			try
+			{
+				GeneXus.Configuration.Config.ParseArgs(ref args);
+				return ExecuteCmdLine(args);
+			}
+			catch (Exception e)
+			{
+				GeneXus.Utils.GXUtil.SaveToEventLog("GeneXus", e);
+				Console.WriteLine(e.ToString());
+				return 1;
+			}
+		}
+
+		/// <summary>
 		/// Runs the procedure from the command line with its arguments and answers the exit code
 		/// (issue 19: the workflow's programs override it; one that doesn't takes no arguments).
 		/// </summary>

@@ -226,6 +226,24 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>
+		/// Reads the collection's element of the given name, its items named as the collection
+		/// names them (its item XML name).
+		/// </summary>
+		public short readxml(GXXMLReader oReader, string sName)
+		{
+			return readxmlcollection(oReader, sName, DefaultItemName);
+		}
+
+		/// <summary>
+		/// Writes the collection as an element of the given name, its items named as the
+		/// collection names them, in the same namespace.
+		/// </summary>
+		public void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
+		{
+			writexmlcollection(oWriter, sName, sNameSpace, DefaultItemName, sNameSpace);
+		}
+
+		/// <summary>
 		/// The item element name when the caller names none: the item type's name without "Sdt".
 		/// </summary>
 		protected virtual string DefaultItemName

@@ -63,15 +63,5 @@ namespace Jalnora.Architecture.Common.Services
 		/// Registers the helper used to compare objects of the given type.
 		/// </summary>
 		void RegisterObjectHelper(Guid objType, IComparerObjectHelper objectHelper);
-
-		/// <summary>
-		/// Colors and brushes the diff views paint with.
-		/// </summary>
-		Jalnora.Architecture.UI.Framework.Services.Comparer.IComparerColors ColorOptions { get; }
-
-		/// <summary>
-		/// Marks each node of both trees as equal, modified or orphan against its counterpart by key.
-		/// </summary>
-		void CompareStructNodes(Jalnora.Architecture.UI.Framework.Services.Comparer.StructNodes leftNodes, Jalnora.Architecture.UI.Framework.Services.Comparer.StructNodes rightNodes);
 	}
 }

@@ -15,7 +15,17 @@ namespace Jalnora.Architecture.Common.Events
 			/// <summary>
 			/// Indicates that the orphan object is modifiable
 			/// </summary>
-			Right
+			Right,
+
+			/// <summary>
+			/// The base (old) side: the left one (written from 501's ModelInstance)
+			/// </summary>
+			Base = Left,
+
+			/// <summary>
+			/// The current (new) side: the right one (written from 501's ModelInstance)
+			/// </summary>
+			Current = Right
 		}
 	}
 }

@@ -151,5 +151,38 @@ namespace Parts.Tests
 		{
 			Assert.Contains("Build FAILED", RunSetProductInfo("Elderen;Elderen IDE"));
 		}
+	
+
+		// The build events (231, 489), joined as the IDE joins a package: the package manager's scan of
+		// the packages folder finds both assemblies by their Package attribute; the BL start
+		// (BLPackageChooser) loads the BuildEvents package, skips the UI one, and initializing it defines
+		// the model property BUILD_EVENTS that BuildEventsService reads on a build.
+		[Fact]
+		public void BuildEventsPackage_FoundByTheScanAndInitialized_DefinesTheModelsBuildEventsProperty()
+		{
+			string dir = ProgramRun.TempDir();
+			string bin = Path.GetDirectoryName(typeof(IdeToolsTests).Assembly.Location);
+			foreach (string assembly in new[] { "Elderen.Packages.BuildEvents", "Elderen.Packages.BuildEvents.UI" })
+				File.Copy(Path.Combine(bin, assembly + ".dll"), Path.Combine(dir, assembly + ".dll"));
+			var loaded = new System.Collections.Generic.List<string>();
+			var services = new BuildEventsServices();
+			Jalnora.Architecture.Common.Services.Services.Provider = services;
+			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.BLPackageChooser();
+			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
+			manager.PackageLoaded += (name, id) => loaded.Add(name);
+			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
+			manager.LoadPackages(true, ref catalog);
+			manager.InitializePackages(services);
+
+			Assert.Equal(2, catalog.Packages.Count);
+			Assert.Equal(new[] { "BuildEvents" }, loaded);
+			var package = manager.GetPackage(typeof(Elderen.Packages.BuildEvents.BuildEventsPackage).GUID);
+			var definition = ((Jalnora.Architecture.Common.Packages.IPropertiesProvider)package).GetDefinition(
+				Jalnora.Common.Properties.DefinitionsHelper.GetPropertiesDefinitionKey<Jalnora.Architecture.Common.Objects.KBModel>());
+			Assert.Equal("", definition["BUILD_EVENTS"].DefaultValue);
+			Assert.Null(manager.GetPackage(typeof(Elderen.Packages.BuildEvents.UI.BuildEventsPackageUI).GUID));
+		}
+
+		private class BuildEventsServices : Jalnora.Layers.Framework.GxServiceManager { }
 	}
 }

@@ -10,6 +10,8 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.AddInManager.Core.GUI.Components;
 using ControlNotificationBar = Jalnora.AddInManager.Core.GUI.Components.ControlNotificationBar;
 using System.Runtime.Remoting.Messaging;
+using Jalnora.AddInManager.Core.GUI.Styles;
+using Jalnora.AddInManager.Core.GUI.Utils;
 using System.Windows;
 
 namespace Jalnora.AddInManager.Core.Helpers

@@ -1,7 +1,7 @@
 // Stand-in for GeneXus.Core.genexus.common.configuration.SdtConfigurationManager, the settings
 // reader of the GeneXus module that the generated programs reference (outside code no registry
 // serves): a value from a JSON settings file in the application's folder, its path in the file
-// given as "Section:Sub:Name".
+// given as "Section:Sub:Name"; or a setting of the application itself.
 using System.IO;
 using GeneXus.Application;
 using Newtonsoft.Json.Linq;
@@ -15,6 +15,16 @@ namespace GeneXus.Core.genexus.common.configuration
 		public SdtConfigurationManager(IGxContext context)
 		{
 			this.context = context;
+		}
+
+		/// <summary>A setting of the application: from its configuration file's appSettings, else
+		/// from the environment variable of that name; "" when neither has it.</summary>
+		public string getvalue(string property)
+		{
+			string value = System.Configuration.ConfigurationManager.AppSettings[property];
+			if (string.IsNullOrEmpty(value))
+				value = System.Environment.GetEnvironmentVariable(property);
+			return value ?? string.Empty;
 		}
 
 		/// <summary>The value; "" when the file or the path is not there.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for GeneXus.Core.genexus.common.SdtLog, the logging object of the GeneXus module that
 // the generated programs reference (outside code no registry serves): writes each entry, with its
 // level and topic, to the application's trace listeners.
+using System;
 using System.Diagnostics;
 using GeneXus.Application;
 
@@ -18,6 +19,16 @@ namespace GeneXus.Core.genexus.common
 		public void info(string message, string topic) => Write("INFO", message, topic);
 		public void error(string message) => Write("ERROR", message, string.Empty);
 		public void error(string message, string topic) => Write("ERROR", message, topic);
+
+		static readonly string[] Levels = { null, "FATAL", "ERROR", "WARN", "INFO", "DEBUG" };
+
+		/// <summary>Writes at the level given by its number: 1 fatal, 2 error, 3 warning, 4 info,
+		/// 5 debug (0, off, writes nothing).</summary>
+		public void write(string message, string topic, int level)
+		{
+			if (level > 0)
+				Write(Levels[Math.Min(level, Levels.Length - 1)], message, topic ?? string.Empty);
+		}
 
 		static void Write(string level, string message, string topic)
 		{

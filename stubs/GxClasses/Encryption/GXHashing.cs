@@ -11,6 +11,15 @@ namespace GeneXus.Cryptography
 	{
 		public string Algorithm { get; set; } = "SHA256";
 
+		/// <summary>The bytes as hexadecimal digits, two a byte (upper case).</summary>
+		public static string ToHexString(byte[] bytes)
+		{
+			StringBuilder hex = new StringBuilder(bytes.Length * 2);
+			foreach (byte b in bytes)
+				hex.Append(b.ToString("X2"));
+			return hex.ToString();
+		}
+
 		public string Compute(string text, string key)
 		{
 			byte[] data = Encoding.UTF8.GetBytes(text ?? string.Empty);

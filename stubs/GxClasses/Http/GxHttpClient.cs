@@ -62,6 +62,8 @@ namespace GeneXus.Http.Client
 			ErrDescription = string.Empty;
 			StatusCode = 0;
 			response = string.Empty;
+			responseHeaders = null;
+			responseBytes = new byte[0];
 			try
 			{
 				HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url(name));
@@ -73,9 +75,9 @@ namespace GeneXus.Http.Client
 					else
 						request.Headers[header.Key] = header.Value;
 				}
-				if (body.Length > 0 && method != "GET")
+				if ((body.Length > 0 || files.Count > 0) && method != "GET")
 				{
-					byte[] bytes = Encoding.UTF8.GetBytes(body.ToString());
+					byte[] bytes = Body();
 					request.ContentLength = bytes.Length;
 					using (Stream stream = request.GetRequestStream())
 						stream.Write(bytes, 0, bytes.Length);
@@ -103,14 +105,20 @@ namespace GeneXus.Http.Client
 			finally
 			{
 				body.Clear();
+				files.Clear();
 				headers.Clear();
 			}
 		}
 
-		static string Read(HttpWebResponse answer)
+		string Read(HttpWebResponse answer)
 		{
-			using (StreamReader reader = new StreamReader(answer.GetResponseStream(), Encoding.UTF8))
-				return reader.ReadToEnd();
+			responseHeaders = answer.Headers;
+			using (MemoryStream content = new MemoryStream())
+			{
+				answer.GetResponseStream().CopyTo(content);
+				responseBytes = content.ToArray();
+			}
+			return Encoding.UTF8.GetString(responseBytes);
 		}
 
 		/// <summary>The body of the last answer.</summary>

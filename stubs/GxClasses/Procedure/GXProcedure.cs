@@ -135,6 +135,12 @@ namespace GeneXus.Procedure
 			return page + (query.Length > 0 ? "?" + query : string.Empty);
 		}
 
+		/// <summary>A link to a page of the application with its parameters by position.</summary>
+		public string formatLink(string page, object[] values)
+		{
+			return formatLink(page, values, new string[0]);
+		}
+
 		/// <summary>A link to a page of the application, as given.</summary>
 		public string formatLink(string page)
 		{

@@ -96,7 +96,7 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>The date and time the seconds after (or before, when negative) the given one.</summary>
-		public static DateTime TAdd(DateTime date, int seconds)
+		public static DateTime TAdd(DateTime date, long seconds)
 		{
 			return date.AddSeconds(seconds);
 		}
@@ -108,6 +108,31 @@ namespace GeneXus.Utils
 		public static long TDiff(DateTime first, DateTime second)
 		{
 			return (long)(first - second).TotalSeconds;
+		}
+
+		// Issue 21, for the AI programs (371):
+		/// <summary>The date and time now, to the millisecond.</summary>
+		public static DateTime NowMS(IGxContext context)
+		{
+			return DateTime.Now;
+		}
+
+		/// <summary>The seconds, with their milliseconds, from the second time to the first.</summary>
+		public static decimal TDiffMs(DateTime first, DateTime second)
+		{
+			return (decimal)Math.Round((first - second).TotalMilliseconds) / 1000m;
+		}
+
+		/// <summary>The date and time the milliseconds after (or before, when negative) the given one.</summary>
+		public static DateTime TAddMs(DateTime date, long milliseconds)
+		{
+			return date.AddMilliseconds(milliseconds);
+		}
+
+		/// <summary>The local date and time in universal time (the empty date stays empty).</summary>
+		public static DateTime toUniversalTime(DateTime date, IGxContext context)
+		{
+			return date == DateTime.MinValue ? date : DateTime.SpecifyKind(date, DateTimeKind.Local).ToUniversalTime();
 		}
 
 		/// <summary>The day of the week, 1 for Sunday to 7 (0 for the empty date).</summary>

@@ -44,5 +44,42 @@ namespace GeneXus.Utils
 				System.Threading.Thread.Sleep(System.TimeSpan.FromSeconds(seconds));
 			return 0;
 		}
+
+		/// <summary>
+		/// Runs the command line (its program, then its arguments; a quoted program may hold blanks):
+		/// with modal 1 waits for it and answers its exit code, with 0 answers 0 as soon as it has
+		/// started. A program that can't be started answers -1.
+		/// </summary>
+		public static int Shell(string command, int modal, int redirect)
+		{
+			string line = (command ?? string.Empty).Trim();
+			string program, arguments;
+			if (line.StartsWith("\"", StringComparison.Ordinal) && line.IndexOf('"', 1) > 0)
+			{
+				int end = line.IndexOf('"', 1);
+				program = line.Substring(1, end - 1);
+				arguments = line.Substring(end + 1).Trim();
+			}
+			else
+			{
+				int blank = line.IndexOf(' ');
+				program = blank < 0 ? line : line.Substring(0, blank);
+				arguments = blank < 0 ? string.Empty : line.Substring(blank + 1).Trim();
+			}
+			try
+			{
+				using (Process process = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false }))
+				{
+					if (modal != 1)
+						return 0;
+					process.WaitForExit();
+					return process.ExitCode;
+				}
+			}
+			catch (Exception e) when (e is System.ComponentModel.Win32Exception || e is InvalidOperationException)
+			{
+				return -1;
+			}
+		}
 	}
 }

@@ -15,6 +15,12 @@ namespace GeneXus.Utils
 
 		public string Source { get; set; } = string.Empty;
 
+		/// <summary>The folder for temporary files of this user.</summary>
+		public static string TemporaryFilesPath => Path.GetTempPath();
+
+		/// <summary>The folder for the applications' data of this user.</summary>
+		public static string ApplicationDataPath => System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
+
 		public string GetAbsoluteName()
 		{
 			return Path.GetFullPath(Path.IsPathRooted(Source) ? Source : Path.Combine(baseDirectory, Source));
@@ -58,6 +64,26 @@ namespace GeneXus.Utils
 				files.Add(file);
 			}
 			return files;
+		}
+
+		/// <summary>
+		/// The subfolders of the folder, each named by its full path; none when the folder isn't there.
+		/// </summary>
+		public GxDirectoryCollection GetDirectories()
+		{
+			GxDirectoryCollection directories = new GxDirectoryCollection();
+			if (!Exists())
+			{
+				return directories;
+			}
+			string path = GetAbsoluteName();
+			foreach (string name in Directory.GetDirectories(path))
+			{
+				GxDirectory directory = new GxDirectory(path);
+				directory.Source = name;
+				directories.Add(directory);
+			}
+			return directories;
 		}
 	}
 }

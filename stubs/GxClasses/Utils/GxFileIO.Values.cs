@@ -47,5 +47,14 @@ namespace GeneXus.Utils
 			date = new DateTime(y, m, d);
 			return 0;
 		}
+
+		/// <summary>
+		/// Adds the number, with the decimals given and "." as its decimal point, as the next field
+		/// of the record being written (issue 21); -1 when no file is open.
+		/// </summary>
+		public short dfwpnum(decimal number, int decimals)
+		{
+			return dfwptxt(Math.Round(number, Math.Max(decimals, 0), MidpointRounding.AwayFromZero).ToString("F" + Math.Max(decimals, 0), CultureInfo.InvariantCulture), 0);
+		}
 	}
 }

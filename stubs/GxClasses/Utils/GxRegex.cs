@@ -21,6 +21,17 @@ namespace GeneXus.Utils
 			return Regex.IsMatch(text ?? string.Empty, pattern);
 		}
 
+		/// <summary>
+		/// The matches of the pattern in the text, in order (1-based, as the generated code reads them).
+		/// </summary>
+		public static GxUnknownObjectCollection Matches(string text, string pattern)
+		{
+			GxUnknownObjectCollection matches = new GxUnknownObjectCollection();
+			foreach (Match match in Regex.Matches(text ?? string.Empty, pattern))
+				matches.Add(new GxRegexMatch(match));
+			return matches;
+		}
+
 		public static string Replace(string text, string pattern, string replacement)
 		{
 			return Regex.Replace(text ?? string.Empty, pattern, replacement);

@@ -231,6 +231,20 @@ namespace GeneXus.Utils
 			return includeHeader ? "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + xml : xml;
 		}
 
+		/// <summary>
+		/// As FromXml(s, name), telling whether the text was read; when not, why in the messages
+		/// (when given).
+		/// </summary>
+		public bool FromXml(string s, GXBaseCollection<SdtMessages_Message> messages, string name, string sNameSpace)
+		{
+			GXXMLReader reader = new GXXMLReader();
+			reader.OpenFromString(s ?? string.Empty);
+			if (reader.ErrCode == 0 && reader.Read() > 0 && readxml(reader, name) > 0)
+				return true;
+			messages?.Add(SdtMessages_Message.Error("FromXmlError", reader.ErrCode != 0 ? reader.ErrDescription : "Error reading " + name));
+			return false;
+		}
+
 		public virtual void FromXml(string s, string name)
 		{
 			if (s.Trim().Length == 0)

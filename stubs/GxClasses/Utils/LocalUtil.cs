@@ -153,6 +153,21 @@ namespace GeneXus.Utils
 			}
 		}
 
+		// Issue 21, for the AI programs (371):
+		/// <summary>The date and time of the numbers, to the millisecond; numbers that make no date
+		/// give the empty date.</summary>
+		public DateTime YMDHMSMToT(int year, int month, int day, int hour, int minute, int second, int millisecond)
+		{
+			try
+			{
+				return new DateTime(year, month, day, hour, minute, second, millisecond);
+			}
+			catch (ArgumentOutOfRangeException)
+			{
+				return DateTime.MinValue;
+			}
+		}
+
 		private static string Order(int dateOrder, string day, string month, string year, string separator)
 		{
 			switch (DateTimeUtil.DateOrders[Math.Min(Math.Max(dateOrder, 0), DateTimeUtil.DateOrders.Length - 1)])

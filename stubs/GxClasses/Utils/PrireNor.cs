@@ -68,6 +68,12 @@ namespace GeneXus.Utils
 			return json.ToString(Formatting.None);
 		}
 
+		/// <summary>As FromJSonString(json, messages), with no messages.</summary>
+		public bool FromJSonString(string json)
+		{
+			return FromJSonString(json, null);
+		}
+
 		/// <summary>Takes the properties of a JSON object (its values as text), replacing the
 		/// list; a text that is no JSON object leaves it empty and adds a message.</summary>
 		public bool FromJSonString(string json, GXBaseCollection<SdtMessages_Message> messages)

@@ -85,6 +85,26 @@ namespace GeneXus.Utils
 			return from >= to ? string.Empty : s.Substring(from, to - from);
 		}
 
+		/// <summary>The character at the 1-based position, as a string; "" outside the text.</summary>
+		public static string CharAt(string s, int position)
+		{
+			s = s ?? string.Empty;
+			return position < 1 || position > s.Length ? string.Empty : s.Substring(position - 1, 1);
+		}
+
+		/// <summary>The code of the text's first character; 0 for the empty text.</summary>
+		public static int Asc(string s)
+		{
+			return string.IsNullOrEmpty(s) ? 0 : s[0];
+		}
+
+		/// <summary>The bytes the text takes in the encoding named (UTF-8 when none).</summary>
+		public static int ByteCount(string s, string encoding)
+		{
+			System.Text.Encoding enc = string.IsNullOrEmpty(encoding) ? System.Text.Encoding.UTF8 : System.Text.Encoding.GetEncoding(encoding);
+			return enc.GetByteCount(s ?? string.Empty);
+		}
+
 		public static string Lower(string s)
 		{
 			return (s ?? string.Empty).ToLowerInvariant();

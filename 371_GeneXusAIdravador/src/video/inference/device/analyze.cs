@@ -1,3 +1,4 @@
+using GeneXus.Data.NTier;
 using GeneXus.AI.dravador.configuration;
 using GeneXus.AI.dravador.zcommon.http.sd;
 using GeneXus.AI.dravador.zprovider.mlk.wrap.video;

@@ -1,3 +1,4 @@
+using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

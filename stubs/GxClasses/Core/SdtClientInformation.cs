@@ -1,0 +1,36 @@
+// Stand-in for GeneXus.Core.genexus.client.SdtClientInformation, the client information object of
+// the GeneXus module that the generated programs reference (outside code no registry serves): the
+// kind of device that sent the request, as the device sends it in its DeviceType header (a number);
+// 0 when the request carries none or the program runs without a request.
+using GeneXus.Application;
+
+namespace GeneXus.Core.genexus.client
+{
+	public class SdtClientInformation
+	{
+		readonly IGxContext context;
+
+		public SdtClientInformation(IGxContext context)
+		{
+			this.context = context;
+		}
+
+		public short gxTpr_Devicetype
+		{
+			get
+			{
+				string value = null;
+				try
+				{
+					value = context?.HttpContext?.Request?.Headers["DeviceType"];
+				}
+				catch (System.Web.HttpException)
+				{
+					// no request behind the context (a program run from its start)
+				}
+				short type;
+				return short.TryParse(value, out type) ? type : (short)0;
+			}
+		}
+	}
+}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using GeneXus.Utils;
+using GeneXus.Application;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using GeneXus.Utils;
+using GeneXus.Application;
 using System.ServiceModel;
 using System.Xml;
 using System.ServiceModel.Channels;

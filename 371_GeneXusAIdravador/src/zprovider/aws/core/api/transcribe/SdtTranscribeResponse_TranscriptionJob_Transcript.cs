@@ -5,6 +5,7 @@ using System.ServiceModel;
 using System.Xml;
 using System.Xml.Serialization;
 using GeneXus.Utils;
+using GeneXus.Application;
 using System.Web.SessionState;
 
 namespace GeneXus.AI.dravador.zprovider.aws.core.api.transcribe

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.AI.dravador.zprovider.branelor.core.api.vision.videoindexer
 {
 	/// <summary>

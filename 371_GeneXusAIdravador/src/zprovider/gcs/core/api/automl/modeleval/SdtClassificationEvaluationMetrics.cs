@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using System.Globalization;
 using System.Xml;
 using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.AI.dravador.zprovider.gcs.core.api.automl.modeleval
 {
    [XmlRoot(ElementName = "ClassEvalMet")]

@@ -5,6 +5,7 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Xml.Serialization;
 using GeneXus.Utils;
+using GeneXus.Application;
 using GeneXus.Web.Security;
 namespace GeneXus.AI.dravador.zprovider.ibm.core.api.speech.speechtotext
 {

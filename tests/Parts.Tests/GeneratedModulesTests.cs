@@ -606,5 +606,25 @@ namespace Parts.Tests
 			Assert.Equal("InvalidEvent", errors.Item(1).gxTpr_Id);
 			Assert.Empty(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "queues", topic)));
 		}
+
+		// 371 (AI): the signing chain its providers sign requests with, run on the device side
+		// with no service: each value keyed with the digest of the ones before it.
+		[Fact]
+		public void SignatureChainGivesTheHmacOfItsValuesAndAnUnknownAlgorithmIsReported()
+		{
+			var values = new GxSimpleCollection<string>();
+			values.Add("key");
+			values.Add("The quick brown fox jumps over the lazy dog");
+			GXBaseCollection<SdtMessages_Message> messages;
+			string signature;
+			new GeneXus.AI.dravador.zcommon.sign.signdigest(context).execute(values, "HMACSHA256", true, out messages, out signature);
+			Assert.Equal("f7bc83f430538424b13298e6aa6fb143ef4d59a14946175997479dbc2d1a3cd8", signature);
+			Assert.Empty(messages);
+			Assert.Equal(2, values.Count);
+
+			new GeneXus.AI.dravador.zcommon.sign.signdigest(context).execute(values, "MD5", true, out messages, out signature);
+			Assert.Equal("", signature);
+			Assert.Equal("GXAI5003", messages.Item(1).gxTpr_Id);
+		}
 	}
 }

@@ -342,6 +342,24 @@ namespace GeneXus.Utils
 			return includeHeader ? "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + xml : xml;
 		}
 
+		/// <summary>
+		/// As FromXml(s, name), telling whether the text was read; when not, why in the messages
+		/// (when given).
+		/// </summary>
+		public bool FromXml(string s, GXBaseCollection<SdtMessages_Message> messages, string name, string sNameSpace)
+		{
+			GXXMLReader reader = new GXXMLReader();
+			reader.OpenFromString(s ?? string.Empty);
+			if (reader.ErrCode == 0 && reader.Read() > 0)
+			{
+				Clear();
+				if (readxmlcollection(reader, name, null) > 0)
+					return true;
+			}
+			messages?.Add(SdtMessages_Message.Error("FromXmlError", reader.ErrCode != 0 ? reader.ErrDescription : "Error reading " + name));
+			return false;
+		}
+
 		public void FromXml(string s, string name)
 		{
 			if (s == null || s.Trim().Length == 0)
@@ -351,20 +369,6 @@ namespace GeneXus.Utils
 			reader.Read();
 			Clear();
 			readxmlcollection(reader, name, null);
-		}
-
-		// The runtime's form that also takes a list for the reader's messages and the namespace
-		// (182's gamgetfileconnectiongam reads its connection file with it): true when the XML
-		// was read as a collection named name.
-		public bool FromXml(string s, GXBaseCollection<SdtMessages_Message> Messages, string name, string sNameSpace)
-		{
-			if (s == null || s.Trim().Length == 0)
-				return false;
-			GXXMLReader reader = new GXXMLReader();
-			reader.OpenFromString(s);
-			reader.Read();
-			Clear();
-			return readxmlcollection(reader, name, null) > 0;
 		}
 	}
 }

@@ -3,7 +3,6 @@
 // (0 when it went well, 1 when the file system refused) and ErrDescription.
 using System;
 using System.IO;
-using System.Text;
 
 namespace GeneXus.Utils
 {
@@ -33,8 +32,7 @@ namespace GeneXus.Utils
 			{
 				writer?.Dispose();
 				writer = null;
-				Encoding enc = string.IsNullOrEmpty(encoding) ? new UTF8Encoding(false) : Encoding.GetEncoding(encoding);
-				writer = new StreamWriter(GetAbsoluteName(), false, enc);
+				writer = new StreamWriter(GetAbsoluteName(), false, TextEncoding(encoding));
 			});
 		}
 
@@ -62,11 +60,7 @@ namespace GeneXus.Utils
 		/// <summary>Copies the file to the path given (relative to the same base directory), replacing one there.</summary>
 		public void Copy(string target)
 		{
-			Try(() =>
-			{
-				string to = target.Replace('\\', Path.DirectorySeparatorChar);
-				File.Copy(GetAbsoluteName(), Path.GetFullPath(Path.IsPathRooted(to) ? to : Path.Combine(baseDirectory, to)), true);
-			});
+			Try(() => File.Copy(GetAbsoluteName(), AbsoluteName(target), true));
 		}
 
 		private void Try(Action action)

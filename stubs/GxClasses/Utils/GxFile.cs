@@ -20,8 +20,14 @@ namespace GeneXus.Utils
 
 		public string GetAbsoluteName()
 		{
-			string source = Source.Replace('\\', Path.DirectorySeparatorChar);
-			return Path.GetFullPath(Path.IsPathRooted(source) ? source : Path.Combine(baseDirectory, source));
+			return AbsoluteName(Source);
+		}
+
+		/// <summary>The full path of a name as a Source is taken: a relative one from the base directory.</summary>
+		string AbsoluteName(string name)
+		{
+			string path = name.Replace('\\', Path.DirectorySeparatorChar);
+			return Path.GetFullPath(Path.IsPathRooted(path) ? path : Path.Combine(baseDirectory, path));
 		}
 
 		public bool Exists()

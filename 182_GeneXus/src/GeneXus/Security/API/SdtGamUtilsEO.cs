@@ -5,6 +5,7 @@ using System;
 using System.Security.Cryptography;
 using System.Text;
 using GeneXus.Application;
+using GeneXus.Cryptography;
 namespace GeneXus.Security.API
 {
 	public class SdtGamUtilsEO
@@ -30,10 +31,7 @@ namespace GeneXus.Security.API
 
 		static string Hex( byte[] bytes )
 		{
-			StringBuilder hex = new StringBuilder(bytes.Length * 2);
-			foreach (byte b in bytes)
-				hex.Append(b.ToString("x2"));
-			return hex.ToString();
+			return GXHashing.ToHexString(bytes).ToLowerInvariant();
 		}
 
 		IGxContext context ;

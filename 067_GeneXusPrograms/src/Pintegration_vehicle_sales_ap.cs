@@ -3,7 +3,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.WebServiceProxies;
 using GeneXus.Http;
 using GeneXus.Mail;
 using GeneXus.Metadata;

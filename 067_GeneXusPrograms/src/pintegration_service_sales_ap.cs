@@ -10,6 +10,8 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using System.Xml.Serialization;
 using GeneXus.Programs;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 namespace GeneXus.Programs {
    /// <summary>
    /// This procedure takes a batch of workshop service order records and stores one row per record.

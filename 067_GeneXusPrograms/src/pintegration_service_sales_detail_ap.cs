@@ -3,10 +3,11 @@ using GeneXus.Application;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Db;
-using GeneXus.Data.Types;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Data;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Inserts one row into JsonServiceSalesDetail for each item of the collection. Each row is

@@ -9,7 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Diagnostics;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;

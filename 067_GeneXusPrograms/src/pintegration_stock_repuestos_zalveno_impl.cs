@@ -1,6 +1,4 @@
 using System;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Drawing.Imaging;
 using System.Web.UI;
 using System.Web.UI.WebControls;

@@ -6,6 +6,7 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using GeneXus.Application;
    /// <summary>
    /// Loads each item of a vehicle quote batch into the JsonVehicleQuote table. Every row is tagged
    /// with the given country and group and stamped with the load date and time.

@@ -150,5 +150,33 @@ namespace Parts.Tests
 			}
 			Directory.Delete(target, true);
 		}
+
+		// 067's pintegration_service_sales_ap, as renvitro calls it with the AP feed's answer read into
+		// its records, on the settings of a program of the application: one row a record, keyed by
+		// country, group, branch and record id, its numbers as text keys and its brand upper-cased.
+		[Fact]
+		public void TheServiceSalesLoadStoresOneRowARecord()
+		{
+			string saved = GeneXus.Configuration.Config.ConfigFileName;
+			GeneXus.Configuration.Config.ConfigFileName = Path.Combine(ProgramDir("appoicarga"), "appoicarga.exe.config");
+			try
+			{
+				using (var db = Open())
+				{
+					Sql(db, "DELETE FROM \"JsonServiceSales\"");
+					var context = new GeneXus.Application.GxContext();
+					var feed = new GeneXus.Utils.GXBaseCollection<GeneXus.Programs.SdtIntegration_Service_Sales_AP_Integration_Service_Sales_APItem>(context, "Integration_Service_Sales_APItem", "IntegracionVELRANEX");
+					Assert.True(feed.FromJSonString("[{\"RecordId\":4521,\"OTNumero\":77,\"OTSucursalId\":3,\"OTMarca\":\"kia\",\"OTMontoTotal\":150000,\"OTFechaIngresoTaller\":\"2025-03-05\"}," +
+						"{\"RecordId\":4522,\"OTNumero\":78,\"OTSucursalId\":3,\"OTMarca\":\"Hyundai\",\"OTMontoTotal\":90000}]"));
+					string country = "CL", group = "G1";
+					new GeneXus.Programs.pintegration_service_sales_ap(context).execute(ref country, ref group, ref feed);
+					Assert.Equal("CL G1 3 4521 77 KIA 150000 2025-03-05, CL G1 3 4522 78 HYUNDAI 90000 ", Sql(db, "SELECT string_agg(trim(\"tbCountry\") || ' ' || trim(\"VELRANEXGrupoID\") || ' ' || \"SSotSucursalId\" || ' ' || trim(\"SSotRecordId\") || ' ' || trim(\"SSotNumero\") || ' ' || \"SSotMarca\" || ' ' || \"SSotMontoTotal\" || ' ' || coalesce(to_char(\"SSotFechaIngresoTaller\", 'YYYY-MM-DD'), ''), ', ' ORDER BY \"SSotRecordId\") FROM \"JsonServiceSales\""));
+				}
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.ConfigFileName = saved;
+			}
+		}
 	}
 }

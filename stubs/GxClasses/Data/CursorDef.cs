@@ -45,8 +45,9 @@ namespace GeneXus.Data.NTier.ADO
 			sql = Regex.Replace(sql, @"\[([^\]]+)\]", "\"$1\"").TrimEnd();
 			// DB2's read-only cursor clause: a PostgreSQL SELECT is read-only as it stands.
 			sql = Regex.Replace(sql, @"\s+FOR\s+FETCH\s+ONLY\s*$", string.Empty, RegexOptions.IgnoreCase);
-			// SQL Server's convert(type, value) of a plain value is PostgreSQL's CAST(value AS type).
-			sql = Regex.Replace(sql, @"\bconvert\(\s*(\w+)\s*,\s*([^()]+?)\s*\)", m =>
+			// SQL Server's convert(type, value[, style]) of a plain value is PostgreSQL's CAST(value AS type)
+			// (the style of the generated constants, 112, is ISO's yyyymmdd, which PostgreSQL reads as it is).
+			sql = Regex.Replace(sql, @"\bconvert\(\s*(\w+)\s*,\s*([^(),]+?)\s*(?:,\s*\d+\s*)?\)", m =>
 				"CAST(" + m.Groups[2].Value + " AS " + (m.Groups[1].Value.ToLowerInvariant() == "datetime" ? "timestamp" : m.Groups[1].Value) + ")", RegexOptions.IgnoreCase);
 			// SQL Server's DATEADD(unit, number, date) is PostgreSQL's date plus that many units.
 			sql = Regex.Replace(sql, @"\bDATEADD\(\s*(\w+)\s*,\s*(\(?[^(),]+\)?)\s*,\s*([^(),]+?)\s*\)", m =>

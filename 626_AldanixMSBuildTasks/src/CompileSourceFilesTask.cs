@@ -5,7 +5,6 @@ using System.IO;
 using System.Security.Principal;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
@@ -171,7 +170,7 @@ namespace Aldanix.MSBuild.Tasks
 
         private string GetModelFullPath(KBModel model)
         {
-            return Path.Combine(model.KB.Location, ((Model)model).TargetPath);
+            return Path.Combine(model.KB.Location, model.TargetPath);
         }
 
         private string GetEnvFullPath(KBModel model)
@@ -180,7 +179,7 @@ namespace Aldanix.MSBuild.Tasks
             // Only the Java and NET generators keep their build under a web subfolder; NetCore and
             // the Android generators use the target path itself.
             string webPath = (genType == GeneratorType.Java || genType == GeneratorType.NET) ? "\\web" : "";
-            return Path.Combine(model.KB.Location, ((Model)model).TargetPath + webPath);
+            return Path.Combine(model.KB.Location, model.TargetPath + webPath);
         }
 
         private string GetExePath(GxGenerator env, string propName)

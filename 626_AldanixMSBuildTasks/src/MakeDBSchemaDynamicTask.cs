@@ -55,7 +55,7 @@ namespace Aldanix.MSBuild.Tasks
                     // The literal schema name written by the generator; it may be null or empty,
                     // in which case schema text is left as it is.
                     string schemaLiteral = datastore.Properties.GetPropertyValue<string>("CS_SCHEMA");
-                    string targetPath = Path.Combine(kbModel.KB.Location, ((Jalnora.Udm.Framework.Model)kbModel).TargetPath);
+                    string targetPath = Path.Combine(kbModel.KB.Location, kbModel.TargetPath);
 
                     int dbms = datastore.Dbms;
                     

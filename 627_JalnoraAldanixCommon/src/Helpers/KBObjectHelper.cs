@@ -14,10 +14,8 @@ using Jalnora.Aldanix.Common.Objects;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Architecture.Language.Source;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Struct = Jalnora.Elderen.Common.Objects.Structure;
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 
 namespace Jalnora.Aldanix.Common.Helpers
@@ -115,7 +113,7 @@ namespace Jalnora.Aldanix.Common.Helpers
 					{
 						foreach (RuleDefinition.ParameterDefinition param in definition.GetParameters())
 						{
-							if (IsWorkflowMapeableType(param.Type.DataType))
+							if (IsWorkflowMapeableType((eDBType)param.Type.DataType))
 							{
 								ITypedObject obj = null;
 								if (param.IsVar)
@@ -129,7 +127,7 @@ namespace Jalnora.Aldanix.Common.Helpers
 										// being added to the panel variables.
 										obj = new Variable(param.Name, panelVariables)
 										{
-											Type = param.Type.DataType,
+											Type = (eDBType)param.Type.DataType,
 											Length = param.Length,
 											Signed = param.Signed
 										};

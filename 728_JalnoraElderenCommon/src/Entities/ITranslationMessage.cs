@@ -80,6 +80,18 @@ namespace Jalnora.Elderen.Common.Entities
 		NETCore = NetCore,
 		Genexus = SystemDefault,
 		Python = 118,
+		// The names 626's build tasks give the generators (the .NET Framework web and MVC, .NET Core,
+		// Java web and mobile, and the native mobile ones); values not among the fixed ids above are
+		// made for this build.
+		NETFrameworkASSPX = CSharpWeb,
+		NETCoreASSPX = NetCore,
+		NETFrameworkMVC = 119,
+		JavaSpring = JavaWeb,
+		JavaMobile = 120,
+		CSharpMobile = 121,
+		NATIVE_CS_ANDROID = CSharpMobile,
+		ObjCMobile = ObjectiveC,
+		MAVEN_ANDROID = Android,
 	}
 
 	/// <summary>

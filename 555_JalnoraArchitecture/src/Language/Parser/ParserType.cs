@@ -82,6 +82,9 @@ namespace Jalnora.Architecture.Language.Parser
 		// for this build.
 		CSharp = 90,
 		DataSelectorOrder = 91,
+		// The rules of a smart-device panel (627's KBObjectHelper reads its workflow parameters with
+		// it); value made for this build.
+		UserControlRules = 92,
 		// Other names the custom types give the grammars above.
 		None = Unknown,
 		ElderenCondition = Condition,

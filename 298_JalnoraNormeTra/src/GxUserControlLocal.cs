@@ -13,7 +13,6 @@ namespace Jalnora.NormeTra
    using System.Drawing;
    using System.Runtime.CompilerServices;
    using GeneXus.Procedure;
-   using Jalnora.NormeTra.Controls;
    /// <summary>
    /// Maps each fixed setting value to its description. getValue maps the other way, from a
    /// description without spaces to its value.

@@ -11,7 +11,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Web;
-using GeneXus.XSD ;
 namespace Jalnora.NormeTra{
 		/// <summary>
 		/// Result of a create-project call. The ProjectInfo child is optional: it is created lazily

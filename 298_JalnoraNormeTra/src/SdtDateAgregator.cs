@@ -11,7 +11,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Web;
-using GeneXus.XSD ;
 namespace Jalnora.NormeTra{
 		/// <summary>
 		/// Activity count for one point in time. The parts are stored as separate short fields

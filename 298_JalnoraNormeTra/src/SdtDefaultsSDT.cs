@@ -10,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Web;
-using GeneXus.XSD ;
 namespace Jalnora.NormeTra{
 		/// <summary>
 		/// Default build settings. Every member is a string, including the flags forcerebuild,

@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Mail;
-using GeneXus.Mail.Util;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;

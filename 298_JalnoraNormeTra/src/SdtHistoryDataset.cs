@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using GeneXus.Application;
-using GeneXus.Providers;
 using GeneXus.Utils;
 namespace Jalnora.NormeTra {
 	/// <summary>

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Security.Permissions;
 using GeneXus.Application;
-using GeneXus.Providers;
 using GeneXus.Utils;
 namespace Jalnora.NormeTra {
 	/// <summary>

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
+using System.ServiceModel;
 namespace Jalnora.NormeTra
 {
 	/// <summary>

@@ -11,6 +11,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Xml;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace Jalnora.NormeTra
 {
    [XmlSerializerFormat]

@@ -5,12 +5,10 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Mail;
-using GeneXus.Mail.Util;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.ContinuousIntegration.Common;
 namespace Jalnora.NormeTra
 {
 	/// <summary>

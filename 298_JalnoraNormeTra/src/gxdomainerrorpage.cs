@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.ContinuousIntegration.Common;
 namespace Jalnora.NormeTra {
    /// <summary>
    /// Repeated keys overwrite each other, so only the last assignment per key stays. "ErrorPage"

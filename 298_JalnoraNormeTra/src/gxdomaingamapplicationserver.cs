@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.ContinuousIntegration.Common;
 namespace Jalnora.NormeTra {
    /// <summary>
    /// Application settings used by the access manager. The keys are the values and the descriptions

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Mail;
-using GeneXus.Mail.Util;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.ContinuousIntegration.Common;
 namespace Jalnora.NormeTra {
    /// <summary>
    /// Maps config key prefixes to display descriptions. "GXMSRV:" includes its trailing colon as

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.ContinuousIntegration.Common;
 namespace Jalnora.NormeTra {
    /// <summary>
    /// Fixed list of indexer monitor states. The keys and descriptions are the same strings.

@@ -8,7 +8,6 @@ using GeneXus.Cryptography;
 using GeneXus.XML;
 using GeneXus.Security;
 using GeneXus.Http;
-using GeneXus.Diagnostics;
 using System.ServiceModel;
 using System.Runtime.CompilerServices;
 namespace Jalnora.NormeTra

@@ -12,7 +12,6 @@ namespace Jalnora.NormeTra
    using GeneXus.Http.Client;
    using System.Runtime.CompilerServices;
    using GeneXus.Procedure;
-   using Jalnora.NormeTra.Controls;
    /// <summary>
    /// Settings for the pipelines entry in the west region tree, mapped from value to description.
    /// </summary>

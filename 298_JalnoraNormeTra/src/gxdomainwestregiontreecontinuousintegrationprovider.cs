@@ -14,7 +14,6 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Search;
 using GeneXus.XML;
-using GeneXus.XMLSchema;
 namespace Jalnora.NormeTra
 {
 	/// <summary>

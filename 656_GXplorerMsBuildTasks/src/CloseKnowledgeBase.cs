@@ -1,14 +1,9 @@
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Xml;
-using Jalnora.Common.Helpers.Os;
-using Jalnora.Common.Helpers.Configuration;
 using Jalnora.MsBuild.Common;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Factory;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Context;
-using Jalnora.Common.Framework.Organization;
 using Jalnora.Architecture.Common.Services;
 using Microsoft.Build.Utilities;
 using Microsoft.Build.Framework;

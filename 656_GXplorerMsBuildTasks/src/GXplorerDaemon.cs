@@ -1,10 +1,7 @@
 using System;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Factory;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Context;
-using Jalnora.Common.Framework.Organization;
 using Jalnora.Architecture.Common.Services;
 using Microsoft.Build.Utilities;
 using Microsoft.Build.Framework;
@@ -16,10 +13,9 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Build;
 
-using Jalnora.GXplorer.Common.Services.Build;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.SharedMemory;
-using Jalnora.GXplorer.Common.Services.Build.Events;
+using Jalnora.Architecture.Common;
 
 
 namespace GXplorer.MsBuild.Tasks

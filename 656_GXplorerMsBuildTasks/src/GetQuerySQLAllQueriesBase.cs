@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Factory;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Context;
-using Jalnora.Common.Framework.Organization;
 using Jalnora.Architecture.Common.Services;
 using Microsoft.Build.Utilities;
 using Microsoft.Build.Framework;
@@ -17,8 +14,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
-using Jalnora.GXplorer.Common.Objects.Parameters;
-using Jalnora.GXplorer.Common.Parts.Base;
+using Jalnora.Architecture.Common;
 
 namespace GXplorer.MsBuild.Tasks
 {

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Factory;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Context;
-using Jalnora.Common.Framework.Organization;
 using Jalnora.Architecture.Common.Services;
 using Microsoft.Build.Utilities;
 using Microsoft.Build.Framework;
@@ -18,19 +15,18 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Build;
 using Jalnora.Common.Helpers.SharedMemory;
-using Jalnora.GXplorer.Common.Services.Build;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.GXplorer.Common.Services.Build.Events;
 
 using Jalnora.Architecture.Common.Parts;
 using Jalnora.Elderen.Common;
-using Jalnora.GXplorer.Common.Parts.Base;
 
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.MsBuild.Common;
 using System.Text;
+using Jalnora.Architecture.Common;
+using Convert = System.Convert;
 
 namespace GXplorer.MsBuild.Tasks
 {

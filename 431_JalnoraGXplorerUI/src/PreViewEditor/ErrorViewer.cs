@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Jalnora.GXplorer.Common.Persistence;
 using Jalnora.GXplorer.UI.Resources;
 using System.Diagnostics;
 

@@ -10,19 +10,14 @@ using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Framework;
-using Jalnora.Elderen.Common.Parts.Attributes;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Architecture.Common.Framework.Services;
-using Jalnora.Elderen.Common.Layout.Elements;
 
 namespace Jalnora.GXplorer.UI.TypeEditors
 {

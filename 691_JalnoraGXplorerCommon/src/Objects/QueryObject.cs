@@ -3,6 +3,7 @@
 // no part of the tree holds. Its structure and preview are stored parts of the object; its SQL
 // sentences and cache information are virtual parts, kept as version-independent outputs of the
 // object (the output types 768's GXplorerPackage registers) and loaded and saved apart from it.
+// Its documentation part is a stored part, as in the other object types (893's GxQueryObject).
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -10,7 +11,9 @@ using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.GXplorer.Common.Parts;
 
@@ -23,7 +26,8 @@ namespace Jalnora.GXplorer.Common.Objects
 	[Guid("926a06b9-3417-4ab4-9f8c-09c2f626bb1c")]
 	[KBObjectDescriptor("{B0CCCE75-6300-4b5d-8AFD-38B40DE2E832}", "Query", "Query", "Jalnora.GXplorer.Common.Resources.Images, QueryIcon", Flags = ObjectTypeFlags.None, ModuleAssociation = ModuleAssociation.None)]
 	[KBObjectComposition(true, typeof(QueryStructurePart),
-												typeof(QueryPreViewPart))]
+												typeof(QueryPreViewPart),
+												typeof(DocumentationPart))]
 	[ObjectPropertyDefinition("QueryObjectPropertiesObject", DefinitionLoader = "Jalnora.Elderen.Resolvers.QueryObjectPropertiesObjectDefinitionLoader, Jalnora.Elderen.Resolvers")]
 	public class QueryObject : KBObject
 	{
@@ -63,6 +67,15 @@ namespace Jalnora.GXplorer.Common.Objects
 		public QueryPreViewPart QueryPreViewPart
 		{
 			get { return Parts.Get<QueryPreViewPart>(); }
+		}
+
+		/// <summary>
+		/// The query's documentation, a stored part as in the other object types (893's
+		/// GxQueryObject wraps it).
+		/// </summary>
+		public DocumentationPart Documentation
+		{
+			get { return Parts[PartType.Documentation] as DocumentationPart; }
 		}
 
 		/// <summary>

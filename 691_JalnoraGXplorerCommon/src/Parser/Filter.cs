@@ -83,6 +83,9 @@ namespace Jalnora.GXplorer.Common.Parser
 		If,
 		Otherwise,
 		TranslatableCharacterConstant,
-		Static
+		Static,
+		UserIdentifier,
+		ExtendedMember,
+		ExtendedMemberIdentifier
 	}
 }

@@ -79,5 +79,18 @@ namespace Jalnora.GXplorer.Common.Parts
                 return related;
             }
         }
+
+        /// <summary>
+        /// Forgets the related attributes worked out so far for this model (893's
+        /// GxQueryStructurePart.ClearRelatedAttributesCache calls it after the model's attributes
+        /// or tables change), so the next request works them out again.
+        /// </summary>
+        public void ClearCache()
+        {
+            lock (m_related)
+            {
+                m_related.Clear();
+            }
+        }
     }
 }

@@ -8,7 +8,6 @@ using GeneXus.Cryptography;
 using GeneXus.Reorg;
 using GeneXus.Services;
 using System.Xml.Serialization;
-using GeneXus.Programs.genexussecurity;
 using System.Security;
 using System.Runtime.Serialization;
 using System.Web.SessionState;

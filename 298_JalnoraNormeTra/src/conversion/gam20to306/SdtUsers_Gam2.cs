@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Programs;
+using System.ServiceModel;
 namespace Jalnora.NormeTra.conversion.gam20to306
 {
    /// <summary>

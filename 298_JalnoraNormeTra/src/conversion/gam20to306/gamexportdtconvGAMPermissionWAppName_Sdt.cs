@@ -7,8 +7,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.ADO.Connection;
-using GeneXus.Data.NTier.ADO.Command;
 using GeneXus.Security;
 using System.Xml.Serialization;
 using System.Net.Security;

@@ -15,6 +15,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using Jalnora.Elderen.WebIdeProxy;
+using System.ServiceModel;
 namespace Jalnora.NormeTra.conversion.gxsver2
 {
 	/// <summary>

@@ -1,6 +1,4 @@
-using Jalnora.Common.Framework.Location;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects.Themes;

@@ -5,6 +5,7 @@ using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.Elderen.Common.Resolvers;
 using GeneXus.uc.DashboardViewer.Helpers;
 using Jalnora.Packages.Patterns.Objects;
+using DashboardHelper = GeneXus.uc.DashboardViewer.Helpers.DashboardHelper;
 
 namespace GeneXus.uc.DashboardViewer.Resolvers
 {

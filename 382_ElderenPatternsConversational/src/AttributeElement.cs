@@ -15,11 +15,9 @@ using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Udm.Framework;
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
-using CaseType=Jalnora.Elderen.Common.Types.CaseType;
-using GXObjectType  =Jalnora.Elderen.Common.eObjectType;
 
 	[DataContract]
-	public class AttributeElement : Jalnora.Elderen.Common.IAttributesItem, IConversationalInstanceElement
+	public class AttributeElement : IAttributesItem, IConversationalInstanceElement
 	{
 		protected string m_ElementName;
 		protected IDictionary<string, object> m_XProperties;

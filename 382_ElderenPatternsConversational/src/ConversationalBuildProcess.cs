@@ -1,55 +1,41 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Architecture.Common.Basic;
 using System.Windows.Forms;
 
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 
 using Jalnora.Common.Framework;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Errors;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Util;
 using Jalnora.Udm.Framework;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Engine;
-using Jalnora.Packages.Patterns.Factories;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Services;
 
 using Jalnora.Elderen.Common.Objects;
 
 using Jalnora.Common.Diagnostics;
 
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Types;
-using Jalnora.Architecture.UI.Framework.Forms;
 using System.ComponentModel.Design;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Events;
 
-using Jalnora.Packages.Patterns.UI.Views;
 using Jalnora.Packages.Patterns.UI;
 using Jalnora.Common.Descriptors;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Resources;
 using System.Xml.Linq;
-using Jalnora.Common.Framework.Resources;
 using System.Collections;
 
-using Jalnora.Packages.Patterns.Engine.ApplyPatterns.Components;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.BL.Framework.Model;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Elderen.Common.Parts.WebForm;
-using Jalnora.Architecture.BL.Framework.Rebuild;
-using Jalnora.Architecture.Common.Interfaces;
 using Newtonsoft.Json;
 using Jalnora.Elderen.Common;
 using System.Diagnostics.Eventing;

@@ -1,14 +1,10 @@
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Engine;
-using Jalnora.Packages.Patterns.Engine.PostOps;
-using Jalnora.Packages.Patterns.Factories;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Services;
 using Jalnora.Udm.Framework;
 
 using System.Collections.Generic;

@@ -4,10 +4,7 @@ using Jalnora.Elderen.Common.Objects;
 
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Engine;
-using Jalnora.Packages.Patterns.Finders;
-using Jalnora.Packages.Patterns.Helpers;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Services;
 
 using Jalnora.Udm.Framework;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Media;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;

@@ -1,14 +1,10 @@
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Widgets;
 using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using Elderen.Patterns.Conversational.Dialogflow;
 
 namespace Elderen.Patterns.Conversational
 {

@@ -4,10 +4,8 @@ using System.Collections;
 using Jalnora.Common.Collections;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Architecture.Language.Core;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Core.Errors;
 
 namespace Elderen.Patterns.Conversational
 {

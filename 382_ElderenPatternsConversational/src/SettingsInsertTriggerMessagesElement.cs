@@ -4,10 +4,7 @@ using System.Collections;
 using Jalnora.Packages.Patterns;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Architecture.BL.Objects;
-using Jalnora.Core.Errors;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Packages.Patterns.Variables;
 
 namespace Elderen.Patterns.Conversational
 {

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
-using Jalnora.Architecture.Common.Framework;
 
 namespace GeneXus.Extensions.FioriPackagesCommon
 {

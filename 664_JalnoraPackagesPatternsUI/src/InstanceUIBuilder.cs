@@ -2,7 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Packages.Patterns.Engine;
 using Jalnora.Packages.Patterns.Objects;

@@ -12,6 +12,17 @@ namespace Jayrock.Json
 	{
 		private readonly OrderedDictionary m_Members = new OrderedDictionary();
 
+		public JsonObject()
+		{
+		}
+
+		/// <summary>The members named by names, each with the value at its index in values.</summary>
+		public JsonObject(string[] names, object[] values)
+		{
+			for (int i = 0; i < names.Length; i++)
+				m_Members[names[i]] = values[i];
+		}
+
 		public object this[string name]
 		{
 			get { return m_Members[name]; }

@@ -108,6 +108,47 @@ namespace Parts.Tests
 			Assert.DoesNotContain("NoSuchPattern", output.Output);
 		}
 
+		// Issue 15, the Fiori packages (525) and the bot generator's UI (471), joined as the IDE joins a
+		// package: the scan of the packages folder finds both assemblies by their Package attribute; the BL
+		// start (BLPackageChooser) loads and initializes the Fiori common package, skips the UI one, and
+		// the Fiori package adds its security properties to the attribute's definition.
+		[Fact]
+		public void FioriPackage_FoundByTheScanAndInitialized_AddsItsPropertiesToTheAttribute()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			Directory.CreateDirectory(dir);
+			string bin = Path.GetDirectoryName(typeof(PatternEngineTests).Assembly.Location);
+			foreach (string assembly in new[] { "GeneXus.Extensions.FioriPackagesCommon", "Jalnora.BotGenerator.UI" })
+				File.Copy(Path.Combine(bin, assembly + ".dll"), Path.Combine(dir, assembly + ".dll"));
+			var loaded = new System.Collections.Generic.List<string>();
+			var services = new FioriServices();
+			Jalnora.Architecture.Common.Services.Services.Provider = services;
+			PackageChooser.Chooser = new BLPackageChooser();
+			var manager = new GeneralPackageManager { PackagesDirectory = dir };
+			manager.PackageLoaded += (name, packageId) => loaded.Add(name);
+			PackagesCatalog catalog = null;
+			try
+			{
+				manager.LoadPackages(true, ref catalog);
+				manager.InitializePackages(services);
+
+				Assert.Equal(2, catalog.Packages.Count);
+				Assert.Equal(new[] { "Fiori Common Package" }, loaded);
+				// The host reads a package's properties through its provider (as KBUser does).
+				IPropertiesProvider package = manager.GetPackage(GeneXus.Extensions.FioriPackagesCommon.FioriPackage.guid).GetPropertiesProvider();
+				string attribute = Jalnora.Common.Properties.DefinitionsHelper.GetPropertiesDefinitionKey<Jalnora.Elderen.Common.Objects.Attribute>();
+				Assert.True(package.HasExtendedProperties(attribute));
+				Assert.Equal("General\\Fiori\\Security", package.GetDefinition(attribute)["FioriSecEditEnabled"].Category);
+				Assert.Null(manager.GetPackage(Elderen.Packages.BotGenerator.UI.BotGeneratorUIPackage.guid));
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
+			}
+		}
+
+		private class FioriServices : GxServiceManager { }
+
 		private class SilentBuildEngine : IBuildEngine
 		{
 			public void LogErrorEvent(BuildErrorEventArgs e) { }

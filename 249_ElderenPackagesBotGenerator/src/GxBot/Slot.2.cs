@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System;
-using Jalnora.Elderen.Common.DomainModel;
 using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization;
 

@@ -7,7 +7,6 @@ using Elderen.Packages.BotGenerator.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WDBuilder;
 
 namespace Elderen.Packages.BotGenerator.Wrappers
 {

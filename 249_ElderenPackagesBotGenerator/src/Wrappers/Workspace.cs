@@ -1,5 +1,3 @@
-using Jalnora.Architecture.Common.Definitions;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;

@@ -3,11 +3,8 @@ using System.IO;
 using System.Xml.Xsl;
 using Antlr4.StringTemplate;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Elderen.Common.Partitioning;
 using Jalnora.Elderen.Common.Helpers;
 using Elderen.Patterns.Conversational.Resources;
-using Elderen.Patterns.Conversational.Engine;
-using Jalnora.Common.Framework.Source;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Elderen.Patterns.Conversational.Resources;
 using Jalnora.Packages.Patterns.UI.Editor;
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Elderen.Common;
 using System.Windows.Forms;
 using Jalnora.Elderen.Common.CustomTypes;

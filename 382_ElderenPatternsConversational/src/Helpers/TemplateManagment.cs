@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 

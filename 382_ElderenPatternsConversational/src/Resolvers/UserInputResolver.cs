@@ -6,7 +6,6 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Objects.Actions;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Common.Collections;
 using Jalnora.Packages.Patterns;

@@ -7,7 +7,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Actions;
 using Jalnora.Packages.Patterns.Objects;
 
 namespace Elderen.Patterns.Conversational.Resolvers

@@ -1,6 +1,5 @@
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Editors;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
 using Elderen.Patterns.Conversational;
@@ -8,11 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Packages.Core.Parts;
 using Jalnora.Architecture.Common.Objects;
-using ConversationalModel = Elderen.Patterns.Conversational.Model.Base.Conversational;
-using Elderen.Patterns.Conversational.Model.Base;
-using EldeRen.Editors.ConversationalFlowsEditor.Editor;
 using EldeRen.Packages.Conversational.UI.Resources;
 using EldeRen.Editors.WebEditors.Helpers;
 

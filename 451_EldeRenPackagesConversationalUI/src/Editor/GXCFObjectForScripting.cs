@@ -13,7 +13,6 @@ using Jalnora.Elderen.Common.Services;
 using Jalnora.Packages.Patterns.Objects;
 using EldeRen.Editors.ConversationalFlowsEditor.Helpers;
 using EldeRen.Editors.WebEditors;
-using EldeRen.Editors.WebEditors.Editor;
 using EldeRen.Editors.WebEditors.Helpers;
 using Elderen.Patterns.Conversational;
 using Elderen.Patterns.Conversational.Resolvers;

@@ -7,7 +7,6 @@ using Jalnora.Packages.Patterns.Objects;
 using EldeRen.Packages.Conversational.UI.Resources;
 using Elderen.Patterns.Conversational;
 using Elderen.Patterns.Conversational.Helpers;
-using Elderen.Patterns.Conversational.Model.Base;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

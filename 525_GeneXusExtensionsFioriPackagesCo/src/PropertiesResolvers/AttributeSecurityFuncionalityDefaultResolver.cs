@@ -4,15 +4,12 @@ using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.BL.Framework.Packages;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Objects.Documentation;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;
 
-using GeneXus.Patterns;
 
-using GeneXus.Patterns.Common;
 
-using GeneXus.Patterns.FioriCoppied;
+using EldeRen.Patterns.FioriCoppied;
 
 namespace GeneXus.Extensions.FioriPackagesCommon.PropertiesResolvers
 {

@@ -2,7 +2,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
-using GeneXus.Patterns.FioriCoppied;
+using EldeRen.Patterns.FioriCoppied;
 
 namespace GeneXus.Extensions.FioriPackagesCommon.PropertiesResolvers
 {

@@ -1,7 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
-using GeneXus.Patterns;
 
 namespace GeneXus.Extensions.FioriPackagesCommon.UCResolvers
 {

@@ -2,7 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
-using GeneXus.Patterns;
 
 namespace GeneXus.Extensions.FioriPackagesCommon.UCResolvers
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.Drawing.Design;
 using System.ComponentModel;
-using Jalnora.Common.Helpers.Enum;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.FrameworkDE.Text;
 using Jalnora.FrameworkDE.Controls;
@@ -20,7 +19,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Packages.Patterns.UI.Resources;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Common.Properties.PropertyManager;
 
 namespace Jalnora.Packages.Patterns.UI.Editor
 {

@@ -8,7 +8,6 @@ namespace Jalnora.Packages.Patterns.UI.Editor
 	using System.Windows.Forms;
 	using Jalnora.Architecture.UI.Framework;
 	using Jalnora.Architecture.UI.Framework.Commands;
-	using Jalnora.Architecture.UI.Framework.CommandTargets;
 	using Jalnora.Architecture.UI.Framework.Editors;
 	using Jalnora.Architecture.UI.Framework.Helper;
 	using Jalnora.Architecture.UI.Framework.Objects;
@@ -16,12 +15,9 @@ namespace Jalnora.Packages.Patterns.UI.Editor
 	using Jalnora.Common.Controls.Basic;
 	using Jalnora.Common.Events;
 	using Jalnora.Common.Framework.Commands;
-	using Jalnora.Common.Framework.Versioning;
 	using Jalnora.Common.Location;
 	using Jalnora.Architecture.Common;
-	using Jalnora.Architecture.Common.Edition;
 	using Jalnora.Packages.Patterns.Custom;
-	using Jalnora.Packages.Patterns.Editor;
 	using Jalnora.Packages.Patterns.Objects;
 	using Jalnora.Packages.Patterns.UI.Resources;
 

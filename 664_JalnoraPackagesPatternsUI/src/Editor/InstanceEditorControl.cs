@@ -6,15 +6,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Commands;
-using Jalnora.Architecture.UI.Framework.Commands.Services;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Services.DragAndDrop;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Framework.Commands;
@@ -27,11 +24,9 @@ using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Specification;
-using Jalnora.Packages.Patterns.UI.Commands;
 using Jalnora.Packages.Patterns.UI.Dialogs;
 using Jalnora.Packages.Patterns.UI.Resources;
 using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinTree.Activation;
 
 namespace Jalnora.Packages.Patterns.UI.Editor
 {

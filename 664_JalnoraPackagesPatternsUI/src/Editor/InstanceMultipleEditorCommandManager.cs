@@ -5,7 +5,6 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
 using Jalnora.FrameworkDE.Commands;
 using Jalnora.Packages.Patterns.Custom;
-using Jalnora.Packages.Patterns.Instances;
 using Jalnora.Packages.Patterns.Objects;
 using IOperation = Jalnora.Packages.Patterns.Objects.IOperation;
 

@@ -3,10 +3,12 @@ namespace Jalnora.Elderen.Common.Services
 	/// <summary>
 	/// The bot generator service (CalroRaServices.BotGenerator, registered under
 	/// CalroRaServicesGuid.SBotGeneratorService): generates conversational bots and their
-	/// instances. Nothing in this build calls its members; the package that implements it gives
-	/// them.
+	/// instances. Its members are written from their callers (471's commands; 249's
+	/// BotGeneratorService implements them).
 	/// </summary>
 	public interface IBotGeneratorService
 	{
+		/// <summary>Generates the bot of the instance obj in model; forceGeneration generates it even when up to date.</summary>
+		System.Threading.Tasks.Task<bool> GenerateAsync(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.KBObject obj, bool forceGeneration = false);
 	}
 }

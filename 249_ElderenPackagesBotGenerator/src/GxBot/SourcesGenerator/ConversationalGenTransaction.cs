@@ -9,8 +9,6 @@ using Elderen.Packages.BotGenerator.GxBot.SourcesGenerator;
 using System;
 using Elderen.Patterns.Conversational;
 using Elderen.Patterns.Conversational.Custom;
-using Elderen.Packages.BotGenerator.GxBot.SourcesGenerator.Tools;
-using Elderen.Packages.BotGenerator.GxBot.Conversational;
 
 namespace Elderen.Packages.BotGenerator.GxBot.SourcesGenerator
 {

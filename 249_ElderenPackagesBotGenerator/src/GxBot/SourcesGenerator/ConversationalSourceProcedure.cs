@@ -9,7 +9,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Udm.Framework;
-using Elderen.Packages.BotGenerator.Definitions;
 using Elderen.Packages.BotGenerator.Helpers;
 using System;
 using System.Collections.Generic;

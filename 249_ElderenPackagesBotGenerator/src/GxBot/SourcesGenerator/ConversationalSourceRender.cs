@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using static Elderen.Packages.BotGenerator.Helpers.TemplateAssist;
-using static Elderen.Packages.BotGenerator.Helpers.VariablesHelper;
 
 namespace Elderen.Packages.BotGenerator.GxBot.SourcesGenerator
 {

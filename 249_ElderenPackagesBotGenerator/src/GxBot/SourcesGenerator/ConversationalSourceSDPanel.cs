@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Elderen.Packages.BotGenerator.Bots;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Elderen.Packages.BotGenerator.Helpers;

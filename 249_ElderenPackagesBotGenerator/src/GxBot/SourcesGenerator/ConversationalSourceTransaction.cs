@@ -12,8 +12,6 @@ using System;
 using Elderen.Patterns.Conversational.Custom;
 using Elderen.Patterns.Conversational;
 using System.ComponentModel;
-using Elderen.Packages.BotGenerator.GxBot.SourcesGenerator.Tools;
-using Elderen.Packages.BotGenerator.GxBot.Conversational;
 
 namespace Elderen.Packages.BotGenerator.GxBot.SourcesGenerator
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Elderen.Packages.BotGenerator.Bots;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Elderen.Packages.BotGenerator.Helpers;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using Elderen.Patterns.Conversational.STs;
 using Elderen.Packages.BotGenerator.Generators.WatsonBot;
 using Elderen.Packages.BotGenerator.Helpers;
 

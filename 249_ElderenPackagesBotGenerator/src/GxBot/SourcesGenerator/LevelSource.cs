@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Elderen.Common.CustomTypes;
-using Elderen.Packages.BotGenerator.Bots;
 using Elderen.Packages.BotGenerator.Helpers;
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Objects;

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using GeneXus.Config;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

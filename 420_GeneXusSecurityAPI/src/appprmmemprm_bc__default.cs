@@ -2,6 +2,7 @@ using GeneXus;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Cursor definitions and row readers for the AppPrmMemPrm table, which links a parent and a

@@ -6,19 +6,12 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Security;
 using GeneXus.Cryptography;
-using GeneXus.Utils.Jwt;
-using GeneXus.Utils.Jwt.Claims;
-using GeneXus.Utils.Jwt.Logger;
-using GeneXus.Utils.Jwt.RequestResponse;
-using GeneXus.Utils.Jwt.SecurityTokens;
-using GeneXus.Utils.Jwt.SignatureMethods;
-using GAMCommon;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using System.Data.Common;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using NetSqlParser;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Returns the per-application user GUID for a user in the current repository. If no UserApp

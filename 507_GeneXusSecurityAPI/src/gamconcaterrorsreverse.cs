@@ -19,6 +19,7 @@ using System.Web.Services.Protocols;
 using System.Security;
 using System.Web;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API {
    /// <summary>

@@ -9,17 +9,15 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Security.Authentication;
-using GeneXus.Security.Authorization;
 using GeneXus.Security.Cryptography;
-using GeneXus.Security.Web;
-using GeneXus.Security.Web.WebFunctions;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.Web.Security;
 using System;
 using System.Data;
+using Jalnora.Security.API;
+using GeneXus.Data;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Builds the access-management general settings, preferring the cached JSON and falling back

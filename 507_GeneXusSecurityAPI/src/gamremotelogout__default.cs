@@ -2,6 +2,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus;
 using System;
+using GeneXus.Data;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Data;
-using GeneXus.Data.Types;
-using GeneXus.Data.Dynamo;
 using GeneXus.Deploy;
 using GeneXus.Mime;
 using GeneXus.Search;
@@ -17,6 +15,7 @@ using GeneXus.HttpHandlerFactory;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using System.Data.Common;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

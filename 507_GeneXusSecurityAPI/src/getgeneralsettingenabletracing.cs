@@ -10,6 +10,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Utils;
 
    using GeneXus.Data.NTier;
+   using Jalnora.Security.API;
    /// <summary>
    /// Works out the tracing level into the passed settings record. The environment log level wins
    /// when above zero, then a cached settings record, then the SYSPAR row. A record already marked

@@ -4,7 +4,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Messaging.Common;
-using GeneXus.Security.Common.GAMCore;
 #nullable disable
 namespace GeneXus.Security.API
 {

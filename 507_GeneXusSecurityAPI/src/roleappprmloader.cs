@@ -8,6 +8,7 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using System;
 using System.Data.Common;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -113,6 +113,15 @@ namespace GeneXus.Procedure
 		}
 
 		/// <summary>
+		/// Runs this procedure's own work (its ExecutePrivate) on the caller's thread: the call
+		/// that the procedures of the newer generator make from their execute.
+		/// </summary>
+		protected void ExecuteImpl()
+		{
+			ExecutePrivate();
+		}
+
+		/// <summary>
 		/// Closes the cursors the procedure left open; it keeps none of its own past its end.
 		/// </summary>
 		protected void CloseCursors()

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using System;
 using Jalnora.Security.API;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Security.API {
 	/// <summary>

@@ -13,6 +13,7 @@ using GeneXus.Reorg;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 using System = GeneXus.Utils;

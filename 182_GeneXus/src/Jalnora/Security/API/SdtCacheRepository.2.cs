@@ -95,6 +95,20 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>The repository's name (gamsetcache writes it in its trace).</summary>
+      public string gxTpr_Name
+      {
+         get {
+            return gxTv_SdtCacheRepository_Name ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Name = value;
+         }
+
+      }
+
+      protected string gxTv_SdtCacheRepository_Name ;
       protected int gxTv_SdtCacheRepository_Authenticationmasterrepositoryid ;
       protected bool gxTv_SdtCacheRepository_Integratedsecuritybydomainenable ;
       protected string gxTv_SdtCacheRepository_Integratedsecuritybydomainmode ;

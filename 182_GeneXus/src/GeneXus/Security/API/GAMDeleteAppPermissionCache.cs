@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Utils;
 using Jalnora.Security.API;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Security.API {
 	/// <summary>

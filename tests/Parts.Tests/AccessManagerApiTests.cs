@@ -1,3 +1,4 @@
+using System;
 using GeneXus.Application;
 using GeneXus.Security.API;
 using Xunit;
@@ -21,6 +22,26 @@ namespace Parts.Tests
             errors = new cleanaccesstoken(new GxContext()).executeUdp(ref token);
             Assert.Equal(1, errors.Count);
             Assert.Equal(114, errors.Item(1).gxTpr_Code);
+        }
+
+        // 507's getenvironmentloglevel: a GX_GAM_LOG_LEVEL set in the environment turns tracing on
+        // (level 1) over the stored setting; unset or blank leaves it off.
+        [Fact]
+        public void EnvironmentLogLevel_IsOnOnlyWhenTheVariableHoldsAValue()
+        {
+            try
+            {
+                Environment.SetEnvironmentVariable("GX_GAM_LOG_LEVEL", "3");
+                Assert.Equal(1, new getenvironmentloglevel(new GxContext()).executeUdp());
+                Environment.SetEnvironmentVariable("GX_GAM_LOG_LEVEL", "   ");
+                Assert.Equal(0, new getenvironmentloglevel(new GxContext()).executeUdp());
+                Environment.SetEnvironmentVariable("GX_GAM_LOG_LEVEL", null);
+                Assert.Equal(0, new getenvironmentloglevel(new GxContext()).executeUdp());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("GX_GAM_LOG_LEVEL", null);
+            }
         }
     }
 }

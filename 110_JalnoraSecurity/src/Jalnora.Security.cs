@@ -377,6 +377,7 @@ namespace Jalnora.Security
 
 
 
+#if GAM_BUSINESS_LOGIC_WAITS // the API procedures these call (gamcreaterepository, getallrepositories, gamupdaterepository, gamdeletereposiotry, gamcreaterepositoryfrompackage, gamrepositoryuserenable/disable, gamrepositoriesconnectionfile, gamgetactivesessioncount, setconnection, gamcheckconnection, gamcleansessionlog) and GAMRepository, GAMUser, GAMConnectionInfo are not built yet (issue 14: they wait for 182's gamgetrepositoryconnection chain)
         /// <summary>
         /// Every business-logic method below follows the same pattern: call the API procedure, map
         /// its errors to GAMError, and log them through gamsaverepositoryerror only when there is
@@ -564,6 +565,7 @@ namespace Jalnora.Security
             }
             return outSuccess;
         }
+#endif
 
     }
     #endregion

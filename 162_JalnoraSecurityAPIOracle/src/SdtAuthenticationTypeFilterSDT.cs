@@ -23,7 +23,7 @@ namespace Jalnora.Security.API {
 [XmlInclude(typeof(SdtDescriptionSDT))]
 [XmlInclude(typeof(SdtPropertySDT))]
 [Serializable]
-public class SdtAuthenticationTypeFilterSDT : GxUserType
+public partial class SdtAuthenticationTypeFilterSDT : GxUserType
 {
    /// <summary>
    /// Parameterless path used by XmlSerializer and REST deserialization: no context is set, so

@@ -17,7 +17,7 @@ namespace Jalnora.Security.API
 	[System.ServiceModel.XmlSerializerFormat]
 	[XmlType(TypeName = "SessionRoleSDT", Namespace = "jalnora.security")]
 	[XmlRoot(ElementName = "SessionRoleSDT")]
-	public class SdtSessionRoleSDT : GxUserType
+	public partial class SdtSessionRoleSDT : GxUserType
 	{
 		/// <summary>
 		/// ExternalId starts as an empty string, so reads and writes never see null here, but

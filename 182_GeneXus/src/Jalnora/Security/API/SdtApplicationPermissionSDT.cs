@@ -113,7 +113,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Environment" )]
 		[XmlElement(ElementName = "Environment"   )]
-		public string gxTpr_Environment
+		public SdtApplicationEnvironmentSDT gxTpr_Environment
 		{
 			get {
 				return gxTv_SdtApplicationPermissionSDT_Environment ;
@@ -218,7 +218,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Token" )]
 		[XmlElement(ElementName = "Token"   )]
-		public string gxTpr_Token
+		public SdtApplicationTokenSDT gxTpr_Token
 		{
 			get {
 				return gxTv_SdtApplicationPermissionSDT_Token ;
@@ -262,7 +262,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtApplicationPermissionSDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtApplicationPermissionSDT_Description = "";
 			gxTv_SdtApplicationPermissionSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>(context, "DescriptionSDT", "GAM");
-			gxTv_SdtApplicationPermissionSDT_Environment = "";
+			gxTv_SdtApplicationPermissionSDT_Environment = new SdtApplicationEnvironmentSDT(context);
 			gxTv_SdtApplicationPermissionSDT_Guid = "";
 			gxTv_SdtApplicationPermissionSDT_Isautomaticpermission = false;
 			gxTv_SdtApplicationPermissionSDT_Isparent = false;
@@ -270,7 +270,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtApplicationPermissionSDT_Properties = new GXBaseCollection<SdtPropertySDT>(context, "PropertySDT", "GAM");
 			gxTv_SdtApplicationPermissionSDT_Resource = "";
 			gxTv_SdtApplicationPermissionSDT_Resourceparameters = "";
-			gxTv_SdtApplicationPermissionSDT_Token = "";
+			gxTv_SdtApplicationPermissionSDT_Token = new SdtApplicationTokenSDT(context);
 			gxTv_SdtApplicationPermissionSDT_Usercreated = "";
 			gxTv_SdtApplicationPermissionSDT_Userupdated = "";
 		}
@@ -280,7 +280,7 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtApplicationPermissionSDT_Dateupdated ;
 		protected string gxTv_SdtApplicationPermissionSDT_Description ;
 		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtApplicationPermissionSDT_Descriptions ;
-		protected string gxTv_SdtApplicationPermissionSDT_Environment ;
+		protected SdtApplicationEnvironmentSDT gxTv_SdtApplicationPermissionSDT_Environment ;
 		protected string gxTv_SdtApplicationPermissionSDT_Guid ;
 		protected bool gxTv_SdtApplicationPermissionSDT_Isautomaticpermission ;
 		protected bool gxTv_SdtApplicationPermissionSDT_Isparent ;
@@ -288,7 +288,7 @@ namespace Jalnora.Security.API
 		protected GXBaseCollection<SdtPropertySDT> gxTv_SdtApplicationPermissionSDT_Properties ;
 		protected string gxTv_SdtApplicationPermissionSDT_Resource ;
 		protected string gxTv_SdtApplicationPermissionSDT_Resourceparameters ;
-		protected string gxTv_SdtApplicationPermissionSDT_Token ;
+		protected SdtApplicationTokenSDT gxTv_SdtApplicationPermissionSDT_Token ;
 		protected string gxTv_SdtApplicationPermissionSDT_Usercreated ;
 		protected string gxTv_SdtApplicationPermissionSDT_Userupdated ;
 	}

@@ -66,8 +66,8 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Properties" )]
 		[XmlArray(ElementName = "Properties"  )]
-		[XmlArrayItemAttribute(typeof( SdtConnection_Property ), ElementName = "Connection.Property" , IsNullable = false )]
-		public GXBaseCollection<SdtConnection_Property> gxTpr_Properties
+		[XmlArrayItemAttribute(typeof( SdtConnectionInfoSDT_Property ), ElementName = "ConnectionInfoSDT.Property" , IsNullable = false )]
+		public GXBaseCollection<SdtConnectionInfoSDT_Property> gxTpr_Properties
 		{
 			get {
 				return gxTv_SdtConnectionInfoSDT_Properties ;
@@ -160,7 +160,7 @@ namespace Jalnora.Security.API
 		{
 			gxTv_SdtConnectionInfoSDT_Language = "";
 			gxTv_SdtConnectionInfoSDT_Name = "";
-			gxTv_SdtConnectionInfoSDT_Properties = new GXBaseCollection<SdtConnection_Property>(context, "Connection.Property", "GAM");
+			gxTv_SdtConnectionInfoSDT_Properties = new GXBaseCollection<SdtConnectionInfoSDT_Property>(context, "ConnectionInfoSDT.Property", "GAM");
 			gxTv_SdtConnectionInfoSDT_Repositoryguid = "";
 			gxTv_SdtConnectionInfoSDT_Repositoryname = "";
 			gxTv_SdtConnectionInfoSDT_Repositorynamespace = "";
@@ -171,7 +171,7 @@ namespace Jalnora.Security.API
 
 		protected string gxTv_SdtConnectionInfoSDT_Language ;
 		protected string gxTv_SdtConnectionInfoSDT_Name ;
-		protected GXBaseCollection<SdtConnection_Property> gxTv_SdtConnectionInfoSDT_Properties ;
+		protected GXBaseCollection<SdtConnectionInfoSDT_Property> gxTv_SdtConnectionInfoSDT_Properties ;
 		protected string gxTv_SdtConnectionInfoSDT_Repositoryguid ;
 		protected string gxTv_SdtConnectionInfoSDT_Repositoryname ;
 		protected string gxTv_SdtConnectionInfoSDT_Repositorynamespace ;

@@ -26,6 +26,12 @@ namespace GeneXus.Utils
 				item.Value = value ?? string.Empty;
 		}
 
+		/// <summary>Sets the property to the value's text (the generated metadata passes an object).</summary>
+		public void Set(string key, object value)
+		{
+			Set(key, value?.ToString());
+		}
+
 		/// <summary>The property's value; "" when it is not there.</summary>
 		public string Get(string key)
 		{

@@ -13,6 +13,7 @@ using System.Collections;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
 	/// <summary>

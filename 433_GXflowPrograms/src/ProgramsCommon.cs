@@ -8,6 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
 	/// <summary>

@@ -10,6 +10,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
 	#region Rest interface Classes and 

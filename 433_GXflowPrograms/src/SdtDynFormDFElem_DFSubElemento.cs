@@ -10,6 +10,7 @@ using System.Xml.Schema;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Application;
+using PelnoDor.Programs;
 namespace GXflow.Programs {
 	[XmlRoot(ElementName="DynFormDFElem.DFSubElemento")]
 	[XmlType(TypeName="DynFormDFElem.DFSubElemento" , Namespace="DynForm" )]

@@ -13,6 +13,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Web.SessionState;
 using System.IO;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
    /// <summary>
@@ -237,7 +238,7 @@ namespace GXflow.Programs
             // The loop reads child elements until it reaches the closing tag that has the same
             // name as the opening tag, or until the reader reports an error. Unknown elements are
             // not skipped; they fall through to the readOk check.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == XmlNodeType.Element ) && (GXSoapError > 0) )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == GeneXus.XML.XmlNodeType.Element ) && (GXSoapError > 0) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "WFCalId") )

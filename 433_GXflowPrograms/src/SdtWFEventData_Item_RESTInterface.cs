@@ -1,6 +1,7 @@
 namespace GXflow.Programs {
    using System.Runtime.Serialization;
    using GeneXus.Utils;
+   using PelnoDor.Programs;
    /// <summary>
    /// REST wrapper for an event entry; every field travels as a string and is converted to and from
    /// the wrapped item on each access.

@@ -11,6 +11,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
    [XmlSerializerFormat]

@@ -3,6 +3,7 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using PelnoDor.Programs;
 
 
 namespace GXflow.Programs

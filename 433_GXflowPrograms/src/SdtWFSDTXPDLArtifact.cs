@@ -14,6 +14,7 @@ using GeneXus.Mime;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
    [XmlRoot(ElementName = "WFSDTXPDLArtifact")]

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
+using PelnoDor.Programs;
 
 namespace GXflow.Programs {
 	/// <summary>

@@ -11,6 +11,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Runtime.Serialization.Json;
 using System.Web.SessionState;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
    /// <summary>

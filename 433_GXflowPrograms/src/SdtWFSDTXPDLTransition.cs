@@ -7,6 +7,7 @@ using System.IO;
 using System.Runtime.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
+using PelnoDor.Programs;
 namespace GXflow.Programs {
    [XmlType(TypeName =  "WFSDTXPDLTransition" , Namespace = "GXflow" )]
    [XmlInclude(typeof(SdtWFSDTXPDLConnectorGraphicsInfo))]

@@ -13,6 +13,7 @@ using GeneXus.XML;
 using GeneXus.Http.Client;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
    /// <summary>

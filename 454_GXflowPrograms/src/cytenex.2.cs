@@ -10,6 +10,7 @@ using GeneXus.XML;
 using GeneXus.Configuration;
 using System;
 using System.Xml.Serialization;
+using PelnoDor.Programs;
 namespace GXflow.Programs {
 public class cytenex : GXProcedure
 {

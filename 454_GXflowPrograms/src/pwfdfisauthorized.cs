@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Configuration;
+using PelnoDor.Programs;
 namespace GXflow.Programs {
    public class pwfdfisauthorized : GXProcedure
    {

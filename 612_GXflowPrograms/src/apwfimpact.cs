@@ -16,6 +16,7 @@ using GeneXus.Programs;
 
 using GeneXus.Mail;
 using GeneXus.Mail.Model;
+using PelnoDor.Programs;
 namespace GXflow.Programs {
    public partial class apwfimpact : GXProcedure
    {

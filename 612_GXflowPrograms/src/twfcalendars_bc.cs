@@ -8,6 +8,7 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
 	public class twfcalendars_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn

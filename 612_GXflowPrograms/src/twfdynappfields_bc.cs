@@ -16,6 +16,7 @@ using System.Xml.Serialization;
 using System.Data.Common;
 using System.Diagnostics;
 using System.Security;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
    public class twfdynappfields_bc : GXHttpHandler, IGxSilentTrn

@@ -23,8 +23,5 @@ namespace GXflow.Programs {
 				context = value;
 			}
 		}
-		private static string _GXflowDataStore = null;
-		private static string _GXflowDBSchema = null;
-		private static string _GXFlowDeclareRI = null;
 	}
 }

@@ -1161,6 +1161,12 @@ namespace GXflow.Programs {
          return LclMsgLst ;
       }
 
+      GeneXus.Application.IGxContext IGxSilentTrn.context
+      {
+         get => context;
+         set => context = value;
+      }
+
       public string GetMode( )
       {
          // The mode is re-read from the row object, so a mode set directly on the row overrides

@@ -30,6 +30,27 @@ namespace GeneXus.Application
 			details.Add(new KeyValuePair<int, string>(type, id ?? string.Empty));
 		}
 
+		/// <summary>Adds a message with its id, type (1 an error) and the attribute it is about
+		/// (not kept).</summary>
+		public void addItem(string message, string id, int type, string attribute)
+		{
+			addItem(message, id, type);
+		}
+
+		/// <summary>The same, from a business component's end of transaction; the last flag (whether
+		/// the page refreshes) has no use without a page.</summary>
+		public void addItem(string message, string id, int type, string attribute, bool refresh)
+		{
+			addItem(message, id, type);
+		}
+
+		/// <summary>Empties the list (a business component does at each load and save).</summary>
+		public void removeAllItems()
+		{
+			Clear();
+			details.Clear();
+		}
+
 		public int ItemCount => Count;
 
 		public string getItemText(int index)

@@ -25,6 +25,13 @@ namespace GeneXus.Data.NTier.ADO
 		{
 		}
 
+		/// <summary>The form of the business components' helpers, with no nested-cursor flag.</summary>
+		public CursorDef(string name, string stmt, bool forUpdate, int errMask, IDataStoreHelper helper,
+			Object[] parmDefs, int fetchSize, int cacheFrequency, bool isForFirst, bool isForFirstOnly)
+			: this(name, stmt, errMask, parmDefs)
+		{
+		}
+
 		public string Name { get; }
 
 		/// <summary>The statement as PostgreSQL runs it.</summary>

@@ -107,8 +107,8 @@ namespace GeneXus.Http
 		}
 
 		/// <summary>The page opens no cursors of its own: its data stores close theirs with
-		/// the connections (cleanup).</summary>
-		protected void CloseCursors()
+		/// the connections (cleanup); a business component closes its own.</summary>
+		protected virtual void CloseCursors()
 		{
 		}
 

@@ -35,6 +35,19 @@ namespace GeneXus.Utils
 				item.gxTpr_Mode = "DLT";
 		}
 
+		/// <summary>Drops every line outright (before the level is read again).</summary>
+		public void ClearCollection()
+		{
+			for (int idx = Count - 1; idx >= 0; idx--)
+				base.RemoveAt(idx);
+		}
+
+		/// <summary>Drops the line at the 1-based index outright (once its delete is saved).</summary>
+		public void RemoveElement(int idx)
+		{
+			base.RemoveAt(idx - 1);
+		}
+
 		public override void Clear()
 		{
 			for (int idx = Count - 1; idx >= 0; idx--)

@@ -65,6 +65,48 @@ namespace GeneXus.Utils
 			}
 		}
 
+		/// <summary>Saves the record through its transaction (insert, update or delete, as its mode says).</summary>
+		public void Save()
+		{
+			transaction.Save();
+		}
+
+		/// <summary>Whether the last load or save gave errors.</summary>
+		public bool Fail()
+		{
+			return transaction.Errors() != 0;
+		}
+
+		public bool Success()
+		{
+			return transaction.Errors() == 0;
+		}
+
+		/// <summary>Takes from the source the values its caller set (InsertOrUpdate: the record read
+		/// gets the caller's changes). A record whose setters mark nothing gives all its values; the
+		/// state (Mode, Initialized, Modified and the _Z old values) is not taken.</summary>
+		public virtual void UpdateDirties(GxSilentTrnSdt source)
+		{
+			if (source == null)
+				return;
+			bool anyDirty = false;
+			foreach (PropertyInfo from in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+				if (from.Name.StartsWith("gxTpr_") && source.IsDirty(from.Name.Substring(6)))
+					anyDirty = true;
+			foreach (PropertyInfo target in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				string name = target.Name;
+				if (!name.StartsWith("gxTpr_") || !target.CanWrite || target.GetIndexParameters().Length > 0 || name.EndsWith("_Z")
+					|| name == "gxTpr_Mode" || name == "gxTpr_Initialized" || name == "gxTpr_Modified")
+					continue;
+				if (anyDirty && !source.IsDirty(name.Substring(6)))
+					continue;
+				PropertyInfo from = source.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+				if (from != null && from.CanRead && target.PropertyType.IsAssignableFrom(from.PropertyType))
+					target.SetValue(this, from.GetValue(source, null), null);
+			}
+		}
+
 		public virtual void ToJSON(bool includeState, bool includeNonInitialized)
 		{
 			ToJSON(includeState);

@@ -13,10 +13,22 @@ namespace GeneXus.Utils
 		/// <summary>Binds the structured data type that the transaction reads into and saves from.</summary>
 		void SetSDT(GxSilentTrnSdt sdt, short sdtToBc);
 
+		/// <summary>The mode of the bound record: INS, UPD or DLT.</summary>
+		string GetMode();
+
 		/// <summary>INS, UPD or DLT: what the next save does.</summary>
 		void SetMode(string mode);
 
+		/// <summary>Inserts, updates or deletes the bound record, as the mode says.</summary>
+		void Save();
+
+		/// <summary>1 when the last load or save gave errors, else 0.</summary>
+		int Errors();
+
 		/// <summary>The messages of the last load or save.</summary>
 		GeneXus.Application.msglist GetMessages();
+
+		/// <summary>The context the transaction runs in.</summary>
+		GeneXus.Application.IGxContext context { get; set; }
 	}
 }

@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using GeneXus.Utils;
+using GXflow.Programs;
 
 namespace PelnoDor.Programs
 {

@@ -3,11 +3,9 @@ using Jalnora.Common.Helpers;
 using Comzept.Genesis.NetRix.ComInterop.Interop;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.UI.Common.MsHtml;
-using Jalnora.Elderen.Common.Parts.WebForm.Behaviors;
 using System.Drawing;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Objects.Attributes;
 using Jalnora.Elderen.Common.Parts;
 using System.Resources;
 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using Jalnora.Architecture.Common.Comparer;
 using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Architecture.UI.Framework.Services.Comparer;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Localization;
 using Jalnora.Packages.Comparer.UI.Resources;

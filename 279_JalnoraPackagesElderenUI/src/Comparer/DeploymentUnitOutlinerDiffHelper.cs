@@ -1,12 +1,9 @@
 using System;
 using Jalnora.Architecture.UI.Framework.Services.Comparer;
-using Jalnora.Elderen.Common.Properties.UI;
-using Jalnora.Elderen.Common.Parts.UI;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resources;
-using Jalnora.Common.Framework.Storage;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Common.Properties;
 

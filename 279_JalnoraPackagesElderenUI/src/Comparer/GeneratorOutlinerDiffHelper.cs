@@ -2,10 +2,7 @@ using System;
 using Jalnora.Architecture.UI.Framework.Services.Comparer;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Resources;
-using Jalnora.Elderen.Common.Parts.UI;
-using Jalnora.Elderen.Common.Properties.UI;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Framework.Storage;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Entities;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Forms;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Packages.Elderen.UI.Resources;
 

@@ -1,7 +1,6 @@
 using System.Drawing.Design;
 using System.Windows.Forms;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Forms;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Common.Localization;
 

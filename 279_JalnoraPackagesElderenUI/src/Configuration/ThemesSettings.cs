@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Forms;
 using Jalnora.Common.Localization;
 using Jalnora.Elderen.Common.CustomTypes;
 

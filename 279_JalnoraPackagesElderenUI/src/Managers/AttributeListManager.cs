@@ -1,29 +1,19 @@
 using Jalnora.Architecture.UI.Framework.Controls;
-using Jalnora.Architecture.UI.Framework.Describers;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Packages.Elderen.UI.UI;
-using Jalnora.Architecture.UI.Framework.Nodes.PropertiesRegistry;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Packages.Elderen.UI.ModelTreeNodes;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.SQLDesigner;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Elderen.Common.Collections.SQLDesigner;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Collections;
-using Jalnora.Packages.Elderen.UI.UI.Forms;
-using Jalnora.Architecture.UI.Framework.Descriptors;
 using Jalnora.Common;
-using Jalnora.Elderen.Common.Collections.VSTypes;
-using Jalnora.Elderen.Common.Collections.ClientFe;
 using Jalnora.Common.Helpers;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Jalnora.Elderen.Common.Packages;
@@ -31,9 +21,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.UI.Framework.Helper;
-using Jalnora.Architecture.BL.Framework.Classes;
-using Jalnora.Architecture.UI.Framework.UI.ParmRules;
-using Jalnora.Architecture.UI.Framework.Managers;
 
 namespace Jalnora.Packages.Elderen.UI.Managers
 {

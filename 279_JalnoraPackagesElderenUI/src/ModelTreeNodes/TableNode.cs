@@ -5,7 +5,6 @@ using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.EnvironmentDynamicSettings;
 using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes

@@ -1,10 +1,8 @@
 using System;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
-using Jalnora.Architecture.UI.Framework.ModelExplorer.Search;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Jalnora.Elderen.UI.Resources;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Architecture.UI.Framework.EnvironmentDynamicSettings;
 using CmdKeys = Jalnora.Architecture.UI.Framework.Commands.CommandKeys;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Common.Framework.Commands;

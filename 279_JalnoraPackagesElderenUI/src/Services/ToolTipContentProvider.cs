@@ -1,7 +1,6 @@
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Links;
 using Jalnora.Elderen.UI.Resources;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Objects;

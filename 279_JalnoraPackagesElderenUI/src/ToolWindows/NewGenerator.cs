@@ -5,7 +5,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.ModelParts;
-using Jalnora.Common.Framework.Services;
 using System.Windows.Forms;
 
 namespace Jalnora.Packages.Elderen.UI.ToolWindows

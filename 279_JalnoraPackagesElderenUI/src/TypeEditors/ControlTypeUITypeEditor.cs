@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Services;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.UI.Resources;

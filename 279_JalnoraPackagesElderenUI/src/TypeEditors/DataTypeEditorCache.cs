@@ -2,7 +2,6 @@ using Jalnora.Architecture.Common.Cache;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Cache;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Types;

@@ -5,16 +5,11 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Architecture.UI.Framework.Helper;
-using Jalnora.Architecture.UI.Framework.Selection;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Elderen.Common.Objects;
 using System.ComponentModel;
-using Jalnora.Architecture.UI.Framework.Explorer;
-using Jalnora.Architecture.UI.Framework.CustomTypes;
 using Jalnora.Architecture.Common.Descriptors;
 
 

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Common.Modules;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Helpers.Diagnostics;
 using Jalnora.Packages.CalroRa.Resources;
 
 namespace Jalnora.Packages.CalroRa.Conversion

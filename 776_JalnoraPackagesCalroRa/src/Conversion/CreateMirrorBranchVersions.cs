@@ -1,6 +1,7 @@
 using System;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Common.Exceptions;

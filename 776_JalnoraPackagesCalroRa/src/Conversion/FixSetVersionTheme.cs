@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.CalroRa.Resources;

@@ -1,6 +1,7 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Packages.CalroRa.Conversion

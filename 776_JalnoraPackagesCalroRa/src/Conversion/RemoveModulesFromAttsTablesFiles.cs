@@ -1,6 +1,7 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Tracing;
 using Jalnora.Elderen.Common;

@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Architecture.BL.Areas.Management;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Wiki;

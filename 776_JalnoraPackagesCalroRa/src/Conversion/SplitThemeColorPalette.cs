@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Tracing;
 using Jalnora.Elderen.Common.Objects;

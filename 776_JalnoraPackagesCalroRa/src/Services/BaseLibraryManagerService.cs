@@ -2,6 +2,7 @@ using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Zip;
 using Jalnora.Elderen.Common;

@@ -4,7 +4,6 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Resources;
-using Jalnora.Common.IO;
 using Jalnora.Elderen.Common.Deployment;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Services;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;
-using Jalnora.Elderen.Common.Parts.Events;
 using Jalnora.Elderen.Common.Services;
 using System.IO;
 using System.Reflection;

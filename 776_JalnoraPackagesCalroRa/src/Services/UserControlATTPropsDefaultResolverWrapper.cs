@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.ComponentModel;
 
 namespace Jalnora.Packages.CalroRa.Services
 {

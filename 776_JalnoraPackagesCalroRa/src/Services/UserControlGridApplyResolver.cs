@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.ComponentModel;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 

@@ -1,5 +1,4 @@
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.ComponentModel;
 
 namespace Jalnora.Packages.CalroRa.Services
 {

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using Jalnora.Common.Wizard;
 using Jalnora.Common.Descriptors;
 using Jalnora.Common.Helpers.Reflection;
-using Jalnora.Common.Wizard.Property;
 using Jalnora.Common.Controls.Basic;
 using System.Windows.Forms;
-using Jalnora.Common.Controls.Wizard;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Packages.Elderen.UI.Wizards;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Jalnora.Architecture.Common.Deployment;
-using Jalnora.Architecture.UI.Framework.Wizards;
 
 namespace Jalnora.Packages.Elderen.UI.Wizards.DeployPages
 {

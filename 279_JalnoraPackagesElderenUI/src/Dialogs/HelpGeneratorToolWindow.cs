@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Jalnora.Architecture.UI.Framework.Core;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Common.Helpers;
@@ -12,7 +13,6 @@ using Jalnora.Architecture.Common.Events;
 using Jalnora.FrameworkDE;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Architecture.Common.Objects.Definition;
 using Jalnora.Packages.Elderen.UI.Resources;
 using System.Runtime.InteropServices;
 

@@ -417,7 +417,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Securitypolicy" )]
 		[XmlElement(ElementName = "Securitypolicy"   )]
-		public string gxTpr_Securitypolicy
+		public SdtSecurityPolicySDT gxTpr_Securitypolicy
 		{
 			get {
 				return gxTv_SdtSessionSDT_Securitypolicy ;
@@ -535,7 +535,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtSessionSDT_Refreshtoken = "";
 			gxTv_SdtSessionSDT_Roles = new GXBaseCollection<SdtSessionRoleSDT>(context, "SessionRoleSDT", "GAM");
 			gxTv_SdtSessionSDT_Scope = "";
-			gxTv_SdtSessionSDT_Securitypolicy = "";
+			gxTv_SdtSessionSDT_Securitypolicy = new SdtSecurityPolicySDT(context);
 			gxTv_SdtSessionSDT_Sessionindb = false;
 			gxTv_SdtSessionSDT_Ssoresttoken = "";
 			gxTv_SdtSessionSDT_Status = "";
@@ -571,7 +571,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtSessionSDT_Refreshtoken ;
 		protected GXBaseCollection<SdtSessionRoleSDT> gxTv_SdtSessionSDT_Roles ;
 		protected string gxTv_SdtSessionSDT_Scope ;
-		protected string gxTv_SdtSessionSDT_Securitypolicy ;
+		protected SdtSecurityPolicySDT gxTv_SdtSessionSDT_Securitypolicy ;
 		protected bool gxTv_SdtSessionSDT_Sessionindb ;
 		protected string gxTv_SdtSessionSDT_Ssoresttoken ;
 		protected string gxTv_SdtSessionSDT_Status ;

@@ -8,6 +8,7 @@ using System;
 using System.Data;
 using System.Threading;
 using GeneXus.Programs.genexussecuritycommon;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API {
 	/// <summary>
 	/// This procedure validates a client connection against a repository. On success it stores a

@@ -1,5 +1,5 @@
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 
 namespace GeneXus.Deployment.AzureFunctionsResolvers

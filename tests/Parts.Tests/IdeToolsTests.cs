@@ -184,5 +184,51 @@ namespace Parts.Tests
 		}
 
 		private class BuildEventsServices : Jalnora.Layers.Framework.GxServiceManager { }
+		// 528: the Azure Functions deployment's resolvers, registered for the deployment's object class
+		// as the property definitions' loader registers a ResolverFactory, decide which settings show.
+		private static Jalnora.Common.Properties.PropertiesObject AzureFunctionsSettings(string trigger, string busType)
+		{
+			var doc = new System.Xml.XmlDocument();
+			string props = "";
+			foreach (string id in new[] { "AZURE_FUNCTIONS_QUEUE_NAME", "AZURE_APIM_SERVICE_NAME", "AZURE_FUNCTIONS_SERVICEBUS_QUEUENAME", "AZURE_FUNCTIONS_SERVICEBUS_TOPICNAME" })
+			{
+				props += "<Prop><Id>" + id + "</Id><Type>Text</Type><Default>x</Default></Prop>";
+			}
+			doc.LoadXml("<Content><Object id='AzureFunctionsDeploy'><Group><Type>Main</Type><Name>General</Name><Children>" +
+				"<Prop><Id>AZURE_FUNCTIONS_TRIGGER_TYPE</Id><Type>Text</Type><Default>" + trigger + "</Default></Prop>" +
+				"<Prop><Id>AZURE_FUNCTIONS_SERVICEBUS_TYPE</Id><Type>Text</Type><Default>" + busType + "</Default></Prop>" +
+				props + "</Children></Group></Object></Content>");
+			Jalnora.Common.Properties.PropObjResolverFactory.AddResolverFactory("AzureFunctionsDeploy", new GeneXus.Deployment.AzureFunctionsResolvers.ResolverFactory());
+			return new Jalnora.Common.Properties.PropertiesObject(new Jalnora.Common.Properties.PropertiesDefinition(doc, "AzureFunctionsDeploy"));
+		}
+
+		private static string[] Shown(Jalnora.Common.Properties.PropertiesObject settings)
+		{
+			var shown = new System.Collections.Generic.List<string>();
+			foreach (System.ComponentModel.PropertyDescriptor d in settings.GetProperties(new Attribute[] { System.ComponentModel.BrowsableAttribute.Yes }))
+			{
+				shown.Add(d.Name);
+			}
+			return shown.ToArray();
+		}
+
+		[Fact]
+		public void AzureFunctionsResolvers_ShowTheSettingsOfTheChosenTrigger()
+		{
+			var settings = AzureFunctionsSettings("queue", "queue");
+			Assert.Equal(new[] { "AZURE_FUNCTIONS_TRIGGER_TYPE", "AZURE_FUNCTIONS_QUEUE_NAME" }, Shown(settings));
+
+			settings["AZURE_FUNCTIONS_TRIGGER_TYPE"] = "http";
+			Assert.Equal(new[] { "AZURE_FUNCTIONS_TRIGGER_TYPE", "AZURE_APIM_SERVICE_NAME" }, Shown(settings));
+		}
+
+		[Fact]
+		public void AzureFunctionsResolvers_ShowTheServiceBusNamesOnlyUnderAServiceBusTrigger()
+		{
+			// "queue" as the bus type under the queue storage trigger shows no service bus queue name.
+			Assert.DoesNotContain("AZURE_FUNCTIONS_SERVICEBUS_QUEUENAME", Shown(AzureFunctionsSettings("queue", "queue")));
+			Assert.Contains("AZURE_FUNCTIONS_SERVICEBUS_QUEUENAME", Shown(AzureFunctionsSettings("servicebus", "queue")));
+			Assert.Equal(new[] { "AZURE_FUNCTIONS_TRIGGER_TYPE", "AZURE_FUNCTIONS_SERVICEBUS_TYPE", "AZURE_FUNCTIONS_SERVICEBUS_TOPICNAME" }, Shown(AzureFunctionsSettings("servicebus", "topic")));
+		}
 	}
 }

@@ -25,5 +25,11 @@ namespace Elderen.Deployment.DockerResolvers.Resolvers.Visible
         {
             return new string[] { ResolverFactory.K8S_GENERATE_KUBERNETES };
         }
+        // Written from its dependency (the file held no IsVisible): shown while the Kubernetes files are
+        // to be generated (K8S_GENERATE_KUBERNETES on).
+        public bool IsVisible(IPropertyBag properties)
+        {
+            return properties.GetPropertyValue<bool>(ResolverFactory.K8S_GENERATE_KUBERNETES);
+        }
     }
 }

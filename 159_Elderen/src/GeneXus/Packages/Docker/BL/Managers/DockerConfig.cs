@@ -35,7 +35,7 @@ namespace GeneXus.Packages.Docker.BL.Managers
 			// returning null.
 			if (!File.Exists(configPath))
 			{
-				throw new FileNotFoundException(Messages.FormatCouldNotFindConfigFile(configPath), configPath);
+				throw new FileNotFoundException(Resources.Messages.FormatCouldNotFindConfigFile(configPath), configPath);
 			}
 
 			DockerConfig config = null;

@@ -109,5 +109,41 @@ namespace Parts.Tests
             Assert.Empty(answer.Feed.Items);
             Assert.Equal("", answer.Feed.Title?.Text ?? "");
         }
+
+        // The continuous-integration scheduler's procedure (192's getnextexecution), called as a
+        // generated program calls it: after a last run, the next run is that time pushed forward
+        // in whole periods (the hours after "/") until it passes now.
+        [Fact]
+        public void NextExecutionStepsTheLastRunForwardInWholePeriods()
+        {
+            var context = new GeneXus.Application.GxContext();
+            DateTime lastRun = DateTime.Now.AddHours(-7);
+            lastRun = lastRun.AddTicks(-(lastRun.Ticks % TimeSpan.TicksPerSecond));
+            DateTime next;
+            new Jalnora.NormeTra.getnextexecution(context).execute("15 (0-23)/6", lastRun, out next);
+            Assert.Equal(lastRun.AddHours(12), next);
+        }
+
+        // A schedule of "never" gives no next run.
+        [Fact]
+        public void NeverScheduledHasNoNextExecution()
+        {
+            DateTime next;
+            new Jalnora.NormeTra.getnextexecution(new GeneXus.Application.GxContext()).execute("never", DateTime.Now, out next);
+            Assert.Equal(DateTime.MinValue, next);
+        }
+
+        // The activity log names its operations through 757's getoperationnamebyid, as 757's
+        // dorveliaapi calls it for each logged operation; an unknown id has no name.
+        [Fact]
+        public void ActivityLogOperationNamesByTheirIds()
+        {
+            var context = new GeneXus.Application.GxContext();
+            string name;
+            new Jalnora.NormeTra.getoperationnamebyid(context).execute(2, out name);
+            Assert.Equal("Commit", name);
+            new Jalnora.NormeTra.getoperationnamebyid(context).execute(9, out name);
+            Assert.Equal("", name);
+        }
     }
 }

@@ -1,5 +1,4 @@
 using System.IO;
-using Jalnora.Generators.Entities.IO;
 using Jalnora.Generators.Metadata.KB.Common;
 using Jalnora.Generators.Metadata.KB.Files;
 using Jalnora.Generators.Tools;

@@ -1,6 +1,5 @@
 using Jalnora.Common.Helpers.StringTemplate;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Assembler.ST;
 
 namespace SolneTo.SmartDevices.Extensions
 {

@@ -1,7 +1,6 @@
 using Jalnora.Common.Helpers.StringTemplate;
 using SolneTo.SmartDevices.Extensions.Types;
 using System;
-using Web.Generator.Services.Services;
 
 namespace SolneTo.SmartDevices.Extensions
 {

@@ -1,20 +1,12 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Generators.DataModel;
 using Jalnora.Generators;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Interfaces;
-using Jalnora.Generators.Enumerations;
 using System.Web.UI.WebControls;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Language.Objects;
-using Jalnora.Architecture.Language.Expressions;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Data;
-using Jalnora.Architecture.Language.Parsing;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Generators.Extensions;
-using Jalnora.Architecture.Language.Visitors;
 
 namespace SolneTo.SmartDevices.Extensions
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Generators.Java;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators;

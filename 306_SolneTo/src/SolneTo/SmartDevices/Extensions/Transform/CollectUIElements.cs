@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Core;
 using Jalnora.Generators.Extensions;
-using Jalnora.Generators.Metadata.Common;
 using Jalnora.Generators.Metadata.WWSD.Common;
 
 namespace SolneTo.SmartDevices.Extensions.Transform

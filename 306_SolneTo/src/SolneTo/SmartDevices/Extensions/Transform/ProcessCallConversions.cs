@@ -1,51 +1,24 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Objects.Properties;
-using Jalnora.Architecture.Common.Objects.PropertiesGxClasses;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Wrappers;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Core;
-using Jalnora.FrameworkBase;
-using Jalnora.Architecture.Common.Definitions.RefactorizationObserver;
 using Jalnora.Architecture.Common.Helpers;
-using Elderen.Typelibrary;
 using Jalnora.Elderen.Common.Objects;
-using axspEnvironment = Jalnora.Architecture.Common.Objects.Properties;
-using Jalnora.Architecture.Common.Properties;
 
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Architecture.Common.Services.Generator;
-using Jalnora.Elderen.Common.Parts.SDPanel;
-using Jalnora.Elderen.Common.Parts.WebPanel;
-using Jalnora.Elderen.Common.Objects.Events;
-using Jalnora.Elderen.Common.Parts.SDControls;
-using Jalnora.Elderen.Common.Parts.SDViewer;
 using System.Xml.Linq;
-using Jalnora.Architecture.BE.Diagram;
 using Newtonsoft.Json;
-using Jalnora.Architecture.Common.Json;
-using Jalnora.FrameworkBase.Core;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Architecture.UI.Framework.Refactorizations.Observers;
 
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using Jalnora.Generators.Extensions.FileFilters;
-using Jalnora.Generators.Structure;
 using Jalnora.Generators;
-using Jalnora.Core.FileTypes;
 
 using Jalnora.Architecture.Common.Events;
-using Jalnora.Architecture.UI.Framework.CodeBuilder;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Elderen.Common.Selectable;
-using ProtChecker;
-using Jalnora.Architecture.UI.Framework.Designer;
-using Jalnora.Elderen.Common.Parts.WorkWith;
-using Web.Generator.Services.Services;
 
 namespace SolneTo.SmartDevices.Extensions.Transform
 {

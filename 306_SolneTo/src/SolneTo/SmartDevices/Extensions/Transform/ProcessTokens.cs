@@ -1,7 +1,6 @@
 using Jalnora.Core;
 using SolneTo.SmartDevices.Extensions.Types;
 using Jalnora.Generators.Extensions;
-using Jalnora.Generators.Metadata.Common;
 using Jalnora.Generators.Metadata.Theme.Common;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Architecture.Common.Services;

@@ -5,17 +5,11 @@ using Jalnora.Core;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using SolneTo.SmartDevices.Extensions.Services;
 using SolneTo.SmartDevices.Extensions.Types;
 using SolneTo.SmartDevices.Extensions.Transform.UIModel;
-using Jalnora.Architecture.UI.Services.VisualStudio;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Generators.Metadata.Common;
-using Jalnora.Architecture.Language.Common.Services;
-using Jalnora.Architecture.Language.Common.Projects;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Helpers.Language;
 using Jalnora.Common.Helpers.Structure;
 
 namespace SolneTo.SmartDevices.Extensions.Transform

@@ -1,7 +1,6 @@
 using Jalnora.Generators;
 using System.Collections.Generic;
 using System.Linq;
-using Web.Generator.Services.Services;
 
 namespace SolneTo.SmartDevices.Extensions.Types
 {

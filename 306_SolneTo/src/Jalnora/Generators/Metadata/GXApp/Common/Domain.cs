@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Jalnora.Managers.Managers.Objects.Domains;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using System.Collections.Generic;
 using SolneTo.SmartDevices.Extensions.Transform.NormalizeTypesStruc;

@@ -1,4 +1,3 @@
-using Jalnora.Generators.WWSD.RestAPI.Common.Contracts;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

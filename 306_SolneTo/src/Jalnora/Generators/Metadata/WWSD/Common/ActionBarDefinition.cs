@@ -8,16 +8,10 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Exceptions;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Events;
-using Jalnora.Architecture.Common.Categories;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.BO.Packages;
-using Jalnora.Architecture.Common.Interfaces;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
@@ -25,11 +19,8 @@ using Jalnora.Elderen.Common.Types;
 using Jalnora.Architecture.UI.Framework.Services;
 
 using Jalnora.Elderen.Common.Collections;
-using Jalnora.Elderen.Common.Outputs;
 
-using SolneTo.Core.Extensions;
 using Jalnora.Generators.Tools;
-using Jalnora.Generators.Tools.Components;
 using SolneTo.SmartDevices;
 using SolneTo.SmartDevices.Extensions;
 

@@ -1,5 +1,3 @@
-using Jalnora.Generators.GXApp.Common;
-using Jalnora.Generators.GXApp.Common.SmartDevices;
 using Jalnora.Generators.Metadata.KB.Common;
 using Jalnora.Generators.Tools;
 using Newtonsoft.Json;

@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.Generators;
-using Jalnora.Generators.Entities.IO;
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using Jalnora.Generators.Metadata.WWSD.Control.DataProvider;
-using Jalnora.Generators.Metadata.WWSD.Layout;
-using Jalnora.Generators.Metadata.WWSD.DynamicUI;
-using Jalnora.Generators.Metadata.WWSD.XtendedPlatform.DynamicUI;
 using Jalnora.Generators.Tools;
-using Jalnora.Generators.Tracers;
 using Newtonsoft.Json;
 using System.Linq;
 

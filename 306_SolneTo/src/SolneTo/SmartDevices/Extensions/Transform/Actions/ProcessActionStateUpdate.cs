@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Generators.Entities.IO;
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using Jalnora.Generators.Metadata.WWSD.Layout;
 using Jalnora.Generators.Tools;
-using Jalnora.Generators.Tracers;
 using Newtonsoft.Json;
 
 namespace SolneTo.SmartDevices.Extensions.Transform.Actions

@@ -3,9 +3,7 @@ using Jalnora.Generators.Metadata.WWSD;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Generators.Metadata;
 using System;
-using Jalnora.Generators.Metadata.WWSD.Common.Gridtemplate;
 using Jalnora.Architecture.Common.Objects;
-using SolneTo.SmartDevices.Extensions.Transform.Bottombar;
 using Jalnora.Generators.Extensions;
 
 namespace SolneTo.SmartDevices.Extensions.Transform.CellLayout

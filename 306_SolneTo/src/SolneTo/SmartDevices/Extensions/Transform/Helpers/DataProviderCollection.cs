@@ -2,53 +2,26 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Jalnora.Core;
-using Jalnora.Generators.Computations.Activities;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Attributes;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Packages.GeneXus;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.SDT;
-using Jalnora.Elderen.Common.Parts.UserControl;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.Packages.GeneXus.Types;
 using Ext = Jalnora.Generators.Extensions;
 
 using Jalnora.Generators.Metadata.WWSD.Common;
-using Jalnora.Generators.Metadata.WWSD.WWPDataContext.PublicClasses;
-using Jalnora.Generators.Metadata.WWSD.WWPDataContext;
-using Jalnora.Generators.WWSD.IdentityServer;
-using Jalnora.Generators.Metadata.WWSD.RESTWS;
-using Jalnora.Generators.Metadata.WWSD.Oltp;
-using Jalnora.Generators.Metadata.WWSD.Agents;
-using Jalnora.Generators.Metadata.WWSD.WebSockets.Common;
-using Jalnora.Generators.Metadata.WWSD.Common.Serialization;
 
-using Jalnora.Generators.Metadata.WWSD.UI.Widgets;
-using Jalnora.Generators.Metadata.WWSD.UI.PatternSpecific;
-using Jalnora.Generators.Metadata.WWSD.UI.Extensions;
-using Jalnora.Generators.Metadata.WWSD.Utils;
 
-using Jalnora.Generators.Metadata.WWSD.UI.ConcreteWidgets;
 
-using Jalnora.Architecture.UI.Framework.Types;
-using Jalnora.UI.Entities;
 
 using Jalnora.Architecture.UI.Framework.Packages;
-using Jalnora.Architecture.BE.WebSockets;
-using Jalnora.Generators.Model.Internal;
 
 using Jalnora.Generators;
-using Jalnora.Generators.ModelObjectSymbols;
-using Jalnora.Generators.Model;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 
-using Jalnora.Generators.Patterns.WorkWithWeb;
 
 
 namespace SolneTo.SmartDevices.Extensions.Transform.Helpers

@@ -1,7 +1,5 @@
 using Jalnora.Generators;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using Jalnora.Generators.Metadata.WWSD.Common.PanelCalls;
-using Jalnora.Generators.Metadata.WWSD.Common.Exprs.SdtVar;
 using SolneTo.SmartDevices.Extensions.Transform.Actions;
 using Web.Generator.Services;
 

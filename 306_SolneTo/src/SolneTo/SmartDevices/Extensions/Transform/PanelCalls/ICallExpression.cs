@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Web.Generator.Services;
 using Jalnora.Generators;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using Jalnora.Generators.Metadata.WWSD.Common.PanelCalls;
 
 namespace SolneTo.SmartDevices.Extensions.Transform.PanelCalls
 {

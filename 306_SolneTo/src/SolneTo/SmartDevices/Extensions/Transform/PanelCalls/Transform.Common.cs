@@ -691,7 +691,7 @@ namespace SolneTo.SmartDevices.Extensions.Transform.SelectionControls
 	/// Extends IUIElement, so implementers also carry the element's ControlName. The ControlName
 	/// below has the same signature and can share one implementation with it.
 	/// </summary>
-	public interface ASelectionCellDefinition : IUIElement
+	public interface ASelectionCellDefinition : Jalnora.Generators.Metadata.WWSD.Common.IUIElement
 	{
 		string ControlName
 		{

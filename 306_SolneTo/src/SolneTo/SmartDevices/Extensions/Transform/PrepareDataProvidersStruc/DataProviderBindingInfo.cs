@@ -2,7 +2,6 @@ namespace SolneTo.SmartDevices.Extensions.Transform.PrepareDataProvidersStruc
 {
 	using Jalnora.Generators.Metadata.WWSD.Common;
 	using Newtonsoft.Json;
-	using DataProviders = SolneTo.SmartDevices.Extensions.Data.DataProviders;
 
 	/// <summary>
 	/// Adds to the base binding info the item name and the expressions for the data collection, its

@@ -1,0 +1,10 @@
+// Written for this build from its callers: MapGridDefinition (Jalnora/Generators/Metadata/WWSD/Common/WWUIModel.cs) implements it; no step reads a member of it yet.
+namespace SolneTo.SmartDevices.Extensions.Transform.UIModel
+{
+	/// <summary>
+	/// The view that this transform's steps take of MapGridDefinition.
+	/// </summary>
+	public interface AMapGridElement
+	{
+	}
+}

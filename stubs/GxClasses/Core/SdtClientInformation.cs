@@ -15,6 +15,24 @@ namespace GeneXus.Core.genexus.client
 			this.context = context;
 		}
 
+		/// <summary>The name of the operating system the program runs on (Windows, Linux, MacOS).</summary>
+		public string gxTpr_Osname
+		{
+			get
+			{
+				switch (System.Environment.OSVersion.Platform)
+				{
+					case System.PlatformID.Win32NT:
+					case System.PlatformID.Win32Windows:
+						return "Windows";
+					case System.PlatformID.MacOSX:
+						return "MacOS";
+					default:
+						return System.IO.Directory.Exists("/System/Library") ? "MacOS" : "Linux";
+				}
+			}
+		}
+
 		public short gxTpr_Devicetype
 		{
 			get

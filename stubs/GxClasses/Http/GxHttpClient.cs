@@ -48,6 +48,8 @@ namespace GeneXus.Http.Client
 
 		string Url(string name)
 		{
+			if (Uri.TryCreate(name, UriKind.Absolute, out Uri absolute) && (absolute.Scheme == Uri.UriSchemeHttp || absolute.Scheme == Uri.UriSchemeHttps))
+				return name;
 			string baseUrl = (BaseURL ?? string.Empty).Trim('/');
 			string path = (name ?? string.Empty).TrimStart('/');
 			string url = (Secure == 1 ? "https" : "http") + "://" + Host + ":" + Port + "/";
@@ -68,6 +70,7 @@ namespace GeneXus.Http.Client
 			{
 				HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url(name));
 				request.Method = method;
+				Configure(request);
 				foreach (KeyValuePair<string, string> header in headers)
 				{
 					if (string.Equals(header.Key, "Content-type", StringComparison.OrdinalIgnoreCase))

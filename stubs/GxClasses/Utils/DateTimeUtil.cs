@@ -129,6 +129,12 @@ namespace GeneXus.Utils
 			return date.AddMilliseconds(milliseconds);
 		}
 
+		/// <summary>This machine's offset from universal time now, in minutes.</summary>
+		public static int CurrentOffset(IGxContext context)
+		{
+			return (int)TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).TotalMinutes;
+		}
+
 		/// <summary>The local date and time in universal time (the empty date stays empty).</summary>
 		public static DateTime toUniversalTime(DateTime date, IGxContext context)
 		{

@@ -24,6 +24,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using GeneXus.Core.genexus.common;
+using GeneXus.Core.genexus.client;
 namespace GeneXus.AI.dravador.zcommon.misc
 {
 	/// <summary>

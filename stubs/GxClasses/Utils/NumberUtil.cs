@@ -28,5 +28,11 @@ namespace GeneXus.Utils
 		{
 			return System.Math.Truncate(value);
 		}
+
+		/// <summary>The integer part of an int: the value itself (called with int indexes).</summary>
+		public static int Int(int value)
+		{
+			return value;
+		}
 	}
 }

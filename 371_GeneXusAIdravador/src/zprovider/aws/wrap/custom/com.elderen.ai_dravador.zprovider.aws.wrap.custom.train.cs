@@ -69,7 +69,7 @@ namespace GeneXus.AI.dravador.zprovider.aws.wrap.custom {
          // The text names the output type from the definition and the provider's domain
          // description. A null definition output or provider would fail before the message is
          // recorded.
-         new GeneXus.AI.dravador.zcommon.misc.raiseexception(context ).execute(  "GXAI4024", 1,  StringUtil.Format( "Cannot train a '%1' model for %2 provider", AV14definition.gxTpr_Output.gxTpr_Type, GeneXus.AI.dravador.configuration.gxdomainprovidertype.getDescription(context,(short)(AV12provider.gxTpr_Type)), "", "", "", "", "", "", ""), ref  AV9Messages) ;
+         new GeneXus.AI.dravador.zcommon.misc.raiseexception(context ).execute(  "GXAI4024", 1,  StringUtil.Format( "Cannot train a '%1' model for %2 provider", AV14definition.gxTpr_Output.gxTpr_Type, GeneXus.AI.dravador.configuration.gxdomainprovidertype.getDescription(context,(string)(AV12provider.gxTpr_Type)), "", "", "", "", "", "", ""), ref  AV9Messages) ;
          // Cleanup runs after the message is recorded, so the message is already in AV9Messages
          // when it is handed back.
          cleanup();

@@ -63,6 +63,21 @@ namespace Jalnora.Security.API
 			aP2_Errors=this.AV15Errors;
 		}
 
+		/// <summary>
+		/// Same load with a flag, as the 182 callers pass it (written from its callers): true
+		/// saves the built cache like the three-argument form (the reload after a failed cache
+		/// read, the administration repository); false only reads it for the caller, as the
+		/// state lookup does, and saves nothing.
+		/// </summary>
+		public void execute( string aP0_RepositoryGUID ,
+							 bool aP1_SaveCache ,
+							 out SdtCacheRepository aP2_CacheRepository ,
+							 out GXBaseCollection<SdtErrorSDT> aP3_Errors )
+		{
+			this.AV99SaveCache = aP1_SaveCache;
+			execute(aP0_RepositoryGUID, out aP2_CacheRepository, out aP3_Errors);
+		}
+
 		public GXBaseCollection<SdtErrorSDT> executeUdp( string aP0_RepositoryGUID ,
 														 out SdtCacheRepository aP1_CacheRepository )
 		{
@@ -332,7 +347,10 @@ namespace Jalnora.Security.API
 				if (returnInSub) { cleanup(); return; }
 				// Saves the finished cache. The error list is replaced by the one this call
 				// returns, so errors from the save are what the caller sees.
-				new gamapirepositorycache(context ).execute( "SET", ref  AV12CacheRepository, out  AV15Errors) ;
+				if ( AV99SaveCache )
+				{
+					new gamapirepositorycache(context ).execute( "SET", ref  AV12CacheRepository, out  AV15Errors) ;
+				}
 			}
 			// The final trace writes the cache and the errors as JSON, whether or not the save
 			// succeeded.
@@ -1592,6 +1610,7 @@ namespace Jalnora.Security.API
 		private bool A532RepUserReqTimeZone ;
 		private bool A533RepUserReqPhoto ;
 		private bool returnInSub ;
+		private bool AV99SaveCache = true ;
 		private bool n227RepPropVal ;
 		private bool AV17FirstAuthType ;
 		private bool A357AutTypeIsEna ;

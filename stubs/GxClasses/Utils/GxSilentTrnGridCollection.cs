@@ -38,8 +38,7 @@ namespace GeneXus.Utils
 		/// <summary>Drops every line outright (before the level is read again).</summary>
 		public void ClearCollection()
 		{
-			for (int idx = Count - 1; idx >= 0; idx--)
-				base.RemoveAt(idx);
+			base.Clear();
 		}
 
 		/// <summary>Drops the line at the 1-based index outright (once its delete is saved).</summary>

@@ -79,7 +79,7 @@ namespace GeneXus.Utils
 
 		public bool Success()
 		{
-			return transaction.Errors() == 0;
+			return !Fail();
 		}
 
 		/// <summary>Takes from the source the values its caller set (InsertOrUpdate: the record read

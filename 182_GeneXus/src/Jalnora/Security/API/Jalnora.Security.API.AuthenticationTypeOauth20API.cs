@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using System.Threading;
 using GeneXus.Procedure;
 namespace Jalnora.Security.API

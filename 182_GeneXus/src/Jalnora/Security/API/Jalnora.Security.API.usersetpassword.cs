@@ -8,6 +8,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Mime;
 using GeneXus.Printer;
 using GeneXus.Procedure;

@@ -2,6 +2,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using System;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace Jalnora.Security.API
 {

@@ -315,6 +315,7 @@ namespace Jalnora.Security.API
    }
 }
 
+#if AGAMAPICC_REPEATS // gamaccessfromdevice is built from 770_Jalnora/src/Jalnora/Security/API/gamaccessfromdevice.cs, the same procedure in this namespace
 namespace Jalnora.Security.API
 {
    /// <summary>
@@ -449,6 +450,7 @@ namespace Jalnora.Security.API
       private GxHttpRequest AV9HttpRequest ;
    }
 }
+#endif
 
 namespace Jalnora.Security.API
 {

@@ -105,7 +105,7 @@ namespace Jalnora.Security.API
             // A blank GUID yields error 39, whose text comes from the error-message domain, and
             // the role list stays empty.
             AV11Error.gxTpr_Code = 39;
-            AV11Error.gxTpr_Message = Jalnora.Security.API.gxdomaingamerrormessages.getDescription(context,(long)(AV11Error.gxTpr_Code));
+            AV11Error.gxTpr_Message = GeneXus.Programs.genexussecuritycommon.gxdomaingamerrormessages.getDescription(context,(long)(AV11Error.gxTpr_Code));
             AV12Errors.Add(AV11Error, 0);
          }
          cleanup();

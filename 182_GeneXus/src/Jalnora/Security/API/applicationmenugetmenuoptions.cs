@@ -8,6 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web;
 using GeneXus.Mail;
 using GeneXus.Management;

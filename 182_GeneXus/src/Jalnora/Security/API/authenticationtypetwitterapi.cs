@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using System.Threading;
 
 namespace Jalnora.Security.API {

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.Common;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;

@@ -1,6 +1,7 @@
 using GeneXus;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using System;
 using System.Xml.Serialization;
 using Jalnora.Security;

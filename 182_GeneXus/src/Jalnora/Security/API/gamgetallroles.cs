@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API {
    /// <summary>
    /// This procedure returns one page of roles from the repository held in the cache object. The

@@ -107,7 +107,7 @@ namespace Jalnora.Security.API
                {
                   AV12Error = new SdtErrorSDT(context);
                   AV12Error.gxTpr_Code = 104;
-                  AV12Error.gxTpr_Message = Jalnora.Security.API.gxdomaingamerrormessages.getDescription(context,(long)(AV12Error.gxTpr_Code));
+                  AV12Error.gxTpr_Message = GeneXus.Programs.genexussecuritycommon.gxdomaingamerrormessages.getDescription(context,(long)(AV12Error.gxTpr_Code));
                   AV8Errors.Add(AV12Error, 0);
                }
             }
@@ -118,7 +118,7 @@ namespace Jalnora.Security.API
                AV8Errors.Clear();
                AV12Error = new SdtErrorSDT(context);
                AV12Error.gxTpr_Code = 104;
-               AV12Error.gxTpr_Message = Jalnora.Security.API.gxdomaingamerrormessages.getDescription(context,(long)(AV12Error.gxTpr_Code));
+               AV12Error.gxTpr_Message = GeneXus.Programs.genexussecuritycommon.gxdomaingamerrormessages.getDescription(context,(long)(AV12Error.gxTpr_Code));
                AV8Errors.Add(AV12Error, 0);
             }
          }

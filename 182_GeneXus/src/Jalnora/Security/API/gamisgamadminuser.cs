@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -3,6 +3,7 @@ using System.Data;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;

@@ -5,6 +5,7 @@ namespace Jalnora.Security.API
    using GeneXus.Application;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    using GeneXus.Http;
    using GeneXus.Procedure;
    using GeneXus.Utils;

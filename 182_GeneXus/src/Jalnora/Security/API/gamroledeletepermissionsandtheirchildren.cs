@@ -8,6 +8,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API {
 	/// <summary>
 	/// Deletes one role-application permission and, when it was removed, walks its child

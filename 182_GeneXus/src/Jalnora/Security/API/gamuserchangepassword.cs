@@ -5,6 +5,7 @@ using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Application;

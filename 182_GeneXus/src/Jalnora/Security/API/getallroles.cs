@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;

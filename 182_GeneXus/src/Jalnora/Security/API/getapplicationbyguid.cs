@@ -1,6 +1,8 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web;
 using GeneXus.XML;
 using GeneXus.Procedure;

@@ -8,6 +8,7 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.Xml;

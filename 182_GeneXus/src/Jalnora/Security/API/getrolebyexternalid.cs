@@ -3,6 +3,7 @@ namespace Jalnora.Security.API
    using System;
    using System.Threading;
    using GeneXus.Utils;
+   using GeneXus.Programs.genexussecuritycommon;
    using GeneXus.Resources;
    using GeneXus.Application;
    using GeneXus.Metadata;

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using System.Threading;
 using System.Xml.Serialization;
 namespace Jalnora.Security.API

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

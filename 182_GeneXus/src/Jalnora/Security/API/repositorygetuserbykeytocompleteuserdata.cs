@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Transactions;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web.Security;
 namespace Jalnora.Security.API
 {

@@ -6,6 +6,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Http.Client;

@@ -7,6 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web;
 using System.Data.Common;
 using GeneXus.Encryption;

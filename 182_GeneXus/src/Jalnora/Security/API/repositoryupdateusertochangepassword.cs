@@ -5,6 +5,7 @@ using System.Web.Security;
 using System.Web.Services;
 using GeneXus.XML;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

@@ -9,6 +9,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
 namespace Jalnora.Security.API

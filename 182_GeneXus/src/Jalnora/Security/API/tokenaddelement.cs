@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using System;
 using GeneXus;
 namespace Jalnora.Security.API

@@ -6,6 +6,7 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

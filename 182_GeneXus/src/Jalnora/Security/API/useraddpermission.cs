@@ -6,6 +6,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    /// <summary>

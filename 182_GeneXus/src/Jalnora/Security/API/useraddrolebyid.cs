@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API {
    /// <summary>
    /// Grants one role to one user by inserting a user-role membership, reporting success through

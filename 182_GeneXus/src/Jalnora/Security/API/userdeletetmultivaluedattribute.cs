@@ -13,6 +13,7 @@ using System.Threading;
 using System.Xml.Serialization;
 using System.Data;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.Search;

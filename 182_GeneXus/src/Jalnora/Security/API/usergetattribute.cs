@@ -12,6 +12,7 @@ using GeneXus.Printer;
 using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;

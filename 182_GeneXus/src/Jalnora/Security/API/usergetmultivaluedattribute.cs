@@ -3,6 +3,7 @@ using System.Threading;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;

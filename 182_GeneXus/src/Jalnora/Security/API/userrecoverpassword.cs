@@ -9,6 +9,7 @@ using GeneXus.Procedure ;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils ;
+using GeneXus.Programs.genexussecuritycommon;
 using System.Threading;
 
 namespace Jalnora.Security.API {

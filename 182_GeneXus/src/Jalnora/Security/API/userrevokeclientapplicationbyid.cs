@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Services;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;

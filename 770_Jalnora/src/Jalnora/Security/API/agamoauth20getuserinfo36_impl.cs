@@ -9,6 +9,7 @@ using GeneXus.Programs.genexussecuritycommon;
 
 namespace Jalnora.Security.API
 {
+#if AGAMOAUTH20_GETUSERINFO36_REPEATS // gamsessionvalidtimeout is built from 182_GeneXus/src/Jalnora/Security/API/gamsessionvalidtimeout.cs; gamgetrepositoryandconnection waits for setconnection (770_Jalnora/src/Jalnora/Security/API/setconnection.cs and 182_GeneXus/src/Jalnora/Security/API/setconnection.cs, left out: they wait for gamgetgamgeneralsetting of this namespace, gamsessionapi, gamgetsessionfromdbbytokenanduser, gamgetrepositoryguidgiventoken, gamgetwebapplicationid)
    public class gamsessionvalidtimeout : GXProcedure
    {
       public gamsessionvalidtimeout( )
@@ -325,6 +326,7 @@ namespace Jalnora.Security.API
       private SdtCacheRepository AV9CacheRepository ;
       private SdtCacheConnectionCli AV12CacheConnectionCli ;
    }
+#endif
 
    public class gamrepconnnewluw : GXProcedure
    {
@@ -449,6 +451,7 @@ namespace Jalnora.Security.API
       private SdtCacheRepository AV10CacheRepository ;
    }
 
+#if AGAMOAUTH20_GETUSERINFO36_REPEATS // gamvalidrepositoryauthenticationtype is built from 182_GeneXus/src/Jalnora/Security/API/gamvalidrepositoryauthenticationtype.cs
    public class gamvalidrepositoryauthenticationtype : GXProcedure
    {
       public gamvalidrepositoryauthenticationtype( )
@@ -584,5 +587,6 @@ namespace Jalnora.Security.API
       private SdtCacheRepository AV10CacheRepository ;
       private SdtCacheRepository_Authentication AV9AuthenticationType ;
    }
+#endif
 
 }

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using System.Threading;
 
 namespace Jalnora.Security.API

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using Jalnora.Security;
 namespace Jalnora.Security.API {
 /// <summary>

@@ -175,7 +175,7 @@ namespace Jalnora.Security.API
             }
             else
             {
-               AV12Error = new Jalnora.Security.SdtErrorSDT(context);
+               AV12Error = new Jalnora.Security.API.SdtErrorSDT(context);
                AV12Error.gxTpr_Code = (long)(39);
                AV12Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV12Error.gxTpr_Code);
                AV13Errors.Add(AV12Error, 0);
@@ -183,7 +183,7 @@ namespace Jalnora.Security.API
          }
          else
          {
-            AV12Error = new Jalnora.Security.SdtErrorSDT(context);
+            AV12Error = new Jalnora.Security.API.SdtErrorSDT(context);
             AV12Error.gxTpr_Code = (long)(39);
             AV12Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV12Error.gxTpr_Code);
             AV13Errors.Add(AV12Error, 0);
@@ -221,9 +221,9 @@ namespace Jalnora.Security.API
          AV17String = "";
          AV18WebSession = context.GetSession();
          AV16Session = new SdtSessionSDT(context);
-         AV20Roles = new GXBaseCollection<Jalnora.Security.SdtSessionRoleSDT>( context, "SessionRoleSDT", "jalnora.security");
+         AV20Roles = new GXBaseCollection<Jalnora.Security.API.SdtSessionRoleSDT>( context, "SessionRoleSDT", "jalnora.security");
          AV21PermissionToken = "";
-         AV12Error = new Jalnora.Security.SdtErrorSDT(context);
+         AV12Error = new Jalnora.Security.API.SdtErrorSDT(context);
          /* GeneXus formulas. */
          context.Gx_err = 0;
       }
@@ -235,13 +235,13 @@ namespace Jalnora.Security.API
       private string AV21PermissionToken ;
       private IGxSession AV18WebSession ;
       private bool aP2_isOK ;
-      private GXBaseCollection<Jalnora.Security.SdtErrorSDT> AV13Errors ;
-      private GXBaseCollection<Jalnora.Security.SdtSessionRoleSDT> AV20Roles ;
+      private GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> AV13Errors ;
+      private GXBaseCollection<Jalnora.Security.API.SdtSessionRoleSDT> AV20Roles ;
       private SdtApplicationSDT AV22ApplicationIN ;
       private SdtApplicationSDT AV8Application ;
       private SdtCacheConnectionCli AV10CacheConnectionCli ;
       private SdtCacheRepository AV11CacheRepository ;
-      private Jalnora.Security.SdtErrorSDT AV12Error ;
+      private Jalnora.Security.API.SdtErrorSDT AV12Error ;
       private SdtSessionSDT AV16Session ;
    }
 

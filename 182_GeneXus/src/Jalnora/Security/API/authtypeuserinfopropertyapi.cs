@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace Jalnora.Security.API
 {
@@ -181,7 +182,7 @@ namespace Jalnora.Security.API
                         GXt_char1 = A391AutTypeUpdUser;
                         // The current logged-in user's GUID replaces the stored update user. The
                         // previous value passed in is overwritten.
-                        new Jalnora.Security.getuserguidloged(context ).execute( out  GXt_char1) ;
+                        new Jalnora.Security.API.getuserguidloged(context ).execute( out  GXt_char1) ;
                         A391AutTypeUpdUser = GXt_char1;
                         A390AutTypeUpdDate = DateTimeUtil.Now( context);
                         /* Using cursor P00KK4 */

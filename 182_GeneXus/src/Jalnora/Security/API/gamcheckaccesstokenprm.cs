@@ -2,6 +2,7 @@
 using System;
 using System.Threading;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;

@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    public class gamoauth20authentication : GXProcedure

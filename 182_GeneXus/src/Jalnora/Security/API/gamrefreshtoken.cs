@@ -9,6 +9,7 @@ namespace Jalnora.Security.API
    using GeneXus.Http;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using GeneXus.Programs.genexussecuritycommon;
    public class gamrefreshtoken : GXProcedure
    {
       public gamrefreshtoken( )

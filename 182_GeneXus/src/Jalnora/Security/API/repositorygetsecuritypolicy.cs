@@ -32,20 +32,20 @@ namespace Jalnora.Security.API
       }
 
       public void execute( out SdtSecurityPolicySDT aP0_SecurityPolicy ,
-                           out GXBaseCollection<Jalnora.Security.SdtErrorSDT> aP1_Errors )
+                           out GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> aP1_Errors )
       {
          this.AV11SecurityPolicy = new SdtSecurityPolicySDT(context) ;
-         this.AV15Errors = new GXBaseCollection<Jalnora.Security.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+         this.AV15Errors = new GXBaseCollection<Jalnora.Security.API.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
          initialize();
          executePrivate();
          aP0_SecurityPolicy=this.AV11SecurityPolicy;
          aP1_Errors=this.AV15Errors;
       }
 
-      public GXBaseCollection<Jalnora.Security.SdtErrorSDT> executeUdp( out SdtSecurityPolicySDT aP0_SecurityPolicy )
+      public GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> executeUdp( out SdtSecurityPolicySDT aP0_SecurityPolicy )
       {
          this.AV11SecurityPolicy = new SdtSecurityPolicySDT(context) ;
-         this.AV15Errors = new GXBaseCollection<Jalnora.Security.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+         this.AV15Errors = new GXBaseCollection<Jalnora.Security.API.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
          initialize();
          executePrivate();
          aP0_SecurityPolicy=this.AV11SecurityPolicy;
@@ -54,12 +54,12 @@ namespace Jalnora.Security.API
       }
 
       public void executeSubmit( out SdtSecurityPolicySDT aP0_SecurityPolicy ,
-                                 out GXBaseCollection<Jalnora.Security.SdtErrorSDT> aP1_Errors )
+                                 out GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> aP1_Errors )
       {
          repositorygetsecuritypolicy objrepositorygetsecuritypolicy;
          objrepositorygetsecuritypolicy = new repositorygetsecuritypolicy();
          objrepositorygetsecuritypolicy.AV11SecurityPolicy = new SdtSecurityPolicySDT(context) ;
-         objrepositorygetsecuritypolicy.AV15Errors = new GXBaseCollection<Jalnora.Security.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+         objrepositorygetsecuritypolicy.AV15Errors = new GXBaseCollection<Jalnora.Security.API.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
          objrepositorygetsecuritypolicy.context.SetSubmitInitialConfig(context);
          objrepositorygetsecuritypolicy.initialize();
          System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objrepositorygetsecuritypolicy);;
@@ -125,8 +125,8 @@ namespace Jalnora.Security.API
       }
 
       private SdtSecurityPolicySDT aP0_SecurityPolicy ;
-      private GXBaseCollection<Jalnora.Security.SdtErrorSDT> aP1_Errors ;
-      private GXBaseCollection<Jalnora.Security.SdtErrorSDT> AV15Errors ;
+      private GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> aP1_Errors ;
+      private GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> AV15Errors ;
       private SdtCacheConnectionCli AV8CacheConnectionCli ;
       private SdtCacheRepository AV9CacheRepository ;
       private SdtSecurityPolicySDT AV11SecurityPolicy ;

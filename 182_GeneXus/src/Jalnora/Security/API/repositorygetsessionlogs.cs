@@ -47,7 +47,7 @@ namespace Jalnora.Security.API
 			aP2_Errors=this.AV8Errors;
 		}
 
-		public GXBaseCollection<Jalnora.Security.SdtErrorSDT> executeUdp( SdtSessionLogFilterSDT aP0_SessionLogFilter ,
+		public GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> executeUdp( SdtSessionLogFilterSDT aP0_SessionLogFilter ,
 																		 out GXBaseCollection<SdtSessionLogSDT> aP1_SessionLogs )
 		{
 			execute(aP0_SessionLogFilter, out aP1_SessionLogs, out aP2_Errors);

@@ -81,7 +81,7 @@ namespace Jalnora.Security.API
       {
          // Connection errors return isOK false and, unlike later errors, are not saved as
          // repository errors.
-         new Jalnora.Security.gamgetrepositoryconnection(context ).execute( ref  AV9CacheRepository, out  AV8CacheConnectionCli, out  AV10Errors) ;
+         new Jalnora.Security.API.gamgetrepositoryconnection(context ).execute( ref  AV9CacheRepository, out  AV8CacheConnectionCli, out  AV10Errors) ;
          if ( AV10Errors.Count > 0 )
          {
             cleanup();
@@ -91,14 +91,14 @@ namespace Jalnora.Security.API
          // "GET" with Type 1 reads the current session rather than checking a token.
          AV16SessionPar.gxTpr_Mode = "GET";
          AV16SessionPar.gxTpr_Type = 1;
-         new Jalnora.Security.gamsessionapiread(context ).execute(  AV9CacheRepository,  AV16SessionPar, out  AV15Session, out  AV10Errors) ;
+         new Jalnora.Security.API.gamsessionapiread(context ).execute(  AV9CacheRepository,  AV16SessionPar, out  AV15Session, out  AV10Errors) ;
          if ( AV10Errors.Count == 0 )
          {
             // Role items are 1-based, so the loop runs from 1 to Count inclusive.
             AV19GXV1 = 1;
             while ( AV19GXV1 <= AV15Session.gxTpr_Roles.Count )
             {
-               AV13RoleItem = ((Jalnora.Security.SdtSessionRoleSDT)AV15Session.gxTpr_Roles.Item(AV19GXV1));
+               AV13RoleItem = ((Jalnora.Security.API.SdtSessionRoleSDT)AV15Session.gxTpr_Roles.Item(AV19GXV1));
                // A matching role stops the search at once; an empty role list leaves isOK false.
                if ( AV13RoleItem.gxTpr_Id == AV12RoleId )
                {
@@ -112,7 +112,7 @@ namespace Jalnora.Security.API
          // the boolean.
          if ( AV10Errors.Count > 0 )
          {
-            new Jalnora.Security.gamsaverepositoryerror(context ).execute(  AV10Errors) ;
+            new Jalnora.Security.API.gamsaverepositoryerror(context ).execute(  AV10Errors) ;
          }
          cleanup();
       }
@@ -135,10 +135,10 @@ namespace Jalnora.Security.API
       {
          AV9CacheRepository = new SdtCacheRepository(context);
          AV8CacheConnectionCli = new SdtCacheConnectionCli(context);
-         AV10Errors = new GXBaseCollection<Jalnora.Security.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security");
-         AV16SessionPar = new Jalnora.Security.SdtAPISessionParSDT(context);
+         AV10Errors = new GXBaseCollection<Jalnora.Security.API.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security");
+         AV16SessionPar = new Jalnora.Security.API.SdtAPISessionParSDT(context);
          AV15Session = new SdtSessionSDT(context);
-         AV13RoleItem = new Jalnora.Security.SdtSessionRoleSDT(context);
+         AV13RoleItem = new Jalnora.Security.API.SdtSessionRoleSDT(context);
          /* GeneXus formulas. */
          context.Gx_err = 0;
       }
@@ -147,12 +147,12 @@ namespace Jalnora.Security.API
       private long AV12RoleId ;
       private bool AV11isOK ;
       private bool aP1_isOK ;
-      private GXBaseCollection<Jalnora.Security.SdtErrorSDT> AV10Errors ;
+      private GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> AV10Errors ;
       private SdtCacheConnectionCli AV8CacheConnectionCli ;
       private SdtCacheRepository AV9CacheRepository ;
-      private Jalnora.Security.SdtSessionRoleSDT AV13RoleItem ;
+      private Jalnora.Security.API.SdtSessionRoleSDT AV13RoleItem ;
       private SdtSessionSDT AV15Session ;
-      private Jalnora.Security.SdtAPISessionParSDT AV16SessionPar ;
+      private Jalnora.Security.API.SdtAPISessionParSDT AV16SessionPar ;
    }
 
 }

@@ -34,12 +34,12 @@ namespace Jalnora.Security.API
       public void execute( string aP0_AccessToken ,
                            out SdtSessionSDT aP1_Session ,
                            out bool aP2_isOK ,
-                           out GXBaseCollection<Jalnora.Security.SdtErrorSDT> aP3_Errors )
+                           out GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> aP3_Errors )
       {
          this.AV15AccessToken = aP0_AccessToken;
          this.AV13Session = new SdtSessionSDT(context) ;
          this.AV8isOK = false ;
-         this.AV12Errors = new GXBaseCollection<Jalnora.Security.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+         this.AV12Errors = new GXBaseCollection<Jalnora.Security.API.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
          initialize();
          executePrivate();
          aP1_Session=this.AV13Session;
@@ -47,14 +47,14 @@ namespace Jalnora.Security.API
          aP3_Errors=this.AV12Errors;
       }
 
-      public GXBaseCollection<Jalnora.Security.SdtErrorSDT> executeUdp( string aP0_AccessToken ,
+      public GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> executeUdp( string aP0_AccessToken ,
                                                                        out SdtSessionSDT aP1_Session ,
                                                                        out bool aP2_isOK )
       {
          this.AV15AccessToken = aP0_AccessToken;
          this.AV13Session = new SdtSessionSDT(context) ;
          this.AV8isOK = false ;
-         this.AV12Errors = new GXBaseCollection<Jalnora.Security.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+         this.AV12Errors = new GXBaseCollection<Jalnora.Security.API.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
          initialize();
          executePrivate();
          aP1_Session=this.AV13Session;
@@ -68,14 +68,14 @@ namespace Jalnora.Security.API
       public void executeSubmit( string aP0_AccessToken ,
                                  out SdtSessionSDT aP1_Session ,
                                  out bool aP2_isOK ,
-                                 out GXBaseCollection<Jalnora.Security.SdtErrorSDT> aP3_Errors )
+                                 out GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> aP3_Errors )
       {
          repositoryvalidaccesstoken objrepositoryvalidaccesstoken;
          objrepositoryvalidaccesstoken = new repositoryvalidaccesstoken();
          objrepositoryvalidaccesstoken.AV15AccessToken = aP0_AccessToken;
          objrepositoryvalidaccesstoken.AV13Session = new SdtSessionSDT(context) ;
          objrepositoryvalidaccesstoken.AV8isOK = false ;
-         objrepositoryvalidaccesstoken.AV12Errors = new GXBaseCollection<Jalnora.Security.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+         objrepositoryvalidaccesstoken.AV12Errors = new GXBaseCollection<Jalnora.Security.API.SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
          objrepositoryvalidaccesstoken.context.SetSubmitInitialConfig(context);
          objrepositoryvalidaccesstoken.initialize();
          // The out values come from this instance, not from the queued copy, so they hold the
@@ -156,7 +156,7 @@ namespace Jalnora.Security.API
       {
          AV10CacheRepository = new SdtCacheRepository(context);
          AV9CacheConnectionCli = new SdtCacheConnectionCli(context);
-         AV14SessionPar = new Jalnora.Security.SdtAPISessionParSDT(context);
+         AV14SessionPar = new Jalnora.Security.API.SdtAPISessionParSDT(context);
          /* GeneXus formulas. */
          context.Gx_err = 0;
       }
@@ -165,12 +165,12 @@ namespace Jalnora.Security.API
       private string AV15AccessToken ;
       private SdtSessionSDT aP1_Session ;
       private bool aP2_isOK ;
-      private GXBaseCollection<Jalnora.Security.SdtErrorSDT> aP3_Errors ;
-      private GXBaseCollection<Jalnora.Security.SdtErrorSDT> AV12Errors ;
+      private GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> aP3_Errors ;
+      private GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> AV12Errors ;
       private SdtCacheConnectionCli AV9CacheConnectionCli ;
       private SdtCacheRepository AV10CacheRepository ;
       private SdtSessionSDT AV13Session ;
-      private Jalnora.Security.SdtAPISessionParSDT AV14SessionPar ;
+      private Jalnora.Security.API.SdtAPISessionParSDT AV14SessionPar ;
    }
 
 }

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Security.API;
 using GeneXus.Resources;
 namespace Jalnora.Security.API
 {

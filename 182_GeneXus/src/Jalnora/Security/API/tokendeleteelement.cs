@@ -6,6 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Web.Security;
 
 namespace Jalnora.Security.API
@@ -56,7 +57,7 @@ namespace Jalnora.Security.API
 			aP3_Errors=this.AV11Errors;
 		}
 
-		public GXBaseCollection<Jalnora.Security.SdtErrorSDT> executeUdp( SdtApplicationTokenSDT aP0_Token ,
+		public GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> executeUdp( SdtApplicationTokenSDT aP0_Token ,
 																		 SdtApplicationTokenElementSDT aP1_Element ,
 																		 out bool aP2_isOk )
 		{

@@ -51,7 +51,7 @@ namespace Jalnora.Security.API
 		/// <summary>
 		/// Returns the same collection that execute also writes to the out parameter.
 		/// </summary>
-		public GXBaseCollection<Jalnora.Security.SdtErrorSDT> executeUdp( SdtUserSDT aP0_User ,
+		public GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> executeUdp( SdtUserSDT aP0_User ,
 																		 out string aP1_Photo )
 		{
 			execute(aP0_User, out aP1_Photo, out aP2_Errors);

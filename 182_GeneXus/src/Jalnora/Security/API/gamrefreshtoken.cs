@@ -5,9 +5,11 @@ namespace Jalnora.Security.API
    using GeneXus.Application;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    using GeneXus.Http;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using GeneXus.Programs.genexussecuritycommon;
    public class gamrefreshtoken : GXProcedure
    {
       public gamrefreshtoken( )

@@ -17,6 +17,8 @@ namespace Jalnora.Security.API
    /// </summary>
    public class gamgetallroles__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private readonly System.Collections.Generic.List<long> rolesAssigned = new System.Collections.Generic.List<long>();
+
       /// <summary>
       /// Builds the paging query for roles. The repository is always bound; each filter field that is set adds its
       /// condition, and in unassigned mode the roles already linked (and the reference role) are left out.
@@ -54,14 +56,15 @@ namespace Jalnora.Security.API
          sFromString = " FROM gam.Role";
          sOrderString = "";
          sWhereString = sWhereString + " (RepId = ?)";
+         rolesAssigned.Clear();
          if ( AV23Unassigned && ( AV22RolesAssined != null ) && ( AV22RolesAssined.Count > 0 ) )
          {
-            // The linked roles' ids are numbers the program read from the database, written into the list as the
-            // generator writes a collection's values.
+            // The linked roles' ids: one placeholder each, bound after the repository by setParameters.
             string sList = "";
             foreach ( long roleId in AV22RolesAssined )
             {
-               sList = sList + (StringUtil.StrCmp("", sList)==0 ? "" : ", ") + roleId.ToString(System.Globalization.CultureInfo.InvariantCulture);
+               sList = sList + (StringUtil.StrCmp("", sList)==0 ? "" : ", ") + "?";
+               rolesAssigned.Add(roleId);
             }
             sWhereString = sWhereString + " and (Not RoleId IN (" + sList + "))";
          }
@@ -389,6 +392,14 @@ namespace Jalnora.Security.API
             {
                sIdx = (short)(sIdx+1);
                stmt.SetParameter(sIdx, parms[flags+i]);
+            }
+            if ( ( cursor == 0 ) && ( i == 0 ) )
+            {
+               foreach ( long roleId in rolesAssigned )
+               {
+                  sIdx = (short)(sIdx+1);
+                  stmt.SetParameter(sIdx, roleId);
+               }
             }
          }
       }

@@ -25,14 +25,6 @@ using System.ServiceModel;
 namespace GXflow.Programs
 
 {
-	[Serializable]
-	[System.ServiceModel.XmlSerializerFormat]
-	[System.Xml.Serialization.XmlType(TypeName="TWFTask", Namespace="GXflow")]
-	[System.Xml.Serialization.XmlInclude(typeof(SdtTWFTask_Level1Item))]
-	[System.Xml.Serialization.XmlInclude(typeof(SdtTWFTask_Level2Item))]
-	[System.Xml.Serialization.XmlInclude(typeof(SdtTWFTask_Level3Item))]
-	[System.Xml.Serialization.XmlInclude(typeof(SdtTWFTask_Level4Item))]
-	[System.Xml.Serialization.XmlRoot(ElementName="TWFTask")]
 	public partial class SdtTWFTask : GeneXus.Utils.GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

@@ -13,14 +13,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Search;
 using GeneXus.Storage;
 namespace GXflow.Programs {
-	[XmlSerializerFormat]
-	[XmlRoot(ElementName="TWFTask")]
-	[XmlType(TypeName="TWFTask" , Namespace="GXflow")]
-	[XmlInclude(typeof(SdtTWFTask_Level1Item))]
-	[XmlInclude(typeof(SdtTWFTask_Level2Item))]
-	[XmlInclude(typeof(SdtTWFTask_Level3Item))]
-	[XmlInclude(typeof(SdtTWFTask_Level4Item))]
-	[Serializable]
 	public partial class SdtTWFTask : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

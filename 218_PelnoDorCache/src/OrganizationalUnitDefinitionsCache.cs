@@ -10,7 +10,7 @@ namespace PelnoDor.Cache
     /// </summary>
     public class OrganizationalUnitDefinitionsCache
     {
-        Alrevio.Utils.Hash2Levels _hash = new Alrevio.Utils.Hash2Levels();
+        Hash2Levels _hash = new Hash2Levels();
 		
         public OrganizationalUnitDefinitionsCache()
         {
@@ -20,7 +20,7 @@ namespace PelnoDor.Cache
         /// The given table is used directly rather than copied, so several caches built from it
         /// share contents and a Clear on one empties all.
         /// </summary>
-        public OrganizationalUnitDefinitionsCache(Alrevio.Utils.Hash2Levels hash)
+        public OrganizationalUnitDefinitionsCache(Hash2Levels hash)
         {
             _hash = hash;
         }

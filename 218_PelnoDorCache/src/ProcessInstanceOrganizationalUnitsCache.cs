@@ -68,6 +68,15 @@ namespace PelnoDor.Cache
             return _hash.GetKeys(processInstance.ToString(), organizationalUnitDefinition);
         }
 
+        /// <summary>
+        /// Written from its caller (433's SdtWFCacheProcessInstancesOrganizationalUnits): the
+        /// instance's definitions and their units, as a live view like GetOrganizationalUnitsCache.
+        /// </summary>
+        public OrganizationalUnitDefinitionsCache GetOrganizationalUnitDefinitionsCache(long processInstance)
+        {
+            return new OrganizationalUnitDefinitionsCache(_hash.GetItem(processInstance.ToString()));
+        }
+
         public OrganizationalUnitsCache GetOrganizationalUnitsCache(long processInstance)
         {
             // The returned cache is a live view; adding to it changes this instance's data.

@@ -167,6 +167,29 @@ namespace PelnoDor.Cache
         }
 
         /// <summary>
+        /// Written from its caller (433's SdtWFCacheUserOrganizationalUnits): the user's definitions
+        /// and their units, wrapped under the read lock as GetOrganizationalUnitsCache does.
+        /// </summary>
+        public OrganizationalUnitDefinitionsCache GetOrganizationalUnitDefinitionsCache(string user)
+        {
+            try
+            {
+                if (Cacheable)
+                {
+                    _cacheLock.EnterReadLock();
+                }
+                return new OrganizationalUnitDefinitionsCache(Hash.GetItem(user));
+            }
+            finally
+            {
+                if (Cacheable)
+                {
+                    _cacheLock.ExitReadLock();
+                }
+            }
+        }
+
+        /// <summary>
         /// Wraps the user's level while the read lock is held; later reloads can still change what
         /// it wraps.
         /// </summary>

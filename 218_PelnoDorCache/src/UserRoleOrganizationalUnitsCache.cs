@@ -154,6 +154,29 @@ namespace PelnoDor.Cache
             }
         }
 
+        /// <summary>
+        /// Written from its caller (433's SdtWFCacheUserRoleOrganizationalUnits): the definitions and
+        /// their units of the user's role, wrapped under the read lock as GetOrganizationalUnitsCache does.
+        /// </summary>
+        public OrganizationalUnitDefinitionsCache GetOrganizationalUnitDefinitionsCache(string user, int role)
+        {
+            try
+            {
+                if (Cacheable)
+                {
+                    _cacheLock.EnterReadLock();
+                }
+                return new OrganizationalUnitDefinitionsCache(Hash.GetItem(user, role.ToString()));
+            }
+            finally
+            {
+                if (Cacheable)
+                {
+                    _cacheLock.ExitReadLock();
+                }
+            }
+        }
+
         public OrganizationalUnitsCache GetOrganizationalUnitsCache(string user, int role)
         {
             try

@@ -100,7 +100,7 @@ namespace GXflow.Programs {
            nOutParmCount = 0;
            // Same loop as in the other records: read children until the closing tag of the outer
            // element is reached.
-           while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == System.Xml.XmlNodeType.Element ) ) && (GXSoapError > 0) )
+           while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == (int)System.Xml.XmlNodeType.Element ) ) && (GXSoapError > 0) )
            {
               readOk = 0;
               if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )

@@ -110,7 +110,7 @@ namespace GXflow.Programs {
            // Loop until the closing tag of this element is reached; an element with the same name
            // as the outer tag still counts as a child, so nesting under the same name does not end
            // the read early.
-           while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == System.Xml.XmlNodeType.Element ) ) && (GXSoapError > 0) )
+           while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == (int)System.Xml.XmlNodeType.Element ) ) && (GXSoapError > 0) )
            {
               // Reset on each pass; it stays 0 when the current child matches none of the four
               // names, and that turns the pass into an error.

@@ -109,7 +109,7 @@ namespace GXflow.Programs
 		public override IGxCollection GetMessages( )
 		{
          short f ;
-         GxCollection msgs = new GxObjectCollection(context, "Messages.Message", "Genexus", "SdtMessages_Message", "GXflow.Programs");
+         IGxCollection msgs = new GxObjectCollection(context, "Messages.Message", "Genexus", "SdtMessages_Message", "GXflow.Programs");
          SdtMessages_Message m1 ;
          IGxSilentTrn obj;
          obj = getTransaction();

@@ -644,7 +644,7 @@ namespace GXflow.Programs
       public GxSimpleCollection gxTpr_Participantsids
       {
          get { 
-            return sdt.gxTpr_Participantsids;
+            return (GxSimpleCollection)sdt.gxTpr_Participantsids;
          }
 
          set { 
@@ -656,7 +656,7 @@ namespace GXflow.Programs
       public GxSimpleCollection gxTpr_Participantsnames
       {
          get { 
-            return sdt.gxTpr_Participantsnames;
+            return (GxSimpleCollection)sdt.gxTpr_Participantsnames;
          }
 
          set { 

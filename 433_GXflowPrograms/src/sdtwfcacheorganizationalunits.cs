@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
+using PelnoDor.Cache;
 namespace GXflow.Programs
 {
    /// <summary>
@@ -50,7 +51,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheOrganizationalUnits_externalReference == null )
          {
-            WFCacheOrganizationalUnits_externalReference = new GXflow.Cache.OrganizationalUnitsCache();
+            WFCacheOrganizationalUnits_externalReference = new PelnoDor.Cache.OrganizationalUnitsCache();
          }
          GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          System.Collections.Generic.List<string> externalParm = WFCacheOrganizationalUnits_externalReference.GetOrganizationalUnitDefinitions();
@@ -67,7 +68,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheOrganizationalUnits_externalReference == null )
          {
-            WFCacheOrganizationalUnits_externalReference = new GXflow.Cache.OrganizationalUnitsCache();
+            WFCacheOrganizationalUnits_externalReference = new PelnoDor.Cache.OrganizationalUnitsCache();
          }
          GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          System.Collections.Generic.List<string> externalParm = WFCacheOrganizationalUnits_externalReference.GetOrganizationalUnits(gxTp_organizationalUnitDefinitionName);
@@ -83,7 +84,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheOrganizationalUnits_externalReference == null )
          {
-            WFCacheOrganizationalUnits_externalReference = new GXflow.Cache.OrganizationalUnitsCache();
+            WFCacheOrganizationalUnits_externalReference = new PelnoDor.Cache.OrganizationalUnitsCache();
          }
          WFCacheOrganizationalUnits_externalReference.Add(gxTp_organizationalUnitDefinitionName, gxTp_organizationalUnitName);
          return  ;
@@ -97,7 +98,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheOrganizationalUnits_externalReference == null )
          {
-            WFCacheOrganizationalUnits_externalReference = new GXflow.Cache.OrganizationalUnitsCache();
+            WFCacheOrganizationalUnits_externalReference = new PelnoDor.Cache.OrganizationalUnitsCache();
          }
          WFCacheOrganizationalUnits_externalReference.Clear();
          return  ;
@@ -111,7 +112,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheOrganizationalUnits_externalReference == null )
          {
-            WFCacheOrganizationalUnits_externalReference = new GXflow.Cache.OrganizationalUnitsCache();
+            WFCacheOrganizationalUnits_externalReference = new PelnoDor.Cache.OrganizationalUnitsCache();
          }
          bool returnbool = false;
          returnbool = WFCacheOrganizationalUnits_externalReference.Contains(gxTp_organizationalUnitDefinitionName);
@@ -123,7 +124,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheOrganizationalUnits_externalReference == null )
          {
-            WFCacheOrganizationalUnits_externalReference = new GXflow.Cache.OrganizationalUnitsCache();
+            WFCacheOrganizationalUnits_externalReference = new PelnoDor.Cache.OrganizationalUnitsCache();
          }
          bool returnbool = false;
          returnbool = WFCacheOrganizationalUnits_externalReference.Contains(gxTp_organizationalUnitDefinitionName, gxTp_organizationalUnitName);
@@ -137,7 +138,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheOrganizationalUnits_externalReference == null )
          {
-            WFCacheOrganizationalUnits_externalReference = new GXflow.Cache.OrganizationalUnitsCache();
+            WFCacheOrganizationalUnits_externalReference = new PelnoDor.Cache.OrganizationalUnitsCache();
          }
          string returntostring = "";
          returntostring = WFCacheOrganizationalUnits_externalReference.ToString();
@@ -152,7 +153,7 @@ namespace GXflow.Programs
          get {
             if ( WFCacheOrganizationalUnits_externalReference == null )
             {
-               WFCacheOrganizationalUnits_externalReference = new GXflow.Cache.OrganizationalUnitsCache();
+               WFCacheOrganizationalUnits_externalReference = new PelnoDor.Cache.OrganizationalUnitsCache();
             }
             return WFCacheOrganizationalUnits_externalReference.Count ;
          }
@@ -169,7 +170,7 @@ namespace GXflow.Programs
          get {
             if ( WFCacheOrganizationalUnits_externalReference == null )
             {
-               WFCacheOrganizationalUnits_externalReference = new GXflow.Cache.OrganizationalUnitsCache();
+               WFCacheOrganizationalUnits_externalReference = new PelnoDor.Cache.OrganizationalUnitsCache();
             }
             return WFCacheOrganizationalUnits_externalReference;
          }

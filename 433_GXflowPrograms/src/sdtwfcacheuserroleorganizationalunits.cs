@@ -54,11 +54,11 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
          {
-            WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+            WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
          }
          SdtWFCacheOrganizationalUnitDefinitions returnsdt ;
          returnsdt = new SdtWFCacheOrganizationalUnitDefinitions(context);
-         GXflow.Cache.OrganizationalUnitDefinitionsCache externalParm0 ;
+         PelnoDor.Cache.OrganizationalUnitDefinitionsCache externalParm0 ;
          externalParm0 = WFCacheUserRoleOrganizationalUnits_externalReference.GetOrganizationalUnitDefinitionsCache(gxTp_userId, gxTp_roleId);
          returnsdt.ExternalInstance = externalParm0;
          return returnsdt ;
@@ -75,7 +75,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
          {
-            WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+            WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
          }
          WFCacheUserRoleOrganizationalUnits_externalReference.Add(gxTp_userId, gxTp_roleId, gxTp_organizationalUnitDefinitionName, gxTp_organizationalUnitName);
          return  ;
@@ -88,7 +88,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
          {
-            WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+            WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
          }
          WFCacheUserRoleOrganizationalUnits_externalReference.Clear();
          return  ;
@@ -98,7 +98,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
          {
-            WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+            WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
          }
          bool returnconst = false;
          returnconst = WFCacheUserRoleOrganizationalUnits_externalReference.Contains(gxTp_userId);
@@ -115,7 +115,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
          {
-            WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+            WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
          }
          bool returnconst = false;
          returnconst = WFCacheUserRoleOrganizationalUnits_externalReference.Contains(gxTp_userId, gxTp_roleId, gxTp_organizationalUnitDefinitionName);
@@ -129,7 +129,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
          {
-            WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+            WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
          }
          bool returnconst = false;
          returnconst = WFCacheUserRoleOrganizationalUnits_externalReference.Contains(gxTp_userId, gxTp_roleId, gxTp_organizationalUnitDefinitionName, gxTp_organizationalUnitName);
@@ -141,7 +141,7 @@ namespace GXflow.Programs
          get {
             if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
             {
-               WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+               WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
             }
             return WFCacheUserRoleOrganizationalUnits_externalReference.Count ;
          }
@@ -156,7 +156,7 @@ namespace GXflow.Programs
          get {
             if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
             {
-               WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+               WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
             }
             return WFCacheUserRoleOrganizationalUnits_externalReference.Cacheable ;
          }
@@ -164,7 +164,7 @@ namespace GXflow.Programs
          set {
             if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
             {
-               WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+               WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
             }
             WFCacheUserRoleOrganizationalUnits_externalReference.Cacheable = value;
             SetDirty("Cacheable");
@@ -177,7 +177,7 @@ namespace GXflow.Programs
          get {
             if ( WFCacheUserRoleOrganizationalUnits_externalReference == null )
             {
-               WFCacheUserRoleOrganizationalUnits_externalReference = new GXflow.Cache.UserRoleOrganizationalUnitsCache();
+               WFCacheUserRoleOrganizationalUnits_externalReference = new PelnoDor.Cache.UserRoleOrganizationalUnitsCache();
             }
             return WFCacheUserRoleOrganizationalUnits_externalReference ;
          }
@@ -185,7 +185,7 @@ namespace GXflow.Programs
          // Setting this replaces the inner cache outright; a value of another type fails the cast
          // with InvalidCastException, and null makes the next access build a new empty cache.
          set {
-            WFCacheUserRoleOrganizationalUnits_externalReference = (GXflow.Cache.UserRoleOrganizationalUnitsCache)(value);
+            WFCacheUserRoleOrganizationalUnits_externalReference = (PelnoDor.Cache.UserRoleOrganizationalUnitsCache)(value);
          }
 
       }
@@ -195,7 +195,7 @@ namespace GXflow.Programs
          return  ;
       }
 
-      protected GXflow.Cache.UserRoleOrganizationalUnitsCache WFCacheUserRoleOrganizationalUnits_externalReference=null ;
+      protected PelnoDor.Cache.UserRoleOrganizationalUnitsCache WFCacheUserRoleOrganizationalUnits_externalReference=null ;
    }
 
 }

@@ -51,7 +51,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserSubstitutes_externalReference == null )
          {
-            WFCacheUserSubstitutes_externalReference = new GXflow.Cache.UserSubstitutesCache();
+            WFCacheUserSubstitutes_externalReference = new PelnoDor.Cache.UserSubstitutesCache();
          }
          GxSimpleCollection<string> returnsdt ;
          returnsdt = new GxSimpleCollection<string>();
@@ -69,7 +69,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserSubstitutes_externalReference == null )
          {
-            WFCacheUserSubstitutes_externalReference = new GXflow.Cache.UserSubstitutesCache();
+            WFCacheUserSubstitutes_externalReference = new PelnoDor.Cache.UserSubstitutesCache();
          }
          WFCacheUserSubstitutes_externalReference.Add(gxTp_userId, gxTp_substituteId);
          return  ;
@@ -79,7 +79,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserSubstitutes_externalReference == null )
          {
-            WFCacheUserSubstitutes_externalReference = new GXflow.Cache.UserSubstitutesCache();
+            WFCacheUserSubstitutes_externalReference = new PelnoDor.Cache.UserSubstitutesCache();
          }
          WFCacheUserSubstitutes_externalReference.Clear();
          return  ;
@@ -89,7 +89,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserSubstitutes_externalReference == null )
          {
-            WFCacheUserSubstitutes_externalReference = new GXflow.Cache.UserSubstitutesCache();
+            WFCacheUserSubstitutes_externalReference = new PelnoDor.Cache.UserSubstitutesCache();
          }
          bool returnconst = false;
          returnconst = WFCacheUserSubstitutes_externalReference.Contains(gxTp_userId);
@@ -101,7 +101,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserSubstitutes_externalReference == null )
          {
-            WFCacheUserSubstitutes_externalReference = new GXflow.Cache.UserSubstitutesCache();
+            WFCacheUserSubstitutes_externalReference = new PelnoDor.Cache.UserSubstitutesCache();
          }
          bool returnconst = false;
          returnconst = WFCacheUserSubstitutes_externalReference.Contains(gxTp_userId, gxTp_substituteId);
@@ -113,7 +113,7 @@ namespace GXflow.Programs
          get {
             if ( WFCacheUserSubstitutes_externalReference == null )
             {
-               WFCacheUserSubstitutes_externalReference = new GXflow.Cache.UserSubstitutesCache();
+               WFCacheUserSubstitutes_externalReference = new PelnoDor.Cache.UserSubstitutesCache();
             }
             return WFCacheUserSubstitutes_externalReference.Count ;
          }
@@ -125,7 +125,7 @@ namespace GXflow.Programs
          get {
             if ( WFCacheUserSubstitutes_externalReference == null )
             {
-               WFCacheUserSubstitutes_externalReference = new GXflow.Cache.UserSubstitutesCache();
+               WFCacheUserSubstitutes_externalReference = new PelnoDor.Cache.UserSubstitutesCache();
             }
             return WFCacheUserSubstitutes_externalReference.Cacheable ;
          }
@@ -134,7 +134,7 @@ namespace GXflow.Programs
          set {
             if ( WFCacheUserSubstitutes_externalReference == null )
             {
-               WFCacheUserSubstitutes_externalReference = new GXflow.Cache.UserSubstitutesCache();
+               WFCacheUserSubstitutes_externalReference = new PelnoDor.Cache.UserSubstitutesCache();
             }
             WFCacheUserSubstitutes_externalReference.Cacheable = value;
             SetDirty("Cacheable");
@@ -147,14 +147,14 @@ namespace GXflow.Programs
          get {
             if ( WFCacheUserSubstitutes_externalReference == null )
             {
-               WFCacheUserSubstitutes_externalReference = new GXflow.Cache.UserSubstitutesCache();
+               WFCacheUserSubstitutes_externalReference = new PelnoDor.Cache.UserSubstitutesCache();
             }
             return WFCacheUserSubstitutes_externalReference ;
          }
 
          // Replaces the inner cache; a value of the wrong type throws on the cast.
          set {
-            WFCacheUserSubstitutes_externalReference = (GXflow.Cache.UserSubstitutesCache)(value);
+            WFCacheUserSubstitutes_externalReference = (PelnoDor.Cache.UserSubstitutesCache)(value);
          }
 
       }
@@ -164,7 +164,7 @@ namespace GXflow.Programs
          return  ;
       }
 
-      protected GXflow.Cache.UserSubstitutesCache WFCacheUserSubstitutes_externalReference=null ;
+      protected PelnoDor.Cache.UserSubstitutesCache WFCacheUserSubstitutes_externalReference=null ;
    }
 
 }

@@ -52,7 +52,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserWorklist_externalReference == null )
          {
-            WFCacheUserWorklist_externalReference = new GXflow.Cache.UserWorklistCache();
+            WFCacheUserWorklist_externalReference = new PelnoDor.Cache.UserWorklistCache();
          }
          WFCacheUserWorklist_externalReference.Add(gxTp_user, gxTp_workitem, gxTp_role);
          return  ;
@@ -63,7 +63,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserWorklist_externalReference == null )
          {
-            WFCacheUserWorklist_externalReference = new GXflow.Cache.UserWorklistCache();
+            WFCacheUserWorklist_externalReference = new PelnoDor.Cache.UserWorklistCache();
          }
          bool returnconst = false;
          returnconst = WFCacheUserWorklist_externalReference.Contains(gxTp_user, gxTp_workitem);
@@ -74,7 +74,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserWorklist_externalReference == null )
          {
-            WFCacheUserWorklist_externalReference = new GXflow.Cache.UserWorklistCache();
+            WFCacheUserWorklist_externalReference = new PelnoDor.Cache.UserWorklistCache();
          }
          bool returnconst = false;
          returnconst = WFCacheUserWorklist_externalReference.Contains(gxTp_user);
@@ -88,7 +88,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserWorklist_externalReference == null )
          {
-            WFCacheUserWorklist_externalReference = new GXflow.Cache.UserWorklistCache();
+            WFCacheUserWorklist_externalReference = new PelnoDor.Cache.UserWorklistCache();
          }
          GxSimpleCollection<string> returnsdt ;
          returnsdt = new GxSimpleCollection<string>();
@@ -102,7 +102,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserWorklist_externalReference == null )
          {
-            WFCacheUserWorklist_externalReference = new GXflow.Cache.UserWorklistCache();
+            WFCacheUserWorklist_externalReference = new PelnoDor.Cache.UserWorklistCache();
          }
          GxSimpleCollection<long> returnsdt ;
          returnsdt = new GxSimpleCollection<long>();
@@ -121,7 +121,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserWorklist_externalReference == null )
          {
-            WFCacheUserWorklist_externalReference = new GXflow.Cache.UserWorklistCache();
+            WFCacheUserWorklist_externalReference = new PelnoDor.Cache.UserWorklistCache();
          }
          int returnconst = 0;
          returnconst = WFCacheUserWorklist_externalReference.GetRole(gxTp_user, gxTp_workitem);
@@ -132,7 +132,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheUserWorklist_externalReference == null )
          {
-            WFCacheUserWorklist_externalReference = new GXflow.Cache.UserWorklistCache();
+            WFCacheUserWorklist_externalReference = new PelnoDor.Cache.UserWorklistCache();
          }
          WFCacheUserWorklist_externalReference.Clear();
          return  ;
@@ -143,7 +143,7 @@ namespace GXflow.Programs
          get {
             if ( WFCacheUserWorklist_externalReference == null )
             {
-               WFCacheUserWorklist_externalReference = new GXflow.Cache.UserWorklistCache();
+               WFCacheUserWorklist_externalReference = new PelnoDor.Cache.UserWorklistCache();
             }
             return WFCacheUserWorklist_externalReference.Count ;
          }
@@ -155,14 +155,14 @@ namespace GXflow.Programs
          get {
             if ( WFCacheUserWorklist_externalReference == null )
             {
-               WFCacheUserWorklist_externalReference = new GXflow.Cache.UserWorklistCache();
+               WFCacheUserWorklist_externalReference = new PelnoDor.Cache.UserWorklistCache();
             }
             return WFCacheUserWorklist_externalReference ;
          }
 
          // Replaces the inner cache; a value of the wrong type fails the cast.
          set {
-            WFCacheUserWorklist_externalReference = (GXflow.Cache.UserWorklistCache)(value);
+            WFCacheUserWorklist_externalReference = (PelnoDor.Cache.UserWorklistCache)(value);
          }
 
       }
@@ -172,7 +172,7 @@ namespace GXflow.Programs
          return  ;
       }
 
-      protected GXflow.Cache.UserWorklistCache WFCacheUserWorklist_externalReference=null ;
+      protected PelnoDor.Cache.UserWorklistCache WFCacheUserWorklist_externalReference=null ;
    }
 
 }

@@ -53,7 +53,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheWorklistUsers_externalReference == null )
          {
-            WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+            WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
          }
          WFCacheWorklistUsers_externalReference.Add(gxTp_workitem, gxTp_user, gxTp_role);
          return  ;
@@ -63,7 +63,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheWorklistUsers_externalReference == null )
          {
-            WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+            WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
          }
          bool returnconst = false;
          returnconst = WFCacheWorklistUsers_externalReference.Contains(gxTp_workitem);
@@ -75,7 +75,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheWorklistUsers_externalReference == null )
          {
-            WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+            WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
          }
          bool returnconst = false;
          returnconst = WFCacheWorklistUsers_externalReference.Contains(gxTp_workitem, gxTp_user);
@@ -89,7 +89,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheWorklistUsers_externalReference == null )
          {
-            WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+            WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
          }
          GxSimpleCollection<long> returnsdt ;
          returnsdt = new GxSimpleCollection<long>();
@@ -103,7 +103,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheWorklistUsers_externalReference == null )
          {
-            WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+            WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
          }
          GxSimpleCollection<string> returnsdt ;
          returnsdt = new GxSimpleCollection<string>();
@@ -122,7 +122,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheWorklistUsers_externalReference == null )
          {
-            WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+            WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
          }
          int returnconst = 0;
          returnconst = WFCacheWorklistUsers_externalReference.GetRole(gxTp_workitem, gxTp_user);
@@ -133,7 +133,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheWorklistUsers_externalReference == null )
          {
-            WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+            WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
          }
          WFCacheWorklistUsers_externalReference.Clear();
          return  ;
@@ -147,7 +147,7 @@ namespace GXflow.Programs
       {
          if ( WFCacheWorklistUsers_externalReference == null )
          {
-            WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+            WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
          }
          string returnconst = "";
          returnconst = WFCacheWorklistUsers_externalReference.ToString();
@@ -159,7 +159,7 @@ namespace GXflow.Programs
          get {
             if ( WFCacheWorklistUsers_externalReference == null )
             {
-               WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+               WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
             }
             return WFCacheWorklistUsers_externalReference.Count ;
          }
@@ -171,14 +171,14 @@ namespace GXflow.Programs
          get {
             if ( WFCacheWorklistUsers_externalReference == null )
             {
-               WFCacheWorklistUsers_externalReference = new GXflow.Cache.WorklistUsersCache();
+               WFCacheWorklistUsers_externalReference = new PelnoDor.Cache.WorklistUsersCache();
             }
             return WFCacheWorklistUsers_externalReference ;
          }
 
          // Replaces the inner cache; the cast throws for a value of another type.
          set {
-            WFCacheWorklistUsers_externalReference = (GXflow.Cache.WorklistUsersCache)(value);
+            WFCacheWorklistUsers_externalReference = (PelnoDor.Cache.WorklistUsersCache)(value);
          }
 
       }
@@ -188,7 +188,7 @@ namespace GXflow.Programs
          return  ;
       }
 
-      protected GXflow.Cache.WorklistUsersCache WFCacheWorklistUsers_externalReference=null ;
+      protected PelnoDor.Cache.WorklistUsersCache WFCacheWorklistUsers_externalReference=null ;
    }
 
 }

@@ -71,7 +71,7 @@ namespace GXflow.Programs
 			// that member throw NullReferenceException on a new wrapper.
 			if ( WFCacheActivityRoles_externalReference == null )
 			{
-				WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+				WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 			}
 			GeneXus.Utils.GxSimpleCollection<int > returngetroles ;
 			System.Collections.Generic.List<int> externalParm0;
@@ -94,7 +94,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheActivityRoles_externalReference == null )
 			{
-				WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+				WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 			}
 			WFCacheActivityRoles_externalReference.Add(gxTp_processDefinitionId,
 			                                           gxTp_activityId,
@@ -108,7 +108,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheActivityRoles_externalReference == null )
 			{
-				WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+				WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 			}
 			WFCacheActivityRoles_externalReference.Clear();
 		}
@@ -120,7 +120,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheActivityRoles_externalReference == null )
 			{
-				WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+				WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 			}
 			bool returncontainsprocess ;
 			returncontainsprocess = false;
@@ -136,7 +136,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheActivityRoles_externalReference == null )
 			{
-				WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+				WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 			}
 			bool returncontainsactivity ;
 			returncontainsactivity = false;
@@ -154,7 +154,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheActivityRoles_externalReference == null )
 			{
-				WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+				WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 			}
 			WFCacheActivityRoles_externalReference.Contains(gxTp_processDefinitionId,
 			                                                gxTp_activityId,
@@ -169,7 +169,7 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheActivityRoles_externalReference == null )
 				{
-					WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+					WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 				}
 				return WFCacheActivityRoles_externalReference.Count ;
 			}
@@ -185,14 +185,14 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheActivityRoles_externalReference == null )
 				{
-					WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+					WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 				}
 				return WFCacheActivityRoles_externalReference.Cacheable ;
 			}
 			set {
 				if ( WFCacheActivityRoles_externalReference == null )
 				{
-					WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+					WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 				}
 				WFCacheActivityRoles_externalReference.Cacheable = value;
 				// Marks Cacheable as changed on this object, and only after the cache has been
@@ -209,14 +209,14 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheActivityRoles_externalReference == null )
 				{
-					WFCacheActivityRoles_externalReference = new GXflow.Cache.ActivityRolesCache();
+					WFCacheActivityRoles_externalReference = new PelnoDor.Cache.ActivityRolesCache();
 				}
 				return WFCacheActivityRoles_externalReference;
 			}
 			// The setter does no lazy creation. Null is accepted, and the next access builds a new
 			// empty cache. An object of any other type throws InvalidCastException at the cast.
 			set {
-				WFCacheActivityRoles_externalReference = (GXflow.Cache.ActivityRolesCache)(value);
+				WFCacheActivityRoles_externalReference = (PelnoDor.Cache.ActivityRolesCache)(value);
 			}
 		}
 		
@@ -226,7 +226,7 @@ namespace GXflow.Programs
 		}
 		
 		#region Generated declarations
-		protected GXflow.Cache.ActivityRolesCache WFCacheActivityRoles_externalReference=null ;
+		protected PelnoDor.Cache.ActivityRolesCache WFCacheActivityRoles_externalReference=null ;
 		#endregion
 	}
 
@@ -271,7 +271,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheProcessInstancesOrganizationalUnits_externalReference == null )
 			{
-				WFCacheProcessInstancesOrganizationalUnits_externalReference = new GXflow.Cache.ProcessInstanceOrganizationalUnitsCache();
+				WFCacheProcessInstancesOrganizationalUnits_externalReference = new PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache();
 			}
 			WFCacheProcessInstancesOrganizationalUnits_externalReference.Add(gxTp_processInstance,
 			                                                                 gxTp_organizationalUnitDefinitionName,
@@ -285,7 +285,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheProcessInstancesOrganizationalUnits_externalReference == null )
 			{
-				WFCacheProcessInstancesOrganizationalUnits_externalReference = new GXflow.Cache.ProcessInstanceOrganizationalUnitsCache();
+				WFCacheProcessInstancesOrganizationalUnits_externalReference = new PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache();
 			}
 			bool returncontainsprocessinstance ;
 			returncontainsprocessinstance = false;
@@ -301,7 +301,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheProcessInstancesOrganizationalUnits_externalReference == null )
 			{
-				WFCacheProcessInstancesOrganizationalUnits_externalReference = new GXflow.Cache.ProcessInstanceOrganizationalUnitsCache();
+				WFCacheProcessInstancesOrganizationalUnits_externalReference = new PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache();
 			}
 			bool returncontainsorganizationalunitdefinition ;
 			returncontainsorganizationalunitdefinition = false;
@@ -319,7 +319,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheProcessInstancesOrganizationalUnits_externalReference == null )
 			{
-				WFCacheProcessInstancesOrganizationalUnits_externalReference = new GXflow.Cache.ProcessInstanceOrganizationalUnitsCache();
+				WFCacheProcessInstancesOrganizationalUnits_externalReference = new PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache();
 			}
 			bool returncontainsorganizationalunit ;
 			returncontainsorganizationalunit = false;
@@ -333,7 +333,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheProcessInstancesOrganizationalUnits_externalReference == null )
 			{
-				WFCacheProcessInstancesOrganizationalUnits_externalReference = new GXflow.Cache.ProcessInstanceOrganizationalUnitsCache();
+				WFCacheProcessInstancesOrganizationalUnits_externalReference = new PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache();
 			}
 			WFCacheProcessInstancesOrganizationalUnits_externalReference.Clear();
 		}
@@ -348,11 +348,11 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheProcessInstancesOrganizationalUnits_externalReference == null )
 			{
-				WFCacheProcessInstancesOrganizationalUnits_externalReference = new GXflow.Cache.ProcessInstanceOrganizationalUnitsCache();
+				WFCacheProcessInstancesOrganizationalUnits_externalReference = new PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache();
 			}
 			GXflow.Programs.SdtWFCacheOrganizationalUnitDefinitions returngetorganizationalunitdefinitionscache ;
 			returngetorganizationalunitdefinitionscache = new GXflow.Programs.SdtWFCacheOrganizationalUnitDefinitions(context);
-			GXflow.Cache.OrganizationalUnitDefinitionsCache externalParm1;
+			PelnoDor.Cache.OrganizationalUnitDefinitionsCache externalParm1;
 			externalParm1 = WFCacheProcessInstancesOrganizationalUnits_externalReference.GetOrganizationalUnitDefinitionsCache(gxTp_processInstance);
 			returngetorganizationalunitdefinitionscache.ExternalInstance = externalParm1;
 			return returngetorganizationalunitdefinitionscache ;
@@ -366,7 +366,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheProcessInstancesOrganizationalUnits_externalReference == null )
 			{
-				WFCacheProcessInstancesOrganizationalUnits_externalReference = new GXflow.Cache.ProcessInstanceOrganizationalUnitsCache();
+				WFCacheProcessInstancesOrganizationalUnits_externalReference = new PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache();
 			}
 			string returntostring ;
 			returntostring = "";
@@ -382,7 +382,7 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheProcessInstancesOrganizationalUnits_externalReference == null )
 				{
-					WFCacheProcessInstancesOrganizationalUnits_externalReference = new GXflow.Cache.ProcessInstanceOrganizationalUnitsCache();
+					WFCacheProcessInstancesOrganizationalUnits_externalReference = new PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache();
 				}
 				return WFCacheProcessInstancesOrganizationalUnits_externalReference.Count ;
 			}
@@ -398,12 +398,12 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheProcessInstancesOrganizationalUnits_externalReference == null )
 				{
-					WFCacheProcessInstancesOrganizationalUnits_externalReference = new GXflow.Cache.ProcessInstanceOrganizationalUnitsCache();
+					WFCacheProcessInstancesOrganizationalUnits_externalReference = new PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache();
 				}
 				return WFCacheProcessInstancesOrganizationalUnits_externalReference;
 			}
 			set {
-				WFCacheProcessInstancesOrganizationalUnits_externalReference = (GXflow.Cache.ProcessInstanceOrganizationalUnitsCache)(value);
+				WFCacheProcessInstancesOrganizationalUnits_externalReference = (PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache)(value);
 			}
 		}
 		
@@ -413,7 +413,7 @@ namespace GXflow.Programs
 		}
 		
 		#region Generated declarations
-		protected GXflow.Cache.ProcessInstanceOrganizationalUnitsCache WFCacheProcessInstancesOrganizationalUnits_externalReference=null ;
+		protected PelnoDor.Cache.ProcessInstanceOrganizationalUnitsCache WFCacheProcessInstancesOrganizationalUnits_externalReference=null ;
 		#endregion
 	}
 
@@ -459,7 +459,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheOrganizationalUnitDefinitions_externalReference == null )
 			{
-				WFCacheOrganizationalUnitDefinitions_externalReference = new GXflow.Cache.OrganizationalUnitDefinitionsCache();
+				WFCacheOrganizationalUnitDefinitions_externalReference = new PelnoDor.Cache.OrganizationalUnitDefinitionsCache();
 			}
 			GeneXus.Utils.GxSimpleCollection<string > returngetorganizationalunitdefinitions ;
 			System.Collections.Generic.List<string> externalParm2;
@@ -477,7 +477,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheOrganizationalUnitDefinitions_externalReference == null )
 			{
-				WFCacheOrganizationalUnitDefinitions_externalReference = new GXflow.Cache.OrganizationalUnitDefinitionsCache();
+				WFCacheOrganizationalUnitDefinitions_externalReference = new PelnoDor.Cache.OrganizationalUnitDefinitionsCache();
 			}
 			GeneXus.Utils.GxSimpleCollection<string > returngetorganizationalunits ;
 			System.Collections.Generic.List<string> externalParm3;
@@ -495,7 +495,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheOrganizationalUnitDefinitions_externalReference == null )
 			{
-				WFCacheOrganizationalUnitDefinitions_externalReference = new GXflow.Cache.OrganizationalUnitDefinitionsCache();
+				WFCacheOrganizationalUnitDefinitions_externalReference = new PelnoDor.Cache.OrganizationalUnitDefinitionsCache();
 			}
 			WFCacheOrganizationalUnitDefinitions_externalReference.Add(gxTp_organizationalUnitDefinitionName,
 			                                                           gxTp_organizationalUnitName);
@@ -509,7 +509,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheOrganizationalUnitDefinitions_externalReference == null )
 			{
-				WFCacheOrganizationalUnitDefinitions_externalReference = new GXflow.Cache.OrganizationalUnitDefinitionsCache();
+				WFCacheOrganizationalUnitDefinitions_externalReference = new PelnoDor.Cache.OrganizationalUnitDefinitionsCache();
 			}
 			WFCacheOrganizationalUnitDefinitions_externalReference.Clear();
 		}
@@ -521,7 +521,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheOrganizationalUnitDefinitions_externalReference == null )
 			{
-				WFCacheOrganizationalUnitDefinitions_externalReference = new GXflow.Cache.OrganizationalUnitDefinitionsCache();
+				WFCacheOrganizationalUnitDefinitions_externalReference = new PelnoDor.Cache.OrganizationalUnitDefinitionsCache();
 			}
 			bool returncontainsorganizationalunitdefinition ;
 			returncontainsorganizationalunitdefinition = false;
@@ -537,7 +537,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheOrganizationalUnitDefinitions_externalReference == null )
 			{
-				WFCacheOrganizationalUnitDefinitions_externalReference = new GXflow.Cache.OrganizationalUnitDefinitionsCache();
+				WFCacheOrganizationalUnitDefinitions_externalReference = new PelnoDor.Cache.OrganizationalUnitDefinitionsCache();
 			}
 			bool returncontainsorganizationalunit ;
 			returncontainsorganizationalunit = false;
@@ -553,7 +553,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheOrganizationalUnitDefinitions_externalReference == null )
 			{
-				WFCacheOrganizationalUnitDefinitions_externalReference = new GXflow.Cache.OrganizationalUnitDefinitionsCache();
+				WFCacheOrganizationalUnitDefinitions_externalReference = new PelnoDor.Cache.OrganizationalUnitDefinitionsCache();
 			}
 			string returntostring ;
 			returntostring = "";
@@ -566,7 +566,7 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheOrganizationalUnitDefinitions_externalReference == null )
 				{
-					WFCacheOrganizationalUnitDefinitions_externalReference = new GXflow.Cache.OrganizationalUnitDefinitionsCache();
+					WFCacheOrganizationalUnitDefinitions_externalReference = new PelnoDor.Cache.OrganizationalUnitDefinitionsCache();
 				}
 				return WFCacheOrganizationalUnitDefinitions_externalReference.Count ;
 			}
@@ -582,12 +582,12 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheOrganizationalUnitDefinitions_externalReference == null )
 				{
-					WFCacheOrganizationalUnitDefinitions_externalReference = new GXflow.Cache.OrganizationalUnitDefinitionsCache();
+					WFCacheOrganizationalUnitDefinitions_externalReference = new PelnoDor.Cache.OrganizationalUnitDefinitionsCache();
 				}
 				return WFCacheOrganizationalUnitDefinitions_externalReference;
 			}
 			set {
-				WFCacheOrganizationalUnitDefinitions_externalReference = (GXflow.Cache.OrganizationalUnitDefinitionsCache)(value);
+				WFCacheOrganizationalUnitDefinitions_externalReference = (PelnoDor.Cache.OrganizationalUnitDefinitionsCache)(value);
 			}
 		}
 		
@@ -597,7 +597,7 @@ namespace GXflow.Programs
 		}
 		
 		#region Generated declarations
-		protected GXflow.Cache.OrganizationalUnitDefinitionsCache WFCacheOrganizationalUnitDefinitions_externalReference=null ;
+		protected PelnoDor.Cache.OrganizationalUnitDefinitionsCache WFCacheOrganizationalUnitDefinitions_externalReference=null ;
 		#endregion
 	}
 
@@ -639,7 +639,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserRoles_externalReference == null )
 			{
-				WFCacheUserRoles_externalReference = new GXflow.Cache.UserRolesCache();
+				WFCacheUserRoles_externalReference = new PelnoDor.Cache.UserRolesCache();
 			}
 			GeneXus.Utils.GxSimpleCollection<int > returngetroles ;
 			System.Collections.Generic.List<int> externalParm4;
@@ -657,7 +657,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserRoles_externalReference == null )
 			{
-				WFCacheUserRoles_externalReference = new GXflow.Cache.UserRolesCache();
+				WFCacheUserRoles_externalReference = new PelnoDor.Cache.UserRolesCache();
 			}
 			WFCacheUserRoles_externalReference.Add(gxTp_userId,
 			                                       gxTp_roleId);
@@ -667,7 +667,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserRoles_externalReference == null )
 			{
-				WFCacheUserRoles_externalReference = new GXflow.Cache.UserRolesCache();
+				WFCacheUserRoles_externalReference = new PelnoDor.Cache.UserRolesCache();
 			}
 			WFCacheUserRoles_externalReference.Clear();
 		}
@@ -679,7 +679,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserRoles_externalReference == null )
 			{
-				WFCacheUserRoles_externalReference = new GXflow.Cache.UserRolesCache();
+				WFCacheUserRoles_externalReference = new PelnoDor.Cache.UserRolesCache();
 			}
 			bool returncontainsuser ;
 			returncontainsuser = false;
@@ -695,7 +695,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserRoles_externalReference == null )
 			{
-				WFCacheUserRoles_externalReference = new GXflow.Cache.UserRolesCache();
+				WFCacheUserRoles_externalReference = new PelnoDor.Cache.UserRolesCache();
 			}
 			WFCacheUserRoles_externalReference.Contains(gxTp_userId,
 			                                            gxTp_roleId);
@@ -706,7 +706,7 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheUserRoles_externalReference == null )
 				{
-					WFCacheUserRoles_externalReference = new GXflow.Cache.UserRolesCache();
+					WFCacheUserRoles_externalReference = new PelnoDor.Cache.UserRolesCache();
 				}
 				return WFCacheUserRoles_externalReference.Count ;
 			}
@@ -721,14 +721,14 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheUserRoles_externalReference == null )
 				{
-					WFCacheUserRoles_externalReference = new GXflow.Cache.UserRolesCache();
+					WFCacheUserRoles_externalReference = new PelnoDor.Cache.UserRolesCache();
 				}
 				return WFCacheUserRoles_externalReference.Cacheable ;
 			}
 			set {
 				if ( WFCacheUserRoles_externalReference == null )
 				{
-					WFCacheUserRoles_externalReference = new GXflow.Cache.UserRolesCache();
+					WFCacheUserRoles_externalReference = new PelnoDor.Cache.UserRolesCache();
 				}
 				WFCacheUserRoles_externalReference.Cacheable = value;
 				SetDirty("Cacheable");
@@ -740,13 +740,13 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheUserRoles_externalReference == null )
 				{
-					WFCacheUserRoles_externalReference = new GXflow.Cache.UserRolesCache();
+					WFCacheUserRoles_externalReference = new PelnoDor.Cache.UserRolesCache();
 				}
 				return WFCacheUserRoles_externalReference;
 			}
 			// The cast throws InvalidCastException for any object that is not a UserRolesCache.
 			set {
-				WFCacheUserRoles_externalReference = (GXflow.Cache.UserRolesCache)(value);
+				WFCacheUserRoles_externalReference = (PelnoDor.Cache.UserRolesCache)(value);
 			}
 		}
 		
@@ -756,7 +756,7 @@ namespace GXflow.Programs
 		}
 		
 		#region Generated declarations
-		protected GXflow.Cache.UserRolesCache WFCacheUserRoles_externalReference=null ;
+		protected PelnoDor.Cache.UserRolesCache WFCacheUserRoles_externalReference=null ;
 		#endregion
 	}
 
@@ -800,11 +800,11 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserOrganizationalUnits_externalReference == null )
 			{
-				WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+				WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 			}
 			GXflow.Programs.SdtWFCacheOrganizationalUnitDefinitions returngetorganizatonalunitdefinitionscache ;
 			returngetorganizatonalunitdefinitionscache = new GXflow.Programs.SdtWFCacheOrganizationalUnitDefinitions(context);
-			GXflow.Cache.OrganizationalUnitDefinitionsCache externalParm5;
+			PelnoDor.Cache.OrganizationalUnitDefinitionsCache externalParm5;
 			externalParm5 = WFCacheUserOrganizationalUnits_externalReference.GetOrganizationalUnitDefinitionsCache(gxTp_userId);
 			returngetorganizatonalunitdefinitionscache.ExternalInstance = externalParm5;
 			return returngetorganizatonalunitdefinitionscache ;
@@ -819,7 +819,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserOrganizationalUnits_externalReference == null )
 			{
-				WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+				WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 			}
 			WFCacheUserOrganizationalUnits_externalReference.Add(gxTp_userId,
 			                                                     gxTp_organizationalUnitDefinitionName,
@@ -830,7 +830,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserOrganizationalUnits_externalReference == null )
 			{
-				WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+				WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 			}
 			WFCacheUserOrganizationalUnits_externalReference.Clear();
 		}
@@ -842,7 +842,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserOrganizationalUnits_externalReference == null )
 			{
-				WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+				WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 			}
 			bool returncontainsuser ;
 			returncontainsuser = false;
@@ -858,7 +858,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserOrganizationalUnits_externalReference == null )
 			{
-				WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+				WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 			}
 			bool returncontainsorganizationalunitdefinition ;
 			returncontainsorganizationalunitdefinition = false;
@@ -876,7 +876,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheUserOrganizationalUnits_externalReference == null )
 			{
-				WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+				WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 			}
 			bool returncontainsorganizationalunit ;
 			returncontainsorganizationalunit = false;
@@ -891,7 +891,7 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheUserOrganizationalUnits_externalReference == null )
 				{
-					WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+					WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 				}
 				return WFCacheUserOrganizationalUnits_externalReference.Count ;
 			}
@@ -907,14 +907,14 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheUserOrganizationalUnits_externalReference == null )
 				{
-					WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+					WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 				}
 				return WFCacheUserOrganizationalUnits_externalReference.Cacheable ;
 			}
 			set {
 				if ( WFCacheUserOrganizationalUnits_externalReference == null )
 				{
-					WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+					WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 				}
 				WFCacheUserOrganizationalUnits_externalReference.Cacheable = value;
 				SetDirty("Cacheable");
@@ -926,12 +926,12 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheUserOrganizationalUnits_externalReference == null )
 				{
-					WFCacheUserOrganizationalUnits_externalReference = new GXflow.Cache.UserOrganizationalUnitsCache();
+					WFCacheUserOrganizationalUnits_externalReference = new PelnoDor.Cache.UserOrganizationalUnitsCache();
 				}
 				return WFCacheUserOrganizationalUnits_externalReference;
 			}
 			set {
-				WFCacheUserOrganizationalUnits_externalReference = (GXflow.Cache.UserOrganizationalUnitsCache)(value);
+				WFCacheUserOrganizationalUnits_externalReference = (PelnoDor.Cache.UserOrganizationalUnitsCache)(value);
 			}
 		}
 		
@@ -941,7 +941,7 @@ namespace GXflow.Programs
 		}
 		
 		#region Generated declarations
-		protected GXflow.Cache.UserOrganizationalUnitsCache WFCacheUserOrganizationalUnits_externalReference=null ;
+		protected PelnoDor.Cache.UserOrganizationalUnitsCache WFCacheUserOrganizationalUnits_externalReference=null ;
 		#endregion
 	}
 
@@ -983,7 +983,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheRoleUsers_externalReference == null )
 			{
-				WFCacheRoleUsers_externalReference = new GXflow.Cache.RoleUsersCache();
+				WFCacheRoleUsers_externalReference = new PelnoDor.Cache.RoleUsersCache();
 			}
 			GeneXus.Utils.GxSimpleCollection<string > returngetusers ;
 			System.Collections.Generic.List<string> externalParm6;
@@ -1001,7 +1001,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheRoleUsers_externalReference == null )
 			{
-				WFCacheRoleUsers_externalReference = new GXflow.Cache.RoleUsersCache();
+				WFCacheRoleUsers_externalReference = new PelnoDor.Cache.RoleUsersCache();
 			}
 			WFCacheRoleUsers_externalReference.Add(gxTp_roleId,
 			                                       gxTp_userId);
@@ -1011,7 +1011,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheRoleUsers_externalReference == null )
 			{
-				WFCacheRoleUsers_externalReference = new GXflow.Cache.RoleUsersCache();
+				WFCacheRoleUsers_externalReference = new PelnoDor.Cache.RoleUsersCache();
 			}
 			WFCacheRoleUsers_externalReference.Clear();
 		}
@@ -1023,7 +1023,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheRoleUsers_externalReference == null )
 			{
-				WFCacheRoleUsers_externalReference = new GXflow.Cache.RoleUsersCache();
+				WFCacheRoleUsers_externalReference = new PelnoDor.Cache.RoleUsersCache();
 			}
 			bool returncontainsrole ;
 			returncontainsrole = false;
@@ -1039,7 +1039,7 @@ namespace GXflow.Programs
 		{
 			if ( WFCacheRoleUsers_externalReference == null )
 			{
-				WFCacheRoleUsers_externalReference = new GXflow.Cache.RoleUsersCache();
+				WFCacheRoleUsers_externalReference = new PelnoDor.Cache.RoleUsersCache();
 			}
 			bool returncontainsuser ;
 			returncontainsuser = false;
@@ -1053,7 +1053,7 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheRoleUsers_externalReference == null )
 				{
-					WFCacheRoleUsers_externalReference = new GXflow.Cache.RoleUsersCache();
+					WFCacheRoleUsers_externalReference = new PelnoDor.Cache.RoleUsersCache();
 				}
 				return WFCacheRoleUsers_externalReference.Count ;
 			}
@@ -1068,14 +1068,14 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheRoleUsers_externalReference == null )
 				{
-					WFCacheRoleUsers_externalReference = new GXflow.Cache.RoleUsersCache();
+					WFCacheRoleUsers_externalReference = new PelnoDor.Cache.RoleUsersCache();
 				}
 				return WFCacheRoleUsers_externalReference.Cacheable ;
 			}
 			set {
 				if ( WFCacheRoleUsers_externalReference == null )
 				{
-					WFCacheRoleUsers_externalReference = new GXflow.Cache.RoleUsersCache();
+					WFCacheRoleUsers_externalReference = new PelnoDor.Cache.RoleUsersCache();
 				}
 				WFCacheRoleUsers_externalReference.Cacheable = value;
 				SetDirty("Cacheable");
@@ -1091,12 +1091,12 @@ namespace GXflow.Programs
 			get {
 				if ( WFCacheRoleUsers_externalReference == null )
 				{
-					WFCacheRoleUsers_externalReference = new GXflow.Cache.RoleUsersCache();
+					WFCacheRoleUsers_externalReference = new PelnoDor.Cache.RoleUsersCache();
 				}
 				return WFCacheRoleUsers_externalReference;
 			}
 			set {
-				WFCacheRoleUsers_externalReference = (GXflow.Cache.RoleUsersCache)(value);
+				WFCacheRoleUsers_externalReference = (PelnoDor.Cache.RoleUsersCache)(value);
 			}
 		}
 		
@@ -1106,7 +1106,7 @@ namespace GXflow.Programs
 		}
 		
 		#region Generated declarations
-		protected GXflow.Cache.RoleUsersCache WFCacheRoleUsers_externalReference=null ;
+		protected PelnoDor.Cache.RoleUsersCache WFCacheRoleUsers_externalReference=null ;
 		#endregion
 	}
 

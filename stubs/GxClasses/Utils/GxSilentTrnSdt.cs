@@ -50,21 +50,6 @@ namespace GeneXus.Utils
 			return new GxStringCollection();
 		}
 
-		/// <summary>Copies every gxTpr_ property that the source's type shares with this one.</summary>
-		public virtual void Copy(GxUserType source)
-		{
-			if (source == null)
-				return;
-			foreach (PropertyInfo target in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
-			{
-				if (!target.Name.StartsWith("gxTpr_") || !target.CanWrite || target.GetIndexParameters().Length > 0)
-					continue;
-				PropertyInfo from = source.GetType().GetProperty(target.Name, BindingFlags.Public | BindingFlags.Instance);
-				if (from != null && from.CanRead && target.PropertyType.IsAssignableFrom(from.PropertyType))
-					target.SetValue(this, from.GetValue(source, null), null);
-			}
-		}
-
 		/// <summary>Saves the record through its transaction (insert, update or delete, as its mode says).</summary>
 		public void Save()
 		{

@@ -30,6 +30,14 @@ namespace GeneXus.Utils
 		int IndexOf(object item);
 		void Sort(string order);
 		short readxmlcollection(GXXMLReader oReader, string sName, string itemName);
+		/// <summary>
+		/// Reads the collection's element of the given name, its items named as the collection names them.
+		/// </summary>
+		short readxml(GXXMLReader oReader, string sName);
+		/// <summary>
+		/// Writes the collection as an element of the given name, its items named as the collection names them.
+		/// </summary>
+		void writexml(GXXMLWriter oWriter, string sName, string sNameSpace);
 		void writexmlcollection(GXXMLWriter oWriter, string sName, string sNameSpace, string itemName, string itemNameSpace);
 		string ToJSonString();
 		string ToJSonString(bool includeState);

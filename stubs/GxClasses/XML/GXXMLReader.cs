@@ -17,6 +17,8 @@ namespace GeneXus.XML
 	{
 		public const int ElementType = 1;
 		public const int EndTagType = 2;
+		/// <summary>The element node type under its other name.</summary>
+		public const int ELEMENT_NODE = ElementType;
 
 		private readonly List<XElement> nodes = new List<XElement>();
 		private readonly List<int> types = new List<int>();

@@ -544,12 +544,12 @@ namespace GXflow.Programs {
       }
 
       [DataMember( Name = "Activities" , Order = 2 )]
-      public GxGenericCollection<GXflow.Programs.SdtWFSDTXPDLActivity_RESTInterface> gxTpr_Activities
+      public GxGenericCollection<SdtWFSDTXPDLActivity_RESTInterface> gxTpr_Activities
       {
          get {
             // Each get builds a new wrapper around the process's collection, so callers should not
             // cache it expecting new items to show up.
-            return new GxGenericCollection<GXflow.Programs.SdtWFSDTXPDLActivity_RESTInterface>(sdt.gxTpr_Activities);
+            return new GxGenericCollection<SdtWFSDTXPDLActivity_RESTInterface>(sdt.gxTpr_Activities);
          }
 
          set {

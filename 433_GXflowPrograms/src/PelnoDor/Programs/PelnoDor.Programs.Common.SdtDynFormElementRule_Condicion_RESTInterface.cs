@@ -16,6 +16,7 @@ using GeneXus.Encryption;
 using GeneXus.Configuration;
 using GeneXus.Programs;
 using System.Web.Services;
+using GXflow.Programs;
 namespace PelnoDor.Programs
 {
    /// <summary>

@@ -14,6 +14,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
+using GXflow.Programs;
 namespace PelnoDor.Programs {
    [XmlRoot(ElementName="WFEventData")]
    [XmlType(TypeName="WFEventData", Namespace="PelnoDor")]

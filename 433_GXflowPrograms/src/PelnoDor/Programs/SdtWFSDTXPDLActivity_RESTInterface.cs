@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
+using GXflow.Programs;
 
 namespace PelnoDor.Programs
 {

@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,10 +15,10 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
-using EldeRen.TeamDevClient.Architecture.BL;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
-using EldeRen.TeamDevClient.Architecture.BL.Helper;
-using EldeRen.TeamDevClient.Architecture.BL.Operations;
+using GeneXus.TeamDevClient.Architecture.BL;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Helper;
+using GeneXus.TeamDevClient.Architecture.BL.Operations;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Packages.TeamDevClient.BL

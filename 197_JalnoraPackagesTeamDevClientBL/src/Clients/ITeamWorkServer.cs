@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Jalnora.Packages.TeamDevClient.BL.Data;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 
 namespace Jalnora.Packages.TeamDevClient.BL.Clients
 {

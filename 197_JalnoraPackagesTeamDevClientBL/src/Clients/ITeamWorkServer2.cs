@@ -4,7 +4,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.Packages.TeamDevClient.BL.Data;
 using Jalnora.Udm.Framework;
-using GeneXus.Server.Contracts.Helpers;
+using EldeRen.Server.Contracts.Helpers;
 using GeneXus.TeamDevClient.Architecture.BL.Data;
 using GeneXus.TeamDevClient.Architecture.BL.Helpers;
 

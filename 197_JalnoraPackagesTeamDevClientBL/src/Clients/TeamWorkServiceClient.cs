@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using Jalnora.Elderen.Common;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using Jalnora.Packages.TeamDevClient.BL.Connectivity;
 using Jalnora.Packages.TeamDevClient.BL.Data;
 using Jalnora.Packages.TeamDevClient.BL.Tools;

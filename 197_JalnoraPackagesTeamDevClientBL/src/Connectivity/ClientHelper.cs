@@ -8,13 +8,11 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Identity;
-using Jalnora.Common.Helpers.OS;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Image;
 using Jalnora.Packages.TeamDevClient.BL.Data;
 using Jalnora.Packages.TeamDevClient.BL.Resources;
 using EldeRen.Server.Contracts.Behaviors;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 
 namespace Jalnora.Packages.TeamDevClient.BL.Connectivity
 {

@@ -1,5 +1,6 @@
 namespace Jalnora.Packages.TeamDevClient.BL.Connectivity
 {
+    using Jalnora.Architecture.Common;
     using Jalnora.Architecture.Common.Events;
     using Jalnora.Architecture.Common.Objects;
     using Jalnora.Architecture.Common.Services;
@@ -11,7 +12,7 @@ namespace Jalnora.Packages.TeamDevClient.BL.Connectivity
     using Jalnora.Packages.TeamDevClient.BL.Data;
     using Jalnora.Packages.TeamDevClient.BL.Resources;
     using Jalnora.Packages.TeamDevClient.BL.Tools;
-    using GeneXus.Server.Contracts;
+    using EldeRen.Server.Contracts;
     using GeneXus.TeamDevClient.Architecture.BL;
     using Microsoft.Practices.CompositeUI.EventBroker;
     using System;

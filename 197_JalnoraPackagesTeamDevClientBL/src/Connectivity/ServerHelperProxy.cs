@@ -1,5 +1,5 @@
 using Jalnora.Packages.TeamDevClient.BL.Data;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -11,7 +11,7 @@ namespace Jalnora.Packages.TeamDevClient.BL.Connectivity
 {
     [GeneratedCode("System.ServiceModel", "3.0.0.0")]
     [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]
-    public class ServerHelperProxy : System.ServiceModel.ClientBase<GeneXus.Server.Contracts.IServerHelper>, GeneXus.Server.Contracts.IServerHelper, IDisposable
+    public class ServerHelperProxy : System.ServiceModel.ClientBase<EldeRen.Server.Contracts.IServerHelper>, EldeRen.Server.Contracts.IServerHelper, IDisposable
     {
         private OperationContextScope m_Scope;
 

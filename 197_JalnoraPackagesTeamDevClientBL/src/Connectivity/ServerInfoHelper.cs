@@ -1,7 +1,7 @@
 namespace Jalnora.Packages.TeamDevClient.BL.Connectivity
 {
     using Jalnora.Architecture.Common.Objects;
-    using GeneXus.Server.Contracts.Security;
+    using EldeRen.Server.Contracts.Security;
     /// <summary>
     /// Input for one server check. Resource and Operation together select a permission check over a
     /// plain connectivity test, and OperationVersion is the minimum server version that operation

@@ -1,5 +1,5 @@
 using Jalnora.Packages.TeamDevClient.BL.Data;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ServiceModel;

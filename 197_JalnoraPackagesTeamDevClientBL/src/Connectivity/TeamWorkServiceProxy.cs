@@ -3,7 +3,7 @@ using System.ServiceModel;
 using System.ServiceModel.Activation;
 using Jalnora.Packages.TeamDevClient.BL.Data;
 using System.Diagnostics.CodeAnalysis;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 
 
 namespace Jalnora.Packages.TeamDevClient.BL.Connectivity
@@ -88,6 +88,33 @@ namespace Jalnora.Packages.TeamDevClient.BL.Connectivity
 		public SimpleTransfer CheckSecureStatus(SimpleTransfer request)
 		{
 			return base.Channel.CheckSecureStatus(request);
+		}
+
+		// The operations of the contract (144's ITeamWorkService) that the client reaches through
+		// the second contract; forwarded to the channel like the others.
+		public KnowledgeBaseInfo Update(KnowledgeBaseRequest request)
+		{
+			return base.Channel.Update(request);
+		}
+
+		public KnowledgeBaseInfo Commit(KnowledgeBaseInfo request)
+		{
+			return base.Channel.Commit(request);
+		}
+
+		public KnowledgeBaseInfo GetCheckOutData(KnowledgeBaseRequest request)
+		{
+			return base.Channel.GetCheckOutData(request);
+		}
+
+		public PublishKBResponse PublishKB(PublishKBInfo info)
+		{
+			return base.Channel.PublishKB(info);
+		}
+
+		public string CheckKB(string kbName)
+		{
+			return base.Channel.CheckKB(kbName);
 		}
 
 		public void Dispose()

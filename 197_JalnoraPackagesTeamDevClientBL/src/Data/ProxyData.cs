@@ -1,5 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 
 namespace Jalnora.Packages.TeamDevClient.BL.Data
 {

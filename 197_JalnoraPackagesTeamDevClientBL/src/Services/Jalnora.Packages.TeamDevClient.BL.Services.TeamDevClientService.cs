@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Collections.Generic;
 using System.Collections;
@@ -9,35 +10,19 @@ using System.Drawing.Imaging;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Common;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.OS;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Xml;
-using Jalnora.Common.Collections.Generic;
 using Jalnora.Common.Collections;
-using Jalnora.Common.Cache;
-using Jalnora.Common.Xml.Schema;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Crypto;
-using Jalnora.Common.Cryptography;
-using Jalnora.Common.Text;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Categories;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Exceptions;
-using Jalnora.Architecture.Common.WSApi;
-using Jalnora.Architecture.BL.Framework.Helpers;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Framework.DynamicTypes;
-using Jalnora.Udm.Framework.Services;
 namespace Jalnora.Packages.TeamDevClient.BL.Services
 {
 	using System.Runtime.InteropServices;
@@ -56,7 +41,6 @@ namespace Jalnora.Packages.TeamDevClient.BL.Services
 	using Jalnora.Packages.TeamDevClient.BL.Entities;
 	using Jalnora.Packages.TeamDevClient.BL.Resources;
 	using Jalnora.Common.Tracing;
-	using Jalnora.Elderen.Common.Properties;
 	using GeneXus.TeamDevClient.Architecture.BL.Operations;
 	using Jalnora.Udm.Framework;
 

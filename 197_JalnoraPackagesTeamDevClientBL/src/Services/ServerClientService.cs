@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Linq;
 using Jalnora.Udm.Framework;
@@ -15,20 +16,13 @@ using Jalnora.Packages.TeamDevClient.BL.Resources;
 using Jalnora.Common.Properties;
 using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 using System.Collections.Generic;
-using Jalnora.Architecture.Common.Objects.Wrapper;
 using Jalnora.Common.Events;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Cache;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Objects.ExportObjectList;
 using GeneXus.TeamDevClient.Architecture.BL.Services;
-using Jalnora.Common.Data;
-using Jalnora.Architecture.BL.Framework.Entities;
-using Jalnora.Architecture.BL.Framework.Managers;
-using Jalnora.Architecture.BL.Framework.Objects;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Udm.Architecture.Common.Managers;
 

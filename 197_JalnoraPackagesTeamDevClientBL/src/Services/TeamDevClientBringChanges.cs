@@ -19,9 +19,9 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Zip;
 using Jalnora.Elderen.Common;
 using Jalnora.Udm.Framework;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
-using EldeRen.TeamDevClient.Architecture.BL.Helper;
-using EldeRen.TeamDevClient.Architecture.BL.Operations;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Helper;
+using GeneXus.TeamDevClient.Architecture.BL.Operations;
 
 namespace Jalnora.Packages.TeamDevClient.BL.Services
 {

@@ -7,7 +7,7 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.TeamDev;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.Udm.Framework;
-using EldeRen.TeamDevClient.Architecture.BL.Helper;
+using GeneXus.TeamDevClient.Architecture.BL.Helper;
 
 namespace Jalnora.Packages.TeamDevClient.BL.Services
 {

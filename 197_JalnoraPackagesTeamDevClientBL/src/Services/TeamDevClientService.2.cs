@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,7 +20,7 @@ using Jalnora.Packages.TeamDevClient.BL.Entities;
 using Jalnora.Packages.TeamDevClient.BL.Helpers;
 using Jalnora.Packages.TeamDevClient.BL.Resources;
 using Jalnora.Udm.Framework;
-using GeneXus.Server.Contracts.Security;
+using EldeRen.Server.Contracts.Security;
 using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 using GeneXus.TeamDevClient.Architecture.BL.Helper;
 using GeneXus.TeamDevClient.Architecture.BL.Services;

@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
@@ -13,10 +14,7 @@ using Jalnora.Packages.TeamDevClient.BL.Connectivity;
 using Jalnora.Packages.TeamDevClient.BL.Data;
 using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 using Jalnora.Packages.TeamDevClient.BL.Entities;
-using Jalnora.Packages.TeamDevClient.BL.Helper;
-using Jalnora.Packages.TeamDevClient.BL.Model;
 using Jalnora.Packages.TeamDevClient.BL.Resources;
-using Jalnora.Packages.TeamDevClient.BL.Thread;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Layers.Common;
 using GeneXus.TeamDevClient.Architecture.BL.Helper;
@@ -26,11 +24,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using ServerClientService = GeneXus.TeamDevClient.Architecture.BL.Helper.ServerClientHelper;
-using GeneXus.Server.Contracts.Helpers;
-using GeneXus.Server.Contracts.Security;
+using EldeRen.Server.Contracts.Helpers;
+using EldeRen.Server.Contracts.Security;
 using Jalnora.Packages.TeamDevClient.BL.Clients;
-using Jalnora.Common.Helpers.Text;
 
 namespace Jalnora.Packages.TeamDevClient.BL.Services
 {

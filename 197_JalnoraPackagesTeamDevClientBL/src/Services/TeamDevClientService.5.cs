@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,10 +21,10 @@ using Jalnora.Packages.TeamDevClient.BL.Resources;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Layers.Common;
 using EldeRen.Server.Contracts;
-using EldeRen.Server.Contracts.Helpers.VersionMetadata;
-using EldeRen.TeamDevClient.Architecture.BL;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
-using EldeRen.TeamDevClient.Architecture.BL.Services;
+using static EldeRen.Server.Contracts.Helpers.VersionMetadata;
+using GeneXus.TeamDevClient.Architecture.BL;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Services;
 using Microsoft.Practices.CompositeUI.EventBroker;
 
 namespace Jalnora.Packages.TeamDevClient.BL.Services

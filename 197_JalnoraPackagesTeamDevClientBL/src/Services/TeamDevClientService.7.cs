@@ -9,27 +9,15 @@ using Jalnora.Architecture.Common.Services.TeamDev;
 using System.Runtime.InteropServices;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.BL.Framework.Services;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using System.Security;
-using Jalnora.Architecture.BL.Framework.Helpers;
-using Jalnora.Architecture.Common.Microsoft.VisualStudio.Tools;
-using EldeRen.TeamDevClient.Architecture.BL.Helper;
-using EldeRen.TeamDevClient.Architecture.BL.Services;
-using Jalnora.Common.Queues;
-using Jalnora.Common.Framework.IO.Protocols;
-using Jalnora.Common.Framework.IO;
-using Jalnora.Architecture.Common.Authentication;
-using Jalnora.Architecture.Common.Services.Protocols;
-using EldeRen.Config;
-using Jalnora.Common.Util;
+using GeneXus.TeamDevClient.Architecture.BL.Helper;
+using GeneXus.TeamDevClient.Architecture.BL.Services;
 using System.Security.Cryptography;
 using Jalnora.Packages.TeamDevClient.BL;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Jalnora.Architecture.Common.Exceptions;
-using Jalnora.Common.Framework.Authorization;
 
 namespace Jalnora.Packages.TeamDevClient.BL.Services
 {

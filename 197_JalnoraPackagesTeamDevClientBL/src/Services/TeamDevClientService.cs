@@ -1,10 +1,10 @@
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Packages.TeamDevClient.BL.Connectivity;
 using Jalnora.Packages.TeamDevClient.BL.Data;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.TeamDevData;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
@@ -438,7 +438,7 @@ namespace Jalnora.Packages.TeamDevClient.BL.Services
 					Url = data.Url,
 					KeepTryingTimeout = data.KeepTryingOnTimeout,
 					Resource = data.KnowledgeBase,
-					Operation = GeneXus.Server.Contracts.Security.GXActions.Commit,
+					Operation = EldeRen.Server.Contracts.Security.GXActions.Commit,
 					GXSUsername = data.User,
 					GXSPassword = data.Password,
 					GXSAuthToken = data.AuthenticationToken,
@@ -473,7 +473,7 @@ namespace Jalnora.Packages.TeamDevClient.BL.Services
 				Url = data.Url,
 				KeepTryingTimeout = data.KeepTryingOnTimeout,
 				Resource = data.KnowledgeBase,
-				Operation = GeneXus.Server.Contracts.Security.GXActions.Commit,
+				Operation = EldeRen.Server.Contracts.Security.GXActions.Commit,
 				GXSUsername = data.User,
 				GXSPassword = data.Password,
 				GXSAuthToken = data.AuthenticationToken,
@@ -505,7 +505,7 @@ namespace Jalnora.Packages.TeamDevClient.BL.Services
 				Url = data.Url,
 				KeepTryingTimeout = data.KeepTryingOnTimeout,
 				Resource = data.KnowledgeBase,
-				Operation = GeneXus.Server.Contracts.Security.GXActions.Commit,
+				Operation = EldeRen.Server.Contracts.Security.GXActions.Commit,
 				GXSUsername = data.User,
 				GXSPassword = data.Password,
 				GXSAuthToken = data.AuthenticationToken,

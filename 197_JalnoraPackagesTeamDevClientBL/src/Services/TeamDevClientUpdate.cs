@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +6,6 @@ using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.KMW;
 using Jalnora.Architecture.Common.Services.TeamDev;
@@ -17,11 +17,11 @@ using Jalnora.Common.Tracing;
 using Jalnora.Packages.TeamDevClient.BL.Tasks;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.Multiuser;
-using EldeRen.TeamDevClient.Architecture.BL.Events;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
-using EldeRen.TeamDevClient.Architecture.BL.Helper;
-using EldeRen.TeamDevClient.Architecture.BL.Helpers;
-using EldeRen.TeamDevClient.Architecture.BL.Operations;
+using GeneXus.TeamDevClient.Architecture.BL.Events;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Helper;
+using GeneXus.TeamDevClient.Architecture.BL.Helpers;
+using GeneXus.TeamDevClient.Architecture.BL.Operations;
 
 namespace Jalnora.Packages.TeamDevClient.BL.Services
 {

@@ -1,10 +1,11 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Net;
 using System.Runtime.ExceptionServices;
 using System.ServiceModel.Security;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Packages.TeamDevClient.BL.Resources;
 using Jalnora.Packages.TeamDevClient.BL.Connectivity;

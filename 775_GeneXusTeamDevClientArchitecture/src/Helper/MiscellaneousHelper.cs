@@ -9,7 +9,6 @@ namespace GeneXus.TeamDevClient.Architecture.BL.Helper
 	using Jalnora.Architecture.Common.Services;
 	using Jalnora.Architecture.BL.Framework.Services;
 	using Jalnora.Common.Exceptions;
-	using Jalnora.Architecture.Common.Extensions;
 	using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 	using System.Linq;
 

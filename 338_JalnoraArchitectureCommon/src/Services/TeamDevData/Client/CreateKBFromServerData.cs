@@ -1,3 +1,5 @@
+using Jalnora.Common.Helpers.Streams;
+
 namespace Jalnora.Architecture.Common.Services.TeamDevData.Client
 {
 	/// <summary>
@@ -9,5 +11,10 @@ namespace Jalnora.Architecture.Common.Services.TeamDevData.Client
 		/// Where the local knowledge base is created.
 		/// </summary>
 		public Jalnora.Udm.Layers.Common.KBConnectionInfo KBInfo { get; set; }
+
+		/// <summary>
+		/// Follows the download of the knowledge base (388's CreateKnowledgeBaseFromServerTask).
+		/// </summary>
+		public StreamHelper.CopyProgressObserver Observer { get; set; }
 	}
 }

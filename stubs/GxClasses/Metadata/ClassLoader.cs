@@ -34,6 +34,14 @@ namespace GeneXus.Metadata
 			return instance.GetType().InvokeMember(methodName, System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase, null, instance, args);
 		}
 
+		/// <summary>Makes the object "nspace.className" of the assembly named by objectName (or of
+		/// any loaded one) with the constructor's arguments and calls its method with args; out and
+		/// ref values come back in args.</summary>
+		public static object Execute(string objectName, string nspace, string className, object[] constructorArgs, string methodName, object[] args)
+		{
+			return Execute(objectName, string.IsNullOrEmpty(nspace) ? className : nspace + "." + className, constructorArgs, methodName, args);
+		}
+
 		/// <summary>Makes the object "nspace.className" with the constructor's arguments and runs
 		/// its method with the arguments (what the method gives back through ref and out is put back
 		/// into them); a name no assembly holds throws GxClassLoaderException.</summary>

@@ -30,6 +30,18 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>
+		/// What a generated program's Main does with an exception that ends it: the exception is
+		/// logged under the program's name and written to the console with the arguments it was
+		/// started with, and the program ends with exit code 1.
+		/// </summary>
+		public static int HandleException(Exception e, string programName, string[] args)
+		{
+			SaveToEventLog(programName, e);
+			Console.Error.WriteLine(programName + (args == null || args.Length == 0 ? "" : " " + string.Join(" ", args)) + ": " + e);
+			return 1;
+		}
+
+		/// <summary>
 		/// The text escaped for a URL (blanks as %20).
 		/// </summary>
 		public static string UrlEncode(string s)

@@ -10,6 +10,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Services;
 using System.EnterpriseServices;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
    /// <summary>

@@ -1,6 +1,5 @@
 namespace Jalnora.Security.API
 {
-	using Jalnora.Security.API.Common;
 	using System.EnterpriseServices;
 
 	/// <summary>

@@ -307,6 +307,7 @@ namespace GeneXus.Security.API
 
 	}
 
+#if GAMREORGEVALVERSIONX_OF_145 // a repeat of 771's gamreorgevalversionx.cs, which Parts builds once (for this program and agamgetversion)
 	/// <summary>
 	/// Reports an inconsistent database, naming the version saved in GAMDBReorg when one exists.
 	/// </summary>
@@ -474,6 +475,7 @@ namespace GeneXus.Security.API
 
 	}
 
+#endif
 	/// <summary>
 	/// Wrapper that runs agamreorgbefore either directly through ClassLoader or as a queued COM+
 	/// call.

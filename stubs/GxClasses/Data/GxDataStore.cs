@@ -118,6 +118,13 @@ namespace GeneXus.Data.ADO
 		/// <summary>The store's connection as a program connects it anew (user, password, data).</summary>
 		public GxConnection Connection => gxConnection ?? (gxConnection = new GxConnection(this));
 
+		/// <summary>The store's connection object, as a reorganization's statements name it (issue 14).</summary>
+		public GxConnection Db => Connection;
+
+		/// <summary>The store's transaction when one is open, else null (a statement of a
+		/// reorganization outside one runs on its own).</summary>
+		internal DbTransaction OpenTransaction => transaction != null && transaction.Connection != null ? transaction : null;
+
 		/// <summary>The text of the last connection error ("" after a good connect).</summary>
 		public string ErrDescription { get; internal set; } = string.Empty;
 

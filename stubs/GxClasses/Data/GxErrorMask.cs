@@ -28,5 +28,8 @@ namespace GeneXus.Data
 		public const int GX_MASKDATABASENULL = 8192;
 		public const int GX_MASKNOTNULLCHECK = 16384;
 		public const int GX_MASKCURSSCROLLRO = 32768;
+
+		// The reorganization's statements (issue 14): a drop whose object does not exist is no error.
+		public const int GX_MASKOBJEXIST = 65536;
 	}
 }

@@ -24,6 +24,9 @@ namespace GeneXus.Data
 		/// <summary>Rolls back the store's open transaction, if it has one (issue 19).</summary>
 		void Rollback();
 
+		/// <summary>The store's connection object, as a reorganization's statements name it (issue 14).</summary>
+		GeneXus.Data.ADO.GxConnection Db { get; }
+
 		/// <summary>The record of the store's tables' update times, for the query cache.</summary>
 		SmartCacheProvider SmartCacheProvider { get; }
 	}

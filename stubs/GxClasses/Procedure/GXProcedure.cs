@@ -63,6 +63,23 @@ namespace GeneXus.Procedure
 		}
 
 		/// <summary>
+		/// A program's Main, as MainImpl, but an error that ends it goes through
+		/// GXUtil.HandleException under the program's name (issue 14: the access manager's programs).
+		/// </summary>
+		protected int MainImplEx(string[] args)
+		{
+			try
+			{
+				GeneXus.Configuration.Config.ParseArgs(ref args);
+				return ExecuteCmdLine(args);
+			}
+			catch (Exception e)
+			{
+				return GeneXus.Utils.GXUtil.HandleException(e, GetType().Name, args);
+			}
+		}
+
+		/// <summary>
 		/// Runs the procedure from the command line with its arguments and answers the exit code
 		/// (issue 19: the workflow's programs override it; one that doesn't takes no arguments).
 		/// </summary>

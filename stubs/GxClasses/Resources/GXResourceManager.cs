@@ -29,6 +29,16 @@ namespace GeneXus.Resources
 			return GetMessage(id, System.Configuration.ConfigurationManager.AppSettings["LANGUAGE"] ?? "English");
 		}
 
+		/// <summary>The message in the settings' language with its %1, %2, … replaced by the values
+		/// in their order (issue 14: the reorganization's "table created" messages).</summary>
+		public static string GetMessage(string id, object[] values)
+		{
+			string text = GetMessage(id);
+			for (int i = (values == null ? 0 : values.Length) - 1; i >= 0; i--)
+				text = text.Replace("%" + (i + 1), Convert.ToString(values[i], System.Globalization.CultureInfo.InvariantCulture));
+			return text;
+		}
+
 		private static Dictionary<string, string> Messages(string language)
 		{
 			lock (languages)

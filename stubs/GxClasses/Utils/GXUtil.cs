@@ -41,6 +41,13 @@ namespace GeneXus.Utils
 			return 1;
 		}
 
+		/// <summary>The database that the program's settings name for the data store
+		/// (Connection-&lt;name&gt;-DB; a reorganization's checks look for tables in it).</summary>
+		public static string DataBaseName(GeneXus.Application.IGxContext context, string dataStoreName)
+		{
+			return GeneXus.Data.ADO.GxDataStore.Setting(dataStoreName, "DB") ?? string.Empty;
+		}
+
 		/// <summary>
 		/// The text escaped for a URL (blanks as %20).
 		/// </summary>

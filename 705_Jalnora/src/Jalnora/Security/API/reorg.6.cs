@@ -237,5 +237,14 @@ private static CursorDef[] def;
 public reorg__default() : base()
 {
 }
+ // Written from its caller (the DataStoreProvider of initialize, whose cursor 0 is P00012): the
+ // piece's cursor list, which no piece held.
+ public override ICursor[] getCursors( )
+ {
+	 cursorDefinitions();
+	 return new Cursor[] {
+		 new ForEachCursor(def[0])
+	 };
+ }
 }
 }

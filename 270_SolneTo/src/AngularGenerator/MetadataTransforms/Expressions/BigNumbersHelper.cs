@@ -1,8 +1,7 @@
-using LanguageGenerator.BigNumberSupport.MetadataExtensions.Expressions;
 using Jalnora.Generators;
-using Web.Generator.Services.Services;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using SolneTo.SmartDevices.Extensions;
+using Web.Generator.Services;
 
 namespace AngularGenerator.MetadataTransforms.Expressions
 {

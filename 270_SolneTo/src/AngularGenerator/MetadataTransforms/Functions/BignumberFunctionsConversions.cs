@@ -4,7 +4,6 @@ using Jalnora.Generators.Extensions;
 using Jalnora.Generators.Metadata.KB.Common;
 using Jalnora.Generators;
 using AngularGenerator.MetadataTransforms.Expressions;
-using Jalnora.Generators.Extensions.Transform;
 using SolneTo.SmartDevices.Extensions;
 
 namespace AngularGenerator.MetadataTransforms.Functions

@@ -122,6 +122,22 @@ namespace SolneTo.SmartDevices.Extensions
 			return cExp;
 		}
 
+		// Written from its callers (270's BignumberFunctionsConversions, 306's ProcessDateOperations and
+		// GridControllerHelper pass a number's digits, e.g. "86400" or a length): a number literal typed
+		// as a Numeric of the literal's own digits, as OperationsToBigNumber types its "0" (Numeric 1,0).
+		public static NumberExpression CreateNumberExpression(string value)
+		{
+			string digits = value.TrimStart('-');
+			int point = digits.IndexOf('.');
+			int decimals = (point < 0 ? 0 : digits.Length - point - 1);
+			int length = (point < 0 ? digits.Length : digits.Length - 1);
+			return new NumberExpression()
+			{
+				ExprValue = value,
+				ExprDataType = GeneratorType.FromType("Numeric", length, decimals).ToString()
+			};
+		}
+
 		public static CommentExpression CreateCommentExpression(string value)
 		{
 			return new CommentExpression()

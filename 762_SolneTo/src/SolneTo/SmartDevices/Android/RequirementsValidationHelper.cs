@@ -1,5 +1,6 @@
 namespace SolneTo.SmartDevices.Android
 {
+    using Jalnora.Architecture.Common;
     using Jalnora.Architecture.Common.Services;
     using SolneTo.Android.Requirements.Model;
     using SolneTo.Android.Requirements.Validators;

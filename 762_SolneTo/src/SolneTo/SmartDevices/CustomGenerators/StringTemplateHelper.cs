@@ -1,5 +1,6 @@
 using Antlr4.StringTemplate;
 using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Generators;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -44,7 +45,7 @@ namespace SolneTo.SmartDevices.CustomGenerators
 				directory.Create();
 
 			// Output is written as UTF-8 without a byte order mark.
-			using (var writer = new TemplateOutputWriter(outputFilePath, TEncoding.UTF8NoBOM))
+			using (var writer = new TemplateOutputWriter(outputFilePath, TEncoding.UTF8noBOM))
 			{
 				writer.Write(template.Render());
 			}

@@ -1,19 +1,13 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Generators;
 using Jalnora.Generators.Extensions;
-using Jalnora.Generators.Extensions.OutputFileFactories;
-using Jalnora.Generators.Extensions.SourceForwarders;
-using Jalnora.Generators.Extensions.Transform;
-using Jalnora.Generators.Extensions.Writers;
-using Jalnora.Generators.SyneNor;
 using Jalnora.Generators.Metadata.KB.Common;
-using Jalnora.Generators.Metadata.UserControls;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using Web.Generator.Services.MainServices;
+using static Web.Generator.Services.MainServices;
 
 namespace SolneTo.SmartDevices.Extensions.Transform
 {

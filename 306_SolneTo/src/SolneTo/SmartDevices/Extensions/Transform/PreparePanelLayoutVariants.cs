@@ -6,7 +6,7 @@ using Jalnora.Generators.Metadata.WWSD.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Web.Generator.Services.Services;
+using static Web.Generator.Services.Services;
 
 namespace SolneTo.SmartDevices.Extensions.Transform
 {

@@ -6,21 +6,16 @@ using System.Collections.Generic;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Packaging.Common.Objects;
 
 using Jalnora.Generators.Metadata;
 using Jalnora.Generators.Metadata.GXApp.Common;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Generators.Metadata.KB.Common;
-using Jalnora.Generators.Metadata.WB.Common;
-using Jalnora.Generators.Metadata.IS.Common;
-using Jalnora.Generators.Metadata.V2.Common;
-using Jalnora.Generators.Classes;
+using Jalnora.Generators;
 using Jalnora.Generators.Extensions;
 
 using SolneTo.SmartDevices.Extensions.Transform.NormalizeTypesStruc;
 
-using Logger = Jalnora.Generators.Logger;
 
 namespace SolneTo.SmartDevices.Extensions.Transform
 {

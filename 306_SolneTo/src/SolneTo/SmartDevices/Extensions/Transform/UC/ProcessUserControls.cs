@@ -149,7 +149,7 @@ namespace SolneTo.SmartDevices.Extensions.Transform.UC
                 }
             }
 
-            uc.Selector = Types.TypesManager.TypeToObjectName(uc.ControlType);
+            uc.Selector = Extensions.Types.TypesManager.TypeToObjectName(uc.ControlType);
         }
 
         //querys viewer

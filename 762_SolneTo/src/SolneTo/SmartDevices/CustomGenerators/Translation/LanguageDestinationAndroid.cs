@@ -3,6 +3,7 @@ using System.Xml;
 using System.Text;
 using System.IO;
 using System.Text.RegularExpressions;
+using Jalnora.Generators;
 
 namespace SolneTo.SmartDevices.CustomGenerators.Translation
 {
@@ -51,7 +52,7 @@ namespace SolneTo.SmartDevices.CustomGenerators.Translation
             {
                 Directory.CreateDirectory ( dir );
             }
-            using (TemplateOutputWriter sw = new TemplateOutputWriter(filename, TEncoding.UTF8NoBOM))
+            using (TemplateOutputWriter sw = new TemplateOutputWriter(filename, TEncoding.UTF8noBOM))
             {
                 using (XmlWriter writer = XmlWriter.Create(sw, settings))
                 {

@@ -124,7 +124,7 @@ namespace Jalnora.NormeTra
             }
          }
          // Runs on success too, resetting the error to 0 and an empty message.
-         context.nSOAPErr = (int)(gxVar1);
+         context.nSOAPErr = (short)(gxVar1);
          context.sSOAPErrMsg = gxVar2;
          return gxVar0 ;
       }

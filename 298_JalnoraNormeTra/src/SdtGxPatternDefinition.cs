@@ -1,7 +1,5 @@
 using Jalnora.Elderen.WebIdeProxy ;
 using Jalnora.Elderen.WebIdeProxy.Helpers ;
-using GeneXus.Messaging.Framework ;
-using GeneXus.Messaging.Event ;
 using System ;
 using System.Collections ;
 using System.Xml.Serialization;

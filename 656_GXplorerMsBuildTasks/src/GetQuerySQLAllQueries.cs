@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Factory;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Context;
-using Jalnora.Common.Framework.Organization;
 using Jalnora.Architecture.Common.Services;
 using Microsoft.Build.Utilities;
 using Microsoft.Build.Framework;
@@ -16,8 +13,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
-using Jalnora.GXplorer.Common.Objects.Parameters;
-using Jalnora.GXplorer.Common.Parts.Base;
 
 namespace GXplorer.MsBuild.Tasks
 {
@@ -28,7 +23,7 @@ namespace GXplorer.MsBuild.Tasks
     {
         protected override List<string> GetSQLSentences(List<QueryObject> queries)
         {
-            return QuerySQLSentencePart.GetSQLSentences(queries);
+            return QuerySQLSentencePart.GetSQLSentences(queries, out int cantQueriesCalculated);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace GeneXus.uc.QueryViewer.Resolvers
 		
 		public bool IsVisible(IPropertyBag properties)
 		{
-			return base.CompareFromContext(properties, "UserMode", "1") != StringsHelper.Comparison.Equal;
+			return base.CompareFromContext(properties, "UserMode", "1") != 0;
 		}
 		public string[] GetDependencies()
 		{

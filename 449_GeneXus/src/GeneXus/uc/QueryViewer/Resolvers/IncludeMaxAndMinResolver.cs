@@ -13,7 +13,7 @@ namespace GeneXus.uc.QueryViewer.Resolvers
 		
 		public bool IsVisible(IPropertyBag properties)
 		{
-			if (base.CompareFromContext(properties, "UserMode", "1") != StringsHelper.Comparison.Equal)
+			if (base.CompareFromContext(properties, "UserMode", "1") != 0)
 			{
 				return true;
 			}

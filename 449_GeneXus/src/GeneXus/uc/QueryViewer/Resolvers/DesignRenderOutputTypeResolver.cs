@@ -28,7 +28,7 @@ namespace GeneXus.uc.QueryViewer.Resolvers
 
         public string[] GetDependencies()
         {
-            return ResolverHelper.GetDependencies("Object", "Type", "ChartType", "IsExternalQuery");
+            return ResolverHelper.GetDependencies(new string[]{"Object", "Type", "ChartType", "IsExternalQuery"});
         }
         #endregion
 

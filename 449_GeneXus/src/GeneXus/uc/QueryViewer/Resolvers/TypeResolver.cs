@@ -46,19 +46,19 @@ namespace GeneXus.uc.QueryViewer.Resolvers
                 // Any output type not named below, including chart variants, maps to "Chart".
                 switch (currentOutputFormat.OutputType)
                 {
-                    case OutputType.Default:
+                    case OutputType.OutputTypeDefault:
                         value = "Default";
                         break;
-                    case OutputType.Card:
+                    case OutputType.OutputTypeCard:
                         value = "Card";
                         break;
-                    case OutputType.PivotTable:
+                    case OutputType.OutputTypePivotTable:
                         value = "PivotTable";
                         break;
-					case OutputType.Table:
+					case OutputType.OutputTypeTable:
                                 value = "Table";
                         break;
-                    case OutputType.Map:
+                    case OutputType.OutputTypeMap:
                                 value = "Map";
                         break;
                     default:

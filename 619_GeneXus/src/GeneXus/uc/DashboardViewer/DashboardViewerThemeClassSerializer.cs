@@ -6,7 +6,6 @@ using System.Text;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Common.Helpers.Structures;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Objects;
@@ -51,7 +50,7 @@ namespace GeneXus.uc.DashboardViewer
 				{
 					// Query-view rules are scoped under this style plus ".gx-db-object", so they
 					// only affect query views embedded in the dashboard.
-					GeneXus.uc.QueryViewer.ThemeSerializer.WriteCSSMain(qvStyle, style.Name + " .gx-db-object", writer, forDesigner);
+					EldeRen.uc.QueryViewer.ThemeSerializer.WriteCSSMain(qvStyle, style.Name + " .gx-db-object", writer, forDesigner);
 				}
 			}
 		}
@@ -63,7 +62,7 @@ namespace GeneXus.uc.DashboardViewer
 			string color = GetPropertyCssValue(style, "MainColor", forDesigner);
 			if (!string.IsNullOrWhiteSpace(color))
 			{
-				GeneXus.uc.QueryViewer.ThemeSerializer.WriteMainColorCSSRules("gx-db-object", writer, color);
+				EldeRen.uc.QueryViewer.ThemeSerializer.WriteMainColorCSSRules("gx-db-object", writer, color);
 
 				// Overwritting error color
 				WriteCSSRules(writer, styleName, ".gx-db-error", 

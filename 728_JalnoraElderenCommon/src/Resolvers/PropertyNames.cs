@@ -27,6 +27,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 		public const string HORIZONTAL_DESCRIPTION = "HORIZONTAL_DESCRIPTION";
 		public const string IDEnumDefinedValues = "IDEnumDefinedValues";
 		public const string IsEnumerated = "IsEnumerated";
+		public const string IsExternalQuery = "IsExternalQuery";
 		public const string IsMain = "IsMain";
 		public const string LinesColor = "LinesColor";
 		public const string LinesFont = "LinesFont";
@@ -35,6 +36,7 @@ namespace Jalnora.Elderen.Common.Resolvers
 		public const string Theme = "Theme";
 		public const string TitleColor = "TitleColor";
 		public const string TitleFont = "TitleFont";
+		public const string UserMode = "UserMode";
 		public const string idConnectivitySupport = "idConnectivitySupport";
 	}
 }

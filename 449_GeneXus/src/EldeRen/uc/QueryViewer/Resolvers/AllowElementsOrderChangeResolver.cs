@@ -11,7 +11,7 @@ namespace EldeRen.uc.QueryViewer.Resolvers
 			if(CompareFromContext(properties, "UserMode", "1") != 0)
 				return true;
 			
-			return !ResolverHelper.IsExternalQuery(properties);
+			return !GeneXus.uc.QueryViewer.Resolvers.ResolverHelper.IsExternalQuery(properties);
 		}
 
 		public string[] GetDependencies()

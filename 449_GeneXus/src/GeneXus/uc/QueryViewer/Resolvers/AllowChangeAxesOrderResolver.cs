@@ -1,4 +1,3 @@
-using Jalnora.Common.Framework.Resolver;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
 

@@ -1,4 +1,3 @@
-using Jalnora.Common.Framework.Resolver;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
 
@@ -23,7 +22,7 @@ namespace GeneXus.uc.QueryViewer.Resolvers
         {
             // Re-evaluated whenever IsExternalQuery changes, matching the only property read
             // besides UserMode.
-            return ResolverHelper.GetDependencies(PropertyNames.IsExternalQuery);
+            return ResolverHelper.GetDependencies(new string[]{PropertyNames.IsExternalQuery});
         }
 
         #endregion

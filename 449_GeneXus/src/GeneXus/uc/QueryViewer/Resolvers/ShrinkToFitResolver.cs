@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Common.Framework.Resolver;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
 
@@ -25,7 +24,7 @@ namespace GeneXus.uc.QueryViewer.Resolvers
 
 		public string[] GetDependencies()
 		{
-			return ResolverHelper.GetDependencies("Type");
+			return ResolverHelper.GetDependencies(new string[]{"Type"});
 		}
 
 		#endregion

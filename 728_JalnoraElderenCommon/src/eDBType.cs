@@ -53,6 +53,8 @@ namespace Jalnora.Elderen.Common
 		Audio = AUDIO,
 		SDT = GX_SDT,
 		UDT = GX_USRDEFTYP,
+		// a type given by a domain's name (344's TypeCell, 279's DataTypesService): the domain reference
+		DOMAIN = GX_DOM_REF,
 		TIME,
 		LDATE,
 		LDATETIME,

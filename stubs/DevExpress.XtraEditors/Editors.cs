@@ -98,6 +98,8 @@ namespace DevExpress.XtraEditors
 
         public bool CanUndo { get { return Box != null && Box.CanUndo; } }
 
+        public void ScrollToCaret() { if (Box != null) Box.ScrollToCaret(); }
+
         public void Undo() { Box?.Undo(); }
     }
 

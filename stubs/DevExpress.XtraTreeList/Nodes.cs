@@ -31,6 +31,13 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
 
+        /// <summary>Whether the node is among its tree list's selected nodes; setting it adds or removes it there.</summary>
+        public bool Selected
+        {
+            get { return TreeList != null && TreeList.Selection.Contains(this); }
+            set { if (TreeList == null) return; if (value) TreeList.Selection.Add(this); else TreeList.Selection.Remove(this); }
+        }
+
         public bool Expanded
         {
             get { return m_Expanded; }

@@ -73,6 +73,18 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey ViewObjects = new CommandKey(UIPackageGuid.Core, "ViewObjects");
 			public static readonly CommandKey ViewSource = new CommandKey(UIPackageGuid.Core, "ViewSource");
 			public static readonly CommandKey WindowCloseAll = new CommandKey(UIPackageGuid.Core, "WindowCloseAll");
+			// written from 344's StructEditorPlus, which indents and unindents the selected items
+			public static readonly CommandKey Indent = new CommandKey(UIPackageGuid.Core, "Indent");
+			public static readonly CommandKey Unindent = new CommandKey(UIPackageGuid.Core, "Unindent");
+		}
+
+		/// <summary>
+		/// Written from its callers (344's StructEditorPlus): the struct editors' own commands.
+		/// </summary>
+		public static class StructEditor
+		{
+			public static readonly CommandKey MoveUp = new CommandKey(UIPackageGuid.Core, "MoveUp");
+			public static readonly CommandKey MoveDown = new CommandKey(UIPackageGuid.Core, "MoveDown");
 		}
 
 		public static class ComparerUI

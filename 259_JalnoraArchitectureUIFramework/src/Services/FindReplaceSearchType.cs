@@ -14,6 +14,12 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		/// <summary>
 		/// The third search type of the find dialogs (the defaults allow 1, 2 and 4).
 		/// </summary>
-		Wildcards = PlainText
+		Wildcards = PlainText,
+		/// <summary>
+		/// Matching options a find dialog may offer besides the search type (344's StructEditorPlus
+		/// allows only these two).
+		/// </summary>
+		WholeWords = 8,
+		MatchCase = 16
 	}
 }

@@ -15,6 +15,9 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		void AddData(IEnumerable<KBObject> objects);
 		void AddData<TData>(TData obj) where TData : class;
 		void SetData<TData>(TData obj) where TData : class;
+		// 344's StructEditorPlus copies its items, and their text one a line (509's ClipboardService holds them)
+		void AddData<TData>(IEnumerable<TData> objects) where TData : class;
+		void SetData<TData>(IEnumerable<TData> objects, TextFormat<TData> textFormat, string separator) where TData : class;
 		void AddData(string format, bool autoConvert, object data);
 		void SetData(string format, bool autoConvert, object data);
 		bool HasObjects();

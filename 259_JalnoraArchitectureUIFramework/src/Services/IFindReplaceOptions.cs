@@ -15,6 +15,10 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		bool SearchUp { get; set; }
 		bool SearchHiddenText { get; set; }
 		bool SearchInSelection { get; set; }
+		/// <summary>
+		/// Whether a match found is selected (else only made current; 344's StructEditorPlus, 160's FindReplaceOptions).
+		/// </summary>
+		bool ChangeSelection { get; set; }
 		bool MarkWithBookmarks { get; set; }
 		bool Modified { get; set; }
 		FindReplaceActionType AllowedActionTypes { get; }

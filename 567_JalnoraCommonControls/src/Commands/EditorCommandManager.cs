@@ -17,6 +17,8 @@ namespace Jalnora.Common.Controls.Commands
     TMacroCommand m_Macro;
     int m_MacroDepth;
     IEditorCommand<TEditor, TItem> m_SavePoint;
+    bool m_UndoingOrRedoing;
+    bool m_ForcedDirty;
 
     public event EventHandler StatusChanged;
 
@@ -73,7 +75,9 @@ namespace Jalnora.Common.Controls.Commands
       if (!CanUndo())
         return null;
       IEditorCommand<TEditor, TItem> command = m_Undo.Pop();
-      command.Undo(m_Editor);
+      m_UndoingOrRedoing = true;
+      try { command.Undo(m_Editor); }
+      finally { m_UndoingOrRedoing = false; }
       m_Redo.Push(command);
       OnStatusChanged();
       return command.ItemsAffected();
@@ -84,10 +88,31 @@ namespace Jalnora.Common.Controls.Commands
       if (!CanRedo())
         return null;
       IEditorCommand<TEditor, TItem> command = m_Redo.Pop();
-      command.Do(m_Editor);
+      m_UndoingOrRedoing = true;
+      try { command.Do(m_Editor); }
+      finally { m_UndoingOrRedoing = false; }
       m_Undo.Push(command);
       OnStatusChanged();
       return command.ItemsAffected();
+    }
+
+    /// <summary>
+    /// True while an undo or redo runs its command (changes it makes are not new history; 344's
+    /// StructEditorPlus).
+    /// </summary>
+    public bool UndoingOrRedoing
+    {
+      get { return m_UndoingOrRedoing; }
+    }
+
+    /// <summary>
+    /// Marks the document changed by something the history can not undo (344's StructEditorPlus:
+    /// a change made outside the grid to an object it does not track); the next save point clears it.
+    /// </summary>
+    public void ForceDirty()
+    {
+      m_ForcedDirty = true;
+      OnStatusChanged();
     }
 
     public void BeginMacroCommand(string description)
@@ -119,12 +144,14 @@ namespace Jalnora.Common.Controls.Commands
       m_Macro = null;
       m_MacroDepth = 0;
       m_SavePoint = null;
+      m_ForcedDirty = false;
       OnStatusChanged();
     }
 
     public void SetSavePoint()
     {
       m_SavePoint = NextUndo;
+      m_ForcedDirty = false;
       OnStatusChanged();
     }
 
@@ -133,7 +160,7 @@ namespace Jalnora.Common.Controls.Commands
     /// </summary>
     public bool IsDirty()
     {
-      return NextUndo != m_SavePoint;
+      return m_ForcedDirty || NextUndo != m_SavePoint;
     }
 
     void OnStatusChanged()

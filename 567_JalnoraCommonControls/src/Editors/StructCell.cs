@@ -1,6 +1,7 @@
 using System;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
+using Jalnora.Common.Properties;
 
 namespace Jalnora.Common.Controls.Editors
 {
@@ -25,12 +26,18 @@ namespace Jalnora.Common.Controls.Editors
 			get { return Column.VisibleIndex; }
 		}
 
-		public object Value
+		/// <summary>
+		/// Read through the item; a value written goes to the property of the item's data that the
+		/// column names. Derived cells (StructCellDefault, StructCellLabel, the editors' cells) give
+		/// their own.
+		/// </summary>
+		public virtual object Value
 		{
 			get { return Item.GetCellValue(Column); }
+			set { PropertyAccessor.SetValue(Item.Data, Column.Name, value); }
 		}
 
-		public string Text
+		public virtual string Text
 		{
 			get
 			{
@@ -39,17 +46,17 @@ namespace Jalnora.Common.Controls.Editors
 			}
 		}
 
-		public Type ValueType
+		public virtual Type ValueType
 		{
 			get { return Item.GetCellValueType(Column); }
 		}
 
-		public bool CanRead()
+		public virtual bool CanRead()
 		{
 			return Item.CanReadCell(Column);
 		}
 
-		public bool CanWrite()
+		public virtual bool CanWrite()
 		{
 			return Item.CanWriteCell(Column);
 		}
@@ -57,7 +64,7 @@ namespace Jalnora.Common.Controls.Editors
 		/// <summary>
 		/// A required cell left empty removes its item.
 		/// </summary>
-		public bool IsValueRequired()
+		public virtual bool IsValueRequired()
 		{
 			return Item.IsCellValueRequired(Column);
 		}

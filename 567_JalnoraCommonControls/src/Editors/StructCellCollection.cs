@@ -1,11 +1,12 @@
+using System.Collections;
 using System.Collections.Generic;
 
 namespace Jalnora.Common.Controls.Editors
 {
 	/// <summary>
-	/// The cells of an item, one per editor column, made when first asked for.
+	/// The cells of an item, one per editor column, made by the item (CreateCell) when first asked for.
 	/// </summary>
-	public class StructCellCollection
+	public class StructCellCollection : IEnumerable<StructCell>
 	{
 		StructItem m_Item;
 		Dictionary<StructColumn, StructCell> m_Cells = new Dictionary<StructColumn, StructCell>();
@@ -22,7 +23,7 @@ namespace Jalnora.Common.Controls.Editors
 				StructCell cell;
 				if (!m_Cells.TryGetValue(column, out cell))
 				{
-					cell = new StructCell(m_Item, column);
+					cell = m_Item.NewCell(column);
 					m_Cells.Add(column, cell);
 				}
 				return cell;
@@ -45,6 +46,20 @@ namespace Jalnora.Common.Controls.Editors
 				}
 				return values;
 			}
+		}
+
+		/// <summary>
+		/// The cells in the order of the editor's columns.
+		/// </summary>
+		public IEnumerator<StructCell> GetEnumerator()
+		{
+			foreach (StructColumn column in m_Item.Editor.Columns)
+				yield return this[column];
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return GetEnumerator();
 		}
 	}
 }

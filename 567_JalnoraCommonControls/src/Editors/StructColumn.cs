@@ -29,6 +29,8 @@ namespace Jalnora.Common.Controls.Editors
 		/// <summary>The column's place among the shown columns, -1 when hidden.</summary>
 		public int VisibleIndex { get; set; }
 		public int Index { get; internal set; }
+		/// <summary>The place among all the editor's columns, shown or not (344's VirtualItem labels the first).</summary>
+		public int AbsoluteIndex { get { return Index; } }
 		public bool AllowSort { get; set; }
 		public bool TabStop { get; set; }
 		public bool TabStopEditing { get; set; }

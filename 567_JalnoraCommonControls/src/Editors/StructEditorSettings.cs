@@ -11,6 +11,9 @@ namespace Jalnora.Common.Controls.Editors
 		public bool SupportIndent { get; set; }
 		public bool SupportReorder { get; set; } = true;
 		public bool SupportDrag { get; set; } = true;
+		// copy and paste of items (344's StructEditorPlus; a derived editor answers the paste query itself)
+		public bool SupportCopy { get; set; } = true;
+		public bool SupportPaste { get; set; } = true;
 		public bool EditOnEnter { get; set; }
 		public bool InsertAfterLastColumn { get; set; }
 	}

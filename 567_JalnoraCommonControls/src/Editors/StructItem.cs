@@ -185,6 +185,30 @@ namespace Jalnora.Common.Controls.Editors
 		#endregion
 
 		#region Cells
+		/// <summary>
+		/// The cell of this item in the column: by default one that reads through the item's cell
+		/// members (GetCellValue, CanReadCell, ...); items give their own cells (StructCellDefault,
+		/// StructCellLabel, the editors' name and type cells).
+		/// </summary>
+		protected virtual StructCell CreateCell(StructColumn column)
+		{
+			return new StructCell(this, column);
+		}
+
+		internal StructCell NewCell(StructColumn column)
+		{
+			return CreateCell(column);
+		}
+
+		/// <summary>
+		/// Whether a change made to the item's selection object outside the grid (a property panel)
+		/// is recorded as an edit of the item; a virtual item (a label row) says no.
+		/// </summary>
+		public virtual bool TrackChangesToSelectionObject()
+		{
+			return true;
+		}
+
 		protected PropertyDescriptor GetCellDescriptor(StructColumn column)
 		{
 			return Data == null ? null : PropertyAccessor.GetDescriptor(Data, column.Name);
@@ -196,11 +220,12 @@ namespace Jalnora.Common.Controls.Editors
 		}
 
 		/// <summary>
-		/// Sets the data object's property and shows the new value in the node.
+		/// Sets the value through the column's cell (by default the data object's property) and
+		/// shows the new value in the node.
 		/// </summary>
 		public virtual void SetCellValue(StructColumn column, object value)
 		{
-			PropertyAccessor.SetValue(Data, column.Name, value);
+			Cells[column].Value = value;
 			UpdateNode();
 		}
 

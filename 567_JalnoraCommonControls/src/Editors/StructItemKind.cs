@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Jalnora.Common.Controls.Editors
 {
 	/// <summary>
@@ -28,6 +30,24 @@ namespace Jalnora.Common.Controls.Editors
 		public string Description
 		{
 			get { return m_Description; }
+		}
+
+		/// <summary>
+		/// The kinds an item of this kind may hold, in the order they go under it (the editors'
+		/// ItemKind classes fill them).
+		/// </summary>
+		public List<StructItemKind> Children { get; } = new List<StructItemKind>();
+
+		/// <summary>
+		/// The kind of a virtual item (a label row, e.g. "Parameters"), holding items of the kinds given
+		/// (344's VirtualItem).
+		/// </summary>
+		public static StructItemKind Virtual(string id, string description, IEnumerable<StructItemKind> childrenKinds)
+		{
+			StructItemKind kind = new StructItemKind(id, description);
+			if (childrenKinds != null)
+				kind.Children.AddRange(childrenKinds);
+			return kind;
 		}
 
 		public bool Matches(StructItemKind kind)

@@ -8,6 +8,7 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.Protection;
 using Jalnora.Elderen.UI.Resources;
 using Elderen.Win.Resources;
+using Messages = Elderen.Win.Resources.Messages;
 
 namespace LicenseExpiry
 {

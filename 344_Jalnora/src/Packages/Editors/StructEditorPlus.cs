@@ -21,6 +21,7 @@ using Jalnora.FrameworkDE.FindReplace;
 using Jalnora.Udm.Framework;
 using DevExpress.XtraEditors;
 using Jalnora.Common.Helpers.Structure;
+using FindForm = Jalnora.Architecture.UI.Framework.Services.FindForm;
 
 namespace Jalnora.Packages.Editors
 {

@@ -19,6 +19,7 @@ using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Layers.Framework;
 using Jalnora.Architecture.Common.Services;
 using Elderen.Win.Resources;
+using Messages = Elderen.Win.Resources.Messages;
 
 namespace Elderen.Win
 {

@@ -91,7 +91,9 @@ namespace Jalnora.Common.Framework.Commands
 			// the kinds of context 509's output panes give the compare command
 			SelectionTarget, Command, ExplicitContext,
 			// the UI element a command is asked about (e.g. the main window's tab menu)
-			UIContext
+			UIContext,
+			// the active editor's commands, whose context the editor may replace by its selection (344's StructEditorPlus)
+			ActiveEditor
 		}
 
 		public static CommandData Empty

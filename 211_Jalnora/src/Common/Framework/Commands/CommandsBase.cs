@@ -29,7 +29,9 @@ namespace Jalnora.Common.Framework.Commands
 		Supported = Disabled,
 		Available = Disabled,
 		Unsupported = Invisible,
-		Hidden = Invisible
+		Hidden = Invisible,
+		// 344's StructEditorPlus: the state a query starts from before a handler answers
+		NotSupported = Invisible
 	}
 
 	/// <summary>

@@ -38,6 +38,7 @@ using GeneXusAuthentication;
 using PackageManagement;
 using Localization2;
 using Elderen.Win.Resources;
+using Messages = Elderen.Win.Resources.Messages;
 
 namespace Elderen.Win.Managers
 {

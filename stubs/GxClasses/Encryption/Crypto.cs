@@ -14,6 +14,20 @@ namespace GeneXus.Encryption
 		}
 
 		/// <summary>
+		/// The site's own key, the same for every session (634's pwfgetappurl encrypts a link's
+		/// parameters with it when the site encrypts them with one key for all): the "SITEKEY" setting
+		/// when it holds a key of 32 hex digits, else the server key.
+		/// </summary>
+		public static string GetSiteKey()
+		{
+			string key;
+			if (GeneXus.Configuration.Config.GetValueOf("SITEKEY", out key) && key != null
+				&& System.Text.RegularExpressions.Regex.IsMatch(key.Trim(), "^[0-9A-Fa-f]{32}$"))
+				return key.Trim().ToUpperInvariant();
+			return GetServerKey();
+		}
+
+		/// <summary>
 		/// A new random 128-bit key as 32 hex digits, as the keys CryptoImpl takes.
 		/// </summary>
 		public static string GetEncryptionKey()

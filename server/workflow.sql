@@ -78,3 +78,15 @@ CREATE TABLE IF NOT EXISTS WFPref (
   WFPrefId smallint PRIMARY KEY,
   WFPrefValue varchar(100) NOT NULL
 );
+-- The preferences' other columns, which 454's pwfgetserverpreferences lists (with defaults, so that
+-- the rows the other programs write by id and value alone stay valid; is-password may be null).
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefType char(1) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefName varchar(100) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefDsc varchar(254) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefVis char(1) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefDepId smallint NOT NULL DEFAULT 0;
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefDepVal varchar(100) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefDefValue varchar(100) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefDef char(1) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefIsPwd char(1);
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefCtrlType char(1) NOT NULL DEFAULT '';

@@ -15,16 +15,16 @@ namespace GeneXus.Encryption
 
 		/// <summary>
 		/// The site's own key, the same for every session (634's pwfgetappurl encrypts a link's
-		/// parameters with it when the site encrypts them with one key for all): the "SITEKEY" setting
-		/// when it holds a key of 32 hex digits, else the server key.
+		/// parameters with it when the site encrypts them with one key for all): the "SITEKEY"
+		/// setting as the site is configured with it, else "" (no site key is set, and the
+		/// encryption then refuses the empty key).
 		/// </summary>
 		public static string GetSiteKey()
 		{
 			string key;
-			if (GeneXus.Configuration.Config.GetValueOf("SITEKEY", out key) && key != null
-				&& System.Text.RegularExpressions.Regex.IsMatch(key.Trim(), "^[0-9A-Fa-f]{32}$"))
-				return key.Trim().ToUpperInvariant();
-			return GetServerKey();
+			if (GeneXus.Configuration.Config.GetValueOf("SITEKEY", out key) && key != null)
+				return key.Trim();
+			return string.Empty;
 		}
 
 		/// <summary>

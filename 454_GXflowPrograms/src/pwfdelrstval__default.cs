@@ -3,7 +3,6 @@ using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GXType = IBM.Data.DB2.DB2Type;
 
 namespace GXflow.Programs
 {

@@ -28,5 +28,9 @@ namespace GeneXus.Data
 		public const int GX_MASKDATABASENULL = 8192;
 		public const int GX_MASKNOTNULLCHECK = 16384;
 		public const int GX_MASKCURSSCROLLRO = 32768;
+
+		// The masks the workflow's DB2 cursors (issue 19) name: an output of another type, duplicates.
+		public const int GX_MASKOUTTYPEMISMATCH = 65536;
+		public const int GX_MASKOUTDUPLICATES = 131072;
 	}
 }

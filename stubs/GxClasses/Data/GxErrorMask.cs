@@ -31,5 +31,8 @@ namespace GeneXus.Data
 
 		// The reorganization's statements (issue 14): a drop whose object does not exist is no error.
 		public const int GX_MASKOBJEXIST = 65536;
+		// The masks the workflow's DB2 cursors (issue 19) name: an output of another type, duplicates.
+		public const int GX_MASKOUTTYPEMISMATCH = 131072;
+		public const int GX_MASKOUTDUPLICATES = 262144;
 	}
 }

@@ -14,6 +14,20 @@ namespace GeneXus.Encryption
 		}
 
 		/// <summary>
+		/// The site's own key, the same for every session (634's pwfgetappurl encrypts a link's
+		/// parameters with it when the site encrypts them with one key for all): the "SITEKEY"
+		/// setting as the site is configured with it, else "" (no site key is set, and the
+		/// encryption then refuses the empty key).
+		/// </summary>
+		public static string GetSiteKey()
+		{
+			string key;
+			if (GeneXus.Configuration.Config.GetValueOf("SITEKEY", out key) && key != null)
+				return key.Trim();
+			return string.Empty;
+		}
+
+		/// <summary>
 		/// A new random 128-bit key as 32 hex digits, as the keys CryptoImpl takes.
 		/// </summary>
 		public static string GetEncryptionKey()

@@ -1,22 +1,38 @@
 // Stand-in for GeneXus.Data.GxErrorMask of GxClasses.dll, the runtime library of the generated
-// programs: which database errors a cursor's definition masks. The values are flags made for this
-// stand-in (nothing stored compares them); a cursor reports a duplicate key as its status and
-// lets every other error through.
+// programs: which database errors a cursor's definition masks. The generated code of the several
+// generator versions uses it both as numbers (GX_NOMASK + GX_MASKLOOPLOCK, passed where a number is
+// taken) and as a type that numbers are cast to (705's reorg.3.cs sets (GxErrorMask)33 and 36), so
+// the stand-in is a value that converts from a number by a cast and back to a number at once. The
+// casts give three of the values: for the same statements 705's reorg.cs sets GX_NOMASK |
+// GX_MASKLOOPLOCK (33) and GX_MASKNOTFOUND | GX_MASKLOOPLOCK (36), so they are 1, 32 and 4; the
+// others are flags made for this stand-in (nothing stored compares them). A cursor reports a
+// duplicate key as its status and lets every other error through.
 namespace GeneXus.Data
 {
-	public static partial class GxErrorMask
+	public partial struct GxErrorMask
 	{
+		private readonly int mask;
+
+		private GxErrorMask(int mask)
+		{
+			this.mask = mask;
+		}
+
+		public static explicit operator GxErrorMask(int mask) => new GxErrorMask(mask);
+
+		public static implicit operator int(GxErrorMask mask) => mask.mask;
+
 		public const int GX_NOMASK = 1;
-		public const int GX_MASKLOOPLOCK = 2;
-		public const int GX_MASKFOREIGNKEY = 4;
+		public const int GX_MASKLOOPLOCK = 32;
+		public const int GX_MASKFOREIGNKEY = 2;
 
 		// The masks the workflow's (issue 19) and the business application's (issue 20) cursors name,
 		// flags of this stand-in too.
 		public const int GX_ROLLBACKSAVEPOINT = 8;
 		public const int GX_MASKREFRESHCURSOR = 16;
-		public const int GX_MASKNOUPDALLLOCKS = 32;
+		public const int GX_MASKNOUPDALLLOCKS = 128;
 		public const int GX_MASKCHECKDUPLALLPK = 64;
-		public const int GX_MASKNOTFOUND = 128;
+		public const int GX_MASKNOTFOUND = 4;
 		public const int GX_MASKDUPKEY = 256;
 
 		// The access manager's cursors (issue 14): a delete that a read-only database refuses, the

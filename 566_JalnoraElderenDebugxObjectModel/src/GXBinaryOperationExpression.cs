@@ -22,12 +22,12 @@ namespace Jalnora.Elderen.Debugx.ObjectModel
 
         public GXBinaryOperationExpression(GXBinaryOperator binaryOperator)
 		{
-            this.ExpressionType = (GXExpressionType)binaryOperator;
+            this.ExpressionType = (GXExpressionType)(int)binaryOperator;
         }
 
         public GXBinaryOperationExpression(GXExpression leftExpression, GXBinaryOperator binaryOperator, GXExpression rightExpression)
 		{
-            this.ExpressionType = (GXExpressionType)binaryOperator;
+            this.ExpressionType = (GXExpressionType)(int)binaryOperator;
 			m_leftExpression = leftExpression;
 			m_rightExpression = rightExpression;
 		}
@@ -40,8 +40,8 @@ namespace Jalnora.Elderen.Debugx.ObjectModel
 
         public GXBinaryOperator BinaryOperator
         {
-            get { return (GXBinaryOperator)this.ExpressionType; }
-            set { this.ExpressionType = (GXExpressionType)value; }
+            get { return (GXBinaryOperator)(int)this.ExpressionType; }
+            set { this.ExpressionType = (GXExpressionType)(int)value; }
         }
 
         public GXExpression RightExpression

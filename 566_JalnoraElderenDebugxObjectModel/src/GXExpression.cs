@@ -185,16 +185,16 @@ namespace Jalnora.Elderen.Debugx.ObjectModel
 							if (tokenType1 == 23)
 							{
 								string variableName = (argument1.Arguments[0] as FactSimpleArgument).Value;
-								GXVariable variable = owner.Variables[variableName];
+								GXVariable ownerVariable = owner.Variables[variableName];
 								string propertyName = (argument2.Arguments[0] as FactSimpleArgument).Value;
-								expression = new GXVariablePropertyExpression(variable, propertyName);
+								expression = new GXVariablePropertyExpression(ownerVariable, propertyName);
 							}
 							else if (tokenType1 == 2)
 							{
 								int attributeNumber = Util.ToNumber((argument1.Arguments[0] as FactSimpleArgument).Value);
-								GXAttribute attribute = owner.Attributes[attributeNumber];
+								GXAttribute ownerAttribute = owner.Attributes[attributeNumber];
 								string propertyName = (argument2.Arguments[0] as FactSimpleArgument).Value;
-								expression = new GXAttributePropertyExpression(attribute, propertyName);
+								expression = new GXAttributePropertyExpression(ownerAttribute, propertyName);
 							}
 							else
 							{

@@ -15,7 +15,7 @@ namespace Jalnora.Elderen.Debugx.ObjectModel
         public GXUnaryOperationExpression()
 		{
             // The parameterless form keeps UNKNOWN, so ToFacts throws until UnaryOperator is set.
-            this.ExpressionType = (GXExpressionType)GXUnaryOperator.UNKNOWN;
+            this.ExpressionType = (GXExpressionType)(int)GXUnaryOperator.UNKNOWN;
         }
 
         public GXUnaryOperationExpression(GXUnaryOperator unaryOperator)
@@ -24,7 +24,7 @@ namespace Jalnora.Elderen.Debugx.ObjectModel
             {
                 throw new ArgumentException("Invalid parameter", "unaryOperator");
             }
-            this.ExpressionType = (GXExpressionType)unaryOperator;
+            this.ExpressionType = (GXExpressionType)(int)unaryOperator;
         }
 
         public GXUnaryOperationExpression(GXUnaryOperator unaryOperator, GXExpression expression)
@@ -34,14 +34,14 @@ namespace Jalnora.Elderen.Debugx.ObjectModel
                 throw new ArgumentException("Invalid parameter", "unaryOperator");
             }
             CheckNotNullArgument(expression, "expression");
-            this.ExpressionType = (GXExpressionType)unaryOperator;
+            this.ExpressionType = (GXExpressionType)(int)unaryOperator;
             m_expression = expression;
 		}
 
         public GXUnaryOperator UnaryOperator
         {
-            get { return (GXUnaryOperator)this.ExpressionType; }
-            set { this.ExpressionType = (GXExpressionType)value; }
+            get { return (GXUnaryOperator)(int)this.ExpressionType; }
+            set { this.ExpressionType = (GXExpressionType)(int)value; }
         }
 
         public GXExpression Expression

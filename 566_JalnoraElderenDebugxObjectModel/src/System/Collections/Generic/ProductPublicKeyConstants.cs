@@ -1,3 +1,5 @@
+// The two constant classes below repeat 548_part/src/ProductConstants.cs and 617_SpcParser/src/ProductObsoleteConstants.cs, which are built.
+#if false
 // Do not change this file ...
 class ProductPublicKeyConstants
 {
@@ -26,6 +28,7 @@ class ProductObsoleteConstants
     public const bool OBSOLETE_FROM_18_ERROR = true;
 }
 
+#endif
 // -------------------------------------
 namespace System.Collections.Generic
 {

@@ -22,7 +22,7 @@ namespace Jalnora.Elderen.Debugx.SpcParser
         {
         }
 
-        public Fact(string name, FactArgument[] arguments)
+        public Fact(string name, params FactArgument[] arguments)
             : this(name, arguments == null ? new List<FactArgument>() : new List<FactArgument>(arguments))
         {
         }

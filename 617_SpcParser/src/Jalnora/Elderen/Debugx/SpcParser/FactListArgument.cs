@@ -16,7 +16,7 @@ namespace Jalnora.Elderen.Debugx.SpcParser
         {
         }
 
-        public FactListArgument(FactArgument[] arguments)
+        public FactListArgument(params FactArgument[] arguments)
             : this(arguments == null ? new List<FactArgument>() : new List<FactArgument>(arguments))
         {
         }

@@ -4,9 +4,9 @@ using Jalnora.Architecture.Common.Objects;
 namespace Jalnora.Architecture.UI.Framework.Objects
 {
 	/// <summary>
-	/// A part of a document.
+	/// A part of a document; its editor reads the part's data through IViewed.GetData.
 	/// </summary>
-	public interface IGxDocumentPart
+	public interface IGxDocumentPart : IViewed
 	{
 		KBObjectPart Part { get; }
 		Guid Type { get; }

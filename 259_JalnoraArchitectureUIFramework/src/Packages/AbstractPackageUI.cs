@@ -21,6 +21,7 @@ namespace Jalnora.Architecture.UI.Framework.Packages
 	{
 		private readonly CommandTargetChain m_Commands = new CommandTargetChain();
 		private readonly Dictionary<Guid, Func<IToolWindow>> m_ToolWindows = new Dictionary<Guid, Func<IToolWindow>>();
+		private readonly Dictionary<Guid, Func<IGxView>> m_Editors = new Dictionary<Guid, Func<IGxView>>();
 
 		protected void AddCommand(CommandKey commandKey, ExecHandler executionHandler)
 		{
@@ -108,9 +109,24 @@ namespace Jalnora.Architecture.UI.Framework.Packages
 			return new IModelTreeNode[0];
 		}
 
+		/// <summary>
+		/// Written from its callers (the packages' Initialize: 539's TableEditor package, 664, 706,
+		/// 431, 451, 382, 724, 167): the part type is edited by a new T, created each time the
+		/// editor manager asks this package for a view of the part type (GetView). A later editor
+		/// for the same part type replaces the earlier one.
+		/// </summary>
+		public void AddEditor<T>(Guid partType) where T : IGxView, new()
+		{
+			m_Editors[partType] = () => new T();
+		}
+
+		/// <summary>
+		/// A new editor of the part type, or null for a part type this package added no editor for.
+		/// </summary>
 		public virtual IGxView GetView(Guid partId)
 		{
-			return null;
+			Func<IGxView> create;
+			return m_Editors.TryGetValue(partId, out create) ? create() : null;
 		}
 
 		public virtual IGxPartController GetViewController(Guid partId)

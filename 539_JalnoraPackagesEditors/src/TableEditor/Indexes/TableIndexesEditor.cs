@@ -12,14 +12,12 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.Common.Objects;
 
 using Jalnora.Editors.Common;
-using Jalnora.Editors.Common.ItemEditors;
 
 
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 
-using Jalnora.Packages.Editors.Common.ItemEditors;
 
 
 

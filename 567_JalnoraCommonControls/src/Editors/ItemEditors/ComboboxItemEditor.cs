@@ -32,13 +32,23 @@ namespace Jalnora.Common.Controls.Editors.ItemEditors
 		{
 			base.ActivatingEditor(cell);
 
-			RepositoryItem.Items.Clear();
-			Type valueType = cell.ValueType;
+			CustomizeCombobox(RepositoryItem);
+		}
+
+		/// <summary>
+		/// Written from its callers (the combo item editors of 539's table and data view editors,
+		/// 168's ExternalObjectStructureEditor): fills the list for the cell being edited (Cell);
+		/// by default the values of the cell's enum type.
+		/// </summary>
+		protected virtual void CustomizeCombobox(RepositoryItemComboBox combo)
+		{
+			combo.Items.Clear();
+			Type valueType = Cell.ValueType;
 			if (valueType != null && valueType.IsEnum)
 			{
 				foreach (object value in Enum.GetValues(valueType))
 				{
-					RepositoryItem.Items.Add(value);
+					combo.Items.Add(value);
 				}
 			}
 		}

@@ -2,7 +2,6 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.UI.Resources;
 using Jalnora.Common.Controls.Editors.ItemEditors;
 using Jalnora.Common.Controls.Editors;
-using Jalnora.Common.Controls.Editors.Items;
 using DevExpress.XtraEditors.Repository;
 using Jalnora.Packages.Editors.TableEditor.Indexes.Items;
 

@@ -250,6 +250,28 @@ CREATE TABLE IF NOT EXISTS "GARNEREN" (
   PRIMARY KEY ("tbCountry", "VELRANEXGrupoID", "VELRANEXCodigo", "INT_Agente", "INT_TipoDocto", "INT_Numero", "INT_Rut")
 );
 
+-- GARNERENCleaning: the review entries of the data-cleaning events of a workshop order (int_creaevento,
+-- 047): one a line of the order, the field, its original and corrected values, the verdict (INT_EventoOK)
+-- and who gave it when; its columns are those its helper's cursors read and write.
+CREATE TABLE IF NOT EXISTS "GARNERENCleaning" (
+  "tbCountry" char(3),
+  "VELRANEXGrupoID" char(20),
+  "VELRANEXCodigo" integer,
+  "INT_Agente" integer,
+  "INT_TipoDocto" char(3),
+  "INT_Numero" char(10),
+  "INT_Rut" char(10),
+  "INT_EventoLinea" smallint,
+  "INT_EventoCampo" varchar(40),
+  "INT_EventoOriginal" varchar(1024),
+  "INT_EventoCorregido" varchar(1024),
+  "INT_EventoOK" char(1),
+  "INT_EventoUsuario" varchar(40),
+  "INT_EventoFecha" date,
+  "INT_EventoHora" char(8),
+  PRIMARY KEY ("tbCountry", "VELRANEXGrupoID", "VELRANEXCodigo", "INT_Agente", "INT_TipoDocto", "INT_Numero", "INT_Rut", "INT_EventoLinea")
+);
+
 -- Correos: the mail configurations that penviocorreos (058) sends with, one row a code (sender,
 -- SMTP server, port, security, authentication, subject, body and footer), and CorreosLinea, the
 -- recipients of each (CorreosLineaPara: TO, CC or BCC).

@@ -47,6 +47,8 @@ namespace Jalnora.Udm.Framework
 			public static readonly Guid KnowledgeBaseVersion = new Guid("00000000-0000-0000-0000-000000000010");
 			// The user entity type (KBUser); made for this build, nothing in the tree gives it.
 			public static readonly Guid User = new Guid("8116ac4b-9165-4d46-8e04-801d38453694");
+			// A version's revision (KBVersionRevision, the entity type it is created with); named by 670's CommitReminderEntity.
+			public static readonly Guid KnowledgeBaseRevision = typeof(Jalnora.Architecture.Common.Objects.KBVersionRevision).GUID;
 		}
 
 		/// <summary>The type with this Guid in the knowledge base; null when it has none.</summary>

@@ -44,9 +44,9 @@ namespace NormeTra
                     throw new ApplicationException(this.m_blException.Message, this.m_blException);
                 }
 
-                if (!Connector.IsBLStarted)
+                if (!Jalnora.Core.Connector.IsBLStarted)
                 {
-                    throw new BLNotStartedException(Connector.StartError);   
+                    throw new BLNotStartedException(Jalnora.Core.Connector.StartError);   
                 }                
 
 				ServerLogger.ApplicationStarted();

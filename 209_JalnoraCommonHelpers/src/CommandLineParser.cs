@@ -56,13 +56,38 @@ namespace Jalnora.Common.Helpers
 
 		public void Parse(string[] args)
 		{
+			Parse(args, false);
+		}
+
+		/// <summary>
+		/// A derived parser overrides this to work on the filled fields (325's InstallCommandParser
+		/// maps its command word to an operation); ignoreFirstArg skips the first argument. A bare
+		/// argument (no '/' or '-') fills the next field marked MatchPosition, in field order.
+		/// </summary>
+		protected virtual void Parse(string[] args, bool ignoreFirstArg)
+		{
 			List<FieldInfo> given = new List<FieldInfo>();
-			for (int i = 0; i < args.Length; i++)
+			Queue<FieldInfo> positional = new Queue<FieldInfo>();
+			foreach (FieldInfo field in GetOptionFields())
+			{
+				if (GetUsageAttribute(field).MatchPosition)
+				{
+					positional.Enqueue(field);
+				}
+			}
+			for (int i = ignoreFirstArg ? 1 : 0; i < args.Length; i++)
 			{
 				string arg = args[i];
 				if (arg.Length < 2 || (arg[0] != '/' && arg[0] != '-'))
 				{
-					throw new UsageException(string.Format("Unexpected argument '{0}'.", arg));
+					if (positional.Count == 0)
+					{
+						throw new UsageException(string.Format("Unexpected argument '{0}'.", arg));
+					}
+					FieldInfo positionField = positional.Dequeue();
+					SetValue(positionField, arg);
+					given.Add(positionField);
+					continue;
 				}
 				int separator = arg.IndexOfAny(new char[] { ':', '=' });
 				string name = separator < 0 ? arg.Substring(1) : arg.Substring(1, separator - 1);
@@ -90,7 +115,7 @@ namespace Jalnora.Common.Helpers
 						}
 						value = args[++i];
 					}
-					field.SetValue(this, ConvertValue(value, field.FieldType));
+					SetValue(field, value);
 				}
 				given.Add(field);
 			}
@@ -101,6 +126,16 @@ namespace Jalnora.Common.Helpers
 					throw new UsageException(string.Format("Option '{0}' is required.", field.Name));
 				}
 			}
+		}
+
+		private void SetValue(FieldInfo field, string value)
+		{
+			string legalValues = GetUsageAttribute(field).LegalValues;
+			if (legalValues != null && !System.Text.RegularExpressions.Regex.IsMatch(value, legalValues))
+			{
+				throw new UsageException(value, string.Format("Not a legal value of '{0}'", field.Name));
+			}
+			field.SetValue(this, ConvertValue(value, field.FieldType));
 		}
 
 		public string GetUsage()
@@ -134,8 +169,12 @@ namespace Jalnora.Common.Helpers
 		{
 			foreach (FieldInfo field in GetOptionFields())
 			{
-				string alternateName = GetUsageAttribute(field).AlternateName1;
-				if (string.Equals(field.Name, name, StringComparison.OrdinalIgnoreCase) || string.Equals(alternateName, name, StringComparison.OrdinalIgnoreCase))
+				UsageAttribute attribute = GetUsageAttribute(field);
+				if (attribute.MatchPosition)
+				{
+					continue;
+				}
+				if (string.Equals(field.Name, name, StringComparison.OrdinalIgnoreCase) || string.Equals(attribute.AlternateName1, name, StringComparison.OrdinalIgnoreCase))
 				{
 					return field;
 				}
@@ -230,6 +269,24 @@ namespace Jalnora.Common.Helpers
 			public bool Hidden { get; set; }
 
 			public string AlternateName1 { get; set; }
+
+			/// <summary>
+			/// Filled from a bare argument by its position (325's command word), not by name.
+			/// </summary>
+			public bool MatchPosition { get; set; }
+
+			/// <summary>
+			/// A regular expression the value must match (325's command word: list, add, remove or update).
+			/// </summary>
+			public string LegalValues { get; set; }
+		}
+
+		/// <summary>
+		/// A public field that is no option (325's InstallCommandParser.Operation, set from Command).
+		/// </summary>
+		[AttributeUsage(AttributeTargets.Field)]
+		public sealed class NoUsageAttribute : Attribute
+		{
 		}
 
 		/// <summary>
@@ -267,6 +324,13 @@ namespace Jalnora.Common.Helpers
 			}
 
 			public UsageException(string message, Exception innerException) : base(message, innerException)
+			{
+			}
+
+			/// <summary>
+			/// The argument at fault and what is wrong with it (325: a command word not recognized).
+			/// </summary>
+			public UsageException(string argument, string message) : base(string.Format("{0}: '{1}'.", message, argument))
 			{
 			}
 		}

@@ -1,5 +1,6 @@
 using System;
 using EldeRen.Server.InstanceManager.Core;
+using Jalnora.Common.Helpers;
 
 namespace EldeRen.Server.Install
 {

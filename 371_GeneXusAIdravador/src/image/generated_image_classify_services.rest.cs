@@ -57,7 +57,7 @@ namespace GeneXus.AI.dravador.image {
 				// The caller's Messages are copied into the working collection, so messages that
 				// came in are kept and the procedure adds to them.
 				Messages.LoadCollection(gxTv_Messages_outMessages_gsi);
-				GXBaseCollection<GeneXus.AI.dravador.image.SdtOutputLabel> gxTv_SdtOutputLabel_1_slabels_gsi = new GXBaseCollection<GeneXus.AI.dravador.image.SdtOutputLabel>();
+				GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel> gxTv_SdtOutputLabel_1_slabels_gsi = new GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel>();
 				// The procedure replaces the label collection through its out parameter, so the
 				// one built just above is never what gets returned.
 				worker.execute(image, gxTv_provider_gsi, ref gxTv_Messages_outMessages_gsi, out gxTv_SdtOutputLabel_1_slabels_gsi );

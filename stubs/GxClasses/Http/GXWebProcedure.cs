@@ -17,6 +17,16 @@ namespace GeneXus.Http
 		}
 
 		/// <summary>
+		/// Submits this procedure's own work (its ExecutePrivate) to run on a pool thread, as a
+		/// procedure's executeSubmit does.
+		/// </summary>
+		protected void SubmitImpl()
+		{
+			initialize();
+			Submit(state => ((GXWebProcedure)state).ExecutePrivate(), this);
+		}
+
+		/// <summary>
 		/// Ends the call, as a procedure's does: the request served as the main program writes out
 		/// the log its errors went to.
 		/// </summary>

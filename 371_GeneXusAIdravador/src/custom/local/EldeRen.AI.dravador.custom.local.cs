@@ -206,22 +206,22 @@ namespace GeneXus.AI.dravador.custom.local
 						GXt_int3 = context.FileIOInstance.dfrgnum( out  GXt_decimal5) ;
 						AV38rNumeric = (short)(System.Math.Round(GXt_decimal5, 18, MidpointRounding.ToEven));
 						AV36ret = GXt_int3;
-						AV46trueDataOutput.gxTpr_Region.gxTpr_Top = (int)(AV38rNumeric);
+						AV46trueDataOutput.gxTpr_Region.gxTpr_Top = (short)(AV38rNumeric);
 						GXt_decimal5 = (decimal)(AV38rNumeric);
 						GXt_int3 = context.FileIOInstance.dfrgnum( out  GXt_decimal5) ;
 						AV38rNumeric = (short)(System.Math.Round(GXt_decimal5, 18, MidpointRounding.ToEven));
 						AV36ret = GXt_int3;
-						AV46trueDataOutput.gxTpr_Region.gxTpr_Left = (int)(AV38rNumeric);
+						AV46trueDataOutput.gxTpr_Region.gxTpr_Left = (short)(AV38rNumeric);
 						GXt_decimal5 = (decimal)(AV38rNumeric);
 						GXt_int3 = context.FileIOInstance.dfrgnum( out  GXt_decimal5) ;
 						AV38rNumeric = (short)(System.Math.Round(GXt_decimal5, 18, MidpointRounding.ToEven));
 						AV36ret = GXt_int3;
-						AV46trueDataOutput.gxTpr_Region.gxTpr_Width = (int)(AV38rNumeric);
+						AV46trueDataOutput.gxTpr_Region.gxTpr_Width = (short)(AV38rNumeric);
 						GXt_decimal5 = (decimal)(AV38rNumeric);
 						GXt_int3 = context.FileIOInstance.dfrgnum( out  GXt_decimal5) ;
 						AV38rNumeric = (short)(System.Math.Round(GXt_decimal5, 18, MidpointRounding.ToEven));
 						AV36ret = GXt_int3;
-						AV46trueDataOutput.gxTpr_Region.gxTpr_Height = (int)(AV38rNumeric);
+						AV46trueDataOutput.gxTpr_Region.gxTpr_Height = (short)(AV38rNumeric);
 						// IoU is recorded only when both boxes have a positive size, so union is
 						// never zero. For example, true box (0,0,10,10) and predicted box
 						// (5,5,10,10) give an intersection of 5×5=25, a union of 100+100-25=175,

@@ -46,7 +46,7 @@ namespace GeneXus.AI.dravador.image.inference.cloud
 	         // The REST wrapper is unwrapped to the provider object the procedure expects.
 	         GeneXus.AI.dravador.configuration.SdtProvider gx_sdt_provider = (GeneXus.AI.dravador.configuration.SdtProvider)(provider.sdt) ;
 	         GXBaseCollection<GeneXus.Utils.SdtMessages_Message> gxObject_Messages = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message> ();
-	         GXBaseCollection<GeneXus.AI.dravador.image.inference.cloud.SdtOutputRegion> gxObject_OutputRegions = new GXBaseCollection<GeneXus.AI.dravador.image.inference.cloud.SdtOutputRegion> ();
+	         GXBaseCollection<GeneXus.AI.dravador.SdtOutputRegion> gxObject_OutputRegions = new GXBaseCollection<GeneXus.AI.dravador.SdtOutputRegion> ();
 	         // The worker assigns both out collections, replacing the instances created just
 	         // above.
 	         worker.execute(image,gx_sdt_provider, out gxObject_Messages, out gxObject_OutputRegions );

@@ -3,6 +3,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 namespace GeneXus.AI.dravador.image.inference.cloud
 {
    /// <summary>

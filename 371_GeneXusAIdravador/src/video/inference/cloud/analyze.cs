@@ -9,6 +9,7 @@ using GeneXus.AI.dravador.zprovider.mlk.wrap.video;
 using GeneXus.AI.dravador.zprovider.sap.wrap.video;
 using GeneXus.AI.dravador.zprovider.tcn.wrap.video;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -5,7 +5,7 @@ using GeneXus.Core;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Data.NTier;
-using Jalnora.Elderen.Common.Interfaces;using GeneXus.Procedure;
+using GeneXus.Procedure;
 namespace GeneXus.AI.dravador.zprovider.ali.wrap.image
 {
    /// <summary>

@@ -391,14 +391,14 @@ namespace GeneXus.AI.dravador.zprovider.ali.wrap.video {
          AV28rfrfd = new GeneXus.AI.dravador.zprovider.ali.core.api.contentsecurity.SdtQueryResponse_iData_iRes_iFr_iSFace(context);
          AV29rfrfdfa = new GeneXus.AI.dravador.zprovider.ali.core.api.contentsecurity.SdtQueryResponse_iData_iRes_iFr_iSFace_iFace(context);
          AV8label = "";
-         AV21outputRegions = new GXBaseCollection<GeneXus.AI.dravador.video.SdtOutputRegion>( context, "OutputRegion", "DravaDor");
-         AV19outputRegion = new GeneXus.AI.dravador.video.SdtOutputRegion(context);
-         AV20outputRegionInfo = new GeneXus.AI.dravador.video.SdtOutputRegion_Item(context);
+         AV21outputRegions = new GXBaseCollection<GeneXus.AI.dravador.SdtOutputRegion>( context, "OutputRegion", "DravaDor");
+         AV19outputRegion = new GeneXus.AI.dravador.SdtOutputRegion(context);
+         AV20outputRegionInfo = new GeneXus.AI.dravador.SdtOutputRegion_Item(context);
          AV37visitedItem = new GeneXus.Utils.GxKeyValuePair();
          AV30rtd = new GeneXus.AI.dravador.zprovider.ali.core.api.contentsecurity.SdtQueryResponse_iData_iRes_tagData_iDetail(context);
-         AV17outputLabel = new GeneXus.AI.dravador.video.SdtOutputLabel(context);
+         AV17outputLabel = new GeneXus.AI.dravador.SdtOutputLabel(context);
          AV31rtdts = new GeneXus.AI.dravador.zprovider.ali.core.api.contentsecurity.SdtQueryResponse_iData_iRes_tagData_iDetail_iTagSeg(context);
-         AV18outputLabelInfo = new GeneXus.AI.dravador.video.SdtOutputLabel_Item(context);
+         AV18outputLabelInfo = new GeneXus.AI.dravador.SdtOutputLabel_Item(context);
          GXt_char5 = "";
       }
 

@@ -5,7 +5,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.AI.dravador.zprovider.aws.wrap.video
 {
-	public class gxcallback : GeneXus.Procedure.GXWebProcedure, System.Web.SessionState.IRequiresSessionState
+	public class gxcallback : GeneXus.Http.GXWebProcedure, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void webExecute()
 		{

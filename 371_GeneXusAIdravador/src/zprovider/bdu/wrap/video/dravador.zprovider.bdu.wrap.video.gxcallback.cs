@@ -5,6 +5,7 @@ using System.Text;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using GeneXus.Http;
 using GeneXus.AI.dravador.zcommon.debug;
 using GeneXus.AI.dravador.zcommon.debug.custom;
 using GeneXus.AI.dravador.zcommon.json;

@@ -25,20 +25,20 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.audio {
                            string aP1_locale ,
                            GeneXus.AI.dravador.configuration.SdtProvider aP2_provider ,
                            ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP3_Messages ,
-                           out GeneXus.AI.dravador.wrap.audio.SdtOutputText aP4_OutputText )
+                           out GeneXus.AI.dravador.SdtOutputText aP4_OutputText )
       {
          this.AV12audio = aP0_audio;
          this.AV26locale = aP1_locale;
          this.AV19provider = aP2_provider;
          this.AV17Messages = aP3_Messages;
-         this.AV27OutputText = new GeneXus.AI.dravador.wrap.audio.SdtOutputText(context) ;
+         this.AV27OutputText = new GeneXus.AI.dravador.SdtOutputText(context) ;
          initialize();
          ExecutePrivate();
          aP3_Messages=this.AV17Messages;
          aP4_OutputText=this.AV27OutputText;
       }
 
-      public GeneXus.AI.dravador.wrap.audio.SdtOutputText executeUdp( string aP0_audio ,
+      public GeneXus.AI.dravador.SdtOutputText executeUdp( string aP0_audio ,
                                                                        string aP1_locale ,
                                                                        GeneXus.AI.dravador.configuration.SdtProvider aP2_provider ,
                                                                        ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP3_Messages )
@@ -51,13 +51,13 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.audio {
                                  string aP1_locale ,
                                  GeneXus.AI.dravador.configuration.SdtProvider aP2_provider ,
                                  ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP3_Messages ,
-                                 out GeneXus.AI.dravador.wrap.audio.SdtOutputText aP4_OutputText )
+                                 out GeneXus.AI.dravador.SdtOutputText aP4_OutputText )
       {
          this.AV12audio = aP0_audio;
          this.AV26locale = aP1_locale;
          this.AV19provider = aP2_provider;
          this.AV17Messages = aP3_Messages;
-         this.AV27OutputText = new GeneXus.AI.dravador.wrap.audio.SdtOutputText(context) ;
+         this.AV27OutputText = new GeneXus.AI.dravador.SdtOutputText(context) ;
          SubmitImpl();
          aP3_Messages=this.AV17Messages;
          aP4_OutputText=this.AV27OutputText;
@@ -129,7 +129,7 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.audio {
             cleanup();
             return  ;
          }
-         AV27OutputText = new GeneXus.AI.dravador.wrap.audio.SdtOutputText(context) ;
+         AV27OutputText = new GeneXus.AI.dravador.SdtOutputText(context) ;
          AV27OutputText.gxTpr_Text = ((GeneXus.AI.dravador.zprovider.branelor.core.api.speech.customspeechservice.SdtRecognizedSpeech_NBestItem)AV21RecognizedSpeech.gxTpr_Nbest.Item(1)).gxTpr_Display;
          AV27OutputText.gxTpr_Confidence = 1.0M;
          cleanup();
@@ -147,7 +147,7 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.audio {
 
       public override void initialize( )
       {
-         AV27OutputText = new GeneXus.AI.dravador.wrap.audio.SdtOutputText(context);
+         AV27OutputText = new GeneXus.AI.dravador.SdtOutputText(context);
          AV11Properties = new GeneXus.Utils.PrireNor();
          GXt_properties1 = new GeneXus.Utils.PrireNor();
          AV14key = "";
@@ -176,8 +176,8 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.audio {
       private GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP3_Messages ;
       private GeneXus.Utils.PrireNor AV11Properties ;
       private GeneXus.Utils.PrireNor GXt_properties1 ;
-      private GeneXus.AI.dravador.wrap.audio.SdtOutputText aP4_OutputText ;
-      private GeneXus.AI.dravador.wrap.audio.SdtOutputText AV27OutputText ;
+      private GeneXus.AI.dravador.SdtOutputText aP4_OutputText ;
+      private GeneXus.AI.dravador.SdtOutputText AV27OutputText ;
       private GeneXus.AI.dravador.zprovider.branelor.core.api.speech.customspeechservice.SdtRecognizedSpeech AV21RecognizedSpeech ;
       private GeneXus.AI.dravador.zprovider.branelor.core.api.speech.customspeechservice.SdtRecognizedSpeech GXt_SdtRecognizedSpeech3 ;
       private GeneXus.Utils.SdtMessages_Message AV16Message ;

@@ -24,19 +24,19 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.image {
       public void execute( string aP0_image ,
                            GeneXus.AI.dravador.configuration.SdtProvider aP1_provider ,
                            ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP2_Messages ,
-                           out GXBaseCollection<GeneXus.AI.dravador.wrap.image.SdtOutputLabel> aP3_outputLabels )
+                           out GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel> aP3_outputLabels )
       {
          this.AV11image = aP0_image;
          this.AV20provider = aP1_provider;
          this.AV14Messages = aP2_Messages;
-         this.AV17outputLabels = new GXBaseCollection<GeneXus.AI.dravador.wrap.image.SdtOutputLabel>( context, "OutputLabel", "DravaDor") ;
+         this.AV17outputLabels = new GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel>( context, "OutputLabel", "DravaDor") ;
          initialize();
          ExecutePrivate();
          aP2_Messages=this.AV14Messages;
          aP3_outputLabels=this.AV17outputLabels;
       }
 
-      public GXBaseCollection<GeneXus.AI.dravador.wrap.image.SdtOutputLabel> executeUdp( string aP0_image ,
+      public GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel> executeUdp( string aP0_image ,
                                                                                           GeneXus.AI.dravador.configuration.SdtProvider aP1_provider ,
                                                                                           ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP2_Messages )
       {
@@ -47,12 +47,12 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.image {
       public void executeSubmit( string aP0_image ,
                                  GeneXus.AI.dravador.configuration.SdtProvider aP1_provider ,
                                  ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP2_Messages ,
-                                 out GXBaseCollection<GeneXus.AI.dravador.wrap.image.SdtOutputLabel> aP3_outputLabels )
+                                 out GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel> aP3_outputLabels )
       {
          this.AV11image = aP0_image;
          this.AV20provider = aP1_provider;
          this.AV14Messages = aP2_Messages;
-         this.AV17outputLabels = new GXBaseCollection<GeneXus.AI.dravador.wrap.image.SdtOutputLabel>( context, "OutputLabel", "DravaDor") ;
+         this.AV17outputLabels = new GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel>( context, "OutputLabel", "DravaDor") ;
          SubmitImpl();
          aP2_Messages=this.AV14Messages;
          aP3_outputLabels=this.AV17outputLabels;
@@ -130,7 +130,7 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.image {
                while ( AV29GXV2 <= AV24c.gxTpr_Detail.gxTpr_Landmarks.Count )
                {
                   AV25l = ((GeneXus.AI.dravador.zprovider.branelor.core.api.vision.computervision.SdtAnalysis_catItem_detail_landmarksItem)AV24c.gxTpr_Detail.gxTpr_Landmarks.Item(AV29GXV2));
-                  AV16outputLabel = new GeneXus.AI.dravador.wrap.image.SdtOutputLabel(context) ;
+                  AV16outputLabel = new GeneXus.AI.dravador.SdtOutputLabel(context) ;
                   AV16outputLabel.gxTpr_Label = AV24c.gxTpr_Name + ", " + AV25l.gxTpr_Name;
                   AV16outputLabel.gxTpr_Confidence = NumberUtil.Trunc( AV25l.gxTpr_Confidence, 3);
                   AV17outputLabels.Add(AV16outputLabel, 0);
@@ -139,7 +139,7 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.image {
             }
             else
             {
-               AV16outputLabel = new GeneXus.AI.dravador.wrap.image.SdtOutputLabel(context) ;
+               AV16outputLabel = new GeneXus.AI.dravador.SdtOutputLabel(context) ;
                AV16outputLabel.gxTpr_Label = AV24c.gxTpr_Name;
                AV16outputLabel.gxTpr_Confidence = NumberUtil.Trunc( AV24c.gxTpr_Score, 3);
                AV17outputLabels.Add(AV16outputLabel, 0);
@@ -162,7 +162,7 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.image {
 
       public override void initialize( )
       {
-         AV17outputLabels = new GXBaseCollection<GeneXus.AI.dravador.wrap.image.SdtOutputLabel>( context, "OutputLabel", "DravaDor");
+         AV17outputLabels = new GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel>( context, "OutputLabel", "DravaDor");
          AV19Properties = new GeneXus.Utils.PrireNor();
          GXt_properties1 = new GeneXus.Utils.PrireNor();
          AV12key = "";
@@ -180,7 +180,7 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.image {
          AV13Message = new GeneXus.Utils.SdtMessages_Message(context);
          AV24c = new GeneXus.AI.dravador.zprovider.branelor.core.api.vision.computervision.SdtAnalysis_catItem(context);
          AV25l = new GeneXus.AI.dravador.zprovider.branelor.core.api.vision.computervision.SdtAnalysis_catItem_detail_landmarksItem(context);
-         AV16outputLabel = new GeneXus.AI.dravador.wrap.image.SdtOutputLabel(context);
+         AV16outputLabel = new GeneXus.AI.dravador.SdtOutputLabel(context);
       }
 
       private int AV28GXV1 ;
@@ -199,7 +199,7 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.image {
       private GeneXus.AI.dravador.configuration.SdtProvider AV20provider ;
       private GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV14Messages ;
       private GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP2_Messages ;
-      private GeneXus.Utils.GXBaseCollection<GeneXus.AI.dravador.wrap.image.SdtOutputLabel> AV17outputLabels ;
+      private GeneXus.Utils.GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel> AV17outputLabels ;
       private GeneXus.Utils.PrireNor AV19Properties ;
       private GeneXus.Utils.PrireNor GXt_properties1 ;
       private GeneXus.AI.dravador.zprovider.branelor.core.api.vision.computervision.SdtAnalysis AV23Analysis ;
@@ -207,8 +207,8 @@ namespace GeneXus.AI.dravador.zprovider.branelor.wrap.image {
       private GeneXus.Utils.SdtMessages_Message AV13Message ;
       private GeneXus.AI.dravador.zprovider.branelor.core.api.vision.computervision.SdtAnalysis_catItem AV24c ;
       private GeneXus.AI.dravador.zprovider.branelor.core.api.vision.computervision.SdtAnalysis_catItem_detail_landmarksItem AV25l ;
-      private GeneXus.Utils.GXBaseCollection<GeneXus.AI.dravador.wrap.image.SdtOutputLabel> aP3_outputLabels ;
-      private GeneXus.AI.dravador.wrap.image.SdtOutputLabel AV16outputLabel ;
+      private GeneXus.Utils.GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel> aP3_outputLabels ;
+      private GeneXus.AI.dravador.SdtOutputLabel AV16outputLabel ;
    }
 
 }

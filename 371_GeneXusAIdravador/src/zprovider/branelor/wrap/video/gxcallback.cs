@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.AI.dravador.zprovider.branelor.wrap.video
 {

@@ -277,10 +277,10 @@ namespace GeneXus.AI.dravador.zprovider.gcs.wrap.image
 			AV23Message = new GeneXus.Utils.SdtMessages_Message(context);
 			AV29GXV1 = new GXBaseCollection<GeneXus.AI.dravador.zprovider.gcs.core.api.vision.SdtAnnotateImageResponse_iResponses_iFaceAnn>( context, "AnnotateImageResponse.iResponses.iFaceAnn", "");
 			AV15f = new GeneXus.AI.dravador.zprovider.gcs.core.api.vision.SdtAnnotateImageResponse_iResponses_iFaceAnn(context);
-			AV24outputRegion = new GeneXus.AI.dravador.zprovider.gcs.wrap.image.SdtOutputRegion(context);
-			AV25outputRegionInfo = new GeneXus.AI.dravador.zprovider.gcs.wrap.image.SdtOutputRegion_Item(context);
+			AV24outputRegion = new GeneXus.AI.dravador.SdtOutputRegion(context);
+			AV25outputRegionInfo = new GeneXus.AI.dravador.SdtOutputRegion_Item(context);
 			AV22l = new GeneXus.AI.dravador.zprovider.gcs.core.api.vision.SdtAnnotateImageResponse_iResponses_iFaceAnn_iLandmarks(context);
-			GXt_objcol_SdtOutputRegion6 = new GeneXus.Utils.GXBaseCollection<GeneXus.AI.dravador.zprovider.gcs.wrap.image.SdtOutputRegion>( context, "OutputRegion", "DravaDor");
+			GXt_objcol_SdtOutputRegion6 = new GeneXus.Utils.GXBaseCollection<GeneXus.AI.dravador.SdtOutputRegion>( context, "OutputRegion", "DravaDor");
 		}
 
 		private short AV26i ;
@@ -308,10 +308,10 @@ namespace GeneXus.AI.dravador.zprovider.gcs.wrap.image
 		private GeneXus.Utils.SdtMessages_Message AV23Message ;
 		private GXBaseCollection<GeneXus.AI.dravador.zprovider.gcs.core.api.vision.SdtAnnotateImageResponse_iResponses_iFaceAnn> AV29GXV1 ;
 		private GeneXus.AI.dravador.zprovider.gcs.core.api.vision.SdtAnnotateImageResponse_iResponses_iFaceAnn AV15f ;
-		private GeneXus.AI.dravador.zprovider.gcs.wrap.image.SdtOutputRegion AV24outputRegion ;
-		private GeneXus.AI.dravador.zprovider.gcs.wrap.image.SdtOutputRegion_Item AV25outputRegionInfo ;
+		private GeneXus.AI.dravador.SdtOutputRegion AV24outputRegion ;
+		private GeneXus.AI.dravador.SdtOutputRegion_Item AV25outputRegionInfo ;
 		private GeneXus.AI.dravador.zprovider.gcs.core.api.vision.SdtAnnotateImageResponse_iResponses_iFaceAnn_iLandmarks AV22l ;
-		private GXBaseCollection<GeneXus.AI.dravador.zprovider.gcs.wrap.image.SdtOutputRegion> GXt_objcol_SdtOutputRegion6 ;
+		private GXBaseCollection<GeneXus.AI.dravador.SdtOutputRegion> GXt_objcol_SdtOutputRegion6 ;
 		private GXBaseCollection<SdtOutputRegion> aP3_outputRegions ;
 	}
 

@@ -35,19 +35,19 @@ namespace GeneXus.AI.dravador.zprovider.mlk.wrap.image
 		public void execute( string aP0_image ,
 							 GeneXus.AI.dravador.configuration.SdtProvider aP1_provider ,
 							 ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP2_Messages ,
-							 out GXBaseCollection<GeneXus.AI.dravador.zprovider.mlk.wrap.image.SdtOutputLabel> aP3_outputLabels )
+							 out GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel> aP3_outputLabels )
 		{
 			this.AV14image = aP0_image;
 			this.AV21provider = aP1_provider;
 			this.AV17Messages = aP2_Messages;
-			this.AV19outputLabels = new GXBaseCollection<GeneXus.AI.dravador.zprovider.mlk.wrap.image.SdtOutputLabel>( context, "OutputLabel", "DravaDor") ;
+			this.AV19outputLabels = new GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel>( context, "OutputLabel", "DravaDor") ;
 			initialize();
 			ExecutePrivate();
 			aP2_Messages=this.AV17Messages;
 			aP3_outputLabels=this.AV19outputLabels;
 		}
 
-		public GXBaseCollection<GeneXus.AI.dravador.zprovider.mlk.wrap.image.SdtOutputLabel> executeUdp( string aP0_image ,
+		public GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel> executeUdp( string aP0_image ,
 											  GeneXus.AI.dravador.configuration.SdtProvider aP1_provider ,
 											  ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP2_Messages )
 		{
@@ -58,12 +58,12 @@ namespace GeneXus.AI.dravador.zprovider.mlk.wrap.image
 		public void executeSubmit( string aP0_image ,
 								   GeneXus.AI.dravador.configuration.SdtProvider aP1_provider ,
 								   ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP2_Messages ,
-								   out GXBaseCollection<GeneXus.AI.dravador.zprovider.mlk.wrap.image.SdtOutputLabel> aP3_outputLabels )
+								   out GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel> aP3_outputLabels )
 		{
 			this.AV14image = aP0_image;
 			this.AV21provider = aP1_provider;
 			this.AV17Messages = aP2_Messages;
-			this.AV19outputLabels = new GXBaseCollection<GeneXus.AI.dravador.zprovider.mlk.wrap.image.SdtOutputLabel>( context, "OutputLabel", "DravaDor") ;
+			this.AV19outputLabels = new GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel>( context, "OutputLabel", "DravaDor") ;
 			SubmitImpl();
 			aP2_Messages=this.AV17Messages;
 			aP3_outputLabels=this.AV19outputLabels;
@@ -120,7 +120,7 @@ namespace GeneXus.AI.dravador.zprovider.mlk.wrap.image
 					while ( AV26GXV1 <= AV15LabelImages.gxTpr_Result.Count )
 					{
 						AV22r = ((GeneXus.AI.dravador.zprovider.mlk.core.definition.SdtLabelImages_resultItem)AV15LabelImages.gxTpr_Result.Item(AV26GXV1));
-						AV18outputLabel = new GeneXus.AI.dravador.zprovider.mlk.wrap.image.SdtOutputLabel(context);
+						AV18outputLabel = new GeneXus.AI.dravador.SdtOutputLabel(context);
 						AV18outputLabel.gxTpr_Label = AV22r.gxTpr_Text;
 						// Confidence is truncated to 3 decimals, not rounded; 0.98765 becomes
 						// 0.987.
@@ -149,7 +149,7 @@ namespace GeneXus.AI.dravador.zprovider.mlk.wrap.image
 
 		public override void initialize( )
 		{
-			AV19outputLabels = new GXBaseCollection<GeneXus.AI.dravador.zprovider.mlk.wrap.image.SdtOutputLabel>( context, "OutputLabel", "DravaDor");
+			AV19outputLabels = new GXBaseCollection<GeneXus.AI.dravador.SdtOutputLabel>( context, "OutputLabel", "DravaDor");
 			AV20Properties = new PrireNor();
 			GXt_properties1 = new PrireNor();
 			AV10appId = "";
@@ -165,7 +165,7 @@ namespace GeneXus.AI.dravador.zprovider.mlk.wrap.image
 			AV8Log = new GeneXus.Core.genexus.common.SdtLog(context);
 			AV25Pgmname = "";
 			AV22r = new GeneXus.AI.dravador.zprovider.mlk.core.definition.SdtLabelImages_resultItem(context);
-			AV18outputLabel = new GeneXus.AI.dravador.zprovider.mlk.wrap.image.SdtOutputLabel(context);
+			AV18outputLabel = new GeneXus.AI.dravador.SdtOutputLabel(context);
 			// Used as the log source name in the debug line above.
 			AV25Pgmname = "DravaDor.zProvider.MLK.Wrap.Image.Classify";
 			AV25Pgmname = "DravaDor.zProvider.MLK.Wrap.Image.Classify";

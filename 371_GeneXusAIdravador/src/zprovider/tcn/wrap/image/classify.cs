@@ -2,6 +2,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using System;

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -9,6 +9,7 @@ using GeneXus.Web;
 using System.Web.SessionState;
 using System.ServiceModel;
 using GeneXus.Web.Security;
+using GeneXus.Application;
 namespace GeneXus.AI.dravador.zprovider.bdu.core.api.imageclassify
 {
 	/// <summary>

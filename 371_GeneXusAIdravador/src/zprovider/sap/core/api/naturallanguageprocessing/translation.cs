@@ -1,6 +1,7 @@
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using GeneXus.Application;
 using System;
 using System.Data;
 using System.Web;

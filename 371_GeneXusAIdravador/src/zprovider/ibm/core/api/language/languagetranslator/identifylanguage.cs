@@ -195,6 +195,7 @@ namespace GeneXus.AI.dravador.zprovider.ibm.core.api.language.languagetranslator
          GXt_SdtResponse1 = new GeneXus.AI.dravador.zcommon.http.SdtResponse(context);
       }
 
+      private bool returnInSub ;
       private string AV16text ;
       private string AV12key ;
       private string AV19Exception ;

@@ -9,6 +9,7 @@ using Newtonsoft.Json;
 using GeneXus.Application;
 using System.Xml.Serialization;
 using System.Reflection;
+using System.Web.SessionState;
 namespace GeneXus.AI.dravador.zprovider.branelor.core.api.vision.customvision.training
 {
 	/// <summary>

@@ -122,7 +122,7 @@ namespace GeneXus.AI.dravador.custom
 				AV22message.gxTpr_Id = AV21Exception;
 				AV22message.gxTpr_Description = context.GetMessage( GeneXus.AI.dravador.zcommon.gxdomainexception.getDescription(context,AV21Exception), "");
 				AV22message.gxTpr_Description = StringUtil.StringReplace( AV22message.gxTpr_Description, "%1", AV24Pgmname);
-				AV22message.gxTpr_Description = StringUtil.StringReplace( AV22message.gxTpr_Description, "%2", GeneXus.AI.dravador.configuration.gxdomainprovidertype.getDescription(context,(short)(AV16provider.gxTpr_Type)));
+				AV22message.gxTpr_Description = StringUtil.StringReplace( AV22message.gxTpr_Description, "%2", GeneXus.AI.dravador.configuration.gxdomainprovidertype.getDescription(context,(string)(AV16provider.gxTpr_Type)));
 				GXt_char2 = "";
 				new GeneXus.AI.dravador.zcommon.misc.environmentname(context ).execute( out  GXt_char2) ;
 				AV22message.gxTpr_Description = StringUtil.StringReplace( AV22message.gxTpr_Description, "%3", GXt_char2);

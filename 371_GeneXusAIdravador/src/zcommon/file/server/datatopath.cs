@@ -77,7 +77,7 @@ namespace GeneXus.AI.dravador.zcommon.file.server
          GXt_char1 = AV10filePath;
          // The path is derived from the content and content type by localpath, so the same input
          // maps to the same file and a second call overwrites the first.
-         new GeneXus.AI.dravador.zcommon.file.server.localpath(context).execute( AV8content, AV12contentType, "PublicTemp", out  GXt_char1) ;
+         new GeneXus.AI.dravador.zcommon.file.localpath(context).execute( AV8content, AV12contentType, "PublicTemp", out  GXt_char1) ;
          AV10filePath = GXt_char1;
          AV9file.Source = AV10filePath;
          // An existing file at the derived path is removed first so Create starts from an empty

@@ -7,6 +7,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Utils;
+using GeneXus.AI.dravador.zprovider.gcs.core.api.vision;
 namespace GeneXus.AI.dravador.zprovider.gcs.wrap.image
 {
 	/// <summary>

@@ -178,5 +178,39 @@ namespace Parts.Tests
 				GeneXus.Configuration.Config.ConfigFileName = saved;
 			}
 		}
+
+		// 047's int_creaevento, as the homologation and the customer-data checks call it: "C" opens a
+		// pending review entry of an order's field, and a verdict "C" on it stamps the entry and writes
+		// the corrected e-mail to the order, leaving its other columns.
+		[Fact]
+		public void ACorrectedDataCleaningEventWritesTheCorrectionToTheOrder()
+		{
+			string saved = GeneXus.Configuration.Config.ConfigFileName;
+			GeneXus.Configuration.Config.ConfigFileName = Path.Combine(ProgramDir("appoicarga"), "appoicarga.exe.config");
+			try
+			{
+				using (var db = Open())
+				{
+					Sql(db, "DELETE FROM \"GARNERENCleaning\"; DELETE FROM \"GARNEREN\"");
+					Sql(db, "INSERT INTO \"GARNEREN\" (\"tbCountry\", \"VELRANEXGrupoID\", \"VELRANEXCodigo\", \"INT_Agente\", \"INT_TipoDocto\", \"INT_Numero\", \"INT_Rut\", \"INT_Correo\", \"INT_Comuna\") " +
+						"VALUES ('CHL', 'G1', 7, 3, 'OT', '1001', '11111111-1', 'old@mail.cl', 'Maipu')");
+					Action<string, string, string, string> call = (ok, original, corrected, op) =>
+					{
+						string country = "CHL", group = "G1", type = "OT", number = "1001", rut = "11111111-1", field = "CORREO", user = "t";
+						int code = 7, agent = 3;
+						short line = 5;
+						new GeneXus.Programs.int_creaevento(new GeneXus.Application.GxContext()).execute(ref country, ref group, ref code, ref agent, ref type, ref number, ref rut, ref line, ref field, ref ok, ref original, ref corrected, ref user, ref op);
+					};
+					call("", "old@mail.cl", "", "C");
+					call("C", "old@mail.cl", "new@mail.cl", "");
+					Assert.Equal("C new@mail.cl", Sql(db, "SELECT \"INT_EventoOK\" || ' ' || \"INT_EventoCorregido\" FROM \"GARNERENCleaning\""));
+					Assert.Equal("new@mail.cl Maipu", Sql(db, "SELECT \"INT_Correo\" || ' ' || trim(\"INT_Comuna\") FROM \"GARNEREN\""));
+				}
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.ConfigFileName = saved;
+			}
+		}
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for GeneXus.Utils.DateTimeUtil of GxClasses.dll (more of it, for the business
-// application's programs, issue 20): days and months added to a date, days between dates, the end of
-// a date's month, and a date time without its time. The empty date (DateTime.MinValue) stays empty.
+// application's programs, issue 20, and the workflow's calendar, issue 19): days, months and years
+// added to a date, days between dates, the end of a date's month, and a date time without its time.
+// The empty date (DateTime.MinValue) stays empty.
 using System;
 
 namespace GeneXus.Utils
@@ -20,6 +21,11 @@ namespace GeneXus.Utils
 		public static DateTime AddMth(DateTime date, int months)
 		{
 			return date == DateTime.MinValue ? date : date.AddMonths(months);
+		}
+
+		public static DateTime AddYr(DateTime date, int years)
+		{
+			return date == DateTime.MinValue ? date : date.AddYears(years);
 		}
 
 		public static DateTime DateEndOfMonth(DateTime date)

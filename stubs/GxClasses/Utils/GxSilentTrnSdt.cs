@@ -78,18 +78,8 @@ namespace GeneXus.Utils
 			foreach (PropertyInfo from in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
 				if (from.Name.StartsWith("gxTpr_") && source.IsDirty(from.Name.Substring(6)))
 					anyDirty = true;
-			foreach (PropertyInfo target in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
-			{
-				string name = target.Name;
-				if (!name.StartsWith("gxTpr_") || !target.CanWrite || target.GetIndexParameters().Length > 0 || name.EndsWith("_Z")
-					|| name == "gxTpr_Mode" || name == "gxTpr_Initialized" || name == "gxTpr_Modified")
-					continue;
-				if (anyDirty && !source.IsDirty(name.Substring(6)))
-					continue;
-				PropertyInfo from = source.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
-				if (from != null && from.CanRead && target.PropertyType.IsAssignableFrom(from.PropertyType))
-					target.SetValue(this, from.GetValue(source, null), null);
-			}
+			CopyProperties(source, name => !name.EndsWith("_Z") && name != "gxTpr_Mode" && name != "gxTpr_Initialized" && name != "gxTpr_Modified"
+				&& (!anyDirty || source.IsDirty(name.Substring(6))));
 		}
 
 		public virtual void ToJSON(bool includeState, bool includeNonInitialized)

@@ -30,11 +30,18 @@ namespace GeneXus.Utils
 		/// <summary>Copies every gxTpr_ property that the source's type shares with this one.</summary>
 		public virtual void Copy(GxUserType source)
 		{
+			CopyProperties(source, name => true);
+		}
+
+		/// <summary>Copies the gxTpr_ properties that the source's type shares with this one and
+		/// that take, given the property's name.</summary>
+		protected void CopyProperties(GxUserType source, Func<string, bool> take)
+		{
 			if (source == null)
 				return;
 			foreach (PropertyInfo target in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
 			{
-				if (!target.Name.StartsWith("gxTpr_") || !target.CanWrite || target.GetIndexParameters().Length > 0)
+				if (!target.Name.StartsWith("gxTpr_") || !target.CanWrite || target.GetIndexParameters().Length > 0 || !take(target.Name))
 					continue;
 				PropertyInfo from = source.GetType().GetProperty(target.Name, BindingFlags.Public | BindingFlags.Instance);
 				if (from != null && from.CanRead && target.PropertyType.IsAssignableFrom(from.PropertyType))

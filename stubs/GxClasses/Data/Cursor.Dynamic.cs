@@ -46,7 +46,7 @@ namespace GeneXus.Data.NTier.ADO
 		{
 			GXType type; int length;
 			if (parmDef is ParDef parDef) { type = parDef.Type; length = parDef.Length; }
-			else if (parmDef is Object[] def && def.Length > 2 && (def[1] is GXType || def[1] is DB2Type)) { type = TypeOf(def[1]); length = Convert.ToInt32(def[2]); }
+			else if (parmDef is Object[] def && def.Length > 2 && TryTypeOf(def[1], out type)) { length = Convert.ToInt32(def[2]); }
 			else return 0;
 			bool character = type == GXType.Char || type == GXType.NChar || type == GXType.VarChar || type == GXType.NVarChar;
 			return character && length > 0 ? length : 0;
@@ -54,16 +54,21 @@ namespace GeneXus.Data.NTier.ADO
 
 		private static void SetCharacterType(DbParameter parameter, Object parmDef)
 		{
-			GXType type = parmDef is ParDef parDef ? parDef.Type
-				: parmDef is Object[] def && def.Length > 1 && (def[1] is GXType || def[1] is DB2Type) ? TypeOf(def[1]) : GXType.VarChar;
+			GXType type = GXType.VarChar;
+			if (parmDef is ParDef parDef) type = parDef.Type;
+			else if (parmDef is Object[] def && def.Length > 1) TryTypeOf(def[1], out type);
 			if ((type == GXType.Char || type == GXType.NChar) && parameter is Npgsql.NpgsqlParameter npgsql)
 				npgsql.NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Char;
 		}
 
-		/// <summary>A parameter's type as the runtime's GXType (a DB2 cursor names DB2's types).</summary>
-		private static GXType TypeOf(Object type)
+		/// <summary>A parameter's type as the runtime's GXType (a DB2 cursor names DB2's types); false
+		/// when the definition names no type.</summary>
+		private static bool TryTypeOf(Object type, out GXType gxType)
 		{
-			return type is DB2Type db2 ? db2.ToGXType() : (GXType)type;
+			if (type is DB2Type db2) { gxType = db2.ToGXType(); return true; }
+			if (type is GXType t) { gxType = t; return true; }
+			gxType = GXType.VarChar;
+			return false;
 		}
 
 		private static Object Fit(DbParameter parameter, Object value)

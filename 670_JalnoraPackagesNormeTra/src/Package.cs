@@ -29,7 +29,7 @@ using System.Runtime.InteropServices;
 namespace Jalnora.Packages.NormeTra
 {
 	[Guid("C56D8509-4AEF-48bf-8E1E-93C9BFC1C2E4")]
-	public class Package : AbstractPackage, IGxPackageBL
+	public class Package : AbstractPackage, IGxPackageBL, IOperationTypeProvider
 	{
 		public override string Name
 		{
@@ -78,7 +78,7 @@ namespace Jalnora.Packages.NormeTra
 			string name = args.KBVersion.IsFrozen ?
 				Resources.Messages.FormatNewFreezeVersion(args.KBVersion.Name) :
 				Resources.Messages.FormatNewDevelopmentVersion(args.KBVersion.Name);
-			GXServicesHelper.ServerOperation operation = args.KBVersion.IsFrozen ? GXServicesHelper.ServerOperation.CreateFreezedVersion : GXServicesHelper.ServerOperation.CreateNewVersion;
+			GXServicesHelper.ServerOperation operation = args.KBVersion.IsFrozen ? GXServicesHelper.ServerOperation.FreezeCreated : GXServicesHelper.ServerOperation.BranchCreated;
             string user = IdentityHelper.CurrentUser;
 
             GXServicesHelper.CreateRevision(args.Model,
@@ -142,7 +142,7 @@ namespace Jalnora.Packages.NormeTra
                 knowledgeBase.DesignModel.SetNullKBVersion();
             }
 
-            IList<KBVersion> versions = KBVersion.GetAll(knowledgeBase, true);
+            IList<KBVersion> versions = KBVersion.GetAll(knowledgeBase, true).ToList();
             
             foreach (KBVersion kbVersion in versions)
             {
@@ -295,7 +295,9 @@ namespace Jalnora.Packages.NormeTra
 				}
 			}
 		}
-        public override IEnumerable<KBOperationDescriptor> GetOperationDescriptors()
+        public override IOperationTypeProvider GetOperationTypeProvider() { return this; }
+
+        public IEnumerable<KBOperationDescriptor> GetOperationDescriptors()
         {
             return ServerOperations.GetOperationDescriptors();
         }

@@ -7,6 +7,7 @@ using System.Text;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Events.Merge;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.TeamDev;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;

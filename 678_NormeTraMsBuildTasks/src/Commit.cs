@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Jalnora.MsBuild.Common;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Microsoft.Build.Framework;
 using Jalnora.Architecture.BL.Framework.Services;

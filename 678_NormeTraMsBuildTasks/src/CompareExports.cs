@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Jalnora.MsBuild.Common;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using NormeTra.MsBuild.Tasks.Resources;
 using Jalnora.Architecture.BL.Framework.Services;

@@ -5,6 +5,7 @@ using Jalnora.MsBuild.Common;
 using Microsoft.Build.Framework;
 using Elderen.MsBuild.Tasks;
 using Jalnora.Udm.Layers.Common;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using System.IO;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
@@ -244,7 +245,7 @@ namespace NormeTra.MsBuild.Tasks
                     AuthenticationToken = this.ServerToken,
                     KnowledgeBase = this.ServerKBAlias,
                 };
-                serverVersions = BLServices.TeamDevClient.GetVersions(data);
+                serverVersions = BLServices.TeamDevClient.GetVersions(data, false);
                 if (!String.IsNullOrEmpty(ServerVersionName))
                 {
                     // A server name also matches when it has surrounding spaces, so " Release1 "

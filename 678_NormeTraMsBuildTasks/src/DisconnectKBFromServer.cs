@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Jalnora.MsBuild.Common;
 using Elderen.MsBuild.Tasks;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.BL.Framework.Services;
 

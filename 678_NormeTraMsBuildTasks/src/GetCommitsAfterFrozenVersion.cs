@@ -1,4 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.Architecture.BL.Framework.Services;

@@ -1,5 +1,6 @@
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.MsBuild.Common;
@@ -66,7 +67,7 @@ namespace NormeTra.MsBuild.Tasks
                 }
                 finally
                 {
-                    CommonServices.Output.EndSection(c_Output, c_Section, c_Section, result: ok);
+                    CommonServices.Output.EndSection(c_Output, c_Section, c_Section, success: ok);
                     CommonServices.Output.UnselectOutput(c_Output);
                     OutputUnsubscribe();
 

@@ -1,4 +1,5 @@
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.MsBuild.Common;

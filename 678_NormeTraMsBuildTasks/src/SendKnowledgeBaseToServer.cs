@@ -80,7 +80,7 @@ namespace NormeTra.MsBuild.Tasks
                 try
                 {
                     InitializeTask();
-                    Jalnora.Architecture.Common.Services.CommonServices.Output.StartSection(Messages.SendKB, Messages.SendKB);
+                    Jalnora.Architecture.Common.CommonServices.Output.StartSection(Messages.SendKB, Messages.SendKB);
                     List<int> versionIds = new List<int>();
                     // Without FullKB only the current design version is sent; with it every
                     // version returned by KBVersion.GetAll is listed.
@@ -127,7 +127,7 @@ namespace NormeTra.MsBuild.Tasks
                 {
                     // Runs even when an exception was shown, so the output section is always
                     // closed with the final result.
-                    Jalnora.Architecture.Common.Services.CommonServices.Output.EndSection(Messages.SendKB, Messages.SendKB, executed);
+                    Jalnora.Architecture.Common.CommonServices.Output.EndSection(Messages.SendKB, Messages.SendKB, executed);
                     OutputUnsubscribe();
                 }
             }

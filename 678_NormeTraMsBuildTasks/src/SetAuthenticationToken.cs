@@ -1,5 +1,6 @@
 using System;
 using Jalnora.MsBuild.Common;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.BL.Framework.Services;
 using NormeTra.MsBuild.Tasks.Resources;

@@ -7,6 +7,7 @@ using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
 using NormeTra.MsBuild.Tasks.Resources;
 using NormeTra.MsBuild.Tasks.Helpers;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 
 namespace NormeTra.MsBuild.Tasks
@@ -35,7 +36,7 @@ namespace NormeTra.MsBuild.Tasks
                     {
                         // With no version name, the trunk version is used and its name is written
                         // back into VersionName.
-                        ver = BLServices.TeamDevClient.GetVersions(NewData).FirstOrDefault(ver1 => ver1.IsTrunk);
+                        ver = BLServices.TeamDevClient.GetVersions(NewData, false).FirstOrDefault(ver1 => ver1.IsTrunk);
                         VersionName = ver.Name;
                     }
                     else

@@ -39,6 +39,7 @@ using NormeTra.Common.Catalog;
 using NormeTra.Common.Extensions;
 using NormeTra.Common.Helpers;
 using GeneXus.Server.Common;
+using EldeRen.Server.Common;
 
 namespace Jalnora.Packages.NormeTra.Services
 {

@@ -109,6 +109,15 @@ namespace NormeTra.MsBuild.Tasks.Resources {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Deleting Version.
+        /// </summary>
+        public static string DeleteVersion {
+            get {
+                return ResourceManager.GetString("DeleteVersion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Creating Version.
         /// </summary>
         public static string CreateVersion {

@@ -68,7 +68,7 @@ namespace NormeTra.MsBuild.Tasks.Test
 						// earlier copy to diff against.
 						foreach (IRevisionAction task in rev.Actions)
 						{
-							if (task.Operation == Jalnora.Common.Mode.Mod)
+							if (task.Operation == Jalnora.Common.Mode.Modified)
 							{
 								// Each modified object gets its own child task, limited to this
 								// single revision, and shares this task's credentials and build

@@ -3,10 +3,11 @@ using System.Linq;
 
 using Jalnora.MsBuild.Common.Resources;
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
-using static Jalnora.Architecture.Common.Services.CommonServices;
+using static Jalnora.Architecture.Common.CommonServices;
 
 namespace Jalnora.MsBuild.Common
 {
@@ -32,10 +33,10 @@ namespace Jalnora.MsBuild.Common
 				// outer message comes after them all.
 				for (Exception innerEx = ex.InnerException; innerEx != null; innerEx = innerEx.InnerException)
 				{
-					Output.AddErrorLine(innerEx.Message);
+					CommonServices.Output.AddErrorLine(innerEx.Message);
 				}
 				
-				Output.AddErrorLine(ex.Message);
+				CommonServices.Output.AddErrorLine(ex.Message);
 			}
 			catch (Exception e)
 			{

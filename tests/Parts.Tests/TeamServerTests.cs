@@ -145,5 +145,31 @@ namespace Parts.Tests
             new Jalnora.NormeTra.getoperationnamebyid(context).execute(9, out name);
             Assert.Equal("", name);
         }
+
+        // The server's build tasks (678), run as MSBuild runs them: HostedKBs from a project file's
+        // UsingTask under Mono's xbuild. The team development client (197's service, issue 24) is
+        // not registered, so the task stops at NormeTraTask's availability check and fails the build.
+        [Fact]
+        public void HostedKBsTaskRunByMsBuildStopsWithoutTheTeamDevelopmentClient()
+        {
+            string dir = ProgramRun.TempDir();
+            string project = System.IO.Path.Combine(dir, "hosted.proj");
+            System.IO.File.WriteAllText(project, "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\" DefaultTargets=\"List\">" +
+                "<UsingTask TaskName=\"NormeTra.MsBuild.Tasks.HostedKBs\" AssemblyFile=\"" + typeof(NormeTra.MsBuild.Tasks.HostedKBs).Assembly.Location + "\" />" +
+                "<Target Name=\"List\"><HostedKBs ServerUri=\"http://localhost:" + FreePort() + "/v1\" ServerUserName=\"admin\" ServerPassword=\"admin\" /></Target></Project>");
+            var psi = new System.Diagnostics.ProcessStartInfo("xbuild", "/nologo \"" + project + "\"");
+            psi.UseShellExecute = false;
+            psi.WorkingDirectory = dir;
+            psi.RedirectStandardOutput = psi.RedirectStandardError = true;
+            string output;
+            using (var p = System.Diagnostics.Process.Start(psi))
+            {
+                var err = p.StandardError.ReadToEndAsync();
+                output = p.StandardOutput.ReadToEnd() + err.Result;
+                p.WaitForExit();
+            }
+            Assert.Contains("Error executing task HostedKBs: TeamDev is not available", output);
+            Assert.Contains("Build FAILED", output);
+        }
     }
 }

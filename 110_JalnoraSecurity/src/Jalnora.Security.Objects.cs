@@ -969,7 +969,7 @@ namespace Jalnora.Security
 		/// </summary>
 		public void Load(string id)
 		{
-			base.Load((Object)id);
+			base.Load(id);
 		}
 
 		public void AddDescription(GAMDescription item)
@@ -1266,7 +1266,7 @@ namespace Jalnora.Security
 		/// </summary>
 		public void Load(string id)
 		{
-			base.Load((Object)id);
+			base.Load(id);
 		}
 
 		public void AddDescription(GAMDescription item)

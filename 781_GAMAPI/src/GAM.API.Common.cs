@@ -64,7 +64,7 @@ namespace Jalnora.Security.API
 
          gxTv_SdtUserSDT_State = "";
 
-         gxTv_SdtUserSDT_Country = "";
+         gxTv_SdtUserSDT_Country = new SdtCountrySDT(context);
 
          gxTv_SdtUserSDT_Postcode = "";
 
@@ -409,7 +409,7 @@ namespace Jalnora.Security.API
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Country") )
                {
-                  gxTv_SdtUserSDT_Country = oReader.Value;
+                  GXSoapError = gxTv_SdtUserSDT_Country.readxml(oReader, "Country");
                   if ( GXSoapError > 0 )
                   {
                      readOk = 1;
@@ -812,7 +812,7 @@ namespace Jalnora.Security.API
          {
             oWriter.WriteAttribute("xmlns", "GAM");
          }
-         oWriter.WriteElement("Country", StringUtil.RTrim( gxTv_SdtUserSDT_Country));
+         gxTv_SdtUserSDT_Country.writexml(oWriter, "Country", "GAM");
          if ( StringUtil.StrCmp(sNameSpace, "GAM") != 0 )
          {
             oWriter.WriteAttribute("xmlns", "GAM");
@@ -1690,21 +1690,21 @@ namespace Jalnora.Security.API
 
       [SoapElement(ElementName="Country" )]
       [XmlElement(ElementName="Country"   )]
-      public string gxTpr_Country
+      public SdtCountrySDT gxTpr_Country
       {
          get {
             return gxTv_SdtUserSDT_Country ;
          }
 
          set {
-            gxTv_SdtUserSDT_Country = (string)(value);
+            gxTv_SdtUserSDT_Country = (SdtCountrySDT)(value);
          }
 
       }
 
       public void gxTv_SdtUserSDT_Country_SetNull( )
       {
-         gxTv_SdtUserSDT_Country = "";
+         gxTv_SdtUserSDT_Country = new SdtCountrySDT(context);
          return  ;
       }
 
@@ -2355,7 +2355,7 @@ namespace Jalnora.Security.API
          gxTv_SdtUserSDT_Address2 = "";
          gxTv_SdtUserSDT_City = "";
          gxTv_SdtUserSDT_State = "";
-         gxTv_SdtUserSDT_Country = "";
+         gxTv_SdtUserSDT_Country = new SdtCountrySDT(context);
          gxTv_SdtUserSDT_Postcode = "";
          gxTv_SdtUserSDT_Language = "";
          gxTv_SdtUserSDT_Timezone = "";
@@ -2403,7 +2403,7 @@ namespace Jalnora.Security.API
       protected string gxTv_SdtUserSDT_Address2;
       protected string gxTv_SdtUserSDT_City;
       protected string gxTv_SdtUserSDT_State;
-      protected string gxTv_SdtUserSDT_Country;
+      protected SdtCountrySDT gxTv_SdtUserSDT_Country;
       protected string gxTv_SdtUserSDT_Postcode;
       protected string gxTv_SdtUserSDT_Language;
       protected string gxTv_SdtUserSDT_Timezone;

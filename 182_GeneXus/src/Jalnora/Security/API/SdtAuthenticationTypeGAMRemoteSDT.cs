@@ -122,7 +122,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Gamremote" )]
 		[XmlElement(ElementName = "Gamremote"   )]
-		public string gxTpr_Gamremote
+		public SdtAuthenticationGAMRemoteSDT gxTpr_Gamremote
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeGAMRemoteSDT_Gamremote ;
@@ -219,7 +219,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Description = "";
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>( context, "DescriptionSDT", "jalnora.security");
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Functionid = "";
-			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Gamremote = "";
+			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Gamremote = new SdtAuthenticationGAMRemoteSDT(context);
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Impersonate = "";
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeGAMRemoteSDT_Name = "";
@@ -234,7 +234,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Description ;
 		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtAuthenticationTypeGAMRemoteSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Functionid ;
-		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Gamremote ;
+		protected SdtAuthenticationGAMRemoteSDT gxTv_SdtAuthenticationTypeGAMRemoteSDT_Gamremote ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Impersonate ;
 		protected bool gxTv_SdtAuthenticationTypeGAMRemoteSDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteSDT_Name ;

@@ -108,7 +108,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Google" )]
 		[XmlElement(ElementName = "Google"   )]
-		public string gxTpr_Google
+		public SdtAuthenticationGoogleSDT gxTpr_Google
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeGoogleSDT_Google ;
@@ -204,7 +204,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeGoogleSDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeGoogleSDT_Description = "";
 			gxTv_SdtAuthenticationTypeGoogleSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>( context, "DescriptionSDT", "jalnora.security");
-			gxTv_SdtAuthenticationTypeGoogleSDT_Google = "";
+			gxTv_SdtAuthenticationTypeGoogleSDT_Google = new SdtAuthenticationGoogleSDT(context);
 			gxTv_SdtAuthenticationTypeGoogleSDT_Impersonate = "";
 			gxTv_SdtAuthenticationTypeGoogleSDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeGoogleSDT_Name = "";
@@ -218,7 +218,7 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtAuthenticationTypeGoogleSDT_Dateupdated ;
 		protected string gxTv_SdtAuthenticationTypeGoogleSDT_Description ;
 		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtAuthenticationTypeGoogleSDT_Descriptions ;
-		protected string gxTv_SdtAuthenticationTypeGoogleSDT_Google ;
+		protected SdtAuthenticationGoogleSDT gxTv_SdtAuthenticationTypeGoogleSDT_Google ;
 		protected string gxTv_SdtAuthenticationTypeGoogleSDT_Impersonate ;
 		protected bool gxTv_SdtAuthenticationTypeGoogleSDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeGoogleSDT_Name ;

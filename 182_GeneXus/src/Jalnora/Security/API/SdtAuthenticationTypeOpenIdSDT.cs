@@ -178,7 +178,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Openid" )]
 		[XmlElement(ElementName = "Openid"   )]
-		public string gxTpr_Openid
+		public SdtAuthenticationOpenIdSDT gxTpr_Openid
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeOpenIdSDT_Openid ;
@@ -279,7 +279,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Name = "";
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Needusername = false;
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Oauth20 = "";
-			gxTv_SdtAuthenticationTypeOpenIdSDT_Openid = "";
+			gxTv_SdtAuthenticationTypeOpenIdSDT_Openid = new SdtAuthenticationOpenIdSDT(context);
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Redirtoauthenticate = false;
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Smallimagename = "";
 			gxTv_SdtAuthenticationTypeOpenIdSDT_Twitter = "";
@@ -298,7 +298,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAuthenticationTypeOpenIdSDT_Name ;
 		protected bool gxTv_SdtAuthenticationTypeOpenIdSDT_Needusername ;
 		protected string gxTv_SdtAuthenticationTypeOpenIdSDT_Oauth20 ;
-		protected string gxTv_SdtAuthenticationTypeOpenIdSDT_Openid ;
+		protected SdtAuthenticationOpenIdSDT gxTv_SdtAuthenticationTypeOpenIdSDT_Openid ;
 		protected bool gxTv_SdtAuthenticationTypeOpenIdSDT_Redirtoauthenticate ;
 		protected string gxTv_SdtAuthenticationTypeOpenIdSDT_Smallimagename ;
 		protected string gxTv_SdtAuthenticationTypeOpenIdSDT_Twitter ;

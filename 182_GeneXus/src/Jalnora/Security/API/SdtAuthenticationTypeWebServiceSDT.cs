@@ -58,7 +58,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "DateCreated" )]
 		[XmlElement(ElementName = "DateCreated"   )]
-		public string gxTpr_Datecreated
+		public DateTime gxTpr_Datecreated
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeWebServiceSDT_Datecreated ;
@@ -71,7 +71,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "DateUpdated" )]
 		[XmlElement(ElementName = "DateUpdated"   )]
-		public string gxTpr_Dateupdated
+		public DateTime gxTpr_Dateupdated
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeWebServiceSDT_Dateupdated ;
@@ -214,7 +214,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Webservice" )]
 		[XmlElement(ElementName = "Webservice"   )]
-		public string gxTpr_Webservice
+		public SdtAuthenticationWebServiceSDT gxTpr_Webservice
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeWebServiceSDT_Webservice ;
@@ -228,8 +228,8 @@ namespace Jalnora.Security.API
 		public void initialize( )
 		{
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Bigimagename = "";
-			gxTv_SdtAuthenticationTypeWebServiceSDT_Datecreated = "";
-			gxTv_SdtAuthenticationTypeWebServiceSDT_Dateupdated = "";
+			gxTv_SdtAuthenticationTypeWebServiceSDT_Datecreated = DateTime.MinValue;
+			gxTv_SdtAuthenticationTypeWebServiceSDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Description = "";
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Descriptions = new GXBaseCollection<SdtDescriptionSDT>( context, "DescriptionSDT", "jalnora.security");
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Functionid = "";
@@ -240,12 +240,12 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Twofactorauthentication = new SdtTwoFactorAuthenticationSDT(context);
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Usercreated = "";
 			gxTv_SdtAuthenticationTypeWebServiceSDT_Userupdated = "";
-			gxTv_SdtAuthenticationTypeWebServiceSDT_Webservice = "";
+			gxTv_SdtAuthenticationTypeWebServiceSDT_Webservice = new SdtAuthenticationWebServiceSDT(context);
 		}
 
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Bigimagename ;
-		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Datecreated ;
-		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Dateupdated ;
+		protected DateTime gxTv_SdtAuthenticationTypeWebServiceSDT_Datecreated ;
+		protected DateTime gxTv_SdtAuthenticationTypeWebServiceSDT_Dateupdated ;
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Description ;
 		protected GXBaseCollection<SdtDescriptionSDT> gxTv_SdtAuthenticationTypeWebServiceSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Functionid ;
@@ -256,6 +256,6 @@ namespace Jalnora.Security.API
 		protected SdtTwoFactorAuthenticationSDT gxTv_SdtAuthenticationTypeWebServiceSDT_Twofactorauthentication ;
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Usercreated ;
 		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Userupdated ;
-		protected string gxTv_SdtAuthenticationTypeWebServiceSDT_Webservice ;
+		protected SdtAuthenticationWebServiceSDT gxTv_SdtAuthenticationTypeWebServiceSDT_Webservice ;
 	}
 }

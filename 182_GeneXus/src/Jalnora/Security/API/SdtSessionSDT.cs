@@ -311,8 +311,9 @@ namespace Jalnora.Security.API
 		}
 
 		[SoapElement(ElementName = "Loginretries" )]
-		[XmlElement(ElementName = "Loginretries"   )]
-		public string gxTpr_Loginretries
+		[XmlArray(ElementName = "Loginretries"  )]
+		[XmlArrayItemAttribute(typeof( SdtSessionSDT_LoginRetry ), ElementName = "SessionSDT.LoginRetry" , IsNullable = false )]
+		public GXBaseCollection<SdtSessionSDT_LoginRetry> gxTpr_Loginretries
 		{
 			get {
 				return gxTv_SdtSessionSDT_Loginretries ;
@@ -527,7 +528,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtSessionSDT_Lastaccessdb = DateTime.MinValue;
 			gxTv_SdtSessionSDT_Lasturl = "";
 			gxTv_SdtSessionSDT_Logindate = DateTime.MinValue;
-			gxTv_SdtSessionSDT_Loginretries = "";
+			gxTv_SdtSessionSDT_Loginretries = new GXBaseCollection<SdtSessionSDT_LoginRetry>(context, "SessionSDT.LoginRetry", "GAM");
 			gxTv_SdtSessionSDT_Loginretrycount = 0;
 			gxTv_SdtSessionSDT_Operatingsystemid = 0;
 			gxTv_SdtSessionSDT_Parenttoken = "";
@@ -563,7 +564,7 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtSessionSDT_Lastaccessdb ;
 		protected string gxTv_SdtSessionSDT_Lasturl ;
 		protected DateTime gxTv_SdtSessionSDT_Logindate ;
-		protected string gxTv_SdtSessionSDT_Loginretries ;
+		protected GXBaseCollection<SdtSessionSDT_LoginRetry> gxTv_SdtSessionSDT_Loginretries ;
 		protected int gxTv_SdtSessionSDT_Loginretrycount ;
 		protected short gxTv_SdtSessionSDT_Operatingsystemid ;
 		protected string gxTv_SdtSessionSDT_Parenttoken ;

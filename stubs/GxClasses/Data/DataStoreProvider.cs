@@ -38,7 +38,22 @@ namespace GeneXus.Data.NTier
 			DataStoreHelperBase named = helper as DataStoreHelperBase;
 			if (named != null && c.Def.IsDynamic)
 				parms = c.SetDynamicStatement(named.getDynamicStatement(cursor, context, DynamicConstraints(cursor) ?? parms), parms);
-			c.Execute(Store, helper, cursor, parms);
+			try
+			{
+				c.Execute(Store, helper, cursor, parms);
+			}
+			catch (System.Data.Common.DbException e) when (errorHandler != null && errorHandler.Handle(e))
+			{
+				throw new ReturnInErrorHandlerException(e.Message, e);
+			}
+		}
+
+		private GxErrorHandler errorHandler;
+
+		/// <summary>The program's handler of its cursors' database errors (see GxErrorHandler).</summary>
+		public void setErrorHandler(GxErrorHandler handler)
+		{
+			errorHandler = handler;
 		}
 
 		/// <summary>The store the helper names ("Default" for a helper that names none).</summary>

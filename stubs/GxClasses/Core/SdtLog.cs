@@ -20,6 +20,19 @@ namespace GeneXus.Core.genexus.common
 		public void error(string message) => Write("ERROR", message, string.Empty);
 		public void error(string message, string topic) => Write("ERROR", message, topic);
 
+		/// <summary>The level the log writes from, read from the application's configuration (the switch
+		/// "GeneXus.Log" of system.diagnostics: Off, Error, Warning, Info or Verbose); Info when it names none.</summary>
+		static readonly TraceSwitch Switch = new TraceSwitch("GeneXus.Log", "Level of the generated programs' log", "Info");
+
+		/// <summary>Whether debug entries are written: the configured level is Verbose.</summary>
+		public bool isdebugenabled() => Switch.TraceVerbose;
+
+		/// <summary>Writes at the level given by its number, with the entry's data (JSON) after the message.</summary>
+		public void write(string message, string topic, int level, string data)
+		{
+			write(string.IsNullOrEmpty(data) ? message : message + " " + data, topic, level);
+		}
+
 		static readonly string[] Levels = { null, "FATAL", "ERROR", "WARN", "INFO", "DEBUG" };
 
 		/// <summary>Writes at the level given by its number: 1 fatal, 2 error, 3 warning, 4 info,

@@ -9,6 +9,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {

@@ -10,6 +10,7 @@ using GeneXus.Programs;
 using GeneXus.Core.genexus.common;
 using GeneXus.Reorg;
 using GeneXus.Procedure;
+using GeneXus.Programs.genexussecuritycommon;
 using System;
 using System.Text;
 using Jalnora.Security.API;

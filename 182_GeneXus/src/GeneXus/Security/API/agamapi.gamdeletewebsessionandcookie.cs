@@ -8,6 +8,7 @@ using System.Web.Services;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Http.Server;
 using GeneXus.Http;
 using Jalnora.Security.API;

@@ -11,6 +11,7 @@ using System.Web.Services;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {

@@ -1,5 +1,7 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

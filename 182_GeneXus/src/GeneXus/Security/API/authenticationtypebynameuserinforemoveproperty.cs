@@ -89,7 +89,7 @@ namespace GeneXus.Security.API
 			AV13Property = new SdtPropertySimpleSDT(context);
 			AV13Property.gxTpr_Id = AV14PropertyId;
 			// The shared routine is given "Delete"; its isOK and errors are returned as they are.
-			new authenticationtypeuserinfopropertyapi(context ).execute( AV10CacheRepository, "Delete", AV8AuthenticationTypeName, AV13Property, out  AV12isOK, out  AV11Errors) ;
+			new authtypeuserinfopropertyapi(context ).execute( AV10CacheRepository, "Delete", AV8AuthenticationTypeName, AV13Property, out  AV12isOK, out  AV11Errors) ;
 			if ( AV10CacheRepository.gxTpr_Enabletracing > 0 && new SdtLog(context).isdebugenabled() )
 			{
 				AV15GAMDictionary = new SdtGAMDictionary(context);

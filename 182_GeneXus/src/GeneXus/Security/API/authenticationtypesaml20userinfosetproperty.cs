@@ -86,7 +86,7 @@ namespace GeneXus.Security.API
 			}
 			// The shared property routine receives "Insert", and its isOK and error list become
 			// this procedure's output.
-			new authenticationtypeuserinfopropertyapi(context ).execute( AV11CacheRepository, "Insert", AV18AuthenticationTypeSaml.gxTpr_Name, AV17Property, out  AV14isOK, out  AV13Errors) ;
+			new authtypeuserinfopropertyapi(context ).execute( AV11CacheRepository, "Insert", AV18AuthenticationTypeSaml.gxTpr_Name, AV17Property, out  AV14isOK, out  AV13Errors) ;
 			if ( AV11CacheRepository.gxTpr_Enabletracing > 0 && new SdtLog(context).isdebugenabled() )
 			{
 				AV21GAMDictionary = new SdtGAMDictionary(context);

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Utils;
 using GeneXus.Data.ADO;
 using Jalnora.Security.API;

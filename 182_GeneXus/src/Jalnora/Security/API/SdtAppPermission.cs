@@ -38,7 +38,10 @@ namespace Jalnora.Security.API
 			AddObjectProperty("AppPrmPgmName", gxTv_SdtAppPermission_Appprmpgmname, false);
 			AddObjectProperty("Appprmpgmpar", gxTv_SdtAppPermission_Appprmpgmpar, false);
 			AddObjectProperty("AppPrmTokenTypeGUID", gxTv_SdtAppPermission_Appprmtokentypeguid, false);
+			AddObjectProperty("AppPrmCreDate", gxTv_SdtAppPermission_Appprmcredate, false);
+			AddObjectProperty("AppPrmCreUser", gxTv_SdtAppPermission_Appprmcreuser, false);
 			AddObjectProperty("AppPrmUpdDate", gxTv_SdtAppPermission_Appprmupddate, false);
+			AddObjectProperty("AppPrmUpdUser", gxTv_SdtAppPermission_Appprmupduser, false);
 			AddObjectProperty("Lng", gxTv_SdtAppPermission_Lng, false);
 			AddObjectProperty("Prop", gxTv_SdtAppPermission_Prop, false);
 			AddObjectProperty("RepId", gxTv_SdtAppPermission_Repid, false);
@@ -59,7 +62,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Appprmcurenvid" )]
 		[XmlElement(ElementName = "Appprmcurenvid"   )]
-		public string gxTpr_Appprmcurenvid
+		public long gxTpr_Appprmcurenvid
 		{
 			get {
 				return gxTv_SdtAppPermission_Appprmcurenvid ;
@@ -187,6 +190,45 @@ namespace Jalnora.Security.API
 			}
 		}
 
+		[SoapElement(ElementName = "AppPrmCreDate" )]
+		[XmlElement(ElementName = "AppPrmCreDate"   )]
+		public DateTime gxTpr_Appprmcredate
+		{
+			get {
+				return gxTv_SdtAppPermission_Appprmcredate ;
+			}
+			set {
+				gxTv_SdtAppPermission_Appprmcredate = value;
+				SetDirty("Appprmcredate");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmCreUser" )]
+		[XmlElement(ElementName = "AppPrmCreUser"   )]
+		public string gxTpr_Appprmcreuser
+		{
+			get {
+				return gxTv_SdtAppPermission_Appprmcreuser ;
+			}
+			set {
+				gxTv_SdtAppPermission_Appprmcreuser = value;
+				SetDirty("Appprmcreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmUpdUser" )]
+		[XmlElement(ElementName = "AppPrmUpdUser"   )]
+		public string gxTpr_Appprmupduser
+		{
+			get {
+				return gxTv_SdtAppPermission_Appprmupduser ;
+			}
+			set {
+				gxTv_SdtAppPermission_Appprmupduser = value;
+				SetDirty("Appprmupduser");
+			}
+		}
+
 		[SoapElement(ElementName = "AppPrmUpdDate" )]
 		[XmlElement(ElementName = "AppPrmUpdDate"   )]
 		public DateTime gxTpr_Appprmupddate
@@ -201,8 +243,9 @@ namespace Jalnora.Security.API
 		}
 
 		[SoapElement(ElementName = "Lng" )]
-		[XmlElement(ElementName = "Lng"   )]
-		public DateTime gxTpr_Lng
+		[XmlArray(ElementName = "Lng"  )]
+		[XmlArrayItemAttribute(typeof( SdtAppPermission_Language ), ElementName = "AppPermission.Language" , IsNullable = false )]
+		public GXBaseCollection<SdtAppPermission_Language> gxTpr_Lng
 		{
 			get {
 				return gxTv_SdtAppPermission_Lng ;
@@ -243,7 +286,7 @@ namespace Jalnora.Security.API
 		public void initialize( )
 		{
 			gxTv_SdtAppPermission_Appid = 0;
-			gxTv_SdtAppPermission_Appprmcurenvid = "";
+			gxTv_SdtAppPermission_Appprmcurenvid = 0;
 			gxTv_SdtAppPermission_Appprmcurenvorder = 0;
 			gxTv_SdtAppPermission_Appprmdeftype = "";
 			gxTv_SdtAppPermission_Appprmdsc = "";
@@ -253,14 +296,17 @@ namespace Jalnora.Security.API
 			gxTv_SdtAppPermission_Appprmpgmname = "";
 			gxTv_SdtAppPermission_Appprmpgmpar = "";
 			gxTv_SdtAppPermission_Appprmtokentypeguid = "";
+			gxTv_SdtAppPermission_Appprmcredate = DateTime.MinValue;
+			gxTv_SdtAppPermission_Appprmcreuser = "";
 			gxTv_SdtAppPermission_Appprmupddate = DateTime.MinValue;
-			gxTv_SdtAppPermission_Lng = DateTime.MinValue;
+			gxTv_SdtAppPermission_Appprmupduser = "";
+			gxTv_SdtAppPermission_Lng = new GXBaseCollection<SdtAppPermission_Language>(context, "AppPermission.Language", "GAM");
 			gxTv_SdtAppPermission_Prop = new GXBaseCollection<SdtAppPermission_Property>(context, "AppPermission.Property", "GAM");
 			gxTv_SdtAppPermission_Repid = 0;
 		}
 
 		protected long gxTv_SdtAppPermission_Appid ;
-		protected string gxTv_SdtAppPermission_Appprmcurenvid ;
+		protected long gxTv_SdtAppPermission_Appprmcurenvid ;
 		protected int gxTv_SdtAppPermission_Appprmcurenvorder ;
 		protected string gxTv_SdtAppPermission_Appprmdeftype ;
 		protected string gxTv_SdtAppPermission_Appprmdsc ;
@@ -270,8 +316,11 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAppPermission_Appprmpgmname ;
 		protected string gxTv_SdtAppPermission_Appprmpgmpar ;
 		protected string gxTv_SdtAppPermission_Appprmtokentypeguid ;
+		protected DateTime gxTv_SdtAppPermission_Appprmcredate ;
+		protected string gxTv_SdtAppPermission_Appprmcreuser ;
 		protected DateTime gxTv_SdtAppPermission_Appprmupddate ;
-		protected DateTime gxTv_SdtAppPermission_Lng ;
+		protected string gxTv_SdtAppPermission_Appprmupduser ;
+		protected GXBaseCollection<SdtAppPermission_Language> gxTv_SdtAppPermission_Lng ;
 		protected GXBaseCollection<SdtAppPermission_Property> gxTv_SdtAppPermission_Prop ;
 		protected int gxTv_SdtAppPermission_Repid ;
 	}

@@ -4,6 +4,7 @@ using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Security;

@@ -5,6 +5,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using Jalnora.Security.API;

@@ -9,6 +9,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Programs;
 using GeneXus.Security.API;
 using GeneXus.Utils;

@@ -1,3 +1,4 @@
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Stores the error-page URL in the web session under the key GAMErrorURL, optionally writing

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 using Jalnora.Security.API;

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Procedure;
+using gamwebsessionerrorapi = GeneXus.Security.API.gamwebsessionerrorapi;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 using System.ServiceModel;

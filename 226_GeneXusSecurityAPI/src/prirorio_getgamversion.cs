@@ -176,7 +176,7 @@ namespace GeneXus.Security.API{
 				prmP00BU2 = new object[] {
 				} ;
 				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00BU2", "SELECT [SysParId], [SysParVal] FROM gam.[SysPar] WITH (NOLOCK) WHERE [SysParId] = 'GAMVersion' ORDER BY [SysParId] ", false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00BU2, 1,GeneXus.Data.NTier.GxCacheFrequency.OFF,false,true )
+					new GeneXus.Data.NTier.ADO.CursorDef("P00BU2", "SELECT [SysParId], [SysParVal] FROM gam.[SysPar] WITH (NOLOCK) WHERE [SysParId] = 'GAMVersion' ORDER BY [SysParId] ", false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00BU2, 1,GeneXus.Data.GxCacheFrequency.OFF,false,true )
 				};
 			}
 		}

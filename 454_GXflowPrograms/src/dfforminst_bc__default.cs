@@ -92,62 +92,62 @@ namespace GXflow.Programs
 			{
 				Object[] prmBC00092;
 				prmBC00092 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
 				};
 				Object[] prmBC00093;
 				prmBC00093 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
 				};
 				Object[] prmBC00094;
 				prmBC00094 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstFormId",GeneXus.Data.GXType.Int32,6,0) ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstFormVer",GeneXus.Data.GXType.Int32,6,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstFormId",GeneXus.Data.GXType.Int32,6,0) ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstFormVer",GeneXus.Data.GXType.Int32,6,0)
 				};
 				Object[] prmBC00095;
 				prmBC00095 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
 				};
 				Object[] prmBC00096;
 				prmBC00096 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
 				};
 				Object[] prmBC00097;
 				prmBC00097 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstDT",GeneXus.Data.GXType.DateTime,8,5) ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstSignedBy",GeneXus.Data.GXType.Char,100,60) ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstSignedPDF",GeneXus.Data.GXType.Blob,1024,0){InDB=true} ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstFormId",GeneXus.Data.GXType.Int32,6,0) ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstFormVer",GeneXus.Data.GXType.Int32,6,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstDT",GeneXus.Data.GXType.DateTime,8,5) ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstSignedBy",GeneXus.Data.GXType.Char,100,60) ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstSignedPDF",GeneXus.Data.GXType.Blob,1024,0){InDB=true} ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstFormId",GeneXus.Data.GXType.Int32,6,0) ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstFormVer",GeneXus.Data.GXType.Int32,6,0)
 				};
 				Object[] prmBC00098;
 				prmBC00098 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstDT",GeneXus.Data.GXType.DateTime,8,5) ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstSignedBy",GeneXus.Data.GXType.Char,100,60) ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstFormId",GeneXus.Data.GXType.Int32,6,0) ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstFormVer",GeneXus.Data.GXType.Int32,6,0) ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstDT",GeneXus.Data.GXType.DateTime,8,5) ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstSignedBy",GeneXus.Data.GXType.Char,100,60) ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstFormId",GeneXus.Data.GXType.Int32,6,0) ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstFormVer",GeneXus.Data.GXType.Int32,6,0) ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
 				};
 				Object[] prmBC00099;
 				prmBC00099 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstSignedPDF",GeneXus.Data.GXType.Blob,1024,0){InDB=true} ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstSignedPDF",GeneXus.Data.GXType.Blob,1024,0){InDB=true} ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
 				};
 				Object[] prmBC000910;
 				prmBC000910 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
 				};
 				Object[] prmBC000911;
 				prmBC000911 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstFormId",GeneXus.Data.GXType.Int32,6,0) ,
-				new GeneXus.Data.ADO.ParDef("@DFFormInstFormVer",GeneXus.Data.GXType.Int32,6,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstFormId",GeneXus.Data.GXType.Int32,6,0) ,
+				new GeneXus.Data.NTier.ParDef("@DFFormInstFormVer",GeneXus.Data.GXType.Int32,6,0)
 				};
 				Object[] prmBC000912;
 				prmBC000912 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
 				};
 				Object[] prmBC000913;
 				prmBC000913 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
+				new GeneXus.Data.NTier.ParDef("@DFFormInstId",GeneXus.Data.GXType.Int64,10,0)
 				};
 				// def is static and built only once, so the schema prefix read at first use is
 				// fixed into the SQL text for the life of the process.

@@ -373,17 +373,17 @@ public class pwfdtadclear__default : GeneXus.Data.NTier.DataStoreHelperBase, Gen
       {
          Object[] prmP00102 ;
          prmP00102 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("@AV13WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0) ,
-         new GeneXus.Data.ADO.ParDef("@AV18WFAttId",GeneXus.Data.GXType.NChar,50,0)
+         new GeneXus.Data.NTier.ParDef("@AV13WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0) ,
+         new GeneXus.Data.NTier.ParDef("@AV18WFAttId",GeneXus.Data.GXType.NChar,50,0)
          };
          Object[] prmP00103 ;
          prmP00103 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("@AV13WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0)
+         new GeneXus.Data.NTier.ParDef("@AV13WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0)
          };
          Object[] prmP00104 ;
          prmP00104 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("@AV19WFPrcId",GeneXus.Data.GXType.Int32,6,0) ,
-         new GeneXus.Data.ADO.ParDef("@AV18WFAttId",GeneXus.Data.GXType.NChar,50,0)
+         new GeneXus.Data.NTier.ParDef("@AV19WFPrcId",GeneXus.Data.GXType.Int32,6,0) ,
+         new GeneXus.Data.NTier.ParDef("@AV18WFAttId",GeneXus.Data.GXType.NChar,50,0)
          };
          def= new GeneXus.Data.NTier.ADO.CursorDef[] {
              new GeneXus.Data.NTier.ADO.CursorDef("P00102", "DELETE FROM " + GXflowDBSchemaPrefix + "[WFAttBValues]  WHERE [WFInsPrcId] = @AV13WFInsPrcId and [WFAttBId] = @AV18WFAttId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00102)

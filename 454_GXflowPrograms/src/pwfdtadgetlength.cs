@@ -233,12 +233,12 @@ namespace GXflow.Programs
          if ( def == null ) {
             Object[] prmP00132;
             prmP00132 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@AV13WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0)
+            new GeneXus.Data.NTier.ParDef("@AV13WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0)
             } ;
             Object[] prmP00133;
             prmP00133 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@AV16WFPrcId",GeneXus.Data.GXType.Int32,6,0) ,
-            new GeneXus.Data.ADO.ParDef("@AV11name",GeneXus.Data.GXType.NChar,50,0)
+            new GeneXus.Data.NTier.ParDef("@AV16WFPrcId",GeneXus.Data.GXType.Int32,6,0) ,
+            new GeneXus.Data.NTier.ParDef("@AV11name",GeneXus.Data.GXType.NChar,50,0)
             } ;
             def= new GeneXus.Data.NTier.ADO.CursorDef[] {
                 new GeneXus.Data.NTier.ADO.CursorDef("P00132", "SELECT [WFInsPrcId], [WFPrcId] FROM " + GXflowDBSchemaPrefix + "[WFInstPrc] WITH (NOLOCK) WHERE [WFInsPrcId] = @AV13WFInsPrcId ORDER BY [WFInsPrcId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00132,1, GxCacheFrequency.OFF ,false,true )

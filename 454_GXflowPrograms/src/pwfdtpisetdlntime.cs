@@ -159,8 +159,8 @@ namespace GXflow.Programs
             // The deadline parameter is nullable, so the null flag passed first in the execute
             // arguments decides between NULL and the value.
             prmP002D2 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@WFInsPrcDlnTime",GeneXus.Data.GXType.DateTime,8,5){Nullable=true} ,
-            new GeneXus.Data.ADO.ParDef("@WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0)
+            new GeneXus.Data.NTier.ParDef("@WFInsPrcDlnTime",GeneXus.Data.GXType.DateTime,8,5){Nullable=true} ,
+            new GeneXus.Data.NTier.ParDef("@WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0)
             } ;
             def= new GeneXus.Data.NTier.ADO.CursorDef[] {
                 new GeneXus.Data.NTier.ADO.CursorDef("P002D2", "UPDATE " + GXflowDBSchemaPrefix + "[WFInstPrc] SET [WFInsPrcDlnTime]=@WFInsPrcDlnTime  WHERE [WFInsPrcId] = @WFInsPrcId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002D2)

@@ -76,14 +76,14 @@ namespace GXflow.Programs
       {
          Object[] prmP005O2;
          prmP005O2 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("@WFUsrCod",GXType.NChar,100,40)
+         new GeneXus.Data.NTier.ParDef("@WFUsrCod",GXType.NChar,100,40)
          };
          Object[] prmP005O3;
          prmP005O3 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("@WFUsrEncPwd",GXType.Char,100,0) ,
-         new GeneXus.Data.ADO.ParDef("@WFUsrPwdExpDate",GXType.Date,8,5) ,
-         new GeneXus.Data.ADO.ParDef("@WFUsrPwdMustChg",GXType.Boolean,1,0) ,
-         new GeneXus.Data.ADO.ParDef("@WFUsrCod",GXType.NChar,100,40)
+         new GeneXus.Data.NTier.ParDef("@WFUsrEncPwd",GXType.Char,100,0) ,
+         new GeneXus.Data.NTier.ParDef("@WFUsrPwdExpDate",GXType.Date,8,5) ,
+         new GeneXus.Data.NTier.ParDef("@WFUsrPwdMustChg",GXType.Boolean,1,0) ,
+         new GeneXus.Data.NTier.ParDef("@WFUsrCod",GXType.NChar,100,40)
          };
          // P005O2 reads the user row under UPDLOCK so no other transaction can change it between
          // this read and the P005O3 update. The filter is on the key, so at most one row comes

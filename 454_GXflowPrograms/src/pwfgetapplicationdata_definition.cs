@@ -291,8 +291,8 @@ namespace GXflow.Programs {
          {
             Object[] prmP000P2 ;
             prmP000P2 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@AV25WFPrcId",GXType.Int32,6,0) ,
-            new GeneXus.Data.ADO.ParDef("@AV8WfAttId",GXType.NChar,50,0)
+            new GeneXus.Data.NTier.ParDef("@AV25WFPrcId",GXType.Int32,6,0) ,
+            new GeneXus.Data.NTier.ParDef("@AV8WfAttId",GXType.NChar,50,0)
             } ;
             def= new GeneXus.Data.NTier.ADO.CursorDef[] {
                 new GeneXus.Data.NTier.ADO.CursorDef("P000P2", "SELECT [WFAttId], [WFPrcId], [WFAttDType], [WFAttLen], [WFAttDim], [WFAttCnst], [WFAttCnstVal] FROM " + GXflowDBSchemaPrefix + "[WFAttributes] WITH (NOLOCK) WHERE [WFPrcId] = @AV25WFPrcId and [WFAttId] = @AV8WfAttId ORDER BY [WFPrcId], [WFAttId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000P2,1, GxCacheFrequency.HARDLY_EVER,false,true)

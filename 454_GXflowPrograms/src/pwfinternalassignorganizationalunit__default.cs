@@ -110,57 +110,57 @@ namespace GXflow.Programs {
 			{
 				Object[] prmP008K2;
 				 prmP008K2 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AV18WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40)
+				new GeneXus.Data.NTier.ParDef("@AV18WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40)
 				};
 				Object[] prmP008K3;
 				 prmP008K3 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AV14WFRstCod",GeneXus.Data.GXType.NVarChar,50,0)
+				new GeneXus.Data.NTier.ParDef("@AV14WFRstCod",GeneXus.Data.GXType.NVarChar,50,0)
 				};
 				Object[] prmP008K4;
 				 prmP008K4 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
-				new GeneXus.Data.ADO.ParDef("@AV17WFRstValue",GeneXus.Data.GXType.NVarChar,50,0)
+				new GeneXus.Data.NTier.ParDef("@WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
+				new GeneXus.Data.NTier.ParDef("@AV17WFRstValue",GeneXus.Data.GXType.NVarChar,50,0)
 				};
 				Object[] prmP008K5;
 				 prmP008K5 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AV13WFRolCod",GeneXus.Data.GXType.Int32,6,0)
+				new GeneXus.Data.NTier.ParDef("@AV13WFRolCod",GeneXus.Data.GXType.Int32,6,0)
 				};
 				Object[] prmP008K6;
 				 prmP008K6 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AV18WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
-				new GeneXus.Data.ADO.ParDef("@AV14WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
-				new GeneXus.Data.ADO.ParDef("@AV17WFRstValue",GeneXus.Data.GXType.NVarChar,50,0)
+				new GeneXus.Data.NTier.ParDef("@AV18WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
+				new GeneXus.Data.NTier.ParDef("@AV14WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
+				new GeneXus.Data.NTier.ParDef("@AV17WFRstValue",GeneXus.Data.GXType.NVarChar,50,0)
 				};
 				// P008K6 and P008K7 are the same query. The only difference, in their CursorDef
 				// flags, is the second-to-last argument, which is false for K6 and true for K7.
 				Object[] prmP008K7;
 				 prmP008K7 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AV18WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
-				new GeneXus.Data.ADO.ParDef("@AV14WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
-				new GeneXus.Data.ADO.ParDef("@AV17WFRstValue",GeneXus.Data.GXType.NVarChar,50,0)
+				new GeneXus.Data.NTier.ParDef("@AV18WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
+				new GeneXus.Data.NTier.ParDef("@AV14WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
+				new GeneXus.Data.NTier.ParDef("@AV17WFRstValue",GeneXus.Data.GXType.NVarChar,50,0)
 				};
 				Object[] prmP008K8;
 				 // P008K8 binds the column-named parameters @WFUsrCod, @WFRstCod and @WFRstValue
 				 // rather than the AV ones, so the insert uses values from the caller's row
 				 // buffer.
 				 prmP008K8 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
-				new GeneXus.Data.ADO.ParDef("@WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
-				new GeneXus.Data.ADO.ParDef("@WFRstValue",GeneXus.Data.GXType.NVarChar,50,0)
+				new GeneXus.Data.NTier.ParDef("@WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
+				new GeneXus.Data.NTier.ParDef("@WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
+				new GeneXus.Data.NTier.ParDef("@WFRstValue",GeneXus.Data.GXType.NVarChar,50,0)
 				};
 				Object[] prmP008K9;
 				 prmP008K9 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AV18WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
-				new GeneXus.Data.ADO.ParDef("@AV14WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
-				new GeneXus.Data.ADO.ParDef("@AV17WFRstValue",GeneXus.Data.GXType.NVarChar,50,0) ,
-				new GeneXus.Data.ADO.ParDef("@AV13WFRolCod",GeneXus.Data.GXType.Int32,6,0)
+				new GeneXus.Data.NTier.ParDef("@AV18WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
+				new GeneXus.Data.NTier.ParDef("@AV14WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
+				new GeneXus.Data.NTier.ParDef("@AV17WFRstValue",GeneXus.Data.GXType.NVarChar,50,0) ,
+				new GeneXus.Data.NTier.ParDef("@AV13WFRolCod",GeneXus.Data.GXType.Int32,6,0)
 				};
 				Object[] prmP008K10;
 				 prmP008K10 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
-				new GeneXus.Data.ADO.ParDef("@WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
-				new GeneXus.Data.ADO.ParDef("@WFRstValue",GeneXus.Data.GXType.NVarChar,50,0) ,
-				new GeneXus.Data.ADO.ParDef("@WFURRolCod",GeneXus.Data.GXType.Int32,6,0)
+				new GeneXus.Data.NTier.ParDef("@WFUsrCod",GeneXus.Data.GXType.NVarChar,100,40) ,
+				new GeneXus.Data.NTier.ParDef("@WFRstCod",GeneXus.Data.GXType.NVarChar,50,0) ,
+				new GeneXus.Data.NTier.ParDef("@WFRstValue",GeneXus.Data.GXType.NVarChar,50,0) ,
+				new GeneXus.Data.NTier.ParDef("@WFURRolCod",GeneXus.Data.GXType.Int32,6,0)
 				};
 				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
 					new GeneXus.Data.NTier.ADO.CursorDef("P008K2", "SELECT [WFUsrCod] FROM " + GXflowDBSchemaPrefix + "[WFUsers] WITH (NOLOCK) WHERE [WFUsrCod] = @AV18WFUsrCod ORDER BY [WFUsrCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP008K2, 1,GxCacheFrequency.TIME_TO_TIME ,false, true )

@@ -324,19 +324,19 @@ namespace GXflow.Programs
       {
          Object[] prmP005I2;
          prmP005I2 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("@AV14UsrCod",GXType.NChar,100,40)
+         new GeneXus.Data.NTier.ParDef("@AV14UsrCod",GXType.NChar,100,40)
          };
          Object[] prmP005I3;
          prmP005I3 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("@WFUsrCod",GXType.NChar,100,40) ,
-         new GeneXus.Data.ADO.ParDef("@AV23WFRstCod",GXType.NChar,50,0) ,
-         new GeneXus.Data.ADO.ParDef("@AV22WFRstValue",GXType.NChar,50,0)
+         new GeneXus.Data.NTier.ParDef("@WFUsrCod",GXType.NChar,100,40) ,
+         new GeneXus.Data.NTier.ParDef("@AV23WFRstCod",GXType.NChar,50,0) ,
+         new GeneXus.Data.NTier.ParDef("@AV22WFRstValue",GXType.NChar,50,0)
          };
          Object[] prmP005I4;
          prmP005I4 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("@WFUsrCod",GXType.NChar,100,40) ,
-         new GeneXus.Data.ADO.ParDef("@WFRstCod",GXType.NChar,50,0) ,
-         new GeneXus.Data.ADO.ParDef("@WFRstValue",GXType.NChar,50,0)
+         new GeneXus.Data.NTier.ParDef("@WFUsrCod",GXType.NChar,100,40) ,
+         new GeneXus.Data.NTier.ParDef("@WFRstCod",GXType.NChar,50,0) ,
+         new GeneXus.Data.NTier.ParDef("@WFRstValue",GXType.NChar,50,0)
          };
          def = new GeneXus.Data.NTier.ADO.CursorDef[] {
              new GeneXus.Data.NTier.ADO.CursorDef("P005I2", "SELECT [WFUsrCod] FROM " + GXflowDBSchemaPrefix + "[WFUsers] WITH (NOLOCK) WHERE [WFUsrCod] = @AV14UsrCod ORDER BY [WFUsrCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005I2,1, GxCacheFrequency.TIME_TO_TIME ,true,true )

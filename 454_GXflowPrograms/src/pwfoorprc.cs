@@ -396,19 +396,19 @@ namespace GXflow.Programs {
          {
             Object[] prmP005V2 ;
             prmP005V2 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@AV17data__User",GXType.VarChar,100,40)
+            new GeneXus.Data.NTier.ParDef("@AV17data__User",GXType.VarChar,100,40)
             } ;
             Object[] prmP005V3 ;
             prmP005V3 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@WFUsrAutBck",GXType.Int16,1,0) ,
-            new GeneXus.Data.ADO.ParDef("@WFUsrUSub",GXType.NVarChar,100,40) ,
-            new GeneXus.Data.ADO.ParDef("@WFUsrRSub",GXType.Int32,6,0) ,
-            new GeneXus.Data.ADO.ParDef("@WFUsrSubAct",GXType.Int16,1,0) ,
-            new GeneXus.Data.ADO.ParDef("@WFUsrOutStart",GXType.Date,8,0) ,
-            new GeneXus.Data.ADO.ParDef("@WFUsrOutReturn",GXType.Date,8,0) ,
-            new GeneXus.Data.ADO.ParDef("@WFUsrOutMsg",GXType.NVarChar,31744,255) ,
-            new GeneXus.Data.ADO.ParDef("@WFUsrOut",GXType.Int16,1,0) ,
-            new GeneXus.Data.ADO.ParDef("@WFUsrCod",GXType.NVarChar,100,40)
+            new GeneXus.Data.NTier.ParDef("@WFUsrAutBck",GXType.Int16,1,0) ,
+            new GeneXus.Data.NTier.ParDef("@WFUsrUSub",GXType.NVarChar,100,40) ,
+            new GeneXus.Data.NTier.ParDef("@WFUsrRSub",GXType.Int32,6,0) ,
+            new GeneXus.Data.NTier.ParDef("@WFUsrSubAct",GXType.Int16,1,0) ,
+            new GeneXus.Data.NTier.ParDef("@WFUsrOutStart",GXType.Date,8,0) ,
+            new GeneXus.Data.NTier.ParDef("@WFUsrOutReturn",GXType.Date,8,0) ,
+            new GeneXus.Data.NTier.ParDef("@WFUsrOutMsg",GXType.NVarChar,31744,255) ,
+            new GeneXus.Data.NTier.ParDef("@WFUsrOut",GXType.Int16,1,0) ,
+            new GeneXus.Data.NTier.ParDef("@WFUsrCod",GXType.NVarChar,100,40)
             } ;
             def= new GeneXus.Data.NTier.ADO.CursorDef[] {
                 new GeneXus.Data.NTier.ADO.CursorDef("P005V2", "SELECT [WFUsrCod], [WFUsrAutBck], [WFUsrUSub], [WFUsrRSub], [WFUsrSubAct], [WFUsrOutStart], [WFUsrOutReturn], [WFUsrOutMsg], [WFUsrOut] FROM " + GXflowDBSchemaPrefix + "[WFUsers] WITH (UPDLOCK) WHERE [WFUsrCod] = @AV17data__User ORDER BY [WFUsrCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V2,1, GxCacheFrequency.TIME_TO_TIME,true,true)

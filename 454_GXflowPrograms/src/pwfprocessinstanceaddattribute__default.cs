@@ -49,15 +49,15 @@ namespace GXflow.Programs
          if ( def == null ) {
             Object[] prmP00372;
             prmP00372 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@WFInsPrcAttValue",GeneXus.Data.GXType.NChar,254,0) ,
-            new GeneXus.Data.ADO.ParDef("@AV32WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0) ,
-            new GeneXus.Data.ADO.ParDef("@AV39attribute__Name",GeneXus.Data.GXType.NVarChar,30,0)
+            new GeneXus.Data.NTier.ParDef("@WFInsPrcAttValue",GeneXus.Data.GXType.NChar,254,0) ,
+            new GeneXus.Data.NTier.ParDef("@AV32WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0) ,
+            new GeneXus.Data.NTier.ParDef("@AV39attribute__Name",GeneXus.Data.GXType.NVarChar,30,0)
             } ;
             Object[] prmP00373;
             prmP00373 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0) ,
-            new GeneXus.Data.ADO.ParDef("@WFInsPrcAttName",GeneXus.Data.GXType.NChar,30,0) ,
-            new GeneXus.Data.ADO.ParDef("@WFInsPrcAttValue",GeneXus.Data.GXType.NChar,254,0)
+            new GeneXus.Data.NTier.ParDef("@WFInsPrcId",GeneXus.Data.GXType.Decimal,10,0) ,
+            new GeneXus.Data.NTier.ParDef("@WFInsPrcAttName",GeneXus.Data.GXType.NChar,30,0) ,
+            new GeneXus.Data.NTier.ParDef("@WFInsPrcAttValue",GeneXus.Data.GXType.NChar,254,0)
             } ;
             // The update matches on instance id and attribute name; the insert takes its
             // parameters in column order, id, name, value, which differs from the update's order.

@@ -116,7 +116,7 @@ namespace GXflow.Programs {
 		{
       cursorDefinitions();
       return new GeneXus.Data.NTier.ADO.Cursor[] {
-       new GeneXus.Data.NTier.UpdateCursor(def[0])
+       new GeneXus.Data.NTier.ADO.UpdateCursor(def[0])
      };
 		}
 

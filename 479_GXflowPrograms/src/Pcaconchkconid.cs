@@ -164,7 +164,7 @@ namespace GXflow.Programs {
 		{
       cursorDefinitions();
       return new GeneXus.Data.NTier.ADO.Cursor[] {
-       new GeneXus.Data.NTier.ForEachCursor(def[0])
+       new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
      };
 		}
 

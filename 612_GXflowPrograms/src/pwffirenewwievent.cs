@@ -270,9 +270,9 @@ namespace GXflow.Programs {
       {
          cursorDefinitions();
          return new GeneXus.Data.NTier.ADO.Cursor[] {
-          new GeneXus.Data.NTier.ForEachCursor(def[0]) ,
-          new GeneXus.Data.NTier.ForEachCursor(def[1]) ,
-          new GeneXus.Data.NTier.ForEachCursor(def[2])
+          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ,
+          new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]) ,
+          new GeneXus.Data.NTier.ADO.ForEachCursor(def[2])
          };
       }
 
@@ -283,9 +283,9 @@ namespace GXflow.Programs {
             // Insert and identity fetch run as one batch, so SCOPE_IDENTITY returns the id of this
             // insert.
             def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("P00EL2", "INSERT INTO " + GXflowDBSchemaPrefix + "[WFEvents]([WFEvnTime], [WFEvnType], [WFEvnSource], [WFEvnTarType], [WFEvnArg], [WFEvnUser]) VALUES(@WFEvnTime, @WFEvnType, @WFEvnSource, @WFEvnTarType, @WFEvnArg, @WFEvnUser); SELECT SCOPE_IDENTITY()", false, GxErrorMask.GX_NOMASK, false, this, new Object[] {new ParDef("@WFEvnTime",GXType.DateTime,8,5) ,new ParDef("@WFEvnType",GXType.Int16,2,0) ,new ParDef("@WFEvnSource",GXType.NChar,40,0) ,new ParDef("@WFEvnTarType",GXType.Int16,2,0) ,new ParDef("@WFEvnArg",GXType.NChar,30,0) ,new ParDef("@WFEvnUser",GXType.NVarChar,100,40) }, 1 ,GeneXus.Data.NTier.GxCacheFrequency.OFF,true ,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00EL3", "SELECT [WFItemId], [WFPrcId], [WFTaskCod] FROM " + GXflowDBSchemaPrefix + "[WFWrkItems] WITH (NOLOCK) WHERE [WFItemId] = @AV14WFItemId ORDER BY [WFItemId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this, new Object[] {new ParDef("@AV14WFItemId",GXType.Decimal,10,0) }, 1 ,GeneXus.Data.NTier.GxCacheFrequency.OFF,false ,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00EL4", "SELECT [WFEvnLisArg], [WFEvnLisScope], [WFEvnType], [WFEvnLisApp] FROM " + GXflowDBSchemaPrefix + "[WFEvnListeners] WITH (NOLOCK) WHERE ([WFEvnType] = 1) AND ([WFEvnLisScope] = 1 or ( [WFEvnLisScope] = 2 and [WFEvnLisArg] = @AV20WFEvnLisPrc) or ( [WFEvnLisScope] = 3 and [WFEvnLisArg] = @AV19WFEvnLisAct)) ORDER BY [WFEvnType], [WFEvnLisScope], [WFEvnLisArg], [WFEvnLisApp] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this, new Object[] {new ParDef("@AV20WFEvnLisPrc",GXType.NChar,30,0) ,new ParDef("@AV19WFEvnLisAct",GXType.NChar,30,0) }, 100 ,GeneXus.Data.NTier.GxCacheFrequency.HARDLY_EVER,true ,false )
+                new GeneXus.Data.NTier.ADO.CursorDef("P00EL2", "INSERT INTO " + GXflowDBSchemaPrefix + "[WFEvents]([WFEvnTime], [WFEvnType], [WFEvnSource], [WFEvnTarType], [WFEvnArg], [WFEvnUser]) VALUES(@WFEvnTime, @WFEvnType, @WFEvnSource, @WFEvnTarType, @WFEvnArg, @WFEvnUser); SELECT SCOPE_IDENTITY()", false, GxErrorMask.GX_NOMASK, false, this, new Object[] {new ParDef("@WFEvnTime",GXType.DateTime,8,5) ,new ParDef("@WFEvnType",GXType.Int16,2,0) ,new ParDef("@WFEvnSource",GXType.NChar,40,0) ,new ParDef("@WFEvnTarType",GXType.Int16,2,0) ,new ParDef("@WFEvnArg",GXType.NChar,30,0) ,new ParDef("@WFEvnUser",GXType.NVarChar,100,40) }, 1 ,GeneXus.Data.GxCacheFrequency.OFF,true ,true )
+               ,new GeneXus.Data.NTier.ADO.CursorDef("P00EL3", "SELECT [WFItemId], [WFPrcId], [WFTaskCod] FROM " + GXflowDBSchemaPrefix + "[WFWrkItems] WITH (NOLOCK) WHERE [WFItemId] = @AV14WFItemId ORDER BY [WFItemId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this, new Object[] {new ParDef("@AV14WFItemId",GXType.Decimal,10,0) }, 1 ,GeneXus.Data.GxCacheFrequency.OFF,false ,true )
+               ,new GeneXus.Data.NTier.ADO.CursorDef("P00EL4", "SELECT [WFEvnLisArg], [WFEvnLisScope], [WFEvnType], [WFEvnLisApp] FROM " + GXflowDBSchemaPrefix + "[WFEvnListeners] WITH (NOLOCK) WHERE ([WFEvnType] = 1) AND ([WFEvnLisScope] = 1 or ( [WFEvnLisScope] = 2 and [WFEvnLisArg] = @AV20WFEvnLisPrc) or ( [WFEvnLisScope] = 3 and [WFEvnLisArg] = @AV19WFEvnLisAct)) ORDER BY [WFEvnType], [WFEvnLisScope], [WFEvnLisArg], [WFEvnLisApp] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this, new Object[] {new ParDef("@AV20WFEvnLisPrc",GXType.NChar,30,0) ,new ParDef("@AV19WFEvnLisAct",GXType.NChar,30,0) }, 100 ,GeneXus.Data.GxCacheFrequency.HARDLY_EVER,true ,false )
             };
          }
       }

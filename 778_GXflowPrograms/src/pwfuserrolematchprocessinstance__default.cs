@@ -76,7 +76,7 @@ namespace GXflow.Programs
       {
          cursorDefinitions();
          return new GeneXus.Data.NTier.ICursor[] {
-          new GeneXus.Data.NTier.ForEachCursor(def[0])
+          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
          };
       }
 

@@ -15,8 +15,8 @@ namespace GeneXus.Programs.wwpbaseobjects {
          // Cursor order matters because the procedure calls them by index, 0 for the select and 1
          // for the insert.
          return new GeneXus.Data.NTier.ADO.Cursor[] {
-          new GeneXus.Data.NTier.ForEachCursor(def[0])
-         ,new GeneXus.Data.NTier.UpdateCursor(def[1])
+          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+         ,new GeneXus.Data.NTier.ADO.UpdateCursor(def[1])
           };
       }
 
@@ -50,7 +50,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
          // The select filters on the full key, so it returns at most one row if that key is
          // unique. The insert writes a fixed date and empty strings to the audit columns.
          def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-             new GeneXus.Data.NTier.ADO.CursorDef("P00EF2", "SELECT [VELRANEX_Sucursal], [VELRANEX_Empresa], [VELRANEXGrupoID], [tbCountry], [VELRANEXCodigo], [VELRANEXSucursal] FROM [SeldeLix] WHERE [tbCountry] = @AV8tbCountry and [VELRANEXGrupoID] = @AV9VELRANEXGrupoID and [VELRANEX_Empresa] = @AV10VELRANEX_Empresa and [VELRANEX_Sucursal] = @AV11VELRANEX_Sucursal ORDER BY [tbCountry], [VELRANEXGrupoID], [VELRANEX_Empresa], [VELRANEX_Sucursal] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP00EF2,1, GeneXus.Data.NTier.GxCacheFrequency.OFF ,false,true )
+             new GeneXus.Data.NTier.ADO.CursorDef("P00EF2", "SELECT [VELRANEX_Sucursal], [VELRANEX_Empresa], [VELRANEXGrupoID], [tbCountry], [VELRANEXCodigo], [VELRANEXSucursal] FROM [SeldeLix] WHERE [tbCountry] = @AV8tbCountry and [VELRANEXGrupoID] = @AV9VELRANEXGrupoID and [VELRANEX_Empresa] = @AV10VELRANEX_Empresa and [VELRANEX_Sucursal] = @AV11VELRANEX_Sucursal ORDER BY [tbCountry], [VELRANEXGrupoID], [VELRANEX_Empresa], [VELRANEX_Sucursal] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP00EF2,1, GeneXus.Data.GxCacheFrequency.OFF ,false,true )
              ,new GeneXus.Data.NTier.ADO.CursorDef("P00EF3", "INSERT INTO [SeldeLix]([tbCountry], [VELRANEXGrupoID], [VELRANEX_Empresa], [VELRANEX_Sucursal], [VELRANEX_EmpresaNombre], [VELRANEX_SucursalNombre], [VELRANEXCodigo], [VELRANEXSucursal], [VELRANEXHomoFecha], [VELRANEXHomoHora], [VELRANEXHomoUsuario]) VALUES(@tbCountry, @VELRANEXGrupoID, @VELRANEX_Empresa, @VELRANEX_Sucursal, @VELRANEX_EmpresaNombre, @VELRANEX_SucursalNombre, @VELRANEXCodigo, @VELRANEXSucursal, convert( DATETIME, '17530101', 112 ), '', '')", GxErrorMask.GX_NOMASK, prmP00EF3)
          };
          }

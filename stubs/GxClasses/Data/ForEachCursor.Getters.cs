@@ -1,4 +1,4 @@
-// Stand-in for GeneXus.Data.NTier.ForEachCursor of GxClasses.dll (more of it, for the business
+// Stand-in for GeneXus.Data.NTier.ADO.ForEachCursor of GxClasses.dll (more of it, for the business
 // application's helpers, issue 20): decimals, and whether the column read last was the database's
 // null (wasNull() without a column, as those helpers ask it right after each read).
 using System;
@@ -11,7 +11,10 @@ namespace GeneXus.Data.NTier
 		/// <summary>Whether the column read last was the database's null.</summary>
 		bool wasNull();
 	}
+}
 
+namespace GeneXus.Data.NTier.ADO
+{
 	public partial class ForEachCursor
 	{
 		private int lastColumn;

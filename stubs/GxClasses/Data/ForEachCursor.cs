@@ -1,12 +1,11 @@
-// Stand-in for GeneXus.Data.NTier.ForEachCursor of GxClasses.dll, the runtime library of the
+// Stand-in for GeneXus.Data.NTier.ADO.ForEachCursor of GxClasses.dll, the runtime library of the
 // generated programs: a cursor that selects rows and puts each one, as it is read, into the
 // program's buffers through the helper's getResults. The rows are read whole when the cursor
 // runs, so that other cursors may run on the same connection while this one is read.
 using System;
 using System.Collections.Generic;
-using GeneXus.Data.NTier.ADO;
 
-namespace GeneXus.Data.NTier
+namespace GeneXus.Data.NTier.ADO
 {
 	public partial class ForEachCursor : Cursor, IFieldGetter
 	{

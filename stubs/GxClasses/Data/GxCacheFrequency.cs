@@ -1,7 +1,7 @@
-// Stand-in for GeneXus.Data.NTier.GxCacheFrequency of GxClasses.dll, the runtime library of the
+// Stand-in for GeneXus.Data.GxCacheFrequency of GxClasses.dll, the runtime library of the
 // generated programs: how long a cursor's results may be kept in the query cache. This stand-in
 // keeps no query cache, so every cursor reads current data.
-namespace GeneXus.Data.NTier
+namespace GeneXus.Data
 {
 	public static class GxCacheFrequency
 	{

@@ -50,5 +50,7 @@ namespace GeneXus.Data
 		// The masks the workflow's DB2 cursors (issue 19) name: an output of another type, duplicates.
 		public const int GX_MASKOUTTYPEMISMATCH = 131072;
 		public const int GX_MASKOUTDUPLICATES = 262144;
+		// 778's role matching (issue 19): a loop that stops at its first error.
+		public const int GX_MASKLOOPSTOP = 524288;
 	}
 }

@@ -1,12 +1,11 @@
-// Stand-in for GeneXus.Data.NTier.UpdateCursor of GxClasses.dll, the runtime library of the
+// Stand-in for GeneXus.Data.NTier.ADO.UpdateCursor of GxClasses.dll, the runtime library of the
 // generated programs: a cursor that inserts, updates or deletes. A duplicate key gives status 1
 // (the statement is undone to a savepoint, so the store's transaction goes on); any other
 // database error is thrown.
 using System;
-using GeneXus.Data.NTier.ADO;
 using Npgsql;
 
-namespace GeneXus.Data.NTier
+namespace GeneXus.Data.NTier.ADO
 {
 	public class UpdateCursor : Cursor
 	{

@@ -11,8 +11,8 @@ public class applicationsaveas__default : GeneXus.Data.NTier.DataStoreHelperBase
    {
       cursorDefinitions();
       return new GeneXus.Data.NTier.ADO.Cursor[] {
-       new GeneXus.Data.NTier.ForEachCursor(def[0])
-      ,new GeneXus.Data.NTier.ForEachCursor(def[1])
+       new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+      ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
     };
    }
 

@@ -189,7 +189,7 @@ namespace GeneXus.Security.API
 		{
 			cursorDefinitions();
 			return new GeneXus.Data.NTier.ADO.Cursor[] {
-				new GeneXus.Data.NTier.ForEachCursor(def[0])
+				new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
 			};
 		}
 

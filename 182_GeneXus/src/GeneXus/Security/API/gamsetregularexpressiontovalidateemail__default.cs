@@ -17,9 +17,9 @@ namespace GeneXus.Security.API
 		{
 			cursorDefinitions();
 			return new GeneXus.Data.NTier.ADO.Cursor[] {
-				new GeneXus.Data.NTier.UpdateCursor(def[0])
-			   ,new GeneXus.Data.NTier.UpdateCursor(def[1])
-			   ,new GeneXus.Data.NTier.UpdateCursor(def[2])
+				new GeneXus.Data.NTier.ADO.UpdateCursor(def[0])
+			   ,new GeneXus.Data.NTier.ADO.UpdateCursor(def[1])
+			   ,new GeneXus.Data.NTier.ADO.UpdateCursor(def[2])
 			};
 		}
 

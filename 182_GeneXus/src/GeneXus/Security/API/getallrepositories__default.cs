@@ -126,9 +126,9 @@ namespace GeneXus.Security.API {
       	{
       		cursorDefinitions();
       		return new GeneXus.Data.NTier.ADO.Cursor[] {
-       			new GeneXus.Data.NTier.ForEachCursor(def[0])
-     			, new GeneXus.Data.NTier.ForEachCursor(def[1])
-     			, new GeneXus.Data.NTier.ForEachCursor(def[2])
+       			new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+     			, new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+     			, new GeneXus.Data.NTier.ADO.ForEachCursor(def[2])
      		};
       	}
 

@@ -8,14 +8,14 @@ namespace GeneXus.Security.API {
          cursorDefinitions();
          // The cursor kinds alternate. Even slots read rows and odd slots write them, so each read
          // is followed by the write that copies its rows.
-         return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ForEachCursor(def[0])
-         , new GeneXus.Data.NTier.UpdateCursor(def[1])
-         , new GeneXus.Data.NTier.ForEachCursor(def[2])
-         , new GeneXus.Data.NTier.UpdateCursor(def[3])
-         , new GeneXus.Data.NTier.ForEachCursor(def[4])
-         , new GeneXus.Data.NTier.UpdateCursor(def[5])
-         , new GeneXus.Data.NTier.ForEachCursor(def[6])
-         , new GeneXus.Data.NTier.UpdateCursor(def[7])
+         return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+         , new GeneXus.Data.NTier.ADO.UpdateCursor(def[1])
+         , new GeneXus.Data.NTier.ADO.ForEachCursor(def[2])
+         , new GeneXus.Data.NTier.ADO.UpdateCursor(def[3])
+         , new GeneXus.Data.NTier.ADO.ForEachCursor(def[4])
+         , new GeneXus.Data.NTier.ADO.UpdateCursor(def[5])
+         , new GeneXus.Data.NTier.ADO.ForEachCursor(def[6])
+         , new GeneXus.Data.NTier.ADO.UpdateCursor(def[7])
        };
     }
 

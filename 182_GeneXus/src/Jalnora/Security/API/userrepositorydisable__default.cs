@@ -13,7 +13,7 @@ namespace Jalnora.Security.API
 		{
 			this.cursorDefinitions();
 			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[1];
-			cursors[0] = new GeneXus.Data.NTier.UpdateCursor(userrepositorydisable__default.def[0]);
+			cursors[0] = new GeneXus.Data.NTier.ADO.UpdateCursor(userrepositorydisable__default.def[0]);
 			return cursors;
 		}
 		private void cursorDefinitions()

@@ -351,6 +351,8 @@ namespace GeneXus.Application
 
 		public void CommitDataStores(string callerName)
 		{
+			// Issue 19: the rows a batch cursor still holds are sent first, in the transaction they belong to.
+			GeneXus.Data.NTier.ADO.BatchUpdateCursor.FlushPending(this);
 			foreach (GeneXus.Data.IGxDataStore ds in GeneXus.Data.NTier.DataStoreUtil.Stores(this))
 				ds.Commit();
 		}

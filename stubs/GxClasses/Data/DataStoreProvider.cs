@@ -77,5 +77,46 @@ namespace GeneXus.Data.NTier
 		{
 			((Cursor)cursors[cursor]).Close();
 		}
+
+		// Issue 19, a batch cursor's members (BatchUpdateCursor): the workflow's batched inserts.
+		public void initializeBatch(int cursor, int batchSize, Object owner, string flushMethod)
+		{
+			Batch(cursor).Initialize(context, batchSize, owner, flushMethod);
+		}
+
+		public void addRecord(int cursor, Object[] parms)
+		{
+			Batch(cursor).AddRecord(parms);
+		}
+
+		public int recordCount(int cursor)
+		{
+			return Batch(cursor).RecordCount;
+		}
+
+		public int getBatchSize(int cursor)
+		{
+			return Batch(cursor).BatchSize;
+		}
+
+		public void setErrorBuffers(int cursor, Object[] buffers)
+		{
+			Batch(cursor).ErrorBuffers = buffers;
+		}
+
+		public void executeBatch(int cursor)
+		{
+			Batch(cursor).ExecuteBatch(Store, helper, cursor);
+		}
+
+		public int readNextErrorRecord(int cursor)
+		{
+			return Batch(cursor).ReadNextErrorRecord();
+		}
+
+		private BatchUpdateCursor Batch(int cursor)
+		{
+			return (BatchUpdateCursor)cursors[cursor];
+		}
 	}
 }

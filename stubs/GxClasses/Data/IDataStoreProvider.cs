@@ -21,5 +21,15 @@ namespace GeneXus.Data.NTier
 
 		/// <summary>Rolls back the transaction of the store the provider's cursors run on.</summary>
 		void rollback(string callerName);
+
+		// A batch cursor's (BatchUpdateCursor): its size and the owner's method that sends it, its
+		// rows, and the rows it refused, read back through the error buffers.
+		void initializeBatch(int cursor, int batchSize, Object owner, string flushMethod);
+		void addRecord(int cursor, Object[] parms);
+		int recordCount(int cursor);
+		int getBatchSize(int cursor);
+		void setErrorBuffers(int cursor, Object[] buffers);
+		void executeBatch(int cursor);
+		int readNextErrorRecord(int cursor);
 	}
 }

@@ -139,10 +139,13 @@ namespace GeneXus.Procedure
 		}
 
 		/// <summary>
-		/// Closes the cursors the procedure left open; it keeps none of its own past its end.
+		/// Closes the cursors the procedure left open; it keeps none of its own past its end. A
+		/// procedure that holds a batch cursor first sends the rows it still holds (issue 19).
 		/// </summary>
-		protected void CloseCursors()
+		protected virtual void CloseCursors()
 		{
+			if (BatchCursorHolder())
+				GeneXus.Data.NTier.ADO.BatchUpdateCursor.FlushPending(context, this);
 		}
 
 		/// <summary>

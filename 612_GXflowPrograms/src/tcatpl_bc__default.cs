@@ -96,69 +96,69 @@ namespace GXflow.Programs
 			{
 				Object[] prmBC000V2;
 				prmBC000V2 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0)
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0)
 				};
 				Object[] prmBC000V3;
 				prmBC000V3 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0)
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0)
 				};
 				Object[] prmBC000V4;
 				prmBC000V4 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0)
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0)
 				};
 				Object[] prmBC000V5;
 				prmBC000V5 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0)
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0)
 				};
 				Object[] prmBC000V6;
 				// Insert parameters follow the column order of the INSERT; the blob is Nullable
 				// with InDB, and URL and file name are NVarChar 400 with a second size of 254.
 				prmBC000V6 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplDsc",GXType.NChar,254,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplBlob",GXType.Blob,1024,0){Nullable=true,InDB=true} ,
-				new GeneXus.Data.ADO.ParDef("@CATplLvch",GXType.NVarChar,26624,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@CATplURL",GXType.NVarChar,400,254){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@CATplFleNme",GXType.NVarChar,400,254){Nullable=true}
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplDsc",GXType.NChar,254,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplBlob",GXType.Blob,1024,0){Nullable=true,InDB=true} ,
+				new GeneXus.Data.NTier.ParDef("@CATplLvch",GXType.NVarChar,26624,0){Nullable=true} ,
+				new GeneXus.Data.NTier.ParDef("@CATplURL",GXType.NVarChar,400,254){Nullable=true} ,
+				new GeneXus.Data.NTier.ParDef("@CATplFleNme",GXType.NVarChar,400,254){Nullable=true}
 				};
 				Object[] prmBC000V7;
 				// The key parameters come last because they bind the WHERE clause after the SET
 				// columns of the UPDATE.
 				prmBC000V7 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplDsc",GXType.NChar,254,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplLvch",GXType.NVarChar,26624,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@CATplURL",GXType.NVarChar,400,254){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@CATplFleNme",GXType.NVarChar,400,254){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0)
+				new GeneXus.Data.NTier.ParDef("@CATplDsc",GXType.NChar,254,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplLvch",GXType.NVarChar,26624,0){Nullable=true} ,
+				new GeneXus.Data.NTier.ParDef("@CATplURL",GXType.NVarChar,400,254){Nullable=true} ,
+				new GeneXus.Data.NTier.ParDef("@CATplFleNme",GXType.NVarChar,400,254){Nullable=true} ,
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0)
 				};
 				Object[] prmBC000V8;
 				// The blob has its own UPDATE, separate from the text-column update, so a text
 				// change can be written without rewriting the stored file.
 				prmBC000V8 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplBlob",GXType.Blob,1024,0){Nullable=true,InDB=true} ,
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0)
+				new GeneXus.Data.NTier.ParDef("@CATplBlob",GXType.Blob,1024,0){Nullable=true,InDB=true} ,
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0)
 				};
 				Object[] prmBC000V9;
 				prmBC000V9 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0)
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0)
 				};
 				Object[] prmBC000V10;
 				prmBC000V10 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0)
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0)
 				};
 				Object[] prmBC000V11;
 				prmBC000V11 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
-				new GeneXus.Data.ADO.ParDef("@CATplId",GXType.Decimal,10,0)
+				new GeneXus.Data.NTier.ParDef("@CATplAppId",GXType.Decimal,10,0) ,
+				new GeneXus.Data.NTier.ParDef("@CATplId",GXType.Decimal,10,0)
 				};
 				def= new CursorDef[] {
 					new GeneXus.Data.NTier.ADO.CursorDef("BC001M2", "SELECT [CATplAppId], [CATplId], [CATplDsc], [CATplLvch], [CATplURL], [CATplFleNme], [CATplBlob] FROM " + GXflowDBSchemaPrefix + "[CATpl] WITH (UPDLOCK) WHERE [CATplAppId] = @CATplAppId AND [CATplId] = @CATplId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC000V2,1, GxCacheFrequency.HARDLY_EVER ,true, false ) ,

@@ -98,66 +98,66 @@ namespace GXflow.Programs
 				 // Parameter order in each array must match the order of the @ names in its SQL
 				 // text.
 				 prmBC003W2 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
 				} ;
 				 Object[] prmBC003W3;
 				 prmBC003W3 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
 				} ;
 				 Object[] prmBC003W4;
 				 prmBC003W4 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0)
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0)
 				} ;
 				 Object[] prmBC003W5;
 				 prmBC003W5 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
 				} ;
 				 Object[] prmBC003W6;
 				 prmBC003W6 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
 				} ;
 				 Object[] prmBC003W7;
 				 // Insert parameters follow the column order of the INSERT, attribute name and
 				 // value first, not key first.
 				 prmBC003W7 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttValue", GeneXus.Data.GXType.NChar, 254, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0)
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttValue", GeneXus.Data.GXType.NChar, 254, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0)
 				} ;
 				 Object[] prmBC003W8;
 				 // The value comes first here because SET precedes WHERE in the UPDATE.
 				 prmBC003W8 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttValue", GeneXus.Data.GXType.NChar, 254, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttValue", GeneXus.Data.GXType.NChar, 254, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
 				} ;
 				 Object[] prmBC003W9;
 				 prmBC003W9 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
 				} ;
 				 Object[] prmBC003W10;
 				 prmBC003W10 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskAttName", GeneXus.Data.GXType.NChar, 30, 0)
 				} ;
 				 Object[] prmBC003W11;
 				 prmBC003W11 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0)
+				new GeneXus.Data.NTier.ParDef("@WFPrcId", GeneXus.Data.GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@WFTaskCod", GeneXus.Data.GXType.Int16, 4, 0)
 				} ;
 				 // Cursor 0 takes UPDLOCK so the row read before an update or delete stays locked
 				 // until the transaction ends; cursor 1 reads the same row without locks.

@@ -25,5 +25,15 @@ namespace GeneXus.Data.NTier
 		// Issue 14, for 771's agamgetversion:
 		/// <summary>Sets the program's handler of its cursors' database errors (see GeneXus.Data.GxErrorHandler).</summary>
 		void setErrorHandler(GeneXus.Data.GxErrorHandler handler);
+
+		// A batch cursor's (BatchUpdateCursor): its size and the owner's method that sends it, its
+		// rows, and the rows it refused, read back through the error buffers.
+		void initializeBatch(int cursor, int batchSize, Object owner, string flushMethod);
+		void addRecord(int cursor, Object[] parms);
+		int recordCount(int cursor);
+		int getBatchSize(int cursor);
+		void setErrorBuffers(int cursor, Object[] buffers);
+		void executeBatch(int cursor);
+		int readNextErrorRecord(int cursor);
 	}
 }

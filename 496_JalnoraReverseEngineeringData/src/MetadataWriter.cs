@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Xml;
 
-using Jalnora.ReverseEngineering.Config.Configurations;
 using Jalnora.ReverseEngineering.Config.Logger;
 using Jalnora.ReverseEngineering.Data.Database;
 using Jalnora.ReverseEngineering.Data.Xml;

@@ -1,4 +1,5 @@
 using Elderen.MsBuild.Tasks.Resources;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;

@@ -196,7 +196,7 @@ namespace Jalnora.ReverseEngineering.Data.Util
 		{
 			ArrayList dbs = new ArrayList();
 			connInfo.Database = "";
-			DBConnection conn = new DBConnection(connInfo, DBConnection.QueryProviderEnum.SqlServer);
+			DBConnection conn = new DBConnection(connInfo); // SQL Server's query provider, chosen by the DBMS (no DBConnection takes a provider)
             conn.Silent = true;
 			if (conn.Connect())
 			{

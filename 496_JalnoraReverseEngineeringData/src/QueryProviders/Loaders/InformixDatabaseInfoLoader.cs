@@ -1,5 +1,6 @@
 using System;
 using Jalnora.ReverseEngineering.Config;
+using Logger = Jalnora.ReverseEngineering.Config.Logger;
 using Jalnora.ReverseEngineering.Data.Database;
 using Jalnora.ReverseEngineering.Data.Runtime;
 using System.Collections;

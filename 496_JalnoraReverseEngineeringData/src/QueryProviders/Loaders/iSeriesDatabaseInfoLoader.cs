@@ -5,6 +5,7 @@ using System.Collections;
 using Jalnora.ReverseEngineering.Data.Database;
 using Jalnora.ReverseEngineering.Data.Runtime;
 using Jalnora.ReverseEngineering.Config;
+using Logger = Jalnora.ReverseEngineering.Config.Logger;
 using Jalnora.ReverseEngineering.Config.Util;
 
 namespace Jalnora.ReverseEngineering.Data.QueryProviders.Loaders

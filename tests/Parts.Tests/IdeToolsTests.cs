@@ -230,5 +230,41 @@ namespace Parts.Tests
 			Assert.Contains("AZURE_FUNCTIONS_SERVICEBUS_QUEUENAME", Shown(AzureFunctionsSettings("servicebus", "queue")));
 			Assert.Equal(new[] { "AZURE_FUNCTIONS_TRIGGER_TYPE", "AZURE_FUNCTIONS_SERVICEBUS_TYPE", "AZURE_FUNCTIONS_SERVICEBUS_TOPICNAME" }, Shown(AzureFunctionsSettings("servicebus", "topic")));
 		}
+
+		// 496, the reverse engineering's data layer, as 565's WriteDatabaseSchema runs it: a ConnectionInfo
+		// and MetadataWriter.WriteMetadata read a PostgreSQL database (two tables of a schema made here in
+		// the shared cluster's "business", one referring to the other) through Npgsql, loaded by name, into
+		// the metadata file, with the reference as a foreign key. The provider's connection string has no
+		// port: the server is given with it.
+		[Fact]
+		public void TheReverseEngineeringDataLayerWritesAPostgreSqlDatabasesMetadata()
+		{
+			using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=business;Username=gxquery;Password=gxquery"))
+			{
+				db.Open();
+				new Npgsql.NpgsqlCommand("DROP SCHEMA IF EXISTS re734 CASCADE; CREATE SCHEMA re734; CREATE TABLE re734.recustomer (recustid int PRIMARY KEY, recustname varchar(40)); CREATE TABLE re734.reinvoice (reinvid int PRIMARY KEY, recustid int REFERENCES re734.recustomer (recustid))", db).ExecuteNonQuery();
+			}
+			string file = Path.Combine(Path.GetTempPath(), "re734-" + Guid.NewGuid().ToString("N") + ".xml");
+			var connInfo = new Jalnora.ReverseEngineering.Data.ConnectionInfo(true);
+			connInfo.ConnectionType = "ADO .NET";
+			connInfo.ConnectionDBMS = "PostgreSQL";
+			connInfo.Server = "127.0.0.1;Port=54329";
+			connInfo.Database = "business";
+			connInfo.Username = connInfo.Password = "gxquery";
+			connInfo.MetadataPath = file;
+			try
+			{
+				new Jalnora.ReverseEngineering.Data.MetadataWriter(connInfo).WriteMetadata();
+				string xml = File.ReadAllText(file);
+				Assert.Contains("recustomer", xml);
+				Assert.Contains("reinvoice", xml);
+				Assert.Contains("recustname", xml);
+				Assert.Contains("<FKTable>recustomer</FKTable>", xml);
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
 	}
 }

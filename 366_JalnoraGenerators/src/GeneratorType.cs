@@ -32,7 +32,7 @@ namespace Jalnora.Generators
 		public const string EXO = "gx_external_object";
 		public const string BINARY = "Binary";
 
-		public static GeneratorType CreateParameterizedType(string type, GeneratorType[] typeParameters)
+		public static GeneratorType CreateParameterizedType(string type, params GeneratorType[] typeParameters)
 		{
 			return new GeneratorType() { Type = type, Parameters = typeParameters };
 		}

@@ -82,6 +82,18 @@ namespace SolneTo.SmartDevices.Extensions
 			return pExp;
 		}
 
+		// Written from its callers (NormalizeSDTPropertiesExpressions, NormalizeDPPropertiesExpressions):
+		// the property read through the name the SDT declares for the element.
+		public static PropertyExpression CreatePropertyExpression_SDT(Jalnora.Generators.Metadata.GXApp.Common.SDTElement element, string exprDataType, Expression target)
+		{
+			PropertyExpression pExp = new PropertyExpression();
+			pExp.PropName = element.Name;
+			pExp.ExprDataType = exprDataType;
+			pExp.Target = target;
+
+			return pExp;
+		}
+
 		public static MemberIndexExpression CreateMemberIndexExpression(Expression member, List<Expression> index, GeneratorType generatorType)
 		{
 			MemberIndexExpression newExp = new MemberIndexExpression();
@@ -232,7 +244,7 @@ namespace SolneTo.SmartDevices.Extensions
 			};
 		}
 
-		public static CallStatement CreateCallStatement(string objName, Expression[] parameterExpression)
+		public static CallStatement CreateCallStatement(string objName, params Expression[] parameterExpression)
 		{
 			return new CallStatement()
 			{
@@ -244,6 +256,18 @@ namespace SolneTo.SmartDevices.Extensions
 				TargetModule = TypesManager.ModuleList(objName),
 				InstanceComponent = null,
 				Parameters = CreateCallParameters(parameterExpression)
+			};
+		}
+
+		// Written from its callers (SDActionsToCallSD): a call of a device action, the kind
+		// ProcessCallStatements marks CALL_SD, with the action's name as its method.
+		public static CallStatement CreateSDActionCallStatement(string actionName, CallParameters parms)
+		{
+			return new CallStatement()
+			{
+				CallType = CALL_SD,
+				ExoMethod = actionName,
+				Parameters = parms
 			};
 		}
 
@@ -340,7 +364,7 @@ namespace SolneTo.SmartDevices.Extensions
 			};
 		}
 
-		public static FunctionExpression CreateFunctionExpression(string name, GeneratorType retType, Expression[] parameterExpression)
+		public static FunctionExpression CreateFunctionExpression(string name, GeneratorType retType, params Expression[] parameterExpression)
 		{
 			return CreateFunctionExpression(name, retType, CreateCallParameters(parameterExpression));
 		}
@@ -405,7 +429,7 @@ namespace SolneTo.SmartDevices.Extensions
 		/// returns. Only the blocks of the listed statement kinds are touched. Other statements
 		/// pass through unchanged, and statements inside the blocks are not recursed into here.
 		/// </summary>
-		public static void ProcessContent(Statement astmt, STMT_PROCESS processStatements, object[] parameters)
+		public static void ProcessContent(Statement astmt, STMT_PROCESS processStatements, params object[] parameters)
 		{
 			if (astmt.StatementName == STMT_IF)
 			{

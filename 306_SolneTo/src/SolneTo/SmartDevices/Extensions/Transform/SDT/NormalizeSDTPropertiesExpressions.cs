@@ -3,7 +3,6 @@ using System;
 using Jalnora.Generators;
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using SolneTo.SmartDevices.Extensions.Transform.Controllers.Layouts;
 using Jalnora.Generators.Metadata.GXApp.Common;
 using Web.Generator.Services;
 namespace SolneTo.SmartDevices.Extensions.Transform.SDT

@@ -148,6 +148,10 @@ namespace Jalnora.Generators.Metadata.WWSD.Common
 	{
 		[JsonProperty(PropertyName = "prompt")]
 		public virtual List<PromptDefinition> Prompt { get; set; } = new List<PromptDefinition>();
+
+		// The prompts of the filters, as the later version of this class (706 WWLayoutDefinitions.cs) holds them.
+		[JsonProperty(PropertyName = "filterPrompt")]
+		public virtual List<PromptDefinition> FilterPrompt { get; set; } = new List<PromptDefinition>();
 	}
 
 	/// <summary>

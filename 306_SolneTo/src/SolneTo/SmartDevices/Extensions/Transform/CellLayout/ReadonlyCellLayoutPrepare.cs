@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using SolneTo.SmartDevices.Extensions.Transform.NormalizeTypesStruc;
 using System.Linq;
 using SolneTo.SmartDevices.Extensions.Transform.Context;
-using Jalnora.Architecture.Common.Attributes;
 
 namespace SolneTo.SmartDevices.Extensions.Transform.CellLayout
 {

@@ -31,7 +31,7 @@ namespace CommonGenerator
 
 		private static string GetModulePath(IMetadataKBObject obj)
 		{
-			return obj.GetModulesDirectory();
+			return Jalnora.Generators.Extensions.Helper.GetModulesDirectory(obj, false);
 		}
 
 		public static string GetId(IMetadataKBObject obj)

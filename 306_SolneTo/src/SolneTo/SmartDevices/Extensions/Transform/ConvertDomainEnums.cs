@@ -1,35 +1,12 @@
 using System;
-using Jalnora.CalroRa.Generator;
-using Jalnora.Architecture.Common.Interfaces.Attributes;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Architecture.Common.Interfaces.Controls;
-using Jalnora.Architecture.Common.Interfaces.Expressions;
-using Jalnora.Architecture.Common.Interfaces.Layouts;
-using Jalnora.Architecture.Common.Interfaces.Objects;
-using Jalnora.Architecture.Common.Items;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Sections;
-using Jalnora.Architecture.Common.Objects.Languages;
-using Jalnora.GeneratorDescriptors.Factories;
 using Jalnora.Generators;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Objects.Properties;
-using Jalnora.Generators.ControlsRendering;
-using Jalnora.Generators.Core;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Language.Intentions;
-using Jalnora.Architecture.Language.Parsing;
-using Jalnora.Architecture.Common.Forms.Wizard;
-using Jalnora.Architecture.Language.Visitors;
-using Jalnora.GeneratorDescriptors.Helpers;
-using Jalnora.Architecture.Common.Categories;
-using Jalnora.Generators.DataModel;
-using Jalnora.Managers.Managers.Objects.Domains;
 using Jalnora.Generators.Metadata.GXApp.Common;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using Jalnora.Generators.Enumerations;
 using Jalnora.Generators.Extensions;
 
 namespace SolneTo.SmartDevices.Extensions.Transform
@@ -79,7 +56,7 @@ namespace SolneTo.SmartDevices.Extensions.Transform
                 return SolneTo.SmartDevices.Extensions.ExpressionsHelper.CreateFunctionExpression("CtoT", toType, SolneTo.SmartDevices.Extensions.ExpressionsHelper.CreateStringExpression(c), SolneTo.SmartDevices.Extensions.ExpressionsHelper.CreateStringExpression("Y4MD"));
             }
 
-            return SolneTo.SmartDevices.Extensions.ExpressionsHelper.ConvertConstant(toType, c);
+            return SolneTo.SmartDevices.Extensions.Transform.SelectionControls.ProcessSelectionControls.ConvertConstant(toType, c);
         }
     }
 }

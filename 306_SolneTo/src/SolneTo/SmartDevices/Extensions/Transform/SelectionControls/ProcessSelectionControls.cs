@@ -106,7 +106,7 @@ namespace SolneTo.SmartDevices.Extensions.Transform.SelectionControls
             UIModelHelpers.SetDefaultUIModelPropetyValue(panel, association.UIGridElementInContext?.ControlName, cellData, "items", controlItems);
         }
 
-        private static Expression ConvertConstant(GeneratorType toType, string c)
+        internal static Expression ConvertConstant(GeneratorType toType, string c)
         {
             if (toType.Type == "Date") return ExpressionsHelper.CreateFunctionExpression("CtoD", toType, ExpressionsHelper.CreateStringExpression(c));
             else if (toType.Type == "DateTime") return ExpressionsHelper.CreateFunctionExpression("CtoT", toType, ExpressionsHelper.CreateStringExpression(c));

@@ -154,7 +154,7 @@ namespace Jalnora.Generators
 		/// Names are matched case-insensitively, with several aliases for one canonical type.
 		/// Unknown names pass through unchanged, keeping their length and decimals.
 		/// </summary>
-		public static GeneratorType FromType(String type, int length, int decimals)
+		public static GeneratorType FromType(String type, int length, int decimals = 0)
 		{
 			if (type.ToLower() == "numeric" || type.ToLower() == "int")
 			{

@@ -180,7 +180,7 @@ namespace SolneTo.SmartDevices.Extensions.Transform
 						else if (isBCAction(callSt))
 						{
 							callSt.CallType = "bc";
-							callSt.BcMode = callSt.BcMode.ToCamel().Replace("()", "");
+							callSt.BcMode = TypesHelper.ToCamel(callSt.BcMode).Replace("()", "");
 							callSt.BcVariable = MetadataVariablesManager.ToBCInstanceVariable(MetadataVariablesManager.NormalizeName(callSt.BcVariable));
 						}
 						else if (isSDAction(callSt) && callSt.ExoMethod == "Do")

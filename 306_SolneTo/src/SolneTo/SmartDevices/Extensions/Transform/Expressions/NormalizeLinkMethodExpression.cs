@@ -1,46 +1,24 @@
 using System;
 
 using Jalnora.Core;
-using Jalnora.Packages.GeneXus;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Packages.GeneXus.Objects;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Generators.Metadata.WWSD.Common;
 
-using Jalnora.Generators.Metadata.WWSD.WWPDataContext.PublicClasses;
-using Jalnora.Generators.WWSD.IdentityServer;
-using Jalnora.Generators.Metadata.WWSD.RESTWS;
-using Jalnora.Generators.Metadata.WWSD.Oltp;
-using Jalnora.Generators.Metadata.WWSD.Agents;
-using Jalnora.Generators.Metadata.WWSD.WebSockets.Common;
-using Jalnora.Generators.Metadata.WWSD.Common.Serialization;
 
-using Jalnora.Generators.Metadata.WWSD.UI.ConcreteWidgets;
 
-using Jalnora.Generators.Model;
-using Jalnora.UI.Entities;
 
 using Jalnora.Architecture.UI.Framework.Packages;
-using Jalnora.Architecture.BE.WebSockets;
 
-using Jalnora.Architecture.Common.Attributes;
-using Jalnora.Generators.Metadata.WWSD.UI;
-using Jalnora.Composite.Common.Generators;
-using Jalnora.Generators.Metadata.WWSD.UI.Widgets;
-using Jalnora.Composite.Common;
 using Ext = Jalnora.Generators.Extensions;
-using Jalnora.Generators.Metadata.WWSD.UI.Extensions;
 
 using Jalnora.Generators;
-using Jalnora.Generators.ModelObjectSymbols;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 
-using Jalnora.Generators.Patterns.WorkWithWeb;
 
 
 namespace SolneTo.SmartDevices.Extensions.Transform.Expressions

@@ -289,7 +289,7 @@ namespace SolneTo.SmartDevices.Extensions.Transform
             // a format in the generated code.
             parameters.Parameter.Add(ExpressionsHelper.CreateCallParameter("dateFormat", "", ExpressionsHelper.CreateMethodExpression(
                             ExpressionsHelper.CreatePropertyExpression("app", GeneratorType.FromType("AppContainer"), ExpressionsHelper.CreateSelfExpression()),
-                            "getDateFormat", GeneratorType.FromType("Character", 3, 0), ExpressionsHelper.CreateCallParameters())));
+                            "getDateFormat", GeneratorType.FromType("Character", 3, 0), ExpressionsHelper.CreateCallParameters(new Expression[0]))));
         }
 
         private void addTimeFormatFromSettings(CallParameters parameters)
@@ -298,14 +298,14 @@ namespace SolneTo.SmartDevices.Extensions.Transform
             // the called getter differs.
             parameters.Parameter.Add(ExpressionsHelper.CreateCallParameter("dateFormat", "", ExpressionsHelper.CreateMethodExpression(
                             ExpressionsHelper.CreatePropertyExpression("app", GeneratorType.FromType("AppContainer"), ExpressionsHelper.CreateSelfExpression()),
-                            "getTimeFormat", GeneratorType.FromType("Character", 3, 0), ExpressionsHelper.CreateCallParameters())));
+                            "getTimeFormat", GeneratorType.FromType("Character", 3, 0), ExpressionsHelper.CreateCallParameters(new Expression[0]))));
         }
 
         private void addFYOf20CFromSettings(CallParameters parameters)
         {
             parameters.Parameter.Add(ExpressionsHelper.CreateCallParameter("_fyOf20C", "", ExpressionsHelper.CreateMethodExpression(
                             ExpressionsHelper.CreatePropertyExpression("app", GeneratorType.FromType("AppContainer"), ExpressionsHelper.CreateSelfExpression()),
-                            "getFirstYearOf20Century", GeneratorType.FromType("Character", 3, 0), ExpressionsHelper.CreateCallParameters())));
+                            "getFirstYearOf20Century", GeneratorType.FromType("Character", 3, 0), ExpressionsHelper.CreateCallParameters(new Expression[0]))));
         }
 
         private void addPictureParameter(CallParameters parameters, string picture)

@@ -118,6 +118,12 @@ namespace Jalnora.Udm.Framework
 		GeneratedObject,
 		/// <summary>The base (design) model, whose objects are built into the environment's target model.</summary>
 		Base = Design,
+		/// <summary>776's conversions' names: the base (design) model, the knowledge base's own model that holds the environment parts, the model of its objects, and the application's model.</summary>
+		BaseModel = Design,
+		KBModel = Design,
+		DesignModel = Design,
+		ObjectsModel = Design,
+		Application = Design,
 		/// <summary>
 		/// Standard ("Models") and business-component models: values made for this build; nothing in
 		/// the tree gives them.

@@ -118,6 +118,10 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey ShowDomains = new CommandKey(UIPackageGuid.IxroRen, "ShowDomains");
 			public static readonly CommandKey ViewLastNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewLastNavigation");
 			public static readonly CommandKey ViewNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewNavigation");
+			public static readonly CommandKey ClearOutput = new CommandKey(UIPackageGuid.IxroRen, "ClearOutput");
+			public static readonly CommandKey CreateDatabase = new CommandKey(UIPackageGuid.IxroRen, "CreateDatabase");
+			public static readonly CommandKey ImpactDatabase = new CommandKey(UIPackageGuid.IxroRen, "ImpactDatabase");
+			public static readonly CommandKey NewColorPalette = new CommandKey(UIPackageGuid.IxroRen, "NewColorPalette");
 		}
 
 		public static class TextEditor

@@ -1,6 +1,7 @@
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.Elderen.UI.Commands
 {

@@ -4,9 +4,8 @@ using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using System.Drawing;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.UI.Framework.Controls;
-using Jalnora.Architecture.Common.Navigation;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Elderen.Common.Attributes;
+using Jalnora.Core.UI;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
 {

@@ -9,6 +9,7 @@ using Jalnora.Common;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Elderen.Common.Helpers;
+using Jalnora.Core.UI;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
 {

@@ -1,22 +1,17 @@
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
-using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes.Comparers;
 using System.Drawing;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.UI.Framework.Controls;
-using Jalnora.Architecture.Common.Navigation;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Elderen.Common.Attributes;
-using Jalnora.Common.Framework.Options;
 using Jalnora.Common.Helpers;
-using Jalnora.Architecture.Language.Source;
 using Jalnora.Common.Helpers.Structure;
 using System.Windows.Forms;
+using Jalnora.Core.UI;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
 {

@@ -6,6 +6,7 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.CalroRa.Resources;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.CalroRa.Conversion
 {

@@ -4,11 +4,11 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Common.Tracing;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Packages.CalroRa.Resources;
 using Jalnora.Udm.Framework;
 using System;
 using System.Linq;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.CalroRa.Conversion
 {
@@ -40,7 +40,7 @@ namespace Jalnora.Packages.CalroRa.Conversion
 				{
 					bool modelModified = false;
 
-					foreach (GxDataStore datastore in model.GetAs<BeldeLia>().DataStores.Where(x => x.Dbms == DbmsType.Oracle))
+					foreach (GxDataStore datastore in model.GetAs<BeldeLia>().DataStores.Where(x => (DbmsType)x.Dbms == DbmsType.Oracle))
 					{
 						// Only the datastore using ADO.NET connector
 						// with ADONET driver property empty is modified

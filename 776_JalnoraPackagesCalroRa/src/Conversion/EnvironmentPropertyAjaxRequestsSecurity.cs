@@ -5,6 +5,7 @@ using Jalnora.Packages.CalroRa.Resources;
 using Jalnora.Udm.Framework;
 using System;
 using System.Collections.Generic;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.CalroRa.Conversion
 {

@@ -7,6 +7,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Packages.CalroRa.Resources;
+using Jalnora.Architecture.Common;
 namespace Jalnora.Packages.CalroRa.Conversion
 {
 	/// <summary>

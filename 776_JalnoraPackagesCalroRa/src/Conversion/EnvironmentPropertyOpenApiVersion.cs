@@ -6,6 +6,7 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Packages.CalroRa.Resources;
+using Jalnora.Architecture.Common;
 namespace Jalnora.Packages.CalroRa.Conversion
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Collections.Generic;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Packages.CalroRa.Resources;

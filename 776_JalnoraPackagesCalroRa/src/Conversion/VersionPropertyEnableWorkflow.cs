@@ -9,6 +9,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Packages.CalroRa.Resources;
 using Jalnora.Udm.Framework;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.CalroRa.Conversion
 {

@@ -65,7 +65,7 @@ namespace Jalnora.Packages.CalroRa.Services
 
 			// The template uses "$" as both start and end delimiter.
 			var templateGroup = new TemplateGroup('$', '$');
-			var template = new Template(templateGroup, templateContent);
+			var template = new Antlr4.StringTemplate.Template(templateGroup, templateContent);
 
 			template.Add("curl", curl);
 			var result = template.Render();

@@ -5,14 +5,10 @@ using System.Web.UI;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Commands;
-using Jalnora.Common.Helpers.Environment;
-using Jalnora.Elderen.Common.Exceptions;
-using Jalnora.Elderen.Common.Helpers.ErrorHandling;
 using System.Web.UI.HtmlControls;
 using Jalnora.Udm.Framework;
-using Jalnora.Elderen.Common.Commands.Reorg;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Elderen.Common.Services.Compilations;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.CalroRa.Services.RunServices
 {

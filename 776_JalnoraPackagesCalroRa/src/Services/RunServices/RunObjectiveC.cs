@@ -6,8 +6,8 @@ using Jalnora.Elderen.Common.Resources;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Elderen.Common.Commands;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common.Services;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.CalroRa.Services.RunServices
 {

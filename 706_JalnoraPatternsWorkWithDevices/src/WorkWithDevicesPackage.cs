@@ -34,9 +34,7 @@ using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Patterns.WorkWithDevices.Custom;
 using Jalnora.Patterns.WorkWithDevices.Editor;
-#if WWD_FRAGMENT_EDITORS_WAIT // the SD panel's fragment editors (Editor/Virtuals) rest on the UI framework's BaseEditorContainerFixed and SimpleBaseEditor, which no part holds, and on 664's InstanceMultipleEditorCommandManager (left out); they wait for them (issue 15)
 using Jalnora.Patterns.WorkWithDevices.Editor.Virtuals;
-#endif
 using Jalnora.Patterns.WorkWithDevices.Helpers;
 using Jalnora.Patterns.WorkWithDevices.Objects;
 using Jalnora.Patterns.WorkWithDevices.Parts;
@@ -156,13 +154,11 @@ namespace Jalnora.Patterns.WorkWithDevices
             base.AddPart<VirtualVariablesPart>();
             base.AddPart<VirtualLayoutPart>();
             base.AddPart<WorkWithDevicesPatternPart>();
-#if WWD_FRAGMENT_EDITORS_WAIT // the SD panel's fragment editors (Editor/Virtuals) rest on the UI framework's BaseEditorContainerFixed and SimpleBaseEditor, which no part holds, and on 664's InstanceMultipleEditorCommandManager (left out); they wait for them (issue 15)
             this.AddEditor<VirtualLayoutEditor>(typeof(VirtualLayoutPart).GUID);
             this.AddEditor<VirtualEventsEditor>(typeof(VirtualEventsPart).GUID);
             this.AddEditor<VirtualVariablesEditor>(typeof(VirtualVariablesPart).GUID);
             this.AddEditor<VirtualRulesEditor>(typeof(VirtualRulesPart).GUID);
             this.AddEditor<VirtualConditionsEditor>(typeof(VirtualConditionsPart).GUID);
-#endif
             AddToolWindow<ResponsiveSizesToolWindow>();
             BuildConfiguration.AddBuildConfiguration(ObjClass.SDPanel, new SDBuildConfiguration());
         }

@@ -1,6 +1,6 @@
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Elderen.Common;
@@ -8,7 +8,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Wiki;
 using Jalnora.MsBuild.Common;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Services;
 using System;
 using System.IO;
 using System.Linq;

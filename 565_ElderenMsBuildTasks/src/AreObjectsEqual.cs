@@ -5,15 +5,13 @@ using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.Guids;
 using Jalnora.Common.Properties;
-using Jalnora.Comparer.Core;
 using Jalnora.MsBuild.Common;
 using Jalnora.Udm.Framework;
 using Microsoft.Build.Framework;
-using Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Architecture.Common.Comparer;
 using Jalnora.Elderen.Common.Objects;
 

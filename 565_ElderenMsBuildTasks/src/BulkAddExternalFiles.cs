@@ -2,7 +2,6 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Wiki;
 using Jalnora.MsBuild.Common;
 using Jalnora.Udm.Framework;
-using Jalnora.Udm.Services;
 using Microsoft.Build.Framework;
 using Microsoft.Build.Utilities;
 using System;
@@ -40,7 +39,7 @@ namespace Elderen.MsBuild.Tasks
 		{
 			base.OutputSubscribe();
 			bool ret = false;
-			Jalnora.Architecture.Common.Services.CommonServices.Output.StartSection(Resources.Messages.BulkAddExternalFiles, Resources.Messages.BulkAddExternalFiles);
+			Jalnora.Architecture.Common.CommonServices.Output.StartSection(Resources.Messages.BulkAddExternalFiles, Resources.Messages.BulkAddExternalFiles);
 			try
 			{
 				Jalnora.Architecture.Common.Objects.Module parent = Jalnora.Architecture.Common.Objects.Module.Get(KB.DesignModel, new Jalnora.Architecture.Common.Objects.QualifiedName(Parent ?? KB.DesignModel.RootModule.Name));
@@ -66,12 +65,12 @@ namespace Elderen.MsBuild.Tasks
 			}
 			catch (Exception Ex)
 			{
-                Jalnora.Architecture.Common.Services.CommonServices.Output.AddErrorLine(Ex);
+                Jalnora.Architecture.Common.CommonServices.Output.AddErrorLine(Ex);
 				ret = false;
 			}
 			finally
 			{
-				Jalnora.Architecture.Common.Services.CommonServices.Output.EndSection(Resources.Messages.BulkAddExternalFiles, Resources.Messages.BulkAddExternalFiles, ret);
+				Jalnora.Architecture.Common.CommonServices.Output.EndSection(Resources.Messages.BulkAddExternalFiles, Resources.Messages.BulkAddExternalFiles, ret);
 				base.OutputUnsubscribe();
 			}
 

@@ -5,6 +5,7 @@ namespace Elderen.MsBuild.Tasks
 
 	using Jalnora.Architecture.Common.Helpers;
 	using Jalnora.Architecture.Common.Objects;
+	using Jalnora.Architecture.Common;
 	using Jalnora.Architecture.Common.Services;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.Objects;

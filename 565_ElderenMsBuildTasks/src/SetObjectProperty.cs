@@ -4,6 +4,7 @@ using System.Linq;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;

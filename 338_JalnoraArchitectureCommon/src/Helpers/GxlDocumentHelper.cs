@@ -357,6 +357,7 @@ namespace Jalnora.Architecture.Common.Helpers
     }
 
     #region KBMemoryExportModel
+#if false // not compiled (issue 24): KBMemoryExportModel rests on the knowledge manager's in-memory import and export (KnowledgeManagerImport over a KBModel with an IdentityMap and Resolve, and KBMemoryExport), which no built part holds (188's import takes another constructor and has no identity map); its only caller, 197's RemoteKBObjectRevision, is left out
 
     /// <summary>
     /// Defines the in-memory export model
@@ -409,5 +410,6 @@ namespace Jalnora.Architecture.Common.Helpers
         }
     }
 
+#endif
     #endregion
 }

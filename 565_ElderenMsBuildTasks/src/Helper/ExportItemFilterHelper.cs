@@ -1,6 +1,7 @@
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common;
 using Jalnora.Udm.Framework;

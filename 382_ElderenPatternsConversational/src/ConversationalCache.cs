@@ -39,7 +39,7 @@ namespace Elderen.Patterns.Conversational
             if (list == null)
             {
                 list = new List<ConversationalInstance>();
-                foreach (PatternInstance instance in PatternInstance.GetInstances(model, ConversationalPattern.Definition, PatternInstance.OpenOptions.None))
+                foreach (PatternInstance instance in PatternInstance.GetInstances(model, ConversationalPattern.Definition, PatternInstance.OpenOptions.Default))
                 {
                     // Loaded with FastLoad for every instance of the pattern in the model.
                     ConversationalInstance conversational = ConversationalInstance.FastLoad(instance);

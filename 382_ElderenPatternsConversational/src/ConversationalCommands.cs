@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Packages.Patterns.Objects;

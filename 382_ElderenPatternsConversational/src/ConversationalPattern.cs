@@ -27,7 +27,7 @@ namespace Elderen.Patterns.Conversational
 			base.Initialize();
 			DescriptionProvider.AddUITypeEditor<StringValue, MessagesUITypeEditor>();
 			// Reserves a range of one output type, starting at 1531, for the patterns package.
-			PackageManager.Manager.ReserveOutputTypeRange(1531, 1, true, true, BLPackageGuid.Patterns);
+			PackageManager.Manager.ReserveOutputTypeRange(1531, 1, Jalnora.Architecture.Common.Packages.CopyToTarget.Always, true, BLPackageGuid.Patterns);
 			AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 		}
 

@@ -41,6 +41,11 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("DisableValidationWebLayout.flag"); }
 		}
 
+		public static bool DisableExpect100Continue
+		{
+			get { return GetFileFlag("DisableExpect100Continue.flag"); }
+		}
+
 		public static bool UseSemVersion
 		{
 			get { return GetFileFlag("UseSemVersion.flag"); }

@@ -10,6 +10,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
 	/// </summary>
 	public interface IEnvironmentService
 	{
+		DialogResult ShowModalDialog(Form dialog);
 		IWin32Window MainWindow { get; }
 		IDocumentView ActiveView { get; }
 		IGxDocument ActiveDocument { get; }

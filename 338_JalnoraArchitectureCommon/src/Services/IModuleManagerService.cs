@@ -28,6 +28,9 @@ namespace Jalnora.Architecture.Common.Services
 		/// Return if the given module is a builtIn module.
 		/// </summary>
 		bool IsBuiltInModule(string name);
+		bool InstallBuiltIn(Jalnora.Architecture.Common.Objects.KBModel model, string name);
+		bool InstallByName(Jalnora.Architecture.Common.Objects.KBModel model, string name, string version = null);
+		bool Update(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.Module module, string version = null);
 
 		/// <summary>
 		/// Returns the given builtin module version. Null if the module isn't builtin.

@@ -13,7 +13,7 @@ namespace Elderen.Patterns.Conversational.Custom
 	/// </summary>
 	internal class ConversationalFlowTypeEditor : PatternCustomTypeEditor
 	{
-		public override CustomTypeEditorKind EditorKind { get { return CustomTypeEditorKind.DropDownList; } }
+		public override CustomTypeEditorKind EditorKind { get { return CustomTypeEditorKind.ComboBoxExclusive; } }
 		
 		public override void GetComboValues(PatternInstanceElement element, SpecificationAttribute attribute, List<object> values)
 		{

@@ -11,7 +11,7 @@ namespace Elderen.Patterns.Conversational.Custom
     /// </summary>
     internal class ConversationalLanguageTypeEditor : PatternCustomTypeEditor
     {
-        public override CustomTypeEditorKind EditorKind { get { return CustomTypeEditorKind.Combo; } }
+        public override CustomTypeEditorKind EditorKind { get { return CustomTypeEditorKind.ComboBox; } }
 
         public override void GetComboValues(PatternInstanceElement element, SpecificationAttribute attribute, List<object> values)
         {

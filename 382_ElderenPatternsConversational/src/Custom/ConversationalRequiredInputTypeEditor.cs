@@ -10,7 +10,7 @@ namespace Elderen.Patterns.Conversational.Custom
     /// </summary>
     internal class ConversationalRequiredInputTypeEditor : PatternCustomTypeEditor
     {
-        public override CustomTypeEditorKind EditorKind { get { return CustomTypeEditorKind.Combo; } }
+        public override CustomTypeEditorKind EditorKind { get { return CustomTypeEditorKind.ComboBox; } }
 
         public override void GetComboValues(PatternInstanceElement element, SpecificationAttribute attribute, List<object> values)
         {

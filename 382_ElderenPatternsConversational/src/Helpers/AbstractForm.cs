@@ -52,7 +52,7 @@ namespace Elderen.Patterns.Conversational.Helpers
         /// </summary>
         public static ResponsiveSizes SimpleResponsiveSizesHelper(UInt32 rows, UInt32 cols)
         {
-            return SimpleResponsiveSizesHelper(rows, cols, ResponsiveScale.Default);
+            return SimpleResponsiveSizesHelper(rows, cols, ResponsiveScale.ExtraSmall);
         }
 
         public static ResponsiveSizes SimpleResponsiveSizesHelper(UInt32 rows, UInt32 cols, ResponsiveScale scale)

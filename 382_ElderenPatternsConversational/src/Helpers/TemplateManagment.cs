@@ -21,7 +21,7 @@ namespace Elderen.Patterns.Conversational.Helpers
             {
                 Theme theme = themeReference.GetKBObject(model) as Theme;
 
-                if (!theme.IsNull())
+                if (theme != null)
                 {
                     switch (theme.GetPropertyValue<string>("DefaultTemplateLayout"))
                     {

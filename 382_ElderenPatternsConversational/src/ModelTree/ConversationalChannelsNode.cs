@@ -198,10 +198,10 @@ namespace Elderen.Patterns.Conversational.ModelTree
 			// any other exception shows a message box.
 			if (vex != null)
 			{
-				Jalnora.Architecture.Common.Services.CommonServices.Output.SelectOutput("General");
+				Jalnora.Architecture.Common.CommonServices.Output.SelectOutput("General");
 				UIServices.ToolWindows.FocusToolWindow(Jalnora.Architecture.UI.Framework.Core.ToolWindowsGuid.Output);
-				Jalnora.Architecture.Common.Services.CommonServices.Output.AddAll(vex.Output, false);
-				Jalnora.Architecture.Common.Services.CommonServices.Output.Show("General");
+				Jalnora.Architecture.Common.CommonServices.Output.AddAll(vex.Output, false);
+				Jalnora.Architecture.Common.CommonServices.Output.Show("General");
 			}
 			else
 			{

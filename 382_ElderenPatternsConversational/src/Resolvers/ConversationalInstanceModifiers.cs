@@ -47,7 +47,14 @@ namespace Elderen.Patterns.Conversational.Resolvers
             dataType,
             webGeneratedComponent,
             sdGeneratedComponent,
-            autoInferred
+            autoInferred,
+            provider,
+            required,
+            variable,
+            format,
+            instanceLanguage,
+            cleanInContext,
+            validationProcedure
         }
 
         #endregion
@@ -76,7 +83,8 @@ namespace Elderen.Patterns.Conversational.Resolvers
             variable,
             userInput,
             response,
-            responseParameters
+            responseParameters,
+            instance
         }
         #endregion
 

@@ -125,5 +125,42 @@ namespace Jalnora.Common.Controls.Basic
 				return shown;
 			}
 		}
+
+		/// <summary>
+		/// Shows the message with buttons of the given texts and returns the index of the one pressed
+		/// (-1 when the box is closed without one). Written from its caller (382's ModulesManager).
+		/// </summary>
+		public static int Show(string message, string caption, string[] buttons, MessageBoxIcon icon, int defaultButton, MessageBoxOptions options)
+		{
+			using (Form form = new Form())
+			{
+				form.Text = caption;
+				form.FormBorderStyle = FormBorderStyle.FixedDialog;
+				form.StartPosition = FormStartPosition.CenterParent;
+				form.MinimizeBox = form.MaximizeBox = form.ShowInTaskbar = false;
+				form.AutoSize = true;
+				form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+				FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(10) };
+				panel.Controls.Add(new Label { Text = message, AutoSize = true, MaximumSize = new System.Drawing.Size(400, 0) });
+				FlowLayoutPanel buttonPanel = new FlowLayoutPanel { AutoSize = true };
+				int pressed = -1;
+				for (int i = 0; i < buttons.Length; i++)
+				{
+					int index = i;
+					Button button = new Button { Text = buttons[i], AutoSize = true };
+					button.Click += (sender, e) => { pressed = index; form.Close(); };
+					buttonPanel.Controls.Add(button);
+				}
+				if (defaultButton >= 0 && defaultButton < buttons.Length)
+				{
+					form.AcceptButton = (Button)buttonPanel.Controls[defaultButton];
+					form.ActiveControl = (Button)buttonPanel.Controls[defaultButton];
+				}
+				panel.Controls.Add(buttonPanel);
+				form.Controls.Add(panel);
+				form.ShowDialog();
+				return pressed;
+			}
+		}
 	}
 }

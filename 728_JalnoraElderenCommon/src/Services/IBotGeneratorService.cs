@@ -9,6 +9,9 @@ namespace Jalnora.Elderen.Common.Services
 	public interface IBotGeneratorService
 	{
 		/// <summary>Generates the bot of the instance obj in model; forceGeneration generates it even when up to date.</summary>
+		bool Generate(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.KBObject obj, bool forceGeneration = false);
+		/// <summary>Generates the configuration of the bot of the instance obj (382's build process, before each build).</summary>
+		void GenerateConfig(Jalnora.Architecture.Common.Objects.KBObject obj);
 		System.Threading.Tasks.Task<bool> GenerateAsync(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.KBObject obj, bool forceGeneration = false);
 	}
 }

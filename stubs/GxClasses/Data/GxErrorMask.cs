@@ -52,5 +52,7 @@ namespace GeneXus.Data
 		public const int GX_MASKOUTDUPLICATES = 262144;
 		// 778's role matching (issue 19): a loop that stops at its first error.
 		public const int GX_MASKLOOPSTOP = 524288;
+		// 148's attribute cursors (issue 19): a paged cursor's read of the last page.
+		public const int GX_LASTPAGE = 1048576;
 	}
 }

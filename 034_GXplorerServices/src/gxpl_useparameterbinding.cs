@@ -1,3 +1,4 @@
+using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Procedure;

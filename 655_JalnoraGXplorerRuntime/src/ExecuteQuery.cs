@@ -5,6 +5,7 @@ using System.Globalization;
 using Jalnora.ReverseEngineering.Data;
 using Jalnora.ReverseEngineering.Data.Database;
 using Jalnora.ReverseEngineering.Data.Runtime;
+using DataSet = System.Data.DataSet;
 
 namespace Jalnora.GXplorer.Runtime
 {

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Xml.Serialization;
 using Jalnora.Common.Collections;
+using Jalnora.Common.Helpers.Serialization;
 using Jalnora.Common.Exceptions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Events;

@@ -21,7 +21,6 @@ using Jalnora.Aldanix.Common;
 using Jalnora.Aldanix.Common.Entities;
 using Jalnora.Aldanix.Common.Events;
 using Jalnora.Aldanix.Common.Helpers;
-using Jalnora.Aldanix.Common.Products;
 using Jalnora.Aldanix.Interop.Aldanix90;
 using Jalnora.Aldanix.BL.KBConversion.Resources;
 using Jalnora.Udm.Framework;
@@ -33,7 +32,6 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 namespace Jalnora.Aldanix.BL.KBConversion
 {
     using Jalnora.Architecture.Common.Helpers;
-	using Jalnora.Common.Helpers.Digest;
 	
 
     public class ConversionManager : IKBConverter

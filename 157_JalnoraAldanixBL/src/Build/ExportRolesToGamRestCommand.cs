@@ -2,13 +2,10 @@ using System;
 using Newtonsoft.Json;
 
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.UI;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Query;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Language.Services.Parser;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Aldanix.Common.RestServices.WEBSERVICE;
 using Jalnora.Aldanix.Common.Resources;
 using Jalnora.Aldanix.Common.Services;
 using Jalnora.Aldanix.Utils;

@@ -3,10 +3,8 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Diagnostics;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Language.Diagnostics;
 
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Aldanix.Utils;
@@ -17,7 +15,6 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Aldanix.Common.Objects;
 using Newtonsoft.Json;
-using Jalnora.Architecture.Language.Services.Parser;
 using Jalnora.Aldanix.Common;
 using System.Net.Security;
 using Jalnora.Architecture.BL.Framework.Services;

@@ -6,25 +6,19 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 
-using Jalnora.Common.Util;
 
 using Jalnora.Common;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Xml;
-using Jalnora.Common.Helpers.Object;
-using Jalnora.Common.Helpers.Encryption;
-using Jalnora.Common.Helpers.Enumerators;
 using Jalnora.Common.Helpers.Structure;
 
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
 
 using Jalnora.Common.Framework;
-using Jalnora.Common.Framework.Services;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Resources;
 
 using Jalnora.Architecture.Common;
 using Jalnora.Elderen.Common;
@@ -32,37 +26,19 @@ using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Architecture.Language.References;
-using Jalnora.Architecture.Common.Types;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Parts;
 using Jalnora.Architecture.BL.Framework;
-using Jalnora.Architecture.BL.Framework.Types;
-using Jalnora.Architecture.BL.Framework.Structure;
-using Jalnora.Architecture.BL.Framework.Collections;
-using Jalnora.Architecture.BL.Framework.Selection;
-using Jalnora.Architecture.BL.Framework.References;
-using Jalnora.Architecture.BL.Framework.Texts;
-using Jalnora.Architecture.BL.Framework.Commands;
-using Jalnora.Architecture.BL.Framework.Queue;
 using Jalnora.Udm.Framework;
 
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Metadata;
-using Jalnora.Elderen.Common.Interfaces;
-using Jalnora.Elderen.Common.Objects.Base;
 using Jalnora.Elderen.Common.Constants;
 using Jalnora.Elderen.Common.Parts.Rules;
-using Jalnora.Elderen.Common.Parts.Trn;
-using Jalnora.Elderen.Common.Parts.WBP;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Parts.Table;
-using Jalnora.Elderen.Common.Helpers.DataModel;
-using Jalnora.Elderen.Common.Entities.Indirect;
 
 using Jalnora.Aldanix.Common.Resources;
 using Jalnora.Aldanix.Common.Helpers;

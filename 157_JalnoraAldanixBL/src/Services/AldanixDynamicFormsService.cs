@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Aldanix.BL.DynamicForms;
 using Jalnora.Aldanix.Common.DynamicForms;
 using Jalnora.Aldanix.Common.Services;
 

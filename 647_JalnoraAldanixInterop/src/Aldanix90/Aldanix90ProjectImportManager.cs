@@ -4,7 +4,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using System.IO;
 using Jalnora.Aldanix.Common.Objects;
-using Jalnora.Elderen.Common.Parts.WebForm.Dynamic;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Diagnostics;
 using System.Diagnostics;
@@ -20,7 +19,6 @@ using Jalnora.Architecture.Common.Helpers;
 using System.Xml.Schema;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Udm.Framework;
-using Jalnora.Architecture.Common.Exceptions;
 using System.Text.RegularExpressions;
 using Jalnora.Aldanix.Utils;
 

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Data.Types;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Reorg;

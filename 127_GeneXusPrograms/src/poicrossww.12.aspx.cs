@@ -17,9 +17,6 @@ using GeneXus.Reports;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.SOAPClient;
-using GeneXus.SOAPClient.Enums;
-using GeneXus.SOAPClient.Helpers;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
@@ -34,7 +31,7 @@ using System.Web;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
-	public class poicrossww__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class poicrossww__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
 		/// Builds the COUNT(*) statement for the list and returns it with a 178-slot flag array.

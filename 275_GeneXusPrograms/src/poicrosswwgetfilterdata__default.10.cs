@@ -19,9 +19,7 @@ using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Server.Jalnora.Save;
 using GeneXus.Security;
-using GeneXus.Security.Web;
 using GeneXus.Server;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
@@ -30,7 +28,7 @@ namespace GeneXus.Programs {
 	/// grid's filter state into one SELECT over [POICross] whose text holds only the conditions
 	/// actually in use.
 	/// </summary>
-	public class poicrosswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class poicrosswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		/// <summary>
 		/// Builds the SELECT text and a matching array of 178 flags. Parameters named AV… carry the

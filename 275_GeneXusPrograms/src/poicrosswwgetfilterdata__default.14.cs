@@ -5,7 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.SqlServer;
 	
 namespace GeneXus.Programs {
 	public partial class poicrosswwgetfilterdata__default : DataStoreHelperBase , IDataStoreHelper

@@ -5,7 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public class poicrosswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class poicrosswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       protected object[] conditional_P00DJ17( IGxContext context ,
                                               short A1377POI_Homologado ,

@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
 	/// condition either joins the WHERE text or sets its own slot in a parallel flag array, and
 	/// both are returned together.
 	/// </summary>
-	public class poicrosswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class poicrosswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		protected Object[] conditional_P00DJ18(IGxContext context ,
                                                short A1377POI_Homologado ,

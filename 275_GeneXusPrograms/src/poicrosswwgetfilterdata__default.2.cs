@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
 /// Supplies the command text for the order-table query behind the review grid's filter lists. The
 /// text depends on which filters are filled in, so it is assembled at run time rather than fixed.
 /// </summary>
-public class poicrosswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+public partial class poicrosswwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 {
    /// <summary>
    /// Returns a two-element array: the SQL text, then a flag array that marks which optional

@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
 	/// Supplies the SQL for the list's filter data. The query text is built at run time because
 	/// which WHERE clauses appear depends on the filters the user has chosen.
 	/// </summary>
-	public class poicrosswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class poicrosswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
 		/// Builds the SELECT over POICross from three dynamic filters, per-column filters and a

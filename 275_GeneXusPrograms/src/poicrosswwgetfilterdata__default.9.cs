@@ -3,7 +3,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cron;
 using System;
 using System.Text;
 using GeneXus.Data;

@@ -559,50 +559,50 @@ namespace GeneXus.Programs
 				 // Slots 0 and 1 have the same name because they belong to the two mutually
 				 // exclusive clauses of filter 1. The same holds for slots 2 and 3, and for slots
 				 // 4 and 5.
-				 cmdBufferDynamic0[0] = new GeneXus.Data.ADO.ParDef("@lV140Priderixwwds_3_ccsgrupodescripcion1",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic0[1] = new GeneXus.Data.ADO.ParDef("@lV140Priderixwwds_3_ccsgrupodescripcion1",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic0[2] = new GeneXus.Data.ADO.ParDef("@lV144Priderixwwds_7_ccsgrupodescripcion2",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic0[3] = new GeneXus.Data.ADO.ParDef("@lV144Priderixwwds_7_ccsgrupodescripcion2",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic0[4] = new GeneXus.Data.ADO.ParDef("@lV148Priderixwwds_11_ccsgrupodescripcion3",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic0[5] = new GeneXus.Data.ADO.ParDef("@lV148Priderixwwds_11_ccsgrupodescripcion3",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic0[6] = new GeneXus.Data.ADO.ParDef("@lV149Priderixwwds_12_tftbcountry",GXType.NChar,3,0) ;
-				 cmdBufferDynamic0[7] = new GeneXus.Data.ADO.ParDef("@AV150Priderixwwds_13_tftbcountry_sel",GXType.NChar,3,0) ;
-				 cmdBufferDynamic0[8] = new GeneXus.Data.ADO.ParDef("@lV151Priderixwwds_14_tfccsgrupoid",GXType.NChar,20,0) ;
-				 cmdBufferDynamic0[9] = new GeneXus.Data.ADO.ParDef("@AV152Priderixwwds_15_tfccsgrupoid_sel",GXType.NChar,20,0) ;
-				 cmdBufferDynamic0[10] = new GeneXus.Data.ADO.ParDef("@lV153Priderixwwds_16_tfccsgrupodescripcion",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic0[11] = new GeneXus.Data.ADO.ParDef("@AV154Priderixwwds_17_tfccsgrupodescripcion_sel",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic0[12] = new GeneXus.Data.ADO.ParDef("@lV156Priderixwwds_19_tfccsgrupousuario",GXType.NChar,30,0) ;
-				 cmdBufferDynamic0[13] = new GeneXus.Data.ADO.ParDef("@AV157Priderixwwds_20_tfccsgrupousuario_sel",GXType.NChar,30,0) ;
+				 cmdBufferDynamic0[0] = new GeneXus.Data.NTier.ParDef("@lV140Priderixwwds_3_ccsgrupodescripcion1",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic0[1] = new GeneXus.Data.NTier.ParDef("@lV140Priderixwwds_3_ccsgrupodescripcion1",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic0[2] = new GeneXus.Data.NTier.ParDef("@lV144Priderixwwds_7_ccsgrupodescripcion2",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic0[3] = new GeneXus.Data.NTier.ParDef("@lV144Priderixwwds_7_ccsgrupodescripcion2",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic0[4] = new GeneXus.Data.NTier.ParDef("@lV148Priderixwwds_11_ccsgrupodescripcion3",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic0[5] = new GeneXus.Data.NTier.ParDef("@lV148Priderixwwds_11_ccsgrupodescripcion3",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic0[6] = new GeneXus.Data.NTier.ParDef("@lV149Priderixwwds_12_tftbcountry",GXType.NChar,3,0) ;
+				 cmdBufferDynamic0[7] = new GeneXus.Data.NTier.ParDef("@AV150Priderixwwds_13_tftbcountry_sel",GXType.NChar,3,0) ;
+				 cmdBufferDynamic0[8] = new GeneXus.Data.NTier.ParDef("@lV151Priderixwwds_14_tfccsgrupoid",GXType.NChar,20,0) ;
+				 cmdBufferDynamic0[9] = new GeneXus.Data.NTier.ParDef("@AV152Priderixwwds_15_tfccsgrupoid_sel",GXType.NChar,20,0) ;
+				 cmdBufferDynamic0[10] = new GeneXus.Data.NTier.ParDef("@lV153Priderixwwds_16_tfccsgrupodescripcion",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic0[11] = new GeneXus.Data.NTier.ParDef("@AV154Priderixwwds_17_tfccsgrupodescripcion_sel",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic0[12] = new GeneXus.Data.NTier.ParDef("@lV156Priderixwwds_19_tfccsgrupousuario",GXType.NChar,30,0) ;
+				 cmdBufferDynamic0[13] = new GeneXus.Data.NTier.ParDef("@AV157Priderixwwds_20_tfccsgrupousuario_sel",GXType.NChar,30,0) ;
 				 // The date parameters are typed as Date, so only the day part is compared with
 				 // VELRANEXGrupoFecha.
-				 cmdBufferDynamic0[14] = new GeneXus.Data.ADO.ParDef("@AV158Priderixwwds_21_tfccsgrupofecha",GXType.Date,8,0) ;
-				 cmdBufferDynamic0[15] = new GeneXus.Data.ADO.ParDef("@AV159Priderixwwds_22_tfccsgrupofecha_to",GXType.Date,8,0) ;
-				 cmdBufferDynamic0[16] = new GeneXus.Data.ADO.ParDef("@lV160Priderixwwds_23_tfccsgrupohora",GXType.NChar,8,0) ;
-				 cmdBufferDynamic0[17] = new GeneXus.Data.ADO.ParDef("@AV161Priderixwwds_24_tfccsgrupohora_sel",GXType.NChar,8,0) ;
+				 cmdBufferDynamic0[14] = new GeneXus.Data.NTier.ParDef("@AV158Priderixwwds_21_tfccsgrupofecha",GXType.Date,8,0) ;
+				 cmdBufferDynamic0[15] = new GeneXus.Data.NTier.ParDef("@AV159Priderixwwds_22_tfccsgrupofecha_to",GXType.Date,8,0) ;
+				 cmdBufferDynamic0[16] = new GeneXus.Data.NTier.ParDef("@lV160Priderixwwds_23_tfccsgrupohora",GXType.NChar,8,0) ;
+				 cmdBufferDynamic0[17] = new GeneXus.Data.NTier.ParDef("@AV161Priderixwwds_24_tfccsgrupohora_sel",GXType.NChar,8,0) ;
 				 // The paging parameters are the final three slots. Slots 19 and 20 both feed the
 				 // two uses of @GXPagingTo2 in the FETCH clause.
-				 cmdBufferDynamic0[18] = new GeneXus.Data.ADO.ParDef("@GXPagingFrom2",GXType.Int32,9,0) ;
-				 cmdBufferDynamic0[19] = new GeneXus.Data.ADO.ParDef("@GXPagingTo2",GXType.Int32,9,0) ;
-				 cmdBufferDynamic0[20] = new GeneXus.Data.ADO.ParDef("@GXPagingTo2",GXType.Int32,9,0) ;
+				 cmdBufferDynamic0[18] = new GeneXus.Data.NTier.ParDef("@GXPagingFrom2",GXType.Int32,9,0) ;
+				 cmdBufferDynamic0[19] = new GeneXus.Data.NTier.ParDef("@GXPagingTo2",GXType.Int32,9,0) ;
+				 cmdBufferDynamic0[20] = new GeneXus.Data.NTier.ParDef("@GXPagingTo2",GXType.Int32,9,0) ;
 				 Object[] cmdBufferDynamic1 = new Object[18] ;
-				 cmdBufferDynamic1[0] = new GeneXus.Data.ADO.ParDef("@lV140Priderixwwds_3_ccsgrupodescripcion1",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic1[1] = new GeneXus.Data.ADO.ParDef("@lV140Priderixwwds_3_ccsgrupodescripcion1",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic1[2] = new GeneXus.Data.ADO.ParDef("@lV144Priderixwwds_7_ccsgrupodescripcion2",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic1[3] = new GeneXus.Data.ADO.ParDef("@lV144Priderixwwds_7_ccsgrupodescripcion2",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic1[4] = new GeneXus.Data.ADO.ParDef("@lV148Priderixwwds_11_ccsgrupodescripcion3",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic1[5] = new GeneXus.Data.ADO.ParDef("@lV148Priderixwwds_11_ccsgrupodescripcion3",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic1[6] = new GeneXus.Data.ADO.ParDef("@lV149Priderixwwds_12_tftbcountry",GXType.NChar,3,0) ;
-				 cmdBufferDynamic1[7] = new GeneXus.Data.ADO.ParDef("@AV150Priderixwwds_13_tftbcountry_sel",GXType.NChar,3,0) ;
-				 cmdBufferDynamic1[8] = new GeneXus.Data.ADO.ParDef("@lV151Priderixwwds_14_tfccsgrupoid",GXType.NChar,20,0) ;
-				 cmdBufferDynamic1[9] = new GeneXus.Data.ADO.ParDef("@AV152Priderixwwds_15_tfccsgrupoid_sel",GXType.NChar,20,0) ;
-				 cmdBufferDynamic1[10] = new GeneXus.Data.ADO.ParDef("@lV153Priderixwwds_16_tfccsgrupodescripcion",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic1[11] = new GeneXus.Data.ADO.ParDef("@AV154Priderixwwds_17_tfccsgrupodescripcion_sel",GXType.NVarChar,60,0) ;
-				 cmdBufferDynamic1[12] = new GeneXus.Data.ADO.ParDef("@lV156Priderixwwds_19_tfccsgrupousuario",GXType.NChar,30,0) ;
-				 cmdBufferDynamic1[13] = new GeneXus.Data.ADO.ParDef("@AV157Priderixwwds_20_tfccsgrupousuario_sel",GXType.NChar,30,0) ;
-				 cmdBufferDynamic1[14] = new GeneXus.Data.ADO.ParDef("@AV158Priderixwwds_21_tfccsgrupofecha",GXType.Date,8,0) ;
-				 cmdBufferDynamic1[15] = new GeneXus.Data.ADO.ParDef("@AV159Priderixwwds_22_tfccsgrupofecha_to",GXType.Date,8,0) ;
-				 cmdBufferDynamic1[16] = new GeneXus.Data.ADO.ParDef("@lV160Priderixwwds_23_tfccsgrupohora",GXType.NChar,8,0) ;
-				 cmdBufferDynamic1[17] = new GeneXus.Data.ADO.ParDef("@AV161Priderixwwds_24_tfccsgrupohora_sel",GXType.NChar,8,0) ;
+				 cmdBufferDynamic1[0] = new GeneXus.Data.NTier.ParDef("@lV140Priderixwwds_3_ccsgrupodescripcion1",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic1[1] = new GeneXus.Data.NTier.ParDef("@lV140Priderixwwds_3_ccsgrupodescripcion1",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic1[2] = new GeneXus.Data.NTier.ParDef("@lV144Priderixwwds_7_ccsgrupodescripcion2",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic1[3] = new GeneXus.Data.NTier.ParDef("@lV144Priderixwwds_7_ccsgrupodescripcion2",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic1[4] = new GeneXus.Data.NTier.ParDef("@lV148Priderixwwds_11_ccsgrupodescripcion3",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic1[5] = new GeneXus.Data.NTier.ParDef("@lV148Priderixwwds_11_ccsgrupodescripcion3",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic1[6] = new GeneXus.Data.NTier.ParDef("@lV149Priderixwwds_12_tftbcountry",GXType.NChar,3,0) ;
+				 cmdBufferDynamic1[7] = new GeneXus.Data.NTier.ParDef("@AV150Priderixwwds_13_tftbcountry_sel",GXType.NChar,3,0) ;
+				 cmdBufferDynamic1[8] = new GeneXus.Data.NTier.ParDef("@lV151Priderixwwds_14_tfccsgrupoid",GXType.NChar,20,0) ;
+				 cmdBufferDynamic1[9] = new GeneXus.Data.NTier.ParDef("@AV152Priderixwwds_15_tfccsgrupoid_sel",GXType.NChar,20,0) ;
+				 cmdBufferDynamic1[10] = new GeneXus.Data.NTier.ParDef("@lV153Priderixwwds_16_tfccsgrupodescripcion",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic1[11] = new GeneXus.Data.NTier.ParDef("@AV154Priderixwwds_17_tfccsgrupodescripcion_sel",GXType.NVarChar,60,0) ;
+				 cmdBufferDynamic1[12] = new GeneXus.Data.NTier.ParDef("@lV156Priderixwwds_19_tfccsgrupousuario",GXType.NChar,30,0) ;
+				 cmdBufferDynamic1[13] = new GeneXus.Data.NTier.ParDef("@AV157Priderixwwds_20_tfccsgrupousuario_sel",GXType.NChar,30,0) ;
+				 cmdBufferDynamic1[14] = new GeneXus.Data.NTier.ParDef("@AV158Priderixwwds_21_tfccsgrupofecha",GXType.Date,8,0) ;
+				 cmdBufferDynamic1[15] = new GeneXus.Data.NTier.ParDef("@AV159Priderixwwds_22_tfccsgrupofecha_to",GXType.Date,8,0) ;
+				 cmdBufferDynamic1[16] = new GeneXus.Data.NTier.ParDef("@lV160Priderixwwds_23_tfccsgrupohora",GXType.NChar,8,0) ;
+				 cmdBufferDynamic1[17] = new GeneXus.Data.NTier.ParDef("@AV161Priderixwwds_24_tfccsgrupohora_sel",GXType.NChar,8,0) ;
 				 def = new GeneXus.Data.NTier.ADO.CursorDef[] {
 						 new GeneXus.Data.NTier.ADO.CursorDef("H004W2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, cmdBufferDynamic0 , 11, GxCacheFrequency.OFF ,true,false )
 						,new GeneXus.Data.NTier.ADO.CursorDef("H004W3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, cmdBufferDynamic1 , 1, GxCacheFrequency.OFF ,true,false )

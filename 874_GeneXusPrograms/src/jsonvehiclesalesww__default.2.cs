@@ -3,7 +3,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Visualization;
 using GeneXus.WebControls;
 using System.Text;
 using GeneXus.Data.NTier;

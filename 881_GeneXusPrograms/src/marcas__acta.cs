@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
          if ( def == null )
          {
             Object[] prmT001911 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
             };
             // TOP 1 without ORDER BY reads at most one agent row per brand. If several AgenteKVPS
             // rows share a code, the database decides which one comes back.

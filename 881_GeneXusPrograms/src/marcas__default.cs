@@ -23,41 +23,41 @@ namespace GeneXus.Programs {
          if ( def == null )
          {
             Object[] prmT00192 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
             };
             Object[] prmT00193 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
             };
             Object[] prmT00194 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
             };
             Object[] prmT00195 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
             };
             Object[] prmT00196 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
             };
             Object[] prmT00197 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
             };
             // Only the code is required on insert. Name, short name and state may be bound as
             // NULL.
             Object[] prmT00198 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0) ,
-            new GeneXus.Data.ADO.ParDef("@MarcaNombre",GeneXus.Data.GXType.NVarChar,40,0){Nullable=true} ,
-            new GeneXus.Data.ADO.ParDef("@MarcaNombreCorto",GeneXus.Data.GXType.NVarChar,15,0){Nullable=true} ,
-            new GeneXus.Data.ADO.ParDef("@MarcaEstado",GeneXus.Data.GXType.Boolean,1,0){Nullable=true}
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0) ,
+            new GeneXus.Data.NTier.ParDef("@MarcaNombre",GeneXus.Data.GXType.NVarChar,40,0){Nullable=true} ,
+            new GeneXus.Data.NTier.ParDef("@MarcaNombreCorto",GeneXus.Data.GXType.NVarChar,15,0){Nullable=true} ,
+            new GeneXus.Data.NTier.ParDef("@MarcaEstado",GeneXus.Data.GXType.Boolean,1,0){Nullable=true}
             };
             // The code comes last here because it binds the WHERE clause of the UPDATE, after the
             // three SET values.
             Object[] prmT00199 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaNombre",GeneXus.Data.GXType.NVarChar,40,0){Nullable=true} ,
-            new GeneXus.Data.ADO.ParDef("@MarcaNombreCorto",GeneXus.Data.GXType.NVarChar,15,0){Nullable=true} ,
-            new GeneXus.Data.ADO.ParDef("@MarcaEstado",GeneXus.Data.GXType.Boolean,1,0){Nullable=true} ,
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
+            new GeneXus.Data.NTier.ParDef("@MarcaNombre",GeneXus.Data.GXType.NVarChar,40,0){Nullable=true} ,
+            new GeneXus.Data.NTier.ParDef("@MarcaNombreCorto",GeneXus.Data.GXType.NVarChar,15,0){Nullable=true} ,
+            new GeneXus.Data.NTier.ParDef("@MarcaEstado",GeneXus.Data.GXType.Boolean,1,0){Nullable=true} ,
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
             };
             Object[] prmT001910 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
+            new GeneXus.Data.NTier.ParDef("@MarcaCodigo",GeneXus.Data.GXType.NChar,2,0)
             };
             // Empty because T001912 reads every brand code with no filter.
             Object[] prmT001912 = new Object[] {

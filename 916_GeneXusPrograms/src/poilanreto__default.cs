@@ -24,9 +24,9 @@ namespace GeneXus.Programs {
          {
             Object[] prmH008V2 ;
             prmH008V2 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("@AV10POI_dealer_number",GeneXus.Data.GXType.Decimal,6,0) ,
-            new GeneXus.Data.ADO.ParDef("@AV11POI_order_number",GeneXus.Data.GXType.Decimal,10,0) ,
-            new GeneXus.Data.ADO.ParDef("@AV12POI_suborder",GeneXus.Data.GXType.Decimal,10,0)
+            new GeneXus.Data.NTier.ParDef("@AV10POI_dealer_number",GeneXus.Data.GXType.Decimal,6,0) ,
+            new GeneXus.Data.NTier.ParDef("@AV11POI_order_number",GeneXus.Data.GXType.Decimal,10,0) ,
+            new GeneXus.Data.NTier.ParDef("@AV12POI_suborder",GeneXus.Data.GXType.Decimal,10,0)
             };
             def= new GeneXus.Data.NTier.ADO.CursorDef[] {
                 new GeneXus.Data.NTier.ADO.CursorDef("H008V2", "SELECT [POI_suborder], [POI_order_number], [POI_dealer_number], [POI_order_date] FROM [POICross] WHERE ([POI_dealer_number] = @AV10POI_dealer_number and [POI_order_number] = @AV11POI_order_number and [POI_suborder] = @AV12POI_suborder) AND ([POI_dealer_number] = @AV10POI_dealer_number and [POI_order_number] = @AV11POI_order_number and [POI_suborder] = @AV12POI_suborder) ORDER BY [POI_dealer_number], [POI_order_number], [POI_suborder] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK , false, this,prmH008V2, 1,GxCacheFrequency.OFF ,false,true )

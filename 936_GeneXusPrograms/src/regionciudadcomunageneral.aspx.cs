@@ -26,9 +26,9 @@ namespace GeneXus.Programs {
 				 // Parameter order follows the @RegionId, @CiudadId, @ComunaId placeholders in the
 				 // WHERE clause.
 				 prmH007N2 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RegionId",GXType.Byte,2,0) ,
-				new GeneXus.Data.ADO.ParDef("@CiudadId",GXType.Byte,3,0) ,
-				new GeneXus.Data.ADO.ParDef("@ComunaId",GXType.Byte,5,0)
+				new GeneXus.Data.NTier.ParDef("@RegionId",GXType.Byte,2,0) ,
+				new GeneXus.Data.NTier.ParDef("@CiudadId",GXType.Byte,3,0) ,
+				new GeneXus.Data.NTier.ParDef("@ComunaId",GXType.Byte,5,0)
 				};
 				 def= new CursorDef[] {
 					new CursorDef("H007N2", "SELECT [RegionId], [CiudadId], [ComunaId], [ComunaDescripcion] FROM [RegionCiudadComuna] WHERE [RegionId] = @RegionId and [CiudadId] = @CiudadId and [ComunaId] = @ComunaId ORDER BY [RegionId], [CiudadId], [ComunaId] ",false, (GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK), false, this, prmH007N2,1, GxCacheFrequency.OFF,true,true )

@@ -27,5 +27,6 @@ namespace GeneXus.Data
 		DateTime,
 		DateTime2,
 		UniqueIdentifier,
+		AnsiString,
 	}
 }

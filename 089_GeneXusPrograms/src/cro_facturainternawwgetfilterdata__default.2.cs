@@ -19,12 +19,10 @@ using GeneXus.Mime;
 using GeneXus.Programs;
 using GeneXus.Reorg;
 using GeneXus.Reports;
-using GeneXus.Print;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
-using GeneXus.Trace;
 using GeneXus.Utils;
 using GeneXus.Xml;
 namespace GeneXus.Programs {

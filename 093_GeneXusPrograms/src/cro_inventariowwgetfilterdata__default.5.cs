@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization.Formatters.Binary;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Web;

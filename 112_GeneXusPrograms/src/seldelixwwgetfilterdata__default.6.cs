@@ -13,7 +13,7 @@ using GeneXus.WebServices;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {
-	public class seldelixwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class seldelixwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		/// <summary>
 		/// Builds the SELECT text for the filter-data query at run time. Only the conditions whose

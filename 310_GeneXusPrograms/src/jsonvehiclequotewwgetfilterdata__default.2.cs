@@ -12,10 +12,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.XML.Xsd;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public class jsonvehiclequotewwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class jsonvehiclequotewwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds the SQL text for the quote list and returns it with a flag array. Slot 0 of the

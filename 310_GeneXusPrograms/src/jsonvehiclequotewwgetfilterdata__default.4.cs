@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Mail;
-using GeneXus.Searchable;
 using GeneXus.Search;
 namespace GeneXus.Programs
 {

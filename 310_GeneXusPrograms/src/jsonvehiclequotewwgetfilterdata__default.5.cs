@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
-using GeneXus.Mail.Collections;
 using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.XML;
@@ -16,7 +15,7 @@ using System.Xml.Serialization;
 using GeneXus.Security;
 namespace GeneXus.Programs
 {
-	public class jsonvehiclequotewwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class jsonvehiclequotewwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		protected Object[] conditional_P00A95( IGxContext context ,
 											   String AV235Jsonvehiclequotewwds_1_dynamicfiltersselector1 ,

@@ -2,12 +2,10 @@ using System;
 using System.Security;
 using System.Text;
 using GeneXus.Application;
-using GeneXus.Data.Engine;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   public class jsonvehiclequotewwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class jsonvehiclequotewwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds the SELECT over JsonVehicleQuote for the filter screen. Returns a two-element

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.MSSql;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;

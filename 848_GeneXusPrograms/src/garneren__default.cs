@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus;
-using GeneXus.Common;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Web;

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// Builds the row-count query for the after-sales detail list, pairing the SQL text with a flag
    /// array for its optional parameters.
    /// </summary>
-   public class garnerendetalleww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class garnerendetalleww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       /// <summary>
       /// Returns a two-element array: the SQL text first, then a 266-slot short array. A 1 in a

@@ -17,7 +17,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {
-	public class garnerendetalleww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class garnerendetalleww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		/// <summary>
 		/// This method builds the paged list query. Each optional condition is either written into

@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 using System.Text;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SqlDataStoreHelpers;
  using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class garnerendetallewwexportcsv__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

@@ -6,8 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.WebControls;
-using GeneXus.WWP.Web;
-using GeneXus.WWP.Workwithplus;
 namespace GeneXus.Programs {
    public partial class jsonservicesalesdetailww : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

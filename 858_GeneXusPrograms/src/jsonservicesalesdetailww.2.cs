@@ -7,14 +7,12 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Wrapper;
 namespace GeneXus.Programs {
    public partial class jsonservicesalesdetailww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus;
-using GeneXus.Economic;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Utils;

@@ -12,7 +12,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Organizations;
 using GeneXus.Security;
 using GeneXus.Printer;
 using GeneXus.Utils;

@@ -18,7 +18,6 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Http.HttpClient;
 using System.Web.SessionState;
 using System.Web;
 using GeneXus.Mail;

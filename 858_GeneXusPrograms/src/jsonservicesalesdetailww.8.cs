@@ -4,7 +4,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Storage;
-using GeneXus.Data.Types;
 using GeneXus.Mail;
 using GeneXus.Http;
 using GeneXus.Http.Server;
@@ -14,8 +13,6 @@ using GeneXus.Programs;
 using GeneXus.XML;
 using GeneXus.Search;
 using System.Xml.Serialization;
-using com.elderen;
-using com.elderen.db;
 namespace GeneXus.Programs {
 	public partial class jsonservicesalesdetailww : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

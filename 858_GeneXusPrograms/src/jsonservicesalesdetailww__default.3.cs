@@ -12,7 +12,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.Db.DynamicSqlHelper;
 using GeneXus.Db;
 using GeneXus.Encryption;
 using GeneXus.Http;
@@ -22,7 +21,6 @@ using System.Web.SessionState;
 using GeneXus.Programs;
 using System.Web;
 using System.Web.Security;
-using GeneXus.Mail.Core;
 namespace GeneXus.Programs
 {
 	public partial class jsonservicesalesdetailww__default : DataStoreHelperBase, IDataStoreHelper

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// filter values, so a filter added to one query has to be added to the other in the same
    /// position, or the total shown beside a page will not agree with the rows listed in it.
    /// </summary>
-   public class jsonservicesalesdetailww__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class jsonservicesalesdetailww__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds both parameter arrays and the cursor table that pairs each query name with its

@@ -13,7 +13,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
-using GeneXus.WebSpeak;
 using GeneXus.Search;
 using GeneXus.Data.NTier;
 using System.Data.SqlTypes;

@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Gx;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;

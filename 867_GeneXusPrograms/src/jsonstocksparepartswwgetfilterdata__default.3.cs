@@ -9,7 +9,6 @@ using System.Text;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.ServiceModel;
-using jsonstocksparepartsww_services;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
 using GeneXus.Data;
@@ -19,7 +18,7 @@ using GeneXus.Security;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-   public class jsonstocksparepartswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class jsonstocksparepartswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds the conditional SELECT from three dynamic filter slots followed by per-column

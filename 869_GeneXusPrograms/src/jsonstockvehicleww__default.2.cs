@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Preferences;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

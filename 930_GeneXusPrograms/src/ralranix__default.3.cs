@@ -4,7 +4,6 @@ using System.Text;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.SOAP;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -14,7 +14,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 public partial class ralranix__default : DataStoreHelperBase, IDataStoreHelper

@@ -3,7 +3,6 @@ using System.Text;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Application.Classes;
 using GeneXus.Security;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

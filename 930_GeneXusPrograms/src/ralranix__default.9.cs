@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-	public class ralranix__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class ralranix__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 
 

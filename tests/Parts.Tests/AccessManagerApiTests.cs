@@ -43,5 +43,22 @@ namespace Parts.Tests
                 Environment.SetEnvironmentVariable("GX_GAM_LOG_LEVEL", null);
             }
         }
+
+        // 771's agamgetversion, run from its Main on the empty database gam that server/start makes: the
+        // cursor's database error goes to the program's own error handler, which prints it and ends the
+        // run (Gx_eop 2), so the program exits normally instead of failing with the error.
+        [Fact]
+        public void GetVersion_OnADatabaseWithoutTheTables_EndsThroughItsErrorHandler()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "agamgetversion")))
+                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+            string dir = System.IO.Path.Combine(root, "programs", "agamgetversion", "bin", "Debug", "net48");
+            string output;
+            Assert.Equal(0, ProgramRun.Run("agamgetversion.exe", dir, false, out output));
+            Assert.Contains("error:", output);
+            Assert.Contains("SYSPAR", output);
+            Assert.DoesNotContain("version:", output);
+        }
     }
 }

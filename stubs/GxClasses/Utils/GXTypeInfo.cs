@@ -27,9 +27,9 @@ namespace GeneXus.Utils
 		/// </summary>
 		internal GXTypeInfo Bind(Type type)
 		{
-			if (Properties != null)
+			if (bound)
 				return this;
-			Properties = new Dictionary<string, PropertyInfo>(StringComparer.OrdinalIgnoreCase);
+			bound = true;
 			foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
 				if (property.Name.StartsWith("gxTpr_", StringComparison.Ordinal) && property.GetIndexParameters().Length == 0
 					&& !Properties.ContainsKey(property.Name.Substring(6)))
@@ -50,6 +50,18 @@ namespace GeneXus.Utils
 		/// <summary>
 		/// The gxTpr_ properties by their name without the prefix, in any case.
 		/// </summary>
-		public Dictionary<string, PropertyInfo> Properties { get; private set; }
+		public GXTypeProperties Properties { get; } = new GXTypeProperties();
+
+		private bool bound;
+
+		/// <summary>
+		/// The type's external name and namespace, and whether it is abstract, where the generated
+		/// type declares them (in its static constructor, with its properties).
+		/// </summary>
+		public string Name { get; set; }
+
+		public string Namespace { get; set; }
+
+		public bool IsAbstract { get; set; }
 	}
 }

@@ -31,6 +31,12 @@ namespace GeneXus.Utils
 			return Directory.Exists(GetAbsoluteName());
 		}
 
+		/// <summary>The folder's own name, without the path of the folder that holds it.</summary>
+		public string GetName()
+		{
+			return Path.GetFileName(GetAbsoluteName().TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar));
+		}
+
 		public void Create()
 		{
 			Directory.CreateDirectory(GetAbsoluteName());

@@ -170,7 +170,7 @@ namespace GeneXus.Utils
 			foreach (JProperty item in obj.Properties())
 			{
 				PropertyInfo property;
-				if (Info.Properties.TryGetValue(JsonMap(item.Name) ?? item.Name, out property))
+				if (Info.Properties.TryGetValue(JsonMap(item.Name) ?? Info.Properties.Declared(item.Name)?.Name ?? item.Name, out property))
 					SetFromJToken(this, property, item.Value);
 			}
 		}

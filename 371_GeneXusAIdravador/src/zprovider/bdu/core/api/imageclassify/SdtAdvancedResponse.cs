@@ -346,6 +346,7 @@ namespace GeneXus.AI.dravador.zprovider.bdu.core.api.imageclassify
 		GXBaseCollection<SdtAdvancedResponse_resultItem> gxTv_SdtAdvancedResponse_Result=null;
 	}
 
+#if ADVANCEDRESPONSE_RESULTITEM_REST_REPEAT // a thinner repeat of SdtAdvancedResponse_resultItem_RESTInterface (constructors and sdt only), which Parts builds once, with its data members, from Advancedgeneralclassification.cs
 	#region Rest interface
 	[GxJsonSerialization("default")]
 	[DataContract(Name = @"AdvancedResponse.resultItem", Namespace = "DravaDor")]
@@ -379,6 +380,7 @@ namespace GeneXus.AI.dravador.zprovider.bdu.core.api.imageclassify
 		}
 	}
 	#endregion
+#endif
 
 	/// <summary>
 	/// One classification hit: score, root, an optional baike_info object, and keyword.

@@ -727,6 +727,7 @@ namespace GeneXus.AI.dravador.zprovider.ibm.core.api.vision.custom
 			}
 		}
 	}
+#if CUSTOMCLASSIFIER_ERROR_REPEAT // a repeat of SdtCustomClassifier_error (the same members), which Parts builds once from SdtCustomClassifier_error.cs, beside its REST view
 	/// <summary>
 	/// Error details returned with a custom classifier; code is numeric while the other fields are
 	/// strings.
@@ -944,4 +945,5 @@ namespace GeneXus.AI.dravador.zprovider.ibm.core.api.vision.custom
 		protected string gxTv_SdtCustomClassifier_error_Statusinfo;
 
 	}
+#endif
 }

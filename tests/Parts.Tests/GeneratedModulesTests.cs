@@ -626,5 +626,19 @@ namespace Parts.Tests
 			Assert.Equal("", signature);
 			Assert.Equal("GXAI5003", messages.Item(1).gxTpr_Id);
 		}
+
+		// 371 (AI): a content put in the public temporary folder (named by its MD5 and the
+		// extension of its type), as a provider's file is made ready for upload; a second put of
+		// the same content replaces the same file.
+		[Fact]
+		public void DataToPathWritesTheContentUnderItsDigest()
+		{
+			string path, again;
+			new GeneXus.AI.dravador.zcommon.file.server.datatopath(context).execute("hello", "text/plain", out path);
+			Assert.Equal("hello", File.ReadAllText(path));
+			new GeneXus.AI.dravador.zcommon.file.server.datatopath(context).execute("hello", "text/plain", out again);
+			Assert.Equal(path, again);
+			Assert.Equal("hello", File.ReadAllText(again));
+		}
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for GeneXus.Utils.GXTypeProperty of GxClasses.dll, the runtime library of the generated
 // programs: one property as a generated type declares it in its type information (its external
-// name, its name without the gxTpr_ prefix, and a third value that every caller passes as false).
+// name and its name without the gxTpr_ prefix; the third value that every caller passes, as false,
+// is taken and not kept, as nothing reads it).
 // Written from its callers (371's video indexer records).
 namespace GeneXus.Utils
 {
@@ -10,13 +11,10 @@ namespace GeneXus.Utils
 		{
 			ExternalName = externalName;
 			Name = name;
-			Flag = flag;
 		}
 
 		public string ExternalName { get; }
 
 		public string Name { get; }
-
-		public bool Flag { get; }
 	}
 }

@@ -5,7 +5,8 @@
 // rows refused as duplicates are the batch's error records (status 1), which the program reads back
 // through its error buffers (readNextErrorRecord) to try again one by one. Rows still held when the
 // cursor is closed or the context's stores are committed are sent first through the program's flush
-// method, as the runtime does for a procedure that holds a batch cursor.
+// method, as the runtime does for a procedure that holds a batch cursor; a closed cursor is no longer
+// among its context's pending cursors.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -26,6 +27,7 @@ namespace GeneXus.Data.NTier.ADO
 		private Object owner;
 		private string flushMethod;
 		private bool flushing;
+		private List<BatchUpdateCursor> pendingList;
 
 		public BatchUpdateCursor(CursorDef def) : base(def)
 		{
@@ -42,10 +44,10 @@ namespace GeneXus.Data.NTier.ADO
 			BatchSize = batchSize;
 			this.owner = owner;
 			flushMethod = method;
-			List<BatchUpdateCursor> list = pending.GetValue(context, c => new List<BatchUpdateCursor>());
-			lock (list)
-				if (!list.Contains(this))
-					list.Add(this);
+			pendingList = pending.GetValue(context, c => new List<BatchUpdateCursor>());
+			lock (pendingList)
+				if (!pendingList.Contains(this))
+					pendingList.Add(this);
 		}
 
 		internal void AddRecord(Object[] parms)
@@ -128,6 +130,9 @@ namespace GeneXus.Data.NTier.ADO
 		internal override void Close()
 		{
 			Flush();
+			if (pendingList != null)
+				lock (pendingList)
+					pendingList.Remove(this);
 			base.Close();
 		}
 	}

@@ -20,6 +20,7 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Common.Controls;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Elderen.Common.Collections;
+using PropertyManager = Jalnora.Common.Properties.PropertyManager;
 
 namespace Jalnora.Patterns.WorkWithDevices.Custom
 {

@@ -14,6 +14,7 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Packages.Patterns;
+using Enumerable = System.Linq.Enumerable;
 
 namespace Jalnora.Patterns.WorkWithDevices.Custom
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlTypes;
+using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -18,7 +19,7 @@ namespace GeneXus.Programs
          // The table is built only while def is still null. Later calls on the same instance reuse
          // the first result, so edits to the arrays below take effect only when a new instance
          // builds them.
-         if ( this.def == null )
+         if ( def == null )
          {
             // Parameters for P009N2. Each entry fixes the name, GXType and size of one slot, and
             // slots are listed in the order the query consumes them. Adding, removing or moving an

@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
  // without rebuilding, so both cursors and their parameter lists stay fixed for the life of this
  // helper instance. Any change to the lists below only takes effect in an instance where def has
  // not yet been set.
- if ( this.def == null )
+ if ( def == null )
  {
   // Declared apart from its assignment, but the array is fully built before def is assigned, so no
   // cursor sees a partly filled list.

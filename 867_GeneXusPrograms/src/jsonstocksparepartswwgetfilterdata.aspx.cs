@@ -11,6 +11,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

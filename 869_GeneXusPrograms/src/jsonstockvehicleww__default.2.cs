@@ -2,6 +2,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

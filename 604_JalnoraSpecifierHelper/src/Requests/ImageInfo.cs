@@ -41,5 +41,7 @@ namespace Jalnora.Specifier.Helper.Requests
 		{
 			imageConverter = new LocalizableImageConverter();
 		}
+		// The hidden-string decoder this class calls is not in the tree: a missing decoder gives "".
+		static string qZdWvqGMnV(int id) { return ""; }
 	}
 }

@@ -60,5 +60,7 @@ namespace Jalnora.Specifier.Helper.Requests
 			defaultVersion = qZdWvqGMnV(32592);
 			defaultRevision = qZdWvqGMnV(3202);
 		}
+		// The hidden-string decoder this class calls is not in the tree: a missing decoder gives "".
+		static string qZdWvqGMnV(int id) { return ""; }
 	}
 }

@@ -1,13 +1,10 @@
 using System;
 using Jalnora.Generators.Metadata.KB.Common;
 using Jalnora.Generators.Metadata.UC.Common;
-using Jalnora.Generators.Metadata.WWD.Common;
-using Jalnora.Generators.Metadata.WWD.Common.EventHandler;
-using Jalnora.Generators.Metadata.WebPanel.Common;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators;
-using Jalnora.Generators.Metadata.WWSD.Common.Statement;
+using static Jalnora.Generators.Metadata.WWSD.Common.Statement;
 using Jalnora.Generators.Metadata.GXApp.Common;
 using Jalnora.Generators.Metadata.BC.Common;
 using System.Drawing;

@@ -2,10 +2,9 @@ using System;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Generators;
 using Jalnora.Generators.Extensions;
-using Jalnora.Generators.Metadata.WWSD.Common.Statement;
+using static Jalnora.Generators.Metadata.WWSD.Common.Statement;
 using Jalnora.Generators.Metadata.BC.Common;
 using Jalnora.Generators.Metadata.GXApp.Common;
-using Jalnora.Generators.Metadata.WWD.Common;
 
 namespace SolneTo.SmartDevices.Extensions.Transform
 {

@@ -5,7 +5,6 @@ using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Generators.Metadata.GXApp.Common;
 using Jalnora.Generators;
 using Jalnora.Generators.Metadata.BC.Common;
-using Web.Generator.Helpers;
 
 namespace SolneTo.SmartDevices.Extensions.Transform
 {

@@ -8,8 +8,6 @@ using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Generators.Metadata.GXApp.Common;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Services.VisualStudio;
-using Jalnora.Architecture.Common.Helpers.Language;
 using Jalnora.Architecture.UI.Framework.Services;
 using SolneTo.SmartDevices.Extensions.Types;
 using Jalnora.Generators.Metadata.BC.Common;

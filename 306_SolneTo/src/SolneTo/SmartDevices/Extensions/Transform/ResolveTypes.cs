@@ -5,12 +5,8 @@ using Jalnora.Generators.Extensions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Generators.Metadata.BC.Common;
-using Jalnora.Generators.Metadata.WWP.Common;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using Jalnora.Generators.Metadata.GXApp.Common;
-using Jalnora.Generators.Metadata.DataSource.Common;
-using Jalnora.Architecture.Common.Helpers.Language;
-using Jalnora.Architecture.UI.Services.VisualStudio;
 using Jalnora.Architecture.UI.Framework.Services;
 using SolneTo.SmartDevices.Extensions.Types;
 

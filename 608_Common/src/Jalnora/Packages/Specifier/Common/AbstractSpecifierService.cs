@@ -26,6 +26,8 @@ using Jalnora.Elderen.Common;
 using Jalnora.Packages.Specifier.Common;
 
 using Jalnora.Specifier.Helper.Requests;
+using Jalnora.Architecture.Common.Location;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.Specifier.Common
 {

@@ -88,6 +88,19 @@ namespace Parts.Tests
 #pragma warning restore CS0618
 		}
 
+		// Issue 16: 247's specifier package, found and initialized the same way, registers its
+		// object reference to SpecString conversion.
+		[Fact]
+		public void SpecifierPackage_Initialized_ObjectReferencesConvertToSpecStrings()
+		{
+			var loaded = new List<string>();
+			GeneralPackageManager manager = LoadFrom(PackagesFolder("Jalnora.Packages.Specifier"), new ServiceManager(), loaded);
+
+			Assert.Equal(new[] { "Specifier" }, loaded);
+			Assert.NotNull(manager.GetPackage(typeof(Jalnora.Packages.Specifier.Package).GUID));
+			Assert.True(new Jalnora.Architecture.Common.Objects.KBObjectReferenceConverter().CanConvertTo(null, typeof(SpecString)));
+		}
+
 		[Fact]
 		public void AFolderWithoutThePackagesAssembly_LoadsNoPackage()
 		{

@@ -61,11 +61,12 @@ namespace GeneXus.Data.NTier.ADO
 				npgsql.NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Char;
 		}
 
-		/// <summary>A parameter's type as the runtime's GXType (a DB2 cursor names DB2's types); false
+		/// <summary>A parameter's type as the runtime's GXType (a DB2 or Informix cursor names its provider's types); false
 		/// when the definition names no type.</summary>
 		private static bool TryTypeOf(Object type, out GXType gxType)
 		{
-			if (type is DB2Type db2) { gxType = db2.ToGXType(); return true; }
+			if (type is IBM.Data.DB2.DB2Type db2) { gxType = db2.ToGXType(); return true; }
+			if (type is IBM.Data.Informix.IfxType ifx) { gxType = ifx.ToGXType(); return true; }
 			if (type is GXType t) { gxType = t; return true; }
 			gxType = GXType.VarChar;
 			return false;

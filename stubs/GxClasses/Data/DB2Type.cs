@@ -1,22 +1,10 @@
-// Stand-in for the DB2 parameter types that the generated programs' cursors written for DB2 name
-// (DB2Type.Char, .Integer, ...: the IBM provider's types, which those programs see beside the
-// runtime's GeneXus.Data namespace): only the types the programs name, each with the runtime's own
-// GXType it binds as, so that such a cursor's parameters are bound as GXType's are.
+// Stand-in for the runtime's binding of the DB2 parameter types that the generated programs' cursors
+// written for DB2 name (IBM.Data.DB2.DB2Type, the IBM provider's types, stand-in stubs/IBM.Data.DB2):
+// each with the runtime's own GXType it binds as, so that such a cursor's parameters are bound as GXType's are.
+using IBM.Data.DB2;
+
 namespace GeneXus.Data
 {
-	public enum DB2Type
-	{
-		BigInt,
-		Blob,
-		Char,
-		Clob,
-		Date,
-		Integer,
-		SmallInt,
-		Timestamp,
-		VarChar,
-	}
-
 	public static class DB2TypeExtensions
 	{
 		/// <summary>The runtime's type a DB2 parameter type binds as.</summary>

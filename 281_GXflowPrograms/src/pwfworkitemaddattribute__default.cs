@@ -98,8 +98,8 @@ namespace GXflow.Programs {
          if ( def == null )
          {
             def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-             new GeneXus.Data.NTier.ADO.CursorDef("P00232", "UPDATE " + GXflowDBSchemaPrefix + "[WFWrkItemAttributes] SET [WFItemAttValue]=@WFItemAttValue  WHERE [WFItemId] = @AV33WFItemId and [WFItemAttName] = @AV39attribute__Name", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK  ,new GeneXus.Data.ADO.ParDef("@WFItemAttValue", GXType.VarChar, 254, 0) ,new GeneXus.Data.ADO.ParDef("@AV33WFItemId",GXType.Number,10,0) ,new GeneXus.Data.ADO.ParDef("@AV39attribute__Name",GXType.NChar,30,0) )
-            ,new GeneXus.Data.NTier.ADO.CursorDef("P00233", "INSERT INTO " + GXflowDBSchemaPrefix + "[WFWrkItemAttributes]([WFItemId], [WFItemAttName], [WFItemAttValue]) VALUES(@WFItemId, @WFItemAttName, @WFItemAttValue)", GxErrorMask.GX_NOMASK  ,new GeneXus.Data.ADO.ParDef("@WFItemId",GXType.Number,10,0) , new GeneXus.Data.ADO.ParDef("@WFItemAttName", GXType.VarChar, 30, 0) ,new GeneXus.Data.ADO.ParDef("@WFItemAttValue", GXType.VarChar, 254, 0) )
+             new GeneXus.Data.NTier.ADO.CursorDef("P00232", "UPDATE " + GXflowDBSchemaPrefix + "[WFWrkItemAttributes] SET [WFItemAttValue]=@WFItemAttValue  WHERE [WFItemId] = @AV33WFItemId and [WFItemAttName] = @AV39attribute__Name", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK  ,new GeneXus.Data.NTier.ParDef("@WFItemAttValue", GXType.VarChar, 254, 0) ,new GeneXus.Data.NTier.ParDef("@AV33WFItemId",GXType.Number,10,0) ,new GeneXus.Data.NTier.ParDef("@AV39attribute__Name",GXType.NChar,30,0) )
+            ,new GeneXus.Data.NTier.ADO.CursorDef("P00233", "INSERT INTO " + GXflowDBSchemaPrefix + "[WFWrkItemAttributes]([WFItemId], [WFItemAttName], [WFItemAttValue]) VALUES(@WFItemId, @WFItemAttName, @WFItemAttValue)", GxErrorMask.GX_NOMASK  ,new GeneXus.Data.NTier.ParDef("@WFItemId",GXType.Number,10,0) , new GeneXus.Data.NTier.ParDef("@WFItemAttName", GXType.VarChar, 30, 0) ,new GeneXus.Data.NTier.ParDef("@WFItemAttValue", GXType.VarChar, 254, 0) )
             };
          }
       }

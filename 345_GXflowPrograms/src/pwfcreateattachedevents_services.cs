@@ -90,8 +90,8 @@ namespace GXflow.Programs
 			{
 				Object[] prmP00ER2;
 				prmP00ER2 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AV11WFPrcId", GXType.Int32, 6, 0) ,
-				new GeneXus.Data.ADO.ParDef("@AV12WFTaskCod", GXType.Int16, 4, 0)
+				new GeneXus.Data.NTier.ParDef("@AV11WFPrcId", GXType.Int32, 6, 0) ,
+				new GeneXus.Data.NTier.ParDef("@AV12WFTaskCod", GXType.Int16, 4, 0)
 				};
 				// Picks class 'E' tasks of the process whose event target is the given task,
 				// leaving out type 'CO'; NOLOCK means uncommitted rows may be read.

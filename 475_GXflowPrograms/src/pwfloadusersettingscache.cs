@@ -217,7 +217,7 @@ namespace GXflow.Programs
         {
          Object[] prmP00P72;
          prmP00P72 = new Object[] {
-         new GeneXus.Data.ADO.ParDef("@AV8WFUsrCod",GeneXus.Data.GXType.Char,100,40)
+         new GeneXus.Data.NTier.ParDef("@AV8WFUsrCod",GeneXus.Data.GXType.Char,100,40)
          };
          def= new GeneXus.Data.NTier.ADO.CursorDef[] {
              new GeneXus.Data.NTier.ADO.CursorDef("P00P72", "SELECT [WFUsrCod], [WFUsrPrefValue], [WFPrefId] FROM " + GXflowDBSchemaPrefix + "[WFUsrPref] WITH (NOLOCK) WHERE [WFUsrCod] = @AV8WFUsrCod ORDER BY [WFUsrCod], [WFPrefId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00P72,100, GxCacheFrequency.OFF ,false,false )

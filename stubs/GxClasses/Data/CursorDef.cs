@@ -12,7 +12,7 @@ namespace GeneXus.Data.NTier.ADO
 {
 	public class CursorDef
 	{
-		public CursorDef(string name, string stmt, int errMask, Object[] parmDefs)
+		public CursorDef(string name, string stmt, int errMask, params Object[] parmDefs)
 		{
 			Name = name;
 			Statement = ToPostgreSql(stmt);

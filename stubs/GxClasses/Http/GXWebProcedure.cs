@@ -13,7 +13,16 @@ namespace GeneXus.Http
 		/// </summary>
 		protected void Submit(WaitCallback callback, object state)
 		{
-			ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(callback), state);
+			ThreadPool.QueueUserWorkItem(PropagateCulture(callback), state);
+		}
+
+		/// <summary>
+		/// The callback run on a pool thread with the culture of the thread that queued it, as a
+		/// procedure's.
+		/// </summary>
+		protected static WaitCallback PropagateCulture(WaitCallback callback)
+		{
+			return GXProcedure.PropagateCulture(callback);
 		}
 
 		/// <summary>

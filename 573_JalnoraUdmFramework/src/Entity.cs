@@ -1452,7 +1452,7 @@ namespace Jalnora.Udm.Framework
 		/// <param name="outputTypeVersion">Output version</param>
 		/// <param name="outputTimestamp">Timestamp for the specified output</param>
 		/// <param name="data"></param>
-		public void SaveVersionIndependentOutput(int outputTypeId, int outputTypeVersion, DateTime? outputTimestamp, byte[] data)
+		public void SaveVersionIndependentOutput(int outputTypeId, int outputTypeVersion, DateTime? outputTimestamp = null, byte[] data = null)
 		{
 			var model = this.Model;
 			// A null timestamp or DateTime.MinValue stands for the current UTC time. The value is

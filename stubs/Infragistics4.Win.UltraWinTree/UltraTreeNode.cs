@@ -48,7 +48,7 @@ namespace Infragistics.Win.UltraWinTree
         public new TreeNodesCollection Nodes { get { return m_Nodes ?? (m_Nodes = new TreeNodesCollection(base.Nodes, this)); } }
         public new UltraTreeNode Parent { get { return base.Parent as UltraTreeNode; } }
         public UltraTree Control { get { return TreeView as UltraTree; } }
-        public Override Override { get; } = new Override();
+        public Override Override { get; set; } = new Override();
         public List<object> LeftImages { get; } = new List<object>();
         public List<object> RightImages { get; } = new List<object>();
         public bool Enabled { get; set; } = true;

@@ -122,6 +122,8 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey CreateDatabase = new CommandKey(UIPackageGuid.IxroRen, "CreateDatabase");
 			public static readonly CommandKey ImpactDatabase = new CommandKey(UIPackageGuid.IxroRen, "ImpactDatabase");
 			public static readonly CommandKey NewColorPalette = new CommandKey(UIPackageGuid.IxroRen, "NewColorPalette");
+			public static readonly CommandKey ShowImages = new CommandKey(UIPackageGuid.IxroRen, "ShowImages");
+			public static readonly CommandKey LocateImage = new CommandKey(UIPackageGuid.IxroRen, "LocateImage");
 		}
 
 		public static class TextEditor

@@ -3,20 +3,16 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using Jalnora.Architecture.Common.Navigation;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
+using Module = Jalnora.Architecture.Common.Objects.Module;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Elderen.Common.Attributes;
 using Images = Jalnora.Elderen.UI.Resources.Images;
 using Messages = Jalnora.Packages.Elderen.UI.Resources.Messages;
-using Jalnora.Architecture.UI.Framework.Commands.DataStorage;
-using Jalnora.Architecture.UI.Framework.Explorer.DataStorages;
 using Jalnora.Elderen.Common;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes

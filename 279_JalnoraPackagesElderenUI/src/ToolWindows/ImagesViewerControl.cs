@@ -6,12 +6,11 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using UserControl = System.Windows.Forms.UserControl;
 using System.Drawing.Imaging;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Collections.Ordering;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Selection;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common;
 using Jalnora.Common.Collections;
@@ -20,28 +19,20 @@ using Jalnora.Common.Helpers.Dates;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Types;
-using Jalnora.Common.Properties.UI;
 using Jalnora.Common.Tracing;
 using Jalnora.Common.Wizard;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.MelviVanmon.Objects.Imp;
-using Jalnora.Packages.Elderen.UI.Imp.WebConfig;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Common.Helpers.Strings;
-using Jalnora.Common.History;
-using Jalnora.Elderen.Common.Reorg;
-using Jalnora.Elderen.Common.Tasks;
 using Jalnora.Packages.Elderen.UI.Properties;
-using Jalnora.Packages.Elderen.UI.Forms;
 using Jalnora.Elderen.UI.Resources;
-using Jalnora.Architecture.Common.Categories;
 
 
 namespace Jalnora.Packages.Elderen.UI.ToolWindows
 {
+    using Language = Jalnora.Elderen.Common.Objects.Language;
     public partial class ImagesViewerControl : UserControl, ICommandTarget
     {
         private readonly IDictionary<string, ListViewItem> m_Items = new Dictionary<string, ListViewItem>();

@@ -5,13 +5,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
+using UserControl = System.Windows.Forms.UserControl;
 using System.Windows.Forms.Design;
 using System.Linq;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Entities;

@@ -10,6 +10,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Objects.Themes.Helpers;
 using Jalnora.Packages.CalroRa.Resources;
 using Jalnora.Udm.Framework;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.CalroRa.Conversion
 {

@@ -93,7 +93,9 @@ namespace Jalnora.Common.Framework.Commands
 			// the UI element a command is asked about (e.g. the main window's tab menu)
 			UIContext,
 			// the active editor's commands, whose context the editor may replace by its selection (344's StructEditorPlus)
-			ActiveEditor
+			ActiveEditor,
+			// a command for the whole application, with no selection (279's ImagesNode dispatches ShowImages in it)
+			Global
 		}
 
 		public static CommandData Empty

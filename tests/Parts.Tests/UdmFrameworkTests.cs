@@ -187,6 +187,21 @@ namespace Parts.Tests
 			Assert.NotNull(model.Storage.GetVersionDependentOutput(7, 1, 1, 9));
 		}
 
+		// 776's ThemeClassesCrossReference restamps a theme's output 1700 with no data of its own.
+		[Fact]
+		public void OutputSavedWithoutDataKeepsTheStoredDataAndTakesTheNewTypeVersionAndTime()
+		{
+			Model model = NewModel();
+			Note note = SavedNote(model, "Theme");
+			note.SaveVersionIndependentOutput(1700, 1, new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc), new byte[] { 4, 2 });
+
+			note.SaveVersionIndependentOutput(1700, 0);
+			EntityOutputStorage output = model.Storage.GetVersionIndependentOutput(note.Key.UdmTypeId, note.Key.UdmEntityId, 1700);
+			Assert.Equal(new byte[] { 4, 2 }, model.KB.CompressionStream.Decompress(output.CompressedData));
+			Assert.Equal(0, output.TypeVersion);
+			Assert.True(output.Timestamp > 978307200);
+		}
+
 		[Fact]
 		public void CreatedModelKeepsItsNameAndTakesTheNextId()
 		{

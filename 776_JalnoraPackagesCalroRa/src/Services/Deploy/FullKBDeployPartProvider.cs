@@ -8,6 +8,7 @@ using System.IO;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Services;
+using Manifest = Jalnora.Elderen.Common.Deployment.Manifest;
 
 namespace Jalnora.Packages.CalroRa.Services.Deploy
 {

@@ -6,6 +6,7 @@ using System.Linq;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
 using Elderen.MsBuild.Tasks;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using System.IO;
 
@@ -62,7 +63,7 @@ namespace NormeTra.MsBuild.Tasks
             IKBVersion ver;
             if (string.IsNullOrEmpty(FromServerVersionName))
             {
-                ver = BLServices.TeamDevClient.GetVersions(NewData).FirstOrDefault(ver1 => ver1.IsTrunk);
+                ver = BLServices.TeamDevClient.GetVersions(NewData, false).FirstOrDefault(ver1 => ver1.IsTrunk);
                 FromServerVersionName = ver.Name;
             }
             else

@@ -36,9 +36,9 @@ namespace Elderen.MsBuild.Tasks.Helper
 					if (doc.GetObjectTypeName(node, out type, out name))
 					{
 						if (type != Guid.Empty)
-							kbObj = ObjectHelper.Get(model, type, name);
+							kbObj = ObjectNameHelper.Get(model, type, name);
 						else
-							kbObj = ObjectHelper.Get(model, name);
+							kbObj = ObjectNameHelper.Get(model, name);
 					}
 				}
 				if (kbObj != null)
@@ -107,11 +107,11 @@ namespace Elderen.MsBuild.Tasks.Helper
 						{
 							KBObjectDescriptor descriptor = KBObjectDescriptor.Get(strType);
 							if (descriptor != null)
-								kbObj = ObjectHelper.Get(model, descriptor.Id, strOne);
+								kbObj = ObjectNameHelper.Get(model, descriptor.Id, strOne);
 						}
 						else
 						{
-							kbObj = ObjectHelper.Get(model, strOne);
+							kbObj = ObjectNameHelper.Get(model, strOne);
 						}
 						if (kbObj != null && !keys.ContainsKey(kbObj.Key))
 						{

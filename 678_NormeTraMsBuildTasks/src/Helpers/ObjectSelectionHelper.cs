@@ -1,4 +1,5 @@
 using Jalnora.Architecture.Common.Helpers;
+using ObjectNameListHelper = Elderen.MsBuild.Tasks.Helper.ObjectListHelper;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using System.Collections.Generic;

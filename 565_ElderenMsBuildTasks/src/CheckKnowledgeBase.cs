@@ -2,6 +2,7 @@ using Microsoft.Build.Framework;
 using System.Collections.Generic;
 using System.Linq;
 using Jalnora.MsBuild.Common;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Elderen.MsBuild.Tasks.Resources;
 using Elderen.MsBuild.Tasks.Helper;
@@ -64,7 +65,7 @@ namespace Elderen.MsBuild.Tasks
 			KBCheckOptions options = KBCheckOptions.Default;
 
 			if (Fix)
-				options |= KBCheckOptions.FixFoundIssues;
+				options |= KBCheckOptions.FixIssues;
 
 			// A fresh listener per check keeps Found and Fixed counts per step rather than
 			// cumulative.

@@ -1,6 +1,7 @@
 using Elderen.MsBuild.Tasks.Resources;
 using Elderen.MsBuild.Tasks.Helper;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.MsBuild.Common;

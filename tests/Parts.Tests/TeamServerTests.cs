@@ -171,5 +171,18 @@ namespace Parts.Tests
             Assert.Contains("Error executing task HostedKBs: TeamDev is not available", output);
             Assert.Contains("Build FAILED", output);
         }
+
+        // 678's update task writes what it received to its OutputFile through FileSerializer, and
+        // its commit task selects objects from an "@file" list beside names: both joined to 565's
+        // ObjectListHelper (338's ObjectNameListHelper writes nothing and has no GetObjectsName).
+        [Fact]
+        public void UpdateTaskResultFileIsReadBackAsACommitSelection()
+        {
+            string file = System.IO.Path.Combine(ProgramRun.TempDir(), "updated.gxl");
+            NormeTra.MsBuild.Tasks.Util.FileSerializer.Serialize(new System.Collections.Generic.List<Jalnora.Architecture.Common.Services.IExportItem>(), null, file);
+            Assert.True(System.IO.File.Exists(file));
+            var names = Elderen.MsBuild.Tasks.Helper.ObjectListHelper.GetObjectsName(null, "@" + file + ";Customer,Invoice,Customer").ToList();
+            Assert.Equal(new[] { "Objects:Customer", "Objects:Invoice" }, names.Select(n => n.Key + ":" + n.Value));
+        }
     }
 }

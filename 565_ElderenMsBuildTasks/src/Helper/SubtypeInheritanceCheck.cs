@@ -1,5 +1,6 @@
 using Jalnora.Architecture.Common.Helpers.Check;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
@@ -21,7 +22,7 @@ namespace Elderen.MsBuild.Tasks.Helper
             {
                 if (model.Id == model.GetDesignModel().Id)
                 {
-                    VerifyModel(model, options.HasFlag(KBCheckOptions.Fix), output);
+                    VerifyModel(model, options.HasFlag(KBCheckOptions.FixIssues), output);
                 }
             }
         }

@@ -107,7 +107,7 @@ namespace Jalnora.Security.API
        public override GeneXus.Utils.IGxCollection GetMessages( )
        {
           short idx;
-          Jalnora.Security.API.Oracle.SdtMessages_Message ret;
+          GeneXus.Utils.SdtMessages_Message ret;
           GeneXus.Utils.IGxCollection messages;
           GeneXus.Application.msglist trnMsgList;
           messages = new GxObjectCollection( context, "Messages.Message", "Genexus", "SdtMessages_Message", "Jalnora.Security.API.Oracle") ;
@@ -118,7 +118,7 @@ namespace Jalnora.Security.API
           // Message items are 1-based. An empty list returns an empty collection.
           while ( idx <= trnMsgList.ItemCount )
           {
-             ret = new Jalnora.Security.API.Oracle.SdtMessages_Message(context);
+             ret = new GeneXus.Utils.SdtMessages_Message(context);
              ret.gxTpr_Id = trnMsgList.getItemValue(idx);
              ret.gxTpr_Description = trnMsgList.getItemText(idx);
              ret.gxTpr_Type = trnMsgList.getItemType(idx);

@@ -10,6 +10,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Reorg;
 using GeneXus.Data;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using EldeRen.ContinuousIntegration.Common.Entities;
-using EldeRen.ContinuousIntegration.Common.Entities.Enum;
-using EldeRen.ContinuousIntegration.Common.Services.ContinuousIntegration;
 using EldeRen.ContinuousIntegration.Jenkins.Helpers;
 using EldeRen.ContinuousIntegration.Jenkins.Services;
 using EldeRen.Server.Common.Services.ContinuousIntegration;

@@ -1834,10 +1834,12 @@ namespace Jalnora.Udm.Framework
 			DataVersionID = 32768,
 			/// <summary>A modification set explicitly by the code (not found by comparing the data).</summary>
 			ModeExplicit = 65536,
+			/// <summary>One piece of the entity's data changed (717's cloud data entity sets it).</summary>
+			One = 131072,
 			/// <summary>The same as Contents.</summary>
 			Content = Contents,
 			/// <summary>Any of the modifications above.</summary>
-			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged | Update | ModifiedAfterInstantiation | Instance | Changed | Set | CreateOrUpdate | Affected | DataVersionID
+			Any = Data | Property | Category | Unknown | Contents | Inserted | SurfaceChange | ChildrenChanged | Update | ModifiedAfterInstantiation | Instance | Changed | Set | CreateOrUpdate | Affected | DataVersionID | One
 		}
 
 		/// <summary>

@@ -184,6 +184,21 @@ namespace Parts.Tests
 		}
 
 		private class BuildEventsServices : Jalnora.Layers.Framework.GxServiceManager { }
+
+		// The continuous integration (196, 435): the service loads every assembly of its providers folder
+		// (ContinuousIntegration beside its own) and registers the Jenkins provider by its type name.
+		[Fact]
+		public void ContinuousIntegrationService_LoadsTheJenkinsProviderFromItsFolder()
+		{
+			string bin = Path.GetDirectoryName(typeof(IdeToolsTests).Assembly.Location);
+			string dir = Path.Combine(Path.GetDirectoryName(typeof(EldeRen.Packages.ContinuousIntegration.Services.ContinuousIntegrationService).Assembly.Location), "ContinuousIntegration");
+			Directory.CreateDirectory(dir);
+			File.Copy(Path.Combine(bin, "EldeRen.ContinuousIntegration.Jenkins.dll"), Path.Combine(dir, "EldeRen.ContinuousIntegration.Jenkins.dll"), true);
+			var service = new EldeRen.Packages.ContinuousIntegration.Services.ContinuousIntegrationService();
+			service.LoadProviders();
+			Assert.Equal(new[] { "JenkinsProvider" }, service.GetAllProviders());
+			Assert.Equal("Jenkins", service.GetProvider("").GetName());
+		}
 		// 528: the Azure Functions deployment's resolvers, registered for the deployment's object class
 		// as the property definitions' loader registers a ResolverFactory, decide which settings show.
 		private static Jalnora.Common.Properties.PropertiesObject AzureFunctionsSettings(string trigger, string busType)

@@ -36,7 +36,7 @@ namespace EldeRen.ContinuousIntegration.Jenkins.Helpers
 		public List<Provider> GetInstances()
 		{
 			List<Provider> instances = new List<Provider>();
-			foreach (var es_instance in JenkinsConfigurationManager.GetInstances())
+			foreach (Entities.JenkinsElement es_instance in JenkinsConfigurationManager.GetInstances())
 			{
 				instances.Add(es_instance.ToProvider());
 			}

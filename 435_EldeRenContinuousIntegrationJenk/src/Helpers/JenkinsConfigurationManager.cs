@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Common.Tracing;
 using EldeRen.ContinuousIntegration.Common.Entities;
-using EldeRen.ContinuousIntegration.Common.Resources;
 using EldeRen.ContinuousIntegration.Jenkins.Entities;
 using EldeRen.ContinuousIntegration.Jenkins.Resources;
 
@@ -40,14 +39,14 @@ namespace EldeRen.ContinuousIntegration.Jenkins.Helpers
                 // Nothing is persisted until this Save; if it throws, the in-memory entry keeps
                 // the edit while the file does not.
                 m_configuration.ConfigurationFile.Save();
-                TraceManager.Info(string.Format(Messages.PROVIDER_EDITED, provider.Url), ex: null);
-                return new Result(isSucceeded: true, message: "");
+                TraceManager.Info(string.Format(Messages.PROVIDER_EDITED, provider.Url), root: null);
+                return new Result(status: true, message: "");
             }
             catch (Exception ex)
             {
                 TraceManager.Error(ex.Message);
                 TraceManager.Error(ex.StackTrace);
-                return new Result(isSucceeded: false, message: ex.Message);
+                return new Result(status: false, message: ex.Message);
             }
         }
 
@@ -66,14 +65,14 @@ namespace EldeRen.ContinuousIntegration.Jenkins.Helpers
                 // Save do not throw.
                 m_section.JenkinsElements.Remove(key);
                 m_configuration.ConfigurationFile.Save();
-                TraceManager.Info(string.Format(Messages.PROVIDER_REMOVED, key), ex: null);
-                return new Result(isSucceeded: true, message: "");
+                TraceManager.Info(string.Format(Messages.PROVIDER_REMOVED, key), root: null);
+                return new Result(status: true, message: "");
             }
             catch (Exception ex)
             {
                 TraceManager.Error(ex.Message);
                 TraceManager.Error(ex.StackTrace);
-                return new Result(isSucceeded: false, message: ex.Message);
+                return new Result(status: false, message: ex.Message);
             }
         }
 

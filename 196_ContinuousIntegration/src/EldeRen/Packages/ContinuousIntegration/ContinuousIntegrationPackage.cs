@@ -7,7 +7,7 @@ using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
-using EldeRen.Server.Common.Services;
+using GeneXus.Server.Common.Services;
 
 namespace EldeRen.Packages.ContinuousIntegration
 {

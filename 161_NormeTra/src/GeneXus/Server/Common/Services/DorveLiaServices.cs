@@ -17,5 +17,10 @@ namespace GeneXus.Server.Common.Services
         {
             get { return Jalnora.Architecture.Common.Services.Services.GetService<IDorveLiaSecurityService>(); }
         }
+
+        public static EldeRen.Server.Common.Services.ContinuousIntegration.IContinuousIntegrationService ContinuousIntegration
+        {
+            get { return Jalnora.Architecture.Common.Services.Services.GetService<EldeRen.Server.Common.Services.ContinuousIntegration.IContinuousIntegrationService>(); }
+        }
     }
 }

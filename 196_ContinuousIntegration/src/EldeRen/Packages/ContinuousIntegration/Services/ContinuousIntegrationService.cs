@@ -5,6 +5,7 @@ using System.Collections;
 using System.Reflection;
 using System.IO;
 using System.Configuration;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Architecture.Common.Objects;

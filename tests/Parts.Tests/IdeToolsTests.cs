@@ -185,6 +185,22 @@ namespace Parts.Tests
 
 		private class BuildEventsServices : Jalnora.Layers.Framework.GxServiceManager { }
 
+		// SyriZoMobile (697), from its start: with its client.exe.config it queues the deployment's actions
+		// and stops at the first, the connection to the device through ActiveSync, which this machine lacks.
+		[Fact]
+		public void SyriZoMobile_StopsAtTheDeviceConnection()
+		{
+			string dir = ProgramRun.TempDir();
+			Directory.CreateDirectory(Path.Combine(dir, "mobile"));
+			File.WriteAllText(Path.Combine(dir, "client.exe.config"), "<configuration><appSettings><add key='CF_ASSEMBLIES' value='" + Path.Combine(dir, "cf") +
+				"' /><add key='DEVICE_BASEDIR' value='\\Program Files\\%AppName%' /><add key='MOBILE_VERSION' value='PPC2003' /></appSettings></configuration>");
+			File.WriteAllText(Path.Combine(dir, "demo.inf"), "[Version]\n");
+			string output;
+			int code = ProgramRun.Run(ProgramRun.Exe("SyriZoMobile"), dir, false, out output, "demo.inf", Path.Combine(dir, "mobile"), "demo", "DEVICE1", "0");
+			Assert.Equal(255, code);
+			Assert.Contains("Cannot establish a connection.", output);
+		}
+
 		// The continuous integration (196, 435): the service loads every assembly of its providers folder
 		// (ContinuousIntegration beside its own) and registers the Jenkins provider by its type name.
 		[Fact]

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Web;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using System.IO;
 using System.Text;
@@ -373,7 +374,7 @@ namespace Jalnora.Elderen.Debugx.SocketServer
 
         static string DecodeString(string s)
         {
-            Byte[] b = Convert.FromBase64String(s);
+            Byte[] b = System.Convert.FromBase64String(s);
             string str = System.Text.Encoding.UTF8.GetString(b);
             if (str == null)
                 str = string.Empty;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Jalnora.Elderen.Debugx.SocketServer.WebSocket;
 using System.Net;
 using System.Net.NetworkInformation;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.IO;
 using System.ServiceModel;

@@ -266,5 +266,45 @@ namespace Parts.Tests
 				File.Delete(file);
 			}
 		}
+
+		// 173, the debugger's socket server, started as 624's Session starts it (Server.Start on its
+		// port): a console on the loopback sends an empty line and gets the server's card and the
+		// debug-mode question; "n" closes the connection.
+		[Fact]
+		public void DebuggerSocketServer_AnswersALoopbackConsole()
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var server = new Jalnora.Elderen.Debugx.SocketServer.Server();
+			server.Start(port);
+			try
+			{
+				using (var client = new TcpClient())
+				{
+					for (int i = 0; !client.Connected; i++)
+					{
+						try { client.Connect(IPAddress.Loopback, port); }
+						catch (SocketException) { if (i > 50) throw; Thread.Sleep(100); }
+					}
+					NetworkStream stream = client.GetStream();
+					stream.ReadTimeout = 10000;
+					stream.Write(new byte[] { 13, 10 }, 0, 2);
+					string answer = "";
+					byte[] buffer = new byte[4096];
+					while (!answer.EndsWith("(y/n) "))
+						answer += System.Text.Encoding.ASCII.GetString(buffer, 0, stream.Read(buffer, 0, buffer.Length));
+					Assert.StartsWith("__________Debugx socket server__________", answer);
+					Assert.Contains("Port:" + port + "\r\n", answer);
+					stream.Write(new byte[] { (byte)'n' }, 0, 1);
+					Assert.Equal(0, stream.Read(buffer, 0, buffer.Length));
+				}
+			}
+			finally
+			{
+				server.Stop();
+			}
+		}
 	}
 }

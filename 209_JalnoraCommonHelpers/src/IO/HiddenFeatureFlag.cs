@@ -152,6 +152,11 @@ namespace Jalnora.Common.Helpers.IO
 			get { return GetFileFlag("MultiTenant.flag"); }
 		}
 
+		public static bool LiveEditingTrace
+		{
+			get { return GetFileFlag("LiveEditingTrace.flag"); }
+		}
+
 		public static bool ObservabilitySupport
 		{
 			get { return GetFileFlag("ObservabilitySupport.flag"); }

@@ -1,10 +1,8 @@
+using Jalnora.Architecture.Common;
 using System;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Factory;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Context;
-using Jalnora.Common.Framework.Organization;
 using Jalnora.Architecture.Common.Services;
 using Microsoft.Build.Utilities;
 using Microsoft.Build.Framework;
@@ -37,7 +35,7 @@ namespace GXplorer.MsBuild.Tasks
                     // Any exception from the handler is caught below, so the task reports false
                     // instead of failing the build with an unhandled error.
                     BuildEventHandlerBase buildHandler = new BuildHandlerCalcAlways(KB.DesignModel.Environment.TargetModel);
-                    buildHandler.Handle();
+                    buildHandler.Handle(false);
                     result = true;
                     CommonServices.Output.AddLine(Messages.BuildGXplorerObjectsSucessFull);
                 }

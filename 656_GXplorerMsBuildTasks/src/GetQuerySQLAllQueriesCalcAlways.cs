@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Jalnora.Common.Framework;
-using Jalnora.Common.Factory;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Context;
-using Jalnora.Common.Framework.Organization;
 using Jalnora.Architecture.Common.Services;
 using Microsoft.Build.Utilities;
 using Microsoft.Build.Framework;
@@ -16,8 +13,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
-using Jalnora.GXplorer.Common.Objects.Parameters;
-using Jalnora.GXplorer.Common.Parts.Base;
 using Jalnora.Elderen.Common.Entities;
 
 namespace GXplorer.MsBuild.Tasks
@@ -31,13 +26,14 @@ namespace GXplorer.MsBuild.Tasks
         protected override List<string> GetSQLSentences(List<QueryObject> queries)
         {
             List<string> iniAux;
+            List<string> prologErrors;
             List<string> sqlsWhitHandles;
             List<GxDataStore> dataStoresOut;
             List<string> explainPlanLines;
 
             // The init lines, data stores and explain plans are computed but dropped; only the SQL
             // list is returned, one per query.
-            QuerySQLSentencePart.CalculateSQLSentences(queries, out iniAux, out sqlsWhitHandles, out dataStoresOut, out explainPlanLines);
+            QuerySQLSentencePart.CalculateSQLSentences(queries, out iniAux, out prologErrors, out sqlsWhitHandles, out dataStoresOut, out explainPlanLines);
 
             return sqlsWhitHandles;
         }

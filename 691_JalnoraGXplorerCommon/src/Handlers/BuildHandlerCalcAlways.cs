@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
@@ -26,7 +27,7 @@ namespace Jalnora.GXplorer.Common.Handlers
             try
             {
                 List<string> filesToCompileInSeparatedWorkers;
-                List<Genexus.Common.Entities.GxDataStore> workers;
+                List<Jalnora.Elderen.Common.Entities.GxDataStore> workers;
                 List<string> tempFilesCompilation;
                 QuerySQLSentencePart.CalculateAndUpdateSQLSentences(queries, out filesToCompileInSeparatedWorkers, out workers, out tempFilesCompilation);
                 CommonServices.Output.AddLine(Messages.SQLSentenceSucessFull);

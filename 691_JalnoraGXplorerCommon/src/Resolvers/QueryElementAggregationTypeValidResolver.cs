@@ -27,7 +27,7 @@ namespace Jalnora.GXplorer.Common.Resolvers
                 if ((aggType == QueryElementAggregationType.Sum) || (aggType == QueryElementAggregationType.Average))
                 {
                     if (qElement.AggregatedQueryElement == null) return true;
-                    if (qElement.AggregatedQueryElement.IsNumericType()) return true;
+                    if (qElement.AggregatedQueryElement.IsNumericTypeOldVersion()) return true;
                     else return false;
                 }
                 else if (aggType == QueryElementAggregationType.Count) return true;

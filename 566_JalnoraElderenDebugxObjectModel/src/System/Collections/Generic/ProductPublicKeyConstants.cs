@@ -1,5 +1,5 @@
 // The two constant classes below repeat 548_part/src/ProductConstants.cs and 617_SpcParser/src/ProductObsoleteConstants.cs, which are built.
-#if false
+#if PRODUCT_CONSTANTS_REPEAT
 // Do not change this file ...
 class ProductPublicKeyConstants
 {

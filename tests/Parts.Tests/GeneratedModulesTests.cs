@@ -640,5 +640,27 @@ namespace Parts.Tests
 			Assert.Equal(path, again);
 			Assert.Equal("hello", File.ReadAllText(again));
 		}
+
+		// 371 (AI): speech to text through the cloud dispatcher with an IBM provider, whose wrap
+		// takes the locale's model and the file's content type to ibm's recognize: a locale with
+		// no model is refused there, before any request, and nothing is transcribed.
+		[Fact]
+		public void IbmSpeechToTextRefusesALocaleWithNoModel()
+		{
+			string audio = Path.Combine(ProgramRun.TempDir(), "speech.wav");
+			File.WriteAllBytes(audio, new byte[44]);
+			var provider = new GeneXus.AI.dravador.configuration.SdtProvider(context);
+			provider.gxTpr_Name = "ibm";
+			provider.gxTpr_Type = "IBM";
+			var key = new GeneXus.AI.dravador.configuration.SdtProvider_Property(context);
+			key.gxTpr_Key = "Key";
+			key.gxTpr_Value = "apikey-of-the-test";
+			provider.gxTpr_Properties.Add(key, 0);
+			GXBaseCollection<SdtMessages_Message> messages;
+			GeneXus.AI.dravador.SdtOutputText text;
+			new GeneXus.AI.dravador.audio.inference.cloud.speechtotext(context).execute(audio, "xx-XX", provider, out messages, out text);
+			Assert.Equal("GXAI4011", messages.Item(1).gxTpr_Id);
+			Assert.Equal("", text.gxTpr_Text);
+		}
 	}
 }

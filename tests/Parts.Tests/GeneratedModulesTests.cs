@@ -647,8 +647,9 @@ namespace Parts.Tests
 		[Fact]
 		public void IbmSpeechToTextRefusesALocaleWithNoModel()
 		{
-			string audio = Path.Combine(ProgramRun.TempDir(), "speech.wav");
-			File.WriteAllBytes(audio, new byte[44]);
+			// A path is taken from the web application's folder, as a web program's blob is.
+			string audio = "speech-" + Guid.NewGuid().ToString("N") + ".wav";
+			File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, audio), new byte[44]);
 			var provider = new GeneXus.AI.dravador.configuration.SdtProvider(context);
 			provider.gxTpr_Name = "ibm";
 			provider.gxTpr_Type = "IBM";

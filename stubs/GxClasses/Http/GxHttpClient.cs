@@ -75,6 +75,8 @@ namespace GeneXus.Http.Client
 				{
 					if (string.Equals(header.Key, "Content-type", StringComparison.OrdinalIgnoreCase))
 						request.ContentType = header.Value;
+					else if (string.Equals(header.Key, "Accept", StringComparison.OrdinalIgnoreCase))
+						request.Accept = header.Value;
 					else
 						request.Headers[header.Key] = header.Value;
 				}

@@ -128,7 +128,9 @@ namespace GeneXus.Utils
 
 		public void RemoveItem(int index)
 		{
-			RemoveAt(index - 1);
+			// A position outside the collection (callers pass 0 when nothing matched) removes nothing.
+			if (index >= 1 && index <= Count)
+				RemoveAt(index - 1);
 		}
 
 		/// <summary>

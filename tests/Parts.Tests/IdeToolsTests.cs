@@ -337,5 +337,48 @@ namespace Parts.Tests
 				server.Stop();
 			}
 		}
+
+		// 418, the WSDL inspector, reads a service description into its external-object structure:
+		// SoapProxy's operations, the method with its parameters and return value, and the schema types
+		// they use, which KBObjectBuilder names as the structured data types it would create. (Its
+		// WSDLInspectorDialog, which would read the URL, is in no part: the test reads the file.)
+		[Fact]
+		public void WsdlInspector_ReadsAServiceIntoItsExternalObjectStructure()
+		{
+			string wsdl = Path.Combine(Path.GetTempPath(), "i418-" + Guid.NewGuid().ToString("N") + ".wsdl");
+			File.WriteAllText(wsdl, "<wsdl:definitions xmlns:wsdl='http://schemas.xmlsoap.org/wsdl/' xmlns:soap='http://schemas.xmlsoap.org/wsdl/soap/' xmlns:xs='http://www.w3.org/2001/XMLSchema' xmlns:tns='urn:shop' targetNamespace='urn:shop'>"
+				+ "<wsdl:types><xs:schema targetNamespace='urn:shop' elementFormDefault='qualified'>"
+				+ "<xs:complexType name='Order'><xs:sequence><xs:element name='Id' type='xs:int'/><xs:element name='Total' type='xs:decimal'/></xs:sequence></xs:complexType>"
+				+ "<xs:element name='GetOrder'><xs:complexType><xs:sequence><xs:element name='Id' type='xs:int'/></xs:sequence></xs:complexType></xs:element>"
+				+ "<xs:element name='GetOrderResponse'><xs:complexType><xs:sequence><xs:element name='GetOrderResult' type='tns:Order'/></xs:sequence></xs:complexType></xs:element>"
+				+ "</xs:schema></wsdl:types>"
+				+ "<wsdl:message name='In'><wsdl:part name='parameters' element='tns:GetOrder'/></wsdl:message><wsdl:message name='Out'><wsdl:part name='parameters' element='tns:GetOrderResponse'/></wsdl:message>"
+				+ "<wsdl:portType name='ShopPort'><wsdl:operation name='GetOrder'><wsdl:input message='tns:In'/><wsdl:output message='tns:Out'/></wsdl:operation></wsdl:portType>"
+				+ "<wsdl:binding name='ShopSoap' type='tns:ShopPort'><soap:binding transport='http://schemas.xmlsoap.org/soap/http' style='document'/>"
+				+ "<wsdl:operation name='GetOrder'><soap:operation soapAction='urn:shop/GetOrder' style='document'/><wsdl:input><soap:body use='literal'/></wsdl:input><wsdl:output><soap:body use='literal'/></wsdl:output></wsdl:operation></wsdl:binding>"
+				+ "<wsdl:service name='Shop'><wsdl:port name='ShopSoap' binding='tns:ShopSoap'><soap:address location='http://localhost/shop.asmx'/></wsdl:port></wsdl:service></wsdl:definitions>");
+			try
+			{
+				var services = new System.Web.Services.Description.ServiceDescriptionCollection();
+				services.Add(System.Web.Services.Description.ServiceDescription.Read(wsdl));
+				var proxy = new Jalnora.EldeRen.Inspectors.WSDL.SoapProxy(services, new System.Xml.Serialization.XmlSchemas(), Jalnora.EldeRen.Inspectors.Common.CommonHelpers.GetBaseUrl(wsdl), null);
+				Assert.Equal("Shop", proxy.Name);
+				var operation = Assert.Single(proxy.Operations);
+				Assert.Equal("urn:shop/GetOrder", operation.Action);
+				Assert.Equal("http://localhost/shop.asmx", operation.Address);
+				var method = operation.GetMethod();
+				var id = Assert.Single(method.Parameters);
+				Assert.Equal(new[] { "in", "Id", "int" }, new[] { id.InOut, id.QualifiedName.Name, id.Type.Name });
+				Assert.Equal(new System.Xml.XmlQualifiedName("Order", "urn:shop"), method.ReturnValue.Type);
+				var names = Jalnora.EldeRen.Inspectors.Common.KBObjectBuilder.BuildGxNames("Shop", proxy.GetRelatedTypes());
+				var order = Assert.Single(names);
+				Assert.Equal("ShopOrder", order.Value.GxName);
+				Assert.Equal(Jalnora.Elderen.Common.eDBType.UDT, order.Value.Type);
+			}
+			finally
+			{
+				File.Delete(wsdl);
+			}
+		}
 	}
 }

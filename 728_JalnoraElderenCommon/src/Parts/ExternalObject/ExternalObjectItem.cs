@@ -89,6 +89,12 @@ namespace Jalnora.Elderen.Common.Parts.ExternalObject
 			set { SetPropertyValue("ExoItemIsCollection", value); }
 		}
 
+		public BasedOnReference BasedOn
+		{
+			get { return GetPropertyValue<BasedOnReference>("ExoItemBasedOn"); }
+			set { SetPropertyValue("ExoItemBasedOn", value); }
+		}
+
 		/// <summary>
 		/// The domain named by ExoItemBasedOn; null when the item is not based on one.
 		/// </summary>

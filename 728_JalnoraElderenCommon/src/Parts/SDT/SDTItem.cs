@@ -113,6 +113,12 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 			set { m_Content.IsCollection = value; }
 		}
 
+		public CustomTypes.BasedOnReference BasedOn
+		{
+			get { return GetPropertyValue<CustomTypes.BasedOnReference>("idBasedOn"); }
+			set { SetPropertyValue("idBasedOn", value); }
+		}
+
 		public string CollectionItemName
 		{
 			get { return GetPropertyValue<string>("idCollectionItemName"); }

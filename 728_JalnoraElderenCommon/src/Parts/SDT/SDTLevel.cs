@@ -91,6 +91,7 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 		public string CollectionItemName
 		{
 			get { return GetPropertyValue<string>("idCollectionItemName"); }
+			set { SetPropertyValue("idCollectionItemName", value); }
 		}
 
 		public T GetPropertyValue<T>(string propName)
@@ -111,6 +112,16 @@ namespace Jalnora.Elderen.Common.Parts.SDT
 		public void AddLevel(SDTLevel level)
 		{
 			m_Items.Add(level);
+		}
+
+		/// <summary>
+		/// Adds a new, empty level of that name at the end of the level and returns it.
+		/// </summary>
+		public SDTLevel AddLevel(string name)
+		{
+			SDTLevel level = new SDTLevel(SDTStructure, new SDTLevelEntity(SDTStructure), name);
+			AddLevel(level);
+			return level;
 		}
 
 		public void AddItem(SDTItem item)

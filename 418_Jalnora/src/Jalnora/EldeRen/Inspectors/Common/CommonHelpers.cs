@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Architecture.BL.Framework.WinForms;
 
 namespace Jalnora.EldeRen.Inspectors.Common
 {

@@ -2,7 +2,6 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.BL.Framework.WinForms;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common.Collections;

@@ -6,6 +6,7 @@ namespace Jalnora.EldeRen.Inspectors.Common
 	public enum GxStructureComponentType
 	{
 		Field,
-		Level 
+		Level,
+		Element
 	}
 }

@@ -672,9 +672,9 @@ namespace Jalnora.EldeRen.Inspectors.Common
 				// and at least one of them is an attribute.
 				if (Fields.Count > 1)
 				{
-					foreach (IExternalElement field in Fields)
+					foreach (IExternalElement @field in Fields)
 					{
-						if (field.XmlType == GxXmlType.Attribute)
+						if (@field.XmlType == GxXmlType.Attribute)
 							return false;
 					}
 				}

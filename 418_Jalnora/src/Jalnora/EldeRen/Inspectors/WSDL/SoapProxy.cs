@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.Common.Collections.Generic;
 using System.Windows.Forms;
 using System.Web.Services.Description;
 using Binding = System.Web.Services.Description.Binding;

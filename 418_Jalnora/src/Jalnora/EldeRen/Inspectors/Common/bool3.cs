@@ -1,0 +1,11 @@
+using System;
+
+namespace Jalnora.EldeRen.Inspectors.Common
+{
+	public enum bool3
+	{
+		TRUE,
+		FALSE,
+		UNKNOWN
+	}
+}

@@ -112,6 +112,21 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public ValueList ValueList { get { return m_ValueList; } }
+        /// <summary>Completes typed text from the list's items (the combo box's own completion).</summary>
+        public new Infragistics.Win.AutoCompleteMode AutoCompleteMode
+        {
+            get { return m_AutoCompleteMode; }
+            set
+            {
+                m_AutoCompleteMode = value;
+                base.AutoCompleteMode = value == Infragistics.Win.AutoCompleteMode.Append ? System.Windows.Forms.AutoCompleteMode.Append
+                    : value == Infragistics.Win.AutoCompleteMode.Suggest ? System.Windows.Forms.AutoCompleteMode.Suggest
+                    : value == Infragistics.Win.AutoCompleteMode.SuggestAppend ? System.Windows.Forms.AutoCompleteMode.SuggestAppend
+                    : System.Windows.Forms.AutoCompleteMode.None;
+                AutoCompleteSource = AutoCompleteSource.ListItems;
+            }
+        }
+        Infragistics.Win.AutoCompleteMode m_AutoCompleteMode;
         public new ValueListItemsCollection Items { get { return m_ValueList.ValueListItems; } }
         public ValueListSortStyle SortStyle
         {

@@ -26,4 +26,5 @@ namespace Infragistics.Win.UltraWinGrid
     public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
     public enum SiblingRow { First, Last, Next, Previous }
     public enum SortIndicator { None, Ascending, Descending, Disabled }
+    public enum LoadStyle { PreloadRows, LoadOnDemand }
 }

@@ -89,6 +89,8 @@ namespace Infragistics.Win.UltraWinGrid
         public ScrollStyle ScrollStyle { get; set; }
         public ScrollBounds ScrollBounds { get; set; }
         public TabNavigation TabNavigation { get; set; }
+        /// <summary>When rows are made; the stand-in makes the rows of the bound data as it binds it either way.</summary>
+        public LoadStyle LoadStyle { get; set; }
 
         /// <summary>The elements the grid shows now (rows and cells, each holding its row or cell).</summary>
         public UltraGridUIElement UIElement

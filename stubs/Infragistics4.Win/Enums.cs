@@ -2,6 +2,7 @@
 namespace Infragistics.Win
 {
     public enum DefaultableBoolean { Default, True, False }
+    public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
     public enum Alpha { Default, UseAlphaLevel, Opaque, Transparent }
     public enum UIElementBorderStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised, InsetSoft, RaisedSoft, Etched, Rounded1, Rounded4 }
     public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007, WindowsVista }

@@ -17,6 +17,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
         private IGxDocument document;
         private KBObject obj;
         private KBObjectPart part;
+        private Predicate<object> customFilter;
 
         public IGxDocument Document
         {
@@ -99,6 +100,21 @@ namespace Jalnora.Architecture.UI.Framework.Services
             set
             {
                 part = value;
+            }
+        }
+
+        /// <summary>
+        /// When set, the dialog keeps only the items for which it returns true.
+        /// </summary>
+        public Predicate<object> CustomFilter
+        {
+            get
+            {
+                return customFilter;
+            }
+            set
+            {
+                customFilter = value;
             }
         }
     }

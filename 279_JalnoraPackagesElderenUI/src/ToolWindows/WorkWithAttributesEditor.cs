@@ -22,6 +22,7 @@ using Jalnora.Elderen.Common.Types;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Practices.CompositeUI.EventBroker;
+using UserControl = System.Windows.Forms.UserControl;
 
 namespace Jalnora.Packages.Elderen.UI.ToolWindows
 {

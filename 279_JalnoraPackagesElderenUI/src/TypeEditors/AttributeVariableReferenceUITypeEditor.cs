@@ -7,16 +7,14 @@ using Jalnora.Elderen.Common.Parts;
 using VisualHint.SmartPropertyGrid.JalnoraUI;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Architecture.UI.Framework.Designers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Elderen.Common.Parts.Providers;
 using DomainsObject = Jalnora.Elderen.Common.Objects.Domain;
-using Jalnora.Common.Properties.PropertyManager;
+using static Jalnora.Common.Properties.PropertyManager;
 using Jalnora.Elderen.Common.Parts.SDT;
 
 namespace Jalnora.Packages.Elderen.UI.TypeEditors

@@ -13,6 +13,8 @@ using Jalnora.Common.Helpers.GDI;
 
 using SmartProp = VisualHint.SmartPropertyGrid;
 using VisualHint.SmartPropertyGrid.JalnoraUI;
+using GenexusTypeExtension = Jalnora.Elderen.UI.Common.CustomTypes.ElderenTypeExtension;
+using GenexusType = Jalnora.Elderen.Common.CustomTypes.ElderenType;
 
 namespace Jalnora.Packages.Elderen.UI.TypeEditors
 {
@@ -190,7 +192,7 @@ namespace Jalnora.Packages.Elderen.UI.TypeEditors
 			}
 			else
 			{
-				GenexusType.Category type = ((AttCustomType)node.Tag).TypeCategory;
+				GenexusType.Category type = new GenexusType.Category (((AttCustomType)node.Tag).TypeCategory);
 				parent[current].Nodes.Add (node);
 
 				// The leaf folder takes its category's image and expands unless that category is

@@ -13,7 +13,9 @@ namespace Jalnora.Architecture.Common.Cache
 			Incremental,
 			Full,
 			/// <summary>Another name the tool windows give an incremental update.</summary>
-			Updated = Incremental
+			Updated = Incremental,
+			/// <summary>Another name the attributes window gives an incremental update.</summary>
+			Changed = Incremental
 		}
 
 		readonly BaseCollection<EntityKey> added;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
+using Jalnora.Elderen.Common.Parts.Providers;
 
 namespace Jalnora.Elderen.Common.Parts.WebForm
 {
@@ -64,6 +65,16 @@ namespace Jalnora.Elderen.Common.Parts.WebForm
 		public static VariablesPart GetVariables(ITypeDescriptorContext context)
 		{
 			return GetPart<VariablesPart>(context);
+		}
+
+		/// <summary>
+		/// The variables a picker lists: those the instance hands out when it provides them
+		/// (IVariablesPartProvider.GetPartToSelect), else its object's variables part.
+		/// </summary>
+		public static VariablesPart GetVariablesToSelect(ITypeDescriptorContext context)
+		{
+			IVariablesPartProvider provider = context?.Instance as IVariablesPartProvider;
+			return provider != null ? provider.GetPartToSelect() : GetVariables(context);
 		}
 	}
 }

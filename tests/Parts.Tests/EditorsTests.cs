@@ -1,6 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing.Design;
 using System.IO;
+using System.Windows.Forms;
+using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Common.Helpers.Structure;
+using Jalnora.Elderen.Common.Services;
+using Jalnora.Packages.Elderen.UI.TypeEditors;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Language.Parser;
@@ -119,6 +126,49 @@ namespace Parts.Tests
 			{
 				ParserInfo.Mapper = before;
 			}
+		}
+
+		// Issue 23: 279's attribute/variable reference editor, called as the property grid calls it:
+		// with a plain descriptor it offers both kinds in a single-selection picker, and an empty
+		// pick leaves the value as it was.
+		private class PickNothing : ISelectAttributeVariableService
+		{
+			public AttributeVariableDialogInfo Info;
+			public Guid Id => IxroRenServicesGuid.SSelectAttributeVariableService;
+			public void Initialize() { }
+			public void UnloadService() { }
+			public event EventHandler Unload { add { } remove { } }
+			public IList<object> SelectAttributeVariable() => new List<object>();
+			public IList<object> SelectAttributeVariable(AttributeVariableDialogInfo info) { Info = info; return new List<object>(); }
+			public bool SelectMembers(object typedObj, out ICollection<IStructureItem> selected) { selected = null; return false; }
+			public bool SelectMembers(object typedObj, Control extraControl, out ICollection<IStructureItem> selected) { selected = null; return false; }
+		}
+
+		private class Context : ITypeDescriptorContext
+		{
+			public IContainer Container => null;
+			public object Instance => null;
+			public PropertyDescriptor PropertyDescriptor => TypeDescriptor.GetProperties(typeof(Control))["Text"];
+			public void OnComponentChanged() { }
+			public bool OnComponentChanging() => true;
+			public object GetService(Type serviceType) => null;
+		}
+
+		[Fact]
+		public void AttributeVariableReferenceEditor_EmptyPick_OffersBothKindsAndKeepsTheValue()
+		{
+			var services = new ServiceManager();
+			Jalnora.Architecture.Common.Services.Services.Provider = services;
+			var picker = new PickNothing();
+			services.AddService(new LayersFrameworkTests.BLPackage("Picker"), picker);
+			var editor = new AttributeVariableReferenceUITypeEditor();
+
+			object value = new object();
+			Assert.Same(value, editor.EditValue(new Context(), null, value));
+			Assert.Equal(UITypeEditorEditStyle.Modal, editor.GetEditStyle(null));
+			Assert.False(picker.Info.MultiSelection);
+			Assert.Equal(TypedObjectKind.Variable | TypedObjectKind.Attribute, picker.Info.Filter);
+			Assert.Null(picker.Info.CustomFilter);
 		}
 	}
 }

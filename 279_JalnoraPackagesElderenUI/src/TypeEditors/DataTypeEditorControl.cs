@@ -1,14 +1,11 @@
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.UI.Common.CustomTypes;
-using Jalnora.Elderen.UI.Common.Integration;
-using Jalnora.Elderen.UI.Common.Types;
 using Jalnora.Elderen.UI.Resources;
 using System;
 using System.Collections;
@@ -20,6 +17,8 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using VisualHint.SmartPropertyGrid.JalnoraUI;
+using GenexusTypeExtension = Jalnora.Elderen.UI.Common.CustomTypes.ElderenTypeExtension;
+using PropertyManager = Jalnora.Common.Properties.PropertyManager;
 
 namespace Jalnora.Packages.Elderen.UI.TypeEditors
 {

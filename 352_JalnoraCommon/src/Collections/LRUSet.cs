@@ -1,13 +1,14 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 namespace Jalnora.Common.Collections
 {
 	/// <summary>
 	/// A set that keeps its items ordered by last use: Add puts an item (new or not) at the most
-	/// recently used end.
+	/// recently used end. It enumerates from the least to the most recently used item.
 	/// </summary>
-	public class LRUSet<T>
+	public class LRUSet<T> : IEnumerable<T>
 	{
 		private readonly LinkedList<T> m_Order = new LinkedList<T>();
 		private readonly Dictionary<T, LinkedListNode<T>> m_Nodes = new Dictionary<T, LinkedListNode<T>>();
@@ -37,6 +38,21 @@ namespace Jalnora.Common.Collections
 			m_Nodes.Clear();
 		}
 
+		public bool Contains(T item)
+		{
+			return m_Nodes.ContainsKey(item);
+		}
+
+		public IEnumerator<T> GetEnumerator()
+		{
+			return m_Order.GetEnumerator();
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return GetEnumerator();
+		}
+
 		public void Add(T item)
 		{
 			LinkedListNode<T> node;
@@ -45,6 +61,14 @@ namespace Jalnora.Common.Collections
 				m_Order.Remove(node);
 			}
 			m_Nodes[item] = m_Order.AddLast(item);
+		}
+
+		/// <summary>
+		/// Evicts the least recently used items until at most newSize are left.
+		/// </summary>
+		public void ShrinkTo(int newSize)
+		{
+			ShrinkTo(newSize, item => false, item => { });
 		}
 
 		/// <summary>

@@ -86,6 +86,11 @@ namespace Jalnora.Elderen.UI.Common.CustomTypes
 			return (int)image;
 		}
 
+		public static int GetImageIndex(this DataTypeCategory category)
+		{
+			return new ElderenType.Category(category).GetImageIndex();
+		}
+
 		/// <summary>
 		/// Base types not listed, StructuredTransaction among them, start expanded.
 		/// </summary>
@@ -118,6 +123,11 @@ namespace Jalnora.Elderen.UI.Common.CustomTypes
 		public static int GetImageIndex(this AttCustomType typeId)
 		{
 			return GetTypeImageIdx(typeId.DataType);
+		}
+
+		public static int GetImageIndex(this IDataType type)
+		{
+			return GetTypeImageIdx((int)type.DataType);
 		}
 
 

@@ -15,7 +15,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 	/// Supplies the property grid's list of allowed types. Text forms are converted through
 	/// ExoItemElderenTypeConverter.
 	/// </summary>
-	public class AttCustomTypeConverter : TypeConverter
+	public class AttCustomTypeConverter : TypeConverter, IDataTypeConverter<AttCustomType>
 	{
 		private static PropertyManager.PropertySpecDescriptor GetSpecDescriptor(ITypeDescriptorContext context)
 		{

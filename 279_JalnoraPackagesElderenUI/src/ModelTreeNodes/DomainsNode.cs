@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using Module = Jalnora.Architecture.Common.Objects.Module;
 using System.Windows.Forms;
-using Jalnora.Architecture.Common.Navigation;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Controls;
@@ -11,7 +11,6 @@ using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Elderen.Common.Attributes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Elderen.UI.Resources;
 

@@ -59,10 +59,7 @@ namespace Parts.Tests
 		public void DotNetAppServer_ServesTheWellKnownTypesOfItsConfigFile()
 		{
 			string dir = ProgramRun.TempDir();
-			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-			free.Start();
-			int port = ((IPEndPoint)free.LocalEndpoint).Port;
-			free.Stop();
+			int port = ProgramRun.FreePort();
 			string log = Path.Combine(dir, "server.log");
 			File.WriteAllText(Path.Combine(dir, "server.exe.config"),
 				"<configuration><configSections><section name=\"log4net\" type=\"log4net.Config.Log4NetConfigurationSectionHandler, log4net\" /></configSections>" +
@@ -304,10 +301,7 @@ namespace Parts.Tests
 		[Fact]
 		public void DebuggerSocketServer_AnswersALoopbackConsole()
 		{
-			var probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
+			int port = ProgramRun.FreePort();
 			var server = new Jalnora.Elderen.Debugx.SocketServer.Server();
 			server.Start(port);
 			try

@@ -36,6 +36,16 @@ namespace Parts.Tests
             }
         }
 
+        /// <summary>A loopback port that is free when asked for.</summary>
+        internal static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
         internal static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "parts-tests-" + Guid.NewGuid().ToString("N"));

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Syndication;
 using EldeRen.Server.Contracts;
@@ -18,15 +17,6 @@ namespace Parts.Tests
     /// </summary>
     public class TeamServerTests
     {
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         // Mono's WCF client leaves a completed TransactionScope as the calling thread's ambient
         // transaction, which fails every later connection opened on that thread (Npgsql enlists in
         // it): the call runs on a thread of its own.
@@ -48,7 +38,7 @@ namespace Parts.Tests
 
         static Rss20FeedFormatter CallRevisionsHere(string kbName, string versionName)
         {
-            var address = new Uri("http://127.0.0.1:" + FreePort() + "/SyndicationService.svc");
+            var address = new Uri("http://127.0.0.1:" + ProgramRun.FreePort() + "/SyndicationService.svc");
             var host = new ServiceHost(typeof(SyndicationService), address);
             host.AddServiceEndpoint(typeof(ISyndicationService), new BasicHttpBinding(), "");
             host.Open();
@@ -89,7 +79,7 @@ namespace Parts.Tests
             // so no service host is opened and the program ends in error.
             string output;
             int exitCode = ProgramRun.Run(ProgramRun.Exe("ConsoleHost"), ProgramRun.TempDir(), false, out output,
-                "-s:http://localhost:" + FreePort());
+                "-s:http://localhost:" + ProgramRun.FreePort());
 
             Assert.NotEqual(0, exitCode);
             Assert.Contains("Initializing Elderen BL", output);
@@ -156,7 +146,7 @@ namespace Parts.Tests
             string project = System.IO.Path.Combine(dir, "hosted.proj");
             System.IO.File.WriteAllText(project, "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\" DefaultTargets=\"List\">" +
                 "<UsingTask TaskName=\"NormeTra.MsBuild.Tasks.HostedKBs\" AssemblyFile=\"" + typeof(NormeTra.MsBuild.Tasks.HostedKBs).Assembly.Location + "\" />" +
-                "<Target Name=\"List\"><HostedKBs ServerUri=\"http://localhost:" + FreePort() + "/v1\" ServerUserName=\"admin\" ServerPassword=\"admin\" /></Target></Project>");
+                "<Target Name=\"List\"><HostedKBs ServerUri=\"http://localhost:" + ProgramRun.FreePort() + "/v1\" ServerUserName=\"admin\" ServerPassword=\"admin\" /></Target></Project>");
             var psi = new System.Diagnostics.ProcessStartInfo("xbuild", "/nologo \"" + project + "\"");
             psi.UseShellExecute = false;
             psi.WorkingDirectory = dir;

@@ -1,3 +1,5 @@
+using System.Resources;
+
 namespace Jalnora.Elderen.UI.Resources
 {
 	/// <summary>
@@ -29,6 +31,34 @@ namespace Jalnora.Elderen.UI.Resources
 		public static string InsertObjects
 		{
 			get { return "Insert Objects"; }
+		}
+
+		// The column and node captions of 215's diff helpers: read from the resources of this class's
+		// name, which the tree does not hold, so they stay empty.
+		private static ResourceManager resourceMan;
+
+		private static string Get(string name)
+		{
+			if (resourceMan == null)
+				resourceMan = new ResourceManager("Jalnora.Elderen.UI.Resources.Messages", typeof(Messages).Assembly);
+			try { return resourceMan.GetString(name) ?? string.Empty; }
+			catch (MissingManifestResourceException) { return string.Empty; }
+		}
+
+		public static string MMCode { get { return Get("MMCode"); } }
+		public static string MMDescription { get { return Get("MMDescription"); } }
+		public static string MMFormula { get { return Get("MMFormula"); } }
+		public static string MMIsCollection { get { return Get("MMIsCollection"); } }
+		public static string MMLocalizedText { get { return Get("MMLocalizedText"); } }
+		public static string MMName { get { return Get("MMName"); } }
+		public static string MMStructure { get { return Get("MMStructure"); } }
+		public static string MMType { get { return Get("MMType"); } }
+		public static string LogicalAttributesNameCellValue { get { return Get("LogicalAttributesNameCellValue"); } }
+
+		/// <summary>The root node of a table's structure; {0} is the table's name.</summary>
+		public static string FormatStructureRootNameCellValue(object name)
+		{
+			return string.Format(Get("FormatStructureRootNameCellValue"), name);
 		}
 	}
 }

@@ -41,10 +41,10 @@ namespace Parts.Tests
 		}
 
 		// As the BL start does (Connector.StartBL, with its BLPackageChooser).
-		private static GeneralPackageManager LoadFrom(string dir, ServiceManager services, List<string> loaded, out PackagesCatalog catalog)
+		private static GeneralPackageManager LoadFrom(string dir, ServiceManager services, List<string> loaded, out PackagesCatalog catalog, IPackageChooser chooser = null)
 		{
 			Jalnora.Architecture.Common.Services.Services.Provider = services;
-			PackageChooser.Chooser = new BLPackageChooser();
+			PackageChooser.Chooser = chooser ?? new BLPackageChooser();
 			var manager = new GeneralPackageManager { PackagesDirectory = dir };
 			manager.PackageLoaded += (name, id) => loaded.Add(name);
 			catalog = null;
@@ -106,6 +106,24 @@ namespace Parts.Tests
 			Assert.Equal(new[] { "Specifier" }, loaded);
 			Assert.NotNull(manager.GetPackage(typeof(Jalnora.Packages.Specifier.Package).GUID));
 			Assert.True(new Jalnora.Architecture.Common.Objects.KBObjectReferenceConverter().CanConvertTo(null, typeof(SpecString)));
+		}
+
+		// 570's REST service description package (a BL package) and 395's HTML editor package (a UI
+		// package), each in its own assembly: the BL start loads the first, the IDE's start the second.
+		[Fact]
+		public void RestServiceDLAndHtmlEditorPackages_EachLoadedByItsOwnLayersStart()
+		{
+			string dir = PackagesFolder("Jalnora.Packages.RestServiceDL", "Jalnora.Packages.WebEditor.OnlyConnect");
+			var loaded = new List<string>();
+			PackagesCatalog catalog;
+			GeneralPackageManager bl = LoadFrom(dir, new ServiceManager(), loaded, out catalog);
+			Assert.Equal(new[] { "RestServiceDL" }, loaded);
+			Assert.NotNull(bl.GetPackage(typeof(Jalnora.Packages.RestServiceDL.Generator.RestServiceDLPackage).GUID));
+
+			loaded.Clear();
+			GeneralPackageManager ui = LoadFrom(dir, new ServiceManager(), loaded, out catalog, new Jalnora.Layers.Framework.UI.Packages.UIPackageChooser());
+			Assert.Equal(new[] { "Html Editor" }, loaded);
+			Assert.NotNull(ui.GetPackage(typeof(Jalnora.Packages.WebEditor.OnlyConnect.Package).GUID));
 		}
 
 		[Fact]

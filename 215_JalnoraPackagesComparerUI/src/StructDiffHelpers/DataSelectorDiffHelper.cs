@@ -1,6 +1,7 @@
 using Jalnora.Architecture.UI.Framework.Services.Comparer;
 using Jalnora.Elderen.Common.Parts;
 using System.Drawing;
+using Image = System.Drawing.Image;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Types;

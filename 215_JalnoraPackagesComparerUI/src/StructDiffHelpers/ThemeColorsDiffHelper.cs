@@ -7,8 +7,8 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common.Objects.Themes.CustomTypes;
 using System.Drawing;
 using System.Globalization;
+using StringInfo = Jalnora.Architecture.Common.Comparer.StringInfo;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Drawing;
 using Jalnora.Elderen.Common.Objects.Themes;
 using Jalnora.Common.Helpers.GDI;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Tracing;
 using System.IO;

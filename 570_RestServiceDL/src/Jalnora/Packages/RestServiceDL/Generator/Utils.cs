@@ -3,12 +3,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Antlr4.StringTemplate;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.OpenAPI;
 
 namespace Jalnora.Packages.RestServiceDL.Generator
 {
+    using Template = Antlr4.StringTemplate.Template; // inside the namespace: Jalnora.Template (588) would otherwise be found first
     public static class Utils
     {
         /// <summary>

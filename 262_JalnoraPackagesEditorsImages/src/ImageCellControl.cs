@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using UserControl = System.Windows.Forms.UserControl;
 
 namespace Jalnora.Packages.Editors.Images
 {

@@ -9,13 +9,14 @@ using Jalnora.Common.Controls.Basic;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.ReverseEngineering.Data;
 using Jalnora.ReverseEngineering.Data.Database;
 using Jalnora.ReverseEngineering.Data.Runtime;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Jalnora.Elderen.UI.Resources;
+using Messages = Jalnora.Packages.Elderen.UI.Resources.Messages;
 
 namespace Jalnora.Packages.Elderen.UI.Dialogs
 {

@@ -18,8 +18,10 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Build;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Architecture.Common.Events;
+using Jalnora.Architecture.Common;
 using BuildParameters = Jalnora.Common.Helpers.Build.BuildParameters;
 using BuildResponse = Jalnora.Common.Helpers.Build.BuildResponse;
+using BuildOption = Jalnora.Common.Helpers.Build.BuildOption;
 
 namespace Jalnora.UI.Services.Specifier.Common
 {

@@ -135,5 +135,10 @@ namespace Jalnora.Common.Helpers.Build
 		/// Specify.
 		/// </summary>
 		Specify,
+
+		// Requests of 318's specifier service (its first section's name: SQL statement
+		// generation, or none for the synchronizer).
+		GenSQLStatements,
+		CreateSynchronizer,
 	}
 }

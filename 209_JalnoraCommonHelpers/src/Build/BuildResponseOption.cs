@@ -127,6 +127,9 @@ namespace Jalnora.Common.Helpers.Build
 		SdtUpdatedDuringAnalysis,
 		StepDone,
 		Successful,
-		TaskExecState
+		TaskExecState,
+		// The result of a query's SQL or related attributes asked of the specifier (431's query
+		// explorer specifier service reads it as an object[]).
+		GetStatusResult,
 	}
 }

@@ -1,5 +1,5 @@
 // Written from its callers: 318's BuildProcessService keeps the build times of the objects of a
-// model in one ("Perf_<model>.dat": ContainsKey, the indexer, SetProperty, Save).
+// model in one ("Perf_<model>.dat": Count, ContainsKey, the indexer, SetProperty, Clear, Save).
 using System.Collections.Generic;
 using System.IO;
 
@@ -30,6 +30,11 @@ namespace Jalnora.Common.Helpers.IO
 			}
 		}
 
+		public int Count
+		{
+			get { return m_Properties.Count; }
+		}
+
 		public bool ContainsKey(string name)
 		{
 			return m_Properties.ContainsKey(name);
@@ -48,6 +53,11 @@ namespace Jalnora.Common.Helpers.IO
 		public void SetProperty(string name, string value)
 		{
 			m_Properties[name] = value;
+		}
+
+		public void Clear()
+		{
+			m_Properties.Clear();
 		}
 
 		public void Save()

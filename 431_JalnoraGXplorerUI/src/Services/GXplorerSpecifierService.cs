@@ -68,13 +68,13 @@ namespace Jalnora.GXplorer.UI.Services
 
         public override void DaemonPreExecute(BuildDaemon daemon, BuildParameters daemonParams)
         {
-            if (daemonParams.Option == BuildOption.GxSql)
+            if (daemonParams.Option == BuildOption.GetSQLSentence)
             {
                 m_Selects = new List<string>();
                 m_DatastoreIds = new List<string>();
                 m_Errors = new List<string>();
             }
-            else if (daemonParams.Option == BuildOption.RelatedAttributes)
+            else if (daemonParams.Option == BuildOption.GetRelatedAttributes)
             {
                 m_RelatedAtts = "";
             }
@@ -85,7 +85,7 @@ namespace Jalnora.GXplorer.UI.Services
             retValue = false;
             switch (daemonParams.Option)
             {
-                case BuildOption.GxSql:
+                case BuildOption.GetSQLSentence:
                     {
                         switch (response.Option)
                         {
@@ -97,7 +97,7 @@ namespace Jalnora.GXplorer.UI.Services
                         }
                         break;
                     }
-                case BuildOption.RelatedAttributes:
+                case BuildOption.GetRelatedAttributes:
                     {
                         switch (response.Option)
                         {
@@ -143,7 +143,7 @@ namespace Jalnora.GXplorer.UI.Services
 
         private string FromBase64String(string base64Str)
         {
-            byte[] binary = Convert.FromBase64String(base64Str);
+            byte[] binary = System.Convert.FromBase64String(base64Str);
             return Encoding.Unicode.GetString(binary);
         }
 
@@ -162,7 +162,7 @@ namespace Jalnora.GXplorer.UI.Services
             {
                 mutexSQLStatement.WaitOne();
 
-                BuildParameters Parameters = new BuildParameters(BuildOption.GxSql, model.Id);
+                BuildParameters Parameters = new BuildParameters(BuildOption.GetSQLSentence, model.Id);
                 Parameters.Add("ModelInfoId", modelInfo.Id);
                 Parameters.Add("Queries", prologQueries);
                 Parameters.Add("Output", "IDE");
@@ -190,7 +190,7 @@ namespace Jalnora.GXplorer.UI.Services
             {
                 mutexRelatedAtts.WaitOne();
 
-                BuildParameters Parameters = new BuildParameters(BuildOption.RelatedAttributes, model.Id);
+                BuildParameters Parameters = new BuildParameters(BuildOption.GetRelatedAttributes, model.Id);
                 Parameters.Add("ModelInfoId", modelInfo.Id);
                 Parameters.Add("Attributes", atts);
                 Parameters.Add("Output", "IDE");

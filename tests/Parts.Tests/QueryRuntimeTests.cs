@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Jalnora.GXplorer.Runtime;
+using Npgsql;
+using Xunit;
+
+namespace Parts.Tests
+{
+	// 655, the query runtime: a query's SQL run over the server's PostgreSQL (the shared cluster's
+	// "business", a table made here) as ExecuteQuery.CreateDataSet runs it, its "&name&" parameters
+	// written into the SQL for the DBMS and its rows converted to the query's columns.
+	public class QueryRuntimeTests
+	{
+		static Jalnora.ReverseEngineering.Data.ConnectionInfo Business()
+		{
+			var conn = new Jalnora.ReverseEngineering.Data.ConnectionInfo(true);
+			conn.ConnectionType = "ADO .NET";
+			conn.ConnectionDBMS = "PostgreSQL";
+			conn.Server = "127.0.0.1;Port=54329";
+			conn.Database = "business";
+			conn.Username = conn.Password = "gxquery";
+			return conn;
+		}
+
+		static QueryParameterRuntime Parameter(string name, QueryParameterRuntime.QueryParameteRuntimeType type, string value)
+		{
+			return new QueryParameterRuntime(name, "", type, false, value);
+		}
+
+		// A query grouped and totalled with a character parameter holding a quote and an integer one:
+		// only the rows of that customer above the minimum are summed, and the totals come back as the
+		// query's typed columns.
+		[Fact]
+		public void AQueryWithParametersIsRunOverPostgreSqlGroupedAndTotalled()
+		{
+			using (var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=business;Username=gxquery;Password=gxquery"))
+			{
+				db.Open();
+				new NpgsqlCommand("DROP SCHEMA IF EXISTS qr655 CASCADE; CREATE SCHEMA qr655; CREATE TABLE qr655.sale (customer varchar(20), product varchar(10), amount int); " +
+					"INSERT INTO qr655.sale VALUES ('O''Neil', 'a', 5), ('O''Neil', 'a', 7), ('O''Neil', 'b', 2), ('O''Neil', 'b', 1), ('Smith', 'a', 50)", db).ExecuteNonQuery();
+			}
+			var columns = new List<DataColumn> { new DataColumn("product", typeof(string)), new DataColumn("total", typeof(int)) };
+			var parameters = new List<QueryParameterRuntime> {
+				Parameter("Customer", QueryParameterRuntime.QueryParameteRuntimeType.Character, "O'Neil"),
+				Parameter("Minimum", QueryParameterRuntime.QueryParameteRuntimeType.Integer, "2") };
+
+			DataSet result = ExecuteQuery.CreateDataSet(Business(),
+				"SELECT product, SUM(amount) AS total FROM qr655.sale WHERE customer = &Customer& AND amount >= &Minimum& GROUP BY product ORDER BY product",
+				columns, parameters);
+
+			DataTable table = Assert.Single(result.Tables.Cast<DataTable>());
+			Assert.Equal(2, table.Rows.Count);
+			Assert.Equal(new object[] { "a", 12 }, table.Rows[0].ItemArray);
+			Assert.Equal(new object[] { "b", 2 }, table.Rows[1].ItemArray);
+		}
+
+		// A numeric parameter that is no number is refused before the SQL is run; a parameter the SQL
+		// does not name is never asked for its value.
+		[Fact]
+		public void ANumericParameterThatIsNoNumberIsRefused()
+		{
+			var parameters = new List<QueryParameterRuntime> {
+				Parameter("Minimum", QueryParameterRuntime.QueryParameteRuntimeType.Integer, "1,5"),
+				Parameter("Unused", QueryParameterRuntime.QueryParameteRuntimeType.Character, null) };
+			var ex = Assert.Throws<FormatException>(() => ExecuteQuery.CreateDataSet(Business(),
+				"SELECT amount FROM qr655.sale WHERE amount >= &Minimum&", new List<DataColumn>(), parameters));
+			Assert.Contains("Minimum", ex.Message);
+		}
+	}
+}

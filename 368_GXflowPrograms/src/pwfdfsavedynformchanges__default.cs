@@ -38,7 +38,7 @@ namespace GXflow.Programs {
          cursorDefinitions();
          // The cursor kinds follow def: positions 0, 1 and 5 are SELECTs read through getResults,
          // and the rest are INSERTs run as update cursors.
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.ADO.Cursor[] {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new UpdateCursor(def[2])

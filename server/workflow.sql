@@ -90,3 +90,11 @@ ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefDefValue varchar(100) NOT NULL
 ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefDef char(1) NOT NULL DEFAULT '';
 ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefIsPwd char(1);
 ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefCtrlType char(1) NOT NULL DEFAULT '';
+-- The roles (apwfxe3r3b gives each role with a blank identifier one made from its code). Its DB2
+-- cursors name the table unquoted, as the workflow's own table-creating reorganization (607's
+-- reorg.6.cs, written for Oracle) makes it, so it is PostgreSQL's folded name; the two columns its
+-- cursors use are typed as that reorganization makes them (NUMERIC(6), NCHAR(40)).
+CREATE TABLE IF NOT EXISTS WFRoles (
+  WFRolCod numeric(6) PRIMARY KEY,
+  WFRolUID char(40) NOT NULL
+);

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Email;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Configuration;
 namespace GXflow.Programs {

@@ -107,6 +107,22 @@ namespace Parts.Tests
 			}
 		}
 
+		// 512's apwfxe3r3b: each role with a blank identifier gets one made from its code; a role that
+		// has one keeps it.
+		[Fact]
+		public void TheRoleStepGivesBlankRolesAnIdentifierFromTheirCode()
+		{
+			using (var db = Open())
+			{
+				Sql(db, "DELETE FROM WFRoles");
+				Sql(db, "INSERT INTO WFRoles VALUES (42, ''), (7, 'R7')");
+
+				string output;
+				Assert.Equal(0, ProgramRun.Run("apwfxe3r3b.exe", ProgramDir("apwfxe3r3b"), true, out output));
+				Assert.Equal("7:R7,42:GXFLOW_TEMP42", Sql(db, "SELECT string_agg(WFRolCod || ':' || rtrim(WFRolUID), ',' ORDER BY WFRolCod) FROM WFRoles"));
+			}
+		}
+
 		// 759's apwfcleandocuments: the stored blobs of the document versions flagged deleted are
 		// removed and counted; those of a version not flagged stay.
 		[Fact]

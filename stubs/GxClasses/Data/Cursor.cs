@@ -66,5 +66,11 @@ namespace GeneXus.Data.NTier.ADO
 		{
 			Command.Parameters[id - 1].Value = DBNull.Value;
 		}
+
+		/// <summary>The bytes of the file (the path getBLOBFile gives); no file, a null.</summary>
+		public void SetParameterBlob(int id, string fileName, bool dbBlob)
+		{
+			Command.Parameters[id - 1].Value = string.IsNullOrEmpty(fileName) ? (Object)DBNull.Value : System.IO.File.ReadAllBytes(fileName);
+		}
 	}
 }

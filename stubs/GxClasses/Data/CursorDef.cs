@@ -52,6 +52,9 @@ namespace GeneXus.Data.NTier.ADO
 			sql = Regex.Replace(sql, @"\[([^\]]+)\]", "\"$1\"").TrimEnd();
 			// DB2's read-only cursor clause: a PostgreSQL SELECT is read-only as it stands.
 			sql = Regex.Replace(sql, @"\s+FOR\s+FETCH\s+ONLY\s*$", string.Empty, RegexOptions.IgnoreCase);
+			// DB2's lock of the columns a cursor updates (FOR UPDATE OF its columns): PostgreSQL's OF names
+			// tables, and FOR UPDATE locks the rows read, as DB2's clause does.
+			sql = Regex.Replace(sql, @"\s+FOR\s+UPDATE\s+OF\s+\w+(\s*,\s*\w+)*\s*$", " FOR UPDATE", RegexOptions.IgnoreCase);
 			// SQL Server's convert(type, value[, style]) of a plain value is PostgreSQL's CAST(value AS type)
 			// (the style of the generated constants, 112, is ISO's yyyymmdd, which PostgreSQL reads as it is).
 			sql = Regex.Replace(sql, @"\bconvert\(\s*(\w+)\s*,\s*([^(),]+?)\s*(?:,\s*\d+\s*)?\)", m =>

@@ -11,5 +11,7 @@ namespace GeneXus.Data.NTier
 		void SetParameter(int id, Object value);
 		void SetParameterDatetime(int id, DateTime value);
 		void setNull(int id, SqlDbType type);
+		/// <summary>A blob parameter from the file a cursor's getBLOBFile wrote (170's wfusersconversion, issue 19).</summary>
+		void SetParameterBlob(int id, string fileName, bool dbBlob);
 	}
 }

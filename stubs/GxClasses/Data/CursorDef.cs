@@ -15,8 +15,32 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, int errMask, params Object[] parmDefs)
 		{
 			Name = name;
-			Statement = ToPostgreSql(stmt);
 			ParmDefs = parmDefs ?? new Object[0];
+			Statement = NamedMarkers(ToPostgreSql(stmt), ParmDefs);
+		}
+
+		/// <summary>DB2's statements mark their parameters with ?, in the order of the parameter definitions:
+		/// each becomes the @name of its definition, which Npgsql binds (a statement with @names stays as it is).</summary>
+		private static string NamedMarkers(string sql, Object[] parmDefs)
+		{
+			if (string.IsNullOrEmpty(sql) || sql.IndexOf('?') < 0 || sql.IndexOf('@') >= 0 || parmDefs.Length == 0)
+				return sql;
+			var named = new System.Text.StringBuilder();
+			bool inLiteral = false;
+			int next = 0;
+			foreach (char c in sql)
+			{
+				if (c == '\'')
+					inLiteral = !inLiteral;
+				if (c == '?' && !inLiteral && next < parmDefs.Length)
+				{
+					Object parmDef = parmDefs[next++];
+					named.Append('@').Append((parmDef is GeneXus.Data.NTier.ParDef parDef ? parDef.Name : (string)((Object[])parmDef)[0]).TrimStart('@'));
+				}
+				else
+					named.Append(c);
+			}
+			return named.ToString();
 		}
 
 		public CursorDef(string name, string stmt, bool forUpdate, int errMask, bool hasNestedCursor,

@@ -15,8 +15,32 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, int errMask, params Object[] parmDefs)
 		{
 			Name = name;
-			Statement = ToPostgreSql(stmt);
 			ParmDefs = parmDefs ?? new Object[0];
+			Statement = NamedMarkers(ToPostgreSql(stmt), ParmDefs);
+		}
+
+		/// <summary>DB2's statements mark their parameters with ?, in the order of the parameter definitions:
+		/// each becomes the @name of its definition, which Npgsql binds (a statement with @names stays as it is).</summary>
+		private static string NamedMarkers(string sql, Object[] parmDefs)
+		{
+			if (string.IsNullOrEmpty(sql) || sql.IndexOf('?') < 0 || sql.IndexOf('@') >= 0 || parmDefs.Length == 0)
+				return sql;
+			var named = new System.Text.StringBuilder();
+			bool inLiteral = false;
+			int next = 0;
+			foreach (char c in sql)
+			{
+				if (c == '\'')
+					inLiteral = !inLiteral;
+				if (c == '?' && !inLiteral && next < parmDefs.Length)
+				{
+					Object parmDef = parmDefs[next++];
+					named.Append('@').Append((parmDef is GeneXus.Data.NTier.ParDef parDef ? parDef.Name : (string)((Object[])parmDef)[0]).TrimStart('@'));
+				}
+				else
+					named.Append(c);
+			}
+			return named.ToString();
 		}
 
 		public CursorDef(string name, string stmt, bool forUpdate, int errMask, bool hasNestedCursor,
@@ -52,6 +76,9 @@ namespace GeneXus.Data.NTier.ADO
 			sql = Regex.Replace(sql, @"\[([^\]]+)\]", "\"$1\"").TrimEnd();
 			// DB2's read-only cursor clause: a PostgreSQL SELECT is read-only as it stands.
 			sql = Regex.Replace(sql, @"\s+FOR\s+FETCH\s+ONLY\s*$", string.Empty, RegexOptions.IgnoreCase);
+			// DB2's lock of the columns a cursor updates (FOR UPDATE OF its columns): PostgreSQL's OF names
+			// tables, and FOR UPDATE locks the rows read, as DB2's clause does.
+			sql = Regex.Replace(sql, @"\s+FOR\s+UPDATE\s+OF\s+\w+(\s*,\s*\w+)*\s*$", " FOR UPDATE", RegexOptions.IgnoreCase);
 			// SQL Server's convert(type, value[, style]) of a plain value is PostgreSQL's CAST(value AS type)
 			// (the style of the generated constants, 112, is ISO's yyyymmdd, which PostgreSQL reads as it is).
 			sql = Regex.Replace(sql, @"\bconvert\(\s*(\w+)\s*,\s*([^(),]+?)\s*(?:,\s*\d+\s*)?\)", m =>

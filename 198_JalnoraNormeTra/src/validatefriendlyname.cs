@@ -1,6 +1,7 @@
 using GeneXus.Utils;
 using GeneXus.Resources;
 using System;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Application;
 namespace Jalnora.NormeTra

@@ -2,9 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Mock;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.XML;
 using GeneXus.Search;
 

@@ -6,9 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Mock;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.XML;
 using GeneXus.Search;
 

@@ -1,8 +1,9 @@
 // Written for this build from its callers (the work-with panels and their export and filter-data
-// helpers): a procedure of the WorkWithPlus base objects that no part holds. A panel reads its grid
-// state from the web session under <program>GridState and asks loadgridstate for the stored copy
-// under the same key only when the session has none; savegridstate keeps that copy in the web
-// session under the key, so this reads it back from there ("" when none was saved).
+// helpers): a procedure of the WorkWithPlus base objects that no part holds. A panel keeps its grid
+// state's XML in the web session under <program>GridState (its SAVEGRIDSTATE routine saves it
+// under that key and reads it back from there) and asks loadgridstate for the stored copy under
+// the same key only when the session has none; the copy is the one kept in the web session under
+// the key, so this reads it from there ("" when none was saved).
 using System;
 using GeneXus.Application;
 using GeneXus.Http;

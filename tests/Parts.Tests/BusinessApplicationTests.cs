@@ -212,5 +212,17 @@ namespace Parts.Tests
 				GeneXus.Configuration.Config.ConfigFileName = saved;
 			}
 		}
+
+		// 948's filter-data REST service, reached by its URL through the runtime's handler factory
+		// as server/start serves it: it asks for a signed-in user, so an anonymous call is refused.
+		[Fact]
+		public void TheValidationTablesFilterServiceRefusesAnAnonymousCaller()
+		{
+			string root = AppDomain.CurrentDomain.BaseDirectory;
+			while (!File.Exists(Path.Combine(root, "server", "web.config")))
+				root = Path.GetDirectoryName(root.TrimEnd('/'));
+			AspNetSite host = AspNetSite.Start<AspNetSite>("business", File.ReadAllText(Path.Combine(root, "server", "web.config")));
+			Assert.StartsWith("401\n", host.Process("rest/tablavalidacionwwgetfilterdata", "", "POST", "{\"DDOName\":\"Ddo_TipoValidacionName\",\"SearchTxt\":\"\",\"SearchTxtTo\":\"\"}"));
+		}
 	}
 }

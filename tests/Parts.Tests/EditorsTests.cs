@@ -108,6 +108,17 @@ namespace Parts.Tests
 			Assert.True(new Jalnora.Architecture.Common.Objects.KBObjectReferenceConverter().CanConvertTo(null, typeof(SpecString)));
 		}
 
+		// Issue 16: 363's generators package, found by the same scan and initialized.
+		[Fact]
+		public void GeneratorsPackage_FoundByTheScanAndInitialized()
+		{
+			var loaded = new List<string>();
+			GeneralPackageManager manager = LoadFrom(PackagesFolder("Jalnora.Packages.Generators"), new ServiceManager(), loaded);
+
+			Assert.Equal(new[] { "Generators" }, loaded);
+			Assert.NotNull(manager.GetPackage(typeof(Jalnora.Packages.Generators.Package).GUID));
+		}
+
 		[Fact]
 		public void AFolderWithoutThePackagesAssembly_LoadsNoPackage()
 		{

@@ -86,7 +86,9 @@ namespace Jalnora.Packages.Generators
         private void OnAfterCloseKB(object sender, EventArgs args)
         {
             // References to the closed knowledge base are dropped so later requests cannot use it.
+#if DAEMON_BASE_WAITS // not compiled (issue 16): 604's DaemonBase is not built (it rests on WinteDaemon and on build options no part holds)
             DaemonBase.KB = null;
+#endif
             Jalnora.Specifier.Helper.Requests.Interop.KB = null;
         }
 

@@ -82,5 +82,10 @@ namespace SolneTo.SmartDevices.Extensions.Transform
 			this.UIElement = e;
 			this.UIGridElementInContext = g;
 		}
+
+		// An element taken outside any grid (ProcessUIModelActions' controls).
+		public UIElementAndContext(IUIElement e) : this(e, null)
+		{
+		}
 	}
 }

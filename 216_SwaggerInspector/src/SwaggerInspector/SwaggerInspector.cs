@@ -17,6 +17,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Linq;
+using ImportOptions = Jalnora.Architecture.Common.Services.ImportOptions;
 
 namespace SwaggerInspector
 {

@@ -62,6 +62,12 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		void ExploreExport(string sFile, KBModel model, ExploreExportOptions options, out IList<IExportItem> objects, out IList<ExportAction> actions, out IList<KMW.IdentityMapItem> idMap);
 
+		/// <summary>The same, also giving the file's and its source's information (as 188's KnowledgeManagerService reads them).</summary>
+		void ExploreExport(string sFile, KBModel model, ExploreExportOptions options, out IList<IExportItem> objects, out IList<ExportAction> actions, out IList<KMW.IdentityMapItem> idMap, out KMW.KMFileInfo fileInfo, out KMW.KMSourceInfo sourceInfo);
+
+		/// <summary>An import of the explored file into the model, not yet run (as 188's KnowledgeManagerService prepares it).</summary>
+		IKnowledgeManagerImport PrepareImport(KMW.KMFileInfo fileInfo, KMW.KMSourceInfo sourceInfo, KBModel model, ImportOptions options);
+
 		/// <summary>
 		/// Returns if the knowledge manager is exporting in the given knowledge base.
 		/// </summary>

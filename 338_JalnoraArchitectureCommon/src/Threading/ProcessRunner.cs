@@ -53,6 +53,23 @@ namespace Jalnora.Architecture.Common.Threading
 			m_Exited = exited;
 		}
 
+		/// <summary>
+		/// A runner of one outside program, with no daemon group (216's ExecHelper).
+		/// </summary>
+		public ProcessRunner() : this(new ProcessRunnerData(false), null)
+		{
+		}
+
+		/// <summary>
+		/// Whether the program's own (untagged) lines are shown in the output.
+		/// </summary>
+		public bool ShowExternalOutput { get; set; }
+
+		/// <summary>
+		/// The folder the program starts in; the current one when not set.
+		/// </summary>
+		public string WorkingDirectory { get; set; }
+
 		public Process Process
 		{
 			get { return m_Process; }
@@ -103,6 +120,8 @@ namespace Jalnora.Architecture.Common.Threading
 			Process process = new Process();
 			process.StartInfo.FileName = fileName;
 			process.StartInfo.Arguments = arguments;
+			if (!string.IsNullOrEmpty(WorkingDirectory))
+				process.StartInfo.WorkingDirectory = WorkingDirectory;
 			process.StartInfo.CreateNoWindow = true;
 			process.StartInfo.UseShellExecute = false;
 			process.StartInfo.RedirectStandardOutput = true;
@@ -121,6 +140,17 @@ namespace Jalnora.Architecture.Common.Threading
 			process.BeginOutputReadLine();
 			process.BeginErrorReadLine();
 			return true;
+		}
+
+		/// <summary>
+		/// Waits for the program's end; true when it ran and exited with code 0.
+		/// </summary>
+		public bool Wait()
+		{
+			if (m_Process == null)
+				return false;
+			m_Process.WaitForExit();
+			return m_Process.ExitCode == 0;
 		}
 
 		/// <summary>
@@ -183,7 +213,11 @@ namespace Jalnora.Architecture.Common.Threading
 
 			string data = e.Data;
 			if (data.Length < 2 || data[0] != '>')
+			{
+				if (ShowExternalOutput)
+					CommonServices.Output.AddLine(m_Data.OutputId ?? CommonServices.Output.SelectedOutput, data);
 				return;
+			}
 			char id = data[1];
 			data = UnescapeReturn(data.Substring(2));
 			string output = m_Data.OutputId ?? CommonServices.Output.SelectedOutput;

@@ -4,7 +4,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Expressions;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.Packages.Patterns;

@@ -1,7 +1,6 @@
     using System;
     using System.Globalization;
     using System.Collections.Generic;
-    using Jalnora.Common.Drawing;
     using System.Drawing;
     using Jalnora.Packages.Patterns;
     using Jalnora.Packages.Patterns.Objects;

@@ -3,7 +3,6 @@ using Jalnora.Architecture.Language.Services;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Packages.Patterns;

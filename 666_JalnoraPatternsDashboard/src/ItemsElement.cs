@@ -61,7 +61,7 @@ namespace Jalnora.Patterns.Dashboard
 		{
 			// Throws NullReferenceException while Parent is unset, which is the case for an
 			// element made by Clone until something assigns its parent.
-			get { return Parent.Instance; }
+			get { return ((IDashboardInstanceElement)Parent).Instance; }
 		}
 
 		/// <summary>

@@ -169,7 +169,9 @@ namespace Jalnora.Architecture.Common.Objects
             SetParent,
             SetCategories,
             // The object itself saved (the same as a normal save).
-            Save = Normal
+            Save = Normal,
+            // The name 357's package gives it ("only regular saves count").
+            RegularSave = Normal
         }
 
         public const string KBOBJECT_PROPERTY_DEFINITION = "KBObject";

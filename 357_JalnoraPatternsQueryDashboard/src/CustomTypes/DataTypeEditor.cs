@@ -32,9 +32,9 @@ namespace Jalnora.Patterns.QueryDashboard.CustomTypes
 			{
 				case GeneXusType.Integer:
 					return DATA_TYPE_INTEGER;
-				case GeneXusType.Decimal:
+				case GeneXusType.Real:
 					return DATA_TYPE_REAL;
-				case GeneXusType.VarChar:
+				case GeneXusType.Character:
 					return DATA_TYPE_CHARACTER;
 				case GeneXusType.Boolean:
 					return DATA_TYPE_BOOLEAN;
@@ -42,7 +42,7 @@ namespace Jalnora.Patterns.QueryDashboard.CustomTypes
 					return DATA_TYPE_DATE;
 				case GeneXusType.DateTime:
 					return DATA_TYPE_DATETIME;
-				case GeneXusType.Guid:
+				case GeneXusType.GUID:
 					return DATA_TYPE_GUID;
 				case GeneXusType.GeoPoint:
 					return DATA_TYPE_GEOPOINT;
@@ -62,9 +62,9 @@ namespace Jalnora.Patterns.QueryDashboard.CustomTypes
 				case DATA_TYPE_INTEGER:
 					return GeneXusType.Integer;
 				case DATA_TYPE_REAL:
-					return GeneXusType.Decimal;
+					return GeneXusType.Real;
 				case DATA_TYPE_CHARACTER:
-					return GeneXusType.VarChar;
+					return GeneXusType.Character;
 				case DATA_TYPE_BOOLEAN:
 					return GeneXusType.Boolean;
 				case DATA_TYPE_DATE:
@@ -72,7 +72,7 @@ namespace Jalnora.Patterns.QueryDashboard.CustomTypes
 				case DATA_TYPE_DATETIME:
 					return GeneXusType.DateTime;
 				case DATA_TYPE_GUID:
-					return GeneXusType.Guid;
+					return GeneXusType.GUID;
 				case DATA_TYPE_GEOPOINT:
 					return GeneXusType.GeoPoint;
 				default:

@@ -1,11 +1,9 @@
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Properties.Resolvers;
 using Jalnora.Common.Resources;
-using Jalnora.Common.Util.IO;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Patterns.QueryDashboard.Resolvers;

@@ -1,6 +1,5 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers

@@ -23,7 +23,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 
 			// A name like "&Top" is valid only if a matching filter or parameter with an integer
 			// data type exists.
-			if (ResolverHelper.IsDashboardFilterOrParameter((propertyBag.Owner as PatternInstanceElementAttributes).Element.Instance, varName, new List<string>() { "Numeric (without decimals)" }, false))
+			if (ResolverHelper.IsDashboardFilterOrParameter((((PropertyManager)propertyBag).Owner as PatternInstanceElementAttributes).Element.Instance, varName, new List<string>() { "Numeric (without decimals)" }, false))
 			{
 				return true;
 			}

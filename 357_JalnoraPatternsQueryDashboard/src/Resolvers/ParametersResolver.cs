@@ -11,7 +11,6 @@ using Jalnora.GXplorer.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Common.Properties.Types;
 using Jalnora.Elderen.Common;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers
@@ -24,7 +23,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 	{
 		public bool GetDefaultValue(IPropertyBag properties, out object value)
 		{
-			PatternInstanceElement element = (properties.Owner as PatternInstanceElementAttributes).Element;
+			PatternInstanceElement element = (((PropertyManager)properties).Owner as PatternInstanceElementAttributes).Element;
 			PatternBase instance = element.Instance;
 
 			TranslationContext translationContext = new TranslationContext(instance.Model.Environment.TargetModel);
@@ -90,7 +89,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 							{
 								// Only input parameters are listed, since output parameters are
 								// not values the dashboard supplies.
-								if (p.Accessor == Genexus.Common.CustomTypes.RuleDefinition.ParameterAccess.In)
+								if (p.Accessor == Jalnora.Elderen.Common.CustomTypes.RuleDefinition.ParameterAccess.Input)
 								{
 									parNames.Add(p.Name);
 								}

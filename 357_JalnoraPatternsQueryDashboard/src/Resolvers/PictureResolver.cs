@@ -12,7 +12,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 	{
 		public bool GetDefaultValue(IPropertyBag properties, out object value)
 		{
-			PatternInstanceElement element = (properties.Owner as PatternInstanceElementAttributes).Element;
+			PatternInstanceElement element = (((PropertyManager)properties).Owner as PatternInstanceElementAttributes).Element;
 			PatternBase instance = element.Instance;
 
 			string attName = properties.GetPropertyValue<string>("Name");

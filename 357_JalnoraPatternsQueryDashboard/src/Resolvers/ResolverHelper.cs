@@ -10,11 +10,10 @@ using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Parts.SDT;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Common.Helpers.Structure;
-using Jalnora.Elderen.Common.CustomTypes.RuleDefinition;
+using static Jalnora.Elderen.Common.CustomTypes.RuleDefinition;
 using System.Text.RegularExpressions;
 using System.Linq;
 using Jalnora.Patterns.QueryDashboard.CustomTypes;
-using Jalnora.GXplorer.Common.Properties.Types;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers
 {
@@ -113,7 +112,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 
 		private static PatternInstanceElement GetParameterWithFilterName(IPropertyBag properties, string nameProperty)
 		{
-			PatternBase instance = (properties.Owner as PatternInstanceElementAttributes).Element.Instance;
+			PatternBase instance = (((PropertyManager)properties).Owner as PatternInstanceElementAttributes).Element.Instance;
 			string filterDataType = properties.GetPropertyValue<string>("DataType");
 			bool isCollection = properties.GetPropertyValue<string>("FilterType") == "Collection";
 			string filterValue = properties.GetPropertyValue<string>(nameProperty);
@@ -219,7 +218,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 
 		internal static object GetKBObjectItem(IPropertyBag properties)
 		{
-			PatternInstanceElement element = (properties.Owner as PatternInstanceElementAttributes).Element;
+			PatternInstanceElement element = (((PropertyManager)properties).Owner as PatternInstanceElementAttributes).Element;
 			string objItemName = properties.GetPropertyValue<string>("Name");
 			// Items are looked up in the object chosen on the parent element, not on this one.
 			KBObject kbObject = GetKBObject(element.Parent.Attributes);
@@ -237,7 +236,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 				{
 					foreach (var param in s.Data.GetParameters())
 					{
-						if (param.AccessType == Genexus.Common.CustomTypes.RuleDefinition.ParameterAccess.Out)
+						if (param.AccessType == Jalnora.Elderen.Common.CustomTypes.RuleDefinition.ParameterAccess.Output)
 						{
 							// A data provider's items come from the SDT of its first output
 							// parameter whose type deserializes as a structure; later signatures

@@ -6,7 +6,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 	internal class SingleVariableResolver : ValueWithVariablesResolver
 	{
 		public SingleVariableResolver(string thisPropertyName, bool isVariableDataType, string dataTypePropertyName, string dataType)
-			: base(thisPropertyName, new VariableSelector(isVariableDataType, dataTypePropertyName, dataType), false)
+			: base(thisPropertyName, new VariableSelector(isVariableDataType, dataTypePropertyName, dataType, false), false)
 		{
 
 		}

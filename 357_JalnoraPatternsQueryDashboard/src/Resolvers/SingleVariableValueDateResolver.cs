@@ -9,7 +9,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 	internal class SingleVariableValueDateResolver : ValueWithVariablesResolver
 	{
 		public SingleVariableValueDateResolver(string thisPropertyName, string dataTypePropertyName)
-			: base(thisPropertyName, new VariableSelector(true, dataTypePropertyName, ""), false)
+			: base(thisPropertyName, new VariableSelector(true, dataTypePropertyName, "", false), false)
 		{
 
 		}

@@ -44,7 +44,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 		/// </summary>
 		public void OnAfterSetValueHandler(IPropertyBag properties, PropertyValueChangedArgs e)
 		{
-			PatternBase instance = (properties.Owner as PatternInstanceElementAttributes).Element.Instance;
+			PatternBase instance = (((PropertyManager)properties).Owner as PatternInstanceElementAttributes).Element.Instance;
 			object propertyValue = properties.GetPropertyValue(this.m_thisPropertyName);
 			if (ContainsVariable(propertyValue))
 			{

@@ -3,26 +3,20 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Util;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Objects.Properties;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.BL.Framework.Helpers;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.BL.Framework.Security;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Engines;
 
 namespace Jalnora.Patterns.Dashboard.Resolvers
 {

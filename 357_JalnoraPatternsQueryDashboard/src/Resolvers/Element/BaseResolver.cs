@@ -46,9 +46,9 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
                 var dataProvider = patternInstanceObject as ICallableInfo;
                 foreach (Signature sign in dataProvider.GetSignatures())
                 {
-                    foreach (Genexus.Common.CustomTypes.RuleDefinition.ParameterDefinition prm in sign.Data.GetParameters())
+                    foreach (Jalnora.Elderen.Common.CustomTypes.RuleDefinition.ParameterDefinition prm in sign.Data.GetParameters())
                     {
-                        if (prm.AccessType == Genexus.Common.CustomTypes.RuleDefinition.ParameterAccess.InOut)
+                        if (prm.AccessType == Jalnora.Elderen.Common.CustomTypes.RuleDefinition.ParameterAccess.InAndOut)
                         {
                             StructureTypeReference type = StructureTypeReference.Deserialize(prm.Type);
                             if (type != null)

@@ -1,6 +1,5 @@
 using GeneXus.Utils;
 using Jalnora.Common.Properties;
-using Jalnora.GXplorer.Common.Constants;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
@@ -8,7 +7,6 @@ using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.GXplorer.Common.UserTypes;
 using Jalnora.Elderen.Common.Parts.SDT;
 
-using Jalnora.Patterns.QueryDashboard.Constants;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
 {

@@ -2,8 +2,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Patterns.QueryDashboard.Constants;
-using Jalnora.Patterns.QueryDashboard.Objects;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Filter
 {

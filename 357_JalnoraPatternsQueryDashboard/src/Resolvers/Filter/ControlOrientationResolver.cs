@@ -1,7 +1,5 @@
-using Jalnora.Patterns.QueryDashboard.Objects;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.Patterns.QueryDashboard.Constants;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Filter
 {

@@ -1,8 +1,5 @@
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Patterns.QueryDashboard.Constants;
-using Jalnora.Patterns.QueryDashboard.Objects;
 using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Image

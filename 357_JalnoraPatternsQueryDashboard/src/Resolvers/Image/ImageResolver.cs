@@ -1,7 +1,5 @@
 using Jalnora.Common.Properties;
 using System.Collections.Generic;
-using Jalnora.Patterns.QueryDashboard.Constants;
-using Jalnora.Patterns.QueryDashboard.Objects;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Patterns.QueryDashboard.Helpers;
 

@@ -2,9 +2,7 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Patterns.QueryDashboard.Constants;
 using Jalnora.Patterns.QueryDashboard.Helpers;
-using Jalnora.Patterns.QueryDashboard.Objects;
 using Jalnora.Udm.Framework;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Layout

@@ -7,7 +7,6 @@ using Jalnora.Common.Properties;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.GXplorer.Common.Objects;
 
-using Jalnora.Patterns.QueryDashboard.UIElements.DataTypePropertyEditor;
 using Jalnora.Packages.Patterns.Objects;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object

@@ -6,7 +6,6 @@ using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Properties;
 using Jalnora.GXplorer.Common.Objects;
 
-using Jalnora.Patterns.QueryDashboard.UIElements.DataTypePropertyEditor;
 using Jalnora.Packages.Patterns.Objects;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object

@@ -169,9 +169,7 @@ namespace Jalnora.Architecture.Common.Objects
             SetParent,
             SetCategories,
             // The object itself saved (the same as a normal save).
-            Save = Normal,
-            // The name 357's package gives it ("only regular saves count").
-            RegularSave = Normal
+            Save = Normal
         }
 
         public const string KBOBJECT_PROPERTY_DEFINITION = "KBObject";

@@ -62,7 +62,7 @@ namespace Jalnora.Patterns.QueryDashboard.Editors
 		public ToolBoxAction Select()
 		{
 			// Clicking does nothing; the item is used only by dragging.
-			return ToolBoxAction.Nothing;
+			return ToolBoxAction.None;
 		}
 	}
 }

@@ -99,8 +99,8 @@ namespace Jalnora.Patterns.Dashboard.Custom
 
             KBObject themeDS = null;
             PatternDefinition contentWithDevicesDefinition = PatternEngine.GetPatternDefinition(ObjClass.WorkWithDevices);
-			Jalnora.Packages.Patterns.Objects.PatternInstance contentWithDevicesInstance = PatternSettings.Get(model, contentWithDevicesDefinition);
-            PatternInstancePart contentWithDevicesPart = contentWithDevicesInstance.PatternPart;
+			PatternSettings contentWithDevicesInstance = PatternSettings.Get(model, contentWithDevicesDefinition);
+            PatternBasePart contentWithDevicesPart = contentWithDevicesInstance.PatternPart;
             // This is null when the settings have no Config/Platforms node, and then the method
             // returns null.
             PatternInstanceElement platformsElement = contentWithDevicesPart.SelectSingleElement("/Config/Platforms");

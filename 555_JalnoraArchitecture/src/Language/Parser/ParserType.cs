@@ -119,7 +119,5 @@ namespace Jalnora.Architecture.Language.Parser
 		Invalid = Unknown,
 		Statement = Procedure,
 		DataProvider = 100,
-		// The query dashboard's (357's pattern registers its typed object resolver for it), a value of its own.
-		Dashboard = 101,
 	}
 }

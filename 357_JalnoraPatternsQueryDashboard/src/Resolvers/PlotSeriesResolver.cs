@@ -19,10 +19,10 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 				QueryObject queryObject = propertyValue as QueryObject;
 				switch (queryObject.QueryStructurePart.DefaultOutputFormat.PlotSeries)
 				{
-				case QueryOutputFormat.PlotSeriesOption.OneChart:
+				case QueryOutputFormat.PlotSeriesOption.InTheSameChart:
 					value = "In the same chart";
 					break;
-				case QueryOutputFormat.PlotSeriesOption.SeveralCharts:
+				case QueryOutputFormat.PlotSeriesOption.InSeparateCharts:
 					value = "In separate charts";
 					break;
 				default:

@@ -23,10 +23,10 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
                 {
                     // Both unknown enum values and objects that are not queries fall back to
                     // "Columns area", so the default is never left unset.
-                    case GXplorer.Common.Parts.QueryOutputFormat.ShowDataLabelsPosition.ColumnsArea:
+                    case GXplorer.Common.Parts.QueryOutputFormat.ShowDataLabelsPosition.Columns:
                         value = "Columns area";
                         break;
-                    case GXplorer.Common.Parts.QueryOutputFormat.ShowDataLabelsPosition.RowsArea:
+                    case GXplorer.Common.Parts.QueryOutputFormat.ShowDataLabelsPosition.Rows:
                         value = "Rows area";
                         break;
                     default:

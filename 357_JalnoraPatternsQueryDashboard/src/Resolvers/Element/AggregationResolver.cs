@@ -21,7 +21,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
             {
                 if (item is QueryElement)
                 {
-                    value = (item as QueryElement).Aggregation();
+                    value = (item as QueryElement).Aggregation;
                 }
                 else if (item is SDTItem)
                 {

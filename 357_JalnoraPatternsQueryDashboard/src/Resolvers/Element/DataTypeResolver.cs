@@ -22,7 +22,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
             {
                 if (item is QueryElement)
                 {
-                    value = (item as QueryElement).DataType().ToString();
+                    value = (item as QueryElement).DataType.ToString();
                 }
                 else if (item is SDTItem)
                 {

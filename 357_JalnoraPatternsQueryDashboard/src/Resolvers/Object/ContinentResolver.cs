@@ -43,7 +43,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object
                         value = "Oceania";
                         break;
                     // The enum member uses an underscore; the stored value uses a space.
-                    case GXplorer.Common.Parts.QueryOutputFormat.ContinentOption.South_America:
+                    case GXplorer.Common.Parts.QueryOutputFormat.ContinentOption.SouthAmerica:
                         value = "South America";
                         break;
                     default:

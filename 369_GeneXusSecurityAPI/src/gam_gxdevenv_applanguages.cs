@@ -1,3 +1,4 @@
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    using System;
    using System.Drawing.Imaging;

@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

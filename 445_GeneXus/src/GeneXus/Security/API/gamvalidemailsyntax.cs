@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Checks e-mail syntax. An empty error collection means the address passed or was blank.

@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Programs;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// Resolves which external sign-in type a redirect login may use, and checks that the

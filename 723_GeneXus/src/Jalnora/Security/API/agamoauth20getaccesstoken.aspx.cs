@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;

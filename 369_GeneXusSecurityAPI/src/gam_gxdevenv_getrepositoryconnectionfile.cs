@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

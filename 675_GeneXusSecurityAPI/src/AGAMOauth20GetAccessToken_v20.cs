@@ -19,8 +19,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using Jalnora.Security.API;
-using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Security.API
 {
 	/// <summary>

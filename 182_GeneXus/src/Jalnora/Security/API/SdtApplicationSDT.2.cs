@@ -1,5 +1,6 @@
 // A piece of SdtApplicationSDT (162_JalnoraSecurityAPIOracle/src/SdtApplicationSDT.cs), written from its callers: the API's procedures in 182 that read an application's properties into it (applicationloader, gamgetapplogoutobjecturl, gamvalidapplicationurl, gamremotlogoutdetectappslourl, gamoauth20authentication, ...). Its members hold what they assign and read back.
 using System;
+using GeneXus.Utils;
 namespace Jalnora.Security.API
 {
    public partial class SdtApplicationSDT
@@ -160,6 +161,24 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>The application's languages (369's gam_gxdevenv_applanguages saves them as the
+      /// application's properties); an empty list until set.</summary>
+      public GXBaseCollection<SdtApplicationLanguageSDT> gxTpr_Languages
+      {
+         get {
+            if ( gxTv_SdtApplicationSDT_Languages == null )
+            {
+               gxTv_SdtApplicationSDT_Languages = new GXBaseCollection<SdtApplicationLanguageSDT>( context, "ApplicationLanguageSDT", "genexus.security");
+            }
+            return gxTv_SdtApplicationSDT_Languages ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Languages = value;
+         }
+
+      }
+
       protected bool gxTv_SdtApplicationSDT_Useabsoluteurlbyenvironment ;
       protected string gxTv_SdtApplicationSDT_Logoutobject ;
       protected string gxTv_SdtApplicationSDT_Clientsinglelogoutcustomurlsslo ;
@@ -172,5 +191,6 @@ namespace Jalnora.Security.API
       protected bool gxTv_SdtApplicationSDT_Clientallowgetsessioninitialpropertiesrest ;
       protected bool gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdata ;
       protected bool gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdatarest ;
+      protected GXBaseCollection<SdtApplicationLanguageSDT> gxTv_SdtApplicationSDT_Languages ;
    }
 }

@@ -4,8 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using Jalnora.Security.API;
-using GeneXus.Http;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Web procedure that answers whether a client app's access token is valid. It needs ASP.NET

@@ -8,7 +8,7 @@ namespace Jalnora.Security.API {
 	/// Endpoint that checks an access token. When the token is valid it writes the client id and
 	/// scope as JSON. Otherwise it writes an error object with a 400 or 500 status.
 	/// </summary>
-	public class agamstsauthappvalidaccesstoken : GeneXus.Http.GXWebProcedure, System.Web.SessionState.IRequiresSessionState
+	public class agamstsauthappvalidaccesstoken : GeneXus.Procedure.GXWebProcedure, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void webExecute()
 		{

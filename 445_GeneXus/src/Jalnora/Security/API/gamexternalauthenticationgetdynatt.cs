@@ -2,6 +2,7 @@ using System;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API {
 	/// <summary>
 	/// Maps one attribute from an external login's JSON onto a user profile. The property's Id

@@ -11,8 +11,6 @@ using GeneXus.Utils;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Web;
-using Jalnora.Security.API;
-using GeneXus.Http;
 namespace GeneXus.Security.API {
    [System.EnterpriseServices.Transaction(System.EnterpriseServices.TransactionOption.NotSupported)]
    public class agamextauthinputQC : System.EnterpriseServices.ServicedComponent, IRequiresSessionState, IagamextauthinputQC

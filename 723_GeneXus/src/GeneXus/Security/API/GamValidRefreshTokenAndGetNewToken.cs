@@ -7,7 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Utils;
-using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class gamvalidrefreshtokenandgetnewtoken : GXProcedure

@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -6,8 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using System.Xml.Serialization;
-using Jalnora.Security.API;
-using GeneXus.Http;
 namespace GeneXus.Security.API
 {
 	public class gamexternalauthenticationinputsaml20_ws : GXWebProcedure,System.Web.SessionState.IRequiresSessionState

@@ -4,7 +4,9 @@
 // the stand-in's data stores are PostgreSQL, so the statement is kept with its identifiers
 // quoted ("Name", the same case: the tables are made with those names) and the hints dropped
 // (WITH (UPDLOCK) becomes FOR UPDATE; DATEADD becomes an interval added). Parameters keep their
-// @names, which Npgsql binds.
+// @names, which Npgsql binds. The statements written for DB2 for i (issue 14: the access manager's
+// reorganization checks its tables in SYSTABLES with ? markers and graphic strings) are read alike:
+// each ? is named after its parameter's definition.
 using System;
 using System.Text.RegularExpressions;
 
@@ -15,8 +17,8 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, int errMask, params Object[] parmDefs)
 		{
 			Name = name;
-			Statement = ToPostgreSql(stmt);
 			ParmDefs = parmDefs ?? new Object[0];
+			Statement = NameMarkers(ToPostgreSql(stmt), ParmDefs);
 		}
 
 		public CursorDef(string name, string stmt, bool forUpdate, int errMask, bool hasNestedCursor,
@@ -52,6 +54,11 @@ namespace GeneXus.Data.NTier.ADO
 			sql = Regex.Replace(sql, @"\[([^\]]+)\]", "\"$1\"").TrimEnd();
 			// DB2's read-only cursor clause: a PostgreSQL SELECT is read-only as it stands.
 			sql = Regex.Replace(sql, @"\s+FOR\s+FETCH\s+ONLY\s*$", string.Empty, RegexOptions.IgnoreCase);
+			// DB2 for i's graphic strings (GRAPHIC(n) CCSID c, VARGRAPHIC(n) CCSID c) are PostgreSQL's
+			// character strings of that length, and its catalog of tables, SYSTABLES, is the SQL
+			// standard's information_schema.tables, whose TABLE_NAME and TABLE_SCHEMA it reads.
+			sql = Regex.Replace(sql, @"\b(VAR)?GRAPHIC\s*\(\s*(\d+)\s*\)\s*CCSID\s+\d+", m => (m.Groups[1].Success ? "varchar(" : "char(") + m.Groups[2].Value + ")", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\bFROM\s+SYSTABLES\b", "FROM information_schema.tables", RegexOptions.IgnoreCase);
 			// SQL Server's convert(type, value[, style]) of a plain value is PostgreSQL's CAST(value AS type)
 			// (the style of the generated constants, 112, is ISO's yyyymmdd, which PostgreSQL reads as it is).
 			sql = Regex.Replace(sql, @"\bconvert\(\s*(\w+)\s*,\s*([^(),]+?)\s*(?:,\s*\d+\s*)?\)", m =>
@@ -60,6 +67,35 @@ namespace GeneXus.Data.NTier.ADO
 			sql = Regex.Replace(sql, @"\bDATEADD\(\s*(\w+)\s*,\s*(\(?[^(),]+\)?)\s*,\s*([^(),]+?)\s*\)", m =>
 				"(CAST(" + m.Groups[3].Value + " AS timestamp) + CAST(" + m.Groups[2].Value + " AS integer) * interval '1 " + DateAddUnit(m.Groups[1].Value) + "')", RegexOptions.IgnoreCase);
 			return updLock ? sql + " FOR UPDATE" : sql;
+		}
+
+		/// <summary>A statement written with the positional markers of DB2 and Informix (?) names
+		/// its parameters instead, the n-th marker outside a quoted text by the n-th parameter's
+		/// definition, as the helper's setParameters binds them by position. A statement whose
+		/// markers don't match its definitions in number is kept as it is.</summary>
+		private static string NameMarkers(string sql, Object[] parmDefs)
+		{
+			if (string.IsNullOrEmpty(sql) || sql.IndexOf('?') < 0)
+				return sql;
+			var named = new System.Text.StringBuilder();
+			bool quoted = false;
+			int marker = 0;
+			foreach (char c in sql)
+			{
+				if (c == '\'')
+					quoted = !quoted;
+				if (c != '?' || quoted)
+				{
+					named.Append(c);
+					continue;
+				}
+				if (marker == parmDefs.Length)
+					return sql;
+				Object parmDef = parmDefs[marker++];
+				string parameter = parmDef is ParDef parDef ? parDef.Name : (string)((Object[])parmDef)[0];
+				named.Append('@').Append(parameter.TrimStart('@', ':'));
+			}
+			return marker == parmDefs.Length ? named.ToString() : sql;
 		}
 
 		/// <summary>PostgreSQL's name of a DATEADD unit (SQL Server's names and abbreviations).</summary>

@@ -179,6 +179,32 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>Whether the application's users may have API keys (182's getallapplications filters on it, the API-key procedures check it).</summary>
+      public bool gxTpr_Apikeyenable
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Apikeyenable ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Apikeyenable = value;
+         }
+
+      }
+
+      /// <summary>Whether the client may authenticate remotely through REST.</summary>
+      public bool gxTpr_Clientallowremoterestauthentication
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowremoterestauthentication ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowremoterestauthentication = value;
+         }
+
+      }
+
       protected bool gxTv_SdtApplicationSDT_Useabsoluteurlbyenvironment ;
       protected string gxTv_SdtApplicationSDT_Logoutobject ;
       protected string gxTv_SdtApplicationSDT_Clientsinglelogoutcustomurlsslo ;
@@ -192,5 +218,7 @@ namespace Jalnora.Security.API
       protected bool gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdata ;
       protected bool gxTv_SdtApplicationSDT_Clientallowgetsessionapplicationdatarest ;
       protected GXBaseCollection<SdtApplicationLanguageSDT> gxTv_SdtApplicationSDT_Languages ;
+      protected bool gxTv_SdtApplicationSDT_Apikeyenable ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowremoterestauthentication ;
    }
 }

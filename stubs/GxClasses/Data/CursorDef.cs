@@ -4,7 +4,9 @@
 // the stand-in's data stores are PostgreSQL, so the statement is kept with its identifiers
 // quoted ("Name", the same case: the tables are made with those names) and the hints dropped
 // (WITH (UPDLOCK) becomes FOR UPDATE; DATEADD becomes an interval added). Parameters keep their
-// @names, which Npgsql binds.
+// @names, which Npgsql binds. The statements written for DB2 for i (issue 14: the access manager's
+// reorganization checks its tables in SYSTABLES with ? markers and graphic strings) are read alike:
+// each ? is named after its parameter's definition.
 using System;
 using System.Text.RegularExpressions;
 
@@ -79,6 +81,11 @@ namespace GeneXus.Data.NTier.ADO
 			// DB2's lock of the columns a cursor updates (FOR UPDATE OF its columns): PostgreSQL's OF names
 			// tables, and FOR UPDATE locks the rows read, as DB2's clause does.
 			sql = Regex.Replace(sql, @"\s+FOR\s+UPDATE\s+OF\s+\w+(\s*,\s*\w+)*\s*$", " FOR UPDATE", RegexOptions.IgnoreCase);
+			// DB2 for i's graphic strings (GRAPHIC(n) CCSID c, VARGRAPHIC(n) CCSID c) are PostgreSQL's
+			// character strings of that length, and its catalog of tables, SYSTABLES, is the SQL
+			// standard's information_schema.tables, whose TABLE_NAME and TABLE_SCHEMA it reads.
+			sql = Regex.Replace(sql, @"\b(VAR)?GRAPHIC\s*\(\s*(\d+)\s*\)\s*CCSID\s+\d+", m => (m.Groups[1].Success ? "varchar(" : "char(") + m.Groups[2].Value + ")", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\bFROM\s+SYSTABLES\b", "FROM information_schema.tables", RegexOptions.IgnoreCase);
 			// SQL Server's convert(type, value[, style]) of a plain value is PostgreSQL's CAST(value AS type)
 			// (the style of the generated constants, 112, is ISO's yyyymmdd, which PostgreSQL reads as it is).
 			sql = Regex.Replace(sql, @"\bconvert\(\s*(\w+)\s*,\s*([^(),]+?)\s*(?:,\s*\d+\s*)?\)", m =>

@@ -663,5 +663,24 @@ namespace Parts.Tests
 			Assert.Equal("GXAI4011", messages.Item(1).gxTpr_Id);
 			Assert.Equal("", text.gxTpr_Text);
 		}
+
+		// 424 (test runner): a cell of a data pool's row read by its column's header, as a test
+		// reads its data; an unknown column only posts a message and gives 0.
+		[Fact]
+		public void DataPoolCellIsReadByItsColumnNameAndAnUnknownColumnGivesZero()
+		{
+			var pool = new GeneXus.Programs.beltero.SdtDataPool(context);
+			pool.gxTpr_Headers.Add("Name");
+			pool.gxTpr_Headers.Add("Quantity");
+			var row = new GeneXus.Programs.beltero.SdtDataPoolRow(context);
+			row.gxTpr_Cells.Add("Widget");
+			row.gxTpr_Cells.Add("42");
+			pool.gxTpr_Rows.Add(row, 0);
+			long value;
+			new GeneXus.Programs.beltero.getintegervaluefromrow(context).execute(pool, pool.gxTpr_Rows.Item(1), "Quantity", out value);
+			Assert.Equal(42, value);
+			new GeneXus.Programs.beltero.getintegervaluefromrow(context).execute(pool, row, "Price", out value);
+			Assert.Equal(0, value);
+		}
 	}
 }

@@ -11,8 +11,6 @@ namespace Jalnora.WinEditor.Controls
 	using Jalnora.Common.Framework.Commands;
 	using Jalnora.Common.Properties;
 	using Jalnora.Elderen.Common.Types;
-	using Jalnora.Elderen.Common.Objects.Types;
-	using Jalnora.Architecture.UI.Framework.Designers;
 	using Jalnora.Architecture.UI.Framework.Objects;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Architecture.UI.Framework.Editors;

@@ -16,9 +16,6 @@ namespace Jalnora.WinEditor.Controls
 	using Jalnora.Architecture.UI.Framework.Services;
 	using Jalnora.Common.Framework.Commands;
 	using Jalnora.Common.Localization;
-	using Jalnora.Common.Framework.Core;
-	using Jalnora.Architecture.UI.Framework.Designers;
-	using Jalnora.Elderen.Common.Objects.Types;
 
 	/// <summary>
 	/// Summary description for FormControlInserter.

@@ -5,7 +5,6 @@ namespace Jalnora.WinEditor.Controls
 	using System.Collections.Generic;
 	using Jalnora.WinEditor.Controls.Windows;
 	using Jalnora.Common.Properties;
-	using Jalnora.Elderen.Common.Parts.Form.StandardParts;
 
 	public class GridPropertiesAdapter : PropertiesAdapter
 	{

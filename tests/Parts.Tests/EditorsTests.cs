@@ -188,5 +188,43 @@ namespace Parts.Tests
 			Assert.Equal(TypedObjectKind.Variable | TypedObjectKind.Attribute, picker.Info.Filter);
 			Assert.Null(picker.Info.CustomFilter);
 		}
+
+		private class CountingEditor : Jalnora.Architecture.UI.Framework.Editors.BaseEditor
+		{
+			public int Initialized;
+			public object Loaded;
+			public override void Initialize() { Initialized++; }
+			protected override void LoadDocument(object data) { Loaded = data; }
+		}
+
+		private class DocumentPart : Jalnora.Architecture.UI.Framework.Objects.IGxDocumentPart
+		{
+			public object GetData() { return "the part's data"; }
+			public Jalnora.Architecture.Common.Objects.KBObjectPart Part { get { return null; } }
+			public Guid Type { get { return Guid.Empty; } }
+			public string Description { get { return null; } }
+			public bool Dirty { get; set; }
+			public bool Visible { get { return true; } }
+			public Jalnora.Architecture.UI.Framework.Objects.IGxDocument GetDocument() { return null; }
+			public void CreateDefault() { }
+		}
+
+		[Fact]
+		public void BaseEditor_ViewedByItsFrame_InitializedOnceLoadsThePartAndAChangeMarksItDirty()
+		{
+			var part = new DocumentPart();
+			using (var editor = new CountingEditor())
+			{
+				Jalnora.Architecture.UI.Framework.Objects.IGxView view = editor;
+				Assert.False(editor.DocumentChanged(null));
+				view.Viewed = part;
+				view.Viewed = part;
+				Assert.Equal(1, editor.Initialized);
+				Assert.Equal("the part's data", editor.Loaded);
+				Assert.False(part.Dirty);
+				Assert.True(editor.DocumentChanged(null));
+				Assert.True(part.Dirty);
+			}
+		}
 	}
 }

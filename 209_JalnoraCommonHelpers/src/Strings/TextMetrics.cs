@@ -55,5 +55,16 @@ namespace Jalnora.Common.Helpers.Strings
 			const string letters = "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ";
 			return count <= 0 ? 0 : GetTextWidth(font, letters) * count / letters.Length;
 		}
+
+		/// <summary>
+		/// Draws the text in the box at location with the size, aligned across the box as alignment says,
+		/// on one line or wrapped, with the same flags it is measured with.
+		/// </summary>
+		public static void DrawText(IDeviceContext dc, Font font, string text, Point location, Size size, bool wrap, StringAlignment alignment, Color color)
+		{
+			TextFormatFlags align = alignment == StringAlignment.Center ? TextFormatFlags.HorizontalCenter
+				: alignment == StringAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
+			TextRenderer.DrawText(dc, text ?? string.Empty, font, new Rectangle(location, size), color, Flags(wrap) | align);
+		}
 	}
 }

@@ -17,6 +17,7 @@ namespace Jalnora.Architecture.UI.Framework.Objects
 		string Title { get; }
 		bool Dirty { get; set; }
 		ICollection<IGxDocumentPart> GetDocumentParts();
+		IGxDocumentPart GetDocumentPart(Guid partType);
 		bool Save();
 	}
 }

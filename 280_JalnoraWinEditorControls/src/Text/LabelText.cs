@@ -10,7 +10,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.Form;
-using Jalnora.Elderen.Common.Parts.Form.StandardParts;
 using Jalnora.WinEditor.Controls.Windows;
 using Jalnora.Elderen.Common.Parts.Form.DOM;
 

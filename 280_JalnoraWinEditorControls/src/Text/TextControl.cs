@@ -4,7 +4,6 @@ namespace Jalnora.WinEditor.Controls.Text
 	using System.Windows.Forms;
 	using System.Windows.Forms.Design;
 	using Jalnora.WinEditor.Controls.Windows;
-	using Jalnora.Elderen.Common.Parts.Form.StandardParts;
 	using Jalnora.Elderen.Common.Parts.Form.DOM;
 	using Jalnora.Architecture.Common.Objects;
 	using System.Collections.Generic;

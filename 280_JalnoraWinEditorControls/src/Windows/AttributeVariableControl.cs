@@ -10,11 +10,9 @@ using Jalnora.Architecture.UI.Framework.Controls;
 using System.Security.Permissions;
 using Jalnora.Common;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Helpers.Languages;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Services;
-using Jalnora.Common.Framework.Instances;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Services;
@@ -22,13 +20,10 @@ using Jalnora.Common.Properties;
 using Jalnora.Common.Framework.Objects;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.FrameworkDE.Controls;
-using Jalnora.Architecture.Common.Entities;
 using Jalnora.Elderen.Common.Parts.Form;
 using Jalnora.Elderen.Common.Parts.Form.DOM;
-using Jalnora.WinEditor.Controls.Resources;
 using System.Collections;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Parts.Form.Visitors.Actions;
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Editors;
@@ -125,7 +120,7 @@ namespace Jalnora.WinEditor.Controls.Windows
 		}
 	}
 
-	public class AttributeVariableControl : System.Windows.Forms.UserControl, IDesignControl
+	public class AttributeVariableControl : System.Windows.Forms.UserControl, IDesignControl, IElementVisitable
 	{
 		public AttributeVariableControl()
 		{
@@ -1001,7 +996,7 @@ namespace Jalnora.WinEditor.Controls.Windows
 	/// Root design surface of the form. Its children are the form's design controls.
 	/// </summary>
 	[Docking]
-	public class CanvasControl : Panel, IDesignControl
+	public class CanvasControl : Panel, IDesignControl, IElementVisitable
 	{
 		#region IDesignControl Members
 

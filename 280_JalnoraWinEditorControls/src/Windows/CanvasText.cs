@@ -12,13 +12,10 @@ namespace Jalnora.WinEditor.Controls.Windows
 	using Jalnora.Architecture.Common.Helpers;
 	using Jalnora.Elderen.Common.Parts.Form;
 	using Jalnora.Elderen.Common.Parts.Form.DOM;
-	using Jalnora.Elderen.Common.Parts.Form.StandardParts;
 	using Jalnora.Elderen.Common.Objects;
 	using Jalnora.Elderen.Common.Helpers;
 	using Jalnora.Elderen.Common.CustomTypes;
 	using Jalnora.Elderen.Common.Types;
-	using Jalnora.Common.Helpers.Com;
-	using Jalnora.Elderen.Common.Resolvers.TypeResolvers;
 	using Jalnora.Architecture.Common.Objects;
 
 	[Docking(DockingBehavior.Never)]

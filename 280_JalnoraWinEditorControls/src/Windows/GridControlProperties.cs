@@ -19,10 +19,6 @@ using Jalnora.Architecture.Common;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Jalnora.Elderen.Common.Location;
-using Jalnora.Architecture.UI.Framework.Dialogs;
-using Jalnora.Common.Utils;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Elderen.Common.Idioms;
 using Jalnora.Architecture.Common.Objects;
 
 

@@ -4,22 +4,14 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Elderen.Common.Parts.Form;
 using Jalnora.Elderen.Common.Parts.Form.DOM;
-using Jalnora.Elderen.Common.Parts.Form.Reflected.Resources;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
-using Jalnora.FrameworkDE.Outline;
 using System.Security.Policy;
 using Jalnora.WinEditor.Controls.Windows;
 using System.ComponentModel.Design;
 using Jalnora.Elderen.Common;
-using Jalnora.Common.Framework.Cache;
-using Jalnora.Elderen.Common.Properties.Design;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Parts.Reflected;
-using Jalnora.Elderen.Common.Parts.Properties;
 using System;
-using Jalnora.Elderen.Common.Attributes;
 using System.Windows.Forms.Design;
 
 namespace Jalnora.WinEditor.Controls.Windows

@@ -11,25 +11,16 @@ using System.Drawing.Imaging;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.WinEditor.Controls;
-using Jalnora.Architecture.Common.Items.Properties;
-using Jalnora.Architecture.UI.Framework.Attributes;
-using Jalnora.Common.Util;
 using Jalnora.Architecture.UI.Framework.Services;
-using PInvoker;
 using System.Drawing.Text;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Elderen.Common.Parts.Form.DOM;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Objects.Promptable;
 using Jalnora.Common.Framework.Objects;
 using System.ComponentModel.Design;
 using Jalnora.Elderen.Common.Parts.Form;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Windows.Edit;
-using Jalnora.Common.Framework.Edit;
-using Jalnora.Architecture.Common.Items.TypeSystem;
-using Jalnora.Elderen.Common.Files;
 using System.Security.Policy;
 using System.Diagnostics.CodeAnalysis;
 using Jalnora.Elderen.Common.Parts.WebForm;
@@ -169,7 +160,7 @@ namespace Jalnora.WinEditor.Controls.Windows
             // Win forms inset the rectangle by half a grid cell on each side. A cell of 8x16 would
             // leave 4 pixels left and right and 8 pixels top and bottom. When FormType is unset or
             // holds another type, the else branch applies.
-            if (FormType.Win.ToString().Equals(Properties["FormType"]))
+            if (FormType.Windows.ToString().Equals(Properties["FormType"]))
                 r.Inflate(-FormClass.TextGridSize.Width / 2, -FormClass.TextGridSize.Height / 2);
             else
             {

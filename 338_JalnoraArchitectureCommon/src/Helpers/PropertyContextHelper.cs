@@ -85,7 +85,7 @@ namespace Jalnora.Architecture.Common.Helpers
         }
 
         
-        public static void SetKBObjectProperty(IPropertyBag bag, KBObject kbobj)
+        public static void SetKBObjectProperty(this IPropertyBag bag, KBObject kbobj)
         {
 
         }

@@ -51,7 +51,7 @@ namespace Jalnora.Elderen.Common.Helpers
 		/// <summary>
 		/// Tells whether a data type has members that can be walked as a structure.
 		/// </summary>
-		public static bool IsStructuredType(eDBType type, object content)
+		public static bool IsStructuredType(eDBType type, object content = null)
 		{
 			string contentStr = content != null ? content.ToString() : null;
 			int idOut;

@@ -33,6 +33,8 @@ namespace Jalnora.Elderen.Common.Types
         CTRL_qty, CTRL_UNKNOWN = CTRL_qty,
         Unknown = CTRL_UNKNOWN,
         GxTextBlock = CTRL_TEXT,
+        // Other names of the grid, its column, the text block and the attribute/variable control (280's form control inserter).
+        Grid = CTRL_GRID, GridColumn = CTRL_COLUMN, TextBlock = CTRL_TEXT, Attribute = CTRL_ATTOVAR,
         /// <summary>
         /// The kinds of the common language's typed objects that are no control: a class, the
         /// modules, a transaction level; their values were made for this build, after CTRL_qty.

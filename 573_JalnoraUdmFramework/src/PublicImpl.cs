@@ -174,6 +174,12 @@ namespace Jalnora.Udm.Framework
 		KBObjectIsTransferable = 518,
 		ObjectChecksum = 551,
 		ServerChecksum = 552,
+		// The team development client's names of the same outputs (468's KBModelExtensions numbers them).
+		LastCommitedDate = ObjectCommited,
+		ObjectDate = ObjectVersionDate,
+		LastUpdateDate = ModelLastUpdateDate,
+		VersionSynchDate = VersionSyncDates,
+		PartialCommitedDate = PartialCommitted,
 
 		ErrorStatus = 1529,
 

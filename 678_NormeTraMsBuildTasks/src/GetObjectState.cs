@@ -1,4 +1,6 @@
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
+using ObjectNameListHelper = Elderen.MsBuild.Tasks.Helper.ObjectListHelper;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;

@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Architecture.Common;
 using System.Collections.Generic;
 using Jalnora.MsBuild.Common;
 using Jalnora.Architecture.Common.Services;

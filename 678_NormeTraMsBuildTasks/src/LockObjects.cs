@@ -1,4 +1,5 @@
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.MsBuild.Common;

@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Architecture.Common;
 using System.Linq;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;

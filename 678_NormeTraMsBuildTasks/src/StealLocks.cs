@@ -1,4 +1,5 @@
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
@@ -60,7 +61,7 @@ namespace NormeTra.MsBuild.Tasks
                 }
                 finally
                 {
-                    CommonServices.Output.EndSection(c_Output, c_Section, c_Section, result: ok);
+                    CommonServices.Output.EndSection(c_Output, c_Section, c_Section, success: ok);
                     CommonServices.Output.UnselectOutput(c_Output);
                     OutputUnsubscribe();
                 }

@@ -1214,6 +1214,22 @@ namespace Jalnora.Architecture.Common.Objects
         }
 
         /// <summary>
+        /// The entities of this model of the given type and name.
+        /// </summary>
+        public IEnumerable<Entity> GetEntitiesByTypeAndName(Guid type, string name)
+        {
+            return KB.GetEntitiesByModelTypeName(this, type, name);
+        }
+
+        /// <summary>
+        /// A date saved for an entity of this model, independent of the entity's versions.
+        /// </summary>
+        public bool LoadVersionIndependentEntityDate(EntityKey key, int outputTypeId, int outputTypeVersion, out DateTime outputTimestamp)
+        {
+            return Entity.LoadEntityIndependentDate(this, key, outputTypeId, outputTypeVersion, out outputTimestamp);
+        }
+
+        /// <summary>
         /// The categories defined in this model.
         /// </summary>
         public IEnumerable<KBCategory> GetCategories()

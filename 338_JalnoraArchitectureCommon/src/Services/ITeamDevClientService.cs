@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services.TeamDev;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
+using Jalnora.Udm.Framework;
 
 namespace Jalnora.Architecture.Common.Services
 {
@@ -13,7 +14,12 @@ namespace Jalnora.Architecture.Common.Services
 	{
 		None,
 		YesMustOverwrite,
-		YesWithAutoMerge
+		YesWithAutoMerge,
+		// The team development client's stored conflicts (saved as their names) and the kinds its callers ask for.
+		UpdateOfModified,
+		UpdateOfDeleted,
+		Conflict,
+		MergeResult
 	}
 
 	/// <summary>
@@ -211,5 +217,15 @@ namespace Jalnora.Architecture.Common.Services
 		/// Reports whether the server allows BelteRo.
 		/// </summary>
 		bool GetServerAllowsBelteRo(string url, string user, string password);
+
+		/// <summary>
+		/// Locks, unlocks, steals locks, reads an object's local change and conflicts, and reverts local changes.
+		/// </summary>
+		bool LockKbObject(KBModel model, List<Entity> kbobjects, string user, string pass);
+		bool UnlockKbObject(KBModel model, List<EntityKey> ekl, string user, string pass);
+		bool StealLockKbObject(KBModel model, List<EntityKey> objectList, string user, string pass);
+		KBObjectHistory GetLocalChange(DateTime since, KBModel model, EntityKey key);
+		IEnumerable<Entity> GetConflictEntities(KBModel model, UpdateConflict conflictType);
+		bool RevertEntities(KBModel model, IEnumerable<Entity> entities);
 	}
 }

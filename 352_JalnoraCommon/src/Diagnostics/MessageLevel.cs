@@ -16,6 +16,8 @@ namespace Jalnora.Common.Diagnostics
 		Debug = 5,
 		// A level whose messages are not reported at all.
 		Hidden = 6,
+		// The level 197's licence note is shown with (ConnectivityHelper); no file gives its number.
+		ForceLeft = 7,
 		Message = Information
 	}
 }

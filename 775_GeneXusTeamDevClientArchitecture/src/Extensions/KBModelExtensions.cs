@@ -14,9 +14,13 @@ using Jalnora.Elderen.Common.ModelParts;
 using System.Xml;
 using System.IO;
 using Jalnora.Architecture.Common.Services;
+#if KB_MEMORY_EXPORT_WAITS
 using GeneXus.TeamDevClient.Architecture.BL.Helper;
+#endif
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using GotDotNet.XPath;
+using static Jalnora.Elderen.Common.Properties;
 
 namespace GeneXus.TeamDevClient.Architecture.BL.Extensions
 {
@@ -146,7 +150,10 @@ namespace GeneXus.TeamDevClient.Architecture.BL.Extensions
 			// version is only a fallback.
 			if (lastSynchedDate != DateTime.MinValue)
 			{
-				return EntityAsSerializedExport.GetEntityFromOutput(model, key, lastSynchedDate) ??
+				return
+#if KB_MEMORY_EXPORT_WAITS // not compiled (issue 24): 775's EntityAsSerializedExport reads the serialized export through the knowledge manager's later import API (as 338's KBMemoryExportModel); nothing built saves that output, so the stored version is taken
+					EntityAsSerializedExport.GetEntityFromOutput(model, key, lastSynchedDate) ??
+#endif
 					model.GetVersion(key, lastSynchedDate);
 			}
 			else

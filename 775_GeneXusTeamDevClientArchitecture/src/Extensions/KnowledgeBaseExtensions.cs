@@ -142,7 +142,7 @@ namespace GeneXus.TeamDevClient.Architecture.BL.Extensions
 		public static IEnumerable<int> GetBCPEntityOuptuts(this KnowledgeBase kb, bool includeLastUpdateOutput)
 		{
 			IEnumerable< int> outputTypeIds = PackageManager.Manager.ReservedOutputTypes()
-				.Where(outputType => (outputType.CopyToTarget & ReservedOutputType.TargetDefaultOption.CopyInMainBC) == ReservedOutputType.TargetDefaultOption.CopyInMainBC)
+				.Where(outputType => (outputType.CopyToTarget & CopyToTarget.ONLY_CLONE) == CopyToTarget.ONLY_CLONE)
 				.SelectMany( outputType=>outputType.ReservedRange());
 			
 			// With includeLastUpdateOutput true every id passes. With false only 301 is dropped.

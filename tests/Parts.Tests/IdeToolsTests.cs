@@ -374,5 +374,47 @@ namespace Parts.Tests
 				File.Delete(wsdl);
 			}
 		}
+
+		// 240's library descriptor: its reorganizations written by ReorgsDescriptorSerializer read back
+		// (program types by name, descriptions with their culture); a program type the reader does not
+		// know is refused.
+		[Fact]
+		public void LibraryDeployerDescriptorIsReadBackAndAnUnknownProgramTypeIsRefused()
+		{
+			var program = new Jalnora.LibraryDeployer.ProgramInfo { Name = "R0002", Type = Jalnora.LibraryDeployer.ProgramType.DataReorg, Descriptions = new System.Collections.Generic.List<Jalnora.LibraryDeployer.LocalizedDescription> { new Jalnora.LibraryDeployer.LocalizedDescription { Culture = "es", Text = "Datos" } } };
+			var descriptor = new Jalnora.LibraryDeployer.ReorgsDescriptor
+			{
+				CreateDBInfo = new Jalnora.LibraryDeployer.CreateDbInfo { Name = "CreateDB", Version = "1.0", MetadataLoader = "Loader" },
+				VersionInfo = new Jalnora.LibraryDeployer.VersionInfo { CheckVersionProgram = "Check", DeployerProgram = "Deploy" },
+				UpgradeReorgsInfo = new System.Collections.Generic.List<Jalnora.LibraryDeployer.UpgradeReorgInfo> { new Jalnora.LibraryDeployer.UpgradeReorgInfo { FromVersion = "1.0", ToVersion = "1.1", Programs = new System.Collections.Generic.List<Jalnora.LibraryDeployer.ProgramInfo> { program } } }
+			};
+			var writer = new StringWriter();
+			new Jalnora.LibraryDeployer.ReorgsDescriptorSerializer().Serialize(writer, descriptor);
+			string xml = writer.ToString();
+			var read = (Jalnora.LibraryDeployer.ReorgsDescriptor)new Jalnora.LibraryDeployer.ReorgsDescriptorSerializer().Deserialize(new StringReader(xml));
+			Assert.Equal("Deploy", read.VersionInfo.DeployerProgram);
+			Assert.Equal("Loader", read.CreateDBInfo.MetadataLoader);
+			var readProgram = Assert.Single(Assert.Single(read.UpgradeReorgsInfo).Programs);
+			Assert.Equal(Jalnora.LibraryDeployer.ProgramType.DataReorg, readProgram.Type);
+			Assert.Equal("Datos", Assert.Single(readProgram.Descriptions).Text);
+			Assert.Equal("es", readProgram.Descriptions[0].Culture);
+			Assert.Throws<InvalidOperationException>(() => new Jalnora.LibraryDeployer.ReorgsDescriptorSerializer().Deserialize(new StringReader(xml.Replace(">DataReorg<", ">IndexReorg<"))));
+		}
+
+		// 775's stored update conflicts (read by the lock and state tasks of 678 through 197's service):
+		// None and UpdateOfModified are read back by name; any other text is a deleted object's conflict.
+		[Fact]
+		public void StoredUpdateConflictIsReadByName()
+		{
+			Func<string, Jalnora.Architecture.Common.Services.UpdateConflict> read = text =>
+			{
+				var stream = new MemoryStream();
+				new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, text);
+				return GeneXus.TeamDevClient.Architecture.BL.Extensions.KBModelExtensions.GetUpdateConflictFromData(stream.ToArray());
+			};
+			Assert.Equal(Jalnora.Architecture.Common.Services.UpdateConflict.None, read("None"));
+			Assert.Equal(Jalnora.Architecture.Common.Services.UpdateConflict.UpdateOfModified, read("UpdateOfModified"));
+			Assert.Equal(Jalnora.Architecture.Common.Services.UpdateConflict.UpdateOfDeleted, read("Other"));
+		}
 	}
 }

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Reorg;using System;

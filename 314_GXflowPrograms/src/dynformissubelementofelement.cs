@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Procedure; 
-using GeneXus.XMLSerializable;
 using GeneXus.Web.Security;
 namespace GXflow.Programs {
    /// <summary>

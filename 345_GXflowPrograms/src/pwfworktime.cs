@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Resources;
 using GeneXus.Mail;
-using GeneXus.Mail.GxMailCore;
 using GeneXus.Web.Security;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Procedure;

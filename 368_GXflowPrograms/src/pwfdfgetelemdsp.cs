@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Core.genexus;
 using GeneXus.Core.genexus.common;
 using GeneXus.Services;
@@ -12,7 +11,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using BasicElementsProcessor;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 namespace GXflow.Programs {

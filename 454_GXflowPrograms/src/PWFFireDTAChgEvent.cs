@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DB;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GXflow.Programs

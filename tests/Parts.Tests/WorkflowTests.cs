@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using GeneXus.Application;
+using GXflow.Programs;
 using Npgsql;
 using Xunit;
 
@@ -140,6 +142,21 @@ namespace Parts.Tests
 				Assert.StartsWith("3 ", output.Trim());
 				Assert.Equal("500/2", Sql(db, "SELECT string_agg(\"CAConId\" || '/' || \"CAConVers\", ',') FROM \"CAConBlob\""));
 			}
+		}
+
+		// The calendar procedures (345's pwfnextworkday over 747's pwfisworkday and 345's pwfisholiday):
+		// with one Monday-to-Friday schedule and no holidays, the next working day after a Friday is
+		// the Monday after the weekend.
+		[Fact]
+		public void TheNextWorkdayAfterAFridayIsTheMonday()
+		{
+			var context = new GxContext();
+			var calendar = new SdtWFSDTCalendar(context);
+			var schedule = new SdtWFSDTCalendar_WorkSchedule(context);
+			schedule.gxTpr_Daybegin = 2;
+			schedule.gxTpr_Dayend = 6;
+			calendar.gxTpr_Workschedules.Add(schedule);
+			Assert.Equal(new DateTime(2026, 12, 14), new pwfnextworkday(context).executeUdp(new DateTime(2026, 12, 11), calendar));
 		}
 	}
 }

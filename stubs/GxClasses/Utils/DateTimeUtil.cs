@@ -142,9 +142,9 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>The day of the week, 1 for Sunday to 7 (0 for the empty date).</summary>
-		public static int Dow(DateTime date)
+		public static short Dow(DateTime date)
 		{
-			return date == DateTime.MinValue ? 0 : (int)date.DayOfWeek + 1;
+			return (short)(date == DateTime.MinValue ? 0 : (int)date.DayOfWeek + 1);
 		}
 
 		/// <summary>The name of the date's day of the week, in the language's culture (the current one when none is known).</summary>

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Management;
 
-namespace Jalnora.Common.Helpers
+namespace Jalnora.Common.Helpers.Threading
 {
 	public static class ProcessUtility
 	{

@@ -161,5 +161,10 @@ namespace Jalnora.Common.Helpers.IO
 		{
 			get { return GetFileFlag("ObservabilitySupport.flag"); }
 		}
+
+		public static bool ShowReportingWebServerConsole
+		{
+			get { return GetFileFlag("ShowReportingWebServerConsole.flag"); }
+		}
 	}
 }

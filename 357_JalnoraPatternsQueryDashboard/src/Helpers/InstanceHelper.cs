@@ -649,7 +649,7 @@ namespace Jalnora.Patterns.QueryDashboard.Helpers
         internal static string ReadConditionFromProperties(PatternInstanceElement filter)
         {
             TokensList conditionsTokens = filter.Attributes.GetPropertyValue<TokensList>("ControlConditionsTokens");
-            return Token.TokensToString(filter.InstancePart.Model, conditionsTokens.Tokens, true);
+            return Jalnora.GXplorer.Common.Parser.Token.TokensToString(filter.InstancePart.Model, conditionsTokens.Tokens, true);
         }
 
         public static PatternInstanceElement NewChildElement(PatternInstanceElement parent, string type)
@@ -1005,7 +1005,7 @@ namespace Jalnora.Patterns.QueryDashboard.Helpers
                         {
                             foreach (QueryElement queryElement in (objSource as QueryObject).QueryStructurePart.Elements)
                             {
-                                if (queryElement.Format.Type == ElementType.Attribute)
+                                if (queryElement.Format.Type == ElementType.Axis)
                                 {
                                     existingFilters.Add(queryElement.Name.ToUpper());
                                 }

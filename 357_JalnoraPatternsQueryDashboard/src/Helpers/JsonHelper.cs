@@ -513,7 +513,7 @@ namespace Jalnora.Patterns.QueryDashboard.Helpers
                 && element.Attributes.GetPropertyValue<bool>("ControlDynamic")
                 && InstanceHelper.ValidAttReference(element.Attributes.GetPropertyValue<AttributeVariableReference>("ControlItemValues"));
             // When no valid description attribute is found, the descriptions are typed as Char.
-            GeneXusType controlItemDescriptionDataType = GeneXusType.Char;
+            GeneXusType controlItemDescriptionDataType = GeneXusType.Character;
             if (controlDynamic)
             {
                 AttributeVariableReference controlItemDescriptionReference = element.Attributes.GetPropertyValue<AttributeVariableReference>("ControlItemDescriptions");
@@ -1005,7 +1005,7 @@ namespace Jalnora.Patterns.QueryDashboard.Helpers
                 descriptions.Add(translationContext != null ? GenericHelper.GetTranslationIfStatic(translationContext, keyValuePair.Key) : keyValuePair.Key);
             }
             GenericJSONCollection valuesJsonCollection = new GenericJSONCollection(values, DashboardHelper.DashboardDataTypeToGeneXusType(dataType));
-            GenericJSONCollection descriptionsJsonCollection = new GenericJSONCollection(descriptions, GeneXusType.Char);
+            GenericJSONCollection descriptionsJsonCollection = new GenericJSONCollection(descriptions, GeneXusType.Character);
             // Gives two keys in a single piece, for example "Values":[...],"Descriptions":[...].
             return String.Format("\"{0}\":{1},\"{2}\":{3}", jsonPropNameValues, valuesJsonCollection.ConvertToString(), jsonPropNameDescriptions, descriptionsJsonCollection.ConvertToString());
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Entities;
 using System.Diagnostics;
@@ -48,14 +49,14 @@ namespace Jalnora.GXplorer.Common.Helpers
 		/// </summary>
 		static List<Jalnora.Elderen.Common.Entities.DbmsType> m_excludedDBMSs = new List<Jalnora.Elderen.Common.Entities.DbmsType>
 		{
-			DbmsType.SQLServer_2000,
-			DbmsType.Netezza,
+			DbmsType.SQL_SERVER_2000,
+			DbmsType.NETEZZA,
 			DbmsType.BigTable,
-			DbmsType.AzureSQLServer,
+			DbmsType.SQLAZURE,
 			DbmsType.MySql,
 			DbmsType.Informix,
 			DbmsType.MariaDb,
-			DbmsType.Firebird,
+			DbmsType.FIREBIRD,
 			DbmsType.Snowflake
 		};
 
@@ -79,7 +80,7 @@ namespace Jalnora.GXplorer.Common.Helpers
 				m_excludedDatastores = new List<GxDataStore>();
 				foreach (GxDataStore datastore in DataStoreHelper.GetDataStores(m_kb))
 				{
-					if (m_excludedDBMSs.Contains(datastore.Dbms))
+					if (m_excludedDBMSs.Contains((DbmsType)datastore.Dbms))
 					{
 						m_excludedDatastores.Add(datastore);
 					}
@@ -421,13 +422,13 @@ namespace Jalnora.GXplorer.Common.Helpers
 				bool using_db2 = false, using_oracle = false;
 				foreach (GxDataStore ds in datastores)
 				{
-					switch(ds.Dbms)
+					switch((DbmsType)ds.Dbms)
 					{
 						// PostgreSQL is restored with the same Db2Support property as the Db2
 						// DBMSs.
-						case DbmsType.PostgreSql:
-						case DbmsType.Db2:
-						case DbmsType.Db2IseriesV6R1:
+						case DbmsType.POSTGRESQL:
+						case DbmsType.DB2:
+						case DbmsType.DB2iseries:
 							using_db2 = true;
 							break;
 						case DbmsType.Oracle:
@@ -453,7 +454,7 @@ namespace Jalnora.GXplorer.Common.Helpers
 						customProperties += (using_db2 ? " " : "") + "-p:OracleSupport=true";
 					}
 										
-					NetCoreHelper.RestoreDependencies(workingDirectory, binPath, customProperties);
+					NetCoreHelper.RestoreDependencies(workingDirectory, binPath, customProperties, null);
 
 					// Delete intermidiate files
 					string buildPath = Path.Combine(Directory.GetParent(workingDirectory).FullName, "build");
@@ -575,7 +576,7 @@ namespace Jalnora.GXplorer.Common.Helpers
 							// category name.
 							if (appSettings[dbmsTag] == null)
 							{
-								int count = Convert.ToInt32(appSettings["DataStore-Count"]);
+								int count = System.Convert.ToInt32(appSettings["DataStore-Count"]);
 								count++;
 								appSettings["DataStore-Count"] = count;
 								appSettings["DataStore" + count] = ds.Category.Name;
@@ -641,7 +642,7 @@ namespace Jalnora.GXplorer.Common.Helpers
 
 		private static void ShowFilesMissingError(GxDataStore datastore)
 		{
-			DbmsType dbms = datastore.Dbms;
+			DbmsType dbms = (DbmsType)datastore.Dbms;
 			List<string> filenames = new List<string>();
 			string filepath = "";
 			string missingfilesError = "";
@@ -654,13 +655,13 @@ namespace Jalnora.GXplorer.Common.Helpers
 					missingfilesError = Messages.OracleConnectionFileNotFound;
 					showMissingFilesMessage = true;
 					break;
-				case DbmsType.Db2IseriesV6R1:
+				case DbmsType.DB2iseries:
 					filenames.Add("db2*.lic");
 					filepath = @"bin\clidriver\license";
 					missingfilesError = Messages.Db2iSeriesConnectionFileNotFound;
 					showMissingFilesMessage = true;
 					break;
-				case DbmsType.SapHanaMultimodel2:
+				case DbmsType.SAPHANA:
 					filenames.Add("Sap.Data.Hana.Core.v2.1.dll");
 					filenames.Add("libadonetHDB.dll");
 					filepath = "bin";

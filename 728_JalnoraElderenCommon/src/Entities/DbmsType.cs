@@ -54,5 +54,9 @@ namespace Jalnora.Elderen.Common.Entities
 		Progress,
 		ODBC_ORACLE,
 		JDBC_ORACLE,
+		// DBMSs that 691's WebServerHelper leaves out of its report preview server, numbered as those.
+		BigTable,
+		MariaDb,
+		Snowflake,
 	}
 }

@@ -23,7 +23,7 @@ namespace GeneXus.uc.DashboardViewer.Resolvers
 		public bool GetDefaultValue(IPropertyBag properties, out object value)
 		{
 			var dashboard = DashboardHelper.GetQueryDashboardInstance(properties);
-			value = dashboard != null ? JsonHelper.DashboardToJson(dashboard.PatternPart.RootElement) : "";
+			value = dashboard != null ? JsonHelper.DashboardToJson(null, dashboard.PatternPart.RootElement, new System.Collections.Generic.Dictionary<Jalnora.Elderen.Common.CustomTypes.IStyleClassReference, bool>(), false) : "";
 			return true;
 		}
 	}

@@ -177,7 +177,7 @@ namespace Jalnora.Architecture.Common.Objects
 	/// <summary>
 	/// It has a set of extension methods defined to knowledge base objects.
 	/// </summary>
-	public static class KBObjectExtensions
+	public static partial class KBObjectExtensions
 	{
 		/// <summary>
 		/// Returns a list of full names of the specified objects separated by line-break.

@@ -4,7 +4,7 @@ using Jalnora.Architecture.BL.Framework.Services;
 
 namespace Jalnora.Architecture.Common.Objects
 {
-    public static class KBObjectExtensions
+    public static partial class KBObjectExtensions
     {
         /// <summary>
         /// Parses the XML text in representation and imports it into obj, changing obj in place.

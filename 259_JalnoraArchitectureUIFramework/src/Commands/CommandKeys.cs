@@ -76,6 +76,30 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			// written from 344's StructEditorPlus, which indents and unindents the selected items
 			public static readonly CommandKey Indent = new CommandKey(UIPackageGuid.Core, "Indent");
 			public static readonly CommandKey Unindent = new CommandKey(UIPackageGuid.Core, "Unindent");
+			// written from 269's CommandManager, which handles the form designer's layout commands (509's General names each)
+			public static readonly CommandKey AlignToGrid = new CommandKey(UIPackageGuid.Core, "AlignToGrid");
+			public static readonly CommandKey BringToFront = new CommandKey(UIPackageGuid.Core, "BringToFront");
+			public static readonly CommandKey ControlsAlignBottom = new CommandKey(UIPackageGuid.Core, "ControlsAlignBottom");
+			public static readonly CommandKey ControlsAlignCenter = new CommandKey(UIPackageGuid.Core, "ControlsAlignCenter");
+			public static readonly CommandKey ControlsAlignLeft = new CommandKey(UIPackageGuid.Core, "ControlsAlignLeft");
+			public static readonly CommandKey ControlsAlignMiddle = new CommandKey(UIPackageGuid.Core, "ControlsAlignMiddle");
+			public static readonly CommandKey ControlsAlignRight = new CommandKey(UIPackageGuid.Core, "ControlsAlignRight");
+			public static readonly CommandKey ControlsAlignTop = new CommandKey(UIPackageGuid.Core, "ControlsAlignTop");
+			public static readonly CommandKey HorizontalCenter = new CommandKey(UIPackageGuid.Core, "HorizontalCenter");
+			public static readonly CommandKey HorizontalDecreaseSpace = new CommandKey(UIPackageGuid.Core, "HorizontalDecreaseSpace");
+			public static readonly CommandKey HorizontalIncreaseSpace = new CommandKey(UIPackageGuid.Core, "HorizontalIncreaseSpace");
+			public static readonly CommandKey HorizontalMakeEqualSpace = new CommandKey(UIPackageGuid.Core, "HorizontalMakeEqualSpace");
+			public static readonly CommandKey HorizontalRemoveSpace = new CommandKey(UIPackageGuid.Core, "HorizontalRemoveSpace");
+			public static readonly CommandKey SameHeight = new CommandKey(UIPackageGuid.Core, "SameHeight");
+			public static readonly CommandKey SameSize = new CommandKey(UIPackageGuid.Core, "SameSize");
+			public static readonly CommandKey SameWidth = new CommandKey(UIPackageGuid.Core, "SameWidth");
+			public static readonly CommandKey SendToBack = new CommandKey(UIPackageGuid.Core, "SendToBack");
+			public static readonly CommandKey SizeToGrid = new CommandKey(UIPackageGuid.Core, "SizeToGrid");
+			public static readonly CommandKey VerticalCenter = new CommandKey(UIPackageGuid.Core, "VerticalCenter");
+			public static readonly CommandKey VerticalDecreaseSpace = new CommandKey(UIPackageGuid.Core, "VerticalDecreaseSpace");
+			public static readonly CommandKey VerticalIncreaseSpace = new CommandKey(UIPackageGuid.Core, "VerticalIncreaseSpace");
+			public static readonly CommandKey VerticalMakeEqualSpace = new CommandKey(UIPackageGuid.Core, "VerticalMakeEqualSpace");
+			public static readonly CommandKey VerticalRemoveSpace = new CommandKey(UIPackageGuid.Core, "VerticalRemoveSpace");
 		}
 
 		/// <summary>

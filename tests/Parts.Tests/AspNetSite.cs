@@ -63,6 +63,15 @@ namespace Parts.Tests
 				: new[] { "X-Requested-With", "XMLHttpRequest", "AJAX_SECURITY_TOKEN", token };
 		}
 
+		/// <summary>A site over the repository's server/web.config, as server/start serves it.</summary>
+		public static AspNetSite StartServer(string name)
+		{
+			string root = AppDomain.CurrentDomain.BaseDirectory;
+			while (!File.Exists(Path.Combine(root, "server", "web.config")))
+				root = Path.GetDirectoryName(root.TrimEnd('/'));
+			return Start<AspNetSite>(name, File.ReadAllText(Path.Combine(root, "server", "web.config")));
+		}
+
 		/// <summary>Makes the folder and starts the application over it.</summary>
 		public static T Start<T>(string name, string webConfig) where T : AspNetSite
 		{

@@ -218,10 +218,7 @@ namespace Parts.Tests
 		[Fact]
 		public void TheValidationTablesFilterServiceRefusesAnAnonymousCaller()
 		{
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "server", "web.config")))
-				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			AspNetSite host = AspNetSite.Start<AspNetSite>("business", File.ReadAllText(Path.Combine(root, "server", "web.config")));
+			AspNetSite host = AspNetSite.StartServer("business");
 			Assert.StartsWith("401\n", host.Process("rest/tablavalidacionwwgetfilterdata", "", "POST", "{\"DDOName\":\"Ddo_TipoValidacionName\",\"SearchTxt\":\"\",\"SearchTxtTo\":\"\"}"));
 		}
 	}

@@ -11,18 +11,10 @@ namespace Parts.Tests
 	/// </summary>
 	public class QueryServerHostTests
 	{
-		static AspNetSite StartSite()
-		{
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "server", "web.config")))
-				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			return AspNetSite.Start<AspNetSite>("queryserver", File.ReadAllText(Path.Combine(root, "server", "web.config")));
-		}
-
 		[Fact]
 		public void RestServiceByUrlAnswersItsOutParametersAsJson()
 		{
-			AspNetSite host = StartSite();
+			AspNetSite host = AspNetSite.StartServer("queryserver");
 			Assert.Equal("200\n{}", host.Process("rest/chatbot/context/setcontextvalue", "", "POST", "{\"Instance\":\"demo\",\"Parameter\":\"City\",\"ParameterValue\":\"Montevideo\"}"));
 			Assert.Equal("200\n{\"Messages\":[],\"ParameterValue\":\"Montevideo\"}", host.Process("rest/chatbot/context/getcontextvalue", "", "POST", "{\"Instance\":\"demo\",\"Parameter\":\"City\"}"));
 		}
@@ -30,13 +22,13 @@ namespace Parts.Tests
 		[Fact]
 		public void UnknownServiceIsNotFound()
 		{
-			Assert.StartsWith("404\n", StartSite().Process("rest/chatbot/context/nosuchservice", "", "POST", "{}"));
+			Assert.StartsWith("404\n", AspNetSite.StartServer("queryserver").Process("rest/chatbot/context/nosuchservice", "", "POST", "{}"));
 		}
 
 		[Fact]
 		public void PageByUrlIsServedAndItsSignInRefusesAnonymousCallers()
 		{
-			AspNetSite host = StartSite();
+			AspNetSite host = AspNetSite.StartServer("queryserver");
 			Assert.StartsWith("200\n<!DOCTYPE html>", host.Process("querypreview.aspx", "ObjectName=Sales", "GET", null));
 			Assert.Equal("401\n", host.Process("aadjustpictureajax.aspx", "N,ZZZ9.99", "GET", null));
 		}

@@ -11,6 +11,7 @@ using GeneXus.Utils;
 using GeneXus.Reports;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.ADO;
 using GeneXus.Office;
 namespace GeneXus.Programs {

@@ -2,6 +2,8 @@
 // programs: the definition of a cursor's parameter, the newer form of the { "@name", SqlDbType,
 // length, decimals } array. As with the array, only its name is used: the provider takes the
 // parameter's type from its value.
+using System;
+
 namespace GeneXus.Data.NTier
 {
 	public class ParDef
@@ -12,6 +14,27 @@ namespace GeneXus.Data.NTier
 			Type = type;
 			Length = length;
 			Decimals = decimals;
+		}
+
+		/// <summary>A parameter declared with SQL Server's type (SqlClient's SqlDbType), kept as the GXType of the same name.</summary>
+		public ParDef(string name, System.Data.SqlDbType type, int length, int decimals)
+			: this(name, ToGXType(type), length, decimals)
+		{
+		}
+
+		static GXType ToGXType(System.Data.SqlDbType type)
+		{
+			switch (type)
+			{
+				case System.Data.SqlDbType.Int: return GXType.Int32;
+				case System.Data.SqlDbType.SmallInt: return GXType.Int16;
+				case System.Data.SqlDbType.BigInt: return GXType.Int64;
+				case System.Data.SqlDbType.TinyInt: return GXType.Byte;
+				case System.Data.SqlDbType.Bit: return GXType.Boolean;
+				case System.Data.SqlDbType.Text: return GXType.LongVarChar;
+				case System.Data.SqlDbType.NText: return GXType.NLongVarChar;
+				default: return (GXType)Enum.Parse(typeof(GXType), type.ToString());
+			}
 		}
 
 		public string Name { get; }

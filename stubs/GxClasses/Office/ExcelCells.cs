@@ -1,0 +1,108 @@
+// Stand-in for the cell range of GeneXus.Office.ExcelDocumentI (its get_Cells) of the generated
+// programs' runtime: reads the first cell of the range, writes every cell of it. Done by NPOI.
+using System;
+using System.Globalization;
+using NPOI.SS.UserModel;
+
+namespace GeneXus.Office
+{
+	public class ExcelCells
+	{
+		readonly ExcelDocumentI document;
+		readonly int row, column, height, width;
+
+		internal ExcelCells(ExcelDocumentI document, int row, int column, int height, int width)
+		{
+			this.document = document;
+			this.row = row;
+			this.column = column;
+			this.height = height;
+			this.width = width;
+		}
+
+		ICell First(bool make)
+		{
+			ISheet sheet = document.Sheet;
+			IRow r = sheet.GetRow(row) ?? (make ? sheet.CreateRow(row) : null);
+			return r == null ? null : r.GetCell(column) ?? (make ? r.CreateCell(column) : null);
+		}
+
+		void Each(Action<ICell> set)
+		{
+			ISheet sheet = document.Sheet;
+			for (int i = row; i < row + height; i++)
+			{
+				IRow r = sheet.GetRow(i) ?? sheet.CreateRow(i);
+				for (int j = column; j < column + width; j++)
+					set(r.GetCell(j) ?? r.CreateCell(j));
+			}
+		}
+
+		/// <summary>The cell's value as text (a number in invariant form, a date as the sheet shows it); empty for no value.</summary>
+		public string Text
+		{
+			get
+			{
+				ICell cell = First(false);
+				if (cell == null)
+					return string.Empty;
+				CellType type = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+				switch (type)
+				{
+					case CellType.String: return cell.StringCellValue;
+					case CellType.Numeric: return DateUtil.IsCellDateFormatted(cell) ? new DataFormatter(CultureInfo.InvariantCulture).FormatCellValue(cell) : cell.NumericCellValue.ToString(CultureInfo.InvariantCulture);
+					case CellType.Boolean: return cell.BooleanCellValue.ToString();
+					default: return string.Empty;
+				}
+			}
+			set { Each(cell => cell.SetCellValue(value)); }
+		}
+
+		/// <summary>The cell's number (a text that holds one is read as it); 0 for no number.</summary>
+		public double Number
+		{
+			get
+			{
+				ICell cell = First(false);
+				if (cell == null)
+					return 0;
+				CellType type = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+				if (type == CellType.Numeric)
+					return cell.NumericCellValue;
+				double value;
+				return type == CellType.String && double.TryParse(cell.StringCellValue.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : 0;
+			}
+		}
+
+		/// <summary>The cell's date; the empty date when it holds none.</summary>
+		public DateTime Date
+		{
+			get
+			{
+				ICell cell = First(false);
+				if (cell == null)
+					return DateTime.MinValue;
+				CellType type = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+				return type == CellType.Numeric && DateUtil.IsValidExcelDate(cell.NumericCellValue) ? DateUtil.GetJavaDate(cell.NumericCellValue) : DateTime.MinValue;
+			}
+		}
+
+		/// <summary>Not 0: the cells' text is bold.</summary>
+		public int Bold
+		{
+			set
+			{
+				Each(cell =>
+				{
+					IWorkbook workbook = cell.Sheet.Workbook;
+					IFont font = workbook.CreateFont();
+					font.IsBold = value != 0;
+					ICellStyle style = workbook.CreateCellStyle();
+					style.CloneStyleFrom(cell.CellStyle);
+					style.SetFont(font);
+					cell.CellStyle = style;
+				});
+			}
+		}
+	}
+}

@@ -213,6 +213,35 @@ namespace Parts.Tests
 			}
 		}
 
+		// 098's pexportplantillas, as the work-order list asks for its import templates: "FOL" writes a
+		// spreadsheet under the application's folder whose first row holds the three bold headers.
+		[Fact]
+		public void TheNumberSeriesTemplateIsASpreadsheetWithBoldHeaders()
+		{
+			string saved = GeneXus.Configuration.Preferences.ApplicationPath;
+			string dir = Path.Combine(Path.GetTempPath(), "pexportplantillas-" + Guid.NewGuid().ToString("N"));
+			GeneXus.Configuration.Preferences.ApplicationPath = dir;
+			try
+			{
+				string file;
+				new GeneXus.Programs.pexportplantillas(new GeneXus.Application.GxContext()).execute("FOL", out file);
+				Assert.StartsWith("PublicTempStorage/Plantilla_Folios-", file);
+				using (var stream = File.OpenRead(Path.Combine(dir, file)))
+				{
+					var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(stream).GetSheetAt(0);
+					var row = sheet.GetRow(0);
+					Assert.Equal("Concesionarios|N.º orden|N.º fact. CL", string.Join("|", row.Cells.Select(c => c.StringCellValue)));
+					Assert.True(row.Cells.All(c => c.CellStyle.GetFont(sheet.Workbook).IsBold));
+				}
+			}
+			finally
+			{
+				GeneXus.Configuration.Preferences.ApplicationPath = saved;
+				if (Directory.Exists(dir))
+					Directory.Delete(dir, true);
+			}
+		}
+
 		// 948's filter-data REST service, reached by its URL through the runtime's handler factory
 		// as server/start serves it: it asks for a signed-in user, so an anonymous call is refused.
 		[Fact]

@@ -647,6 +647,15 @@ namespace SolneTo.SmartDevices.Extensions
 			else return s;
 		}
 
+		/// <summary>
+		/// The expression's string form, which the dependency maps key their entries by: its JSON, so
+		/// that equal expressions give the same string.
+		/// </summary>
+		public static string ToString(Expression expression)
+		{
+			return Newtonsoft.Json.JsonConvert.SerializeObject(expression);
+		}
+
 		public static string QuoteString(string s)
 		{
 			return String.Format("'{0}'", s);

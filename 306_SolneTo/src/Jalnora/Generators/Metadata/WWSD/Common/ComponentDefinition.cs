@@ -25,7 +25,7 @@ namespace Jalnora.Generators.Metadata.WWSD.Common
 	/// can loop over them without checking for null.
 	/// </summary>
 	[JsonObject]
-	public class ComponentDefinition : ITypesContainer, ISubscriptions, IVersioned, AComponentUIModel, IVariablesContainer, AComponentDefinition, AUIElementContainer, SolneTo.SmartDevices.Extensions.Transform.Bindings._ComponentDefinition, SolneTo.SmartDevices.Extensions.Transform.PanelLayoutVariants._ComponentDefinition
+	public class ComponentDefinition : ITypesContainer, ISubscriptions, IVersioned, AComponentUIModel, IVariablesContainer, AComponentDefinition, AUIElementContainer, SolneTo.SmartDevices.Extensions.Transform.Bindings._ComponentDefinition, SolneTo.SmartDevices.Extensions.Transform.PanelLayoutVariants._ComponentDefinition, SolneTo.SmartDevices.Extensions.Transform.AuxiliaryContext._ComponentDefinition, SolneTo.SmartDevices.Extensions.Transform.Preprocess.DataModel.IModelContainer
 	{
 		[JsonProperty(PropertyName = "Id")]
 		public virtual string Id { get; set; }
@@ -110,6 +110,12 @@ namespace Jalnora.Generators.Metadata.WWSD.Common
 
 		[JsonProperty(PropertyName = "NavigationStyle")]
 		public virtual NavigationStyleDefinition NavigationStyle { get; set; } = new NavigationStyleDefinition();
+
+		[JsonProperty(PropertyName = "ComponentUIModelContext")]
+		public virtual System.Collections.Hashtable ComponentUIModelContext { get; set; } = new System.Collections.Hashtable();
+
+		[JsonProperty(PropertyName = "PanelDataModel")]
+		public virtual List<SolneTo.SmartDevices.Extensions.Transform.Preprocess.DataModel.DataModelDefinition> PanelDataModel { get; set; } = new List<SolneTo.SmartDevices.Extensions.Transform.Preprocess.DataModel.DataModelDefinition>();
 	}
 
 	[JsonObject]

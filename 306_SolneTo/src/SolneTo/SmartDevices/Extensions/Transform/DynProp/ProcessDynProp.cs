@@ -1,5 +1,4 @@
-using SolneTo.CommonGenerator.Helpers;
-using SolneTo.Generator.Providers;
+using CommonGenerator.Helpers;
 using SolneTo.SmartDevices.Extensions.Transform.Bindings;
 using SolneTo.SmartDevices.Extensions.Transform.Preprocess.DataModel;
 using Jalnora.Generators;

@@ -1,7 +1,6 @@
 using Jalnora.Generators;
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using SolneTo.SmartDevices.Extensions.Transform.Meta;
 
 using System.Collections.Generic;
 using SolneTo.SmartDevices.Extensions.Transform.Preprocess.DataModel;

@@ -6,6 +6,7 @@ using System.Threading;
 using Antlr4.StringTemplate;
 using Jalnora.Generators;
 using Jalnora.Generators.Definitions;
+using SolneTo.SmartDevices.Extensions.Transform.Preprocess.DataModel;
 using Xunit;
 
 namespace Parts.Tests
@@ -115,6 +116,25 @@ namespace Parts.Tests
 			lines = new Lines();
 			Assert.False(Engine(dir, spec, new NamesModel("Customer"), lines).Generate("", null, new Dictionary<string, object>(), CancellationToken.None));
 			Assert.Contains(lines.All, l => l.StartsWith("error: ") && l.Contains("No.Such.Helper"));
+		}
+
+		// The smart-device metadata (306): a transform, made as the generator makes its transforms,
+		// gathers a panel's variables into the panel's local data model; a panel without variables
+		// gets none.
+		[Fact]
+		public void APanelsVariablesGoIntoItsLocalDataModel()
+		{
+			var panel = new Jalnora.Generators.Metadata.WWSD.Common.ComponentDefinition { FullName = "Customer" };
+			panel.Variables.Variable.Add(new Jalnora.Generators.Metadata.WWSD.Common.WWvariable { Name = "CustomerName", GeneratorType = "Character" });
+			var empty = new Jalnora.Generators.Metadata.WWSD.Common.ComponentDefinition { FullName = "Empty" };
+			foreach (var p in new[] { panel, empty })
+				Jalnora.Generators.Extensions.MetadataTransform.Create(typeof(CreateDataModel), null, null).Apply(p);
+
+			Assert.Equal("localModel", Assert.Single(panel.PanelDataModel).Name);
+			Assert.Equal("Character", CreateDataModel.FindInModel(panel, "CustomerName").GeneratorType);
+			Assert.Contains(panel.PanelUsedVars, v => v.Name == "localModel" && v.IsStateMember);
+			Assert.Empty(empty.PanelDataModel);
+			Assert.Empty(empty.PanelUsedVars);
 		}
 	}
 }

@@ -9,15 +9,9 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
-using GeneXus.Mail.Exchange;
-using GeneXus.Mail.MailKit;
 using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Notifications;
-using GeneXus.Notifications.Hub;
-using GeneXus.Notifications.Models;
-using GeneXus.Notifications.PNS;
-using GeneXus.Notifications.WebPush;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;
@@ -28,13 +22,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GxClasses.Web;
-using GxClasses.Web.BactIf;
-using GxWebProxyModel;
-using GxWebProxyModel.Auth;
-using GxWebProxyModel.Auth.AccessTokens;
-using GxWebProxyModel.Factory;
-using GxWebProxyModel.Local;
-using GxWebProxyModel.Remote;
 namespace Jalnora.NormeTra
 {
    /// <summary>

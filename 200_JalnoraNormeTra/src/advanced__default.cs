@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using Microsoft.Data.SqlClient;
 
 namespace Jalnora.NormeTra{
 	/// <summary>

@@ -19,8 +19,6 @@ using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Programs;
 using GeneXus.Http;
-using Jalnora.NormeTra.Common;
-using GeneXus.Programs.genexussecurity;
 namespace Jalnora.NormeTra {
    using System;
    using GeneXus.Procedure;
@@ -31,14 +29,12 @@ namespace Jalnora.NormeTra {
    using GeneXus.Web;
    using GeneXus.HttpHandlerFactory;
    using GeneXus.Reorg;
-   using GeneXus.Page;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
    using GeneXus.WebControls;
    using GeneXus.Encryption;
    using GeneXus.Http.Client;
-   using GeneXus.Deploy.AzureCloud;
    using System.Web.UI;
    using GeneXus.Application;
    using GeneXus.Services;

@@ -2,12 +2,9 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Mock;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Programs.genexussecurity;
 
 namespace Jalnora.NormeTra
 {

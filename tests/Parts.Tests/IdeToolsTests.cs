@@ -150,6 +150,50 @@ namespace Parts.Tests
 		}
 	
 
+		// Issue 24, the deployment tasks run by xbuild from a project file's UsingTask: 672's
+		// CreateJARManifest writes the Java deploy folder's manifest, 251's UpdateHostFile sets the
+		// route prefix of an Azure Functions deploy's bin/host.json.
+		private static string RunDeployTask(string dir, Type task, string attributes)
+		{
+			string project = Path.Combine(dir, "deploy.proj");
+			File.WriteAllText(project, "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\" DefaultTargets=\"Deploy\">" +
+				"<UsingTask TaskName=\"" + task.FullName + "\" AssemblyFile=\"" + task.Assembly.Location + "\" />" +
+				"<Target Name=\"Deploy\"><" + task.Name + " " + attributes + " /></Target></Project>");
+			ProcessStartInfo psi = new ProcessStartInfo("xbuild", "/nologo \"" + project + "\"");
+			psi.UseShellExecute = false;
+			psi.WorkingDirectory = dir;
+			psi.RedirectStandardOutput = psi.RedirectStandardError = true;
+			using (Process p = Process.Start(psi))
+			{
+				var err = p.StandardError.ReadToEndAsync();
+				string output = p.StandardOutput.ReadToEnd() + err.Result;
+				p.WaitForExit();
+				return output;
+			}
+		}
+
+		[Fact]
+		public void CreateJARManifest_NamesTheMainClassAndTheDeployFoldersJars()
+		{
+			string dir = ProgramRun.TempDir();
+			File.WriteAllText(Path.Combine(dir, "lib1.jar"), "");
+			Assert.Contains("Build succeeded", RunDeployTask(dir, typeof(EldeRen.Deploy.MSBuild.Tasks.CreateJARManifest),
+				"DeployFullPath=\"" + dir + "\" JavaPackageName=\"com.shop\" MainProgram=\"Main\" MainProgramQualified=\"Main\" JarFile=\"shop.jar\""));
+			Assert.Equal(new[] { "Manifest-Version: 1.0", "Main-Class: com.shop.amain", "Class-Path: shop.jar", "  lib1.jar" },
+				File.ReadAllLines(Path.Combine(dir, "manifest.txt")));
+		}
+
+		[Fact]
+		public void UpdateHostFile_SetsTheFunctionsRoutePrefix()
+		{
+			string dir = ProgramRun.TempDir();
+			Directory.CreateDirectory(Path.Combine(dir, "bin"));
+			File.WriteAllText(Path.Combine(dir, "bin", "host.json"), "{\"version\":\"2.0\",\"extensions\":{\"http\":{\"routePrefix\":\"api\"}}}");
+			Assert.Contains("Build succeeded", RunDeployTask(dir, typeof(EldeRen.AzureDeploy.Tasks.UpdateHostFile),
+				"DeployFullPath=\"" + dir + "\" FunctionRoutePrefix=\"shop\""));
+			Assert.Contains("\"routePrefix\": \"shop\"", File.ReadAllText(Path.Combine(dir, "bin", "host.json")));
+		}
+
 		// The build events (231, 489), joined as the IDE joins a package: the package manager's scan of
 		// the packages folder finds both assemblies by their Package attribute; the BL start
 		// (BLPackageChooser) loads the BuildEvents package, skips the UI one, and initializing it defines
@@ -181,6 +225,28 @@ namespace Parts.Tests
 		}
 
 		private class BuildEventsServices : Jalnora.Layers.Framework.GxServiceManager { }
+
+		// The Docker package (569), joined the same way: the scan of a packages folder holding its
+		// assembly finds it, the BL start loads "Docker" and initializes it.
+		[Fact]
+		public void DockerPackage_FoundByTheScanLoadedAndInitialized()
+		{
+			string dir = ProgramRun.TempDir();
+			string bin = Path.GetDirectoryName(typeof(IdeToolsTests).Assembly.Location);
+			File.Copy(Path.Combine(bin, "Elderen.Packages.Docker.dll"), Path.Combine(dir, "Elderen.Packages.Docker.dll"));
+			var loaded = new System.Collections.Generic.List<string>();
+			var services = new BuildEventsServices();
+			Jalnora.Architecture.Common.Services.Services.Provider = services;
+			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.BLPackageChooser();
+			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
+			manager.PackageLoaded += (name, id) => loaded.Add(name);
+			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
+			manager.LoadPackages(true, ref catalog);
+			manager.InitializePackages(services);
+
+			Assert.Equal(new[] { "Docker" }, loaded);
+			Assert.NotNull(manager.GetPackage(typeof(Elderen.Packages.Docker.DockerPackage).GUID));
+		}
 
 		// SyriZoMobile (697), from its start: with its client.exe.config it queues the deployment's actions
 		// and stops at the first, the connection to the device through ActiveSync, which this machine lacks.

@@ -18,6 +18,10 @@ namespace Jalnora.Common.Diagnostics
 		Hidden = 6,
 		// The level 197's licence note is shown with (ConnectivityHelper); no file gives its number.
 		ForceLeft = 7,
+		// The security scanner's actions of a rule (493: a finding that fails, a finding of medium
+		// severity); no file gives their numbers.
+		Fail = 8,
+		Medium = 9,
 		Message = Information
 	}
 }

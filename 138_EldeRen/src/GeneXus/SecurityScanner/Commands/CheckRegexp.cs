@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using GeneXus.SecurityScanner.Common;
-using GeneXus.SecurityScanner.Commands.Utils;
+using EldeRen.SecurityScanner.Commands.Utils;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Parts;

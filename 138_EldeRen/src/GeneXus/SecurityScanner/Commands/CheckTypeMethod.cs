@@ -8,7 +8,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using GeneXus.SecurityScanner.Common;
-using GeneXus.SecurityScanner.Commands.Utils;
+using EldeRen.SecurityScanner.Commands.Utils;
 
 namespace GeneXus.SecurityScanner.Commands
 {

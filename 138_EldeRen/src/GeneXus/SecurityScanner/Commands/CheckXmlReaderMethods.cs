@@ -6,7 +6,7 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using GeneXus.SecurityScanner.Common;
-using GeneXus.SecurityScanner.Commands.Utils;
+using EldeRen.SecurityScanner.Commands.Utils;
 
 namespace GeneXus.SecurityScanner.Commands
 {

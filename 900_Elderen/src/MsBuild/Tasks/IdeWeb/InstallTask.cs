@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Build.Framework;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.MsBuild.Common;
 using Jalnora.Architecture.Common.Descriptors;

@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Architecture.Common.Objects;

@@ -37,7 +37,7 @@ namespace GeneXus.SecurityScanner.Common.Services
 
             // In procedure mode a web panel is checked by source only and never reaches the master
             // page check below.
-            if (!isMasterPage && (obj is Procedure || obj is Transaction || obj is WebPanel))
+            if (!isMasterPage && (obj is Jalnora.Elderen.Common.Objects.Procedure || obj is Jalnora.Elderen.Common.Objects.Transaction || obj is WebPanel))
             {
                 // Embedded components without URL access cannot be requested directly, so they
                 // need no own check.

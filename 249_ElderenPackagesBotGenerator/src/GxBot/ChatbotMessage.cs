@@ -4,7 +4,6 @@ using Elderen.Packages.BotGenerator;
 using Elderen.Packages.BotGenerator.Helpers;
 using Elderen.Packages.BotGenerator.Resources;
 using Elderen.Packages.BotGenerator.Wrappers;
-using Google.Apis.Dialogflow.v2.Data;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,6 +2,7 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
+using Genexus = Jalnora.Elderen;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers
 {

@@ -19,13 +19,13 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
 				QueryObject queryObject = propertyValue as QueryObject;
 				switch (queryObject.QueryStructurePart.DefaultOutputFormat.OutputTypeResolved)
 				{
-				case OutputType.Card:
+				case OutputType.OutputTypeCard:
 					value = "Card";
 					break;
-				case OutputType.PivotTable:
+				case OutputType.OutputTypePivotTable:
 					value = "Pivot table";
 					break;
-				case OutputType.Table:
+				case OutputType.OutputTypeTable:
 					value = "Table";
 					break;
 				default:

@@ -25,10 +25,10 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
                     {
                         // Only NONE and SOLID are mapped; any other runtime style is shown as
                         // "None".
-                        case GXplorer.Common.Runtime.QueryElementBorderStyle.NONE:
+                        case QueryElementBorderStyle.None:
                             value = "None";
                             break;
-                        case GXplorer.Common.Runtime.QueryElementBorderStyle.SOLID:
+                        case QueryElementBorderStyle.Solid:
                             value = "Solid";
                             break;
                         default:

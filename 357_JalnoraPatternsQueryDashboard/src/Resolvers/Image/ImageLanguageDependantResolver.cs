@@ -1,6 +1,7 @@
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
+using Genexus = Jalnora.Elderen;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Image
 {

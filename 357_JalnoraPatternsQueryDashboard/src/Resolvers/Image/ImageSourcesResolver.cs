@@ -9,6 +9,7 @@ using System.IO;
 using Jalnora.Elderen.Common;
 using Jalnora.Common.Language;
 using Jalnora.Elderen.Common.Objects;
+using Genexus = Jalnora.Elderen;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Image
 {

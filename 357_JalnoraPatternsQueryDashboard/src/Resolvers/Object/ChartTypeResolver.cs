@@ -33,109 +33,109 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object
                     // enum names. Casing and wording differ between entries, for example "100%
                     // Stacked column" and "100% stacked bar", so each string has to match its
                     // allowed value exactly.
-                    case OutputType.Column:
+                    case OutputType.OutputTypeChartColumn:
                         value = "Column";
                         break;
-                    case OutputType.Column3D:
+                    case OutputType.OutputTypeChartColumn3D:
                         value = "Column 3D";
                         break;
-                    case OutputType.StackedColumn:
+                    case OutputType.OutputTypeChartStackedColumn:
                         value = "Stacked column";
                         break;
-                    case OutputType.StackedColumn3D:
+                    case OutputType.OutputTypeChartStackedColumn3D:
                         value = "Stacked column 3D";
                         break;
-                    case OutputType.Stacked100Column:
+                    case OutputType.OutputTypeChartStackedColumn100:
                         value = "100% Stacked column";
                         break;
-                    case OutputType.Bar:
+                    case OutputType.OutputTypeChartBar:
                         value = "Bar";
                         break;
-                    case OutputType.StackedBar:
+                    case OutputType.OutputTypeChartStackedBar:
                         value = "Stacked bar";
                         break;
-                    case OutputType.Stacked100Bar:
+                    case OutputType.OutputTypeChartStackedBar100:
                         value = "100% stacked bar";
                         break;
-                    case OutputType.Area:
+                    case OutputType.OutputTypeChartArea:
                         value = "Area";
                         break;
-                    case OutputType.StackedArea:
+                    case OutputType.OutputTypeChartStackedArea:
                         value = "Stacked area";
                         break;
-                    case OutputType.Stacked100Area:
+                    case OutputType.OutputTypeChartStackedArea100:
                         value = "100% stacked area";
                         break;
-                    case OutputType.AreaSmooth:
+                    case OutputType.OutputTypeChartSmoothArea:
                         value = "Smooth area";
                         break;
-                    case OutputType.AreaStep:
+                    case OutputType.OutputTypeChartStepArea:
                         value = "Step area";
                         break;
-                    case OutputType.Line:
+                    case OutputType.OutputTypeChartLine:
                         value = "Line";
                         break;
-                    case OutputType.StackedLine:
+                    case OutputType.OutputTypeChartStackedLine:
                         value = "Stacked line";
                         break;
-                    case OutputType.Stacked100Line:
+                    case OutputType.OutputTypeChartStackedLine100:
                         value = "100% stacked line";
                         break;
-                    case OutputType.LineSmooth:
+                    case OutputType.OutputTypeChartSmoothLine:
                         value = "Smooth line";
                         break;
-                    case OutputType.LineStep:
+                    case OutputType.OutputTypeChartStepLine:
                         value = "Step line";
                         break;
-                    case OutputType.Timeline:
+                    case OutputType.OutputTypeChartTimeline:
                         value = "Timeline";
                         break;
-                    case OutputType.TimelineSmooth:
+                    case OutputType.OutputTypeChartSmoothTimeline:
                         value = "Smooth timeline";
                         break;
-                    case OutputType.TimelineStep:
+                    case OutputType.OutputTypeChartStepTimeline:
                         value = "Step timeline";
                         break;
-                    case OutputType.SparkLine:
+                    case OutputType.OutputTypeChartSparkline:
                         value = "Sparkline";
                         break;
-                    case OutputType.Pie:
+                    case OutputType.OutputTypeChartPie:
                         value = "Pie";
                         break;
-                    case OutputType.Pie3D:
+                    case OutputType.OutputTypeChartPie3D:
                         value = "Pie 3D";
                         break;
-                    case OutputType.Doughnut:
+                    case OutputType.OutputTypeChartDoughnut:
                         value = "Doughnut";
                         break;
-                    case OutputType.Doughnut3D:
+                    case OutputType.OutputTypeChartDoughnut3D:
                         value = "Doughnut 3D";
                         break;
-                    case OutputType.LinearGauge:
+                    case OutputType.OutputTypeChartLinearGauge:
                         value = "Linear gauge";
                         break;
-                    case OutputType.CircularGauge:
+                    case OutputType.OutputTypeChartCircularGauge:
                         value = "Circular gauge";
                         break;
-                    case OutputType.Radar:
+                    case OutputType.OutputTypeChartRadar:
                         value = "Radar";
                         break;
-                    case OutputType.RadarFilled:
+                    case OutputType.OutputTypeChartFilledRadar:
                         value = "Filled radar";
                         break;
-                    case OutputType.PolarArea:
+                    case OutputType.OutputTypeChartPolarArea:
                         value = "Polar area";
                         break;
-                    case OutputType.Funnel:
+                    case OutputType.OutputTypeChartFunnel:
                         value = "Funnel";
                         break;
-                    case OutputType.Pyramid:
+                    case OutputType.OutputTypeChartPyramid:
                         value = "Pyramid";
                         break;
-                    case OutputType.ColumnLine:
+                    case OutputType.OutputTypeChartColumnLine:
                         value = "Column & Line";
                         break;
-                    case OutputType.ColumnLine3D:
+                    case OutputType.OutputTypeChartColumn3DLine:
                         value = "Column 3D & Line";
                         break;
                     // Output types with no chart here, such as table output, fall back to

@@ -28,7 +28,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object
 			// Both handlers assume the bag is a PropertyManager owned by element attributes; any
 			// other owner makes the cast yield null and the dereference throw.
 			PatternInstanceElement element = ((properties as PropertyManager).Owner as PatternInstanceElementAttributes).Element;
-			KBObject obj = properties.GetKBObject();
+			KBObject obj = ResolverHelper.GetKBObject(properties);
 
 			List<KBObject> objects = new List<KBObject>() { obj };
 

@@ -14,16 +14,16 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object
         /// </summary>
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
-            var kbObject = properties.GetKBObject();
+            var kbObject = ResolverHelper.GetKBObject(properties);
 
             if (kbObject is QueryObject)
             {
                 switch ((kbObject as QueryObject).QueryStructurePart.DefaultOutputFormat.OutputTypeResolved)
                 {
-                    case OutputType.Card: value = "Card"; break;
-                    case OutputType.Map: value = "Map"; break;
-                    case OutputType.PivotTable: value = "Pivot table"; break;
-                    case OutputType.Table: value = "Table"; break;
+                    case OutputType.OutputTypeCard: value = "Card"; break;
+                    case OutputType.OutputTypeMap: value = "Map"; break;
+                    case OutputType.OutputTypePivotTable: value = "Pivot table"; break;
+                    case OutputType.OutputTypeTable: value = "Table"; break;
                     // Every resolved output type not listed, such as the chart kinds, maps to
                     // "Chart".
                     default: value = "Chart"; break;

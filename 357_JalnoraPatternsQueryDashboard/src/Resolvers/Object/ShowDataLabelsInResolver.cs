@@ -13,13 +13,13 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object
         /// </summary>
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
-            var kbObject = properties.GetKBObject();
+            var kbObject = ResolverHelper.GetKBObject(properties);
 
             if (kbObject is QueryObject)
                 switch ((kbObject as QueryObject).QueryStructurePart.DefaultOutputFormat.ShowDataLabelsIn)
                 {
-                    case QueryOutputFormat.ShowDataLabelsPosition.ColumnsArea: value = "Columns area"; break;
-                    case QueryOutputFormat.ShowDataLabelsPosition.RowsArea: value = "Rows area"; break;
+                    case QueryOutputFormat.ShowDataLabelsPosition.Columns: value = "Columns area"; break;
+                    case QueryOutputFormat.ShowDataLabelsPosition.Rows: value = "Rows area"; break;
                     default: value = "Columns area"; break;
                 }
             else

@@ -13,7 +13,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object
 		{
 			// Title is copied as-is from the query's output format; non-query objects get an empty
 			// title.
-			var kbObject = properties.GetKBObject();
+			var kbObject = ResolverHelper.GetKBObject(properties);
 
 			if (kbObject is QueryObject)
 			{

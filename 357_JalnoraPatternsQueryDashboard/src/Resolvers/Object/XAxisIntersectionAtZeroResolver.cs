@@ -12,7 +12,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object
         /// </summary>
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
-            var kbObject = properties.GetKBObject();
+            var kbObject = ResolverHelper.GetKBObject(properties);
 
             if (kbObject is QueryObject)
             {

@@ -16,7 +16,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
         {
 			value = System.Drawing.Color.Empty;
 
-			var elem = properties.GetKBObjectItem();
+			var elem = ResolverHelper.GetKBObjectItem(properties);
 
 			if (elem is QueryElement)
 			{

@@ -18,7 +18,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
 			value = StylesCollection.NewCollection(typeof (ConditionalStyle));			
-			var elem = properties.GetKBObjectItem();
+			var elem = ResolverHelper.GetKBObjectItem(properties);
 
 			if (elem is QueryElement)
 			{

@@ -30,11 +30,11 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
             else
             {
                 value = "";
-                var elem = properties.GetKBObjectItem();
+                var elem = ResolverHelper.GetKBObjectItem(properties);
 
                 if (elem != null)
                 {
-                    GeneXusType geneXusType = GeneXusType.UnKnown;
+                    GeneXusType geneXusType = GeneXusType.Undefined;
                     if (elem is QueryElement)
                     {
                         geneXusType = (elem as QueryElement).DataType;

@@ -17,7 +17,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
 		public bool GetDefaultValue(IPropertyBag properties, out object value)
 		{
 			value = "";
-			var elem = properties.GetKBObjectItem();
+			var elem = ResolverHelper.GetKBObjectItem(properties);
 
 			if (elem != null)
 			{

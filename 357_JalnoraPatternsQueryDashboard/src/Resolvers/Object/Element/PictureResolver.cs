@@ -46,7 +46,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
 					else if (knowledgeBaseObject is SDTItem)
 					{
 						SDTItem sdtItem = knowledgeBaseObject as SDTItem;
-						value = sdtItem.GetPropertyValue("ATT_PICTURE");
+						value = sdtItem.GetPropertyValue<string>("ATT_PICTURE");
 					}
 				}
 			}

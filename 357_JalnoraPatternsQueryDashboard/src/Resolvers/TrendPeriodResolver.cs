@@ -26,34 +26,34 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
                 {
                         // The returned strings must match the property's listed choices exactly,
                         // because they are stored as text, not as the enum.
-                        case QueryOutputFormat.TrendPeriodOption.Always:
+                        case QueryOutputFormat.TrendPeriodOption.SinceTheBeginning:
                             value = "Since the beginning";
                             break;
-                        case QueryOutputFormat.TrendPeriodOption.Year:
+                        case QueryOutputFormat.TrendPeriodOption.LastYear:
                             value = "Last year";
                             break;
-                        case QueryOutputFormat.TrendPeriodOption.Semester:
+                        case QueryOutputFormat.TrendPeriodOption.LastSemester:
                             value = "Last semester";
                             break;
-                        case QueryOutputFormat.TrendPeriodOption.Quarter:
+                        case QueryOutputFormat.TrendPeriodOption.LastQuarter:
                             value = "Last quarter";
                             break;
-                        case QueryOutputFormat.TrendPeriodOption.Month:
+                        case QueryOutputFormat.TrendPeriodOption.LastMonth:
                             value = "Last month";
                             break;
-                        case QueryOutputFormat.TrendPeriodOption.Week:
+                        case QueryOutputFormat.TrendPeriodOption.LastWeek:
                             value = "Last week";
                             break;
-                        case QueryOutputFormat.TrendPeriodOption.Day:
+                        case QueryOutputFormat.TrendPeriodOption.LastDay:
                             value = "Last day";
                             break;
-                        case QueryOutputFormat.TrendPeriodOption.Hour:
+                        case QueryOutputFormat.TrendPeriodOption.LastHour:
                             value = "Last hour";
                             break;
-                        case QueryOutputFormat.TrendPeriodOption.Minute:
+                        case QueryOutputFormat.TrendPeriodOption.LastMinute:
                             value = "Last minute";
                             break;
-                        case QueryOutputFormat.TrendPeriodOption.Second:
+                        case QueryOutputFormat.TrendPeriodOption.LastSecond:
                             value = "Last second";
                             break;
                         // An unrecognised enum value, or an object that is not a query, falls back

@@ -13,6 +13,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;
+using PelnoDor.Programs;
 namespace GXflow.Programs {
    /// <summary>
    /// Returns a form element version's restriction values, grouped by restriction id.

@@ -18,7 +18,7 @@ namespace GXflow.Programs
    	/// </summary>
    	[XmlRoot(ElementName = "gxuiToolbar")]
 	[XmlType(TypeName =  "gxuiToolbar" , Namespace = "GXflow" )]
-	[XmlInclude (Type =  typeof(SdtgxuiButton) )]
+	[XmlInclude (typeof(SdtgxuiButton) )]
 	[SerializableAttribute()]
 	[XmlSerializerFormat]
    	public class SdtgxuiToolbar : GxUserType

@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Programs;
 using System;
 using System.Text;
- using GeneXus.Programs.gam.iImpl.@interface; //GAM
 namespace GXflow.Programs {
    /// <summary>
    /// Builds the SQL for two COUNT(*) queries over role-based document grants. Cursor 0 reads

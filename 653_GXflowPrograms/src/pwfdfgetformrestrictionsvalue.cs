@@ -8,6 +8,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using System;
 using System.Data.SqlClient;
+using PelnoDor.Programs;
 namespace GXflow.Programs
 {
 	/// <summary>

@@ -3,6 +3,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
+using GXflow.Programs;
 
 namespace PelnoDor.Programs
 {

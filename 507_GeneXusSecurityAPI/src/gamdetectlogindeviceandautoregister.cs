@@ -7,6 +7,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.Security.API;
 
    /// <summary>
    /// Detects whether the session's user is an existing auto-registered device user. If so, that

@@ -13,6 +13,7 @@ using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Mail;
 using GeneXus.Http.Server;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    public class gamotpvaliduserindb__gam : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {

@@ -11,6 +11,7 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using System;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace GeneXus.Security.API
 {

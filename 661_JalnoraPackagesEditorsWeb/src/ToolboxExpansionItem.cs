@@ -4,6 +4,7 @@ using Jalnora.Architecture.UI.Framework.Language;
 using Jalnora.Elderen.UI.Resources;
 namespace Jalnora.Packages.Editors.Web
 {
+    using Images = Jalnora.Elderen.UI.Resources.Images;
     internal class ToolboxExpansionItem : ToolboxItem
     {
         private readonly IExpansionEntry m_ExpansionEntry;

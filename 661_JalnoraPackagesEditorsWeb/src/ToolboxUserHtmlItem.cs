@@ -3,6 +3,7 @@ using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Elderen.UI.Resources;
 namespace Jalnora.Packages.Editors.Web
 {
+    using Images = Jalnora.Elderen.UI.Resources.Images;
     internal class ToolboxUserHtmlItem : ToolboxItem
     {
         private readonly string m_Html;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Jalnora.Architecture.Common.Comparer;
-using Jalnora.Architecture.UI.Framework.ImageManagement;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Services.Comparer;
 using Jalnora.Common.Properties;
@@ -11,6 +10,7 @@ using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.ExternalObject;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.UI.Resources;
+using Genexus = Jalnora.Elderen;
 
 namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
 {

@@ -7,6 +7,7 @@ using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Services;
+using Jalnora.Architecture.Common.Descriptors;
 
 namespace Jalnora.Packages.Elderen.UI.Services
 {

@@ -1,3 +1,4 @@
+using Jalnora.Common.Controls.Editors.CustomListView;
 namespace ListViewEx
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.IO;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
@@ -11,10 +10,11 @@ using System.Xml;
 using Jalnora.Packages.HelpGenerator.Options;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Packages.HelpGenerator.Resources;
-using Jalnora.Common.Collections.Generic;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.Packages.HelpGenerator
 {
+	using Language = Jalnora.Elderen.Common.Objects.Language;
 	/// <summary>
 	/// Reads an export file and copies each listed object's help text into that object's help
 	/// section for one language.

@@ -2,12 +2,10 @@ using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Framework;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Reference;
 using Jalnora.Common.Helpers;
 using Jalnora.Packages.HelpGenerator.Resources;
 using Jalnora.Common.Properties;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Jalnora.Elderen.Common;
 using ModelParts = Jalnora.Elderen.Common.ModelParts;
 using Entities = Jalnora.Elderen.Common.Entities;
+using Genexus = Jalnora.Elderen;
 
 namespace Jalnora.Packages.Editors.DataView.Common.Providers
 {

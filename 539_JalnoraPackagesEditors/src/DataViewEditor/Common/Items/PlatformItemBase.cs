@@ -4,6 +4,7 @@ using Jalnora.Common.Controls.Editors;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Editors.Common;
+using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Packages.Editors.DataViewEditor.Common.Items
 {

@@ -8,10 +8,10 @@ using Jalnora.Packages.HelpGenerator.Options.Types;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Common.Framework.Reference;
 
 namespace Jalnora.Packages.HelpGenerator.Options.Converters
 {
+	using Language = Jalnora.Elderen.Common.Objects.Language;
 	public class HelpGeneratorLanguageTypeConverter : TypeConverter
 	{
 		#region Override TypeConverter

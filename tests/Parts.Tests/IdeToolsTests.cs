@@ -248,6 +248,37 @@ namespace Parts.Tests
 			Assert.NotNull(manager.GetPackage(typeof(Elderen.Packages.Docker.DockerPackage).GUID));
 		}
 
+		// The security scanner package (398), joined the same way: the scan finds its assembly, the BL
+		// start loads "Security Scanner" and initializes it.
+		[Fact]
+		public void SecurityScannerPackage_FoundByTheScanLoadedAndInitialized()
+		{
+			string dir = ProgramRun.TempDir();
+			string bin = Path.GetDirectoryName(typeof(IdeToolsTests).Assembly.Location);
+			File.Copy(Path.Combine(bin, "EldeRen.Packages.SecurityScanner.BL.dll"), Path.Combine(dir, "EldeRen.Packages.SecurityScanner.BL.dll"));
+			var loaded = new System.Collections.Generic.List<string>();
+			var services = new BuildEventsServices();
+			Jalnora.Architecture.Common.Services.Services.Provider = services;
+			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.BLPackageChooser();
+			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
+			manager.PackageLoaded += (name, id) => loaded.Add(name);
+			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
+			manager.LoadPackages(true, ref catalog);
+			manager.InitializePackages(services);
+
+			Assert.Equal(new[] { "Security Scanner" }, loaded);
+			Assert.NotNull(manager.GetPackage(typeof(GeneXus.Packages.SecurityScanner.BL.Package).GUID));
+		}
+
+		// 174's SecurityScan task, run by xbuild from a project file with the rule sets folder beside its
+		// assembly: no scanner service is registered in the build, so no scan runs and the step passes.
+		[Fact]
+		public void SecurityScanTask_WithRuleSetsAndNoScanner_Succeeds()
+		{
+			Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(typeof(EldeRen.SecurityScanner.MsBuild.SecurityScan).Assembly.Location), "Security", "RuleSets"));
+			Assert.Contains("Build succeeded", RunDeployTask(ProgramRun.TempDir(), typeof(EldeRen.SecurityScanner.MsBuild.SecurityScan), "RuleSetsPath=\"rules\""));
+		}
+
 		// SyriZoMobile (697), from its start: with its client.exe.config it queues the deployment's actions
 		// and stops at the first, the connection to the device through ActiveSync, which this machine lacks.
 		[Fact]

@@ -3,9 +3,9 @@ using Microsoft.Build.Utilities;
 using Jalnora.MsBuild.Common;
 using CommonServices = Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers.IO;
-using EldeRen.SecurityScanner.Common.Services;
-using EldeRen.SecurityScanner.Common;
-using EldeRen.SecurityScanner.Common.Output;
+using GeneXus.SecurityScanner.Common.Services;
+using GeneXus.SecurityScanner.Common;
+using GeneXus.SecurityScanner.Common.Output;
 
 namespace EldeRen.SecurityScanner.MsBuild
 {

@@ -20,29 +20,29 @@ namespace Jalnora.Security.API
 			{
 				Object[] prmUSERAPPPRM2;
 				 prmUSERAPPPRM2 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("UserGUID",GeneXus.Data.GXType.Char,40,0) ,
-				new GeneXus.Data.ADO.ParDef("AppId",GeneXus.Data.GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("AppPrmGUID",GeneXus.Data.GXType.Char,40,0) ,
-				new GeneXus.Data.ADO.ParDef("UserAppPrmToken",GeneXus.Data.GXType.Char,254,0)
+				new GeneXus.Data.NTier.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
+				new GeneXus.Data.NTier.ParDef("UserGUID",GeneXus.Data.GXType.Char,40,0) ,
+				new GeneXus.Data.NTier.ParDef("AppId",GeneXus.Data.GXType.Int64,12,0) ,
+				new GeneXus.Data.NTier.ParDef("AppPrmGUID",GeneXus.Data.GXType.Char,40,0) ,
+				new GeneXus.Data.NTier.ParDef("UserAppPrmToken",GeneXus.Data.GXType.Char,254,0)
 				};
 				Object[] prmUSERAPPPRM3;
 				 prmUSERAPPPRM3 = new Object[] {
 				};
 				Object[] prmUSERAPPPRM4;
 				 prmUSERAPPPRM4 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("AppId",GeneXus.Data.GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("AppPrmGUID",GeneXus.Data.GXType.Char,40,0)
+				new GeneXus.Data.NTier.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
+				new GeneXus.Data.NTier.ParDef("AppId",GeneXus.Data.GXType.Int64,12,0) ,
+				new GeneXus.Data.NTier.ParDef("AppPrmGUID",GeneXus.Data.GXType.Char,40,0)
 				};
 				Object[] prmUSERAPPPRM5;
 				 prmUSERAPPPRM5 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("AppPrmName",GeneXus.Data.GXType.Char,254,0) ,
-				new GeneXus.Data.ADO.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("UserGUID",GeneXus.Data.GXType.Char,40,0) ,
-				new GeneXus.Data.ADO.ParDef("AppId",GeneXus.Data.GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("AppPrmGUID",GeneXus.Data.GXType.Char,40,0) ,
-				new GeneXus.Data.ADO.ParDef("UserAppPrmToken",GeneXus.Data.GXType.Char,254,0)
+				new GeneXus.Data.NTier.ParDef("AppPrmName",GeneXus.Data.GXType.Char,254,0) ,
+				new GeneXus.Data.NTier.ParDef("RepId",GeneXus.Data.GXType.Int32,9,0) ,
+				new GeneXus.Data.NTier.ParDef("UserGUID",GeneXus.Data.GXType.Char,40,0) ,
+				new GeneXus.Data.NTier.ParDef("AppId",GeneXus.Data.GXType.Int64,12,0) ,
+				new GeneXus.Data.NTier.ParDef("AppPrmGUID",GeneXus.Data.GXType.Char,40,0) ,
+				new GeneXus.Data.NTier.ParDef("UserAppPrmToken",GeneXus.Data.GXType.Char,254,0)
 				};
 				// Each parameter array must list its ParDefs in the same order as the ? markers in
 				// its SQL, so USERAPPPRM5 starts with AppPrmName, the SET value, before the five

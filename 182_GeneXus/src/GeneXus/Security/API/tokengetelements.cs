@@ -179,9 +179,9 @@ namespace GeneXus.Security.API {
 			if (def == null) {
 				Object[] prmP009Q2;
 				prmP009Q2 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("AV11CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("AV8Token__Applicationid",GeneXus.Data.GXType.Number,12,0) ,
-				new GeneXus.Data.ADO.ParDef("AV8Token__Guid",GeneXus.Data.GXType.Char,40,0){ChkEmpty=true}
+				new GeneXus.Data.NTier.ParDef("AV11CacheRepository__Id",GeneXus.Data.GXType.Int32,9,0) ,
+				new GeneXus.Data.NTier.ParDef("AV8Token__Applicationid",GeneXus.Data.GXType.Number,12,0) ,
+				new GeneXus.Data.NTier.ParDef("AV8Token__Guid",GeneXus.Data.GXType.Char,40,0){ChkEmpty=true}
 				};
 				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
 					new GeneXus.Data.NTier.ADO.CursorDef("P009Q2", "SELECT AppPrmTokenTypeGUID, AppId, RepId, AppPrmTokenEleName, AppPrmTokenEleDsc, AppPrmTokenEleWSHost, AppPrmTokenELWSName, AppPrmTokenEleOrder FROM AppPrmTokenTypeEle WHERE RepId = :AV11CacheRepository__Id and AppId = :AV8Token__Applicationid and AppPrmTokenTypeGUID = :AV8Token__Guid ORDER BY RepId, AppId, AppPrmTokenTypeGUID, AppPrmTokenEleOrder ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Q2,100, GxCacheFrequency.OFF ,false,false )

@@ -78,6 +78,11 @@ namespace GeneXus.Data.NTier
 			Store.Rollback();
 		}
 
+		public void commitDataStores(string callerName)
+		{
+			context.CommitDataStores(callerName, this);
+		}
+
 		public void readNext(int cursor)
 		{
 			((Cursor)cursors[cursor]).ReadNext(helper, cursor);

@@ -22,6 +22,10 @@ namespace GeneXus.Data.NTier
 		/// <summary>Rolls back the transaction of the store the provider's cursors run on.</summary>
 		void rollback(string callerName);
 
+		// Issue 14, for 499's userappprmloadredundancy:
+		/// <summary>Commits every data store of the context the provider runs in.</summary>
+		void commitDataStores(string callerName);
+
 		// Issue 14, for 771's agamgetversion:
 		/// <summary>Sets the program's handler of its cursors' database errors (see GeneXus.Data.GxErrorHandler).</summary>
 		void setErrorHandler(GeneXus.Data.GxErrorHandler handler);

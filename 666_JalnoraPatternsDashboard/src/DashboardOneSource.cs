@@ -8,7 +8,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Controls;
 using Jalnora.Elderen.Common.Parser.PEMDefinitions;
 using Jalnora.Elderen.Common.Parts.Providers;
-using static Jalnora.Elderen.Common.Services.ControlDefinition;
+using Jalnora.Elderen.Common.Services.ControlDefinition;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;

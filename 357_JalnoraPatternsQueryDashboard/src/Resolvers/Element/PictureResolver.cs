@@ -1,11 +1,13 @@
 using System;
 using Jalnora.Common.Properties;
+using Jalnora.GXplorer.Common.Constants;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.SDT;
 
+using Jalnora.Patterns.QueryDashboard.Constants;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
 {

@@ -1,8 +1,12 @@
 using System;
+using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Common.Properties;
 using Jalnora.GXplorer.Common.CustomTypes;
+using Jalnora.Elderen.Common.Objects.Properties;
+using Jalnora.Patterns.QueryDashboard.Constants;
+using Jalnora.Patterns.QueryDashboard.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.CustomTypes;

@@ -1,11 +1,14 @@
 using System.Collections.Generic;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
+using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
+using Jalnora.Patterns.QueryDashboard.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Elderen.Common.Objects;
+using Jalnora.Elderen.Common.Objects.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Patterns.QueryDashboard.Resources;
@@ -13,7 +16,9 @@ using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Resolvers;
 using Jalnora.GXplorer.Common;
 using Jalnora.GXplorer.Common.Objects;
+using Jalnora.Architecture.Common.Properties.Defaults;
 using Jalnora.Common.Language;
+using Jalnora.Common.Language.Util;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.Patterns.QueryDashboard.Helpers;
 

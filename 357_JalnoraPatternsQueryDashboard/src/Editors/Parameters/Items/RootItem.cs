@@ -1,3 +1,4 @@
+using Jalnora.Patterns.QueryDashboard.Designer.Helpers;
 using Jalnora.Common.Controls.Editors;
 using Jalnora.Patterns.QueryDashboard.Editors.Parameters;
 using Jalnora.Packages.Patterns.Objects;

@@ -15,7 +15,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
             value = DataSource.BorderStyleOptions.None.ToString();
-        	var elem = ResolverHelper.GetKBObjectItem(properties);
+        	var elem = properties.GetKBObjectItem();
 
 			if (elem is QueryElement)
 			{

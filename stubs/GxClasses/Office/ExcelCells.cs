@@ -27,6 +27,12 @@ namespace GeneXus.Office
 			return r == null ? null : r.GetCell(column) ?? (make ? r.CreateCell(column) : null);
 		}
 
+		/// <summary>The type of the cell's value: a formula's is that of its last result.</summary>
+		static CellType ValueType(ICell cell)
+		{
+			return cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+		}
+
 		void Each(Action<ICell> set)
 		{
 			ISheet sheet = document.Sheet;
@@ -46,7 +52,7 @@ namespace GeneXus.Office
 				ICell cell = First(false);
 				if (cell == null)
 					return string.Empty;
-				CellType type = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+				CellType type = ValueType(cell);
 				switch (type)
 				{
 					case CellType.String: return cell.StringCellValue;
@@ -66,7 +72,7 @@ namespace GeneXus.Office
 				ICell cell = First(false);
 				if (cell == null)
 					return 0;
-				CellType type = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+				CellType type = ValueType(cell);
 				if (type == CellType.Numeric)
 					return cell.NumericCellValue;
 				double value;
@@ -82,7 +88,7 @@ namespace GeneXus.Office
 				ICell cell = First(false);
 				if (cell == null)
 					return DateTime.MinValue;
-				CellType type = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+				CellType type = ValueType(cell);
 				return type == CellType.Numeric && DateUtil.IsValidExcelDate(cell.NumericCellValue) ? DateUtil.GetJavaDate(cell.NumericCellValue) : DateTime.MinValue;
 			}
 		}
@@ -92,11 +98,11 @@ namespace GeneXus.Office
 		{
 			set
 			{
+				IWorkbook workbook = document.Sheet.Workbook;
+				IFont font = workbook.CreateFont();
+				font.IsBold = value != 0;
 				Each(cell =>
 				{
-					IWorkbook workbook = cell.Sheet.Workbook;
-					IFont font = workbook.CreateFont();
-					font.IsBold = value != 0;
 					ICellStyle style = workbook.CreateCellStyle();
 					style.CloneStyleFrom(cell.CellStyle);
 					style.SetFont(font);

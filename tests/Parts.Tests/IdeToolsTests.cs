@@ -201,19 +201,9 @@ namespace Parts.Tests
 		[Fact]
 		public void BuildEventsPackage_FoundByTheScanAndInitialized_DefinesTheModelsBuildEventsProperty()
 		{
-			string dir = ProgramRun.TempDir();
-			string bin = Path.GetDirectoryName(typeof(IdeToolsTests).Assembly.Location);
-			foreach (string assembly in new[] { "Elderen.Packages.BuildEvents", "Elderen.Packages.BuildEvents.UI" })
-				File.Copy(Path.Combine(bin, assembly + ".dll"), Path.Combine(dir, assembly + ".dll"));
 			var loaded = new System.Collections.Generic.List<string>();
-			var services = new BuildEventsServices();
-			Jalnora.Architecture.Common.Services.Services.Provider = services;
-			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.BLPackageChooser();
-			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
-			manager.PackageLoaded += (name, id) => loaded.Add(name);
-			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
-			manager.LoadPackages(true, ref catalog);
-			manager.InitializePackages(services);
+			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog;
+			var manager = LoadAndInitializeBLPackages(loaded, out catalog, "Elderen.Packages.BuildEvents", "Elderen.Packages.BuildEvents.UI");
 
 			Assert.Equal(2, catalog.Packages.Count);
 			Assert.Equal(new[] { "BuildEvents" }, loaded);
@@ -226,23 +216,33 @@ namespace Parts.Tests
 
 		private class BuildEventsServices : Jalnora.Layers.Framework.GxServiceManager { }
 
-		// The Docker package (569), joined the same way: the scan of a packages folder holding its
-		// assembly finds it, the BL start loads "Docker" and initializes it.
-		[Fact]
-		public void DockerPackage_FoundByTheScanLoadedAndInitialized()
+		// The IDE's join of package assemblies: a packages folder holding them, scanned by the package
+		// manager; the BL start (BLPackageChooser) loads what it takes, naming each in loaded, and
+		// initializes them.
+		private static Jalnora.Layers.Framework.GeneralPackageManager LoadAndInitializeBLPackages(System.Collections.Generic.List<string> loaded, out Jalnora.Architecture.Common.Packages.PackagesCatalog catalog, params string[] assemblies)
 		{
 			string dir = ProgramRun.TempDir();
 			string bin = Path.GetDirectoryName(typeof(IdeToolsTests).Assembly.Location);
-			File.Copy(Path.Combine(bin, "Elderen.Packages.Docker.dll"), Path.Combine(dir, "Elderen.Packages.Docker.dll"));
-			var loaded = new System.Collections.Generic.List<string>();
+			foreach (string assembly in assemblies)
+				File.Copy(Path.Combine(bin, assembly + ".dll"), Path.Combine(dir, assembly + ".dll"));
 			var services = new BuildEventsServices();
 			Jalnora.Architecture.Common.Services.Services.Provider = services;
 			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.BLPackageChooser();
 			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
 			manager.PackageLoaded += (name, id) => loaded.Add(name);
-			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
+			catalog = null;
 			manager.LoadPackages(true, ref catalog);
 			manager.InitializePackages(services);
+			return manager;
+		}
+
+		// The Docker package (569), joined the same way: the scan of a packages folder holding its
+		// assembly finds it, the BL start loads "Docker" and initializes it.
+		[Fact]
+		public void DockerPackage_FoundByTheScanLoadedAndInitialized()
+		{
+			var loaded = new System.Collections.Generic.List<string>();
+			var manager = LoadAndInitializeBLPackages(loaded, out _, "Elderen.Packages.Docker");
 
 			Assert.Equal(new[] { "Docker" }, loaded);
 			Assert.NotNull(manager.GetPackage(typeof(Elderen.Packages.Docker.DockerPackage).GUID));
@@ -253,18 +253,8 @@ namespace Parts.Tests
 		[Fact]
 		public void SecurityScannerPackage_FoundByTheScanLoadedAndInitialized()
 		{
-			string dir = ProgramRun.TempDir();
-			string bin = Path.GetDirectoryName(typeof(IdeToolsTests).Assembly.Location);
-			File.Copy(Path.Combine(bin, "EldeRen.Packages.SecurityScanner.BL.dll"), Path.Combine(dir, "EldeRen.Packages.SecurityScanner.BL.dll"));
 			var loaded = new System.Collections.Generic.List<string>();
-			var services = new BuildEventsServices();
-			Jalnora.Architecture.Common.Services.Services.Provider = services;
-			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.BLPackageChooser();
-			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
-			manager.PackageLoaded += (name, id) => loaded.Add(name);
-			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
-			manager.LoadPackages(true, ref catalog);
-			manager.InitializePackages(services);
+			var manager = LoadAndInitializeBLPackages(loaded, out _, "EldeRen.Packages.SecurityScanner.BL");
 
 			Assert.Equal(new[] { "Security Scanner" }, loaded);
 			Assert.NotNull(manager.GetPackage(typeof(GeneXus.Packages.SecurityScanner.BL.Package).GUID));

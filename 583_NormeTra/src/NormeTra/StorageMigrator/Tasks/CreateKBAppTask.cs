@@ -3,7 +3,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Common;
-using Jalnora.Common.Framework.Transactions;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Udm.Framework;
 using Jalnora.Packages;

@@ -1,6 +1,5 @@
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Tracing;
-using NormeTra.StorageMigrator.Helpers.SQL;
 using NormeTra.StorageMigrator.Util;
 using System.Data.SqlClient;
 using UtilityHelper.Common;

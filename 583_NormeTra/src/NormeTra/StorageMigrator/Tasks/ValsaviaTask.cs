@@ -66,7 +66,7 @@ namespace NormeTra.StorageMigrator.Tasks
 					string curDir = System.IO.Path.Combine(Jalnora.Common.Helpers.IO.PathHelper.GetAssemblyDirectory(Assembly.GetExecutingAssembly()), @"..\BinGenexus");
 					string packagesDir = System.IO.Path.Combine(curDir, "packages");
 					ExceptionManager.ConfigurationFile = System.IO.Path.Combine(curDir, "MsBuild.exe.config");
-					Connector.StartBL(curDir, packagesDir, false, new WebPackageChooser());
+					Jalnora.Core.Connector.StartBL(curDir, packagesDir, false, new WebPackageChooser());
 					m_IsBLStarted = true;
 				}
 			}
@@ -123,7 +123,7 @@ namespace NormeTra.StorageMigrator.Tasks
 		protected void SetKB()
 		{
 			Jalnora.Architecture.Common.Objects.KnowledgeBase.OpenOptions options;
-			GeneXus.Server.Common.Services.Data.KBCatalogEntry kbe = GeneXus.Server.Common.Services.DorveLiaServices.Storage.CatalogInterop.GetByName(KBAlias);
+			NormeTra.Common.Catalog.KBCatalogEntry kbe = GeneXus.Server.Common.Services.DorveLiaServices.Storage.CatalogInterop.GetByName(KBAlias);
 			if (kbe != null)
 			{
 				options = new Jalnora.Architecture.Common.Objects.KnowledgeBase.OpenOptions(kbe.Location);

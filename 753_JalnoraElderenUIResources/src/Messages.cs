@@ -60,5 +60,18 @@ namespace Jalnora.Elderen.UI.Resources
 		{
 			return string.Format(Get("FormatStructureRootNameCellValue"), name);
 		}
+
+		// Read by 539's index member order items and data view platform cells, and 215's menu
+		// and data view structure and index diff helpers (from the resources of this class's name, which the tree does not
+		// hold, so they stay empty).
+		public static string AscendingOrderDescription { get { return Get("AscendingOrderDescription"); } }
+		public static string DataStoresNodeName { get { return Get("DataStoresNodeName"); } }
+		public static string DescendingOrderDescription { get { return Get("DescendingOrderDescription"); } }
+		public static string DescriptionColumnDescription { get { return Get("DescriptionColumnDescription"); } }
+		public static string ExternalNameColumnDescription { get { return Get("ExternalNameColumnDescription"); } }
+		public static string InternalNameColumnDescription { get { return Get("InternalNameColumnDescription"); } }
+		public static string MMCallType { get { return Get("MMCallType"); } }
+		public static string AttributeColumnDescription { get { return Get("AttributeColumnDescription"); } }
+		public static string OrderColumnDescription { get { return Get("OrderColumnDescription"); } }
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Jalnora.Architecture.UI.Framework.ImageManagement;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Services.Comparer;
 using Jalnora.Elderen.Common;
@@ -91,7 +90,7 @@ namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
 			// "Primary Key".
 			switch(index.IndexType)
 			{
-				case  IndexType.Duplicates:
+				case  IndexType.Duplicate:
 					return "Duplicate";
 				case  IndexType.Unique:
 					return "Unique";

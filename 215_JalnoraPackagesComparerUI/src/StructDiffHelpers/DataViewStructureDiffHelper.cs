@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Jalnora.Architecture.UI.Framework.ImageManagement;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.UI.Framework.Services.Comparer;
 using Jalnora.Elderen.Common.Objects;
@@ -59,7 +58,7 @@ namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
 			rootNode.Nodes.AddNode(compositionNode);
 			// Attributes are keyed by internal name, so renaming the internal name shows as remove
 			// plus add, while external name changes show as an edited value.
-			foreach(Jalnora.Elderen.Common.Parts.DataViewAttribute attribute in part.Attributes)
+			foreach(Jalnora.Elderen.Common.Objects.DataViewAttribute attribute in part.Attributes)
 			{
 				// Formula attributes get a separate icon so that a change between formula and
 				// plain attribute is visible even when the text columns match.

@@ -40,7 +40,7 @@ namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
                     new StructNode("MenuOption",
                         opId.ToString(),
                         GetData(option),
-                        GetImage(Architecture.Common.Descriptors.KBObjectDescriptor.Get(option.GenexusObject.Type))));
+                        GetImage(Architecture.Common.Descriptors.KBObjectDescriptor.Get(option.ElderenObject.Type))));
             }
 
             StructNodes nodes = new StructNodes();
@@ -53,7 +53,7 @@ namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
             // Order must match the columns Name, Description, CallType.
             return new string[]
             {
-                option.GenexusObject.GetName(option.Menu.Model),
+                option.ElderenObject.GetName(option.Menu.Model),
                 option.Description,
                 option.CallType.ToString()
             };

@@ -19,6 +19,9 @@ namespace GeneXus.Data.NTier.ADO
 
 		public int Status { get; protected set; }
 
+		/// <summary>The status at the end of the rows (643's DBAccess reads until it).</summary>
+		public const int EOF = 101;
+
 		protected DbCommand Command { get; private set; }
 
 		/// <summary>Runs the cursor on the store with the values the helper sets from parms.</summary>

@@ -12,7 +12,7 @@ using System.Text.RegularExpressions;
 
 namespace GeneXus.Data.NTier.ADO
 {
-	public class CursorDef
+	public class CursorDef : ICursorDef
 	{
 		public CursorDef(string name, string stmt, int errMask, params Object[] parmDefs)
 		{

@@ -18,6 +18,10 @@ namespace GeneXus.Data.NTier.ADO
 		{
 		}
 
+		public ForEachCursor(ICursorDef def) : this((CursorDef)def)
+		{
+		}
+
 		internal Object[] Buffers
 		{
 			set { buffers = value; }

@@ -9,3 +9,28 @@ namespace GeneXus.Procedure
 	{
 	}
 }
+
+namespace GeneXus.Procedure
+{
+	// The spelling of the older generators (issue 19's conversions and 281's procedures):
+	// [GXProcedure("<module>.<name>")] on the class, [assembly:GXProcedure(PgmName=..., IsMain=...)];
+	// kept beside GxProcedureAttribute, as a file of its own would differ from this one only in case.
+	[AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class, AllowMultiple = true)]
+	public sealed class GXProcedureAttribute : Attribute
+	{
+		public GXProcedureAttribute()
+		{
+		}
+
+		public GXProcedureAttribute(string pgmName)
+		{
+			PgmName = pgmName;
+		}
+
+		/// <summary>The procedure's name in its knowledge base.</summary>
+		public string PgmName { get; set; }
+
+		/// <summary>Whether the procedure is a main program.</summary>
+		public bool IsMain { get; set; }
+	}
+}

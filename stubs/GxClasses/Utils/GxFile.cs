@@ -44,6 +44,14 @@ namespace GeneXus.Utils
 			}
 		}
 
+		/// <summary>Renames (moves) the file to the name given, taken as a Source is, which becomes its
+		/// Source (321's pcaindexcon gives a blob file the extension of its stored name).</summary>
+		public void Rename(string name)
+		{
+			File.Move(GetAbsoluteName(), AbsoluteName(name));
+			Source = name;
+		}
+
 		/// <summary>
 		/// The file's name with its extension, without its folder (a backslash separates folders
 		/// too).

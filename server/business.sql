@@ -375,3 +375,11 @@ CREATE TABLE IF NOT EXISTS "JsonServiceSales" (
   "SSotProcesoFechaEnvio" timestamp,
   PRIMARY KEY ("tbCountry", "VELRANEXGrupoID", "SSotSucursalId", "SSotRecordId")
 );
+
+-- Marcas: the brands that 883's list and its Excel export (marcaswwexport) read, one row a brand.
+CREATE TABLE IF NOT EXISTS "Marcas" (
+  "MarcaCodigo" char(2) PRIMARY KEY,
+  "MarcaNombre" varchar(40),
+  "MarcaNombreCorto" varchar(15),
+  "MarcaEstado" smallint
+);

@@ -242,6 +242,56 @@ namespace Parts.Tests
 			}
 		}
 
+		// 883's brands export, as its list page calls it: the filters of the grid state the page keeps in
+		// the session narrow and order the rows (name starting with "K", by name), a filter line is
+		// written above the column titles, and each brand's status is written as its label.
+		[Fact]
+		public void TheBrandsExportWritesTheFilteredBrandsUnderTheirTitles()
+		{
+			string savedConfig = GeneXus.Configuration.Config.ConfigFileName;
+			string savedPath = GeneXus.Configuration.Preferences.ApplicationPath;
+			string dir = Path.Combine(Path.GetTempPath(), "marcaswwexport-" + Guid.NewGuid().ToString("N"));
+			GeneXus.Configuration.Config.ConfigFileName = Path.Combine(ProgramDir("appoicarga"), "appoicarga.exe.config");
+			GeneXus.Configuration.Preferences.ApplicationPath = dir;
+			try
+			{
+				using (var db = Open())
+				{
+					Sql(db, "DELETE FROM \"Marcas\"");
+					Sql(db, "INSERT INTO \"Marcas\" VALUES ('KI', 'Kia', 'KIA', 0), ('HY', 'Hyundai', 'HYU', 0), ('KA', 'Kaiser', 'KSR', 1)");
+				}
+				var context = new GeneXus.Application.GxContext();
+				var state = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState(context);
+				state.gxTpr_Orderedby = 1;
+				var filter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue(context);
+				filter.gxTpr_Name = "TFMARCANOMBRE";
+				filter.gxTpr_Value = "K";
+				state.gxTpr_Filtervalues.Add(filter, 0);
+				context.GetSession().Set("MarcasWWGridState", state.ToXml(false, true, "WWPGridState", ""));
+
+				string file, error;
+				new GeneXus.Programs.marcaswwexport(context).execute(out file, out error);
+				Assert.Equal("", error);
+				using (var stream = File.OpenRead(Path.Combine(dir, file)))
+				{
+					var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(stream).GetSheetAt(0);
+					Func<int, string> row = r => string.Join("|", sheet.GetRow(r - 1).Cells.Select(c => c.StringCellValue));
+					Assert.Equal("Nombre|K", row(2));
+					Assert.Equal("Codigo|Nombre|Nombre Corto|Estado", row(4));
+					Assert.Equal("KA|Kaiser|KSR|Bloqueado", row(5));
+					Assert.Equal("KI|Kia|KIA|Activo", row(6));
+					Assert.Null(sheet.GetRow(6));
+				}
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.ConfigFileName = savedConfig;
+				GeneXus.Configuration.Preferences.ApplicationPath = savedPath;
+				if (Directory.Exists(dir))
+					Directory.Delete(dir, true);
+			}
+		}
+
 		// 948's filter-data REST service, reached by its URL through the runtime's handler factory
 		// as server/start serves it: it asks for a signed-in user, so an anonymous call is refused.
 		[Fact]

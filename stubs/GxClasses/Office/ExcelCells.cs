@@ -78,6 +78,7 @@ namespace GeneXus.Office
 				double value;
 				return type == CellType.String && double.TryParse(cell.StringCellValue.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : 0;
 			}
+			set { Each(cell => cell.SetCellValue(value)); }
 		}
 
 		/// <summary>The cell's date; the empty date when it holds none.</summary>
@@ -96,19 +97,38 @@ namespace GeneXus.Office
 		/// <summary>Not 0: the cells' text is bold.</summary>
 		public int Bold
 		{
-			set
+			set { Font(font => font.IsBold = value != 0); }
+		}
+
+		/// <summary>Not 0: the cells' text is italic.</summary>
+		public int Italic
+		{
+			set { Font(font => font.IsItalic = value != 0); }
+		}
+
+		/// <summary>The colour of the cells' text, an index of the workbook's palette.</summary>
+		public int Color
+		{
+			set { Font(font => font.Color = (short)value); }
+		}
+
+		/// <summary>Gives the cells one font: the first cell's bold, italic and colour with the change made.</summary>
+		void Font(Action<IFont> change)
+		{
+			IWorkbook workbook = document.Sheet.Workbook;
+			IFont old = First(true).CellStyle.GetFont(workbook);
+			IFont font = workbook.CreateFont();
+			font.IsBold = old.IsBold;
+			font.IsItalic = old.IsItalic;
+			font.Color = old.Color;
+			change(font);
+			Each(cell =>
 			{
-				IWorkbook workbook = document.Sheet.Workbook;
-				IFont font = workbook.CreateFont();
-				font.IsBold = value != 0;
-				Each(cell =>
-				{
-					ICellStyle style = workbook.CreateCellStyle();
-					style.CloneStyleFrom(cell.CellStyle);
-					style.SetFont(font);
-					cell.CellStyle = style;
-				});
-			}
+				ICellStyle style = workbook.CreateCellStyle();
+				style.CloneStyleFrom(cell.CellStyle);
+				style.SetFont(font);
+				cell.CellStyle = style;
+			});
 		}
 	}
 }

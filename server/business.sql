@@ -383,3 +383,10 @@ CREATE TABLE IF NOT EXISTS "Marcas" (
   "MarcaNombreCorto" varchar(15),
   "MarcaEstado" smallint
 );
+
+-- INT_TipoCargos: the charge-type mapping that 853's list and its Excel export (int_tipocargoswwexport) read.
+CREATE TABLE IF NOT EXISTS "INT_TipoCargos" (
+  "INT_TipoCargoCodigo" smallint PRIMARY KEY,
+  "INT_TipoCargoOrigen" varchar(100),
+  "INT_TipoCargoDestino" char(10)
+);

@@ -390,3 +390,12 @@ CREATE TABLE IF NOT EXISTS "INT_TipoCargos" (
   "INT_TipoCargoOrigen" varchar(100),
   "INT_TipoCargoDestino" char(10)
 );
+
+-- RegionCiudadComuna: the communes by region and city that 936's page and 937's filter suggestions read.
+CREATE TABLE IF NOT EXISTS "RegionCiudadComuna" (
+  "RegionId" char(2) NOT NULL,
+  "CiudadId" char(3) NOT NULL,
+  "ComunaId" char(5) NOT NULL,
+  "ComunaDescripcion" varchar,
+  PRIMARY KEY ("RegionId", "CiudadId", "ComunaId")
+);

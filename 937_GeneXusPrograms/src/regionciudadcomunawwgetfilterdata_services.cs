@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Presentation;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

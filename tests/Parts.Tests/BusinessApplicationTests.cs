@@ -292,6 +292,42 @@ namespace Parts.Tests
 			}
 		}
 
+		// 937's filter suggestions of the communes list, as its REST service calls it: the regions of
+		// the communes that the grid state's "contains" filter on the description leaves, each with
+		// the number of its communes.
+		[Fact]
+		public void TheCommunesRegionSuggestionsCountTheFilteredCommunes()
+		{
+			string savedConfig = GeneXus.Configuration.Config.ConfigFileName;
+			GeneXus.Configuration.Config.ConfigFileName = Path.Combine(ProgramDir("appoicarga"), "appoicarga.exe.config");
+			try
+			{
+				using (var db = Open())
+				{
+					Sql(db, "DELETE FROM \"RegionCiudadComuna\"");
+					Sql(db, "INSERT INTO \"RegionCiudadComuna\" VALUES ('13', '131', '13101', 'Santiago'), ('13', '132', '13201', 'Puente Alto'), " +
+						"('05', '051', '05101', 'Valparaiso'), ('05', '051', '05109', 'Vina del Mar')");
+				}
+				var context = new GeneXus.Application.GxContext();
+				var state = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState(context);
+				var filter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter(context);
+				filter.gxTpr_Selected = "COMUNADESCRIPCION";
+				filter.gxTpr_Operator = 1;
+				filter.gxTpr_Value = "a";
+				state.gxTpr_Dynamicfilters.Add(filter, 0);
+				context.GetSession().Set("RegionCiudadComunaWWGridState", state.ToXml(false, true, "WWPGridState", ""));
+
+				string options, descriptions, counts;
+				new GeneXus.Programs.regionciudadcomunawwgetfilterdata(context).execute("Ddo_RegionId", "", "", out options, out descriptions, out counts);
+				Assert.Equal("[\"05\",\"13\"]", options);
+				Assert.Equal("[\"2\",\"1\"]", counts);
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.ConfigFileName = savedConfig;
+			}
+		}
+
 		// 948's filter-data REST service, reached by its URL through the runtime's handler factory
 		// as server/start serves it: it asks for a signed-in user, so an anonymous call is refused.
 		[Fact]

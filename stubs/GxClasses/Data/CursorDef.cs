@@ -93,6 +93,8 @@ namespace GeneXus.Data.NTier.ADO
 			// SQL Server's DATEADD(unit, number, date) is PostgreSQL's date plus that many units.
 			sql = Regex.Replace(sql, @"\bDATEADD\(\s*(\w+)\s*,\s*(\(?[^(),]+\)?)\s*,\s*([^(),]+?)\s*\)", m =>
 				"(CAST(" + m.Groups[3].Value + " AS timestamp) + CAST(" + m.Groups[2].Value + " AS integer) * interval '1 " + DateAddUnit(m.Groups[1].Value) + "')", RegexOptions.IgnoreCase);
+			// SQL Server's + of a text constant and a parameter ('%' + @value, the "contains" filters) is PostgreSQL's ||.
+			sql = Regex.Replace(sql, @"('[^']*')\s*\+\s*(@\w+)", "$1 || $2");
 			return updLock ? sql + " FOR UPDATE" : sql;
 		}
 

@@ -375,3 +375,27 @@ CREATE TABLE IF NOT EXISTS "JsonServiceSales" (
   "SSotProcesoFechaEnvio" timestamp,
   PRIMARY KEY ("tbCountry", "VELRANEXGrupoID", "SSotSucursalId", "SSotRecordId")
 );
+
+-- Marcas: the brands that 883's list and its Excel export (marcaswwexport) read, one row a brand.
+CREATE TABLE IF NOT EXISTS "Marcas" (
+  "MarcaCodigo" char(2) PRIMARY KEY,
+  "MarcaNombre" varchar(40),
+  "MarcaNombreCorto" varchar(15),
+  "MarcaEstado" smallint
+);
+
+-- INT_TipoCargos: the charge-type mapping that 853's list and its Excel export (int_tipocargoswwexport) read.
+CREATE TABLE IF NOT EXISTS "INT_TipoCargos" (
+  "INT_TipoCargoCodigo" smallint PRIMARY KEY,
+  "INT_TipoCargoOrigen" varchar(100),
+  "INT_TipoCargoDestino" char(10)
+);
+
+-- RegionCiudadComuna: the communes by region and city that 936's page and 937's filter suggestions read.
+CREATE TABLE IF NOT EXISTS "RegionCiudadComuna" (
+  "RegionId" char(2) NOT NULL,
+  "CiudadId" char(3) NOT NULL,
+  "ComunaId" char(5) NOT NULL,
+  "ComunaDescripcion" varchar,
+  PRIMARY KEY ("RegionId", "CiudadId", "ComunaId")
+);

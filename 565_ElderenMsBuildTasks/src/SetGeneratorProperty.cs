@@ -119,6 +119,13 @@ namespace Elderen.MsBuild.Tasks
 			return Resources.Messages.FormatGTM0028_GeneratorPropertySet(Generator);
 		}
 
+		// Not used by the overridden Execute, as in GetGeneratorProperty and ResetGeneratorProperty.
+		protected override bool GetPropertiesObject(KBModel model, out PropertiesObject obj)
+		{
+			obj = null;
+			return false;
+		}
+
 		internal const string GENERATOR_PROPERTY = "Generator";
 		internal const string DEFAULT_CATEGORY = "Default";
 

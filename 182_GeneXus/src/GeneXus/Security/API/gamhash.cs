@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Security;
+using SdtCryptographicHash = GXflow.Programs.SdtCryptographicHash;
 
 namespace GeneXus.Security.API
 {

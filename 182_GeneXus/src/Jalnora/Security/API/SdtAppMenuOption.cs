@@ -99,7 +99,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Appmnuoptid" )]
 		[XmlElement(ElementName = "Appmnuoptid"   )]
-		public string gxTpr_Appmnuoptid
+		public long gxTpr_Appmnuoptid
 		{
 			get {
 				return gxTv_SdtAppMenuOption_Appmnuoptid ;
@@ -151,7 +151,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Appmnuoptrelmnuid" )]
 		[XmlElement(ElementName = "Appmnuoptrelmnuid"   )]
-		public string gxTpr_Appmnuoptrelmnuid
+		public long gxTpr_Appmnuoptrelmnuid
 		{
 			get {
 				return gxTv_SdtAppMenuOption_Appmnuoptrelmnuid ;
@@ -261,11 +261,11 @@ namespace Jalnora.Security.API
 			gxTv_SdtAppMenuOption_Appmnuid = 0;
 			gxTv_SdtAppMenuOption_Appmnuoptdsc = "";
 			gxTv_SdtAppMenuOption_Appmnuoptguid = "";
-			gxTv_SdtAppMenuOption_Appmnuoptid = "";
+			gxTv_SdtAppMenuOption_Appmnuoptid = 0;
 			gxTv_SdtAppMenuOption_Appmnuoptname = "";
 			gxTv_SdtAppMenuOption_Appmnuoptorder = 0;
 			gxTv_SdtAppMenuOption_Appmnuoptrelappid = 0;
-			gxTv_SdtAppMenuOption_Appmnuoptrelmnuid = "";
+			gxTv_SdtAppMenuOption_Appmnuoptrelmnuid = 0;
 			gxTv_SdtAppMenuOption_Appmnuoptrelprmguid = "";
 			gxTv_SdtAppMenuOption_Appmnuoptrelprmpar = "";
 			gxTv_SdtAppMenuOption_Appmnuoptresource = "";
@@ -279,11 +279,11 @@ namespace Jalnora.Security.API
 		protected long gxTv_SdtAppMenuOption_Appmnuid ;
 		protected string gxTv_SdtAppMenuOption_Appmnuoptdsc ;
 		protected string gxTv_SdtAppMenuOption_Appmnuoptguid ;
-		protected string gxTv_SdtAppMenuOption_Appmnuoptid ;
+		protected long gxTv_SdtAppMenuOption_Appmnuoptid ;
 		protected string gxTv_SdtAppMenuOption_Appmnuoptname ;
 		protected int gxTv_SdtAppMenuOption_Appmnuoptorder ;
 		protected long gxTv_SdtAppMenuOption_Appmnuoptrelappid ;
-		protected string gxTv_SdtAppMenuOption_Appmnuoptrelmnuid ;
+		protected long gxTv_SdtAppMenuOption_Appmnuoptrelmnuid ;
 		protected string gxTv_SdtAppMenuOption_Appmnuoptrelprmguid ;
 		protected string gxTv_SdtAppMenuOption_Appmnuoptrelprmpar ;
 		protected string gxTv_SdtAppMenuOption_Appmnuoptresource ;

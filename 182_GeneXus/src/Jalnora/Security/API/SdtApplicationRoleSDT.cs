@@ -50,7 +50,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Datecreated" )]
 		[XmlElement(ElementName = "Datecreated"   )]
-		public string gxTpr_Datecreated
+		public DateTime gxTpr_Datecreated
 		{
 			get {
 				return gxTv_SdtApplicationRoleSDT_Datecreated ;
@@ -63,7 +63,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Dateupdated" )]
 		[XmlElement(ElementName = "Dateupdated"   )]
-		public string gxTpr_Dateupdated
+		public DateTime gxTpr_Dateupdated
 		{
 			get {
 				return gxTv_SdtApplicationRoleSDT_Dateupdated ;
@@ -116,16 +116,16 @@ namespace Jalnora.Security.API
 		public void initialize( )
 		{
 			gxTv_SdtApplicationRoleSDT_Applicationid = 0;
-			gxTv_SdtApplicationRoleSDT_Datecreated = "";
-			gxTv_SdtApplicationRoleSDT_Dateupdated = "";
+			gxTv_SdtApplicationRoleSDT_Datecreated = DateTime.MinValue;
+			gxTv_SdtApplicationRoleSDT_Dateupdated = DateTime.MinValue;
 			gxTv_SdtApplicationRoleSDT_Roleid = 0;
 			gxTv_SdtApplicationRoleSDT_Usercreated = "";
 			gxTv_SdtApplicationRoleSDT_Userupdated = "";
 		}
 
 		protected long gxTv_SdtApplicationRoleSDT_Applicationid ;
-		protected string gxTv_SdtApplicationRoleSDT_Datecreated ;
-		protected string gxTv_SdtApplicationRoleSDT_Dateupdated ;
+		protected DateTime gxTv_SdtApplicationRoleSDT_Datecreated ;
+		protected DateTime gxTv_SdtApplicationRoleSDT_Dateupdated ;
 		protected long gxTv_SdtApplicationRoleSDT_Roleid ;
 		protected string gxTv_SdtApplicationRoleSDT_Usercreated ;
 		protected string gxTv_SdtApplicationRoleSDT_Userupdated ;

@@ -143,6 +143,58 @@ namespace Jalnora.Security.API
 			}
 		}
 
+		[SoapElement(ElementName = "Auttypecredate" )]
+		[XmlElement(ElementName = "Auttypecredate"   )]
+		public DateTime gxTpr_Auttypecredate
+		{
+			get {
+				return gxTv_SdtAuthenticationType_Auttypecredate ;
+			}
+			set {
+				gxTv_SdtAuthenticationType_Auttypecredate = value;
+				SetDirty("Auttypecredate");
+			}
+		}
+
+		[SoapElement(ElementName = "Auttypecreuser" )]
+		[XmlElement(ElementName = "Auttypecreuser"   )]
+		public string gxTpr_Auttypecreuser
+		{
+			get {
+				return gxTv_SdtAuthenticationType_Auttypecreuser ;
+			}
+			set {
+				gxTv_SdtAuthenticationType_Auttypecreuser = value;
+				SetDirty("Auttypecreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "Auttypeupddate" )]
+		[XmlElement(ElementName = "Auttypeupddate"   )]
+		public DateTime gxTpr_Auttypeupddate
+		{
+			get {
+				return gxTv_SdtAuthenticationType_Auttypeupddate ;
+			}
+			set {
+				gxTv_SdtAuthenticationType_Auttypeupddate = value;
+				SetDirty("Auttypeupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "Auttypeupduser" )]
+		[XmlElement(ElementName = "Auttypeupduser"   )]
+		public string gxTpr_Auttypeupduser
+		{
+			get {
+				return gxTv_SdtAuthenticationType_Auttypeupduser ;
+			}
+			set {
+				gxTv_SdtAuthenticationType_Auttypeupduser = value;
+				SetDirty("Auttypeupduser");
+			}
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtAuthenticationType_Auttypedsc = "";
@@ -153,6 +205,10 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationType_Lng = new GXBaseCollection<SdtAuthenticationType_Language>(context, "AuthenticationType.Language", "GAM");
 			gxTv_SdtAuthenticationType_Prop = new GXBaseCollection<SdtAuthenticationType_Property>(context, "AuthenticationType.Property", "GAM");
 			gxTv_SdtAuthenticationType_Repid = 0;
+			gxTv_SdtAuthenticationType_Auttypecredate = DateTime.MinValue;
+			gxTv_SdtAuthenticationType_Auttypecreuser = "";
+			gxTv_SdtAuthenticationType_Auttypeupddate = DateTime.MinValue;
+			gxTv_SdtAuthenticationType_Auttypeupduser = "";
 		}
 
 		protected string gxTv_SdtAuthenticationType_Auttypedsc ;
@@ -163,5 +219,9 @@ namespace Jalnora.Security.API
 		protected GXBaseCollection<SdtAuthenticationType_Language> gxTv_SdtAuthenticationType_Lng ;
 		protected GXBaseCollection<SdtAuthenticationType_Property> gxTv_SdtAuthenticationType_Prop ;
 		protected int gxTv_SdtAuthenticationType_Repid ;
+		protected DateTime gxTv_SdtAuthenticationType_Auttypecredate ;
+		protected string gxTv_SdtAuthenticationType_Auttypecreuser ;
+		protected DateTime gxTv_SdtAuthenticationType_Auttypeupddate ;
+		protected string gxTv_SdtAuthenticationType_Auttypeupduser ;
 	}
 }

@@ -91,7 +91,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Isenable" )]
 		[XmlElement(ElementName = "Isenable"   )]
-		public string gxTpr_Isenable
+		public bool gxTpr_Isenable
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeAPIkeySDT_Isenable ;
@@ -147,7 +147,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeAPIkeySDT_Description = "";
 			gxTv_SdtAuthenticationTypeAPIkeySDT_Descriptions = "";
 			gxTv_SdtAuthenticationTypeAPIkeySDT_Functionid = "";
-			gxTv_SdtAuthenticationTypeAPIkeySDT_Isenable = "";
+			gxTv_SdtAuthenticationTypeAPIkeySDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeAPIkeySDT_Name = "";
 			gxTv_SdtAuthenticationTypeAPIkeySDT_Smallimagename = "";
 			gxTv_SdtAuthenticationTypeAPIkeySDT_Twofactorauthentication = new SdtTwoFactorAuthenticationSDT(context);
@@ -157,7 +157,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAuthenticationTypeAPIkeySDT_Description ;
 		protected string gxTv_SdtAuthenticationTypeAPIkeySDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeAPIkeySDT_Functionid ;
-		protected string gxTv_SdtAuthenticationTypeAPIkeySDT_Isenable ;
+		protected bool gxTv_SdtAuthenticationTypeAPIkeySDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeAPIkeySDT_Name ;
 		protected string gxTv_SdtAuthenticationTypeAPIkeySDT_Smallimagename ;
 		protected SdtTwoFactorAuthenticationSDT gxTv_SdtAuthenticationTypeAPIkeySDT_Twofactorauthentication ;

@@ -104,7 +104,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Isenable" )]
 		[XmlElement(ElementName = "Isenable"   )]
-		public string gxTpr_Isenable
+		public bool gxTpr_Isenable
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeAppleSDT_Isenable ;
@@ -148,7 +148,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeAppleSDT_Description = "";
 			gxTv_SdtAuthenticationTypeAppleSDT_Descriptions = "";
 			gxTv_SdtAuthenticationTypeAppleSDT_Impersonate = "";
-			gxTv_SdtAuthenticationTypeAppleSDT_Isenable = "";
+			gxTv_SdtAuthenticationTypeAppleSDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeAppleSDT_Name = "";
 			gxTv_SdtAuthenticationTypeAppleSDT_Smallimagename = "";
 		}
@@ -158,7 +158,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAuthenticationTypeAppleSDT_Description ;
 		protected string gxTv_SdtAuthenticationTypeAppleSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeAppleSDT_Impersonate ;
-		protected string gxTv_SdtAuthenticationTypeAppleSDT_Isenable ;
+		protected bool gxTv_SdtAuthenticationTypeAppleSDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeAppleSDT_Name ;
 		protected string gxTv_SdtAuthenticationTypeAppleSDT_Smallimagename ;
 	}

@@ -119,7 +119,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Isenable" )]
 		[XmlElement(ElementName = "Isenable"   )]
-		public string gxTpr_Isenable
+		public bool gxTpr_Isenable
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Isenable ;
@@ -177,7 +177,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Functionid = "";
 			gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Gamremoterest = "";
 			gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Impersonate = "";
-			gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Isenable = "";
+			gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Name = "";
 			gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Smallimagename = "";
 			gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Twofactorauthentication = new SdtTwoFactorAuthenticationSDT(context);
@@ -189,7 +189,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Functionid ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Gamremoterest ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Impersonate ;
-		protected string gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Isenable ;
+		protected bool gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Name ;
 		protected string gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Smallimagename ;
 		protected SdtTwoFactorAuthenticationSDT gxTv_SdtAuthenticationTypeGAMRemoteRestSDT_Twofactorauthentication ;

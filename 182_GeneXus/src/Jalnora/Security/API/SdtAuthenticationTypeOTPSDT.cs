@@ -106,7 +106,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Isenable" )]
 		[XmlElement(ElementName = "Isenable"   )]
-		public string gxTpr_Isenable
+		public bool gxTpr_Isenable
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeOTPSDT_Isenable ;
@@ -176,7 +176,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeOTPSDT_Descriptions = "";
 			gxTv_SdtAuthenticationTypeOTPSDT_Functionid = "";
 			gxTv_SdtAuthenticationTypeOTPSDT_Impersonate = "";
-			gxTv_SdtAuthenticationTypeOTPSDT_Isenable = "";
+			gxTv_SdtAuthenticationTypeOTPSDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeOTPSDT_Name = "";
 			gxTv_SdtAuthenticationTypeOTPSDT_Otp = "";
 			gxTv_SdtAuthenticationTypeOTPSDT_Smallimagename = "";
@@ -188,7 +188,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAuthenticationTypeOTPSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeOTPSDT_Functionid ;
 		protected string gxTv_SdtAuthenticationTypeOTPSDT_Impersonate ;
-		protected string gxTv_SdtAuthenticationTypeOTPSDT_Isenable ;
+		protected bool gxTv_SdtAuthenticationTypeOTPSDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeOTPSDT_Name ;
 		protected string gxTv_SdtAuthenticationTypeOTPSDT_Otp ;
 		protected string gxTv_SdtAuthenticationTypeOTPSDT_Smallimagename ;

@@ -91,7 +91,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Isenable" )]
 		[XmlElement(ElementName = "Isenable"   )]
-		public string gxTpr_Isenable
+		public bool gxTpr_Isenable
 		{
 			get {
 				return gxTv_SdtAuthenticationTypeWeChatSDT_Isenable ;
@@ -147,7 +147,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtAuthenticationTypeWeChatSDT_Description = "";
 			gxTv_SdtAuthenticationTypeWeChatSDT_Descriptions = "";
 			gxTv_SdtAuthenticationTypeWeChatSDT_Impersonate = "";
-			gxTv_SdtAuthenticationTypeWeChatSDT_Isenable = "";
+			gxTv_SdtAuthenticationTypeWeChatSDT_Isenable = false;
 			gxTv_SdtAuthenticationTypeWeChatSDT_Name = "";
 			gxTv_SdtAuthenticationTypeWeChatSDT_Smallimagename = "";
 			gxTv_SdtAuthenticationTypeWeChatSDT_Wechat = "";
@@ -157,7 +157,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAuthenticationTypeWeChatSDT_Description ;
 		protected string gxTv_SdtAuthenticationTypeWeChatSDT_Descriptions ;
 		protected string gxTv_SdtAuthenticationTypeWeChatSDT_Impersonate ;
-		protected string gxTv_SdtAuthenticationTypeWeChatSDT_Isenable ;
+		protected bool gxTv_SdtAuthenticationTypeWeChatSDT_Isenable ;
 		protected string gxTv_SdtAuthenticationTypeWeChatSDT_Name ;
 		protected string gxTv_SdtAuthenticationTypeWeChatSDT_Smallimagename ;
 		protected string gxTv_SdtAuthenticationTypeWeChatSDT_Wechat ;

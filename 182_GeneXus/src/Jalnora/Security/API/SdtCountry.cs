@@ -100,6 +100,45 @@ namespace Jalnora.Security.API
 			}
 		}
 
+		[SoapElement(ElementName = "Country_iso_3" )]
+		[XmlElement(ElementName = "Country_iso_3"   )]
+		public string gxTpr_Country_iso_3
+		{
+			get {
+				return gxTv_SdtCountry_Country_iso_3 ;
+			}
+			set {
+				gxTv_SdtCountry_Country_iso_3 = value;
+				SetDirty("Country_iso_3");
+			}
+		}
+
+		[SoapElement(ElementName = "Countrycredate" )]
+		[XmlElement(ElementName = "Countrycredate"   )]
+		public DateTime gxTpr_Countrycredate
+		{
+			get {
+				return gxTv_SdtCountry_Countrycredate ;
+			}
+			set {
+				gxTv_SdtCountry_Countrycredate = value;
+				SetDirty("Countrycredate");
+			}
+		}
+
+		[SoapElement(ElementName = "Countrycreuser" )]
+		[XmlElement(ElementName = "Countrycreuser"   )]
+		public string gxTpr_Countrycreuser
+		{
+			get {
+				return gxTv_SdtCountry_Countrycreuser ;
+			}
+			set {
+				gxTv_SdtCountry_Countrycreuser = value;
+				SetDirty("Countrycreuser");
+			}
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtCountry_Countryid = "";
@@ -107,6 +146,9 @@ namespace Jalnora.Security.API
 			gxTv_SdtCountry_Countryupddate = DateTime.MinValue;
 			gxTv_SdtCountry_Countryupduser = "";
 			gxTv_SdtCountry_Lng = new GXBaseCollection<SdtCountry_Language>(context, "Country.Language", "GAM");
+			gxTv_SdtCountry_Country_iso_3 = "";
+			gxTv_SdtCountry_Countrycredate = DateTime.MinValue;
+			gxTv_SdtCountry_Countrycreuser = "";
 		}
 
 		protected string gxTv_SdtCountry_Countryid ;
@@ -114,5 +156,8 @@ namespace Jalnora.Security.API
 		protected DateTime gxTv_SdtCountry_Countryupddate ;
 		protected string gxTv_SdtCountry_Countryupduser ;
 		protected GXBaseCollection<SdtCountry_Language> gxTv_SdtCountry_Lng ;
+		protected string gxTv_SdtCountry_Country_iso_3 ;
+		protected DateTime gxTv_SdtCountry_Countrycredate ;
+		protected string gxTv_SdtCountry_Countrycreuser ;
 	}
 }

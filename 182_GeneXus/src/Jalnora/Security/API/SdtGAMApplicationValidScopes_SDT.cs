@@ -47,7 +47,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Gam_user_data" )]
 		[XmlElement(ElementName = "Gam_user_data"   )]
-		public string gxTpr_Gam_user_data
+		public bool gxTpr_Gam_user_data
 		{
 			get {
 				return gxTv_SdtGAMApplicationValidScopes_SDT_Gam_user_data ;
@@ -61,10 +61,10 @@ namespace Jalnora.Security.API
 		public void initialize( )
 		{
 			gxTv_SdtGAMApplicationValidScopes_SDT_Custom = new GXBaseCollection<SdtGAMApplicationValidScopes_SDT_CustomItem>(context, "GAMApplicationValidScopes.SDT.CustomItem", "GAM");
-			gxTv_SdtGAMApplicationValidScopes_SDT_Gam_user_data = "";
+			gxTv_SdtGAMApplicationValidScopes_SDT_Gam_user_data = false;
 		}
 
 		protected GXBaseCollection<SdtGAMApplicationValidScopes_SDT_CustomItem> gxTv_SdtGAMApplicationValidScopes_SDT_Custom ;
-		protected string gxTv_SdtGAMApplicationValidScopes_SDT_Gam_user_data ;
+		protected bool gxTv_SdtGAMApplicationValidScopes_SDT_Gam_user_data ;
 	}
 }

@@ -118,7 +118,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Sessiontype" )]
 		[XmlElement(ElementName = "Sessiontype"   )]
-		public string gxTpr_Sessiontype
+		public int gxTpr_Sessiontype
 		{
 			get {
 				return gxTv_SdtGAMGetOauthAccessToken_IN_Sessiontype ;
@@ -163,7 +163,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtGAMGetOauthAccessToken_IN_Oauthtype = "";
 			gxTv_SdtGAMGetOauthAccessToken_IN_Repositoryssorest = "";
 			gxTv_SdtGAMGetOauthAccessToken_IN_Scope = "";
-			gxTv_SdtGAMGetOauthAccessToken_IN_Sessiontype = "";
+			gxTv_SdtGAMGetOauthAccessToken_IN_Sessiontype = 0;
 			gxTv_SdtGAMGetOauthAccessToken_IN_Username = "";
 			gxTv_SdtGAMGetOauthAccessToken_IN_Userpassword = "";
 		}
@@ -174,7 +174,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtGAMGetOauthAccessToken_IN_Oauthtype ;
 		protected string gxTv_SdtGAMGetOauthAccessToken_IN_Repositoryssorest ;
 		protected string gxTv_SdtGAMGetOauthAccessToken_IN_Scope ;
-		protected string gxTv_SdtGAMGetOauthAccessToken_IN_Sessiontype ;
+		protected int gxTv_SdtGAMGetOauthAccessToken_IN_Sessiontype ;
 		protected string gxTv_SdtGAMGetOauthAccessToken_IN_Username ;
 		protected string gxTv_SdtGAMGetOauthAccessToken_IN_Userpassword ;
 	}

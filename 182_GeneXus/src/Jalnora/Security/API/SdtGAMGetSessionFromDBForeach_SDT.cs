@@ -40,7 +40,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Applicationid" )]
 		[XmlElement(ElementName = "Applicationid"   )]
-		public string gxTpr_Applicationid
+		public long gxTpr_Applicationid
 		{
 			get {
 				return gxTv_SdtGAMGetSessionFromDBForeach_SDT_Applicationid ;
@@ -92,7 +92,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Sessionfromdbmode" )]
 		[XmlElement(ElementName = "Sessionfromdbmode"   )]
-		public string gxTpr_Sessionfromdbmode
+		public int gxTpr_Sessionfromdbmode
 		{
 			get {
 				return gxTv_SdtGAMGetSessionFromDBForeach_SDT_Sessionfromdbmode ;
@@ -144,7 +144,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Usethisrepositoryid" )]
 		[XmlElement(ElementName = "Usethisrepositoryid"   )]
-		public string gxTpr_Usethisrepositoryid
+		public int gxTpr_Usethisrepositoryid
 		{
 			get {
 				return gxTv_SdtGAMGetSessionFromDBForeach_SDT_Usethisrepositoryid ;
@@ -157,25 +157,25 @@ namespace Jalnora.Security.API
 
 		public void initialize( )
 		{
-			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Applicationid = "";
+			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Applicationid = 0;
 			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Externaltoken = "";
 			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Parenttoken = "";
 			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Returnsessionisexpired = false;
-			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Sessionfromdbmode = "";
+			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Sessionfromdbmode = 0;
 			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Token = "";
 			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Usecurrentrepository = false;
 			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Userguid = "";
-			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Usethisrepositoryid = "";
+			gxTv_SdtGAMGetSessionFromDBForeach_SDT_Usethisrepositoryid = 0;
 		}
 
-		protected string gxTv_SdtGAMGetSessionFromDBForeach_SDT_Applicationid ;
+		protected long gxTv_SdtGAMGetSessionFromDBForeach_SDT_Applicationid ;
 		protected string gxTv_SdtGAMGetSessionFromDBForeach_SDT_Externaltoken ;
 		protected string gxTv_SdtGAMGetSessionFromDBForeach_SDT_Parenttoken ;
 		protected bool gxTv_SdtGAMGetSessionFromDBForeach_SDT_Returnsessionisexpired ;
-		protected string gxTv_SdtGAMGetSessionFromDBForeach_SDT_Sessionfromdbmode ;
+		protected int gxTv_SdtGAMGetSessionFromDBForeach_SDT_Sessionfromdbmode ;
 		protected string gxTv_SdtGAMGetSessionFromDBForeach_SDT_Token ;
 		protected bool gxTv_SdtGAMGetSessionFromDBForeach_SDT_Usecurrentrepository ;
 		protected string gxTv_SdtGAMGetSessionFromDBForeach_SDT_Userguid ;
-		protected string gxTv_SdtGAMGetSessionFromDBForeach_SDT_Usethisrepositoryid ;
+		protected int gxTv_SdtGAMGetSessionFromDBForeach_SDT_Usethisrepositoryid ;
 	}
 }

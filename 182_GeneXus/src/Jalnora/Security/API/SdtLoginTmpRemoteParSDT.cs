@@ -40,7 +40,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Applicationid" )]
 		[XmlElement(ElementName = "Applicationid"   )]
-		public string gxTpr_Applicationid
+		public long gxTpr_Applicationid
 		{
 			get {
 				return gxTv_SdtLoginTmpRemoteParSDT_Applicationid ;
@@ -159,7 +159,7 @@ namespace Jalnora.Security.API
 
 		public void initialize( )
 		{
-			gxTv_SdtLoginTmpRemoteParSDT_Applicationid = "";
+			gxTv_SdtLoginTmpRemoteParSDT_Applicationid = 0;
 			gxTv_SdtLoginTmpRemoteParSDT_Clientid = "";
 			gxTv_SdtLoginTmpRemoteParSDT_Clienturl = "";
 			gxTv_SdtLoginTmpRemoteParSDT_Custom = new GXBaseCollection<SdtPropertySimpleSDT>(context, "PropertySimpleSDT", "GAM");
@@ -170,7 +170,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtLoginTmpRemoteParSDT_Type = "";
 		}
 
-		protected string gxTv_SdtLoginTmpRemoteParSDT_Applicationid ;
+		protected long gxTv_SdtLoginTmpRemoteParSDT_Applicationid ;
 		protected string gxTv_SdtLoginTmpRemoteParSDT_Clientid ;
 		protected string gxTv_SdtLoginTmpRemoteParSDT_Clienturl ;
 		protected GXBaseCollection<SdtPropertySimpleSDT> gxTv_SdtLoginTmpRemoteParSDT_Custom ;

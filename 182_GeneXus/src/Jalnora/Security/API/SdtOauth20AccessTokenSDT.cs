@@ -50,7 +50,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Expires_in" )]
 		[XmlElement(ElementName = "Expires_in"   )]
-		public string gxTpr_Expires_in
+		public int gxTpr_Expires_in
 		{
 			get {
 				return gxTv_SdtOauth20AccessTokenSDT_Expires_in ;
@@ -116,7 +116,7 @@ namespace Jalnora.Security.API
 		public void initialize( )
 		{
 			gxTv_SdtOauth20AccessTokenSDT_Access_token = "";
-			gxTv_SdtOauth20AccessTokenSDT_Expires_in = "";
+			gxTv_SdtOauth20AccessTokenSDT_Expires_in = 0;
 			gxTv_SdtOauth20AccessTokenSDT_Refresh_token = "";
 			gxTv_SdtOauth20AccessTokenSDT_Scope = "";
 			gxTv_SdtOauth20AccessTokenSDT_Token_type = "";
@@ -124,7 +124,7 @@ namespace Jalnora.Security.API
 		}
 
 		protected string gxTv_SdtOauth20AccessTokenSDT_Access_token ;
-		protected string gxTv_SdtOauth20AccessTokenSDT_Expires_in ;
+		protected int gxTv_SdtOauth20AccessTokenSDT_Expires_in ;
 		protected string gxTv_SdtOauth20AccessTokenSDT_Refresh_token ;
 		protected string gxTv_SdtOauth20AccessTokenSDT_Scope ;
 		protected string gxTv_SdtOauth20AccessTokenSDT_Token_type ;

@@ -60,7 +60,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Step" )]
 		[XmlElement(ElementName = "Step"   )]
-		public string gxTpr_Step
+		public int gxTpr_Step
 		{
 			get {
 				return gxTv_SdtOneTimePasswordSDT_Step ;
@@ -75,11 +75,11 @@ namespace Jalnora.Security.API
 		{
 			gxTv_SdtOneTimePasswordSDT_Code = "";
 			gxTv_SdtOneTimePasswordSDT_Isuserok = false;
-			gxTv_SdtOneTimePasswordSDT_Step = "";
+			gxTv_SdtOneTimePasswordSDT_Step = 0;
 		}
 
 		protected string gxTv_SdtOneTimePasswordSDT_Code ;
 		protected bool gxTv_SdtOneTimePasswordSDT_Isuserok ;
-		protected string gxTv_SdtOneTimePasswordSDT_Step ;
+		protected int gxTv_SdtOneTimePasswordSDT_Step ;
 	}
 }

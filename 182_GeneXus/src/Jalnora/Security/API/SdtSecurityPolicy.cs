@@ -76,7 +76,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Repid" )]
 		[XmlElement(ElementName = "Repid"   )]
-		public string gxTpr_Repid
+		public int gxTpr_Repid
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Repid ;
@@ -89,7 +89,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpolactsesperuser" )]
 		[XmlElement(ElementName = "Secpolactsesperuser"   )]
-		public string gxTpr_Secpolactsesperuser
+		public short gxTpr_Secpolactsesperuser
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpolactsesperuser ;
@@ -102,7 +102,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpolamocharnumericpwd" )]
 		[XmlElement(ElementName = "Secpolamocharnumericpwd"   )]
-		public string gxTpr_Secpolamocharnumericpwd
+		public short gxTpr_Secpolamocharnumericpwd
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpolamocharnumericpwd ;
@@ -115,7 +115,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpolamocharspecialpwd" )]
 		[XmlElement(ElementName = "Secpolamocharspecialpwd"   )]
-		public string gxTpr_Secpolamocharspecialpwd
+		public short gxTpr_Secpolamocharspecialpwd
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpolamocharspecialpwd ;
@@ -128,7 +128,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpolamocharuppercasepwd" )]
 		[XmlElement(ElementName = "Secpolamocharuppercasepwd"   )]
-		public string gxTpr_Secpolamocharuppercasepwd
+		public short gxTpr_Secpolamocharuppercasepwd
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpolamocharuppercasepwd ;
@@ -141,7 +141,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpolamohispwd" )]
 		[XmlElement(ElementName = "Secpolamohispwd"   )]
-		public string gxTpr_Secpolamohispwd
+		public short gxTpr_Secpolamohispwd
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpolamohispwd ;
@@ -154,7 +154,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpolfrecminchangepwd" )]
 		[XmlElement(ElementName = "Secpolfrecminchangepwd"   )]
-		public string gxTpr_Secpolfrecminchangepwd
+		public short gxTpr_Secpolfrecminchangepwd
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpolfrecminchangepwd ;
@@ -193,7 +193,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpolminlenpwd" )]
 		[XmlElement(ElementName = "Secpolminlenpwd"   )]
-		public string gxTpr_Secpolminlenpwd
+		public short gxTpr_Secpolminlenpwd
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpolminlenpwd ;
@@ -219,7 +219,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpoloauthtokenexpire" )]
 		[XmlElement(ElementName = "Secpoloauthtokenexpire"   )]
-		public string gxTpr_Secpoloauthtokenexpire
+		public int gxTpr_Secpoloauthtokenexpire
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpoloauthtokenexpire ;
@@ -232,7 +232,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpoloauthtokenmaxrenew" )]
 		[XmlElement(ElementName = "Secpoloauthtokenmaxrenew"   )]
-		public string gxTpr_Secpoloauthtokenmaxrenew
+		public short gxTpr_Secpoloauthtokenmaxrenew
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpoloauthtokenmaxrenew ;
@@ -245,7 +245,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpolperchgpwd" )]
 		[XmlElement(ElementName = "Secpolperchgpwd"   )]
-		public string gxTpr_Secpolperchgpwd
+		public short gxTpr_Secpolperchgpwd
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpolperchgpwd ;
@@ -258,7 +258,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Secpolsestimeout" )]
 		[XmlElement(ElementName = "Secpolsestimeout"   )]
-		public string gxTpr_Secpolsestimeout
+		public short gxTpr_Secpolsestimeout
 		{
 			get {
 				return gxTv_SdtSecurityPolicy_Secpolsestimeout ;
@@ -273,39 +273,39 @@ namespace Jalnora.Security.API
 		{
 			gxTv_SdtSecurityPolicy_Lng = new GXBaseCollection<SdtSecurityPolicy_Language>(context, "SecurityPolicy.Language", "GAM");
 			gxTv_SdtSecurityPolicy_Prop = new GXBaseCollection<SdtSecurityPolicy_Property>(context, "SecurityPolicy.Property", "GAM");
-			gxTv_SdtSecurityPolicy_Repid = "";
-			gxTv_SdtSecurityPolicy_Secpolactsesperuser = "";
-			gxTv_SdtSecurityPolicy_Secpolamocharnumericpwd = "";
-			gxTv_SdtSecurityPolicy_Secpolamocharspecialpwd = "";
-			gxTv_SdtSecurityPolicy_Secpolamocharuppercasepwd = "";
-			gxTv_SdtSecurityPolicy_Secpolamohispwd = "";
-			gxTv_SdtSecurityPolicy_Secpolfrecminchangepwd = "";
+			gxTv_SdtSecurityPolicy_Repid = 0;
+			gxTv_SdtSecurityPolicy_Secpolactsesperuser = 0;
+			gxTv_SdtSecurityPolicy_Secpolamocharnumericpwd = 0;
+			gxTv_SdtSecurityPolicy_Secpolamocharspecialpwd = 0;
+			gxTv_SdtSecurityPolicy_Secpolamocharuppercasepwd = 0;
+			gxTv_SdtSecurityPolicy_Secpolamohispwd = 0;
+			gxTv_SdtSecurityPolicy_Secpolfrecminchangepwd = 0;
 			gxTv_SdtSecurityPolicy_Secpolguid = "";
 			gxTv_SdtSecurityPolicy_Secpolid = 0;
-			gxTv_SdtSecurityPolicy_Secpolminlenpwd = "";
+			gxTv_SdtSecurityPolicy_Secpolminlenpwd = 0;
 			gxTv_SdtSecurityPolicy_Secpolname = "";
-			gxTv_SdtSecurityPolicy_Secpoloauthtokenexpire = "";
-			gxTv_SdtSecurityPolicy_Secpoloauthtokenmaxrenew = "";
-			gxTv_SdtSecurityPolicy_Secpolperchgpwd = "";
-			gxTv_SdtSecurityPolicy_Secpolsestimeout = "";
+			gxTv_SdtSecurityPolicy_Secpoloauthtokenexpire = 0;
+			gxTv_SdtSecurityPolicy_Secpoloauthtokenmaxrenew = 0;
+			gxTv_SdtSecurityPolicy_Secpolperchgpwd = 0;
+			gxTv_SdtSecurityPolicy_Secpolsestimeout = 0;
 		}
 
 		protected GXBaseCollection<SdtSecurityPolicy_Language> gxTv_SdtSecurityPolicy_Lng ;
 		protected GXBaseCollection<SdtSecurityPolicy_Property> gxTv_SdtSecurityPolicy_Prop ;
-		protected string gxTv_SdtSecurityPolicy_Repid ;
-		protected string gxTv_SdtSecurityPolicy_Secpolactsesperuser ;
-		protected string gxTv_SdtSecurityPolicy_Secpolamocharnumericpwd ;
-		protected string gxTv_SdtSecurityPolicy_Secpolamocharspecialpwd ;
-		protected string gxTv_SdtSecurityPolicy_Secpolamocharuppercasepwd ;
-		protected string gxTv_SdtSecurityPolicy_Secpolamohispwd ;
-		protected string gxTv_SdtSecurityPolicy_Secpolfrecminchangepwd ;
+		protected int gxTv_SdtSecurityPolicy_Repid ;
+		protected short gxTv_SdtSecurityPolicy_Secpolactsesperuser ;
+		protected short gxTv_SdtSecurityPolicy_Secpolamocharnumericpwd ;
+		protected short gxTv_SdtSecurityPolicy_Secpolamocharspecialpwd ;
+		protected short gxTv_SdtSecurityPolicy_Secpolamocharuppercasepwd ;
+		protected short gxTv_SdtSecurityPolicy_Secpolamohispwd ;
+		protected short gxTv_SdtSecurityPolicy_Secpolfrecminchangepwd ;
 		protected string gxTv_SdtSecurityPolicy_Secpolguid ;
 		protected int gxTv_SdtSecurityPolicy_Secpolid ;
-		protected string gxTv_SdtSecurityPolicy_Secpolminlenpwd ;
+		protected short gxTv_SdtSecurityPolicy_Secpolminlenpwd ;
 		protected string gxTv_SdtSecurityPolicy_Secpolname ;
-		protected string gxTv_SdtSecurityPolicy_Secpoloauthtokenexpire ;
-		protected string gxTv_SdtSecurityPolicy_Secpoloauthtokenmaxrenew ;
-		protected string gxTv_SdtSecurityPolicy_Secpolperchgpwd ;
-		protected string gxTv_SdtSecurityPolicy_Secpolsestimeout ;
+		protected int gxTv_SdtSecurityPolicy_Secpoloauthtokenexpire ;
+		protected short gxTv_SdtSecurityPolicy_Secpoloauthtokenmaxrenew ;
+		protected short gxTv_SdtSecurityPolicy_Secpolperchgpwd ;
+		protected short gxTv_SdtSecurityPolicy_Secpolsestimeout ;
 	}
 }

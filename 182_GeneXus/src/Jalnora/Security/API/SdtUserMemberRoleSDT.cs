@@ -35,7 +35,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Datecreated" )]
 		[XmlElement(ElementName = "Datecreated"   )]
-		public string gxTpr_Datecreated
+		public DateTime gxTpr_Datecreated
 		{
 			get {
 				return gxTv_SdtUserMemberRoleSDT_Datecreated ;
@@ -87,13 +87,13 @@ namespace Jalnora.Security.API
 
 		public void initialize( )
 		{
-			gxTv_SdtUserMemberRoleSDT_Datecreated = "";
+			gxTv_SdtUserMemberRoleSDT_Datecreated = DateTime.MinValue;
 			gxTv_SdtUserMemberRoleSDT_Roleid = 0;
 			gxTv_SdtUserMemberRoleSDT_Usercreated = "";
 			gxTv_SdtUserMemberRoleSDT_Userguid = "";
 		}
 
-		protected string gxTv_SdtUserMemberRoleSDT_Datecreated ;
+		protected DateTime gxTv_SdtUserMemberRoleSDT_Datecreated ;
 		protected long gxTv_SdtUserMemberRoleSDT_Roleid ;
 		protected string gxTv_SdtUserMemberRoleSDT_Usercreated ;
 		protected string gxTv_SdtUserMemberRoleSDT_Userguid ;

@@ -8,6 +8,7 @@ using System.ServiceModel;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Security;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    /// <summary>

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Objects;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using SdtCryptographicHash = GXflow.Programs.SdtCryptographicHash;
 namespace Jalnora.Security.API
 {
    /// <summary>

@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    /// <summary>

@@ -7,6 +7,7 @@ namespace Jalnora.Security.API
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using System.Xml.Serialization;
+	using GeneXus.Programs.genexussecuritycommon;
 	/// <summary>
 	/// GeneXus Security (GAM)
 	/// </summary>

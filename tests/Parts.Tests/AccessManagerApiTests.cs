@@ -60,5 +60,18 @@ namespace Parts.Tests
             Assert.Contains("SYSPAR", output);
             Assert.DoesNotContain("version:", output);
         }
+
+        // 182's gamhash, over 433's SdtCryptographicHash: encryption "sh5" gives the SHA-512 of the text (Base64, one
+        // line); "rs2" and any other code give no hash.
+        [Fact]
+        public void Hash_Sh5IsSha512AndOtherCodesGiveNothing()
+        {
+            string expected;
+            using (var sha = System.Security.Cryptography.SHA512.Create())
+                expected = Convert.ToBase64String(sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes("pässword")));
+            Assert.Equal(expected, new gamhash(new GxContext()).executeUdp("sh5", "pässword"));
+            Assert.Equal("", new gamhash(new GxContext()).executeUdp("rs2", "pässword"));
+            Assert.Equal("", new gamhash(new GxContext()).executeUdp("SH5", "pässword"));
+        }
     }
 }

@@ -115,16 +115,16 @@ namespace GeneXus.Security.API{
       public override void initialize( )
       {
          AV9URL = "";
-         AV13Error = new GeneXus.Security.API.SdtErrorSDT(context);
-         AV12Errors = new GXBaseCollection<GeneXus.Security.API.SdtErrorSDT>( context, "ErrorSDT", "genexus.security");
+         AV13Error = new Jalnora.Security.API.SdtErrorSDT(context);
+         AV12Errors = new GXBaseCollection<Jalnora.Security.API.SdtErrorSDT>( context, "ErrorSDT", "genexus.security");
       }
 
       private bool AV14isOk ;
       private string AV9URL ;
       private SdtCacheRepository AV10CacheRepository ;
       private SdtApplicationSDT AV8Application ;
-      private GeneXus.Security.API.SdtErrorSDT AV13Error ;
-      private GXBaseCollection<GeneXus.Security.API.SdtErrorSDT> AV12Errors ;
+      private Jalnora.Security.API.SdtErrorSDT AV13Error ;
+      private GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> AV12Errors ;
       private bool aP2_isOk ;
    }
 

@@ -205,6 +205,45 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>The object the application's home goes to (110's GAMApplication.HomeObject).</summary>
+      public string gxTpr_Homeobject
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Homeobject ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Homeobject = value;
+         }
+
+      }
+
+      /// <summary>The id of the application's main menu (110's GAMApplication.MainMenuId).</summary>
+      public long gxTpr_Mainmenuid
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Mainmenuid ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Mainmenuid = value;
+         }
+
+      }
+
+      /// <summary>The object of the account activation URL (the application property AccountActivationObject, which getallapplications reads).</summary>
+      public string gxTpr_Accountactivationobject
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Accountactivationobject ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Accountactivationobject = value;
+         }
+
+      }
+
       protected bool gxTv_SdtApplicationSDT_Useabsoluteurlbyenvironment ;
       protected string gxTv_SdtApplicationSDT_Logoutobject ;
       protected string gxTv_SdtApplicationSDT_Clientsinglelogoutcustomurlsslo ;
@@ -220,5 +259,8 @@ namespace Jalnora.Security.API
       protected GXBaseCollection<SdtApplicationLanguageSDT> gxTv_SdtApplicationSDT_Languages ;
       protected bool gxTv_SdtApplicationSDT_Apikeyenable ;
       protected bool gxTv_SdtApplicationSDT_Clientallowremoterestauthentication ;
+      protected string gxTv_SdtApplicationSDT_Homeobject = "" ;
+      protected long gxTv_SdtApplicationSDT_Mainmenuid ;
+      protected string gxTv_SdtApplicationSDT_Accountactivationobject = "" ;
    }
 }

@@ -365,7 +365,7 @@ namespace Jalnora.Generators.Extensions
         /// Limits traversal to the tool's own model types. A type with no namespace makes
         /// t.Namespace null and throws here.
         /// </summary>
-        protected Boolean CanApplyTransform(Type t)
+        protected virtual Boolean CanApplyTransform(Type t)
         {
             return t.Namespace.StartsWith("SolneTo");
         }

@@ -2,12 +2,10 @@ using System;
 using Jalnora.Core;
 using Jalnora.Generators;
 using Jalnora.Generators.Extensions;
-using Jalnora.Generators.Metadata.Common;
 using Jalnora.Generators.Metadata.WWSD.Common;
 using SolneTo.SmartDevices.Extensions.Transform.UIModel;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Generators.Metadata.GX.Common;
 
 namespace SolneTo.SmartDevices.Extensions.Transform
 {

@@ -94,6 +94,13 @@ namespace SolneTo.SmartDevices.Extensions
 			return pExp;
 		}
 
+		// Written from its callers (NormalizeDPPropertiesExpressions): a data provider's or a business
+		// component's data property, read by its own name with the type the expression already had.
+		public static PropertyExpression CreatePropertyExpression_DP(string name, GeneratorType generatorType, Expression target)
+		{
+			return CreatePropertyExpression(name, generatorType, target);
+		}
+
 		public static MemberIndexExpression CreateMemberIndexExpression(Expression member, List<Expression> index, GeneratorType generatorType)
 		{
 			MemberIndexExpression newExp = new MemberIndexExpression();

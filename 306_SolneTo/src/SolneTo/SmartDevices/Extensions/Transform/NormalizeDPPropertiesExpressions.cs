@@ -1,32 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Jalnora.CalroRa.Generator;
-using Jalnora.Architecture.Common.Interfaces.Attributes;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Architecture.Common.Interfaces.Controls;
-using Jalnora.Architecture.Common.Interfaces.Expressions;
-using Jalnora.Architecture.Common.Interfaces.Layouts;
-using Jalnora.Architecture.Common.Interfaces.Objects;
-using Jalnora.Architecture.Common.Items;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Sections;
-using Jalnora.Architecture.Common.Objects.Languages;
-using Jalnora.GeneratorDescriptors.Factories;
 using Jalnora.Generators;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Objects.Properties;
-using Jalnora.Generators.ControlsRendering;
-using Jalnora.Generators.Core;
 using Jalnora.Architecture.Common.Descriptors;
-using Jalnora.Architecture.Language.Intentions;
-using Jalnora.Architecture.Language.Parsing;
-using Jalnora.Architecture.Common.Forms.Wizard;
-using Jalnora.Architecture.Language.Visitors;
-using Jalnora.GeneratorDescriptors.Helpers;
-using Jalnora.Architecture.Common.Categories;
-using Jalnora.Generators.DataModel;
 using Jalnora.Generators.Extensions;
 using SolneTo.SmartDevices.Extensions;
 using Jalnora.Generators.Metadata.WWSD.Common;
@@ -40,7 +19,7 @@ namespace SolneTo.SmartDevices.Extensions.Transform
     /// </summary>
     public class NormalizeDPPropertiesExpressions : MetadataVisitor
     {
-        private List<Jalnora.Generators.Metadata.WWSD.Common.DataDefinition> dataProviders = new List<Generators.Metadata.WWSD.Common.DataDefinition>();
+        private List<Jalnora.Generators.Metadata.WWSD.Common.DataDefinition> dataProviders = new List<Jalnora.Generators.Metadata.WWSD.Common.DataDefinition>();
 
         public override bool Visitor(string path, Type t, object o, out object oNew)
         {

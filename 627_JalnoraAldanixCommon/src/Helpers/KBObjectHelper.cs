@@ -53,12 +53,14 @@ namespace Jalnora.Aldanix.Common.Helpers
 		{
 			// Panels take their parameters from the rules text of the pattern part, not from a
 			// signature.
+#if SD_PANEL_WAITS // not compiled (issue 17): 706's SDPanel is not built (issue 15), so no callable here is a smart-device panel
 			if (callable is SDPanel panelRef)
 			{
 				foreach (Parm parameter in GetWWDevicesWorkflowMapeableParameters(panelRef.PatternPart.PanelElement))
 					yield return parameter;
 			}
 			else
+#endif
 			{
 				// Falls back to the primary key of a transaction's root level only when the
 				// callable has no Reorganization or Rules signature. Those key attributes are
@@ -100,6 +102,7 @@ namespace Jalnora.Aldanix.Common.Helpers
 
 		public static IEnumerable<Parm> GetWWDevicesWorkflowMapeableParameters(Jalnora.Packages.Patterns.Objects.PatternInstanceElement panel)
 		{
+#if SD_PANEL_WAITS // not compiled (issue 17): 706's WorkWithDevicesSources is not built (issue 15), so no Work With Devices panel exists here and its panels give no parameters
 			VariablesPart panelVariables = WorkWithDevicesSources.GetVariablesPartForPanel(panel);
 
 			string rules = panel.Attributes.GetPropertyValue<string>("rules");
@@ -150,6 +153,9 @@ namespace Jalnora.Aldanix.Common.Helpers
 
 				}
 			}
+#else
+			yield break;
+#endif
 		}
 
 		public static IEnumerable<Parm> GetWWDevicesWorkflowMapeableParameters(Jalnora.Packages.Patterns.Objects.PatternInstance instance, string panelName)

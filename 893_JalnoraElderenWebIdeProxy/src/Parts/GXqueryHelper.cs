@@ -8,28 +8,25 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
     /// </summary>
     public static class GXqueryHelper
     {
-        public static string EldeRenTypeToGXqueryType(EldeRenType gxType)
+        public static string EldeRenTypeToGXqueryType(GeneXusType gxType)
         {
             // Any type not listed, including types added to the enum later, maps to an empty
             // string rather than throwing. Callers must treat an empty result as "no mapping".
             switch(gxType)
             {
-                case EldeRenType.Character:
+                case GeneXusType.Character:
                     return "I";
-                case EldeRenType.Number:
+                case GeneXusType.Integer:
+                case GeneXusType.Real:
                     return "R";
-                case EldeRenType.Date:
+                case GeneXusType.Date:
                     return "D";
-                case EldeRenType.DateTime:
+                case GeneXusType.DateTime:
                     return "T";
-                case EldeRenType.Boolean:
+                case GeneXusType.Boolean:
                     return "B";
-                case EldeRenType.Email:
-                    return "C";
-                case EldeRenType.GeoPoint:
+                case GeneXusType.GeoPoint:
                     return "G";
-                case EldeRenType.PhoneNumber:
-                    return "P";
                 default:
                     return "";
             }

@@ -174,7 +174,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
                         m_outputFormat.XAxisLabels = QueryOutputFormat.XAxisLabelsPosition.Rotated60;
                         break;
                     default:
-                        m_outputFormat.XAxisLabels = QueryOutputFormat.XAxisLabelsPosition.Auto;
+                        m_outputFormat.XAxisLabels = QueryOutputFormat.XAxisLabelsPosition.Horizontally;
                         break;
                 }
             }

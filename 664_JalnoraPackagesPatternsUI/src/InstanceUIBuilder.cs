@@ -1,4 +1,5 @@
 using System;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
@@ -20,7 +21,7 @@ namespace Jalnora.Packages.Patterns.UI
             {
                 KBObjectDescriptor descriptor = KBObjectDescriptor.Get(pattern.Id);
                 // Types without a descriptor, or marked CantCreateNew, keep the default builder.
-                if (descriptor != null && !descriptor.Flags.HasFlag(KBObjectDescriptorFlags.CantCreateNew))
+                if (descriptor != null && !descriptor.Flags.HasFlag(ObjectTypeFlags.NoCreatable))
                 {
                     UIServices.NewObjectDialog.AttachBuilder(new InstanceUIBuilder(), descriptor);
                 }

@@ -112,6 +112,8 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public ValueList ValueList { get { return m_ValueList; } }
+        /// <summary>Whether the selection follows a bound currency manager's position: the list here is filled from ValueList, not bound, so there is none to follow.</summary>
+        public bool SyncWithCurrencyManager { get; set; }
         /// <summary>Completes typed text from the list's items (the combo box's own completion).</summary>
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode
         {

@@ -24,11 +24,10 @@ namespace Elderen.Packages.BotGenerator.Helpers
 
 
                 case Jalnora.Elderen.Common.eDBType.BLOB:
-                case Jalnora.Elderen.Common.eDBType.GX_BLOB:
                 case Jalnora.Elderen.Common.eDBType.CHARACTER:
                 case Jalnora.Elderen.Common.eDBType.VARCHAR:
                 case Jalnora.Elderen.Common.eDBType.LONGVARCHAR:
-                case Jalnora.Elderen.Common.eDBType.VARBinary:
+                case Jalnora.Elderen.Common.eDBType.VARBINARY:
                 // Every other type, listed or not, is asked for.
                 default:                    
                     return true;

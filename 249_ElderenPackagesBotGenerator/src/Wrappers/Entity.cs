@@ -69,7 +69,7 @@ namespace Elderen.Packages.BotGenerator.Wrappers
                     // A DATETIME based on a domain from the core module is treated as a time; any
                     // other DATETIME is treated as a date.
                     if (attribute.DomainBasedOn != null &&
-                        attribute.DomainBasedOn.Module.Guid == BasicObject.GENEXUS_CORE_MODULE_GUID)
+                        attribute.DomainBasedOn.Module.Guid == BasicObject.ELDEREN_CORE_MODULE_GUID)
                         return GetTime();
 
                     return GetDate();

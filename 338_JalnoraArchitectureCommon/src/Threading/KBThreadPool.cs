@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Jalnora.Common.Helpers.Threading;
 
@@ -9,25 +10,39 @@ namespace Jalnora.Architecture.Common.Threading
 	/// </summary>
 	public class KBThreadPool
 	{
-		private readonly List<KeyValuePair<WorkItemCallback, object>> m_Queued = new List<KeyValuePair<WorkItemCallback, object>>();
+		private readonly List<Tuple<WorkItemCallback, object, PostExecuteWorkItemCallback>> m_Queued = new List<Tuple<WorkItemCallback, object, PostExecuteWorkItemCallback>>();
 		private readonly SmartThreadPool m_Pool = new SmartThreadPool();
 
 		public void QueueWorkItem(WorkItemCallback callback, object state)
 		{
+			QueueWorkItem(callback, state, null);
+		}
+
+		/// <summary>
+		/// Written from its caller (664's ImportToolWindow): the post-execute callback is handed the
+		/// item's result once the item has run, on a pool thread.
+		/// </summary>
+		public void QueueWorkItem(WorkItemCallback callback, object state, PostExecuteWorkItemCallback postExecute)
+		{
 			lock (m_Queued)
-				m_Queued.Add(new KeyValuePair<WorkItemCallback, object>(callback, state));
+				m_Queued.Add(Tuple.Create(callback, state, postExecute));
 		}
 
 		public void Start()
 		{
-			KeyValuePair<WorkItemCallback, object>[] items;
+			Tuple<WorkItemCallback, object, PostExecuteWorkItemCallback>[] items;
 			lock (m_Queued)
 			{
 				items = m_Queued.ToArray();
 				m_Queued.Clear();
 			}
 			foreach (var item in items)
-				m_Pool.QueueWorkItem(item.Key, item.Value);
+			{
+				IWorkItemResult result = m_Pool.QueueWorkItem(item.Item1, item.Item2);
+				PostExecuteWorkItemCallback postExecute = item.Item3;
+				if (postExecute != null)
+					m_Pool.QueueWorkItem(delegate { Exception e; result.GetResult(out e); postExecute(result); return null; }, null);
+			}
 		}
 
 		public void WaitForIdle()

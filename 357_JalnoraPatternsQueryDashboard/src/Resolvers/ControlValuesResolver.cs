@@ -36,16 +36,17 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
                             string sItem;
                             switch (static_Items.Type)
                             {
-                                case GeneXusType.BOOLEAN:
-                                case GeneXusType.STRING:
+                                case GeneXusType.Boolean:
+                                case GeneXusType.Character:
                                     sItem = item.ToString();
                                     break;
-                                case GeneXusType.NUMBER:
+                                case GeneXusType.Integer:
+                                case GeneXusType.Real:
                                     // Commas become dots so decimal values keep a dot separator
                                     // whatever the culture of the stored text.
                                     sItem = item.ToString().Replace(",", ".");
                                     break;
-                                case GeneXusType.DATE:
+                                case GeneXusType.Date:
                                     // DateTime.Parse uses the current culture and throws on text
                                     // it cannot read.
                                     DateTime date = DateTime.Parse(item.ToString());
@@ -53,7 +54,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
                                     // example 5 March 2024 becomes 2024/03/05.
                                     sItem = (date.Year.ToString()).PadLeft(4, '0') + "/" + (date.Month.ToString()).PadLeft(2, '0') + "/" + (date.Day.ToString()).PadLeft(2, '0');
                                     break;
-                                case GeneXusType.DATETIME:
+                                case GeneXusType.DateTime:
                                     DateTime datetime = DateTime.Parse(item.ToString());
                                     sItem = (datetime.Year.ToString()).PadLeft(4, '0') + "/" + (datetime.Month.ToString()).PadLeft(2, '0') + "/" + (datetime.Day.ToString()).PadLeft(2, '0') + " " + (datetime.Hour.ToString()).PadLeft(2, '0') + ":" + (datetime.Minute.ToString()).PadLeft(2, '0') + ":" + (datetime.Second.ToString()).PadLeft(2, '0');
                                     break;

@@ -82,7 +82,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers
             string type = properties.GetPropertyValue<string>("DataType");
             // The default is the minimum date, and the last flag is true only when the type is
             // "Date", so DateTime keeps its time part.
-            value = new GXplorer.Common.CustomTypes.QueryParameterValueDate(DateTime.MinValue, false, type == "Date");
+            value = new GXplorer.Common.CustomTypes.QueryParameterValueDate(DateTime.MinValue, false, false, "", type == "Date");
 
             return true;
         }

@@ -26,7 +26,7 @@ namespace EldeRen.Packages.Conversational.UI.Editor
             Variable variable = (Variable)IxroRenServices.SelectAttributeVariable
                 .SelectAttributeVariable(new AttributeVariableDialogInfo
                 {
-                    Filter = TypedObjectKind.Variables,
+                    Filter = TypedObjectKind.Variable,
                     VariablesPart = part,
                     Object = instance,
                     MultiSelection = false

@@ -7,13 +7,14 @@ namespace Jalnora.Common.Controls.Basic
 {
 	/// <summary>
 	/// An etched separator line through the middle of the control: a line in TopLineColor with a
-	/// light line beside it. Angle 0 draws it across, 90 down.
+	/// light line in BottomLineColor beside it. Angle 0 draws it across, 90 down.
 	/// </summary>
 	[Designer(typeof(LineControlDesigner))]
 	public class LineControl : Control
 	{
 		private int m_Angle;
 		private Color m_TopLineColor = SystemColors.ControlDark;
+		private Color m_BottomLineColor = SystemColors.ControlLightLight;
 
 		public LineControl()
 		{
@@ -34,6 +35,13 @@ namespace Jalnora.Common.Controls.Basic
 			set { m_TopLineColor = value; Invalidate(); }
 		}
 
+		/// <summary>The colour of the light line beside the top one.</summary>
+		public Color BottomLineColor
+		{
+			get { return m_BottomLineColor; }
+			set { m_BottomLineColor = value; Invalidate(); }
+		}
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
@@ -45,7 +53,8 @@ namespace Jalnora.Common.Controls.Basic
 				e.Graphics.DrawLine(top, cx - dx, cy - dy, cx + dx, cy + dy);
 			// The light line lies one pixel beside it, across the line's direction.
 			float ox = (float)-Math.Sin(radians), oy = (float)Math.Cos(radians);
-			e.Graphics.DrawLine(SystemPens.ControlLightLight, cx - dx + ox, cy - dy + oy, cx + dx + ox, cy + dy + oy);
+			using (Pen bottom = new Pen(m_BottomLineColor))
+				e.Graphics.DrawLine(bottom, cx - dx + ox, cy - dy + oy, cx + dx + ox, cy + dy + oy);
 		}
 	}
 }

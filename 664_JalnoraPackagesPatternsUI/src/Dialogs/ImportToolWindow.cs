@@ -12,6 +12,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Threading;
 using Jalnora.Common.Helpers.Threading;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Packages.Patterns.UI.Resources;
 using System.Collections.Generic;
 using Jalnora.Common.Helpers.GDI;

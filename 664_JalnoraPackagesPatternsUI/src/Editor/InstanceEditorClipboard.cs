@@ -21,7 +21,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
         {
             XmlDocument document = new XmlDocument();
             document.AppendChild(document.CreateElement("Root"));
-            elements.ToXml(document.DocumentElement, SerializationFormat.ClipboardOrDragAndDrop);
+            elements.ToXml(document.DocumentElement, SerializationFormat.Clipboard);
             return document.OuterXml;
         }
 
@@ -46,7 +46,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
             // A null resolver keeps the pasted text from loading external DTDs or entities.
             document.XmlResolver = null;
             document.LoadXml(data);
-            elements.FromXml(document.DocumentElement, parent, SerializationFormat.ClipboardOrDragAndDrop);
+            elements.FromXml(document.DocumentElement, parent, SerializationFormat.Clipboard);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
             XmlDocument document = new XmlDocument();
             document.XmlResolver = null;
             document.LoadXml(clipboardData);
-            elements.FromXml(document.DocumentElement, createParent, data, SerializationFormat.ClipboardOrDragAndDrop);
+            elements.FromXml(document.DocumentElement, createParent, data, SerializationFormat.Clipboard);
 
             foreach (PatternInstanceElement element in elements)
                 PasteElement(element.Parent, element);
@@ -114,7 +114,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
                 document.LoadXml(data);
 
                 PatternInstanceElementCollection elements = new PatternInstanceElementCollection();
-                if (!elements.FromXml(document.DocumentElement, candidateParent, SerializationFormat.ClipboardOrDragAndDrop))
+                if (!elements.FromXml(document.DocumentElement, candidateParent, SerializationFormat.Clipboard))
                     return false;
 
                 foreach (PatternInstanceElement element in elements)

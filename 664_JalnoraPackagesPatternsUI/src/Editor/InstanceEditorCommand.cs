@@ -13,7 +13,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
     public class InstanceEditorCommand<TEditor> : EditorCommand<TEditor, PatternInstanceElement>
     {
         Objects.IOperation m_Operation;
-        public InstanceEditorCommand(Objects.IOperation operation)
+        public InstanceEditorCommand(Objects.IOperation operation) : base(null)
         {
             m_Operation = operation;
         }

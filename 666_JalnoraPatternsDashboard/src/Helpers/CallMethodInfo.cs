@@ -33,7 +33,7 @@ namespace Jalnora.Patterns.Dashboard.Helpers
         #region IMemberInfo
 		public PEMType PEMType
 		{
-			get { return PEMType.MethodVoid; }
+			get { return PEMType.Method; }
 		}
 		public ITypedObjectInfo Type
 		{

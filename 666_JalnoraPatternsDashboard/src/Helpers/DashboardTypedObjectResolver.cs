@@ -51,7 +51,7 @@ namespace Jalnora.Patterns.Dashboard.Helpers
         {
 			// The only member exposed is the public Call method, returned for unfiltered or
 			// void-method queries and never for private lookups.
-			if (type == PEMType.None || type == PEMType.MethodVoid)
+			if (type == PEMType.None || type == PEMType.Method)
 			{
 				if (modifier != PEMModifier.Private)
 				{

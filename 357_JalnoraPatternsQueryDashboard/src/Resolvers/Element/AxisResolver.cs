@@ -25,7 +25,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
             {
                 if (item is QueryElement)
                 {
-                    value = GenericHelper.QueryElementAxisToDashboardAxisType((item as QueryElement).Format.Axis);
+                    value = DashboardHelper.QueryElementAxisToDashboardAxisType((item as QueryElement).Format.Axis);
                 }
                 else if (item is SDTItem)
                 {
@@ -34,7 +34,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
                     // "Data" and every other type goes to "Rows".
                     GeneXusType elemType = GenericHelper.EDBTypeToGeneXusType(sdtItem.Type, sdtItem.Decimals);
 
-                    value = (elemType == GeneXusType.NUMERIC) ? "Data" : "Rows";
+                    value = (elemType == GeneXusType.Integer || elemType == GeneXusType.Real) ? "Data" : "Rows";
                 }
             }
 

@@ -21,7 +21,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
             {
                 if (item is QueryElement)
                 {
-                    value = GenericHelper.QueryElementExpandCollapseTypeToDashboardExpandCollapseType((item as QueryElement).Format.ExpandCollapse);
+                    value = DashboardHelper.QueryElementExpandCollapseTypeToDashboardExpandCollapseType((item as QueryElement).Format.ExpandCollapse);
                 }
                 else if (item is SDTItem)
                 {

@@ -15,7 +15,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
     {
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
-            value = new GenericJSONCollection(GeneXusType.VARCHAR);
+            value = new GenericJSONCollection(GeneXusType.Character);
 
             object item = GetKBObjectItem(properties);
             if (item != null)
@@ -23,11 +23,11 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
                 if (item is QueryElement)
                 {
                     string strValues = (item as QueryElement).Format.ExpandedValues;
-                    value = new GenericJSONCollection(strValues, GeneXusType.VARCHAR);
+                    value = new GenericJSONCollection(strValues, GeneXusType.Character);
                 }
                 else if (item is SDTItem)
                 {
-                    value = new GenericJSONCollection(GeneXusType.VARCHAR);
+                    value = new GenericJSONCollection(GeneXusType.Character);
                 }
             }
 

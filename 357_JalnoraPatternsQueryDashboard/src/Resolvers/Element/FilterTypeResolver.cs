@@ -21,7 +21,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
             {
                 if (item is QueryElement)
                 {
-                    value = GenericHelper.QueryElementFilterTypeToDashboardFilterType((item as QueryElement).Format.FilterType);
+                    value = DashboardHelper.QueryElementFilterTypeToDashboardFilterType((item as QueryElement).Format.FilterType);
                 }
                 else if (item is SDTItem)
                 {

@@ -1,12 +1,10 @@
 using Jalnora.Common.Properties;
-using Jalnora.GXplorer.Common.Constants;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.SDT;
 
-using Jalnora.Patterns.QueryDashboard.Constants;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
 {
@@ -30,7 +28,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
             if (iObject != null)
             {
                 if (iObject is QueryElement)
-                    value = GenericHelper.QueryElementOrderTypeToDashboardOrderType((iObject as QueryElement).Format.OrderType);
+                    value = DashboardHelper.QueryElementOrderTypeToDashboardOrderType((iObject as QueryElement).Format.OrderType);
                 else if (iObject is SDTItem)
                     value = "None";
 

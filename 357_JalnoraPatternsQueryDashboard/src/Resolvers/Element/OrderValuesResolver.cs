@@ -1,13 +1,11 @@
 using GeneXus.Utils;
 using Jalnora.Common.Properties;
-using Jalnora.GXplorer.Common.Constants;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.SDT;
 
-using Jalnora.Patterns.QueryDashboard.Constants;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
 {
@@ -24,7 +22,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
         {
             // Preset to an empty collection so the out value is never null, even when no item is
             // found.
-            value = new GenericJSONCollection(GeneXusType.VARCHAR);
+            value = new GenericJSONCollection(GeneXusType.Character);
           
             object iObject = base.GetKBObjectItem(properties);
             if (iObject != null)
@@ -34,10 +32,10 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
                     // The query element keeps its ordering values as one string; the collection is
                     // built from that string.
                     string values = (iObject as QueryElement).Format.OrderValues;
-                    value = new GenericJSONCollection(values,GeneXusType.VARCHAR);
+                    value = new GenericJSONCollection(values,GeneXusType.Character);
                 }
                 else if (iObject is SDTItem)
-                    value = new GenericJSONCollection(GeneXusType.VARCHAR);
+                    value = new GenericJSONCollection(GeneXusType.Character);
 
             }
             // Always reports success, even when only the empty collection was set.

@@ -1,13 +1,11 @@
 using System;
 using Jalnora.Common.Properties;
-using Jalnora.GXplorer.Common.Constants;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.GXplorer.Common.Parts;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.Elderen.Common.Parts.SDT;
 
-using Jalnora.Patterns.QueryDashboard.Constants;
 
 namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
 {
@@ -39,11 +37,11 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Element
                     // decimal count can decide between NUMERIC and DECIMAL.
                     switch (GenericHelper.EDBTypeToGeneXusType(sdtElem.Type, sdtElem.Decimals))
                     {
-                        case GeneXusType.NUMERIC:   value = "ZZZZZZZZZZZZZZ9";break;
+                        case GeneXusType.Integer:   value = "ZZZZZZZZZZZZZZ9";break;
                         // Same width as the numeric mask plus two fixed decimal places.
-                        case GeneXusType.DECIMAL:   value = "ZZZZZZZZZZZZZZ9.99"; break;
-                        case GeneXusType.DATE:      value = "99/99/9999"; break;
-                        case GeneXusType.DATETIME:  value = "99/99/9999 99:99:99"; break;
+                        case GeneXusType.Real:      value = "ZZZZZZZZZZZZZZ9.99"; break;
+                        case GeneXusType.Date:      value = "99/99/9999"; break;
+                        case GeneXusType.DateTime:  value = "99/99/9999 99:99:99"; break;
                         // Types without a mask, such as text, get an empty picture.
                         default:                    value = ""; break;
                     }

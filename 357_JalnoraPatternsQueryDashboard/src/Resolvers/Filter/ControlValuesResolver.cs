@@ -1,12 +1,8 @@
 using System;
-using Jalnora.Architecture.Common.Objects.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Common.Properties;
 using Jalnora.GXplorer.Common.CustomTypes;
-using Jalnora.Elderen.Common.Objects.Properties;
-using Jalnora.Patterns.QueryDashboard.Constants;
-using Jalnora.Patterns.QueryDashboard.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.CustomTypes;
@@ -50,18 +46,16 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Filter
 								string sItem;
 								switch (values.Type)
 								{
-									case GeneXusType.CHARACTER:
-									case GeneXusType.INTEGER:
-									case GeneXusType.LONG:
-									case GeneXusType.BLOB:
+									case GeneXusType.Character:
+									case GeneXusType.Integer:
 										sItem = item.ToString();
 										break;
-									case GeneXusType.DECIMAL:
+									case GeneXusType.Real:
 										// Commas become dots so a culture-formatted decimal like
 										// "1,5" is written as "1.5".
 										sItem = item.ToString().Replace(",", ".");
 										break;
-									case GeneXusType.DATE:
+									case GeneXusType.Date:
 										DateTime date = DateTime.Parse(item.ToString());
 										// Dates are written as zero-padded yyyy/MM/dd, e.g.
 										// 2024/3/7 becomes "2024/03/07". DateTime.Parse follows
@@ -69,7 +63,7 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Filter
 										// parsed.
 										sItem = date.Year.ToString().PadLeft(4, '0') + "/" + date.Month.ToString().PadLeft(2, '0') + "/" + date.Day.ToString().PadLeft(2, '0');
 										break;
-									case GeneXusType.DATETIME:
+									case GeneXusType.DateTime:
 										DateTime datetime = DateTime.Parse(item.ToString());
 										sItem = datetime.Year.ToString().PadLeft(4, '0') + "/"
 											+ datetime.Month.ToString().PadLeft(2, '0') + "/"

@@ -801,7 +801,7 @@ namespace Jalnora.Patterns.QueryDashboard.Helpers
             }
         }
 
-        private static void UpdateDataProviderInterfaces(List<KBObject> kbObjects)
+        internal static void UpdateDataProviderInterfaces(List<KBObject> kbObjects)
         {
             // Update definitions
             if (kbObjects.Count > 0)

@@ -42,6 +42,18 @@ namespace Jalnora.Elderen.WebIdeProxy
         /// </summary>
         public GxContextData Data { get; set; }
 
+        /// <summary>
+        /// The server's session context (161's SessionManager keeps one per session) for this
+        /// context's session, user and knowledge base.
+        /// </summary>
+        public global::NormeTra.Common.Context Context
+        {
+            get
+            {
+                return new global::NormeTra.Common.Context { SessionId = SessionId, UserId = UserId, UserName = UserName, KBSelected = KBSelected, KbName = KnowledgeBase?.Name };
+            }
+        }
+
         public bool IsSecureServer
         {
             get { return GxUtil.IsSecureServer; }

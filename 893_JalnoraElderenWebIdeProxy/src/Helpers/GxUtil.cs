@@ -494,17 +494,17 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 
 		public static void InstallUserControls()
 		{
-			UserControls.ReloadDefinitions();
+			ArchitectureServices.UserControls.ReloadDefinitions();
 		}
 
 		public static void RemoveUserControl(string name, out bool result, out string errortext)
 		{
 			try
 			{
-				var path = UserControls.GetPath(name);
+				var path = ArchitectureServices.UserControls.GetPath(name);
 				if (Directory.Exists(path))
 					Directory.Delete(path, true);
-				UserControls.ReloadDefinitions();
+				ArchitectureServices.UserControls.ReloadDefinitions();
 				result = true;
 				errortext = String.Empty;
 			}
@@ -566,7 +566,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 			string file;
 			try
 			{
-				var path = UserControls.GetPath(ucname);
+				var path = ArchitectureServices.UserControls.GetPath(ucname);
 				//Create the folder that will be use to create the zip file.
 				string temporalFolderName = Path.Combine(Path.GetDirectoryName(path), "_tmp", Path.GetFileName(path));
 				Directory.CreateDirectory(temporalFolderName);
@@ -698,7 +698,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Helpers
 				File.Delete(Path.Combine(CalroRaServices.UserControlsManager.InstallationUserControlsPath, "_temp.zip"));
 
 				//Reload the user control definitions.
-				UserControls.ReloadDefinitions();
+				ArchitectureServices.UserControls.ReloadDefinitions();
 			}
 			catch
 			{

@@ -101,8 +101,10 @@ namespace Jalnora.Elderen.WebIdeProxy.Internals
 				return new GxQueryObject(obj as GXplorer.Common.Objects.QueryObject);
 			else if (obj is Aldanix.Common.Objects.BusinessProcessDiagramObject)
 				return new GxBusinessProcessDiagramObject(obj as Aldanix.Common.Objects.BusinessProcessDiagramObject);
+#if SD_PANEL_WAITS // not compiled (issue 18): 706's SDPanel is not built (issue 15), so no object here is a smart-device panel
 			else if (obj.Type == Common.ObjClass.SDPanel)
 				return new CydaRaPanel(obj as Jalnora.Patterns.WorkWithDevices.Objects.SDPanel);
+#endif
 			else if (obj.Type == Common.ObjClass.WikiFileKBObject)
 				return new GxWikiFile(obj as Elderen.Common.Wiki.WikiFileKBObject);
 			else if (obj.Type == Common.ObjClass.Dashboard)

@@ -78,16 +78,20 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
             m_stencilLayoutPart = new GxStencilLayoutPart(m_stencil.StencilLayout, this);
 
             //Variables part, if there is a pattern defined, get it from the patter elements
+#if SD_PANEL_WAITS // not compiled (issue 18): 706's StencilLayoutHandler is not built (issue 15), so the stencil's panel elements are not read
             Dictionary<string, PatternInstanceElement> patternElements = StencilLayoutHandler.LoadPanelElements(m_stencil.StencilLayout.KBObject, 
                                                                                                                 m_stencil.StencilLayout.Document);
+#endif
             // Stays null when the layout has no panel elements, and GxVariablesPart then receives
             // null.
             Elderen.Common.Parts.VariablesPart gxVariablesPart = null;
+#if SD_PANEL_WAITS
             foreach (KeyValuePair<string, PatternInstanceElement> elem in patternElements)
             {
                 gxVariablesPart = WorkWithDevicesSources.GetVariablesPartForPanel(elem.Value);
                 break;
             }
+#endif
 
            
             m_variablesPart = new GxVariablesPart(gxVariablesPart, this);

@@ -158,6 +158,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
             {Source = elem.Attributes.GetPropertyValueString("conditions")};
         }
         
+#if SD_PANEL_WAITS // not compiled (issue 18): 706's WorkWithDevicesSources is not built (issue 15), so no Work With Devices panel exists here
         public GxVariablesPart GetVariablesPart(String path)
         {
             // Variables come from the panel located by the same "Instance/"-prefixed path, so the
@@ -165,6 +166,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Objects
             VariablesPart p = WorkWithDevicesSources.GetVariablesPartForPanel(InstancePart.Root.Element.SelectSingleElement(path.Substring(9)));
             return new GxVariablesPart(p, this.asGxKBObject());
         }
+#endif
         
          /// <summary>
         /// Gets the Properties of this KBObject.

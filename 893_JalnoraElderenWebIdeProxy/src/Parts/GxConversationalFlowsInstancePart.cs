@@ -6,7 +6,9 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 {
 	public class GxConversationalFlowsInstancePart : GxKBObjectPart
 	{
+#if SD_PANEL_WAITS // not compiled (issue 18): 382's ConversationalInstance is not built (issue 15), so no conversational flows instance exists here
 		ConversationalInstance m_conversationalInstance;
+#endif
 		PatternInstance m_instance;
 
 		public GxConversationalFlowsInstancePart()
@@ -20,9 +22,12 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 		internal GxConversationalFlowsInstancePart(PatternInstance instance) 
 		{
 			m_instance = instance;
+#if SD_PANEL_WAITS
 			m_conversationalInstance = ConversationalInstance.Load(m_instance, true);
+#endif
 		}
 
+#if SD_PANEL_WAITS
 		public string InstanceData
 		{
 			get
@@ -30,5 +35,6 @@ namespace Jalnora.Elderen.WebIdeProxy.Parts
 				return m_conversationalInstance.ToJson(m_instance);
 			}
 		}
+#endif
 	}
 }

@@ -9,7 +9,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.WebIdeProxy.Helpers;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Elderen.WebIdeProxy.Internals;
-using Jalnora.Elderen.WebIdeProxy.GxApi;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
 
 namespace Jalnora.Elderen.WebIdeProxy.Parts

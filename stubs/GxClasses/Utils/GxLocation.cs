@@ -13,5 +13,7 @@ namespace GeneXus.Utils
 		public short CancelOnError { get; set; }
 		public string AuthenticationUser { get; set; }
 		public string AuthenticationPassword { get; set; }
+		/// <summary>The WS-Addressing headers its client sends; null when it sends none.</summary>
+		public GxWSAddressing WSAddressing { get; set; }
 	}
 }

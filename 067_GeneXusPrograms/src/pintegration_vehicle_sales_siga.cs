@@ -588,6 +588,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public class pintegration_vehicle_sales_siga__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

@@ -1,6 +1,7 @@
 namespace GeneXus.Programs {
    public partial class garneren__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
+      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
       public garneren__default( )
       {
       }

@@ -9,6 +9,7 @@ using GeneXus.Programs;
 namespace GeneXus.Programs {
 	public partial class garnerendetallewwexportcsv__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
+		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
 		/// <summary>
 		/// Builds the single cursor used by the detail-line CSV export, together with the typed
 		/// list of every parameter its statement text can reference. The order of the entries in

@@ -14,10 +14,22 @@ namespace GeneXus.Data.NTier
 {
 	public abstract partial class DataStoreHelperBase
 	{
+		private readonly string dataStoreName;
+
+		protected DataStoreHelperBase()
+		{
+		}
+
+		/// <summary>A helper bound to the data store it names (067's SIGA detail load).</summary>
+		protected DataStoreHelperBase(int remoteHandle, IGxContext context, string dataStoreName)
+		{
+			this.dataStoreName = dataStoreName;
+		}
+
 		/// <summary>The data store (its Connection-&lt;Name&gt;-* settings) that the helper's cursors run on.</summary>
 		public virtual string getDataStoreName()
 		{
-			return "DEFAULT";
+			return dataStoreName ?? "DEFAULT";
 		}
 
 		/// <summary>

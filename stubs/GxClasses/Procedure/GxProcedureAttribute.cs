@@ -30,6 +30,9 @@ namespace GeneXus.Procedure
 		/// <summary>The procedure's name in its knowledge base.</summary>
 		public string PgmName { get; set; }
 
+		/// <summary>The same name, as the business application's generator spells it (issue 20).</summary>
+		public string Name { get => PgmName; set => PgmName = value; }
+
 		/// <summary>Whether the procedure is a main program.</summary>
 		public bool IsMain { get; set; }
 	}

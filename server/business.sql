@@ -399,3 +399,73 @@ CREATE TABLE IF NOT EXISTS "RegionCiudadComuna" (
   "ComunaDescripcion" varchar,
   PRIMARY KEY ("RegionId", "CiudadId", "ComunaId")
 );
+
+-- OTCerradas: the closed work orders, as the feeds' loads insert them (067's
+-- pgetotfacturadateltara_zalveno, psjmcerradas), one row an order; the columns typed as those
+-- inserts' parameters, the key the four that they never leave empty.
+CREATE TABLE IF NOT EXISTS "OTCerradas" (
+  "OTC_VELRANEXCodigo" integer NOT NULL,
+  "OTC_Agente" integer NOT NULL,
+  "OTC_TipoDocto" char(3) NOT NULL,
+  "OTC_NumeroBoleta" char(10) NOT NULL,
+  "OTC_RutCliente" char(10),
+  "OTC_VELRANEXNombre" varchar(40),
+  "OTC_VELRANEXEmpresa" varchar(100),
+  "OTC_Nombres" varchar(40),
+  "OTC_ClienteNORA" char(20),
+  "OTC_Apellidos" varchar(40),
+  "OTC_NombreEmpresa" varchar(60),
+  "OTC_GiroEmpresa" char(100),
+  "OTC_CorreoCliente" varchar(100),
+  "OTC_TelefonoFijoCliente" char(20),
+  "OTC_TelefonoCelularCliente" char(20),
+  "OTC_DireccionCompletaCliente" varchar(1024),
+  "OTC_TratamientoCliente" char(1),
+  "OTC_ComunaCliente" char(30),
+  "OTC_CiudadCliente" varchar(20),
+  "OTC_VIN" varchar(17),
+  "OTC_Patente" varchar(15),
+  "OTC_Kilometraje" integer,
+  "OTC_CodigoMarca" varchar(20),
+  "OTC_AnoAaK" smallint,
+  "OTC_CodigoModelo" varchar(8),
+  "OTC_Version" varchar(60),
+  "OTC_FechaCreacion" date,
+  "OTC_TotalInsumosPanol" numeric(12,2),
+  "OTC_SIICodigo" smallint,
+  "OTC_SIIFolio" numeric(12,0),
+  "OTC_SIIFecha" date,
+  "OTC_OT_Tipo" varchar(100),
+  "OTC_OTDestinosID" smallint,
+  "OTC_OT_NombreAsesor" varchar(40),
+  "OTC_OT_NombreTecnico" varchar(40),
+  "OTC_OT_FechaCierre" date,
+  "OTC_TotalManoObra" numeric(12,2),
+  "OTC_TotalRepuesto" numeric(12,2),
+  "OTC_TotalLubricante" numeric(12,2),
+  "OTC_TotalAdicional" numeric(12,2),
+  "OTC_TotalDescuento" numeric(12,2),
+  "OTC_TotalNeto" numeric(12,2),
+  "OTC_TotalBruto" numeric(12,2),
+  "OTC_UploadFecha" date,
+  "OTC_UploadHora" char(8),
+  "OTC_SeccionBase" varchar(20),
+  "OTC_TipoFacturacion" varchar(20),
+  "OTC_Homologado" smallint,
+  "VELRANEXGrupoID" char(20),
+  PRIMARY KEY ("OTC_VELRANEXCodigo", "OTC_Agente", "OTC_TipoDocto", "OTC_NumeroBoleta")
+);
+
+-- JsonStockSpareParts: the other columns that 067's AP spare-parts stock load
+-- (pintegration_stock_spare_parts_ap) writes, typed as its insert's parameters.
+ALTER TABLE "JsonStockSpareParts"
+  ADD COLUMN IF NOT EXISTS "SSPEmpresaId" numeric(10),
+  ADD COLUMN IF NOT EXISTS "SSPSucursal" varchar(100),
+  ADD COLUMN IF NOT EXISTS "SSPSucursalComunaId" numeric(10),
+  ADD COLUMN IF NOT EXISTS "SSPBodegaId" numeric(10),
+  ADD COLUMN IF NOT EXISTS "SSPBodega" varchar(100),
+  ADD COLUMN IF NOT EXISTS "SSPUbicacionId" numeric(10),
+  ADD COLUMN IF NOT EXISTS "SSPUbicacion" varchar(100),
+  ADD COLUMN IF NOT EXISTS "SSPCUP" numeric(10),
+  ADD COLUMN IF NOT EXISTS "SSPCargaFecha" date,
+  ADD COLUMN IF NOT EXISTS "SSPCargaHora" char(8);

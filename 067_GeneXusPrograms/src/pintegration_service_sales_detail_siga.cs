@@ -440,7 +440,7 @@ namespace GeneXus.Programs
 				new ParDef("@VELRANEXGrupoID",GXType.NChar,20,0) ,
 				new ParDef("@SSotSucursalId",GXType.Decimal,10,0) ,
 				new ParDef("@SSotRecordId",GXType.NChar,30,0) ,
-				new ParDef("@SSDotNumero",GXType.NChar,10,0){Nullable=true} ,
+				new ParDef("@SSDotNumero",GXType.NChar,10,0) ,
 				new ParDef("@SSDotProcesoFechaEnvio",GXType.Date,8,0){Nullable=true} ,
 				new ParDef("@SSDotEmpresaId",GXType.Decimal,10,0){Nullable=true} ,
 				new ParDef("@SSDotEmpresa",GXType.VarChar,100,0){Nullable=true} ,

@@ -1228,7 +1228,7 @@ namespace GeneXus.Programs {
 
 			BackMsgLst = new msglist();
 			LclMsgLst = new msglist();
-			pr_acta = new GeneXus.Data.NTier.DataStoreProvider(context, new marcas_bc__acta(),
+			pr_acta = new GeneXus.Data.NTier.DataStoreProvider(context, new marcas__acta(),
 			 new Object[][ ]
 			 {
 				 new Object[] {
@@ -1236,7 +1236,7 @@ namespace GeneXus.Programs {
 				}
 			 }
 			);
-			pr_gam = new GeneXus.Data.NTier.DataStoreProvider(context, new marcas_bc__gam(),
+			pr_gam = new GeneXus.Data.NTier.DataStoreProvider(context, new marcas__gam(),
 			 new Object[][ ]
 			 {
 			}

@@ -179,6 +179,83 @@ namespace Parts.Tests
 			}
 		}
 
+		// 067's feed loads as renvitro calls them, each with its feed's record read from JSON: the
+		// Zalveno closed orders (a repeated order is refused and the first kept), the AP spare-parts
+		// stock, the SIGA service lines and vehicle sales, one row a record.
+		[Fact]
+		public void TheFeedLoadsStoreOneRowARecord()
+		{
+			string saved = GeneXus.Configuration.Config.ConfigFileName;
+			GeneXus.Configuration.Config.ConfigFileName = Path.Combine(ProgramDir("appoicarga"), "appoicarga.exe.config");
+			try
+			{
+				using (var db = Open())
+				{
+					Sql(db, "DELETE FROM \"OTCerradas\"; DELETE FROM \"JsonStockSpareParts\" WHERE \"VELRANEXGrupoID\" = 'G9'; DELETE FROM \"JsonServiceSalesDetail\"; DELETE FROM jsonvehiclesales");
+					var context = new GeneXus.Application.GxContext();
+					string country = "CL", group = "G9";
+					var closed = new GeneXus.Programs.SdtSdtZalvenoCerradas(context);
+					closed.FromJSonString("{\"datos\":[{\"Velranex_codigo_ot\":\"12\",\"Int_agente_ot\":\"3\",\"Int_tipo_docto_ot\":\"FAC\",\"Int_numero_boleta_ot\":\"5001\",\"Int_nombre_empresa_cliente_ot\":\"Rojas\",\"Int_fecha_creacion_ot\":\"05-03-2025\",\"Int_total_neto_ot\":\"125000.50\"}," +
+						"{\"Velranex_codigo_ot\":\"12\",\"Int_agente_ot\":\"3\",\"Int_tipo_docto_ot\":\"FAC\",\"Int_numero_boleta_ot\":\"5001\"}]}", null);
+					new GeneXus.Programs.pgetotfacturadateltara_zalveno(context).execute(ref country, ref group, ref closed);
+					Assert.Equal(1, context.Gx_err);
+					Assert.Equal("ZALVENO 5001 Rojas 2025-03-05 125000.50", Sql(db, "SELECT trim(\"VELRANEXGrupoID\") || ' ' || trim(\"OTC_NumeroBoleta\") || ' ' || \"OTC_NombreEmpresa\" || ' ' || \"OTC_FechaCreacion\" || ' ' || \"OTC_TotalNeto\" FROM \"OTCerradas\""));
+					group = "G9";
+					var stock = new GeneXus.Utils.GXBaseCollection<GeneXus.Programs.SdtIntegration_Stock_Spare_Parts_AP_Integration_Stock_Spare_Parts_APItem>(context, "Integration_Stock_Spare_Parts_APItem", "IntegracionVELRANEX");
+					stock.FromJSonString("[{\"RecordId\":9001,\"SucursalId\":3,\"Bodega\":\"B1\",\"Codigo_repuesto\":\"FL-100\",\"Cantidad_repuesto\":12,\"Cup\":4500}]");
+					new GeneXus.Programs.pintegration_stock_spare_parts_ap(context).execute(ref country, ref group, ref stock);
+					Assert.Equal("9001 B1 FL-100 12 4500", Sql(db, "SELECT trim(\"SSPRecordId\") || ' ' || \"SSPBodega\" || ' ' || trim(\"SSPCodigo_Repuesto\") || ' ' || \"SSPCantidad_Repuesto\" || ' ' || \"SSPCUP\" FROM \"JsonStockSpareParts\" WHERE \"VELRANEXGrupoID\" = 'G9'"));
+					var lines = new GeneXus.Programs.SdtSIGA_Service_Sales_Detail(context);
+					lines.FromJSonString("{\"data\":[{\"SSDRecordId\":\"7001\",\"SSDotSucursalId\":4,\"SSDotNumero\":331,\"SSDCodigo_Producto\":\"AC-5W30\",\"SSDVenta_Neta\":34000}]}", null);
+					new GeneXus.Programs.pintegration_service_sales_detail_siga(context).execute(ref country, ref group, ref lines);
+					Assert.Equal("7001 331 AC-5W30 34000", Sql(db, "SELECT trim(\"SSDotRecordId\") || ' ' || trim(\"SSDotNumero\") || ' ' || \"SSDCodigo_Producto\" || ' ' || \"SSDVenta_Neta\" FROM \"JsonServiceSalesDetail\""));
+					var sales = new GeneXus.Programs.SdtSIGA_Vehicle_Sales(context);
+					sales.FromJSonString("{\"data\":[{\"VSRecordId\":\"V-88\",\"VSvtaSucursalId\":2,\"VSvtaModelo\":\"Rio\",\"VSvtaPrecioVenta\":12990000}]}", null);
+					new GeneXus.Programs.pintegration_vehicle_sales_siga(context).execute(ref country, ref group, ref sales);
+					Assert.Equal("V-88 Rio 12990000", Sql(db, "SELECT vsrecordid || ' ' || vsvtamodelo || ' ' || vsvtaprecioventa FROM jsonvehiclesales"));
+				}
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.ConfigFileName = saved;
+			}
+		}
+
+		// 882's Marcas business component through its record: a new brand is inserted and read back;
+		// the same code saved again as new is refused (DuplicatePrimaryKey) and the first brand kept.
+		[Fact]
+		public void TheBrandsBusinessComponentInsertsABrandOnce()
+		{
+			string saved = GeneXus.Configuration.Config.ConfigFileName;
+			GeneXus.Configuration.Config.ConfigFileName = Path.Combine(ProgramDir("appoicarga"), "appoicarga.exe.config");
+			try
+			{
+				using (var db = Open())
+				{
+					Sql(db, "DELETE FROM \"Marcas\" WHERE \"MarcaCodigo\" = 'ZZ'");
+					var context = new GeneXus.Application.GxContext();
+					var brand = new GeneXus.Programs.SdtMarcas(context);
+					brand.gxTpr_Marcacodigo = "ZZ";
+					brand.gxTpr_Marcanombre = "Zeta";
+					brand.Save();
+					Assert.True(brand.Success());
+					var again = new GeneXus.Programs.SdtMarcas(context);
+					again.gxTpr_Marcacodigo = "ZZ";
+					again.gxTpr_Marcanombre = "Otra";
+					again.Save();
+					Assert.Equal("DuplicatePrimaryKey", again.getTransaction().GetMessages().getItemValue(1));
+					context.CommitDataStores("marcas_bc");
+					var read = new GeneXus.Programs.SdtMarcas(context);
+					read.Load("ZZ");
+					Assert.Equal("Zeta", read.gxTpr_Marcanombre);
+				}
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.ConfigFileName = saved;
+			}
+		}
+
 		// 047's int_creaevento, as the homologation and the customer-data checks call it: "C" opens a
 		// pending review entry of an order's field, and a verdict "C" on it stamps the entry and writes
 		// the corrected e-mail to the order, leaving its other columns.

@@ -95,6 +95,12 @@ namespace GeneXus.Data.NTier.ADO
 				"(CAST(" + m.Groups[3].Value + " AS timestamp) + CAST(" + m.Groups[2].Value + " AS integer) * interval '1 " + DateAddUnit(m.Groups[1].Value) + "')", RegexOptions.IgnoreCase);
 			// SQL Server's + of a text constant and a parameter ('%' + @value, the "contains" filters) is PostgreSQL's ||.
 			sql = Regex.Replace(sql, @"('[^']*')\s*\+\s*(@\w+)", "$1 || $2");
+			// SQL Server's query hints (OPTION (FAST n), …) at the statement's end: PostgreSQL plans without them.
+			sql = Regex.Replace(sql, @"\s+OPTION\s*\([^()]*\)\s*$", string.Empty, RegexOptions.IgnoreCase);
+			// SQL Server's SELECT TOP n of a statement: PostgreSQL's LIMIT n at its end.
+			Match top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+)\s*\)?\s+", RegexOptions.IgnoreCase);
+			if (top.Success)
+				sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
 			return updLock ? sql + " FOR UPDATE" : sql;
 		}
 

@@ -1,6 +1,5 @@
 using System.Text;
 using Jalnora.Architecture.Language;
-using Jalnora.Architecture.Language.Parser.Listeners;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Common.Diagnostics;
 

@@ -1,5 +1,4 @@
 using System.Xml;
-using Jalnora.Architecture.Common.Entities;
 
 namespace Jalnora.Packages.KnowledgeManager
 {

@@ -2,6 +2,7 @@ using System;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Localization;
 using Jalnora.Packages.TeamDevClient.UI.Resources;
+using Jalnora.Packages.TeamDevClient.UI.Dialogs;
 using GeneXus.TeamDevClient.Architecture.BL.Helpers;
 
 namespace Jalnora.Packages.TeamDevClient.UI

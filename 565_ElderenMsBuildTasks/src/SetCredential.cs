@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using Jalnora.Common.Security;
 using Jalnora.Common.Cloud;
 using Jalnora.MsBuild.Common;
@@ -53,7 +54,7 @@ namespace Elderen.MsBuild.Tasks
                      
 						if (string.IsNullOrEmpty(AccessToken))
 						{
-                            CommonServices.Output.AddErrorLine(Elderen.MsBuild.Tasks.Resources.Messages.GTM0080_GeneXusAccountAuthenticationFailed);
+                            CommonServices.Output.AddErrorLine(Elderen.MsBuild.Tasks.Resources.Messages.GTM0080_EldeRenAccountAuthenticationFailed);
 							ret = false;
 						}
 					}

@@ -100,6 +100,7 @@ namespace ActiproSoftware.SyntaxEditor
         }
 
         public int LineNumberMarginWidth { get; set; }
+        public int SelectionMarginWidth { get; set; }
         public bool LineNumberMarginVisible { get; set; }
         public bool IndicatorMarginVisible { get; set; } = true;
         public bool DefaultContextMenuEnabled { get; set; } = true;

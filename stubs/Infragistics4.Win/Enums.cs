@@ -14,7 +14,7 @@ namespace Infragistics.Win
     public enum DrawPhase
     {
         None = 0, BeforeDrawElement = 1, BeforeDrawBackColor = 2, AfterDrawBackColor = 4, BeforeDrawBorders = 0x20, AfterDrawBorders = 0x40,
-        BeforeDrawTheme = 0x80, AfterDrawTheme = 0x100, BeforeDrawForeground = 0x200, AfterDrawForeground = 0x400, AfterDrawElement = 0x1000,
+        BeforeDrawTheme = 0x80, AfterDrawTheme = 0x100, BeforeDrawForeground = 0x200, AfterDrawForeground = 0x400, BeforeDrawFocus = 0x800, AfterDrawElement = 0x1000,
         BeforeDrawImage = 0x2000, AfterDrawImage = 0x4000
     }
     [System.Flags]

@@ -132,5 +132,14 @@ namespace Jalnora.Architecture.UI.Framework.Services
     KBObject GetPreviousSynchedObject(EntityKey key);
     KBObject GetObjectBeforeSynchronization(EntityKey key);
     KBObject GetLastSynchedObject(EntityKey key);
+    /// <summary>
+    /// A credential ("userName:password") kept for the session by server url (388's callers and service).
+    /// </summary>
+    void RegisterSessionCredential(string serverUrl, string userPassword);
+    bool GetSessionCredential(string serverUrl, out string userPassword);
+    /// <summary>
+    /// The environments of a server version of the current knowledge base (388's pipeline editors).
+    /// </summary>
+    IEnumerable<string> GetKBVersionEnvironments(string versionName);
     }
 }

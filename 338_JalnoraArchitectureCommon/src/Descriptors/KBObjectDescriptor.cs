@@ -90,16 +90,6 @@ namespace Jalnora.Architecture.Common.Descriptors
 		/// </summary>
 		public string HelpString { get; set; }
 
-		private System.Drawing.Bitmap m_Bitmap;
-
-		/// <summary>
-		/// The type's icon as a bitmap, made once from Icon; null while the type has no icon.
-		/// </summary>
-		public System.Drawing.Bitmap Bitmap
-		{
-			get { return m_Bitmap ?? (Icon == null ? null : (m_Bitmap = Icon.ToBitmap())); }
-		}
-
 		/// <summary>
 		/// The object types this type depends on; the common layer reports one dependency for each.
 		/// </summary>

@@ -112,7 +112,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Controls
 
         private IEnumerable<string> GetProjectsName()
         {
-            List<ContinuousIntegrationPipelineData> pipelines = GeneXus.TeamDevClient.Architecture.UI.Services.UIServices.ContinuousIntegrationService.GetPipelines().Pipelines;
+            List<ContinuousIntegrationPipelineData> pipelines = EldeRen.TeamDevClient.Architecture.UI.Services.UIServices.ContinuousIntegrationService.GetPipelines().Pipelines;
             // No pipelines yet means no names to clash with.
             if (pipelines == null)
                 return new List<string>();
@@ -213,7 +213,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Controls
                 {
                     // Only GxException is reported here. succeed stays false, so the dialog stays
                     // open and the values can be corrected and resubmitted.
-                    GeneXus.TeamDevClient.Architecture.UI.Services.UIServices.ContinuousIntegrationService.EditPipeline(pipeline);
+                    EldeRen.TeamDevClient.Architecture.UI.Services.UIServices.ContinuousIntegrationService.EditPipeline(pipeline);
                     succeed = true;
                 }
                 catch (Jalnora.Common.Diagnostics.GxException ex)

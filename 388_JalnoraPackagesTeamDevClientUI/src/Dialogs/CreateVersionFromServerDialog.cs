@@ -8,10 +8,8 @@ using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
-using Jalnora.Elderen.UI.Common.Helpers;
 using Jalnora.Packages.TeamDevClient.BL.Helpers;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
-using Jalnora.Packages.TeamDevClient.BL.Abstractions.Authorization;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 
 namespace Jalnora.Packages.TeamDevClient.UI.Dialogs
 {

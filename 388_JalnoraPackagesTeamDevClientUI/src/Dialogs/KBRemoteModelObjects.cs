@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel.Web;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Udm.Framework;
@@ -113,7 +113,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Dialogs
 		{
 			// This is an iterator, so the service call only runs once enumeration starts. Each
 			// child is cached as it is yielded.
-			List<KBObjectData> kbObjectsData = gxbase.GetChildrenByParentGuid(kbName, kbVersionName, parent.Guid);
+			IEnumerable<KBObjectData> kbObjectsData = gxbase.GetChildrenByParentGuid(kbName, kbVersionName, parent.Guid);
 
 			foreach (var kbObjectData in kbObjectsData)
 			{

@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.BL.Framework;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Architecture.Common.Services;

@@ -11,7 +11,6 @@ using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Framework.Selection;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.Multiuser;
-using Jalnora.Udm.Framework.Utils;
 
 namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 {
@@ -135,7 +134,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 					select c.obj;
 			}
 
-			return data.Context.TryGetKBObjectsFrom();
+			return KBObjectSelectionHelper.TryGetKBObjectsFrom(data.Context);
 		}
 
 		/// <summary>

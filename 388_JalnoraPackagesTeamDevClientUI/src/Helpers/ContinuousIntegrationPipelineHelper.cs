@@ -9,7 +9,7 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Properties;
 using DataModel = GeneXus.TeamDevClient.Architecture.BL.Data;
-using ServerObjects = GeneXus.TeamDevClient.Architecture.UI.Services.UIServices;
+using ServerObjects = EldeRen.TeamDevClient.Architecture.UI.Services.UIServices;
 
 namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 {
@@ -73,9 +73,9 @@ namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 						}
 					}
 				}
-				if (!m_genexus.Contains(pipeline.GeneXus))
+				if (!m_genexus.Contains(pipeline.EldeRen))
 				{
-					m_genexus.Add(pipeline.GeneXus);
+					m_genexus.Add(pipeline.EldeRen);
 				}
 			}
 		}
@@ -220,8 +220,8 @@ namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 		[TypeConverter(typeof(GenexusTypeConverter))]
 		public string GeneXus
 		{
-			get { return m_PipelineHelper.GeneXus; }
-			set { m_PipelineHelper.GeneXus = value; }
+			get { return m_PipelineHelper.EldeRen; }
+			set { m_PipelineHelper.EldeRen = value; }
 		}
 
 		[DisplayName("Deploy To Cloud")]
@@ -293,7 +293,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 			}
 			catch (System.Exception ex)
 			{
-				((Jalnora.Architecture.Common.Services.IOutputTargetPlus)Jalnora.Architecture.Common.Services.CommonServices.Output).AddErrorLine(ex);
+				((Jalnora.Architecture.Common.Services.IOutputTargetPlus)Jalnora.Architecture.Common.CommonServices.Output).AddErrorLine(ex);
 			}
 
 		}

@@ -1,8 +1,8 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Linq;
 using System.ComponentModel;
 using System.Reflection;
-using Jalnora.Properties;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.UI.Framework.Services;
@@ -12,15 +12,11 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Packages.TeamDevClient.BL;
 using Jalnora.Packages.TeamDevClient.UI.Resources;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Framework.Select;
-using Jalnora.Common.Framework.Design;
 using System.Drawing.Design;
 using Jalnora.Packages.TeamDevClient.UI.Helpers;
 using EldeRen.Server.Common;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 using System.Threading;
-using EldeRen.Common;
-using MagicLocalLibrary.Model;
 using System.Runtime.Serialization.Json;
 
 namespace Jalnora.Packages.TeamDevClient.UI.Helpers

@@ -7,7 +7,6 @@ using System.ComponentModel;
 
 using Jalnora.Common.Properties;
 using Jalnora.Common.Localization;
-using Jalnora.Architecture.UI.Framework.UI;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Architecture.BL.Framework;
 using Jalnora.Common.Framework.Commands;

@@ -11,22 +11,20 @@ using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Framework.Select;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Helpers.Strings;
 using Jalnora.Common.Localization;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Tracing;
-using Jalnora.Elderen.Common.CoreObjects;
 using Jalnora.Packages.TeamDevClient.BL;
 using Jalnora.Packages.TeamDevClient.UI.Resources;
+using Messages = Jalnora.Packages.TeamDevClient.UI.Resources.Messages;
 using Jalnora.Udm.Framework;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 
 using Infragistics.Win;
 using Jalnora.Packages.TeamDevClient.UI.Helpers;
 using System.Runtime.Serialization.Json;
-using MagicLocalLibrary.Model;
 
 namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 {

@@ -10,12 +10,10 @@ using Jalnora.Packages.TeamDevClient.BL;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Select;
-using Jalnora.Common.Framework.Design;
 using System.Drawing.Design;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Tracing;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 using Jalnora.Packages.TeamDevClient.UI.Helpers;
 
 namespace Jalnora.Packages.TeamDevClient.UI.Helpers

@@ -10,6 +10,7 @@ using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Localization;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Common.Tracing;
+using Messages = Jalnora.Packages.TeamDevClient.UI.Resources.Messages;
 
 namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 {

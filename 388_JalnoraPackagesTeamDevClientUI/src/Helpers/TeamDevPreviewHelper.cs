@@ -1,9 +1,8 @@
 using Jalnora.Architecture.Common.Services.TeamDev;
 using Jalnora.Common;
 using Jalnora.Common.Localization;
-using EldeRen.TeamDevClient.Architecture.BL.Helpers;
+using GeneXus.TeamDevClient.Architecture.BL.Helpers;
 using EldeRen.TeamDevClient.Architecture.UI;
-using Jalnora.Elderen.UI.Common.Controls.GridPreview;
 using Jalnora.Packages.TeamDevClient.UI.Resources;
 using System;
 using System.ComponentModel;

@@ -3,19 +3,15 @@ using System.Security.Cryptography.X509Certificates;
 using System.Resources;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Objects.Collections;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Architecture.Common.Entities;
-using Jalnora.Architecture.Common.Objects.Selection;
 using Jalnora.Common.Properties;
-using ITypeDescriptionProvider = Jalnora.Architecture.Common.Services.ITypeDescriptionProvider;
 using System.Windows.Forms;
-using EldeRen.TeamDevClient.Architecture.BL.Data;
+using GeneXus.TeamDevClient.Architecture.BL.Data;
 
 namespace EldeRen.TeamDevClient.Architecture.UI.Services
 {

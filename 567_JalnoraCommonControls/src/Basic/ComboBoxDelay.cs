@@ -14,6 +14,11 @@ namespace Jalnora.Common.Controls.Basic
 
 		public event EventHandler TextUpdate;
 
+		public ComboBoxDelay(ComboBox comboBox)
+			: this(comboBox, TextBoxDelay.DefaultDelay)
+		{
+		}
+
 		public ComboBoxDelay(ComboBox comboBox, int delay)
 		{
 			m_ComboBox = comboBox;

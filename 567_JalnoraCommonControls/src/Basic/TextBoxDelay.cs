@@ -20,6 +20,15 @@ namespace Jalnora.Common.Controls.Basic
 
 		public event EventHandler TextChanged;
 
+		/// <summary>
+		/// How long the typing must pause, in milliseconds (DefaultDelay unless set).
+		/// </summary>
+		public int Delay
+		{
+			get { return m_Timer.Interval; }
+			set { m_Timer.Interval = value; }
+		}
+
 		public TextBoxDelay(params TextBox[] textBoxes)
 		{
 			m_TextBoxes = textBoxes;

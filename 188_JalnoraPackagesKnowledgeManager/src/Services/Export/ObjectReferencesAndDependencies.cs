@@ -4,15 +4,9 @@ using System.Linq;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Expressions;
 using System.Xml;
-using Jalnora.Elderen.Common.XMLReader;
-using Jalnora.Common.Xml;
 using Jalnora.Architecture.Common.Services.KMW;
-using Jalnora.Architecture.BL.Framework.Services.ClientServer;
-using Jalnora.Common.Serialization;
 using Jalnora.Architecture.Common.Packages;
-using Jalnora.Elderen.Common.Objects.ProcedurePart;
 
 namespace Jalnora.Packages.KnowledgeManager.Services.Export
 {

@@ -1,0 +1,48 @@
+namespace Jalnora.Packages.TeamDevClient.UI.Resources
+{
+	/// <summary>
+	/// The team development client UI's texts, looked up in its Messages resources for the current
+	/// UI culture (a Format method fills in the text named without "Format"). Written from the
+	/// built callers; no Messages resources of this package are in the tree, so its texts are missing.
+	/// </summary>
+	public static class Messages
+	{
+		private static Jalnora.Common.Localization.CachingResourceManager resourceMan;
+
+		internal static System.Resources.ResourceManager ResourceManager
+		{
+			get
+			{
+				if (object.ReferenceEquals(resourceMan, null))
+					resourceMan = new Jalnora.Common.Localization.CachingResourceManager("Jalnora.Packages.TeamDevClient.UI.Resources.Messages", typeof(Messages).Assembly);
+				return resourceMan;
+			}
+		}
+
+		public static string Blame { get { return ResourceManager.GetString("Blame"); } }
+		public static string ConnectivityCheck { get { return ResourceManager.GetString("ConnectivityCheck"); } }
+		public static string CreatingKnowledgebaseFromServer { get { return ResourceManager.GetString("CreatingKnowledgebaseFromServer"); } }
+		public static string Delete { get { return ResourceManager.GetString("Delete"); } }
+		public static string Deleted { get { return ResourceManager.GetString("Deleted"); } }
+		public static string FormatCommitNoLockedObject(params object[] args) { return string.Format(ResourceManager.GetString("CommitNoLockedObject"), args); }
+		public static string FormatConflictCommitObject(params object[] args) { return string.Format(ResourceManager.GetString("ConflictCommitObject"), args); }
+		public static string FormatSendingKB(params object[] args) { return string.Format(ResourceManager.GetString("SendingKB"), args); }
+		public static string FriendlyNameAlreadyExist { get { return ResourceManager.GetString("FriendlyNameAlreadyExist"); } }
+		public static string InConflict { get { return ResourceManager.GetString("InConflict"); } }
+		public static string Insert { get { return ResourceManager.GetString("Insert"); } }
+		public static string Inserted { get { return ResourceManager.GetString("Inserted"); } }
+		public static string Modified { get { return ResourceManager.GetString("Modified"); } }
+		public static string Modify { get { return ResourceManager.GetString("Modify"); } }
+		public static string NoChangeset { get { return ResourceManager.GetString("NoChangeset"); } }
+		public static string ObjectReferencesMissingExtension { get { return ResourceManager.GetString("ObjectReferencesMissingExtension"); } }
+		public static string PendingUpdate { get { return ResourceManager.GetString("PendingUpdate"); } }
+		public static string SendKBToServer { get { return ResourceManager.GetString("SendKBToServer"); } }
+		public static string SomeParmIsEmpty { get { return ResourceManager.GetString("SomeParmIsEmpty"); } }
+		public static string Step1CreateKBFromServer { get { return ResourceManager.GetString("Step1CreateKBFromServer"); } }
+		public static string Step2CreateKBFromServer { get { return ResourceManager.GetString("Step2CreateKBFromServer"); } }
+		public static string Step3CreateKBFromServer { get { return ResourceManager.GetString("Step3CreateKBFromServer"); } }
+		public static string TeamDev { get { return ResourceManager.GetString("TeamDev"); } }
+		public static string TitleErrorCreatingPipeline { get { return ResourceManager.GetString("TitleErrorCreatingPipeline"); } }
+		public static string URLAlreadyExist { get { return ResourceManager.GetString("URLAlreadyExist"); } }
+	}
+}

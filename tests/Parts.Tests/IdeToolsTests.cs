@@ -503,5 +503,30 @@ namespace Parts.Tests
 			Assert.Equal(Jalnora.Architecture.Common.Services.UpdateConflict.UpdateOfModified, read("UpdateOfModified"));
 			Assert.Equal(Jalnora.Architecture.Common.Services.UpdateConflict.UpdateOfDeleted, read("Other"));
 		}
+
+		// 565's SetCredential (it runs from a project file under xbuild as SetProductInfo does): given a
+		// target and an access token it tries no sign-in and keeps the token under that target in the
+		// persistent credentials store.
+		[Fact]
+		public void SetCredential_KeepsTheAccessTokenUnderItsTarget()
+		{
+			var task = new Elderen.MsBuild.Tasks.SetCredential { UserName = "builder", TargetName = "IdeToolsBuild", AccessToken = "tok-1", Persist = true, BuildEngine = new QuietBuildEngine() };
+			Assert.True(task.Execute());
+			Assert.True(new Jalnora.Common.Security.DefaultCredentialsStore().ReadCredential("IdeToolsBuild", out var saved));
+			Assert.Equal("tok-1", saved.Secret);
+		}
+
+		private class QuietBuildEngine : Microsoft.Build.Framework.IBuildEngine
+		{
+			public void LogErrorEvent(Microsoft.Build.Framework.BuildErrorEventArgs e) { }
+			public void LogWarningEvent(Microsoft.Build.Framework.BuildWarningEventArgs e) { }
+			public void LogMessageEvent(Microsoft.Build.Framework.BuildMessageEventArgs e) { }
+			public void LogCustomEvent(Microsoft.Build.Framework.CustomBuildEventArgs e) { }
+			public bool BuildProjectFile(string projectFileName, string[] targetNames, System.Collections.IDictionary globalProperties, System.Collections.IDictionary targetOutputs) { return false; }
+			public bool ContinueOnError { get { return false; } }
+			public int LineNumberOfTaskNode { get { return 0; } }
+			public int ColumnNumberOfTaskNode { get { return 0; } }
+			public string ProjectFileOfTaskNode { get { return "credential.proj"; } }
+		}
 	}
 }

@@ -1,10 +1,11 @@
 using System;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
 using Jalnora.MsBuild.Common;
-using Elderen.MsBuild.Tasks.Resources.Messages;
+using Elderen.MsBuild.Tasks.Resources;
 using Microsoft.Build.Framework;
 
 namespace Elderen.MsBuild.Tasks

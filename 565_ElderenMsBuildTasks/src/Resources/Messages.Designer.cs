@@ -39,6 +39,15 @@ namespace Elderen.MsBuild.Tasks.Resources {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Deleting Version.
+        /// </summary>
+        public static string DeleteVersion {
+            get {
+                return ResourceManager.GetString("DeleteVersion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Export done in {0} seconds..
         /// </summary>
         public static string ExportTimeSeconds {

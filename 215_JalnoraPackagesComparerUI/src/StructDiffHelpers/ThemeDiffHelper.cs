@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalnora.Architecture.UI.Framework.Services.Comparer;
 using Jalnora.Elderen.Common.Parts;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using System.Windows.Forms;
 using System.Drawing;
@@ -23,7 +23,7 @@ namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
 	{
 		public override StructNodes GetNodes(ThemeStylesPart part)
 		{
-			bool isWebTheme = ((Jalnora.Elderen.Common.Objects.Theme)part.KBObject).Type == Jalnora.Elderen.Common.Properties.Theme.Type_Enum.WebTheme;
+			bool isWebTheme = ((Jalnora.Elderen.Common.Objects.Theme)part.KBObject).Type == Jalnora.Elderen.Common.Properties.Theme.Type_Enum.Web;
 			StructNodes structNodes = new StructNodes();
 			StructNode rootNode = new StructNode("ThemeStylesPart", "1", new string[] { part.KBObject.Name }, GetImage(ThemeImages.Root));
 			rootNode.ExtendedInfo = StringInfo.Empty;

@@ -16,6 +16,7 @@ using Jalnora.Architecture.Common.Objects;
 using System;
 using Jalnora.Udm.Framework;
 using System.Drawing;
+using Image = System.Drawing.Image;
 
 namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
 {
@@ -110,7 +111,7 @@ namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
 		private static bool ShowInOutliner(IWinTag tag)
 		{
 			bool showNode = false;
-			if (tag.Type == WinTagType.Element)
+			if (tag.Type == WinTagType.TagElement)
 			{
 				// Upper-cased so the switch matches the constants whatever case the document uses.
 				string name = tag.Node.Name.ToUpper();
@@ -168,7 +169,7 @@ namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
 		{
 			// Frames look up their icon by frame key plus form type; every other tag uses its raw
 			// node name.
-			if (tag.Type == WinTagType.Element && tag.Node.Name.Equals(CTRL_FRAME, System.StringComparison.InvariantCultureIgnoreCase))
+			if (tag.Type == WinTagType.TagElement && tag.Node.Name.Equals(CTRL_FRAME, System.StringComparison.InvariantCultureIgnoreCase))
 			{
 				return CTRL_FRAME + GetFormType(tag);
 			}
@@ -185,7 +186,7 @@ namespace Jalnora.Packages.Comparer.UI.StructDiffHelpers
 
 		private static string GetTagName(IWinTag tag, KBObjectPart part)
 		{
-			if (tag.Type == WinTagType.Element)
+			if (tag.Type == WinTagType.TagElement)
 			{
 				if (tag.Node.Name.Equals(FORMDOCUMENT, System.StringComparison.InvariantCultureIgnoreCase))
 				{

@@ -26,7 +26,7 @@ namespace Jalnora.Packages.CalroRa.Conversion
 		{
 			get
 			{
-				return Messages.FormatCompatibilitySetEnvironmentProperty(Properties.MODEL.SameSiteCookieAttribute_DisplayName, Properties.MODEL.SameSiteCookieAttribute_Enum.Unspecified);
+				return Messages.FormatCompatibilitySetEnvironmentProperty(Properties.MODEL.SameSiteCookieAttribute_DisplayName, Properties.MODEL.SameSiteCookieAttribute_Enum.DoNotSpecify);
 			}
 		}
 

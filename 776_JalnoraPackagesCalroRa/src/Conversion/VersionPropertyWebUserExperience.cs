@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Linq;
 using Jalnora.Architecture.Common.Services;
@@ -8,7 +9,7 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common.Location;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Properties;
+using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Packages.CalroRa.Conversion
 {
@@ -45,7 +46,7 @@ namespace Jalnora.Packages.CalroRa.Conversion
                     // are converted.
                     if (showMessage)
                     {
-                        string message = Messages.FormatWebUserExperience_PVC_is_deprecated_converting(MODEL.WebUserExperience_DisplayName, Enum.GetName(typeof(MODEL.WebUserExperience_Enum), MODEL.WebUserExperience_Enum.Modern), Enum.GetName(typeof(MODEL.WebUserExperience_Enum), MODEL.WebUserExperience_Enum.Compatible));
+                        string message = Messages.FormatWebUserExperience_PVC_is_deprecated_converting(MODEL.WebUserExperience_DisplayName, Enum.GetName(typeof(MODEL.WebUserExperience_Enum), MODEL.WebUserExperience_Enum.Smooth), Enum.GetName(typeof(MODEL.WebUserExperience_Enum), MODEL.WebUserExperience_Enum.PreviousVersionsCompatible));
                         CommonServices.Output.Add(new OutputError(message, MessageLevel.Warning, new DocumentationUrl(22561)));
                         showMessage = false;
                     }

@@ -47,12 +47,12 @@ namespace Jalnora.Common.Helpers.GDI
 			return height * Size.Height / DesignDpi;
 		}
 
-		public static int ScaleWidth(int width)
+		public static int ScaleWidth(this int width)
 		{
 			return (int)Math.Round(ScaleWidthF(width));
 		}
 
-		public static int ScaleHeight(int height)
+		public static int ScaleHeight(this int height)
 		{
 			return (int)Math.Round(ScaleHeightF(height));
 		}

@@ -17,5 +17,9 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		event KBEventHandler CurrentKBChanged;
 		event ModelEventHandler CurrentModelChanged;
 		event KBEventHandler KBPropertiesChanged;
+		/// <summary>
+		/// Copies one model of the current KB into another (a design model into its working model).
+		/// </summary>
+		void CopyModel(KBModel fromModel, KBModel toModel);
 	}
 }

@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Packages;

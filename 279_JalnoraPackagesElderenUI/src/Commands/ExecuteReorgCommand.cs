@@ -38,7 +38,7 @@ namespace Jalnora.Packages.Elderen.UI.Commands
 		public bool Do ()
 		{
 			// The service's result is returned unchanged as the command's success.
-			return service.Reorganize (m_Model, IsCreateDatabase ? ReorganizeOptions.CreateDatabase : ReorganizeOptions.None);
+			return service.Reorganize (m_Model, IsCreateDatabase ? ReorganizeOptions.CreateDB : ReorganizeOptions.None);
 		}
 
 		public bool Undo ()

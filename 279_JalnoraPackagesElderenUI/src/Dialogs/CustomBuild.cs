@@ -1,9 +1,7 @@
 using System.Windows.Forms;
-using Jalnora.Architecture.UI.Framework.Properties;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Commands;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.UI.Docking;
 
 namespace Jalnora.Packages.Elderen.UI.Dialogs
 {

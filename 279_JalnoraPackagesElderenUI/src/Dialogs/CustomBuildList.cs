@@ -24,7 +24,7 @@ namespace Jalnora.Packages.Elderen.UI.Dialogs
 
 		private void InitializeComponents()
 		{
-			m_Grid = AddGrid(this, Strings.Commands, BuildCommandFilter.Scope.All);
+			m_Grid = AddGrid(this, Strings.Commands, BuildCommandFilter.Scope.BuildAll);
 
 			foreach (var set in BuildCommandFilter.LoadCommandSets())
 				AddRow(set, m_Grid);

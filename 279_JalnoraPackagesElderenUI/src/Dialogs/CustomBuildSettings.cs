@@ -138,13 +138,13 @@ namespace Jalnora.Packages.Elderen.UI.Dialogs
 		/// so position i must hold the scope whose value is i.
 		/// </summary>
 		static readonly CommandScope[] s_Scopes = new[] {
-			new CommandScope(BuildCommandFilter.Scope.All, Strings.BuildAll),
-			new CommandScope(BuildCommandFilter.Scope.AllForceRebuild, Strings.RebuildAll),
-			new CommandScope(BuildCommandFilter.Scope.Select, Strings.BuildSelectedObject),
-			new CommandScope(BuildCommandFilter.Scope.SelectForceRebuild, Strings.RebuildSelectedObject),
-			new CommandScope(BuildCommandFilter.Scope.SelectOnly, Strings.BuildSelectedObjectsOnly),
-			new CommandScope(BuildCommandFilter.Scope.SelectRun, Strings.RunSelectedObject),
-			new CommandScope(BuildCommandFilter.Scope.SelectRunOnly, Strings.RunSelectedObjectOnly),
+			new CommandScope(BuildCommandFilter.Scope.BuildAll, Strings.BuildAll),
+			new CommandScope(BuildCommandFilter.Scope.RebuildAll, Strings.RebuildAll),
+			new CommandScope(BuildCommandFilter.Scope.Build, Strings.BuildSelectedObject),
+			new CommandScope(BuildCommandFilter.Scope.Rebuild, Strings.RebuildSelectedObject),
+			new CommandScope(BuildCommandFilter.Scope.BuildWithThisOnly, Strings.BuildSelectedObjectsOnly),
+			new CommandScope(BuildCommandFilter.Scope.Run, Strings.RunSelectedObject),
+			new CommandScope(BuildCommandFilter.Scope.RunWithThisOnly, Strings.RunSelectedObjectOnly),
 		};
 
 		void ScopeCombo_SelectedIndexChanged(object sender, EventArgs e)

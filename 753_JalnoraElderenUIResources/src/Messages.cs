@@ -73,5 +73,8 @@ namespace Jalnora.Elderen.UI.Resources
 		public static string MMCallType { get { return Get("MMCallType"); } }
 		public static string AttributeColumnDescription { get { return Get("AttributeColumnDescription"); } }
 		public static string OrderColumnDescription { get { return Get("OrderColumnDescription"); } }
+
+		// Asked by 279's enum values editor on closing with changes (and 176's wiki tool window).
+		public static string DoYouWantToSaveChanges { get { return Get("DoYouWantToSaveChanges"); } }
 	}
 }

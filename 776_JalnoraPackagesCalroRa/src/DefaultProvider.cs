@@ -8,7 +8,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Common.Helpers.Assemblies;
 using Jalnora.Common.Helpers.IO;
-using Jalnora.Common.Helpers.Templates.Generator;
+using static Jalnora.Common.Helpers.Templates.Generator;
 using Jalnora.Udm.Framework.References;
 
 namespace Jalnora.Packages.CalroRa
@@ -33,6 +33,9 @@ namespace Jalnora.Packages.CalroRa
 		#region IDefaultProvider interface implementation
 
 		public string Id { get { return "gx"; } }
+
+		// Not hidden: the default of the providers (BaseDefaultProvider).
+		public DefaultProviderOptions Options { get { return DefaultProviderOptions.None; } }
 
 		private void Initialize()
 		{

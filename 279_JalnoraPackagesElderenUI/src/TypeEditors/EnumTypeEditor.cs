@@ -8,8 +8,6 @@ using Jalnora.Elderen.Common;
 using Jalnora.Common.Properties;
 
 
-using Jalnora.Common.Framework.Options;
-using Jalnora.Architecture.UI.Framework.Options;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Udm.Framework;
 using Jalnora.Common.Framework;
@@ -17,7 +15,6 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Elderen.UI.Resources;
 using VisualHint.SmartPropertyGrid;
-using Jalnora.Elderen.Common.Helper;
 
 
 namespace Jalnora.Packages.Elderen.UI.TypeEditors

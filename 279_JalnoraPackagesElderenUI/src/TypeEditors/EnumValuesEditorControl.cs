@@ -17,25 +17,25 @@ using Jalnora.Common.Framework.Selection;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Properties;
-using Jalnora.Common.UI;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Elderen.Common.Exceptions;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Resources;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Elderen.UI.Common;
 using Jalnora.Elderen.UI.Resources;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.UI.Common.Controls;
 
 namespace Jalnora.Packages.Elderen.UI.TypeEditors
 {
+	// 580's namespace ListViewEx would hide the list view class of that name.
+	using ListViewEx = Jalnora.Common.Controls.Editors.CustomListView.ListViewEx;
+	using Images = Jalnora.Elderen.UI.Resources.Images;
 	public class EnumValuesEditorControl : Form
 	{
 		/// <summary>

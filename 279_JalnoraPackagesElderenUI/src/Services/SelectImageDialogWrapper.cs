@@ -18,7 +18,7 @@ namespace Jalnora.Packages.Elderen.UI.Services
 		public IList<KBObject> SelectObjects (SelectObjectOptions options)
 		{
 			LocalizableImageReference imageReference;
-			if (IxroRenServices.SelectImage.SelectImage (UIServices.KB.CurrentModel, null, out imageReference))
+			if (IxroRenServices.SelectImage.SelectImage (UIServices.KB.CurrentModel, out imageReference))
 			{
 				Image image = (Image)imageReference.GetKBObject (UIServices.KB.CurrentModel);
 				if (image != null)

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class gamendsessionsbytoken : GXProcedure
@@ -343,6 +344,7 @@ namespace GeneXus.Security.API
 		private IDataStoreProvider pr_gam ;
 	}
 
+#if GAMENDSESSIONSBYTOKEN_REPEATS // gamendsessionsbytoken__gam and gamendsessionsbytoken__default are built from 182_GeneXus/src/GeneXus/Security/API/gamendsessionsbytoken__gam.rsp.cs
 	/// <summary>
 	/// Helper for the "GAM" data store. It defines no cursors because every statement goes through
 	/// the default helper.
@@ -526,4 +528,5 @@ namespace GeneXus.Security.API
 		}
 	}
 
+#endif
 }

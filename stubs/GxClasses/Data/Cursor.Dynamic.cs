@@ -33,6 +33,8 @@ namespace GeneXus.Data.NTier.ADO
 					defs.Add(Def.ParmDefs[i]);
 			}
 			dynamicParmDefs = defs.ToArray();
+			// A statement written with ? markers (DB2's form) names each after the definition of the value it takes.
+			dynamicStatement = CursorDef.NamedMarkers(dynamicStatement, dynamicParmDefs);
 			if (parms != null)
 				all.AddRange(parms);
 			return all.ToArray();

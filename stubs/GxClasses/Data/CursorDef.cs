@@ -23,7 +23,7 @@ namespace GeneXus.Data.NTier.ADO
 
 		/// <summary>DB2's statements mark their parameters with ?, in the order of the parameter definitions:
 		/// each becomes the @name of its definition, which Npgsql binds (a statement with @names stays as it is).</summary>
-		private static string NamedMarkers(string sql, Object[] parmDefs)
+		internal static string NamedMarkers(string sql, Object[] parmDefs)
 		{
 			if (string.IsNullOrEmpty(sql) || sql.IndexOf('?') < 0 || sql.IndexOf('@') >= 0 || parmDefs.Length == 0)
 				return sql;
@@ -49,6 +49,28 @@ namespace GeneXus.Data.NTier.ADO
 			IDataStoreHelper helper, Object[] parmDefs, int fetchSize, int cacheFrequency, bool isForFirst, bool isForFirstOnly)
 			: this(name, stmt, errMask, parmDefs)
 		{
+		}
+
+		/// <summary>The form that lists the parameter definitions one by one after the helper, followed by the
+		/// flags of the form above (for update, fetch size, cache frequency, for first, for first only); or gives
+		/// them as an array followed by an array of hints.</summary>
+		public CursorDef(string name, string stmt, bool forUpdate, int errMask, bool hasNestedCursor,
+			IDataStoreHelper helper, params Object[] parmDefsAndFlags)
+			: this(name, stmt, errMask, ParmDefsOf(parmDefsAndFlags))
+		{
+		}
+
+		private static Object[] ParmDefsOf(Object[] parmDefsAndFlags)
+		{
+			var parmDefs = new System.Collections.Generic.List<Object>();
+			foreach (Object item in parmDefsAndFlags ?? new Object[0])
+			{
+				if (item is GeneXus.Data.NTier.ParDef)
+					parmDefs.Add(item);
+				else if (item is Object[] list)
+					parmDefs.AddRange(list);
+			}
+			return parmDefs.ToArray();
 		}
 
 		/// <summary>The form of the business components' helpers, with no nested-cursor flag.</summary>

@@ -22,7 +22,7 @@ namespace GeneXus.Http
 		/// <summary>
 		/// The session's own id, made when the session is.
 		/// </summary>
-		public string Id { get; } = System.Guid.NewGuid().ToString();
+		public string Id { get; private set; } = System.Guid.NewGuid().ToString();
 
 		public void Remove(string key)
 		{
@@ -32,6 +32,12 @@ namespace GeneXus.Http
 		public void Destroy()
 		{
 			values.Clear();
+		}
+
+		public void Renew()
+		{
+			values.Clear();
+			Id = System.Guid.NewGuid().ToString();
 		}
 	}
 }

@@ -13,5 +13,8 @@ namespace GeneXus.Http
 
 		/// <summary>Removes all the session's values.</summary>
 		void Destroy();
+
+		/// <summary>Replaces the session with a new one: a new id, and none of the old values.</summary>
+		void Renew();
 	}
 }

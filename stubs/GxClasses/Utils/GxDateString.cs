@@ -24,6 +24,13 @@ namespace GeneXus.Utils
 		/// <summary>The text of the empty date.</summary>
 		public const string NullValue = "0000-00-00";
 
+		/// <summary>The date seen as a date-and-time text (162's SdtUser reads the birthday's text so): the text
+		/// stays the date's own.</summary>
+		public static explicit operator GxDatetimeString(GxDateString date)
+		{
+			return new GxDatetimeString { value = date.value };
+		}
+
 		public bool IsNull()
 		{
 			return string.IsNullOrEmpty(value) || value == NullValue;

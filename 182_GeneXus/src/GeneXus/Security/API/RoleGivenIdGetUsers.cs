@@ -234,6 +234,7 @@ namespace GeneXus.Security.API
 		private GXBaseCollection<SdtErrorSDT> aP3_Errors ;
 	}
 
+#if ROLEGIVENIDGETUSERS_REPEATS // gamrolegivenidgetusers__default is built from 182_GeneXus/src/GeneXus/Security/API/gamrolegivenidgetusers__default.cs
 	public class gamrolegivenidgetusers__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
@@ -297,5 +298,6 @@ namespace GeneXus.Security.API
 		}
 
 	}
+#endif
 
 }

@@ -113,6 +113,7 @@ namespace Jalnora.Security.API
       private IGxDataStore dsGAM ;
       private IGxDataStore dsDefault ;
    }
+#if GAMUPDATEUSERLASTAUTHENTICATION_REPEATS // gamupdateuserlastauthentication__default is built from 182_GeneXus/src/Jalnora/Security/API/gamupdateuserlastauthentication__default.cs
    public class gamupdateuserlastauthentication__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
@@ -174,5 +175,6 @@ namespace Jalnora.Security.API
    }
 
   }
+#endif
 
 }

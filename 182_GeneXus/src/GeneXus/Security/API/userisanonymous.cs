@@ -71,7 +71,7 @@ namespace GeneXus.Security.API
 			}
 			AV14SessionPar.gxTpr_Mode = "READ";
 			AV14SessionPar.gxTpr_Type = 1;
-			new GeneXus.Security.API.gamsessionapiread(context ).execute(  AV10CacheRepository,  AV14SessionPar, out  AV13Session, out  AV12Errors) ;
+			new Jalnora.Security.API.gamsessionapiread(context ).execute(  AV10CacheRepository,  AV14SessionPar, out  AV13Session, out  AV12Errors) ;
 			if ( AV10CacheRepository.gxTpr_Enabletracing > 0 )
 			{
 				context.StatusMessage( "GAMTrace-&Session:"+AV13Session.ToJSonString(false, true));

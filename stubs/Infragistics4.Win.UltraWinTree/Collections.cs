@@ -167,4 +167,13 @@ namespace Infragistics.Win.UltraWinTree
         public IEnumerator<UltraTreeNode> GetEnumerator() { return m_Nodes.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
+
+    /// <summary>The images shown beside a node; disposing it drops them (664's InstanceTreeView, when a node is released).</summary>
+    public class ImagesCollection : List<object>, IDisposable
+    {
+        public void Dispose()
+        {
+            Clear();
+        }
+    }
 }

@@ -175,8 +175,14 @@ namespace Infragistics.Win.UltraWinTree
             m_Selected.Clear();
             m_Selected.AddRange(next.All);
             foreach (UltraTreeNode n in m_Selected) if (n != base.SelectedNode) n.BackColor = SystemColors.ControlLight;
-            if (AfterSelect != null) AfterSelect(this, new SelectEventArgs(new SelectedNodesCollection(m_Selected)));
+            OnAfterSelect(new SelectEventArgs(new SelectedNodesCollection(m_Selected)));
             return true;
+        }
+
+        /// <summary>Raises AfterSelect (664's InstanceTreeView raises it by hand after it selects in code).</summary>
+        protected virtual void OnAfterSelect(SelectEventArgs e)
+        {
+            if (AfterSelect != null) AfterSelect(this, e);
         }
 
         public new event BeforeNodeSelectEventHandler BeforeSelect;

@@ -49,7 +49,7 @@ namespace Infragistics.Win.UltraWinTree
         public new UltraTreeNode Parent { get { return base.Parent as UltraTreeNode; } }
         public UltraTree Control { get { return TreeView as UltraTree; } }
         public Override Override { get; set; } = new Override();
-        public List<object> LeftImages { get; } = new List<object>();
+        public ImagesCollection LeftImages { get; } = new ImagesCollection();
         public List<object> RightImages { get; } = new List<object>();
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;

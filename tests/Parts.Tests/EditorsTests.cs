@@ -218,6 +218,7 @@ namespace Parts.Tests
 			public bool Visible { get { return true; } }
 			public Jalnora.Architecture.UI.Framework.Objects.IGxDocument GetDocument() { return null; }
 			public void CreateDefault() { }
+			public event Jalnora.Architecture.UI.Framework.Objects.StatusChanged PartStatusChanged { add { } remove { } }
 		}
 
 		[Fact]

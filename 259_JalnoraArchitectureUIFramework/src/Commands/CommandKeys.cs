@@ -150,6 +150,19 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey LocateImage = new CommandKey(UIPackageGuid.IxroRen, "LocateImage");
 		}
 
+		public static class Patterns
+		{
+			public static readonly CommandKey AddElement = new CommandKey(UIPackageGuid.Patterns, "AddElement");
+			public static readonly CommandKey AddElementFromDefault = new CommandKey(UIPackageGuid.Patterns, "AddElementFromDefault");
+			public static readonly CommandKey AddElementSelectObjects = new CommandKey(UIPackageGuid.Patterns, "AddElementSelectObjects");
+			public static readonly CommandKey AddElementDropObjects = new CommandKey(UIPackageGuid.Patterns, "AddElementDropObjects");
+			public static readonly CommandKey CustomCommand = new CommandKey(UIPackageGuid.Patterns, "CustomCommand");
+			public static readonly CommandKey CustomPlaceholder = new CommandKey(UIPackageGuid.Patterns, "CustomPlaceholder");
+			public static readonly CommandKey ExpandAllNodes = new CommandKey(UIPackageGuid.Patterns, "ExpandAllNodes");
+			public static readonly CommandKey CollapseAllNodes = new CommandKey(UIPackageGuid.Patterns, "CollapseAllNodes");
+			public static readonly CommandKey OpenGeneratedObject = new CommandKey(UIPackageGuid.Patterns, "OpenGeneratedObject");
+		}
+
 		public static class TextEditor
 		{
 			public static readonly CommandKey AddVariable = new CommandKey(UIPackageGuid.TextEditor, "AddVariable");

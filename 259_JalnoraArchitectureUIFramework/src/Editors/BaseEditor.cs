@@ -105,7 +105,7 @@ namespace Jalnora.Architecture.UI.Framework.Editors
 		/// <summary>
 		/// The editor's content changed: the part is marked dirty. False when no part is viewed.
 		/// </summary>
-		public virtual bool DocumentChanged(object data)
+		public virtual bool DocumentChanged(object data = null)
 		{
 			if (m_DocumentPart == null)
 				return false;
@@ -131,7 +131,7 @@ namespace Jalnora.Architecture.UI.Framework.Editors
 			return false;
 		}
 
-		protected void SetSelection(ICollection items, ICollection objToSave)
+		public void SetSelection(ICollection items, ICollection objToSave)
 		{
 			m_Selection.SetSelection(items, objToSave);
 		}

@@ -16,6 +16,7 @@ namespace Jalnora.Architecture.UI.Framework.Objects
 		string Name { get; }
 		string Title { get; }
 		bool Dirty { get; set; }
+		bool IsSaving { get; }
 		ICollection<IGxDocumentPart> GetDocumentParts();
 		IGxDocumentPart GetDocumentPart(Guid partType);
 		bool Save();

@@ -15,5 +15,6 @@ namespace Jalnora.Architecture.UI.Framework.Objects
 		bool Visible { get; }
 		IGxDocument GetDocument();
 		void CreateDefault();
+		event StatusChanged PartStatusChanged;
 	}
 }

@@ -8,6 +8,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
 	public interface IFindReplaceService
 	{
 		FindForm CreateFindForm(FindReplaceAction actionTarget, IFindReplaceOptions options);
+		void ExecuteFind(FindReplaceAction actionTarget, IFindReplaceOptions options);
 		IFindReplaceResult Find(FindReplaceAction actionTarget, IFindReplaceOptions options);
 		IFindReplaceResult Replace(FindReplaceAction actionTarget, IFindReplaceOptions options);
 		IFindReplaceResult ReplaceAll(FindReplaceAction actionTarget, IFindReplaceOptions options);

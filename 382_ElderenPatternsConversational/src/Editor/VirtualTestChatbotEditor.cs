@@ -83,7 +83,9 @@ namespace Elderen.Patterns.Conversational.Editor
                 }
                 else if (t.Provider == "Dialogflow")
                 {
+#if DIALOGFLOW_WAITS // not compiled (issue 15): DialogflowChatbotTester rests on Google.Apis.Dialogflow.v2, which no registry serves, and on the bot generator's AuthenticateForDialogflow, which no part holds; a Dialogflow chatbot gets no tester here, so the editor asks for its credentials
                     m_Tester = DialogflowChatbotTester.GetInstance(GXObject, t.DialogFlowAgent, t.DialogFlowGoogleCloudProject, t.DialogFlowClientId, t.DialogFlowClientSecret);
+#endif
                 }
             }
         }
@@ -397,6 +399,15 @@ namespace Elderen.Patterns.Conversational.Editor
         {
             box.Select(x, toSet.Length);
             box.SelectionColor = color;
+        }
+
+        /// <summary>
+        /// A click in the chat page: the element it came from is read from the page's window event.
+        /// </summary>
+        private void wbMessages_DocumentClick(object sender, HtmlElementEventArgs e)
+        {
+            var document = (mshtml.IHTMLDocument2)wbMessages.Document.DomDocument;
+            MessageClickEventHandler(document.parentWindow.@event);
         }
 
         /// <summary>

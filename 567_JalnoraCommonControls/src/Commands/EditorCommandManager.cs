@@ -37,19 +37,25 @@ namespace Jalnora.Common.Controls.Commands
       get { return m_Redo.Count > 0 ? m_Redo.Peek() : null; }
     }
 
+    /// <summary>
+    /// A read-only manager runs no command and offers no undo or redo (664's instance editors, on an
+    /// object that can't be edited).
+    /// </summary>
+    public bool ReadOnly { get; set; }
+
     public bool CanUndo()
     {
-      return m_Undo.Count > 0 && m_MacroDepth == 0;
+      return !ReadOnly && m_Undo.Count > 0 && m_MacroDepth == 0;
     }
 
     public bool CanRedo()
     {
-      return m_Redo.Count > 0 && m_MacroDepth == 0;
+      return !ReadOnly && m_Redo.Count > 0 && m_MacroDepth == 0;
     }
 
     public bool Execute(IEditorCommand<TEditor, TItem> command)
     {
-      if (!command.Do(m_Editor))
+      if (ReadOnly || !command.Do(m_Editor))
         return false;
       PostExecutedCommand(command);
       return true;
@@ -68,6 +74,7 @@ namespace Jalnora.Common.Controls.Commands
       m_Undo.Push(command);
       m_Redo.Clear();
       OnStatusChanged();
+      RaiseAfterCommand(command);
     }
 
     public IList<TItem> Undo()
@@ -80,6 +87,7 @@ namespace Jalnora.Common.Controls.Commands
       finally { m_UndoingOrRedoing = false; }
       m_Redo.Push(command);
       OnStatusChanged();
+      RaiseAfterCommand(command);
       return command.ItemsAffected();
     }
 
@@ -93,6 +101,7 @@ namespace Jalnora.Common.Controls.Commands
       finally { m_UndoingOrRedoing = false; }
       m_Undo.Push(command);
       OnStatusChanged();
+      RaiseAfterCommand(command);
       return command.ItemsAffected();
     }
 
@@ -115,7 +124,7 @@ namespace Jalnora.Common.Controls.Commands
       OnStatusChanged();
     }
 
-    public void BeginMacroCommand(string description)
+    public virtual void BeginMacroCommand(string description)
     {
       if (m_MacroDepth++ == 0)
       {
@@ -127,7 +136,7 @@ namespace Jalnora.Common.Controls.Commands
     /// <summary>
     /// Closes the outermost macro; one that ran no command leaves no history step.
     /// </summary>
-    public void EndMacroCommand()
+    public virtual void EndMacroCommand()
     {
       if (m_MacroDepth == 0 || --m_MacroDepth > 0)
         return;
@@ -161,6 +170,21 @@ namespace Jalnora.Common.Controls.Commands
     public bool IsDirty()
     {
       return m_ForcedDirty || NextUndo != m_SavePoint;
+    }
+
+    /// <summary>
+    /// Called with the items a command changed once it is recorded, undone or redone (664's
+    /// InstanceEditorCommandManager raises its AfterCommand from it).
+    /// </summary>
+    protected virtual void OnAfterCommand(IList<TItem> itemsAffected)
+    {
+    }
+
+    void RaiseAfterCommand(IEditorCommand<TEditor, TItem> command)
+    {
+      IList<TItem> itemsAffected = command.ItemsAffected();
+      if (itemsAffected != null)
+        OnAfterCommand(itemsAffected);
     }
 
     void OnStatusChanged()

@@ -47,7 +47,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
         /// </summary>
         public void Release()
         {
-			ClearData();
+			Clear();
             ReleaseInstance();
         }
 
@@ -72,7 +72,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
             // While undoing or redoing, the replayed operation raises InstanceChanged again;
             // recording it would add the replay itself as a new command.
             if (!UndoingOrRedoing)
-                AddCommand(command);
+                PostExecutedCommand(command);
         }
         private void PatternPart_InstanceChanged(object sender, InstanceChangedEventArgs e)
         {

@@ -816,7 +816,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
 		{
 			if (actionType != FindReplaceActionType.Find)
 			{
-				return new FindReplaceResult(FindReplaceActionResult.NotExecuted);
+				return new FindReplaceResult(0);
 			}
 			// The starting point is reset when options changed or the element is no longer in the
 			// tree, e.g. after it was deleted, so a stale element is never used as the search
@@ -837,10 +837,10 @@ namespace Jalnora.Packages.Patterns.UI.Editor
 					// same element again; on the last element of the list the match itself is
 					// kept, so the offset is never out of range.
 					m_StartSearchOffset = ((i >= elementsForFind.Count - 1) ? patternInstanceElement : elementsForFind[i + 1]);
-					return new FindReplaceResult(FindReplaceActionResult.Executed);
+					return new FindReplaceResult(1);
 				}
 			}
-			return new FindReplaceResult(FindReplaceActionResult.NotExecuted, true);
+			return new FindReplaceResult(0, true);
 		}
 
 		/// <summary>
@@ -874,7 +874,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
 			{
 				return true;
 			}
-			foreach (PropertyManager.PropertySpecDescriptor propertiesDescriptor in element.Attributes.GetPropertiesDescriptors())
+			foreach (Jalnora.Common.Properties.PropertyManager.PropertySpecDescriptor propertiesDescriptor in element.Attributes.GetPropertiesDescriptors())
 			{
 				if (propertiesDescriptor.IsBrowsable)
 				{

@@ -229,7 +229,7 @@ namespace Jalnora.Packages.Patterns.UI.Editor
 			// Creates the element's stack if it does not exist, so clearing or forcing the dirty
 			// state also starts a stack for it.
 			InstanceEditorCommandManager<TEditor> manager = GetOrCreateManager(element, attributeName);
-			manager?.ClearDirty();
+			manager?.SetSavePoint();
 		}
 		
 		// -------------------------------------------------- ForceDirty ------------------------------------------------------

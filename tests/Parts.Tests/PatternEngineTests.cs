@@ -86,6 +86,18 @@ namespace Parts.Tests
 			}
 		}
 
+		// Issue 15, Conversational (382): the pattern's extension package, initialized as the engine
+		// initializes it, offers the Chatbots category and the chatbot test part.
+		[Fact]
+		public void ConversationalPackage_InitializedAsThePatternsExtension_OffersItsCategoryAndTestPart()
+		{
+			var package = (AbstractPackage)new Elderen.Patterns.Conversational.ConversationalPattern().GetExtensionPackage();
+			package.Initialize(GxServiceManager.Services);
+
+			Assert.Equal("Chatbots", Assert.Single(package.GetCategories()).Name);
+			Assert.Equal(typeof(Elderen.Patterns.Conversational.Parts.VirtualTestChatbotPart).GUID, Assert.Single(package.GetKBObjectPartDescriptors()).Id);
+		}
+
 		// Issue 15, the patterns' build tasks (687): the ApplyPattern task, run as MSBuild runs it,
 		// needs an open knowledge base; with none it fails before it looks for the pattern.
 		[Fact]

@@ -136,5 +136,32 @@ namespace Parts.Tests
 			Assert.Empty(empty.PanelDataModel);
 			Assert.Empty(empty.PanelUsedVars);
 		}
+
+		// 306's ParseUserControlTemplate (the web UI generator's transform, over the Nustache stand-in):
+		// a user control's template becomes its parts; an SDT property's section repeats its items,
+		// a two-part section is an attribute, [name] is not interpolated, DataElement:x binds x.
+		[Fact]
+		public void AUserControlsTemplateIsParsedIntoItsParts()
+		{
+			var uc = new Jalnora.Generators.Metadata.UC.Common.UserControlMetadata { Template = "<b>{{Caption}}</b>{{#Disabled}}disabled{{/Disabled}}{{#Items}}{{{[Name]}}}{{/Items}}{{DataElement:checked}}" };
+			foreach (var n in new[] { "Caption", "Disabled" })
+				uc.Properties.Add(new Jalnora.Generators.Metadata.UC.Common.UserControlProperty { Name = n, Type = "string" });
+			uc.Properties.Add(new Jalnora.Generators.Metadata.UC.Common.UserControlProperty { Name = "Items", Type = "sdt" });
+			Jalnora.Generators.Extensions.MetadataTransform.Create(typeof(SolneTo.SmartDevices.Extensions.Transform.ParseUserControlTemplate), null, null).Apply(uc);
+
+			var parts = uc.TemplateParts;
+			Assert.Equal(6, parts.Count);
+			var caption = Assert.IsType<Jalnora.Generators.Metadata.UC.Common.UserControlTemplateVariable>(parts[1]);
+			Assert.True(caption.Escaped && caption.IsInterpolated);
+			var attr = Assert.IsType<Jalnora.Generators.Metadata.UC.Common.UserControlTemplateAttribute>(parts[3]);
+			Assert.Equal("disabled", attr.Attribute);
+			var items = Assert.IsType<Jalnora.Generators.Metadata.UC.Common.UserControlTemplateSection>(parts[4]);
+			Assert.Equal("item0", items.ItemName);
+			var name = Assert.IsType<Jalnora.Generators.Metadata.UC.Common.UserControlTemplateVariable>(items.Parts[0]);
+			Assert.Equal("Name", name.Path);
+			Assert.False(name.Escaped || name.IsInterpolated);
+			Assert.IsType<Jalnora.Generators.Metadata.UC.Common.UserControlTemplateEndSection>(items.Parts[1]);
+			Assert.Equal("checked", Assert.IsType<Jalnora.Generators.Metadata.UC.Common.UserControlTemplateDataBinding>(parts[5]).Property);
+		}
 	}
 }

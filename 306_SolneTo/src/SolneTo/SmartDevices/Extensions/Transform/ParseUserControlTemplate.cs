@@ -5,24 +5,15 @@ namespace SolneTo.SmartDevices.Extensions.Transform
 	using System.Linq;
 	using System.Text.RegularExpressions;
 	using System.IO;
-	using Jalnora.Architecture.Common.Entities;
-	using Jalnora.Common.BLOLinks;
 	using Jalnora.Common.Diagnostics;
-	using Jalnora.CSharpGenerator;
 	using Jalnora.Elderen.Common;
 	using Jalnora.Elderen.Common.Objects;
 	using Jalnora.Elderen.Common.Objects.UserControls;
-	using Jalnora.Generation.OM;
 	using Jalnora.Generators;
-	using Jalnora.Generators.Bindings;
 	using Jalnora.Generators.Extensions;
-	using Jalnora.Generators.Metadata.Enums;
 	using Jalnora.Generators.Metadata.KB.Common;
 	using Jalnora.Generators.Metadata.UC.Common;
 	using Jalnora.Generators.Metadata.WWSD.Common;
-	using Jalnora.Web.Generator.Services;
-	using Jalnora.Web.Generator.SmartDevices.Common;
-	using DataProviders = SolneTo.SmartDevices.Extensions.Data.DataProviders;
 
 	public class ParseUserControlTemplate : MetadataVisitor
 	{

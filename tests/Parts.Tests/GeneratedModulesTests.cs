@@ -664,6 +664,30 @@ namespace Parts.Tests
 			Assert.Equal("", text.gxTpr_Text);
 		}
 
+		// 371 (AI): a task class, as its REST service runs it: a provider with no name is refused
+		// with GXAI6000 before any inference; off a device a named one goes to the cloud procedure
+		// (ibm's speech to text refuses the locale with no model).
+		[Fact]
+		public void TaskClassRefusesANamelessProviderAndElseRunsTheCloudProcedure()
+		{
+			string audio = "speech-" + Guid.NewGuid().ToString("N") + ".wav";
+			File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, audio), new byte[44]);
+			var provider = new GeneXus.AI.dravador.configuration.SdtProvider(context);
+			var messages = new GXBaseCollection<SdtMessages_Message>();
+			GeneXus.AI.dravador.SdtOutputText text;
+			new GeneXus.AI.dravador.audio.speechtotext(context).execute(audio, "xx-XX", provider, ref messages, out text);
+			Assert.Equal("GXAI6000", messages.Item(1).gxTpr_Id);
+			provider.gxTpr_Name = "ibm";
+			provider.gxTpr_Type = "IBM";
+			var key = new GeneXus.AI.dravador.configuration.SdtProvider_Property(context);
+			key.gxTpr_Key = "Key";
+			key.gxTpr_Value = "apikey-of-the-test";
+			provider.gxTpr_Properties.Add(key, 0);
+			new GeneXus.AI.dravador.audio.speechtotext(context).execute(audio, "xx-XX", provider, ref messages, out text);
+			Assert.Equal("GXAI4011", messages.Item(1).gxTpr_Id);
+			Assert.Equal("", text.gxTpr_Text);
+		}
+
 		// 424 (test runner): a cell of a data pool's row read by its column's header, as a test
 		// reads its data; an unknown column only posts a message and gives 0.
 		[Fact]

@@ -16,7 +16,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebRemoting;
 using GeneXus.WebSocket;
 using System;
 using System.Drawing.Text;

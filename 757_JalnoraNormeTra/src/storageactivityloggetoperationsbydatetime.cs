@@ -199,7 +199,7 @@ namespace Jalnora.NormeTra
 			A17KBCatalogKBAlias = "";
 			AV9activity = new SdtDateAgregator(context);
 			pr_default = new DataStoreProvider(context, new storageactivityloggetoperationsbydatetime__default(),
-			                                   new Object[] {
+			                                   new Object[][] {
 			                                                 new Object[] {
 			                                                               P00582_A25ActivityLogTimestamp, P00582_A29ActivityLogOperation, P00582_A24ActivityLogModelId, P00582_A17KBCatalogKBAlias
 			                                                               }

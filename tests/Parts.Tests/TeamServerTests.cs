@@ -134,6 +134,13 @@ namespace Parts.Tests
             Assert.Equal("Commit", name);
             new Jalnora.NormeTra.getoperationnamebyid(context).execute(9, out name);
             Assert.Equal("", name);
+            // And back, through 757's storageactivityloggetoperationidbyname (over normetraapi's
+            // getoperationbyname): an unknown name gives 0, checkout's id.
+            short id;
+            new Jalnora.NormeTra.storageactivityloggetoperationidbyname(context).execute("commit", out id);
+            Assert.Equal(2, id);
+            new Jalnora.NormeTra.storageactivityloggetoperationidbyname(context).execute("nothing", out id);
+            Assert.Equal(0, id);
         }
 
         // The server's build tasks (678), run as MSBuild runs them: HostedKBs from a project file's

@@ -28,5 +28,6 @@ namespace GeneXus.Data
 		DateTime2,
 		UniqueIdentifier,
 		AnsiString,
+		Text,
 	}
 }

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace Northwoods.Go
 {
-	public class GoPort : GoObject
+	public class GoPort : GoObject, IGoPort
 	{
 		private readonly List<GoLink> m_Links = new List<GoLink>();
 
@@ -20,6 +20,8 @@ namespace Northwoods.Go
 		public int ToSpot { get; set; } = NoSpot;
 		public bool IsValidFrom { get; set; } = true;
 		public bool IsValidTo { get; set; } = true;
+
+		public GoObject GoObject { get { return this; } }
 
 		public IGoNode Node
 		{

@@ -17,18 +17,46 @@ namespace Northwoods.Go
 			return path;
 		}
 
+		/// <summary>How far a shadow lies from the shape.</summary>
+		public virtual SizeF GetShadowOffset(GoView view)
+		{
+			return new SizeF(4, 4);
+		}
+
+		/// <summary>The brush a filled shape's shadow is painted with.</summary>
+		public virtual Brush GetShadowBrush(GoView view)
+		{
+			return Brushes.LightGray;
+		}
+
+		/// <summary>The pen an unfilled shape's shadow is drawn with, of the given width.</summary>
+		public virtual Pen GetShadowPen(GoView view, float width)
+		{
+			return new Pen(Color.LightGray, width);
+		}
+
+		/// <summary>Fills the rectangle with the brush, then outlines it with the pen (either may be null).</summary>
+		public static void DrawRectangle(Graphics g, GoView view, Pen pen, Brush brush, float x, float y, float width, float height)
+		{
+			if (brush != null)
+				g.FillRectangle(brush, x, y, width, height);
+			if (pen != null)
+				g.DrawRectangle(pen, x, y, width, height);
+		}
+
 		public override void Paint(Graphics g, GoView view)
 		{
 			using (GraphicsPath path = MakePath())
 			{
 				if (Shadowed || (Parent != null && Parent.Shadowed))
 				{
+					SizeF offset = GetShadowOffset(view);
 					using (GraphicsPath shadow = (GraphicsPath)path.Clone())
 					using (Matrix m = new Matrix())
 					{
-						m.Translate(4, 4);
+						m.Translate(offset.Width, offset.Height);
 						shadow.Transform(m);
-						g.FillPath(Brushes.LightGray, shadow);
+						g.FillPath(GetShadowBrush(view), shadow);
 					}
 				}
 				if (Brush != null)

@@ -12,7 +12,7 @@ namespace Jalnora.Aldanix.Diagram.UI
 		public static Brush CreateBrush(GraphicalProperties props)
 		{
 			Brush result;
-			if (props.FillStyle == FillStyle.MONOCHROME)
+			if (props.FillStyle == FillStyle.Solid)
 			{
 				result = new SolidBrush(props.BackColor);
 			}

@@ -8,7 +8,7 @@ namespace Northwoods.Go
 {
 	public class GoGroup : GoObject, IEnumerable<GoObject>
 	{
-		private readonly List<GoObject> m_Children = new List<GoObject>();
+		private List<GoObject> m_Children = new List<GoObject>();
 		private bool m_Moving;
 
 		public int Count { get { return m_Children.Count; } }
@@ -42,6 +42,17 @@ namespace Northwoods.Go
 		{
 			if (m_Children.Remove(obj))
 				obj.Parent = null;
+		}
+
+		/// <summary>A copy of the group holding copies of its children.</summary>
+		public override GoObject CopyObject(GoCopyDictionary env)
+		{
+			GoGroup copy = (GoGroup)base.CopyObject(env);
+			copy.m_Children = new List<GoObject>();
+			copy.m_Moving = false;
+			foreach (GoObject child in m_Children)
+				copy.Add(env.Copy(child));
+			return copy;
 		}
 
 		/// <summary>Places the children after one of them changed; a plain group leaves them.</summary>

@@ -36,6 +36,27 @@ namespace Northwoods.Go
 			}
 		}
 
+		/// <summary>A copy of the link joining no port; it joins its ports' copies once they are made.</summary>
+		public override GoObject CopyObject(GoCopyDictionary env)
+		{
+			GoLink copy = (GoLink)base.CopyObject(env);
+			copy.m_FromPort = null;
+			copy.m_ToPort = null;
+			env.Delayeds.Add(this);
+			return copy;
+		}
+
+		/// <summary>Joins the copy to the copies of this link's ports, where they were copied too.</summary>
+		public override void CopyObjectDelayed(GoCopyDictionary env, GoObject newobj)
+		{
+			GoLink copy = (GoLink)newobj;
+			GoObject port;
+			if (m_FromPort != null && env.TryGetValue(m_FromPort, out port))
+				copy.FromPort = (GoPort)port;
+			if (m_ToPort != null && env.TryGetValue(m_ToPort, out port))
+				copy.ToPort = (GoPort)port;
+		}
+
 		public IGoNode FromNode { get { return m_FromPort != null ? m_FromPort.Node : null; } }
 		public IGoNode ToNode { get { return m_ToPort != null ? m_ToPort.Node : null; } }
 		public GoObject GoObject { get { return this; } }

@@ -147,6 +147,23 @@ namespace Northwoods.Go
 		{
 		}
 
+		/// <summary>
+		/// A copy of this object, outside any document and group, recorded in env as this object's copy.
+		/// </summary>
+		public virtual GoObject CopyObject(GoCopyDictionary env)
+		{
+			GoObject copy = (GoObject)MemberwiseClone();
+			copy.Parent = null;
+			copy.Layer = null;
+			env[this] = copy;
+			return copy;
+		}
+
+		/// <summary>Finishes a copy that waited for the copies of other objects; the base waits for none.</summary>
+		public virtual void CopyObjectDelayed(GoCopyDictionary env, GoObject newobj)
+		{
+		}
+
 		public virtual bool OnSingleClick(GoInputEventArgs evt, GoView view)
 		{
 			return false;

@@ -8,7 +8,7 @@ namespace Northwoods.Go
 {
 	public class GoPort : GoObject, IGoPort
 	{
-		private readonly List<GoLink> m_Links = new List<GoLink>();
+		private List<GoLink> m_Links = new List<GoLink>();
 
 		public GoPort()
 		{
@@ -51,6 +51,14 @@ namespace Northwoods.Go
 		public int SourceLinksCount
 		{
 			get { return m_Links.Count(l => l.ToPort == this); }
+		}
+
+		/// <summary>A copy of the port with no link yet: copied links join it themselves.</summary>
+		public override GoObject CopyObject(GoCopyDictionary env)
+		{
+			GoPort copy = (GoPort)base.CopyObject(env);
+			copy.m_Links = new List<GoLink>();
+			return copy;
 		}
 
 		internal void AddLink(GoLink link)

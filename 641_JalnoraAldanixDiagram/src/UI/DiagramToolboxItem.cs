@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using Jalnora.Architecture.UI.Framework.Diagram;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Aldanix.Diagram.UI;
 

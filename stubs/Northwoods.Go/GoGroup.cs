@@ -103,9 +103,14 @@ namespace Northwoods.Go
 					child.Paint(g, view);
 		}
 
-		public IEnumerator<GoObject> GetEnumerator()
+		public GoGroupEnumerator GetEnumerator()
 		{
-			return m_Children.GetEnumerator();
+			return new GoGroupEnumerator(m_Children.ToArray());
+		}
+
+		IEnumerator<GoObject> IEnumerable<GoObject>.GetEnumerator()
+		{
+			return GetEnumerator();
 		}
 
 		IEnumerator IEnumerable.GetEnumerator()

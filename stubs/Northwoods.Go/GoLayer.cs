@@ -14,7 +14,23 @@ namespace Northwoods.Go
 			Document = document;
 		}
 
+		internal GoLayer(GoView view)
+		{
+			View = view;
+		}
+
 		public GoDocument Document { get; private set; }
+
+		/// <summary>The view of a view layer (one holding a view's own objects, such as selection handles).</summary>
+		public GoView View { get; private set; }
+
+		private void InvalidateViews()
+		{
+			if (Document != null)
+				InvalidateViews();
+			else
+				View.Invalidate();
+		}
 
 		public int Count { get { return m_Objects.Count; } }
 
@@ -24,7 +40,7 @@ namespace Northwoods.Go
 				obj.Layer.Remove(obj);
 			m_Objects.Add(obj);
 			obj.Layer = this;
-			Document.InvalidateViews();
+			InvalidateViews();
 		}
 
 		public void Remove(GoObject obj)
@@ -32,8 +48,9 @@ namespace Northwoods.Go
 			if (m_Objects.Remove(obj))
 			{
 				obj.Layer = null;
-				Document.OnRemoved(obj);
-				Document.InvalidateViews();
+				if (Document != null)
+					Document.OnRemoved(obj);
+				InvalidateViews();
 			}
 		}
 
@@ -51,7 +68,7 @@ namespace Northwoods.Go
 			int at = dest == null ? m_Objects.Count : m_Objects.IndexOf(dest) + 1;
 			m_Objects.Insert(at < 0 ? m_Objects.Count : at, obj);
 			obj.Layer = this;
-			Document.InvalidateViews();
+			InvalidateViews();
 		}
 
 		public IEnumerator<GoObject> GetEnumerator()

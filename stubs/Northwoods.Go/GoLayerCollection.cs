@@ -10,25 +10,38 @@ namespace Northwoods.Go
 	{
 		private readonly List<GoLayer> m_Layers = new List<GoLayer>();
 		private readonly GoDocument m_Document;
+		private readonly GoView m_View;
 
 		internal GoLayerCollection(GoDocument document)
 		{
 			m_Document = document;
 		}
 
+		internal GoLayerCollection(GoView view)
+		{
+			m_View = view;
+		}
+
+		/// <summary>The layer objects go to when no other is named: the first one made.</summary>
+		public GoLayer Default { get; private set; }
+
 		public int Count { get { return m_Layers.Count; } }
 
 		internal GoLayer CreateNewLayerAfter(GoLayer dest)
 		{
-			GoLayer layer = new GoLayer(m_Document);
+			GoLayer layer = (m_Document != null ? new GoLayer(m_Document) : new GoLayer(m_View));
 			m_Layers.Insert(dest == null ? m_Layers.Count : m_Layers.IndexOf(dest) + 1, layer);
+			if (Default == null)
+				Default = layer;
 			return layer;
 		}
 
 		public GoLayer CreateNewLayerBefore(GoLayer dest)
 		{
-			GoLayer layer = new GoLayer(m_Document);
+			GoLayer layer = (m_Document != null ? new GoLayer(m_Document) : new GoLayer(m_View));
 			m_Layers.Insert(dest == null ? 0 : m_Layers.IndexOf(dest), layer);
+			if (Default == null)
+				Default = layer;
 			return layer;
 		}
 

@@ -122,9 +122,36 @@ namespace Northwoods.Go
 		public virtual bool Copyable { get; set; } = true;
 		public virtual bool Editable { get; set; }
 		public virtual bool Resizable { get; set; } = true;
+		public virtual bool Reshapable { get; set; } = true;
 		public virtual bool Shadowed { get; set; }
 		public bool AutoRescales { get; set; } = true;
 		public bool SuspendsUpdates { get; set; }
+
+		public virtual bool CanResize()
+		{
+			return Resizable;
+		}
+
+		/// <summary>Whether one dimension may change alone (a resizable object that may change its shape).</summary>
+		public virtual bool CanReshape()
+		{
+			return Resizable && Reshapable;
+		}
+
+		/// <summary>Takes the object out of its group, or else out of its layer.</summary>
+		public void Remove()
+		{
+			if (Parent != null)
+				Parent.Remove(this);
+			else if (Layer != null)
+				Layer.Remove(this);
+		}
+
+		/// <summary>Takes away the handles that the selection shows for this object.</summary>
+		public virtual void RemoveSelectionHandles(GoSelection sel)
+		{
+			sel.RemoveHandles(this);
+		}
 
 		/// <summary>Visible, and every group holding it visible.</summary>
 		public virtual bool CanView()

@@ -1,7 +1,8 @@
 // Stand-in for Northwoods.Go.GoSelection of Northwoods.Go.dll: the objects selected in a view, the
-// first one being the primary selection.
+// first one being the primary selection, and the handles shown on them.
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 
 namespace Northwoods.Go
@@ -10,10 +11,55 @@ namespace Northwoods.Go
 	{
 		private readonly List<GoObject> m_Objects = new List<GoObject>();
 		private readonly GoView m_View;
+		private readonly Dictionary<GoObject, List<IGoHandle>> m_Handles = new Dictionary<GoObject, List<IGoHandle>>();
 
-		internal GoSelection(GoView view)
+		public GoSelection(GoView view)
 		{
 			m_View = view;
+		}
+
+		public GoView View { get { return m_View; } }
+
+		/// <summary>A filled (or hollow) square handle of the given spot id centred at loc, resizing selectedObj, shown for obj.</summary>
+		public virtual IGoHandle CreateResizeHandle(GoObject obj, GoObject selectedObj, PointF loc, int handleid, bool filled)
+		{
+			GoHandle handle = new GoHandle { HandleID = handleid, SelectedObject = selectedObj };
+			handle.Bounds = new RectangleF(loc.X - 3, loc.Y - 3, 6, 6);
+			handle.Pen = new Pen(m_View.PrimarySelectionColor);
+			handle.Brush = filled ? new SolidBrush(m_View.PrimarySelectionColor) : null;
+			AddHandle(obj, handle);
+			return handle;
+		}
+
+		/// <summary>A handle outlining selectedObj, shown for obj, where it may not be resized.</summary>
+		public virtual IGoHandle CreateBoundingHandle(GoObject obj, GoObject selectedObj)
+		{
+			GoHandle handle = new GoHandle { HandleID = GoObject.NoSpot, SelectedObject = selectedObj };
+			handle.Bounds = selectedObj.Bounds;
+			handle.Pen = new Pen(m_View.PrimarySelectionColor, 2);
+			handle.Brush = null;
+			AddHandle(obj, handle);
+			return handle;
+		}
+
+		private void AddHandle(GoObject obj, IGoHandle handle)
+		{
+			List<IGoHandle> handles;
+			if (!m_Handles.TryGetValue(obj, out handles))
+				m_Handles[obj] = handles = new List<IGoHandle>();
+			handles.Add(handle);
+			m_View.Layers.Default.Add(handle.GoObject);
+		}
+
+		/// <summary>Takes the handles shown for obj out of the view.</summary>
+		public void RemoveHandles(GoObject obj)
+		{
+			List<IGoHandle> handles;
+			if (!m_Handles.TryGetValue(obj, out handles))
+				return;
+			m_Handles.Remove(obj);
+			foreach (IGoHandle handle in handles)
+				handle.GoObject.Remove();
 		}
 
 		public int Count { get { return m_Objects.Count; } }
@@ -43,11 +89,16 @@ namespace Northwoods.Go
 		public void Remove(GoObject obj)
 		{
 			if (m_Objects.Remove(obj))
+			{
+				obj.RemoveSelectionHandles(this);
 				m_View.Invalidate();
+			}
 		}
 
 		public void Clear()
 		{
+			foreach (GoObject obj in m_Objects.ToArray())
+				obj.RemoveSelectionHandles(this);
 			m_Objects.Clear();
 			m_View.Invalidate();
 		}

@@ -18,11 +18,16 @@ namespace Northwoods.Go
 			BackColor = Color.White;
 			Document = new GoDocument();
 			Document.AddView(this);
+			Layers = new GoLayerCollection(this);
+			Layers.CreateNewLayerAfter(null);
 			Selection = new GoSelection(this);
 			MouseDownTools = new List<IGoTool> { new GoToolAction(this), new GoToolContext(this) };
 		}
 
 		public GoDocument Document { get; private set; }
+
+		/// <summary>The view's own layers, drawn over the document (its default layer holds the selection handles).</summary>
+		public GoLayerCollection Layers { get; private set; }
 		public GoSelection Selection { get; private set; }
 		public IList<IGoTool> MouseDownTools { get; private set; }
 
@@ -32,6 +37,18 @@ namespace Northwoods.Go
 		public bool AllowLink { get; set; } = true;
 		public bool AllowDragOut { get; set; } = true;
 		public bool AllowEdit { get; set; } = true;
+		public bool AllowResize { get; set; } = true;
+		public bool AllowReshape { get; set; } = true;
+
+		public virtual bool CanResizeObjects()
+		{
+			return AllowResize;
+		}
+
+		public virtual bool CanReshapeObjects()
+		{
+			return AllowReshape;
+		}
 		public Color PrimarySelectionColor { get; set; } = Color.Chartreuse;
 		public Color SecondarySelectionColor { get; set; } = Color.Cyan;
 
@@ -137,6 +154,10 @@ namespace Northwoods.Go
 			g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 			g.TranslateTransform(-DocPosition.X, -DocPosition.Y);
 			foreach (GoLayer layer in Document.Layers)
+				foreach (GoObject obj in layer)
+					if (obj.CanView())
+						obj.Paint(g, this);
+			foreach (GoLayer layer in Layers)
 				foreach (GoObject obj in layer)
 					if (obj.CanView())
 						obj.Paint(g, this);

@@ -4,7 +4,6 @@ using Northwoods.Go;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-using Jalnora.Architecture.UI.Framework.Diagram;
 
 namespace Jalnora.Aldanix.Diagram.UI
 {

@@ -27,7 +27,7 @@ namespace Northwoods.Go
 		private void InvalidateViews()
 		{
 			if (Document != null)
-				InvalidateViews();
+				Document.InvalidateViews();
 			else
 				View.Invalidate();
 		}

@@ -6,9 +6,9 @@ using System.Linq;
 
 namespace Northwoods.Go
 {
-	public class GoPort : GoObject
+	public class GoPort : GoObject, IGoPort
 	{
-		private readonly List<GoLink> m_Links = new List<GoLink>();
+		private List<GoLink> m_Links = new List<GoLink>();
 
 		public GoPort()
 		{
@@ -20,6 +20,8 @@ namespace Northwoods.Go
 		public int ToSpot { get; set; } = NoSpot;
 		public bool IsValidFrom { get; set; } = true;
 		public bool IsValidTo { get; set; } = true;
+
+		public GoObject GoObject { get { return this; } }
 
 		public IGoNode Node
 		{
@@ -49,6 +51,14 @@ namespace Northwoods.Go
 		public int SourceLinksCount
 		{
 			get { return m_Links.Count(l => l.ToPort == this); }
+		}
+
+		/// <summary>A copy of the port with no link yet: copied links join it themselves.</summary>
+		public override GoObject CopyObject(GoCopyDictionary env)
+		{
+			GoPort copy = (GoPort)base.CopyObject(env);
+			copy.m_Links = new List<GoLink>();
+			return copy;
 		}
 
 		internal void AddLink(GoLink link)

@@ -61,6 +61,28 @@ namespace Parts.Tests
             Assert.DoesNotContain("version:", output);
         }
 
+        // 499's reorganization over 705's reorg, run from its Main on the database gam that server/start makes: its
+        // blocks make the access manager's tables, among them those agaminitdb reads and writes and the quoted "User".
+        [Fact]
+        public void Reorganization_MakesTheTablesTheProgramsRead()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
+                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+            string output;
+            Assert.Equal(0, ProgramRun.Run("reorganization.exe", System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), false, out output));
+            using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+            {
+                db.Open();
+                foreach (string table in new[] { "syspar", "repository", "User", "Session" })
+                {
+                    var count = new Npgsql.NpgsqlCommand("SELECT count(*) FROM information_schema.tables WHERE table_name = @table", db);
+                    count.Parameters.AddWithValue("table", table);
+                    Assert.Equal(1L, count.ExecuteScalar());
+                }
+            }
+        }
+
         // 182's gamhash, over 433's SdtCryptographicHash: encryption "sh5" gives the SHA-512 of the text (Base64, one
         // line); "rs2" and any other code give no hash.
         [Fact]

@@ -108,6 +108,8 @@ namespace GeneXus.Data.NTier.ADO
 			// standard's information_schema.tables, whose TABLE_NAME and TABLE_SCHEMA it reads.
 			sql = Regex.Replace(sql, @"\b(VAR)?GRAPHIC\s*\(\s*(\d+)\s*\)\s*CCSID\s+\d+", m => (m.Groups[1].Success ? "varchar(" : "char(") + m.Groups[2].Value + ")", RegexOptions.IgnoreCase);
 			sql = Regex.Replace(sql, @"\bFROM\s+SYSTABLES\b", "FROM information_schema.tables", RegexOptions.IgnoreCase);
+			// Db2's large objects in table statements (CLOB(n), BLOB(n)): PostgreSQL's text and bytea.
+			sql = Regex.Replace(sql, @"\b(C|B)LOB\s*\(\s*\d+\s*\)", m => m.Groups[1].Value.ToUpperInvariant() == "C" ? "text" : "bytea", RegexOptions.IgnoreCase);
 			// SQL Server's convert(type, value[, style]) of a plain value is PostgreSQL's CAST(value AS type)
 			// (the style of the generated constants, 112, is ISO's yyyymmdd, which PostgreSQL reads as it is).
 			sql = Regex.Replace(sql, @"\bconvert\(\s*(\w+)\s*,\s*([^(),]+?)\s*(?:,\s*\d+\s*)?\)", m =>

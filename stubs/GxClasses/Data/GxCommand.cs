@@ -32,7 +32,8 @@ namespace GeneXus.Data.ADO
 		{
 			using (DbCommand command = dataStore.Connection.CreateCommand())
 			{
-				command.CommandText = statement;
+				// Read as PostgreSQL reads it, as a cursor's statement is (Db2 for i's graphic strings, …).
+				command.CommandText = GeneXus.Data.NTier.ADO.CursorDef.ToPostgreSql(statement);
 				if (timeout > 0)
 					command.CommandTimeout = timeout;
 				GxDataStore store = dataStore as GxDataStore;

@@ -10,7 +10,8 @@ namespace GeneXus.Data.NTier
 	{
 		public ParDef(string name, GXType type, int length, int decimals)
 		{
-			Name = name;
+			// Db2 for i's helpers name a parameter after its marker ("?RepId"): the @name of the others.
+			Name = name != null && name.StartsWith("?") ? "@" + name.Substring(1) : name;
 			Type = type;
 			Length = length;
 			Decimals = decimals;

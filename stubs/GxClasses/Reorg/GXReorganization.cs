@@ -11,7 +11,7 @@ namespace GeneXus.Reorg
 {
 	public class GXReorganization
 	{
-		protected IGxContext context;
+		protected internal IGxContext context;
 		protected bool IsMain;
 		protected short ErrCode;
 
@@ -117,7 +117,7 @@ namespace GeneXus.Reorg
 
 	/// <summary>
 	/// The blocks of the current reorganization: each a method of it, run by name in the order of
-	/// their numbers when SubmitAll is called; the first that fails stops the run.
+	/// their numbers when SubmitAll is called, each committed when done; the first that fails stops the run.
 	/// </summary>
 	public static class ReorgExecute
 	{
@@ -154,6 +154,8 @@ namespace GeneXus.Reorg
 					{
 						throw e.InnerException;
 					}
+					// A block done is kept: its statements (in the transaction a check's read opened) are committed.
+					reorganization.context?.CommitDataStores(block.Value.Key);
 					if (message != null)
 						GXReorganization.AddMsg(message, block.Key);
 				}

@@ -55,6 +55,19 @@ namespace Jalnora.Common.Helpers.IO
 		}
 
 		/// <summary>
+		/// The name, ending in the given extension (added when it ends in another or none; compared
+		/// ignoring case unless caseSensitive). Written from its callers (279's export, import and
+		/// propagate dialogs, which keep a file name ending in "xpz").
+		/// </summary>
+		public static string GetFileNameWithExtension(string name, string extension, bool caseSensitive)
+		{
+			if (string.IsNullOrEmpty(name))
+				return name;
+			string ending = "." + extension;
+			return name.EndsWith(ending, caseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase) ? name : name + ending;
+		}
+
+		/// <summary>
 		/// The path without its last part (and without the separator before it); empty for a bare
 		/// file name.
 		/// </summary>

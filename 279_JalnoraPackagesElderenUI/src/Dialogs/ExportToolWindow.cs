@@ -5,6 +5,7 @@ using System.Linq;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Drawing;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Jalnora.Architecture.UI.Framework.Services;
@@ -715,7 +716,7 @@ namespace Jalnora.Packages.Elderen.UI.Dialogs
 
 				// The marquee is used when there is no object count to measure progress against.
 				if (arg.SelectedObjects == null)
-					UXImprover.SetProgressBar(UXImprover.ProgressBarState.Marquee);
+					UXImprover.SetProgressBar(UXImprover.ProgressBarState.Indeterminate);
 				else
 					UXImprover.SetProgressBar(UXImprover.ProgressBarState.Normal);
 

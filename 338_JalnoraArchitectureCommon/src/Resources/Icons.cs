@@ -59,6 +59,11 @@ namespace Jalnora.Architecture.Common.Resources
 			get { return Draw(g => { g.FillPolygon(Brushes.SeaGreen, new[] { new Point(1, 4), new Point(9, 4), new Point(14, 8), new Point(9, 12), new Point(1, 12) }); g.FillRectangle(Brushes.Goldenrod, 1, 13, 14, 2); }); }
 		}
 
+		public static Icon Environment
+		{
+			get { return Draw(g => { g.FillRectangle(Brushes.SlateGray, 1, 2, 14, 10); g.FillRectangle(Brushes.White, 3, 4, 10, 6); g.FillRectangle(Brushes.SlateGray, 5, 13, 6, 2); }); }
+		}
+
 		private static Icon Draw(Action<Graphics> paint)
 		{
 			using (Bitmap bitmap = new Bitmap(16, 16))

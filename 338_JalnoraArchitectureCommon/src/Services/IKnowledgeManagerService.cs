@@ -183,5 +183,11 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		bool Export(KBModel model, IEnumerable<EntityKey> objects, IEnumerable<ExportAction> actions, string outputFile, ExportOptions options);
 		bool Export(KBModel model, IEnumerable<Entity> objects, IEnumerable<ExportAction> actions, String outputFile, ExportOptions options);
+
+		/// <summary>
+		/// Exports the entities by key to the file; the objects that the given ones need, as the options ask (as 188's KnowledgeManagerService does; 279's ExportToolWindow calls them).
+		/// </summary>
+		bool Export(KBModel model, IEnumerable<EntityKey> objects, String outputFile, ExportOptions options);
+		List<EntityKey> GetExportObjectSet(KBModel model, List<EntityKey> objects, ExportOptions options);
 	}
 }

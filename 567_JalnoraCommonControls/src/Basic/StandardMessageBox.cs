@@ -71,6 +71,11 @@ namespace Jalnora.Common.Controls.Basic
 			return Show(message, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
 		}
 
+		public static bool Confirm(string message, string caption)
+		{
+			return Show(message, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+		}
+
 		public static DialogResult YesNoCancel(string message)
 		{
 			return YesNoCancel(message, Application.ProductName);

@@ -5,6 +5,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
+using GeneXus.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
 	/// <summary>

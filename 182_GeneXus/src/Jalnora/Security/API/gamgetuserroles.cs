@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API{
    /// <summary>
    /// Returns the roles of a user, or the repository's default roles when the user has none and no

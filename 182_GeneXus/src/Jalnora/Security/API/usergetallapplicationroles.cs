@@ -7,6 +7,8 @@ namespace Jalnora.Security.API
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using System.Xml.Serialization;
+	using GeneXus.Security.API;
+	using GeneXus.Programs.genexussecuritycommon;
 	/// <summary>
 	/// GeneXus Security (GAM)
 	/// </summary>

@@ -6,6 +6,8 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
+using GeneXus.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    /// <summary>

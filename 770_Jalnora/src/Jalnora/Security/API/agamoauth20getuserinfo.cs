@@ -171,7 +171,7 @@ public class gamgetcachename : GXProcedure
 	private GxHttpRequest AV9HttpRequest ;
 }
 
-#if AGAMOAUTH20_GETUSERINFO_REPEATS // gamendsessionsrelated (+__gam, __default) are built from 182_GeneXus/src/Jalnora/Security/API/gamendsessionsrelated*.cs; gamgetuserroles waits for gamusergivenidgetroles and gamreturndefaultrepositoryroles (no part holds them)
+#if AGAMOAUTH20_GETUSERINFO_REPEATS // gamendsessionsrelated (+__gam, __default) are built from 182_GeneXus/src/Jalnora/Security/API/gamendsessionsrelated*.cs; gamgetuserroles is built from 182_GeneXus/src/Jalnora/Security/API/gamgetuserroles.cs
 /// <summary>
 /// gamendsessionsrelated
 /// </summary>

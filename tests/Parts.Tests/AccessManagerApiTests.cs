@@ -95,5 +95,55 @@ namespace Parts.Tests
             Assert.Equal("", new gamhash(new GxContext()).executeUdp("rs2", "pässword"));
             Assert.Equal("", new gamhash(new GxContext()).executeUdp("SH5", "pässword"));
         }
+        // gamusergivenidgetroles over the reorganization's tables: a user's own role alone, or with its children the
+        // roles it inherits through role memberships at every level, each once (role 3 is reached through 1 and 2).
+        [Fact]
+        public void UserRoles_InheritThroughRoleMemberships()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
+                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
+            ProgramRun.Run("reorganization.exe", dir, false, out output);
+            string saved = GeneXus.Configuration.Config.ConfigFileName;
+            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
+            using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+            {
+                db.Open();
+                Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
+                string clean = "DELETE FROM UserMemRole WHERE RepId = 9901; DELETE FROM RoleMemRole WHERE RepId = 9901; DELETE FROM Role WHERE RepId = 9901";
+                sql(clean);
+                try
+                {
+                    sql("INSERT INTO Role (RepId, RoleId, RoleGUID, RoleName) VALUES (9901, 1, 'g1', 'one'), (9901, 2, 'g2', 'two'), (9901, 3, 'g3', 'three')");
+                    sql("INSERT INTO RoleMemRole (RepId, RoleMemRoleParent, RoleMemRoleChild) VALUES (9901, 1, 2), (9901, 2, 3), (9901, 1, 3)");
+                    sql("INSERT INTO UserMemRole (UserGUID, RepId, UserMemRoleRoleId) VALUES ('u9901', 9901, 1)");
+                    var context = new GxContext();
+                    var repository = new Jalnora.Security.API.SdtCacheRepository(context);
+                    repository.gxTpr_Id = 9901;
+                    GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles;
+                    GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
+                    new gamusergivenidgetroles(context).execute(repository, "u9901", false, out roles, out errors);
+                    Assert.Equal(new long[] { 1 }, Ids(roles));
+                    new gamusergivenidgetroles(context).execute(repository, "u9901", true, out roles, out errors);
+                    Assert.Equal(0, errors.Count);
+                    Assert.Equal(new long[] { 1, 2, 3 }, Ids(roles));
+                }
+                finally
+                {
+                    sql(clean);
+                    GeneXus.Configuration.Config.ConfigFileName = saved;
+                }
+            }
+        }
+
+        static long[] Ids(GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles)
+        {
+            var ids = new System.Collections.Generic.List<long>();
+            for (int i = 1; i <= roles.Count; i++)
+                ids.Add(roles.Item(i).gxTpr_Id);
+            ids.Sort();
+            return ids.ToArray();
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Written from its caller: rolegetapplicationwithpermission.cs beside it, which names this helper and runs its one
 // cursor with the repository and role ids. No part holds it; the table and columns are the GAM schema's (705's reorg:
-// RoleAppPrm), the statement in the style of the other cursor helpers of this folder.
+// RoleAppPrm), the statement in the style of the other cursor helpers of this folder, the table named as the
+// reorganization makes it (unqualified).
 using System;
 using System.Data;
 using GeneXus.Data;
@@ -32,7 +33,7 @@ namespace Jalnora.Security.API
             new Object[] {"AV12RoleId",GXType.Int64,12,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00RA2", "SELECT DISTINCT AppId FROM gam.RoleAppPrm WHERE RepId = ? AND RoleId = ? ORDER BY AppId  FOR FETCH ONLY",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00RA2,100,0,false,false )
+                new CursorDef("P00RA2", "SELECT DISTINCT AppId FROM RoleAppPrm WHERE RepId = ? AND RoleId = ? ORDER BY AppId  FOR FETCH ONLY",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00RA2,100,0,false,false )
             };
          }
       }

@@ -69,6 +69,14 @@ namespace Infragistics.Win.UltraWinGrid
         public Selected NewSelections { get; private set; }
     }
 
+    public class InitializeRowEventArgs : EventArgs
+    {
+        public InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; ReInitialize = reInitialize; }
+        public UltraGridRow Row { get; private set; }
+        public bool ReInitialize { get; private set; }
+    }
+
+    public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
     public delegate void BandEventHandler(object sender, BandEventArgs e);
     public delegate void BeforeSortChangeEventHandler(object sender, BeforeSortChangeEventArgs e);

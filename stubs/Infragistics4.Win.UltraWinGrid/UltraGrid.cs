@@ -34,6 +34,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public event InitializeLayoutEventHandler InitializeLayout;
+        public event InitializeRowEventHandler InitializeRow;
         public event BandEventHandler AfterSortChange;
         public event BeforeSortChangeEventHandler BeforeSortChange;
         public event ClickCellEventHandler ClickCell;
@@ -101,6 +102,7 @@ namespace Infragistics.Win.UltraWinGrid
                 m_BoundList = list as IBindingList;
                 if (m_BoundList != null) m_BoundList.ListChanged += OnListChanged;
                 if (InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(DisplayLayout));
+                if (InitializeRow != null) foreach (UltraGridRow row in m_Rows.List) InitializeRow(this, new InitializeRowEventArgs(row, false));
             }
             m_ScrollRegion.ScrollPosition = m_ScrollRegion.ScrollPosition;
             Invalidate();

@@ -110,6 +110,15 @@ namespace Jalnora.Architecture.UI.Framework.Packages
 		}
 
 		/// <summary>
+		/// Written from its callers (279's EnvironmentInformationView lists each package's nodes
+		/// under the knowledge base's preferences; 388, 664 and 772 override it): none by default.
+		/// </summary>
+		public virtual IEnumerable<IModelTreeNode> GetPreferencesNodes()
+		{
+			return new IModelTreeNode[0];
+		}
+
+		/// <summary>
 		/// Written from its callers (the packages' Initialize: 539's TableEditor package, 664, 706,
 		/// 431, 451, 382, 724, 167): the part type is edited by a new T, created each time the
 		/// editor manager asks this package for a view of the part type (GetView). A later editor

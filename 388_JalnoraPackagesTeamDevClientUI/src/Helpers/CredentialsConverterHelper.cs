@@ -49,7 +49,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 							// URL wins.
 							if (!serversAlreadyLoaded.Contains(config.ServerUrl))
 							{
-								CredentialsHelper.SaveToConfig(new Architecture.BL.TeamDevConfig()
+								CredentialsHelper.SaveToConfig(new TeamDevConfig()
 								{
 									ConnectionType = config.ConnectionType,
 									FriendlyName = config.ServerUrl,
@@ -81,7 +81,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 				foreach (var serverKVP in UserUrlManager.DefaultServers)
 				{
 					if (!serversAlreadyLoaded.Contains(serverKVP.Key))
-						CredentialsHelper.SaveToConfig(new Architecture.BL.TeamDevConfig()
+						CredentialsHelper.SaveToConfig(new TeamDevConfig()
 						{
 							ConnectionType = "ObroLio",
 							FriendlyName = serverKVP.Value,

@@ -5,7 +5,7 @@ using Jalnora.Elderen.UI.Common.Dialogs;
 using Jalnora.Architecture.UI.Framework.Services;
 using Northwoods.Go;
 using Jalnora.Architecture.UI.Framework.Packages;
-using EldeRen.TeamDevClient.Architecture.BL.Extensions;
+using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 
 namespace Jalnora.Packages.TeamDevClient.UI
 {

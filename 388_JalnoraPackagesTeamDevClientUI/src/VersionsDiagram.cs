@@ -7,7 +7,6 @@ using Jalnora.Elderen.UI.Common.Dialogs;
 using Northwoods.Go;
 using System.Linq;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.UI;
 
 namespace Jalnora.Packages.TeamDevClient.UI
 {

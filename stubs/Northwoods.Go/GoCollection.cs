@@ -9,7 +9,7 @@ namespace Northwoods.Go
 	{
 		private readonly List<GoObject> m_Objects = new List<GoObject>();
 
-		public void Add(GoObject obj)
+		public virtual void Add(GoObject obj)
 		{
 			if (obj != null && !m_Objects.Contains(obj))
 				m_Objects.Add(obj);
@@ -21,7 +21,23 @@ namespace Northwoods.Go
 				Add(obj);
 		}
 
-		public IEnumerator<GoObject> GetEnumerator()
+		public virtual void Clear()
+		{
+			m_Objects.Clear();
+		}
+
+		/// <summary>The first object of the collection, or null when it is empty.</summary>
+		public GoObject First
+		{
+			get
+			{
+				foreach (GoObject obj in this)
+					return obj;
+				return null;
+			}
+		}
+
+		public virtual IEnumerator<GoObject> GetEnumerator()
 		{
 			return m_Objects.GetEnumerator();
 		}

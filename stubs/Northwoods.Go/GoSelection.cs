@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace Northwoods.Go
 {
-	public class GoSelection : IEnumerable<GoObject>
+	public class GoSelection : GoCollection, IEnumerable<GoObject>
 	{
 		private readonly List<GoObject> m_Objects = new List<GoObject>();
 		private readonly GoView m_View;
@@ -71,7 +71,7 @@ namespace Northwoods.Go
 			return m_Objects.Contains(obj);
 		}
 
-		public void Add(GoObject obj)
+		public override void Add(GoObject obj)
 		{
 			if (obj == null || m_Objects.Contains(obj))
 				return;
@@ -95,7 +95,7 @@ namespace Northwoods.Go
 			}
 		}
 
-		public void Clear()
+		public override void Clear()
 		{
 			foreach (GoObject obj in m_Objects.ToArray())
 				obj.RemoveSelectionHandles(this);
@@ -103,7 +103,7 @@ namespace Northwoods.Go
 			m_View.Invalidate();
 		}
 
-		public IEnumerator<GoObject> GetEnumerator()
+		public override IEnumerator<GoObject> GetEnumerator()
 		{
 			return m_Objects.ToArray().AsEnumerable().GetEnumerator();
 		}

@@ -67,7 +67,13 @@ namespace GeneXus.Data.ADO
 
 		internal static string Setting(string name, string key)
 		{
-			return AppSettings()["Connection-" + name + "-" + key]?.Value;
+			// A data store's name is the same in any case: the programs ask for "DEFAULT", the settings say "Default".
+			KeyValueConfigurationCollection settings = AppSettings();
+			string wanted = "Connection-" + name + "-" + key;
+			foreach (string setting in settings.AllKeys)
+				if (string.Equals(setting, wanted, StringComparison.OrdinalIgnoreCase))
+					return settings[setting].Value;
+			return null;
 		}
 
 		internal static KeyValueConfigurationCollection AppSettings()

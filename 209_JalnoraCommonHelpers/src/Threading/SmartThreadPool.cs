@@ -29,7 +29,16 @@ namespace Jalnora.Common.Helpers.Threading
 
 		public IWorkItemResult QueueWorkItem(WorkItemCallback callback, object state)
 		{
-			WorkItem workItem = new WorkItem(callback, state);
+			return QueueWorkItem(callback, state, null);
+		}
+
+		/// <summary>
+		/// Queues the callback; once it has run (not when canceled), the post-execute callback is
+		/// handed its result on the same pool thread.
+		/// </summary>
+		public IWorkItemResult QueueWorkItem(WorkItemCallback callback, object state, PostExecuteWorkItemCallback postExecute)
+		{
+			WorkItem workItem = new WorkItem(callback, state, postExecute);
 			workItem.OnWorkItemCompleted += WorkItemCompleted;
 			lock (m_Lock)
 			{

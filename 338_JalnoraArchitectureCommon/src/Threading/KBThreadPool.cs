@@ -20,7 +20,7 @@ namespace Jalnora.Architecture.Common.Threading
 
 		/// <summary>
 		/// Written from its caller (664's ImportToolWindow): the post-execute callback is handed the
-		/// item's result once the item has run, on a pool thread.
+		/// item's result once the item has run, on the item's pool thread.
 		/// </summary>
 		public void QueueWorkItem(WorkItemCallback callback, object state, PostExecuteWorkItemCallback postExecute)
 		{
@@ -37,12 +37,7 @@ namespace Jalnora.Architecture.Common.Threading
 				m_Queued.Clear();
 			}
 			foreach (var item in items)
-			{
-				IWorkItemResult result = m_Pool.QueueWorkItem(item.Item1, item.Item2);
-				PostExecuteWorkItemCallback postExecute = item.Item3;
-				if (postExecute != null)
-					m_Pool.QueueWorkItem(delegate { Exception e; result.GetResult(out e); postExecute(result); return null; }, null);
-			}
+				m_Pool.QueueWorkItem(item.Item1, item.Item2, item.Item3);
 		}
 
 		public void WaitForIdle()

@@ -11,6 +11,7 @@ namespace Jalnora.Common.Helpers.Threading.Internal
 	{
 		private readonly WorkItemCallback m_Callback;
 		private readonly object m_State;
+		private readonly PostExecuteWorkItemCallback m_PostExecute;
 		private readonly ManualResetEvent m_Done = new ManualResetEvent(false);
 		private readonly object m_Lock = new object();
 		private bool m_Started;
@@ -21,10 +22,11 @@ namespace Jalnora.Common.Helpers.Threading.Internal
 		public event WorkItemStateCallback OnWorkItemStarted;
 		public event WorkItemStateCallback OnWorkItemCompleted;
 
-		public WorkItem(WorkItemCallback callback, object state)
+		public WorkItem(WorkItemCallback callback, object state, PostExecuteWorkItemCallback postExecute = null)
 		{
 			m_Callback = callback;
 			m_State = state;
+			m_PostExecute = postExecute;
 		}
 
 		public void Execute()
@@ -45,6 +47,19 @@ namespace Jalnora.Common.Helpers.Threading.Internal
 			catch (Exception e)
 			{
 				m_Exception = e;
+			}
+			m_Done.Set();
+			// The post-execute callback is handed the finished item on this thread, before the item
+			// counts as completed (so a wait for idle waits for it too); what it throws goes nowhere.
+			if (m_PostExecute != null)
+			{
+				try
+				{
+					m_PostExecute(this);
+				}
+				catch (Exception)
+				{
+				}
 			}
 			Complete();
 		}

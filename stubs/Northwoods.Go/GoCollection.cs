@@ -7,7 +7,8 @@ namespace Northwoods.Go
 {
 	public class GoCollection : IGoCollection
 	{
-		private readonly List<GoObject> m_Objects = new List<GoObject>();
+		/// <summary>The objects, in the order they were added (a selection keeps its own in it too).</summary>
+		protected readonly List<GoObject> m_Objects = new List<GoObject>();
 
 		public virtual void Add(GoObject obj)
 		{

@@ -9,7 +9,6 @@ namespace Northwoods.Go
 {
 	public class GoSelection : GoCollection, IEnumerable<GoObject>
 	{
-		private readonly List<GoObject> m_Objects = new List<GoObject>();
 		private readonly GoView m_View;
 		private readonly Dictionary<GoObject, List<IGoHandle>> m_Handles = new Dictionary<GoObject, List<IGoHandle>>();
 

@@ -6,9 +6,10 @@ global using SdtGenRequestKey = Jalnora.NormeTra.SdtGenRequestKey;
 global using SdtProtectionHelper = Jalnora.NormeTra.SdtProtectionHelper;
 global using SdtProtectionInfo = Jalnora.NormeTra.SdtProtectionInfo;
 global using SdtKB = Jalnora.NormeTra.SdtKBEO;
+// The catalog external object, which the programs name KBCatalog (not 298's KBCatalog transaction).
+global using SdtKBCatalog = Jalnora.NormeTra.SdtKBCatalogExt;
 // The wrappers that are left out with the object model's core (README, "Left out of the build") have no
 // alias here while they are out: an alias of a class that is not compiled stops this whole file. Their
 // names, as the programs use them: SdtGxKBModel, SdtGxContext, SdtGxKBObject, SdtGxCategory,
-// SdtGx_DataStore, SdtGxTransactionAttribute, SdtKBCatalog (the catalog's external object
-// SdtKBCatalogExt, not the KBCatalog transaction), SdtGxUtil, SdtGxTransaction, SdtGxTable,
+// SdtGx_DataStore, SdtGxTransactionAttribute, SdtGxUtil, SdtGxTransaction, SdtGxTable,
 // SdtGxPropertyDescriptor, SdtTableStructItem, SdtTranslationHelper, SdtSessionService.

@@ -50,7 +50,7 @@ namespace Jalnora.NormeTra
             // The type name and namespace strings tell the collection which wrapper to create for
             // each item, so they must match SdtGxQueryFilter's real name.
             GXExternalCollection<SdtGxQueryFilter> intValue = new GXExternalCollection<SdtGxQueryFilter>( context,"SdtGxQueryFilter", "Jalnora.NormeTra");
-            intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.Parts.GxQueryFilter>), GxQueryFilterGroup_externalReference.Items) ;
+            intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.Parts.GxQueryFilter>), GxQueryFilterGroup_externalReference.Items) as IList ;
             return intValue ;
          }
 

@@ -85,6 +85,18 @@ namespace Jalnora.NormeTra
 			return returnobject ;
 		}
 
+		public  SdtGxQueryObject fromgxkbobject(  SdtGxKBObject gxTp_obj )
+		{
+			if (GxQueryObject_externalReference == null )
+			{
+				GxQueryObject_externalReference = new Jalnora.Elderen.WebIdeProxy.Objects.GxQueryObject();
+			}
+			SdtGxQueryObject returnobject;
+			returnobject = new SdtGxQueryObject(context);
+			returnobject.ExternalInstance = GxQueryObject_externalReference.fromGxKBObject((Jalnora.Elderen.WebIdeProxy.GxKBObject)gxTp_obj.ExternalInstance);
+			return returnobject ;
+		}
+
 		/// <summary>
 		/// Same as get, but the version number is passed through unchanged to fetch that version.
 		/// </summary>

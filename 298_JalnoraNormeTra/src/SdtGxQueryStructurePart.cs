@@ -146,6 +146,41 @@ namespace Jalnora.NormeTra
 
 		}
 
+		public string gxTpr_Maxrows
+		{
+			get {
+				if ( GxQueryStructurePart_externalReference == null )
+				{
+					GxQueryStructurePart_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart();
+				}
+				return GxQueryStructurePart_externalReference.MaxRows ;
+			}
+
+		}
+
+		public bool gxTpr_Removeduplicates
+		{
+			get {
+				if ( GxQueryStructurePart_externalReference == null )
+				{
+					GxQueryStructurePart_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart();
+				}
+				return GxQueryStructurePart_externalReference.RemoveDuplicates ;
+			}
+
+		}
+
+		public GxSimpleCollection<string> getreferencedattributes( )
+		{
+			if ( GxQueryStructurePart_externalReference == null )
+			{
+				GxQueryStructurePart_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart();
+			}
+			GxSimpleCollection<string> returnattnames = new GxSimpleCollection<string>();
+			returnattnames.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof( System.Collections.Generic.List<string>), GxQueryStructurePart_externalReference.GetReferencedAttributes());
+			return returnattnames ;
+		}
+
 		public  Object ExternalInstance
 		{
 			get{

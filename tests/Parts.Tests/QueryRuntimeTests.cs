@@ -68,5 +68,38 @@ namespace Parts.Tests
 				"SELECT amount FROM qr655.sale WHERE amount >= &Minimum&", new List<DataColumn>(), parameters));
 			Assert.Contains("Minimum", ex.Message);
 		}
+
+		// 942's getkbobjectproperty, as the query programs read an object's property other than its name,
+		// description or folder: from the server's gxquery database (KBObjectProperties), trimmed, and the
+		// property's default (918's getkbobjectpropertydefaultvalue: none for Owner) where no row holds it.
+		[Fact]
+		public void AnObjectPropertyIsReadFromTheQueryDatabaseOrDefaults()
+		{
+			string root = AppDomain.CurrentDomain.BaseDirectory, saved = GeneXus.Configuration.Config.ConfigFileName;
+			while (!System.IO.File.Exists(System.IO.Path.Combine(root, "server", "web.config")))
+				root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+			GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(root, "server", "web.config");
+			const string query = "926a06b9-3417-4ab4-9f8c-09c2f626bb1c";
+			using (var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gxquery;Username=gxquery;Password=gxquery"))
+			{
+				db.Open();
+				Action<string> sql = text => new NpgsqlCommand(text, db).ExecuteNonQuery();
+				sql("DELETE FROM \"KBObjectProperties\" WHERE \"MetaId\" = 'qr942'");
+				sql("INSERT INTO \"KBObjectProperties\" VALUES ('qr942', '" + query + "', 'Sales', 'Owner', 'u-42')");
+				try
+				{
+					string owner, none;
+					new GeneXus.Programs.getkbobjectproperty(new GeneXus.Application.GxContext()).execute("qr942", query, "Sales", "Owner", "", out owner);
+					new GeneXus.Programs.getkbobjectproperty(new GeneXus.Application.GxContext()).execute("qr942", query, "Stock", "Owner", "", out none);
+					Assert.Equal("u-42", owner);
+					Assert.Equal("", none);
+				}
+				finally
+				{
+					sql("DELETE FROM \"KBObjectProperties\" WHERE \"MetaId\" = 'qr942'");
+					GeneXus.Configuration.Config.ConfigFileName = saved;
+				}
+			}
+		}
 	}
 }

@@ -4,7 +4,7 @@ using GeneXus.Utils;
 using System.Web.SessionState;
 
 namespace GXflow.Programs {
-    public class apwfdfexportarformularioarchivo : GeneXus.Procedure.GXWebProcedure, System.Web.SessionState.IRequiresSessionState
+    public class apwfdfexportarformularioarchivo : GeneXus.Http.GXWebProcedure, System.Web.SessionState.IRequiresSessionState
     {
       private short gxcookieaux;
       private short nGotPars;

@@ -12,8 +12,9 @@ using System.Web;
 using System.Web.SessionState;
 using GeneXus.Http.Server;
 using GXflow.Programs;
+using PelnoDor.Programs;
 
-public class WorkflowBpmnAnimation : GeneXus.Procedure.GXWebProcedure, System.Web.SessionState.IRequiresSessionState
+public class WorkflowBpmnAnimation : GeneXus.Http.GXWebProcedure, System.Web.SessionState.IRequiresSessionState
 {
    private string GXflowDataStore
    {

@@ -90,6 +90,10 @@ ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefDefValue varchar(100) NOT NULL
 ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefDef char(1) NOT NULL DEFAULT '';
 ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefIsPwd char(1);
 ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefCtrlType char(1) NOT NULL DEFAULT '';
+-- The cursors written for SQL Server name the preferences "WFPref" with its columns quoted
+-- ([WFPrefId], [WFPrefValue]: 778's pwfsendsmtp reads the mail server's settings so); this view
+-- gives them the same table under those names.
+CREATE OR REPLACE VIEW "WFPref" AS SELECT WFPrefId AS "WFPrefId", WFPrefValue AS "WFPrefValue" FROM WFPref;
 -- The roles (apwfxe3r3b gives each role with a blank identifier one made from its code). Its DB2
 -- cursors name the table unquoted, as the workflow's own table-creating reorganization (607's
 -- reorg.6.cs, written for Oracle) makes it, so it is PostgreSQL's folded name; the two columns its

@@ -15,6 +15,12 @@ namespace GeneXus.Mail
 			recipients.Add(new GXMailRecipient(recipient.Name, recipient.Address));
 		}
 
+		/// <summary>Adds a recipient of that name and address.</summary>
+		public void New(string name, string address)
+		{
+			recipients.Add(new GXMailRecipient(name, address));
+		}
+
 		public void Clear()
 		{
 			recipients.Clear();

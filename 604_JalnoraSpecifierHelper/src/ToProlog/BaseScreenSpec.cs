@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;

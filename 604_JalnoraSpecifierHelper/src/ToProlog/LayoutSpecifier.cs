@@ -4,6 +4,7 @@ using Jalnora.Elderen.Common.Parts.Layout;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Elderen.Common.Parts;
+using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Specifier.Helper.ToProlog
 {

@@ -2,7 +2,7 @@
 -- 063, 064, 077 and 081), in the plainest form: the column types and lengths of the cursors'
 -- parameters, the key of each table the columns that their updates and deletes name.
 SET client_min_messages = warning; -- no notice for a table that a start before made
-CREATE TABLE IF NOT EXISTS "Metadatas" ("MetaId" char(36) PRIMARY KEY, "MetaName" char(100) NOT NULL);
+CREATE TABLE IF NOT EXISTS "Metadatas" ("MetaId" char(36) PRIMARY KEY, "MetaName" char(100) NOT NULL, "MetaStatus" char(20) NOT NULL, "KBDir" char(256) NOT NULL, "SourceKBId" char(36) NOT NULL);
 CREATE TABLE IF NOT EXISTS "MetadataProperties" ("MetaId" char(36), "MetaPropertyId" char(30), "MetaPropertyValue" char(100) NOT NULL, PRIMARY KEY ("MetaId", "MetaPropertyId"));
 CREATE TABLE IF NOT EXISTS "MetadataRestrictions" ("MetaId" char(36), "AttName" char(100), "AttValue" char(100) NOT NULL, PRIMARY KEY ("MetaId", "AttName"));
 CREATE TABLE IF NOT EXISTS "CatalogProperties" ("CatPropertyId" char(40) PRIMARY KEY, "CatPropertyValue" char(100) NOT NULL);

@@ -101,5 +101,34 @@ namespace Parts.Tests
 				}
 			}
 		}
+	
+		[Fact]
+		public void AMetadataIsReadByItsId()
+		{
+			string root = AppDomain.CurrentDomain.BaseDirectory, saved = GeneXus.Configuration.Config.ConfigFileName;
+			while (!System.IO.File.Exists(System.IO.Path.Combine(root, "server", "web.config")))
+				root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+			GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(root, "server", "web.config");
+			using (var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gxquery;Username=gxquery;Password=gxquery"))
+			{
+				db.Open();
+				Action<string> sql = text => new NpgsqlCommand(text, db).ExecuteNonQuery();
+				sql("DELETE FROM \"Metadatas\" WHERE \"MetaId\" = 'md012'");
+				sql("INSERT INTO \"Metadatas\" VALUES ('md012', 'Sales', 'Loading', 'SalesKB', '')");
+				try
+				{
+					GeneXus.Programs.SdtGXqueryMetadata metadata;
+					new GeneXus.Programs.getmetadata(new GeneXus.Application.GxContext()).execute("md012", out metadata);
+					Assert.Equal("Sales", metadata.gxTpr_Name);
+					Assert.Equal("Loading", metadata.gxTpr_Status);
+					Assert.Equal("SalesKB", metadata.gxTpr_Kbdir);
+				}
+				finally
+				{
+					sql("DELETE FROM \"Metadatas\" WHERE \"MetaId\" = 'md012'");
+					GeneXus.Configuration.Config.ConfigFileName = saved;
+				}
+			}
+		}
 	}
 }

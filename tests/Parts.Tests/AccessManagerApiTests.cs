@@ -137,6 +137,54 @@ namespace Parts.Tests
             }
         }
 
+        // appmenuoptionbc, as applicationmenuoptionapi runs it, over the reorganization's tables: an option inserted with
+        // a translation and a property is displayed back with them; a second insert of its key and any use after its
+        // delete are refused with the transactions' messages.
+        [Fact]
+        public void MenuOption_InsertDisplayDelete()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
+                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
+            ProgramRun.Run("reorganization.exe", dir, false, out output);
+            string saved = GeneXus.Configuration.Config.ConfigFileName;
+            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
+            try
+            {
+                var context = new GxContext();
+                Func<string, Jalnora.Security.API.SdtAppMenuOption, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = (mode, bc) =>
+                {
+                    var messages = new GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>();
+                    bool ok;
+                    new appmenuoptionbc(context).execute(ref bc, ref mode, ref messages, out ok);
+                    Assert.Equal(ok, messages.Count == 0);
+                    return messages;
+                };
+                Func<Jalnora.Security.API.SdtAppMenuOption> key = () => new Jalnora.Security.API.SdtAppMenuOption(context) { gxTpr_Repid = 9902, gxTpr_Appid = 1, gxTpr_Appmnuid = 2, gxTpr_Appmnuoptid = 3 };
+                run("Delete", key());
+                var option = key();
+                option.gxTpr_Appmnuoptguid = "g3";
+                option.gxTpr_Appmnuoptname = "Users";
+                option.gxTpr_Appmnuopttype = "S";
+                option.gxTpr_Lng.Add(new Jalnora.Security.API.SdtAppMenuOption_Language(context) { gxTpr_Appmnuoptlngid = "Spanish", gxTpr_Appmnuoptnamelng = "Usuarios" }, 0);
+                option.gxTpr_Prop.Add(new Jalnora.Security.API.SdtAppMenuOption_Property(context) { gxTpr_Appmnuoptpropid = "ApplicationMenuOptionIcon", gxTpr_Appmnuoptproptoken = "*", gxTpr_Appmnuoptpropvalue = "users.png" }, 0);
+                Assert.Empty(run("Insert", option));
+                Assert.Equal("DuplicatePrimaryKey", run("Insert", option).Item(1).gxTpr_Id);
+                var shown = key();
+                Assert.Empty(run("Display", shown));
+                Assert.Equal("Users", shown.gxTpr_Appmnuoptname.Trim());
+                Assert.Equal("Usuarios", shown.gxTpr_Lng.Item(1).gxTpr_Appmnuoptnamelng.Trim());
+                Assert.Equal("users.png", shown.gxTpr_Prop.Item(1).gxTpr_Appmnuoptpropvalue);
+                Assert.Empty(run("Delete", key()));
+                Assert.Equal("PrimaryKeyNotFound", run("Display", key()).Item(1).gxTpr_Id);
+            }
+            finally
+            {
+                GeneXus.Configuration.Config.ConfigFileName = saved;
+            }
+        }
+
         static long[] Ids(GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles)
         {
             var ids = new System.Collections.Generic.List<long>();

@@ -14,6 +14,7 @@ using System.Xml.Serialization;
 using GeneXus.Programs;
 using System.Web.Services.Protocols;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	public class applicationgetmenuoptionbyid : GXProcedure

@@ -19,6 +19,7 @@ namespace GeneXus.Security.API
    using System.Web.SessionState;
    using System.Web;
    using Jalnora.Security.API;
+   using GeneXus.Programs.genexussecuritycommon;
  
    /// <summary>
    /// Adds one option to an existing application menu through the menu option API. isOk is true

@@ -5,6 +5,7 @@ namespace GeneXus.Security.API
 	using GeneXus.Data;
 	using GeneXus.Programs;
 	using GeneXus.Data.NTier;
+	using GeneXus.Procedure;
 	using GeneXus.Security;
 	using GeneXus.Cache;
 	using GeneXus.Reorg;
@@ -13,6 +14,7 @@ namespace GeneXus.Security.API
 	using System.Xml.Serialization;
 	using GeneXus;
 	using Jalnora.Security.API;
+	using GeneXus.Programs.genexussecuritycommon;
 	/// <summary>
 	/// applicationmenugetmenuoptionbyid
 	/// </summary>

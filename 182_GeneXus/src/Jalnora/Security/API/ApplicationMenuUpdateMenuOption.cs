@@ -8,6 +8,8 @@ using GeneXus.Utils;
 using System;
 using System.Data.SqlTypes;
 using System.Threading;
+using GeneXus.Programs.genexussecuritycommon;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API
 {
 	/// <summary>

@@ -1,4 +1,4 @@
-// Written from its callers (182 applicationmenuoptionapi.cs, 182 applicationsaveasinternal.cs, 182 importrepository.5.cs, 182 importrepository.cs): the members they read and write, with the types they give them.
+// Written from its callers (182 applicationmenuoptionapi.cs (the audit members its Display reads), appmenuoptionbc.cs, 182 applicationsaveasinternal.cs, 182 importrepository.5.cs, 182 importrepository.cs): the members they read and write, with the types they give them.
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -29,6 +29,10 @@ namespace Jalnora.Security.API
 		{
 			AddObjectProperty("Appid", gxTv_SdtAppMenuOption_Appid, false);
 			AddObjectProperty("Appmnuid", gxTv_SdtAppMenuOption_Appmnuid, false);
+			AddObjectProperty("Appmnuoptcredate", gxTv_SdtAppMenuOption_Appmnuoptcredate, false);
+			AddObjectProperty("Appmnuoptcreuser", gxTv_SdtAppMenuOption_Appmnuoptcreuser, false);
+			AddObjectProperty("Appmnuoptupddate", gxTv_SdtAppMenuOption_Appmnuoptupddate, false);
+			AddObjectProperty("Appmnuoptupduser", gxTv_SdtAppMenuOption_Appmnuoptupduser, false);
 			AddObjectProperty("Appmnuoptdsc", gxTv_SdtAppMenuOption_Appmnuoptdsc, false);
 			AddObjectProperty("Appmnuoptguid", gxTv_SdtAppMenuOption_Appmnuoptguid, false);
 			AddObjectProperty("Appmnuoptid", gxTv_SdtAppMenuOption_Appmnuoptid, false);
@@ -68,6 +72,58 @@ namespace Jalnora.Security.API
 			set {
 				gxTv_SdtAppMenuOption_Appmnuid = value;
 				SetDirty("Appmnuid");
+			}
+		}
+
+		[SoapElement(ElementName = "Appmnuoptcredate" )]
+		[XmlElement(ElementName = "Appmnuoptcredate"   )]
+		public DateTime gxTpr_Appmnuoptcredate
+		{
+			get {
+				return gxTv_SdtAppMenuOption_Appmnuoptcredate ;
+			}
+			set {
+				gxTv_SdtAppMenuOption_Appmnuoptcredate = value;
+				SetDirty("Appmnuoptcredate");
+			}
+		}
+
+		[SoapElement(ElementName = "Appmnuoptcreuser" )]
+		[XmlElement(ElementName = "Appmnuoptcreuser"   )]
+		public string gxTpr_Appmnuoptcreuser
+		{
+			get {
+				return gxTv_SdtAppMenuOption_Appmnuoptcreuser ;
+			}
+			set {
+				gxTv_SdtAppMenuOption_Appmnuoptcreuser = value;
+				SetDirty("Appmnuoptcreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "Appmnuoptupddate" )]
+		[XmlElement(ElementName = "Appmnuoptupddate"   )]
+		public DateTime gxTpr_Appmnuoptupddate
+		{
+			get {
+				return gxTv_SdtAppMenuOption_Appmnuoptupddate ;
+			}
+			set {
+				gxTv_SdtAppMenuOption_Appmnuoptupddate = value;
+				SetDirty("Appmnuoptupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "Appmnuoptupduser" )]
+		[XmlElement(ElementName = "Appmnuoptupduser"   )]
+		public string gxTpr_Appmnuoptupduser
+		{
+			get {
+				return gxTv_SdtAppMenuOption_Appmnuoptupduser ;
+			}
+			set {
+				gxTv_SdtAppMenuOption_Appmnuoptupduser = value;
+				SetDirty("Appmnuoptupduser");
 			}
 		}
 
@@ -259,6 +315,10 @@ namespace Jalnora.Security.API
 		{
 			gxTv_SdtAppMenuOption_Appid = 0;
 			gxTv_SdtAppMenuOption_Appmnuid = 0;
+			gxTv_SdtAppMenuOption_Appmnuoptcredate = DateTime.MinValue;
+			gxTv_SdtAppMenuOption_Appmnuoptcreuser = "";
+			gxTv_SdtAppMenuOption_Appmnuoptupddate = DateTime.MinValue;
+			gxTv_SdtAppMenuOption_Appmnuoptupduser = "";
 			gxTv_SdtAppMenuOption_Appmnuoptdsc = "";
 			gxTv_SdtAppMenuOption_Appmnuoptguid = "";
 			gxTv_SdtAppMenuOption_Appmnuoptid = 0;
@@ -277,6 +337,10 @@ namespace Jalnora.Security.API
 
 		protected long gxTv_SdtAppMenuOption_Appid ;
 		protected long gxTv_SdtAppMenuOption_Appmnuid ;
+		protected DateTime gxTv_SdtAppMenuOption_Appmnuoptcredate ;
+		protected string gxTv_SdtAppMenuOption_Appmnuoptcreuser ;
+		protected DateTime gxTv_SdtAppMenuOption_Appmnuoptupddate ;
+		protected string gxTv_SdtAppMenuOption_Appmnuoptupduser ;
 		protected string gxTv_SdtAppMenuOption_Appmnuoptdsc ;
 		protected string gxTv_SdtAppMenuOption_Appmnuoptguid ;
 		protected long gxTv_SdtAppMenuOption_Appmnuoptid ;

@@ -10,6 +10,7 @@ using GeneXus.Data.NTier.ADO;
 using System.Data.Common;
 using System.Web;
 using System.Web.SessionState;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API
 {
 	public class gamapplicationvalidapprelated : GXProcedure

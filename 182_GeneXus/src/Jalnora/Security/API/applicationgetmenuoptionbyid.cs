@@ -18,6 +18,8 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
+using GeneXus.Security.API;
 
 namespace Jalnora.Security.API
 {

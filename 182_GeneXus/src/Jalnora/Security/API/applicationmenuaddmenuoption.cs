@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using Jalnora.Security;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    /// <summary>
@@ -110,7 +111,7 @@ namespace Jalnora.Security.API
          {
             // The option is inserted under the menu's Id, not its GUID. The callee assigns
             // AV12Errors through its out parameter, replacing the list made in execute.
-            new Jalnora.Security.API.applicationmenuoptionapi(context ).execute(  "Insert",  AV14ApplicationId,  AV9ApplicationMenu.gxTpr_Id,  AV10ApplicationMenuOption, out  AV12Errors) ;
+            new GeneXus.Security.API.applicationmenuoptionapi(context ).execute(  "Insert",  AV14ApplicationId,  AV9ApplicationMenu.gxTpr_Id,  AV10ApplicationMenuOption, out  AV12Errors) ;
             // isOk is true only when the insert returned no errors.
             if ( AV12Errors.Count == 0 )
             {

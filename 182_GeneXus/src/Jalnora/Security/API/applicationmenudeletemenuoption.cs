@@ -7,6 +7,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API{
    /// <summary>
    /// Deletes one option from an application menu; the menu, not the option, must carry a non-blank

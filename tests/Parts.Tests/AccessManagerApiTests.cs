@@ -185,6 +185,45 @@ namespace Parts.Tests
             }
         }
 
+        // 182's rolememrolebc, as roleroleapi runs it, over SdtRoleMemRole's transaction: a membership inserted once is
+        // displayed with its creation date, a second insert is refused, and after its delete it is no longer found.
+        [Fact]
+        public void RoleMembership_InsertDisplayDelete()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
+                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
+            ProgramRun.Run("reorganization.exe", dir, false, out output);
+            string saved = GeneXus.Configuration.Config.ConfigFileName;
+            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
+            try
+            {
+                var context = new GxContext();
+                Func<string, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = mode =>
+                {
+                    var bc = new Jalnora.Security.API.SdtRoleMemRole(context) { gxTpr_Repid = 9903, gxTpr_Rolememroleparent = 1, gxTpr_Rolememrolechild = 2 };
+                    var messages = new GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>();
+                    bool ok;
+                    new rolememrolebc(context).execute(ref bc, ref mode, ref messages, out ok);
+                    Assert.Equal(ok, messages.Count == 0);
+                    if (mode == "Display" && ok)
+                        Assert.NotEqual(DateTime.MinValue, bc.gxTpr_Rolememrolecredate);
+                    return messages;
+                };
+                run("Delete");
+                Assert.Empty(run("Insert"));
+                Assert.Equal("DuplicatePrimaryKey", run("Insert").Item(1).gxTpr_Id);
+                Assert.Empty(run("Display"));
+                Assert.Empty(run("Delete"));
+                Assert.Equal("PrimaryKeyNotFound", run("Display").Item(1).gxTpr_Id);
+            }
+            finally
+            {
+                GeneXus.Configuration.Config.ConfigFileName = saved;
+            }
+        }
+
         static long[] Ids(GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles)
         {
             var ids = new System.Collections.Generic.List<long>();

@@ -56,6 +56,13 @@ namespace GeneXus.Utils
 			transaction.Save();
 		}
 
+		/// <summary>Deletes the record through its transaction (the save of the mode DLT).</summary>
+		public void Delete()
+		{
+			transaction.SetMode("DLT");
+			transaction.Save();
+		}
+
 		/// <summary>Whether the last load or save gave errors.</summary>
 		public bool Fail()
 		{

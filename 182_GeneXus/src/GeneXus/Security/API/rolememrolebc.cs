@@ -91,13 +91,13 @@ namespace GeneXus.Security.API
 			{
 				((GxSilentTrnSdt)(AV12RoleMemRoleBC)).Save() ;
 				AV8Return = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).Success() ;
-				AV11Messages = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
+				AV11Messages = (GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
 			{
 				((GxSilentTrnSdt)(AV12RoleMemRoleBC)).Save() ;
 				AV8Return = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).Success() ;
-				AV11Messages = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
+				AV11Messages = (GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
 			{
@@ -109,13 +109,13 @@ namespace GeneXus.Security.API
 					((GxSilentTrnSdt)(AV12RoleMemRoleBC)).Delete() ;
 				}
 				AV8Return = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).Success() ;
-				AV11Messages = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
+				AV11Messages = (GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
 			{
 				AV12RoleMemRoleBC.Load(AV12RoleMemRoleBC.gxTpr_Repid, AV12RoleMemRoleBC.gxTpr_Rolememroleparent, AV12RoleMemRoleBC.gxTpr_Rolememrolechild);
 				AV8Return = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).Success() ;
-				AV11Messages = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
+				AV11Messages = (GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
 			{
@@ -128,7 +128,7 @@ namespace GeneXus.Security.API
 				AV12RoleMemRoleBC.gxTpr_Rolememrolechild = 0;
 				((GxSilentTrnSdt)(AV12RoleMemRoleBC)).Save() ;
 				AV8Return = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).Success() ;
-				AV11Messages = ((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
+				AV11Messages = (GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GxSilentTrnSdt)(AV12RoleMemRoleBC)).GetMessages();
 			}
 			else
 			{

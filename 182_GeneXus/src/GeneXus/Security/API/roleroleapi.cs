@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API {
 /// <summary>
 /// Inserts, deletes or displays one parent-child role link. The mode is matched exactly and is

@@ -1,4 +1,5 @@
-// Written from its callers (182 rolememrolebc.cs, 182 rolememroleloader.cs, 182 roleroleapi.cs, 182 07b3.cs, …): the members they read and write, with the types they give them.
+// Written from its callers (182 rolememrolebc.cs, 182 rolememroleloader.cs, 182 roleroleapi.cs, 182 07b3.cs, …): the members they read and write, with the types they give them;
+// a business component (rolememrolebc loads, saves and deletes it), bound to its transaction rolememrole_bc beside it.
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -11,7 +12,7 @@ namespace Jalnora.Security.API
 	[XmlType(TypeName = "RoleMemRole" , Namespace = "GAM" )]
 	[XmlRoot(ElementName = "RoleMemRole" )]
 	[Serializable]
-	public class SdtRoleMemRole : GxUserType
+	public class SdtRoleMemRole : GxSilentTrnSdt
 	{
 		public SdtRoleMemRole( )
 		{
@@ -71,15 +72,105 @@ namespace Jalnora.Security.API
 			}
 		}
 
+		[SoapElement(ElementName = "Rolememrolecredate" )]
+		[XmlElement(ElementName = "Rolememrolecredate"   )]
+		public DateTime gxTpr_Rolememrolecredate
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Rolememrolecredate ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Rolememrolecredate = value;
+				SetDirty("Rolememrolecredate");
+			}
+		}
+
+		[SoapElement(ElementName = "Rolememrolecreuser" )]
+		[XmlElement(ElementName = "Rolememrolecreuser"   )]
+		public string gxTpr_Rolememrolecreuser
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Rolememrolecreuser ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Rolememrolecreuser = value;
+				SetDirty("Rolememrolecreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "Rolememroleupddate" )]
+		[XmlElement(ElementName = "Rolememroleupddate"   )]
+		public DateTime gxTpr_Rolememroleupddate
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Rolememroleupddate ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Rolememroleupddate = value;
+				SetDirty("Rolememroleupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "Rolememroleupduser" )]
+		[XmlElement(ElementName = "Rolememroleupduser"   )]
+		public string gxTpr_Rolememroleupduser
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Rolememroleupduser ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Rolememroleupduser = value;
+				SetDirty("Rolememroleupduser");
+			}
+		}
+
+		public void Load( int AV1RepId ,
+		                  long AV18RoleMemRoleParent ,
+		                  long AV19RoleMemRoleChild )
+		{
+			getTransaction().LoadKey(new Object[] {(int)AV1RepId,(long)AV18RoleMemRoleParent,(long)AV19RoleMemRoleChild});
+		}
+
+		/// <summary>The messages of the last load or save, from the transaction's list.</summary>
+		public override IGxCollection GetMessages( )
+		{
+			GXBaseCollection<SdtMessages_Message> messages = new GXBaseCollection<SdtMessages_Message>( context, "Message", "GeneXus");
+			GeneXus.Application.msglist trnMsgList = getTransaction().GetMessages();
+			for ( int idx = 1 ; idx <= trnMsgList.ItemCount ; idx++ )
+			{
+				SdtMessages_Message ret = new SdtMessages_Message(context);
+				ret.gxTpr_Id = trnMsgList.getItemValue(idx);
+				ret.gxTpr_Description = trnMsgList.getItemText(idx);
+				ret.gxTpr_Type = trnMsgList.getItemType(idx);
+				messages.Add(ret, 0);
+			}
+			return messages ;
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtRoleMemRole_Repid = 0;
 			gxTv_SdtRoleMemRole_Rolememrolechild = 0;
 			gxTv_SdtRoleMemRole_Rolememroleparent = 0;
+			gxTv_SdtRoleMemRole_Rolememrolecredate = DateTime.MinValue;
+			gxTv_SdtRoleMemRole_Rolememrolecreuser = "";
+			gxTv_SdtRoleMemRole_Rolememroleupddate = DateTime.MinValue;
+			gxTv_SdtRoleMemRole_Rolememroleupduser = "";
+			if ( context != null )
+			{
+				IGxSilentTrn obj = new rolememrole_bc(context);
+				obj.initialize();
+				obj.SetSDT(this, 1);
+				setTransaction( obj) ;
+			}
 		}
 
 		protected int gxTv_SdtRoleMemRole_Repid ;
 		protected long gxTv_SdtRoleMemRole_Rolememrolechild ;
 		protected long gxTv_SdtRoleMemRole_Rolememroleparent ;
+		protected DateTime gxTv_SdtRoleMemRole_Rolememrolecredate ;
+		protected string gxTv_SdtRoleMemRole_Rolememrolecreuser ;
+		protected DateTime gxTv_SdtRoleMemRole_Rolememroleupddate ;
+		protected string gxTv_SdtRoleMemRole_Rolememroleupduser ;
 	}
 }

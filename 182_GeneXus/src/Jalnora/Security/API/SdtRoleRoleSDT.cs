@@ -1,4 +1,4 @@
-// Written from its callers (182 roleaddrolebyid.cs, 182 roleaddrolebyrole.cs, 182 roledeleterolebyid.cs, 182 roledeleterolebyrole.cs, …): the members they read and write, with the types they give them.
+// Written from its callers (182 roleaddrolebyid.cs, 182 roleaddrolebyrole.cs, 182 roledeleterolebyid.cs, 182 roledeleterolebyrole.cs, …): the members they read and write, with the types they give them (Datecreated: roleroleapi.cs sets it from the membership's date).
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -48,7 +48,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Datecreated" )]
 		[XmlElement(ElementName = "Datecreated"   )]
-		public string gxTpr_Datecreated
+		public DateTime gxTpr_Datecreated
 		{
 			get {
 				return gxTv_SdtRoleRoleSDT_Datecreated ;
@@ -88,13 +88,13 @@ namespace Jalnora.Security.API
 		public void initialize( )
 		{
 			gxTv_SdtRoleRoleSDT_Childroleid = 0;
-			gxTv_SdtRoleRoleSDT_Datecreated = "";
+			gxTv_SdtRoleRoleSDT_Datecreated = DateTime.MinValue;
 			gxTv_SdtRoleRoleSDT_Parentroleid = 0;
 			gxTv_SdtRoleRoleSDT_Usercreated = "";
 		}
 
 		protected long gxTv_SdtRoleRoleSDT_Childroleid ;
-		protected string gxTv_SdtRoleRoleSDT_Datecreated ;
+		protected DateTime gxTv_SdtRoleRoleSDT_Datecreated ;
 		protected long gxTv_SdtRoleRoleSDT_Parentroleid ;
 		protected string gxTv_SdtRoleRoleSDT_Usercreated ;
 	}

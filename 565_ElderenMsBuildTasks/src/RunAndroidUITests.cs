@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;

@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Threading.Tasks;
 using Jalnora.Architecture.BL.Framework.Services;

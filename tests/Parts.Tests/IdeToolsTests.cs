@@ -269,6 +269,45 @@ namespace Parts.Tests
 			Assert.Contains("Build succeeded", RunDeployTask(ProgramRun.TempDir(), typeof(EldeRen.SecurityScanner.MsBuild.SecurityScan), "RuleSetsPath=\"rules\""));
 		}
 
+		// 565's PublishModule, run by xbuild from a project file: it checks its arguments before it looks
+		// for a knowledge base, so with neither a module nor a package file the build fails; with a
+		// package file and no knowledge base open it publishes nothing and the step passes.
+		[Fact]
+		public void PublishModule_RefusesARunWithNeitherModuleNorPackageFile()
+		{
+			Assert.Contains("Build FAILED", RunDeployTask(ProgramRun.TempDir(), typeof(Elderen.MsBuild.Tasks.PublishModule), "Server=\"local\""));
+			Assert.Contains("Build succeeded", RunDeployTask(ProgramRun.TempDir(), typeof(Elderen.MsBuild.Tasks.PublishModule), "OpcFile=\"m.opc\" Server=\"local\""));
+		}
+
+		// 138's property check, as the model-level commands run it (no object): a value listed as wrong
+		// is a finding at model level, a value listed as right is none.
+		[Fact]
+		public void SecurityPropertyCheck_ReportsAWrongValueAndPassesARightOne()
+		{
+			var check = new GeneXus.SecurityScanner.Commands.CheckModelPropertyValue { Description = "Protocol" };
+			check.RightValues["https"] = "https";
+			check.WrongValues["http"] = new GeneXus.SecurityScanner.Commands.ErrorInfo { Description = "plain http" };
+			var output = new ScannerOutput();
+			check.CheckValue(check, "HTTPS", output, null);
+			Assert.Empty(output.Findings);
+			check.CheckValue(check, "Http", output, null);
+			Assert.Equal(new[] { "Protocol: plain http" }, output.Findings);
+		}
+
+		private class ScannerOutput : GeneXus.SecurityScanner.Common.IScannerOuput
+		{
+			public readonly System.Collections.Generic.List<string> Findings = new System.Collections.Generic.List<string>();
+			public void SetModelError(GeneXus.SecurityScanner.Common.ISecurityCommand command, string description, string message) { Findings.Add(description + ": " + message); }
+			public void SetError(GeneXus.SecurityScanner.Common.ISecurityCommand command, string description, string name, string message, Jalnora.Architecture.Common.Objects.KBObject o) { Findings.Add(name + ": " + message); }
+			public void SetError(string message, Jalnora.Architecture.Common.Objects.KBObject o, string link) { Findings.Add(message); }
+			public void SetWarning(string message, Jalnora.Architecture.Common.Objects.KBObject o, string link) { }
+			public void SectionStart() { }
+			public void SectionEnd(bool success) { }
+			public void Show() { }
+			public void SetInfo(string message) { }
+			public void Clean() { }
+		}
+
 		// SyriZoMobile (697), from its start: with its client.exe.config it queues the deployment's actions
 		// and stops at the first, the connection to the device through ActiveSync, which this machine lacks.
 		[Fact]

@@ -179,6 +179,12 @@ namespace Jalnora.Architecture.Common.Services
 		Dictionary<int, List<int>> GetBulkModels(KBModel model, bool fullKB, List<int> versionIds);
 
 		/// <summary>
+		/// Propagates the changes of a version to the target version, through the file (as 188's KnowledgeManagerService does; 565's PropagateVersion and PropagateChanges tasks call them).
+		/// </summary>
+		bool PropagateVersion(KBVersion target, String file, ChangeDefenderOptions options);
+		bool PropagateChanges(KBVersion target, KBVersion reference, string file, ChangeDefenderOptions options);
+
+		/// <summary>
 		/// Exports the entities (by key, or as read) with the actions to the file (as 188's KnowledgeManagerService does; 161's KnowledgeManagerVersions calls them).
 		/// </summary>
 		bool Export(KBModel model, IEnumerable<EntityKey> objects, IEnumerable<ExportAction> actions, string outputFile, ExportOptions options);

@@ -131,5 +131,10 @@ namespace Jalnora.Architecture.Common.Services
 		/// <param name="propName">Property name.</param>
 		/// <param name="propHelper">Property helper implementation.</param>
 		void RegisterPropertyHelper(Guid propObjType, string propName, IMergePropertyHelper propHelper);
+
+		/// <summary>
+		/// Merges the changes of the source version since the frozen reference into the target version (as 501's MergeService does; 565's MergeVersions task calls it).
+		/// </summary>
+		bool MergeVersions(Jalnora.Architecture.Common.Objects.KBVersion frozenReference, Jalnora.Architecture.Common.Objects.KBVersion developmentTarget, Jalnora.Architecture.Common.Objects.KBVersion developmentSource, MergeVersionOptions options);
 	}
 }

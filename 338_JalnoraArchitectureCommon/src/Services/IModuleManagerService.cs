@@ -119,5 +119,10 @@ namespace Jalnora.Architecture.Common.Services
 		/// </summary>
 		void EnsureDeployments(Jalnora.Architecture.Common.Objects.KBModel targetModel, bool force);
 
+		// As 117's ModuleManagerService does; 565's InstallModule, RestoreModule, UpdateModule and PublishModule tasks call them.
+		bool InstallByNameAndServer(Jalnora.Architecture.Common.Objects.KBModel model, string name, IModuleManagerServer srv, string version = null);
+		bool Restore(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.Module module = null);
+		bool Update(Jalnora.Architecture.Common.Objects.KBModel model, string moduleName, string version = null);
+		bool Publish(Jalnora.Architecture.Common.Objects.Module module, string sourceId);
 	}
 }

@@ -24,5 +24,7 @@ namespace Jalnora.Elderen.Common.Services
 		bool Reorganize(KBModel model, GxGenerator gen, ReorganizeOptions options);
 		bool BeforeBuild(KBModel model, IObjectListCommand command);
 		string GetStandardClassesVersion(KBModel model);
+		/// <summary>Runs the tests of the object (as 776's RunService does; 565's RunAndroidUITests task calls it).</summary>
+		bool Test(KBModel model, EntityKey objKey, string execParams, GxGenerator env);
 	}
 }

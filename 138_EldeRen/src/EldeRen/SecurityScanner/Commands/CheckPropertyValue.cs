@@ -1,11 +1,11 @@
+using GeneXus.SecurityScanner.Commands;
 using System;
 using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Objects;
 
-using EldeRen.SecurityScanner.Common;
-using EldeRen.SecurityScanner.Common.Services;
+using GeneXus.SecurityScanner.Common;
 
 namespace EldeRen.SecurityScanner.Commands
 {

@@ -3,8 +3,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
-using EldeRen.SecurityScanner.Commands.ConditionEvaluator;
-using EldeRen.SecurityScanner.Common;
+using GeneXus.SecurityScanner.Common;
 using Jalnora.Architecture.Common.Services;
 
 namespace EldeRen.SecurityScanner.Commands

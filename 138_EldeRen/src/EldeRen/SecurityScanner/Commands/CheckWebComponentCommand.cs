@@ -4,7 +4,8 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
 using Jalnora.Udm.Framework;
-using EldeRen.SecurityScanner.Common;
+using GeneXus.SecurityScanner.Common;
+using Messages = GeneXus.SecurityScanner.Commands.Messages;
 
 namespace EldeRen.SecurityScanner.Commands
 {

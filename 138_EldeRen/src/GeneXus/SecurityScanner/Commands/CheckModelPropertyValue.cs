@@ -1,3 +1,4 @@
+using EldeRen.SecurityScanner.Commands;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
 using GeneXus.SecurityScanner.Common;

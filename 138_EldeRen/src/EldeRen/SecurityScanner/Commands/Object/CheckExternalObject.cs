@@ -6,7 +6,8 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Udm.Framework;
-using EldeRen.SecurityScanner.Common;
+using GeneXus.SecurityScanner.Common;
+using Messages = GeneXus.SecurityScanner.Commands.Messages;
 using EldeRen.SecurityScanner.Commands.Utils;
 using Jalnora.Architecture.Common.Services;
 

@@ -1,6 +1,6 @@
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.MsBuild.Common.Resources;
-using static Jalnora.Architecture.Common.Services.CommonServices;
+using Jalnora.Architecture.Common;
 
 namespace Jalnora.MsBuild.Common
 {
@@ -38,9 +38,9 @@ namespace Jalnora.MsBuild.Common
 				// Reaching here with Model at zero means the lookup was by EnvironmentName, since
 				// the target model fallback is not expected to be null.
 				if (Model == 0)
-					Output.AddErrorLine(Messages.FormatEnvironment_X_DoesNotExist(EnvironmentName));
+					CommonServices.Output.AddErrorLine(Messages.FormatEnvironment_X_DoesNotExist(EnvironmentName));
 				else
-					Output.AddErrorLine(Messages.FormatModelId_X_DoesNotExist(Model));
+					CommonServices.Output.AddErrorLine(Messages.FormatModelId_X_DoesNotExist(Model));
 			}
 
 			return model;

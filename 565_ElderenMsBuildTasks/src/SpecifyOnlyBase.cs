@@ -1,10 +1,9 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Helpers.Commands;
-using Jalnora.Common.Services;
 using Jalnora.Udm.Framework;
 using Elderen.MsBuild.Tasks.Resources;
 using Jalnora.Elderen.Common.Commands;
@@ -35,7 +34,7 @@ namespace Elderen.MsBuild.Tasks
         }
         catch (Exception e)
         {
-          Output.AddErrorLine(e);
+          CommonServices.Output.AddErrorLine(e);
           // Any exception from Specify is logged and turns into failure instead of stopping the
           // build.
           success = false;

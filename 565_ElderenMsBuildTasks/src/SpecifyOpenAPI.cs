@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Collections;
@@ -5,10 +6,7 @@ using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;
-using Jalnora.Common.Helpers.Commands;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Parts.RestService;
 using Jalnora.Elderen.Common.Services;
 using Jalnora.Udm.Framework;
 using Elderen.MsBuild.Tasks.Resources;
@@ -47,7 +45,7 @@ namespace Elderen.MsBuild.Tasks
 
 				try
 				{
-					Output.StartSection("Specify Open API Task");
+					CommonServices.Output.StartSection("Specify Open API Task");
 
 					KBObject obj = null;
 					if (!string.IsNullOrEmpty(ObjectName))
@@ -61,17 +59,17 @@ namespace Elderen.MsBuild.Tasks
 						success = CalroRaServices.RestServiceDLSpecifier.Specify(model, obj != null ? GetEntityKeyAsEnumerable(obj.Key) : null);
 					}
 					else
-						Output.AddWarningLine("Object Name: '" + ObjectName + "' not found in KB");
+						CommonServices.Output.AddWarningLine("Object Name: '" + ObjectName + "' not found in KB");
 				}
 				catch (Exception ex)
 				{
 					ExceptionManager.LogException(ex);
-					Output.AddErrorLine(ex);
+					CommonServices.Output.AddErrorLine(ex);
 					success = false;
 				}
 				finally
 				{
-					Output.EndSection("Specify Open API Task", success);
+					CommonServices.Output.EndSection("Specify Open API Task", success);
 					OutputUnsubscribe();
 				}
 			}

@@ -279,6 +279,15 @@ namespace Parts.Tests
 			Assert.Contains("Build succeeded", RunDeployTask(ProgramRun.TempDir(), typeof(Elderen.MsBuild.Tasks.PublishModule), "OpcFile=\"m.opc\" Server=\"local\""));
 		}
 
+		// 565's SpecifyOpenAPI, run by xbuild with no knowledge base open: it specifies nothing, and the
+		// step fails only when FailWhenNone asks for it.
+		[Fact]
+		public void SpecifyOpenAPI_WithNoKnowledgeBaseFailsOnlyWhenAsked()
+		{
+			Assert.Contains("Build succeeded", RunDeployTask(ProgramRun.TempDir(), typeof(Elderen.MsBuild.Tasks.SpecifyOpenAPI), ""));
+			Assert.Contains("Build FAILED", RunDeployTask(ProgramRun.TempDir(), typeof(Elderen.MsBuild.Tasks.SpecifyOpenAPI), "FailWhenNone=\"true\""));
+		}
+
 		// 138's property check, as the model-level commands run it (no object): a value listed as wrong
 		// is a finding at model level, a value listed as right is none.
 		[Fact]

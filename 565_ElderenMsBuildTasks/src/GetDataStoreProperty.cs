@@ -1,10 +1,9 @@
+using Jalnora.Architecture.Common;
 using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Commands;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.ModelParts;
@@ -52,14 +51,14 @@ namespace Elderen.MsBuild.Tasks
                 }
                 else
                 {
-                    Output.AddWarningLine(Messages.GTM0001_MissingKB);
+                    CommonServices.Output.AddWarningLine(Messages.GTM0001_MissingKB);
 					// A missing KB gives a warning but still counts as success.
 					return true;
 				}
 			}
             catch (Exception ex)
             {
-                Output.AddErrorLine(ex);
+                CommonServices.Output.AddErrorLine(ex);
             }
             finally
             {
@@ -68,6 +67,11 @@ namespace Elderen.MsBuild.Tasks
 
             // Reached when the data store or property is missing or an exception was logged.
             return false;
+        }
+
+        protected override bool GetPropertiesObject(KBModel model, out PropertiesObject obj)
+        {
+            return SetDataStoreProperty.GetDataStore(this.KB, this.DataStore, out model, out Jalnora.Elderen.Common.Entities.GxDataStore gxDataStore, out obj);
         }
 
         protected override string GetFormatPropertyStatusMessage(PropertiesObject obj)

@@ -1,9 +1,8 @@
+using Jalnora.Architecture.Common;
 using System;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Helpers.Commands;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Udm.Framework;
 using Elderen.MsBuild.Tasks.Abstract;
 using Elderen.MsBuild.Tasks.Resources;
@@ -33,7 +32,7 @@ namespace Elderen.MsBuild.Tasks
                         // an error and the task fails.
                         if (System.StringComparer.InvariantCultureIgnoreCase.Equals(this.Name, SetDataStoreProperty.DBMS_PROPERTY))
                         {
-                            Output.AddErrorLine(Messages.FormatPropertyCantBeReset(this.Name));
+                            CommonServices.Output.AddErrorLine(Messages.FormatPropertyCantBeReset(this.Name));
                         }
                         else
                         {
@@ -55,7 +54,7 @@ namespace Elderen.MsBuild.Tasks
             }
             catch (Exception ex)
             {
-                Output.AddErrorLine(ex);
+                CommonServices.Output.AddErrorLine(ex);
             }
             finally
             {
@@ -63,6 +62,11 @@ namespace Elderen.MsBuild.Tasks
             }
 
             return false;
+        }
+
+        protected override bool GetPropertiesObject(KBModel model, out PropertiesObject obj)
+        {
+            return SetDataStoreProperty.GetDataStore(this.KB, this.DataStore, out model, out Jalnora.Elderen.Common.Entities.GxDataStore gxDataStore, out obj);
         }
 
         protected override string GetFormatPropertyStatusMessage(PropertiesObject obj)

@@ -1,10 +1,9 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Linq;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Helpers.Commands;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Entities;
@@ -47,7 +46,7 @@ namespace Elderen.MsBuild.Tasks
                             if (dbmsDefinition == null)
                             {
                                 //Dbms with friendly name not found, stop task
-                                Output.AddErrorLine(Messages.FormatGTM0021_DbmsNotFound(this.Value));
+                                CommonServices.Output.AddErrorLine(Messages.FormatGTM0021_DbmsNotFound(this.Value));
                             }
                             else
                             {
@@ -93,7 +92,7 @@ namespace Elderen.MsBuild.Tasks
             }
             catch (Exception ex)
             {
-                Output.AddErrorLine(ex);
+                CommonServices.Output.AddErrorLine(ex);
             }
             finally
             {
@@ -101,6 +100,11 @@ namespace Elderen.MsBuild.Tasks
             }
 
             return false;
+        }
+
+        protected override bool GetPropertiesObject(KBModel model, out PropertiesObject obj)
+        {
+            return SetDataStoreProperty.GetDataStore(this.KB, this.DataStore, out model, out Jalnora.Elderen.Common.Entities.GxDataStore gxDataStore, out obj);
         }
 
         protected override string GetFormatPropertyStatusMessage(PropertiesObject obj)
@@ -129,13 +133,13 @@ namespace Elderen.MsBuild.Tasks
                 // if several match, the first one is used.
                 dataStore = beldelia.DataStores.Where(x => x.Category.Name.ToLower().Trim() == name.ToLower().Trim()).FirstOrDefault();
 
-				dsProperties = dataStore != null ? PropertiesObject.GetFrom(dataStore as Entity) : null;
+				dsProperties = dataStore != null ? PropertiesObject.GetFrom(dataStore) : null;
 
                 if (dsProperties == null)
                 {
                     // Reports not found both when no store matches and when it has no property
                     // bag.
-                    Output.AddErrorLine(Messages.FormatGTM0020_DataStoreNotFound(name));
+                    CommonServices.Output.AddErrorLine(Messages.FormatGTM0020_DataStoreNotFound(name));
                 }
             }
 

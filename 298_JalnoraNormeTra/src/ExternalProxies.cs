@@ -29,14 +29,14 @@ namespace Jalnora.NormeTra
          get {
             if ( GeneXusEO_externalReference == null )
             {
-               GeneXusEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation();
+               GeneXusEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation();
             }
             return GeneXusEO_externalReference.Name ;
          }
          set {
             if ( GeneXusEO_externalReference == null )
             {
-               GeneXusEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation();
+               GeneXusEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation();
             }
             GeneXusEO_externalReference.Name = value;
          // Marks only the wrapper dirty. The wrapped instance keeps no change tracking of its own.
@@ -48,14 +48,14 @@ namespace Jalnora.NormeTra
          get {
             if ( GeneXusEO_externalReference == null )
             {
-               GeneXusEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation();
+               GeneXusEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation();
             }
             return GeneXusEO_externalReference.Url ;
          }
          set {
             if ( GeneXusEO_externalReference == null )
             {
-               GeneXusEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation();
+               GeneXusEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation();
             }
             GeneXusEO_externalReference.Url = value;
          SetDirty("Url");
@@ -67,13 +67,13 @@ namespace Jalnora.NormeTra
          get {
             if ( GeneXusEO_externalReference == null )
             {
-               GeneXusEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation();
+               GeneXusEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation();
             }
             return GeneXusEO_externalReference;
          }
          // This cast throws InvalidCastException for any object other than a GeneXusInstallation.
          // Null is accepted, and the next read replaces it with a fresh instance.
-         set{ GeneXusEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation)value;}
+         set{ GeneXusEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation)value;}
       }
 
       public void initialize( )
@@ -81,7 +81,7 @@ namespace Jalnora.NormeTra
       }
 
       #region Private Variables
-	  protected GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation GeneXusEO_externalReference ;
+	  protected EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation GeneXusEO_externalReference ;
       #endregion
 
       #region Static members

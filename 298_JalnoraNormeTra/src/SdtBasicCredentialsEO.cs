@@ -1,4 +1,4 @@
-using GeneXus.ContinuousIntegration.Common.Entities ;
+using EldeRen.ContinuousIntegration.Common.Entities ;
 using GeneXus.Messaging.Framework ;
 using GeneXus.Messaging.Event ;
 using System ;
@@ -52,7 +52,7 @@ namespace Jalnora.NormeTra
 				// entity's default value instead of throwing.
 				if ( BasicCredentialsEO_externalReference == null )
 				{
-					BasicCredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.BasicCredentials();
+					BasicCredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.BasicCredentials();
 				}
 				return BasicCredentialsEO_externalReference.User ;
 			}
@@ -60,7 +60,7 @@ namespace Jalnora.NormeTra
 			set { 
 				if ( BasicCredentialsEO_externalReference == null )
 				{
-					BasicCredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.BasicCredentials();
+					BasicCredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.BasicCredentials();
 				}
 				BasicCredentialsEO_externalReference.User = value;
 				// Marks User as changed; getters never do this, so only assignments count as
@@ -74,7 +74,7 @@ namespace Jalnora.NormeTra
 			get { 
 				if ( BasicCredentialsEO_externalReference == null )
 				{
-					BasicCredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.BasicCredentials();
+					BasicCredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.BasicCredentials();
 				}
 				return BasicCredentialsEO_externalReference.Token ;
 			}
@@ -82,7 +82,7 @@ namespace Jalnora.NormeTra
 			set { 
 				if ( BasicCredentialsEO_externalReference == null )
 				{
-					BasicCredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.BasicCredentials();
+					BasicCredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.BasicCredentials();
 				}
 				BasicCredentialsEO_externalReference.Token = value;
 				// Marks Token as changed, in the same way as User.
@@ -98,7 +98,7 @@ namespace Jalnora.NormeTra
 			get { 
 				if ( BasicCredentialsEO_externalReference == null )
 				{
-					BasicCredentialsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.BasicCredentials();
+					BasicCredentialsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.BasicCredentials();
 				}
 				return BasicCredentialsEO_externalReference ;
 			}
@@ -106,7 +106,7 @@ namespace Jalnora.NormeTra
 			set { 
 				// A value of another type throws InvalidCastException. Assigning null makes the
 				// next access create a fresh empty entity.
-				BasicCredentialsEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.BasicCredentials)(value);
+				BasicCredentialsEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.BasicCredentials)(value);
 			}
 
 		}

@@ -14,7 +14,7 @@ namespace Jalnora.NormeTra
 	public class SdtBuildEO : GxUserType, IGxExternalObject
 	{
 		private static Hashtable mapper;
-		protected GeneXus.ContinuousIntegration.Common.Entities.Build BuildEO_externalReference = null ;
+		protected EldeRen.ContinuousIntegration.Common.Entities.Build BuildEO_externalReference = null ;
 
 		public SdtBuildEO( )
 		{
@@ -46,7 +46,7 @@ namespace Jalnora.NormeTra
 		{
 			if(BuildEO_externalReference == null )
 			{
-				BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+				BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 			}
 			string retValue = "";
 			retValue = BuildEO_externalReference.GetJSON();
@@ -59,7 +59,7 @@ namespace Jalnora.NormeTra
 			get { 
 				if(BuildEO_externalReference == null )
 				{
-					BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+					BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 				}
 				return BuildEO_externalReference.Id ;
 			}
@@ -68,7 +68,7 @@ namespace Jalnora.NormeTra
 			set {
 				if(BuildEO_externalReference == null )
 				{
-					BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+					BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 				}
 				BuildEO_externalReference.Id=value;
 				SetDirty("Id");
@@ -82,14 +82,14 @@ namespace Jalnora.NormeTra
 			get { 
 				if(BuildEO_externalReference == null )
 				{
-					BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+					BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 				}
 				return BuildEO_externalReference.Status ;
 			}
 			set {
 				if(BuildEO_externalReference == null )
 				{
-					BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+					BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 				}
 				BuildEO_externalReference.Status=value;
 				SetDirty("Status");
@@ -106,14 +106,14 @@ namespace Jalnora.NormeTra
 			get { 
 				if(BuildEO_externalReference == null )
 				{
-					BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+					BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 				}
 				return BuildEO_externalReference.Timestamp ;
 			}
 			set {
 				if(BuildEO_externalReference == null )
 				{
-					BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+					BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 				}
 				BuildEO_externalReference.Timestamp=value;
 				SetDirty("Timestamp");
@@ -127,14 +127,14 @@ namespace Jalnora.NormeTra
 			get { 
 				if(BuildEO_externalReference == null )
 				{
-					BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+					BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 				}
 				return BuildEO_externalReference.Duration ;
 			}
 			set {
 				if(BuildEO_externalReference == null )
 				{
-					BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+					BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 				}
 				BuildEO_externalReference.Duration=value;
 				SetDirty("Duration");
@@ -148,14 +148,14 @@ namespace Jalnora.NormeTra
 			get { 
 				if(BuildEO_externalReference == null )
 				{
-					BuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Build();
+					BuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Build();
 				}
 				return BuildEO_externalReference;
 			}
 			// Assigning replaces the wrapped entity; a non-Build value throws
 			// InvalidCastException.
 			set { 
-				BuildEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.Build)(value);
+				BuildEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.Build)(value);
 			}
 		}
 

@@ -13,7 +13,7 @@ using System.Security.Principal;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using Jalnora.Elderen.WebIdeProxy.Services.ContinuousIntegration;
-using GeneXus.ContinuousIntegration.Common.Entities;
+using EldeRen.ContinuousIntegration.Common.Entities;
 
 namespace Jalnora.NormeTra
 {
@@ -84,11 +84,11 @@ namespace Jalnora.NormeTra
 			// The element type name and namespace given here must match SdtProviderEO. Otherwise
 			// the collection cannot build its items.
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtProviderEO>( context, "SdtProviderEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Provider> externalParmVar;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Provider> externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetInstances();
 			// The typeof argument tells ConvertToInternal which external list type it is
 			// converting. It has to agree with the type of externalParmVar.
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Provider>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Provider>),externalParmVar);
 			return intValue;
 		}
 
@@ -104,7 +104,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtProviderEO intValue;
 			intValue = new Jalnora.NormeTra.SdtProviderEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Provider externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Provider externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetInstance(gxTp_provider) ;
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -122,11 +122,11 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.Provider externalParm0;
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Provider externalParm0;
 			// The cast fails with InvalidCastException if the wrapper holds any other entity type.
 			// A null ExternalInstance is passed on as null.
-			externalParm0 = (GeneXus.ContinuousIntegration.Common.Entities.Provider)(gxTp_providerInstance.ExternalInstance);
+			externalParm0 = (EldeRen.ContinuousIntegration.Common.Entities.Provider)(gxTp_providerInstance.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.EditInstance(externalParm0);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -140,7 +140,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.RemoveInstance(gxTp_provider) ;
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -158,7 +158,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtDefaultsEO intValue;
 			intValue = new Jalnora.NormeTra.SdtDefaultsEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Defaults externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Defaults externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetDefaults(gxTp_defaults) ;
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -177,9 +177,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.Defaults externalParm1;
-			externalParm1 = (GeneXus.ContinuousIntegration.Common.Entities.Defaults)(gxTp_defaultsInstance.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Defaults externalParm1;
+			externalParm1 = (EldeRen.ContinuousIntegration.Common.Entities.Defaults)(gxTp_defaultsInstance.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.EditDefaults(gxTp_defaults, externalParm1);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -196,9 +196,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.Project externalParm2;
-			externalParm2 = (GeneXus.ContinuousIntegration.Common.Entities.Project)(gxTp_projectInstance.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Project externalParm2;
+			externalParm2 = (EldeRen.ContinuousIntegration.Common.Entities.Project)(gxTp_projectInstance.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.EditProject(externalParm2);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -212,7 +212,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.RemoveProject(gxTp_project);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -231,9 +231,9 @@ namespace Jalnora.NormeTra
 			}
 			GXExternalCollection<Jalnora.NormeTra.SdtProjectEO> intValue;
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtProjectEO>( context, "SdtProjectEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Project> externalParmVar;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Project> externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetProjects(gxTp_provider, gxTp_filter);
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Project>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Project>),externalParmVar);
 			return intValue;
 		}
 
@@ -245,7 +245,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtProjectEO intValue;
 			intValue = new Jalnora.NormeTra.SdtProjectEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Project externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Project externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetProject(gxTp_project) ;
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -268,10 +268,10 @@ namespace Jalnora.NormeTra
 			}
 			GXExternalCollection<Jalnora.NormeTra.SdtBuildEO> intValue;
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtBuildEO>( context, "SdtBuildEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Build> externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParm3;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Build> externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParm3;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetBuildsProject(gxTp_project, out externalParm3);
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Build>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Build>),externalParmVar);
 			// The result entity comes from the same call that produced the list, so the two always
 			// describe the same request.
 			gxTp_result.ExternalInstance = externalParm3;
@@ -292,10 +292,10 @@ namespace Jalnora.NormeTra
 			}
 			GXExternalCollection<Jalnora.NormeTra.SdtGXRevisionEO> intValue;
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtGXRevisionEO>( context, "SdtGXRevisionEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.GXRevision> externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParm4;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.GXRevision> externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParm4;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetBuildInfoProject(gxTp_project, gxTp_build, out externalParm4);
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.GXRevision>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.GXRevision>),externalParmVar);
 			gxTp_result.ExternalInstance = externalParm4;
 			return intValue;
 		}
@@ -314,7 +314,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.ForceBuildProject(gxTp_project, gxTp_rebuild, gxTp_runtests);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -337,7 +337,7 @@ namespace Jalnora.NormeTra
 			// This empty string is always overwritten by the provider's return value. The method
 			// therefore returns whatever the provider returns, null included.
 			intValue = "";
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParm5;
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParm5;
 			intValue = ContinuousIntegration_Provider_externalReference.GetOutputProjectBuild(gxTp_project, gxTp_build, out externalParm5);
 			gxTp_result.ExternalInstance = externalParm5;
 			return intValue ;
@@ -361,10 +361,10 @@ namespace Jalnora.NormeTra
 			}
 			GXExternalCollection<Jalnora.NormeTra.SdtProjectEO> intValue;
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtProjectEO>( context, "SdtProjectEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Project> externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParm6;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Project> externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParm6;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetProjectsByKBVersion(gxTp_provider, gxTp_filter, gxTp_knowledgebase, gxTp_version, out externalParm6);
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Project>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Project>),externalParmVar);
 			gxTp_result.ExternalInstance = externalParm6;
 			return intValue;
 		}
@@ -377,7 +377,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.CancelBuildProject(gxTp_project);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -395,9 +395,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtProjectEO intValue;
 			intValue = new Jalnora.NormeTra.SdtProjectEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Project externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.Project externalParm7;
-			externalParm7 = (GeneXus.ContinuousIntegration.Common.Entities.Project)(gxTp_projectInstance.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Project externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Project externalParm7;
+			externalParm7 = (EldeRen.ContinuousIntegration.Common.Entities.Project)(gxTp_projectInstance.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.UpdateProject(externalParm7);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -425,9 +425,9 @@ namespace Jalnora.NormeTra
 			}
 			GXExternalCollection<Jalnora.NormeTra.SdtProjectEO> intValue;
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtProjectEO>( context, "SdtProjectEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Project> externalParmVar;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Project> externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetProjectsByFriendlyname(gxTp_name);
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.Project>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.Project>),externalParmVar);
 			return intValue;
 		}
 
@@ -444,9 +444,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation externalParm8;
-			externalParm8 = (GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation)(gxTp_genexus.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation externalParm8;
+			externalParm8 = (EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation)(gxTp_genexus.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.EditGeneXus(gxTp_name, externalParm8);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -463,9 +463,9 @@ namespace Jalnora.NormeTra
 			}
 			GXExternalCollection<Jalnora.NormeTra.SdtGeneXusEO> intValue;
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtGeneXusEO>( context, "SdtGeneXusEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation> externalParmVar;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation> externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetGeneXus(gxTp_url);
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation>),externalParmVar);
 			return intValue;
 		}
 
@@ -477,9 +477,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation externalParm9;
-			externalParm9 = (GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation)(gxTp_genexus.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation externalParm9;
+			externalParm9 = (EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation)(gxTp_genexus.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.RemoveGeneXus(externalParm9);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -493,9 +493,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation externalParm10;
-			externalParm10 = (GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation)(gxTp_genexus.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation externalParm10;
+			externalParm10 = (EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation)(gxTp_genexus.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.AddGeneXus(externalParm10);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -514,7 +514,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtGeneXusEO intValue;
 			intValue = new Jalnora.NormeTra.SdtGeneXusEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.GeneXusInstallation externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.EldeRenInstallation externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetGeneXus(gxTp_url, gxTp_name) ;
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -533,9 +533,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation externalParm11;
-			externalParm11 = (GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation)(gxTp_msbuild.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation externalParm11;
+			externalParm11 = (EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation)(gxTp_msbuild.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.EditMSBuild(gxTp_name, externalParm11);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -549,9 +549,9 @@ namespace Jalnora.NormeTra
 			}
 			GXExternalCollection<Jalnora.NormeTra.SdtMSBuildEO> intValue;
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtMSBuildEO>( context, "SdtMSBuildEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation> externalParmVar;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation> externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetMSBuilds(gxTp_url);
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation>),externalParmVar);
 			return intValue;
 		}
 
@@ -563,9 +563,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation externalParm12;
-			externalParm12 = (GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation)(gxTp_msbuild.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation externalParm12;
+			externalParm12 = (EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation)(gxTp_msbuild.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.RemoveMSBuild(externalParm12);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -579,9 +579,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation externalParm13;
-			externalParm13 = (GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation)(gxTp_msbuild.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation externalParm13;
+			externalParm13 = (EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation)(gxTp_msbuild.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.AddMSBuild(externalParm13);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -599,7 +599,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtMSBuildEO intValue;
 			intValue = new Jalnora.NormeTra.SdtMSBuildEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetMSBuild(gxTp_url, gxTp_name) ;
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -617,9 +617,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.SQLInstance externalParm14;
-			externalParm14 = (GeneXus.ContinuousIntegration.Common.Entities.SQLInstance)(gxTp_sqlinstance.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.SQLInstance externalParm14;
+			externalParm14 = (EldeRen.ContinuousIntegration.Common.Entities.SQLInstance)(gxTp_sqlinstance.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.EditSQLInstance(gxTp_name, externalParm14);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -633,9 +633,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.SQLInstance externalParm15;
-			externalParm15 = (GeneXus.ContinuousIntegration.Common.Entities.SQLInstance)(gxTp_sqlinstance.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.SQLInstance externalParm15;
+			externalParm15 = (EldeRen.ContinuousIntegration.Common.Entities.SQLInstance)(gxTp_sqlinstance.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.AddSQLInstance(externalParm15);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -649,9 +649,9 @@ namespace Jalnora.NormeTra
 			}
 			GXExternalCollection<Jalnora.NormeTra.SdtSQLInstanceEO> intValue;
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtSQLInstanceEO>( context, "SdtSQLInstanceEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.SQLInstance> externalParmVar;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.SQLInstance> externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetSQLInstances(gxTp_url);
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.SQLInstance>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.SQLInstance>),externalParmVar);
 			return intValue;
 		}
 
@@ -668,7 +668,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtSQLInstanceEO intValue;
 			intValue = new Jalnora.NormeTra.SdtSQLInstanceEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.SQLInstance externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.SQLInstance externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetSQLInstances(gxTp_url, gxTp_name) ;
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -687,9 +687,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.UserCredentials externalParm16;
-			externalParm16 = (GeneXus.ContinuousIntegration.Common.Entities.UserCredentials)(gxTp_credentials.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.UserCredentials externalParm16;
+			externalParm16 = (EldeRen.ContinuousIntegration.Common.Entities.UserCredentials)(gxTp_credentials.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.EditCredentials(gxTp_id, externalParm16);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -703,9 +703,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.UserCredentials externalParm17;
-			externalParm17 = (GeneXus.ContinuousIntegration.Common.Entities.UserCredentials)(gxTp_credentials.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.UserCredentials externalParm17;
+			externalParm17 = (EldeRen.ContinuousIntegration.Common.Entities.UserCredentials)(gxTp_credentials.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.AddCredentials(externalParm17);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -719,9 +719,9 @@ namespace Jalnora.NormeTra
 			}
 			GXExternalCollection<Jalnora.NormeTra.SdtCredentialsEO> intValue;
 			intValue = new GXExternalCollection<Jalnora.NormeTra.SdtCredentialsEO>( context, "SdtCredentialsEO", "Jalnora.NormeTra");
-			System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.UserCredentials> externalParmVar;
+			System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.UserCredentials> externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetCredentials(gxTp_url);
-			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.UserCredentials>),externalParmVar);
+			intValue.ExternalInstance = (System.Collections.IList) GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.UserCredentials>),externalParmVar);
 			return intValue;
 		}
 
@@ -738,7 +738,7 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtCredentialsEO intValue;
 			intValue = new Jalnora.NormeTra.SdtCredentialsEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.UserCredentials externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.UserCredentials externalParmVar;
 			externalParmVar = ContinuousIntegration_Provider_externalReference.GetCredentials(gxTp_url, gxTp_id) ;
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;
@@ -787,9 +787,9 @@ namespace Jalnora.NormeTra
 			}
 			Jalnora.NormeTra.SdtResultEO intValue;
 			intValue = new Jalnora.NormeTra.SdtResultEO(context);
-			GeneXus.ContinuousIntegration.Common.Entities.Result externalParmVar;
-			GeneXus.ContinuousIntegration.Common.Entities.Provider externalParm18;
-			externalParm18 = (GeneXus.ContinuousIntegration.Common.Entities.Provider)(gxTp_providerInstance.ExternalInstance);
+			EldeRen.ContinuousIntegration.Common.Entities.Result externalParmVar;
+			EldeRen.ContinuousIntegration.Common.Entities.Provider externalParm18;
+			externalParm18 = (EldeRen.ContinuousIntegration.Common.Entities.Provider)(gxTp_providerInstance.ExternalInstance);
 			externalParmVar = ContinuousIntegration_Provider_externalReference.CheckInstance(externalParm18);
 			intValue.ExternalInstance = externalParmVar;
 			return intValue ;

@@ -14,7 +14,7 @@ namespace Jalnora.NormeTra
 	public  class SdtDefaultsEO : GxUserType, GeneXus.Utils.IGxExternalObject
 	{
 		private static Hashtable mapper;
-		protected GeneXus.ContinuousIntegration.Common.Entities.Defaults DefaultsEO_externalReference=null;
+		protected EldeRen.ContinuousIntegration.Common.Entities.Defaults DefaultsEO_externalReference=null;
 		public  SdtDefaultsEO()
 		{
 		}
@@ -38,14 +38,14 @@ namespace Jalnora.NormeTra
 			get {
 				if (DefaultsEO_externalReference == null )
 				{
-					DefaultsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Defaults();
+					DefaultsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Defaults();
 				}
 				return DefaultsEO_externalReference;
 			}
 			set {
 				// The cast throws InvalidCastException for any object that is not a Defaults
 				// entity.
-				DefaultsEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.Defaults)value;
+				DefaultsEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.Defaults)value;
 			}
 
 		}
@@ -53,7 +53,7 @@ namespace Jalnora.NormeTra
 		{
 			if (DefaultsEO_externalReference == null )
 			{
-				DefaultsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Defaults();
+				DefaultsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Defaults();
 			}
 			String returngetproperties;
 			returngetproperties = DefaultsEO_externalReference.GetProperties();
@@ -64,7 +64,7 @@ namespace Jalnora.NormeTra
 		{
 			if (DefaultsEO_externalReference == null )
 			{
-				DefaultsEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Defaults();
+				DefaultsEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Defaults();
 			}
 			// The string is handed to SetProperties unchanged.
 			DefaultsEO_externalReference.SetProperties(gxTp_items);

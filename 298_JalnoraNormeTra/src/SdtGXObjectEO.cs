@@ -7,8 +7,8 @@ namespace Jalnora.NormeTra
 	using System;
 	using System.Xml.Serialization;
 
-	using GeneXus.ContinuousIntegration.Common.Entities;
-	using GeneXus.ContinuousIntegration.Common;
+	using EldeRen.ContinuousIntegration.Common.Entities;
+	using EldeRen.ContinuousIntegration.Common;
 
 	/// <summary>
 	/// Wraps one object changed in a revision. The entity is created on first access.
@@ -50,7 +50,7 @@ namespace Jalnora.NormeTra
 		{
 			if (GXObjectEO_externalReference == null)
 			{
-				GXObjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXObject();
+				GXObjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXObject();
 			}
 			string returngetjson = "";
 			returngetjson = GXObjectEO_externalReference.GetJSON();
@@ -62,7 +62,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXObjectEO_externalReference == null)
 				{
-					GXObjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXObject();
+					GXObjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXObject();
 				}
 				return GXObjectEO_externalReference.Action;
 			}
@@ -70,7 +70,7 @@ namespace Jalnora.NormeTra
 			set {
 				if (GXObjectEO_externalReference == null)
 				{
-					GXObjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXObject();
+					GXObjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXObject();
 				}
 				GXObjectEO_externalReference.Action = value;
 				// Records Action as assigned after storing it, so serialization can tell it from
@@ -85,7 +85,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXObjectEO_externalReference == null)
 				{
-					GXObjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXObject();
+					GXObjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXObject();
 				}
 				return GXObjectEO_externalReference.Name;
 			}
@@ -93,7 +93,7 @@ namespace Jalnora.NormeTra
 			set {
 				if (GXObjectEO_externalReference == null)
 				{
-					GXObjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXObject();
+					GXObjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXObject();
 				}
 				GXObjectEO_externalReference.Name = value;
 				SetDirty("Name");
@@ -106,7 +106,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXObjectEO_externalReference == null)
 				{
-					GXObjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXObject();
+					GXObjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXObject();
 				}
 				return GXObjectEO_externalReference.Guid;
 			}
@@ -114,7 +114,7 @@ namespace Jalnora.NormeTra
 			set {
 				if (GXObjectEO_externalReference == null)
 				{
-					GXObjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXObject();
+					GXObjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXObject();
 				}
 				GXObjectEO_externalReference.Guid = value;
 				SetDirty("Guid");
@@ -131,13 +131,13 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXObjectEO_externalReference == null)
 				{
-					GXObjectEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXObject();
+					GXObjectEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXObject();
 				}
 				return GXObjectEO_externalReference;
 			}
 
 			set {
-				GXObjectEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.GXObject)(value);
+				GXObjectEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.GXObject)(value);
 			}
 
 
@@ -147,7 +147,7 @@ namespace Jalnora.NormeTra
 		{
 		}
 
-		protected GeneXus.ContinuousIntegration.Common.Entities.GXObject GXObjectEO_externalReference=null;
+		protected EldeRen.ContinuousIntegration.Common.Entities.GXObject GXObjectEO_externalReference=null;
 	}
 
 }

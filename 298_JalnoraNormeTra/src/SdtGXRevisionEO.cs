@@ -7,8 +7,8 @@ namespace Jalnora.NormeTra
 	using System;
 	using System.Xml.Serialization;
 
-	using GeneXus.ContinuousIntegration.Common.Entities;
-	using GeneXus.ContinuousIntegration.Common;
+	using EldeRen.ContinuousIntegration.Common.Entities;
+	using EldeRen.ContinuousIntegration.Common;
 
 	/// <summary>
 	/// Wraps a continuous integration revision entity, which is created on first access.
@@ -49,7 +49,7 @@ namespace Jalnora.NormeTra
 		{
 			if (GXRevisionEO_externalReference == null)
 			{
-				GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+				GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 			}
 			string returngetjson = "";
 			returngetjson = GXRevisionEO_externalReference.GetJSON();
@@ -61,7 +61,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				return GXRevisionEO_externalReference.Revision;
 			}
@@ -69,7 +69,7 @@ namespace Jalnora.NormeTra
 			set {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				GXRevisionEO_externalReference.Revision = value;
 				// Marks the member as set after the value is stored, so serialization can tell
@@ -84,7 +84,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				return GXRevisionEO_externalReference.Date;
 			}
@@ -92,7 +92,7 @@ namespace Jalnora.NormeTra
 			set {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				GXRevisionEO_externalReference.Date = value;
 				SetDirty("Date");
@@ -105,7 +105,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				return GXRevisionEO_externalReference.Message;
 			}
@@ -113,7 +113,7 @@ namespace Jalnora.NormeTra
 			set {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				GXRevisionEO_externalReference.Message = value;
 				SetDirty("Message");
@@ -126,7 +126,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				return GXRevisionEO_externalReference.User;
 			}
@@ -134,7 +134,7 @@ namespace Jalnora.NormeTra
 			set {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				GXRevisionEO_externalReference.User = value;
 				SetDirty("User");
@@ -151,23 +151,23 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				GXExternalCollection<SdtGXObjectEO> gxTp_objects = new GXExternalCollection<SdtGXObjectEO>(context, "SdtGXObjectEO", "Jalnora.NormeTra");
-				System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.GXObject> externalParmOut = GXRevisionEO_externalReference.Objects;
-				gxTp_objects.ExternalInstance = (System.Collections.IList)GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.GXObject>), externalParmOut);
+				System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.GXObject> externalParmOut = GXRevisionEO_externalReference.Objects;
+				gxTp_objects.ExternalInstance = (System.Collections.IList)GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.GXObject>), externalParmOut);
 				return gxTp_objects;
 			}
 
 			set {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				// value must not be null, because its ExternalInstance is read and converted back
 				// into a list of entity objects.
 				GXExternalCollection<SdtGXObjectEO> externalParm0 = value;
-				System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.GXObject> externalParm1 = (System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.GXObject>)GeneXus.Utils.CollectionUtils.ConvertToExternal(typeof(System.Collections.Generic.List<GeneXus.ContinuousIntegration.Common.Entities.GXObject>), externalParm0.ExternalInstance);
+				System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.GXObject> externalParm1 = (System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.GXObject>)GeneXus.Utils.CollectionUtils.ConvertToExternal(typeof(System.Collections.Generic.List<EldeRen.ContinuousIntegration.Common.Entities.GXObject>), externalParm0.ExternalInstance);
 				GXRevisionEO_externalReference.Objects = externalParm1;
 				SetDirty("Objects");
 			}
@@ -183,13 +183,13 @@ namespace Jalnora.NormeTra
 			get {
 				if (GXRevisionEO_externalReference == null)
 				{
-					GXRevisionEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.GXRevision();
+					GXRevisionEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.GXRevision();
 				}
 				return GXRevisionEO_externalReference;
 			}
 
 			set {
-				GXRevisionEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.GXRevision)(value);
+				GXRevisionEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.GXRevision)(value);
 			}
 
 
@@ -199,7 +199,7 @@ namespace Jalnora.NormeTra
 		{
 		}
 
-		protected GeneXus.ContinuousIntegration.Common.Entities.GXRevision GXRevisionEO_externalReference=null;
+		protected EldeRen.ContinuousIntegration.Common.Entities.GXRevision GXRevisionEO_externalReference=null;
 	}
 
 }

@@ -30,7 +30,7 @@ namespace Jalnora.NormeTra
 		/// Never filled, so JsonMap always returns null.
 		/// </summary>
 		private static System.Collections.Hashtable mapper;
-		protected GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation MSBuildEO_externalReference = null;
+		protected EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation MSBuildEO_externalReference = null;
 
 		public SdtMSBuildEO( )
 		{
@@ -58,7 +58,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (  MSBuildEO_externalReference == null )
 				{
-					MSBuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation();
+					MSBuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation();
 				}
 				return  MSBuildEO_externalReference.Name ;
 			}
@@ -68,7 +68,7 @@ namespace Jalnora.NormeTra
 			set {
 				if (  MSBuildEO_externalReference == null )
 				{
-					MSBuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation();
+					MSBuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation();
 				}
 				MSBuildEO_externalReference.Name = value;
 				SetDirty("Name");
@@ -82,7 +82,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (  MSBuildEO_externalReference == null )
 				{
-					MSBuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation();
+					MSBuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation();
 				}
 				return  MSBuildEO_externalReference.Url ;
 			}
@@ -92,7 +92,7 @@ namespace Jalnora.NormeTra
 			set {
 				if (  MSBuildEO_externalReference == null )
 				{
-					MSBuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation();
+					MSBuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation();
 				}
 				MSBuildEO_externalReference.Url = value;
 				SetDirty("Url");
@@ -105,7 +105,7 @@ namespace Jalnora.NormeTra
 			get {
 				if (  MSBuildEO_externalReference == null )
 				{
-					MSBuildEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation();
+					MSBuildEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation();
 				}
 				return  MSBuildEO_externalReference ;
 			}
@@ -113,7 +113,7 @@ namespace Jalnora.NormeTra
 			// Replacing the instance does not call SetDirty, so fields that were marked changed
 			// earlier stay marked.
 			set {
-				MSBuildEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.MSBuildInstallation)(value);
+				MSBuildEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.MSBuildInstallation)(value);
 			}
 
 		}

@@ -14,7 +14,7 @@ namespace Jalnora.NormeTra
 	public class SdtProviderEO : GxUserType, IGxExternalObject
 	{
 		private static Hashtable mapper;
-		protected GeneXus.ContinuousIntegration.Common.Entities.Provider ProviderEO_externalReference = null ;
+		protected EldeRen.ContinuousIntegration.Common.Entities.Provider ProviderEO_externalReference = null ;
 
 		public SdtProviderEO( )
 		{
@@ -46,7 +46,7 @@ namespace Jalnora.NormeTra
 		{
 			if(ProviderEO_externalReference == null )
 			{
-				ProviderEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Provider();
+				ProviderEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Provider();
 			}
 			string retValue = "";
 			retValue = ProviderEO_externalReference.GetJSON();
@@ -59,14 +59,14 @@ namespace Jalnora.NormeTra
 			get { 
 				if(ProviderEO_externalReference == null )
 				{
-					ProviderEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Provider();
+					ProviderEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Provider();
 				}
 				return ProviderEO_externalReference.Url ;
 			}
 			set {
 				if(ProviderEO_externalReference == null )
 				{
-					ProviderEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Provider();
+					ProviderEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Provider();
 				}
 				ProviderEO_externalReference.Url=value;
 				SetDirty("Url");
@@ -84,10 +84,10 @@ namespace Jalnora.NormeTra
 			get { 
 				if(ProviderEO_externalReference == null )
 				{
-					ProviderEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Provider();
+					ProviderEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Provider();
 				}
 				SdtBasicCredentialsEO returnSdtBasicCredentialsEO = new SdtBasicCredentialsEO(context);
-				GeneXus.ContinuousIntegration.Common.Entities.BasicCredentials returnobj;
+				EldeRen.ContinuousIntegration.Common.Entities.BasicCredentials returnobj;
 				returnobj = ProviderEO_externalReference.Credentials;
 				returnSdtBasicCredentialsEO.ExternalInstance = returnobj;
 				return returnSdtBasicCredentialsEO;
@@ -97,11 +97,11 @@ namespace Jalnora.NormeTra
 			set {
 				if(ProviderEO_externalReference == null )
 				{
-					ProviderEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Provider();
+					ProviderEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Provider();
 				}
 				SdtBasicCredentialsEO obj;
 				obj = value;
-				ProviderEO_externalReference.Credentials = (GeneXus.ContinuousIntegration.Common.Entities.BasicCredentials)(obj.ExternalInstance);
+				ProviderEO_externalReference.Credentials = (EldeRen.ContinuousIntegration.Common.Entities.BasicCredentials)(obj.ExternalInstance);
 				SetDirty("Credentials");
 			}
 
@@ -113,13 +113,13 @@ namespace Jalnora.NormeTra
 			get { 
 				if(ProviderEO_externalReference == null )
 				{
-					ProviderEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Provider();
+					ProviderEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Provider();
 				}
 				return ProviderEO_externalReference;
 			}
 			// A value of the wrong type throws InvalidCastException.
 			set { 
-				ProviderEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.Provider)(value);
+				ProviderEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.Provider)(value);
 			}
 		}
 

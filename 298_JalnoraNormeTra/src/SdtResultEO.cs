@@ -34,7 +34,7 @@ namespace Jalnora.NormeTra
 			}
 			return (String)(mapper[value]);
 		}
-		protected GeneXus.ContinuousIntegration.Common.Entities.Result ResultEO_externalReference = null ;
+		protected EldeRen.ContinuousIntegration.Common.Entities.Result ResultEO_externalReference = null ;
 
 		/// <summary>
 		/// The setter writes through to the underlying Result and marks Status as dirty for
@@ -43,16 +43,16 @@ namespace Jalnora.NormeTra
 		public bool gxTpr_Status
 		{
 			get {
-				if ( (GeneXus.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
+				if ( (EldeRen.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
 				{
-					ResultEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Result();
+					ResultEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Result();
 				}
 				return  ResultEO_externalReference.Status ;
 			}
 			set {
-				if ( (GeneXus.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
+				if ( (EldeRen.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
 				{
-					ResultEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Result();
+					ResultEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Result();
 				}
 				ResultEO_externalReference.Status = value;
 				SetDirty("Status");
@@ -63,16 +63,16 @@ namespace Jalnora.NormeTra
 		public String gxTpr_Message
 		{
 			get {
-				if ( (GeneXus.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
+				if ( (EldeRen.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
 				{
-					ResultEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Result();
+					ResultEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Result();
 				}
 				return  ResultEO_externalReference.Message ;
 			}
 			set {
-				if ( (GeneXus.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
+				if ( (EldeRen.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
 				{
-					ResultEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Result();
+					ResultEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Result();
 				}
 				ResultEO_externalReference.Message = value;
 				SetDirty("Message");
@@ -83,9 +83,9 @@ namespace Jalnora.NormeTra
 		public Object ExternalInstance
 		{
 			get {
-				if ( (GeneXus.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
+				if ( (EldeRen.ContinuousIntegration.Common.Entities.Result)(this.ResultEO_externalReference) == null )
 				{
-					ResultEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.Result();
+					ResultEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.Result();
 				}
 				return ResultEO_externalReference ;
 			}
@@ -93,7 +93,7 @@ namespace Jalnora.NormeTra
 			// Replaces the wrapped Result without a null check. After that, a later access starts
 			// from a fresh empty Result.
 			set {
-				ResultEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.Result)(value);
+				ResultEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.Result)(value);
 			}
 
 		}

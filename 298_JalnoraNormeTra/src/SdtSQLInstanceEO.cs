@@ -14,7 +14,7 @@ namespace Jalnora.NormeTra
 	public class SdtSQLInstanceEO : GxUserType, IGxExternalObject
 	{
 		private static Hashtable mapper;
-		protected GeneXus.ContinuousIntegration.Common.Entities.SQLInstance SQLInstanceEO_externalReference = null ;
+		protected EldeRen.ContinuousIntegration.Common.Entities.SQLInstance SQLInstanceEO_externalReference = null ;
 
 		public SdtSQLInstanceEO( )
 		{
@@ -44,7 +44,7 @@ namespace Jalnora.NormeTra
 			get { 
 				if(SQLInstanceEO_externalReference == null )
 				{
-					SQLInstanceEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.SQLInstance();
+					SQLInstanceEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.SQLInstance();
 				}
 				return SQLInstanceEO_externalReference.Url ;
 			}
@@ -53,7 +53,7 @@ namespace Jalnora.NormeTra
 			set {
 				if(SQLInstanceEO_externalReference == null )
 				{
-					SQLInstanceEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.SQLInstance();
+					SQLInstanceEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.SQLInstance();
 				}
 				SQLInstanceEO_externalReference.Url=value;
 				SetDirty("Url");
@@ -67,14 +67,14 @@ namespace Jalnora.NormeTra
 			get { 
 				if(SQLInstanceEO_externalReference == null )
 				{
-					SQLInstanceEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.SQLInstance();
+					SQLInstanceEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.SQLInstance();
 				}
 				return SQLInstanceEO_externalReference.Name ;
 			}
 			set {
 				if(SQLInstanceEO_externalReference == null )
 				{
-					SQLInstanceEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.SQLInstance();
+					SQLInstanceEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.SQLInstance();
 				}
 				SQLInstanceEO_externalReference.Name=value;
 				SetDirty("Name");
@@ -88,14 +88,14 @@ namespace Jalnora.NormeTra
 			get { 
 				if(SQLInstanceEO_externalReference == null )
 				{
-					SQLInstanceEO_externalReference = new GeneXus.ContinuousIntegration.Common.Entities.SQLInstance();
+					SQLInstanceEO_externalReference = new EldeRen.ContinuousIntegration.Common.Entities.SQLInstance();
 				}
 				return SQLInstanceEO_externalReference;
 			}
 			// A value that is not a SQLInstance throws InvalidCastException. Null is accepted and
 			// replaced on next access.
 			set { 
-				SQLInstanceEO_externalReference = (GeneXus.ContinuousIntegration.Common.Entities.SQLInstance)(value);
+				SQLInstanceEO_externalReference = (EldeRen.ContinuousIntegration.Common.Entities.SQLInstance)(value);
 			}
 		}
 

@@ -181,5 +181,19 @@ namespace Parts.Tests
             var names = Elderen.MsBuild.Tasks.Helper.ObjectListHelper.GetObjectsName(null, "@" + file + ";Customer,Invoice,Customer").ToList();
             Assert.Equal(new[] { "Objects:Customer", "Objects:Invoice" }, names.Select(n => n.Key + ":" + n.Value));
         }
+
+        // 302's convertresultrest copies a continuous-integration result, 298's SdtResultEO over
+        // 271's Result (the entity its wrapper names), into the REST record the pipeline pages send.
+        [Fact]
+        public void ContinuousIntegrationResultIsCopiedToItsRestRecord()
+        {
+            var context = new GeneXus.Application.GxContext();
+            var result = new Jalnora.NormeTra.SdtResultEO(context);
+            result.ExternalInstance = new EldeRen.ContinuousIntegration.Common.Entities.Result(false, "no agent");
+            Jalnora.NormeTra.SdtResultSDT sdt;
+            new Jalnora.NormeTra.convertresultrest(context).execute(result, out sdt);
+            Assert.False(sdt.gxTpr_Status);
+            Assert.Equal("no agent", sdt.gxTpr_Message);
+        }
     }
 }

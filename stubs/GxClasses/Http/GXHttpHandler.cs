@@ -45,6 +45,8 @@ namespace GeneXus.Http
 		public virtual void cleanup() { }
 		public virtual void initialize_properties() { }
 		public virtual void setparameters(object[] obj) { }
+		/// <summary>Whether the handler asks to run on a large stack (generated handlers that say so override it); this runtime serves each request on the server's own thread.</summary>
+		public virtual bool UseBigStack() { return false; }
 		public virtual void InitializeDynEvents() { }
 		protected virtual void createObjects() { }
 		protected virtual void ExecutePrivate() { }

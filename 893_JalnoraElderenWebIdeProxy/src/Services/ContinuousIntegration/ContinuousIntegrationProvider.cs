@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using EldeRen.ContinuousIntegration.Common.Entities;
+using EldeRen.Server.Common.Services.ContinuousIntegration;
 
 namespace Jalnora.Elderen.WebIdeProxy.Services.ContinuousIntegration
 {
@@ -97,41 +99,41 @@ namespace Jalnora.Elderen.WebIdeProxy.Services.ContinuousIntegration
 		/// <summary>
 		/// Add a GeneXus instance on the server
 		/// </summary>
-		public Result AddGeneXus(GeneXusInstallation genexus)
+		public Result AddGeneXus(EldeRenInstallation genexus)
 		{
-			return ((IContinuousIntegrationComponentsServices)m_provider).AddGeneXus(genexus);
+			return ((IContinuousIntegrationComponentsServices)m_provider).AddEldeRen(genexus);
 		}
 
 		/// <summary>
 		///  Update a GeneXus instance on the server
 		/// </summary>
-		public Result EditGeneXus(string name, GeneXusInstallation genexus)
+		public Result EditGeneXus(string name, EldeRenInstallation genexus)
 		{
-			return ((IContinuousIntegrationComponentsServices)m_provider).EditGeneXus(name, genexus);
+			return ((IContinuousIntegrationComponentsServices)m_provider).EditEldeRen(name, genexus);
 		}
 
 		/// <summary>
 		/// Remove a GeneXus instance on the server
 		/// </summary>
-		public Result RemoveGeneXus(GeneXusInstallation genexus)
+		public Result RemoveGeneXus(EldeRenInstallation genexus)
 		{
-			return ((IContinuousIntegrationComponentsServices)m_provider).RemoveGeneXus(genexus);
+			return ((IContinuousIntegrationComponentsServices)m_provider).RemoveEldeRen(genexus);
 		}
 
 		/// <summary>
 		/// Retrun all GeneXus instances in a ci server instance
 		/// </summary>
-		public List<GeneXusInstallation> GetGeneXus(string url)
+		public List<EldeRenInstallation> GetGeneXus(string url)
 		{
-			return ((IContinuousIntegrationComponentsServices)m_provider).GetGeneXus(url);
+			return ((IContinuousIntegrationComponentsServices)m_provider).GetEldeRen(url);
 		}
 
 		/// <summary>
 		/// Return a GeneXus instance by name
 		/// </summary>
-		public GeneXusInstallation GetGeneXus(string url, string name)
+		public EldeRenInstallation GetGeneXus(string url, string name)
 		{
-			return ((IContinuousIntegrationComponentsServices)m_provider).GetGeneXus(url, name);
+			return ((IContinuousIntegrationComponentsServices)m_provider).GetEldeRen(url, name);
 		}
 
 
@@ -322,7 +324,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Services.ContinuousIntegration
 		/// <summary>
 		/// Retrun the builds associated to a project
 		/// </summary>
-		public List<Build> GetBuildsProject(string project, out Result result)
+		public List<EldeRen.ContinuousIntegration.Common.Entities.Build> GetBuildsProject(string project, out Result result)
 		{
 			return ((IContinuousIntegrationProjectServices)m_provider).GetBuildsProject(project, out result);
 		}

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using EldeRen.Server.Common.Services.ContinuousIntegration;
+using GeneXus.Server.Common.Services;
 
 namespace Jalnora.Elderen.WebIdeProxy.Services.ContinuousIntegration
 {

@@ -195,5 +195,19 @@ namespace Parts.Tests
             Assert.False(sdt.gxTpr_Status);
             Assert.Equal("no agent", sdt.gxTpr_Message);
         }
+
+        // 203's model tree handler, served as the server's web application maps it: it turns on
+        // integrated security, so a caller who has not signed in is refused (401, which ASP.NET's
+        // forms authentication turns into a redirect to its sign-in page) and gets no tree.
+        [Fact]
+        public void ModelTreeSendsACallerWhoIsNotSignedInToTheLoginPage()
+        {
+            var host = AspNetSite.Start<AspNetSite>("modeltree", "<configuration><system.web><httpHandlers>"
+                + "<add verb=\"*\" path=\"amodeltreecategory.aspx\" type=\"Jalnora.NormeTra.amodeltreecategory, Parts\" />"
+                + "</httpHandlers></system.web></configuration>");
+            string answer = host.Process("amodeltreecategory.aspx", "Node=ROOT", "GET", null);
+            Assert.StartsWith("302\n", answer);
+            Assert.Contains("/login.aspx?ReturnUrl=%2famodeltreecategory.aspx%3fNode%3dROOT", answer);
+        }
     }
 }

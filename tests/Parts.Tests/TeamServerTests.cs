@@ -181,5 +181,33 @@ namespace Parts.Tests
             var names = Elderen.MsBuild.Tasks.Helper.ObjectListHelper.GetObjectsName(null, "@" + file + ";Customer,Invoice,Customer").ToList();
             Assert.Equal(new[] { "Objects:Customer", "Objects:Invoice" }, names.Select(n => n.Key + ":" + n.Value));
         }
+
+        // 302's convertresultrest copies a continuous-integration result, 298's SdtResultEO over
+        // 271's Result (the entity its wrapper names), into the REST record the pipeline pages send.
+        [Fact]
+        public void ContinuousIntegrationResultIsCopiedToItsRestRecord()
+        {
+            var context = new GeneXus.Application.GxContext();
+            var result = new Jalnora.NormeTra.SdtResultEO(context);
+            result.ExternalInstance = new EldeRen.ContinuousIntegration.Common.Entities.Result(false, "no agent");
+            Jalnora.NormeTra.SdtResultSDT sdt;
+            new Jalnora.NormeTra.convertresultrest(context).execute(result, out sdt);
+            Assert.False(sdt.gxTpr_Status);
+            Assert.Equal("no agent", sdt.gxTpr_Message);
+        }
+
+        // 203's model tree handler, served as the server's web application maps it: it turns on
+        // integrated security, so a caller who has not signed in is refused (401, which ASP.NET's
+        // forms authentication turns into a redirect to its sign-in page) and gets no tree.
+        [Fact]
+        public void ModelTreeSendsACallerWhoIsNotSignedInToTheLoginPage()
+        {
+            var host = AspNetSite.Start<AspNetSite>("modeltree", "<configuration><system.web><httpHandlers>"
+                + "<add verb=\"*\" path=\"amodeltreecategory.aspx\" type=\"Jalnora.NormeTra.amodeltreecategory, Parts\" />"
+                + "</httpHandlers></system.web></configuration>");
+            string answer = host.Process("amodeltreecategory.aspx", "Node=ROOT", "GET", null);
+            Assert.StartsWith("302\n", answer);
+            Assert.Contains("/login.aspx?ReturnUrl=%2famodeltreecategory.aspx%3fNode%3dROOT", answer);
+        }
     }
 }

@@ -76,5 +76,20 @@ namespace Jalnora.Elderen.UI.Resources
 
 		// Asked by 279's enum values editor on closing with changes (and 176's wiki tool window).
 		public static string DoYouWantToSaveChanges { get { return Get("DoYouWantToSaveChanges"); } }
+
+		// Shown by 279's language nodes: a default language that cannot be deleted ({0} is its name), the
+		// knowledge base being updated, and a language being added ({0} is its template's name); read from
+		// the resources of this class's name, which the tree does not hold, so they stay empty.
+		public static string FormatCannotDeleteDefaultLanguage(object name)
+		{
+			return string.Format(Get("FormatCannotDeleteDefaultLanguage"), name);
+		}
+
+		public static string InternationalizationUpdatingKnowledgebase { get { return Get("InternationalizationUpdatingKnowledgebase"); } }
+
+		public static string FormatInternationalizationAddingLanguage(object name)
+		{
+			return string.Format(Get("FormatInternationalizationAddingLanguage"), name);
+		}
 	}
 }

@@ -12,6 +12,8 @@ using Jalnora.Common;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.UI.Framework.Controls;
+using Messages = Jalnora.Packages.Elderen.UI.Resources.Messages;
+using Icons = Jalnora.Packages.Elderen.UI.Resources.Icons;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
 {

@@ -7,26 +7,22 @@ using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.Options;
 using Jalnora.Common.Helpers.Structure;
 using Jalnora.Common.Helpers;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Elderen.Common.Definitions;
-using Jalnora.Elderen.UI.Misc;
 using Jalnora.Elderen.Common;
 using Entity = Jalnora.Udm.Framework.Entity;
 using Jalnora.Elderen.Common.ModelParts;
 using Jalnora.Elderen.Common.Helpers;
 using IWin32Window = System.Windows.Forms.IWin32Window;
-using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes.Comparers;
-using Jalnora.Architecture.Common.Navigation;
 using Jalnora.Architecture.UI.Framework.Packages;
-using Jalnora.Architecture.Language.Source;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common.Resources;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
 {
+	using Language = Jalnora.Elderen.Common.Objects.Language;
     /// <summary>
 	/// Class representing Internationalization node in model explorer.
 	/// </summary>

@@ -15,6 +15,7 @@ using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
 {
+	using Language = Jalnora.Elderen.Common.Objects.Language;
     public class LanguageDefinitionNode : VirtualNode
     {
         private readonly ObjectTemplate m_Template;

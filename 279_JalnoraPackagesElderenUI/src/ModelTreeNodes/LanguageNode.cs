@@ -4,7 +4,6 @@ using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.ModelExplorer;
-using Jalnora.Architecture.UI.Framework.EnvironmentDynamicSettings;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Helper;
@@ -15,6 +14,7 @@ using Jalnora.Elderen.Common.CustomTypes;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
 {
+	using Language = Jalnora.Elderen.Common.Objects.Language;
 	public class LanguageNode : ObjectNode
 	{
 		public LanguageNode(Language language)

@@ -45,6 +45,12 @@ namespace Jalnora.Packages.Elderen.UI.Resources {
             }
         }
         
+        public static string EnvironmentsNodeName {
+            get {
+                return ResourceManager.GetString("EnvironmentsNodeName", resourceCulture);
+            }
+        }
+        
         public static string GeneratorsNodeName {
             get {
                 return ResourceManager.GetString("GeneratorsNodeName", resourceCulture);

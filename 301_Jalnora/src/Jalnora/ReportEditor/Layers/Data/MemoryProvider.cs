@@ -1,7 +1,6 @@
 using Jalnora.Common.Diagnostics;
 using Jalnora.ReportEditor.Resources;
 using Jalnora.Udm.Architecture.Common.DataObjects;
-using Jalnora.Udm.Architecture.Common.Diagnostics;
 using Jalnora.Udm.Architecture.Common.Keys;
 using Jalnora.Udm.Architecture.Layers.Providers;
 using System;

@@ -158,5 +158,13 @@ namespace Parts.Tests
 			calendar.gxTpr_Workschedules.Add(schedule);
 			Assert.Equal(new DateTime(2026, 12, 14), new pwfnextworkday(context).executeUdp(new DateTime(2026, 12, 11), calendar));
 		}
+
+		[Fact]
+		public void TheWorkflowsPagesAreServedFromItsOwnNamespace()
+		{
+			string web = Path.Combine(ProgramDir(""), "..", "..", "..", "..", "server", "workflow", "web.config");
+			AspNetSite site = AspNetSite.Start<AspNetSite>("workflow", File.ReadAllText(web));
+			Assert.Equal("403\n", site.Process("pwfreturnhttpforbidden.aspx", "", "GET", null));
+		}
 	}
 }

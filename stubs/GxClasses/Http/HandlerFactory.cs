@@ -1,6 +1,7 @@
 // Stand-in for GeneXus.HttpHandlerFactory.HandlerFactory of GxClasses.dll, the runtime library of the
 // generated programs: the ASP.NET handler factory that maps a URL to the generated class serving it
-// ("…/name.aspx" → GeneXus.Programs.name, "…/rest/a/name" → GeneXus.Programs.a.name_services).
+// ("…/name.aspx" → GeneXus.Programs.name, "…/rest/a/name" → GeneXus.Programs.a.name_services; the
+// namespace is the application's AppMainNamespace setting, GeneXus.Programs by default).
 using System;
 using System.IO;
 using System.Linq;
@@ -9,6 +10,7 @@ using System.ServiceModel.Web;
 using System.Web;
 using System.Web.Compilation;
 using System.Web.SessionState;
+using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using Newtonsoft.Json;
@@ -18,7 +20,7 @@ namespace GeneXus.HttpHandlerFactory
 {
 	public class HandlerFactory : IHttpHandlerFactory
 	{
-		const string Programs = "GeneXus.Programs.";
+		static readonly string Programs = (Config.GetValueOf("AppMainNamespace", out string main) ? main : "GeneXus.Programs") + ".";
 
 		public IHttpHandler GetHandler(HttpContext context, string requestType, string url, string pathTranslated)
 		{

@@ -579,3 +579,23 @@ CREATE TABLE IF NOT EXISTS JsonVehicleSales (
   VSvtaHomologado smallint,
   PRIMARY KEY (tbCountry, VELRANEXGrupoID, VSvtaSucursalId, VSRecordId)
 );
+
+-- VINSCARE: the vehicles' customer data that 532's business component vinscare_bc keeps, one row a VIN
+-- (the columns and types of 957's pcargarensazo__default statements on it).
+CREATE TABLE IF NOT EXISTS "VINSCARE" (
+  "VinsFGNR" char(17) PRIMARY KEY,
+  "VinsRut" char(12),
+  "VinsNombres" varchar(40),
+  "VinsApellidos" varchar(40),
+  "VinsDireccion" char(100),
+  "VinsCiudad" varchar(20),
+  "VinsComuna" char(40),
+  "VinsCelular" char(20),
+  "VinsCorreo" varchar(100),
+  "VinsUsadoFecha" date,
+  "VinUsadoHora" char(8),
+  "VinsEstado" smallint,
+  "VinsGiro" char(60),
+  "VinsTratamiento" char(1),
+  "VinsNombreEmpresa" char(100)
+);

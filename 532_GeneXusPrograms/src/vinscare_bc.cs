@@ -1644,6 +1644,8 @@ namespace GeneXus.Programs {
 		mustCommit = true ;
 	}
 
+	GeneXus.Application.IGxContext IGxSilentTrn.context { get { return context ; } set { context = value ; } }
+
 	public SdtVINSCARE VINSCARE_BC
 	{
 		get {

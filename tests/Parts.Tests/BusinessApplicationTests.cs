@@ -256,6 +256,39 @@ namespace Parts.Tests
 			}
 		}
 
+		// 532's VINSCARE business component through its record: a vehicle's customer is inserted, then
+		// loaded by its VIN, changed and saved again, which goes through the update statement.
+		[Fact]
+		public void TheVehicleCustomerBusinessComponentUpdatesALoadedRecord()
+		{
+			string saved = GeneXus.Configuration.Config.ConfigFileName;
+			GeneXus.Configuration.Config.ConfigFileName = Path.Combine(ProgramDir("appoicarga"), "appoicarga.exe.config");
+			try
+			{
+				using (var db = Open())
+				{
+					Sql(db, "DELETE FROM \"VINSCARE\" WHERE \"VinsFGNR\" = 'VF1TEST0000000001'");
+					var context = new GeneXus.Application.GxContext();
+					var record = new GeneXus.Programs.SdtVINSCARE(context);
+					record.gxTpr_Vinsfgnr = "VF1TEST0000000001";
+					record.gxTpr_Vinsnombres = "Ana";
+					record.Save();
+					Assert.True(record.Success());
+					var loaded = new GeneXus.Programs.SdtVINSCARE(context);
+					loaded.Load("VF1TEST0000000001");
+					loaded.gxTpr_Vinscorreo = "ana@mail.cl";
+					loaded.Save();
+					Assert.True(loaded.Success());
+					context.CommitDataStores("vinscare_bc");
+					Assert.Equal("Ana ana@mail.cl", Sql(db, "SELECT \"VinsNombres\" || ' ' || \"VinsCorreo\" FROM \"VINSCARE\" WHERE \"VinsFGNR\" = 'VF1TEST0000000001'"));
+				}
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.ConfigFileName = saved;
+			}
+		}
+
 		// 047's int_creaevento, as the homologation and the customer-data checks call it: "C" opens a
 		// pending review entry of an order's field, and a verdict "C" on it stamps the entry and writes
 		// the corrected e-mail to the order, leaving its other columns.

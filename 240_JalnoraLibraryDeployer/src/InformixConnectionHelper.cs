@@ -1,6 +1,6 @@
 namespace Jalnora.LibraryDeployer
 {
-	using Jalnora.LibraryDeployer.Resources;
+	using Jalnora.Aldanix.Utils.Resources;
 
 	public class InformixConnectionHelper : ConnectionHelper
     {

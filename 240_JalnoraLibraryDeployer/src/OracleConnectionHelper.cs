@@ -1,6 +1,6 @@
 namespace Jalnora.LibraryDeployer
 {
-	using Jalnora.LibraryDeployer.Resources;
+	using Jalnora.Aldanix.Utils.Resources;
 
 	/// <summary>
 	/// The driver at index 1 is the default, not the first one in the list.

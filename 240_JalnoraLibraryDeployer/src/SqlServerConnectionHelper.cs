@@ -1,6 +1,6 @@
 namespace Jalnora.LibraryDeployer
 {
-	using Jalnora.LibraryDeployer.Resources;
+	using Jalnora.Aldanix.Utils.Resources;
 
 	/// <summary>
 	/// The list order fixes the meaning of each index in BuildJdbcUrl and makes the jTDS driver the

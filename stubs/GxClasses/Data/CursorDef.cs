@@ -21,6 +21,12 @@ namespace GeneXus.Data.NTier.ADO
 			Statement = NamedMarkers(ToPostgreSql(stmt), ParmDefs);
 		}
 
+		/// <summary>The statement given as an element of the helper's object buffer (182's userrepositorydisable).</summary>
+		public CursorDef(string name, Object stmt, int errMask, params Object[] parmDefs)
+			: this(name, (string)stmt, errMask, parmDefs)
+		{
+		}
+
 		/// <summary>DB2's statements mark their parameters with ?, in the order of the parameter definitions:
 		/// each becomes the @name of its definition, which Npgsql binds (a statement with @names stays as it is).</summary>
 		internal static string NamedMarkers(string sql, Object[] parmDefs)

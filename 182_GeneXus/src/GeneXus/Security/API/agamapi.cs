@@ -17,6 +17,7 @@ using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 using System = GeneXus.Utils;
+#if REPOSITORYGETSECURITYPOLICY_WAITS // repositorygetsecuritypolicy waits for gamgetsecuritypolicydata, which no part holds
 	/// <summary>
 	/// Returns the repository's default security policy together with any errors raised while
 	/// loading it.
@@ -115,6 +116,7 @@ using System = GeneXus.Utils;
 namespace GeneXus.Security.API
 {
 using System = GeneXus.Utils;
+#endif
 	/// <summary>
 	/// Ends every open session of one user in the given repository and then revokes that user's
 	/// grants.

@@ -1,7 +1,9 @@
+using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
 using GeneXus.Db;
 using GeneXus.Mail;
 using GeneXus.Metadata;

@@ -7,6 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 
 namespace GeneXus.Security.API
 {

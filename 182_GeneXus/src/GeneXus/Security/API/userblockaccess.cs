@@ -8,6 +8,8 @@ namespace GeneXus.Security.API
 	using GeneXus.Programs;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
+	using GeneXus.Procedure;
+	using GeneXus.Programs.genexussecuritycommon;
 	using GeneXus.Cache;
 	using GeneXus.Reorg;
 	using System.Security;

@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Security.API;
 using GeneXus.Utils;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

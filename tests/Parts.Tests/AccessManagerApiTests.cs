@@ -224,6 +224,44 @@ namespace Parts.Tests
             }
         }
 
+        // gamendsessionsbyuser, as userkillsessions and userblockaccess run it: the user's open sessions are ended ('F', with
+        // an end date); another user's stay open.
+        [Fact]
+        public void EndSessionsByUser_EndsOnlyThatUsersOpenSessions()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
+                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
+            ProgramRun.Run("reorganization.exe", dir, false, out output);
+            string saved = GeneXus.Configuration.Config.ConfigFileName;
+            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
+            using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+            {
+                db.Open();
+                Func<string, object> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteScalar();
+                string clean = "DELETE FROM \"Session\" WHERE RepId = 9904";
+                sql(clean);
+                try
+                {
+                    foreach (string row in new[] { "'s1', 'u9904'", "'s2', 'u9905'" })
+                        sql("INSERT INTO \"Session\" (RepId, SesToken, UserGUID, SesDate, SesSts, SesType, SesURL, SesIPAdd, SesLastAcc, SesTimeOut, SesLogAtt, SesLogDate, SesSharedData, SesEndDate, SesReload, SesLastURL, SesLogin, SesExtToken) " +
+                            "VALUES (9904, " + row + ", now(), 'A', 1, '', '', now(), 0, 0, now(), '', '0001-01-01', 0, '', '', '')");
+                    var context = new GxContext();
+                    var repository = new Jalnora.Security.API.SdtCacheRepository(context) { gxTpr_Id = 9904 };
+                    new gamendsessionsbyuser(context).execute(repository, "u9904");
+                    Assert.Equal("F", sql("SELECT SesSts FROM \"Session\" WHERE SesToken = 's1'"));
+                    Assert.True((DateTime)sql("SELECT SesEndDate FROM \"Session\" WHERE SesToken = 's1'") > new DateTime(2000, 1, 1));
+                    Assert.Equal("A", sql("SELECT SesSts FROM \"Session\" WHERE SesToken = 's2'"));
+                }
+                finally
+                {
+                    sql(clean);
+                    GeneXus.Configuration.Config.ConfigFileName = saved;
+                }
+            }
+        }
+
         static long[] Ids(GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles)
         {
             var ids = new System.Collections.Generic.List<long>();

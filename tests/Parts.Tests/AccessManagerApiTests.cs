@@ -185,6 +185,58 @@ namespace Parts.Tests
             }
         }
 
+        // 182's gamauthenticationtypeapi (Jalnora.Security.API), as its type APIs run it, over authenticationtypebc: a type
+        // inserted with a translation is displayed back with it (its name, lower-cased, as its description), a second insert
+        // of its name is error 99, and a GAMLocal type is stored under the name "local".
+        [Fact]
+        public void AuthenticationType_InsertDisplay()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
+                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
+            ProgramRun.Run("reorganization.exe", dir, false, out output);
+            string saved = GeneXus.Configuration.Config.ConfigFileName;
+            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
+            try
+            {
+                var context = new GxContext();
+                var repository = new Jalnora.Security.API.SdtCacheRepository(context) { gxTpr_Id = 9903, gxTpr_Namespace = "sec5" };
+                foreach (string name in new[] { "fbtest", "local" })
+                {
+                    var key = new Jalnora.Security.API.SdtAuthenticationType(context) { gxTpr_Repid = 9903, gxTpr_Auttypename = name };
+                    string mode = "Delete";
+                    var messages = new GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>();
+                    bool ok;
+                    new Jalnora.Security.API.authenticationtypebc(context).execute(ref key, ref mode, ref messages, out ok);
+                }
+                Func<string, Jalnora.Security.API.SdtAuthenticationTypeSDT, GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT>> run = (mode, type) =>
+                {
+                    GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
+                    new Jalnora.Security.API.gamauthenticationtypeapi(context).execute(repository, mode, ref type, out errors);
+                    return errors;
+                };
+                var facebook = new Jalnora.Security.API.SdtAuthenticationTypeSDT(context) { gxTpr_Name = "FBTest", gxTpr_Typeid = "Facebook", gxTpr_Smallimagename = "fb.png" };
+                facebook.gxTpr_Descriptions.Add(new Jalnora.Security.API.SdtDescriptionSDT(context) { gxTpr_Language = "spa", gxTpr_Name = "Prueba" }, 0);
+                Assert.Empty(run("Insert", facebook));
+                Assert.Equal(99, run("Insert", facebook).Item(1).gxTpr_Code);
+                var shown = new Jalnora.Security.API.SdtAuthenticationTypeSDT(context) { gxTpr_Name = "fbtest" };
+                Assert.Empty(run("Display", shown));
+                Assert.Equal("Facebook", shown.gxTpr_Typeid.Trim());
+                Assert.Equal("fbtest", shown.gxTpr_Description.Trim());
+                Assert.Equal("Prueba", shown.gxTpr_Descriptions.Item(1).gxTpr_Name.Trim());
+                Assert.Equal("fb.png", shown.gxTpr_Smallimagename);
+                Assert.Empty(run("Insert", new Jalnora.Security.API.SdtAuthenticationTypeSDT(context) { gxTpr_Name = "Mine", gxTpr_Typeid = "GAMLocal" }));
+                shown = new Jalnora.Security.API.SdtAuthenticationTypeSDT(context) { gxTpr_Name = "local" };
+                Assert.Empty(run("Display", shown));
+                Assert.Equal("GAMLocal", shown.gxTpr_Typeid.Trim());
+            }
+            finally
+            {
+                GeneXus.Configuration.Config.ConfigFileName = saved;
+            }
+        }
+
         // 182's rolememrolebc, as roleroleapi runs it, over SdtRoleMemRole's transaction: a membership inserted once is
         // displayed with its creation date, a second insert is refused, and after its delete it is no longer found.
         [Fact]

@@ -13,6 +13,7 @@ using GxClasses.Web;
 using GeneXus.Programs;
 using GeneXus.Security.API;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs.genexussecuritycommon;

@@ -4,6 +4,8 @@ using System.Linq;
 using Jalnora.Security.API;
 using GeneXus.Utils;
 using Jalnora.Security;
+using authenticationsaml20userinfosetproperty = GeneXus.Security.API.authenticationsaml20userinfosetproperty;
+using authenticationsaml20userinforemoveproperty = GeneXus.Security.API.authenticationsaml20userinforemoveproperty;
 
 namespace Jalnora.Security
 {

@@ -132,7 +132,7 @@ namespace Jalnora.Security.API {
 		public override IGxCollection GetMessages()
 		{
 			short index = 1;
-			IGxCollection messages = new GxObjectCollection(context, "Messages.Message", "Genexus", "SdtMessages_Message", "Jalnora.Security.API.Oracle");
+			IGxCollection messages = new GXBaseCollection<SdtMessages_Message>(context, "Message", "Genexus");
 			SdtMessages_Message message;
 			IGxSilentTrn transaction = getTransaction();
 			msglist msgs = transaction.GetMessages();

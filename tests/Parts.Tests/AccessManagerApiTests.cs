@@ -185,6 +185,49 @@ namespace Parts.Tests
             }
         }
 
+        // appmenubc, as applicationmenuapi runs it, over SdtAppMenu's transaction appmenu_bc and the reorganization's
+        // table: a menu inserted is displayed back; a second insert of its key and a display after its delete are refused.
+        [Fact]
+        public void Menu_InsertDisplayDelete()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
+                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
+            ProgramRun.Run("reorganization.exe", dir, false, out output);
+            string saved = GeneXus.Configuration.Config.ConfigFileName;
+            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
+            try
+            {
+                var context = new GxContext();
+                Func<string, Jalnora.Security.API.SdtAppMenu, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = (mode, bc) =>
+                {
+                    var messages = new GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>();
+                    bool ok;
+                    new appmenubc(context).execute(ref bc, ref mode, ref messages, out ok);
+                    Assert.Equal(ok, messages.Count == 0);
+                    return messages;
+                };
+                Func<Jalnora.Security.API.SdtAppMenu> key = () => new Jalnora.Security.API.SdtAppMenu(context) { gxTpr_Repid = 9902, gxTpr_Appid = 1, gxTpr_Appmnuid = 4 };
+                run("Delete", key());
+                var menu = key();
+                menu.gxTpr_Appmnuguid = "m4";
+                menu.gxTpr_Appmnutoken = "m4";
+                menu.gxTpr_Appmnuname = "Main";
+                Assert.Empty(run("Insert", menu));
+                Assert.Equal("DuplicatePrimaryKey", run("Insert", key()).Item(1).gxTpr_Id);
+                var shown = key();
+                Assert.Empty(run("Display", shown));
+                Assert.Equal("Main", shown.gxTpr_Appmnuname.Trim());
+                Assert.Empty(run("Delete", key()));
+                Assert.Equal("PrimaryKeyNotFound", run("Display", key()).Item(1).gxTpr_Id);
+            }
+            finally
+            {
+                GeneXus.Configuration.Config.ConfigFileName = saved;
+            }
+        }
+
         // 182's gamauthenticationtypeapi (Jalnora.Security.API), as its type APIs run it, over authenticationtypebc: a type
         // inserted with a translation is displayed back with it (its name, lower-cased, as its description), a second insert
         // of its name is error 99, and a GAMLocal type is stored under the name "local".

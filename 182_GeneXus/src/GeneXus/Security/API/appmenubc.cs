@@ -68,13 +68,13 @@ namespace GeneXus.Security.API {
 			{
 				AV12AppMenuBC.Save();
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
 			{
 				AV12AppMenuBC.Save();
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
 			{
@@ -86,13 +86,13 @@ namespace GeneXus.Security.API {
 					AV12AppMenuBC.Delete();
 				}
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
 			{
 				AV12AppMenuBC.Load(AV12AppMenuBC.gxTpr_Repid, AV12AppMenuBC.gxTpr_Appid, AV12AppMenuBC.gxTpr_Appmnuid);
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
 			{
@@ -104,7 +104,7 @@ namespace GeneXus.Security.API {
 				AV12AppMenuBC.gxTpr_Appmnuid = 0;
 				AV12AppMenuBC.Save();
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else
 			{

@@ -7,6 +7,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API
 {
 	/// <summary>
@@ -103,13 +104,13 @@ namespace Jalnora.Security.API
 				// new or existing.
 				AV12AppMenuBC.Save();
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
 			{
 				AV12AppMenuBC.Save();
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
 			{
@@ -122,13 +123,13 @@ namespace Jalnora.Security.API
 					AV12AppMenuBC.Delete();
 				}
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
 			{
 				AV12AppMenuBC.Load(AV12AppMenuBC.gxTpr_Repid, AV12AppMenuBC.gxTpr_Appid, AV12AppMenuBC.gxTpr_Appmnuid);
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
 			{
@@ -140,7 +141,7 @@ namespace Jalnora.Security.API
 				AV12AppMenuBC.gxTpr_Appmnuid = 0;
 				AV12AppMenuBC.Save();
 				AV8Return = AV12AppMenuBC.Success();
-				AV11Messages = AV12AppMenuBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppMenuBC.GetMessages();
 			}
 			else
 			{

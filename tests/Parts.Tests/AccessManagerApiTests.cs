@@ -100,41 +100,36 @@ namespace Parts.Tests
         [Fact]
         public void UserRoles_InheritThroughRoleMemberships()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
-                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
-            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
-            ProgramRun.Run("reorganization.exe", dir, false, out output);
-            string saved = GeneXus.Configuration.Config.ConfigFileName;
-            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
-            using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+            OnReorganizedGam(() =>
             {
-                db.Open();
-                Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
-                string clean = "DELETE FROM UserMemRole WHERE RepId = 9901; DELETE FROM RoleMemRole WHERE RepId = 9901; DELETE FROM Role WHERE RepId = 9901";
-                sql(clean);
-                try
+                using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
                 {
-                    sql("INSERT INTO Role (RepId, RoleId, RoleGUID, RoleName) VALUES (9901, 1, 'g1', 'one'), (9901, 2, 'g2', 'two'), (9901, 3, 'g3', 'three')");
-                    sql("INSERT INTO RoleMemRole (RepId, RoleMemRoleParent, RoleMemRoleChild) VALUES (9901, 1, 2), (9901, 2, 3), (9901, 1, 3)");
-                    sql("INSERT INTO UserMemRole (UserGUID, RepId, UserMemRoleRoleId) VALUES ('u9901', 9901, 1)");
-                    var context = new GxContext();
-                    var repository = new Jalnora.Security.API.SdtCacheRepository(context);
-                    repository.gxTpr_Id = 9901;
-                    GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles;
-                    GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
-                    new gamusergivenidgetroles(context).execute(repository, "u9901", false, out roles, out errors);
-                    Assert.Equal(new long[] { 1 }, Ids(roles));
-                    new gamusergivenidgetroles(context).execute(repository, "u9901", true, out roles, out errors);
-                    Assert.Equal(0, errors.Count);
-                    Assert.Equal(new long[] { 1, 2, 3 }, Ids(roles));
-                }
-                finally
-                {
+                    db.Open();
+                    Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
+                    string clean = "DELETE FROM UserMemRole WHERE RepId = 9901; DELETE FROM RoleMemRole WHERE RepId = 9901; DELETE FROM Role WHERE RepId = 9901";
                     sql(clean);
-                    GeneXus.Configuration.Config.ConfigFileName = saved;
+                    try
+                    {
+                        sql("INSERT INTO Role (RepId, RoleId, RoleGUID, RoleName) VALUES (9901, 1, 'g1', 'one'), (9901, 2, 'g2', 'two'), (9901, 3, 'g3', 'three')");
+                        sql("INSERT INTO RoleMemRole (RepId, RoleMemRoleParent, RoleMemRoleChild) VALUES (9901, 1, 2), (9901, 2, 3), (9901, 1, 3)");
+                        sql("INSERT INTO UserMemRole (UserGUID, RepId, UserMemRoleRoleId) VALUES ('u9901', 9901, 1)");
+                        var context = new GxContext();
+                        var repository = new Jalnora.Security.API.SdtCacheRepository(context);
+                        repository.gxTpr_Id = 9901;
+                        GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles;
+                        GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
+                        new gamusergivenidgetroles(context).execute(repository, "u9901", false, out roles, out errors);
+                        Assert.Equal(new long[] { 1 }, Ids(roles));
+                        new gamusergivenidgetroles(context).execute(repository, "u9901", true, out roles, out errors);
+                        Assert.Equal(0, errors.Count);
+                        Assert.Equal(new long[] { 1, 2, 3 }, Ids(roles));
+                    }
+                    finally
+                    {
+                        sql(clean);
+                    }
                 }
-            }
+            });
         }
 
         // appmenuoptionbc, as applicationmenuoptionapi runs it, over the reorganization's tables: an option inserted with
@@ -143,14 +138,7 @@ namespace Parts.Tests
         [Fact]
         public void MenuOption_InsertDisplayDelete()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
-                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
-            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
-            ProgramRun.Run("reorganization.exe", dir, false, out output);
-            string saved = GeneXus.Configuration.Config.ConfigFileName;
-            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
-            try
+            OnReorganizedGam(() =>
             {
                 var context = new GxContext();
                 Func<string, Jalnora.Security.API.SdtAppMenuOption, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = (mode, bc) =>
@@ -178,11 +166,7 @@ namespace Parts.Tests
                 Assert.Equal("users.png", shown.gxTpr_Prop.Item(1).gxTpr_Appmnuoptpropvalue);
                 Assert.Empty(run("Delete", key()));
                 Assert.Equal("PrimaryKeyNotFound", run("Display", key()).Item(1).gxTpr_Id);
-            }
-            finally
-            {
-                GeneXus.Configuration.Config.ConfigFileName = saved;
-            }
+            });
         }
 
         // appmenubc, as applicationmenuapi runs it, over SdtAppMenu's transaction appmenu_bc and the reorganization's
@@ -190,14 +174,7 @@ namespace Parts.Tests
         [Fact]
         public void Menu_InsertDisplayDelete()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
-                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
-            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
-            ProgramRun.Run("reorganization.exe", dir, false, out output);
-            string saved = GeneXus.Configuration.Config.ConfigFileName;
-            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
-            try
+            OnReorganizedGam(() =>
             {
                 var context = new GxContext();
                 Func<string, Jalnora.Security.API.SdtAppMenu, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = (mode, bc) =>
@@ -221,11 +198,7 @@ namespace Parts.Tests
                 Assert.Equal("Main", shown.gxTpr_Appmnuname.Trim());
                 Assert.Empty(run("Delete", key()));
                 Assert.Equal("PrimaryKeyNotFound", run("Display", key()).Item(1).gxTpr_Id);
-            }
-            finally
-            {
-                GeneXus.Configuration.Config.ConfigFileName = saved;
-            }
+            });
         }
 
         // 182's gamauthenticationtypeapi (Jalnora.Security.API), as its type APIs run it, over authenticationtypebc: a type
@@ -234,14 +207,7 @@ namespace Parts.Tests
         [Fact]
         public void AuthenticationType_InsertDisplay()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
-                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
-            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
-            ProgramRun.Run("reorganization.exe", dir, false, out output);
-            string saved = GeneXus.Configuration.Config.ConfigFileName;
-            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
-            try
+            OnReorganizedGam(() =>
             {
                 var context = new GxContext();
                 var repository = new Jalnora.Security.API.SdtCacheRepository(context) { gxTpr_Id = 9903, gxTpr_Namespace = "sec5" };
@@ -273,11 +239,7 @@ namespace Parts.Tests
                 shown = new Jalnora.Security.API.SdtAuthenticationTypeSDT(context) { gxTpr_Name = "local" };
                 Assert.Empty(run("Display", shown));
                 Assert.Equal("GAMLocal", shown.gxTpr_Typeid.Trim());
-            }
-            finally
-            {
-                GeneXus.Configuration.Config.ConfigFileName = saved;
-            }
+            });
         }
 
         // 182's rolememrolebc, as roleroleapi runs it, over SdtRoleMemRole's transaction: a membership inserted once is
@@ -285,14 +247,7 @@ namespace Parts.Tests
         [Fact]
         public void RoleMembership_InsertDisplayDelete()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
-                root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
-            string dir = System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), output;
-            ProgramRun.Run("reorganization.exe", dir, false, out output);
-            string saved = GeneXus.Configuration.Config.ConfigFileName;
-            GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
-            try
+            OnReorganizedGam(() =>
             {
                 var context = new GxContext();
                 Func<string, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = mode =>
@@ -312,17 +267,45 @@ namespace Parts.Tests
                 Assert.Empty(run("Display"));
                 Assert.Empty(run("Delete"));
                 Assert.Equal("PrimaryKeyNotFound", run("Display").Item(1).gxTpr_Id);
-            }
-            finally
-            {
-                GeneXus.Configuration.Config.ConfigFileName = saved;
-            }
+            });
         }
 
         // gamendsessionsbyuser, as userkillsessions and userblockaccess run it: the user's open sessions are ended ('F', with
         // an end date); another user's stay open.
         [Fact]
         public void EndSessionsByUser_EndsOnlyThatUsersOpenSessions()
+        {
+            OnReorganizedGam(() =>
+            {
+                using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+                {
+                    db.Open();
+                    Func<string, object> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteScalar();
+                    string clean = "DELETE FROM \"Session\" WHERE RepId = 9904";
+                    sql(clean);
+                    try
+                    {
+                        foreach (string row in new[] { "'s1', 'u9904'", "'s2', 'u9905'" })
+                            sql("INSERT INTO \"Session\" (RepId, SesToken, UserGUID, SesDate, SesSts, SesType, SesURL, SesIPAdd, SesLastAcc, SesTimeOut, SesLogAtt, SesLogDate, SesSharedData, SesEndDate, SesReload, SesLastURL, SesLogin, SesExtToken) " +
+                                "VALUES (9904, " + row + ", now(), 'A', 1, '', '', now(), 0, 0, now(), '', '0001-01-01', 0, '', '', '')");
+                        var context = new GxContext();
+                        var repository = new Jalnora.Security.API.SdtCacheRepository(context) { gxTpr_Id = 9904 };
+                        new gamendsessionsbyuser(context).execute(repository, "u9904");
+                        Assert.Equal("F", sql("SELECT SesSts FROM \"Session\" WHERE SesToken = 's1'"));
+                        Assert.True((DateTime)sql("SELECT SesEndDate FROM \"Session\" WHERE SesToken = 's1'") > new DateTime(2000, 1, 1));
+                        Assert.Equal("A", sql("SELECT SesSts FROM \"Session\" WHERE SesToken = 's2'"));
+                    }
+                    finally
+                    {
+                        sql(clean);
+                    }
+                }
+            });
+        }
+
+        // Runs the test over the database gam as 499's reorganization, run from its Main, makes it, with the runtime's
+        // settings read from that program's configuration.
+        static void OnReorganizedGam(Action test)
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!System.IO.Directory.Exists(System.IO.Path.Combine(root, "programs", "reorganization")))
@@ -331,29 +314,13 @@ namespace Parts.Tests
             ProgramRun.Run("reorganization.exe", dir, false, out output);
             string saved = GeneXus.Configuration.Config.ConfigFileName;
             GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(dir, "reorganization.exe.config");
-            using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+            try
             {
-                db.Open();
-                Func<string, object> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteScalar();
-                string clean = "DELETE FROM \"Session\" WHERE RepId = 9904";
-                sql(clean);
-                try
-                {
-                    foreach (string row in new[] { "'s1', 'u9904'", "'s2', 'u9905'" })
-                        sql("INSERT INTO \"Session\" (RepId, SesToken, UserGUID, SesDate, SesSts, SesType, SesURL, SesIPAdd, SesLastAcc, SesTimeOut, SesLogAtt, SesLogDate, SesSharedData, SesEndDate, SesReload, SesLastURL, SesLogin, SesExtToken) " +
-                            "VALUES (9904, " + row + ", now(), 'A', 1, '', '', now(), 0, 0, now(), '', '0001-01-01', 0, '', '', '')");
-                    var context = new GxContext();
-                    var repository = new Jalnora.Security.API.SdtCacheRepository(context) { gxTpr_Id = 9904 };
-                    new gamendsessionsbyuser(context).execute(repository, "u9904");
-                    Assert.Equal("F", sql("SELECT SesSts FROM \"Session\" WHERE SesToken = 's1'"));
-                    Assert.True((DateTime)sql("SELECT SesEndDate FROM \"Session\" WHERE SesToken = 's1'") > new DateTime(2000, 1, 1));
-                    Assert.Equal("A", sql("SELECT SesSts FROM \"Session\" WHERE SesToken = 's2'"));
-                }
-                finally
-                {
-                    sql(clean);
-                    GeneXus.Configuration.Config.ConfigFileName = saved;
-                }
+                test();
+            }
+            finally
+            {
+                GeneXus.Configuration.Config.ConfigFileName = saved;
             }
         }
 

@@ -24,6 +24,28 @@ namespace Parts.Tests
 			return conn;
 		}
 
+		// Runs the test with the runtime's settings read from the repository's server/web.config (the
+		// query server's, as server/start serves the programs) and a statement runner on its database.
+		static void OnQueryServerDatabase(Action<Action<string>> test)
+		{
+			string root = AppDomain.CurrentDomain.BaseDirectory, saved = GeneXus.Configuration.Config.ConfigFileName;
+			while (!System.IO.File.Exists(System.IO.Path.Combine(root, "server", "web.config")))
+				root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
+			GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(root, "server", "web.config");
+			try
+			{
+				using (var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gxquery;Username=gxquery;Password=gxquery"))
+				{
+					db.Open();
+					test(text => new NpgsqlCommand(text, db).ExecuteNonQuery());
+				}
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.ConfigFileName = saved;
+			}
+		}
+
 		static QueryParameterRuntime Parameter(string name, QueryParameterRuntime.QueryParameteRuntimeType type, string value)
 		{
 			return new QueryParameterRuntime(name, "", type, false, value);
@@ -75,15 +97,9 @@ namespace Parts.Tests
 		[Fact]
 		public void AnObjectPropertyIsReadFromTheQueryDatabaseOrDefaults()
 		{
-			string root = AppDomain.CurrentDomain.BaseDirectory, saved = GeneXus.Configuration.Config.ConfigFileName;
-			while (!System.IO.File.Exists(System.IO.Path.Combine(root, "server", "web.config")))
-				root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
-			GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(root, "server", "web.config");
 			const string query = "926a06b9-3417-4ab4-9f8c-09c2f626bb1c";
-			using (var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gxquery;Username=gxquery;Password=gxquery"))
+			OnQueryServerDatabase(sql =>
 			{
-				db.Open();
-				Action<string> sql = text => new NpgsqlCommand(text, db).ExecuteNonQuery();
 				sql("DELETE FROM \"KBObjectProperties\" WHERE \"MetaId\" = 'qr942'");
 				sql("INSERT INTO \"KBObjectProperties\" VALUES ('qr942', '" + query + "', 'Sales', 'Owner', 'u-42')");
 				try
@@ -97,22 +113,15 @@ namespace Parts.Tests
 				finally
 				{
 					sql("DELETE FROM \"KBObjectProperties\" WHERE \"MetaId\" = 'qr942'");
-					GeneXus.Configuration.Config.ConfigFileName = saved;
 				}
-			}
+			});
 		}
-	
+
 		[Fact]
 		public void AMetadataIsReadByItsId()
 		{
-			string root = AppDomain.CurrentDomain.BaseDirectory, saved = GeneXus.Configuration.Config.ConfigFileName;
-			while (!System.IO.File.Exists(System.IO.Path.Combine(root, "server", "web.config")))
-				root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
-			GeneXus.Configuration.Config.ConfigFileName = System.IO.Path.Combine(root, "server", "web.config");
-			using (var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gxquery;Username=gxquery;Password=gxquery"))
+			OnQueryServerDatabase(sql =>
 			{
-				db.Open();
-				Action<string> sql = text => new NpgsqlCommand(text, db).ExecuteNonQuery();
 				sql("DELETE FROM \"Metadatas\" WHERE \"MetaId\" = 'md012'");
 				sql("INSERT INTO \"Metadatas\" VALUES ('md012', 'Sales', 'Loading', 'SalesKB', '')");
 				try
@@ -126,9 +135,8 @@ namespace Parts.Tests
 				finally
 				{
 					sql("DELETE FROM \"Metadatas\" WHERE \"MetaId\" = 'md012'");
-					GeneXus.Configuration.Config.ConfigFileName = saved;
 				}
-			}
+			});
 		}
 	}
 }

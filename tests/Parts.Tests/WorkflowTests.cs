@@ -13,12 +13,17 @@ namespace Parts.Tests
 	/// </summary>
 	public class WorkflowTests
 	{
-		static string ProgramDir(string name)
+		static string Root()
 		{
 			string root = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(root, "server", "workflow.sql")))
 				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			return Path.Combine(root, "programs", name, "bin", "Debug", "net48");
+			return root;
+		}
+
+		static string ProgramDir(string name)
+		{
+			return Path.Combine(Root(), "programs", name, "bin", "Debug", "net48");
 		}
 
 		static NpgsqlConnection Open()
@@ -162,8 +167,7 @@ namespace Parts.Tests
 		[Fact]
 		public void TheWorkflowsPagesAreServedFromItsOwnNamespace()
 		{
-			string web = Path.Combine(ProgramDir(""), "..", "..", "..", "..", "server", "workflow", "web.config");
-			AspNetSite site = AspNetSite.Start<AspNetSite>("workflow", File.ReadAllText(web));
+			AspNetSite site = AspNetSite.Start<AspNetSite>("workflow", File.ReadAllText(Path.Combine(Root(), "server", "workflow", "web.config")));
 			Assert.Equal("403\n", site.Process("pwfreturnhttpforbidden.aspx", "", "GET", null));
 		}
 	}

@@ -1,4 +1,5 @@
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
 using System;

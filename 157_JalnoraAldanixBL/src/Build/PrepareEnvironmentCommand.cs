@@ -5,7 +5,6 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Aldanix.BL.Build;
-using Jalnora.Aldanix.BL.ParameterInteraction;
 using Jalnora.Aldanix.Common;
 using Jalnora.Aldanix.Common.Helpers;
 using Jalnora.Aldanix.Common.Resources;

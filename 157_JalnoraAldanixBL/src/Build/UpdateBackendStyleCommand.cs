@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
@@ -11,7 +10,7 @@ using Jalnora.Aldanix.Common.Helpers;
 using Jalnora.Aldanix.Utils;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Entities;
-using GeneXus.Utils.Backend;
+using EldeRen.Utils.Backend;
 
 namespace Jalnora.Aldanix.BL.Build
 {

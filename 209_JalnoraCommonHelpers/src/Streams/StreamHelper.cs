@@ -49,6 +49,18 @@ namespace Jalnora.Common.Helpers.Streams
 		}
 
 		/// <summary>
+		/// What is left of the stream, as bytes (647's deploy export writes a template's blob with it).
+		/// </summary>
+		public static byte[] GetBytes(Stream source)
+		{
+			using (MemoryStream target = new MemoryStream())
+			{
+				source.CopyTo(target);
+				return target.ToArray();
+			}
+		}
+
+		/// <summary>
 		/// Follows a copy: the stream's length (when known), the buffer size, and the bytes read so far.
 		/// </summary>
 		public interface CopyProgressObserver

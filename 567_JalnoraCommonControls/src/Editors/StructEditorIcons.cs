@@ -30,6 +30,11 @@ namespace Jalnora.Common.Controls.Editors
 			m_ImageList.Images.Add(key, image);
 		}
 
+		public void Add(string key, Icon icon)
+		{
+			m_ImageList.Images.Add(key, icon);
+		}
+
 		/// <summary>
 		/// The index of the image with that key, or -1 when the editor has none.
 		/// </summary>

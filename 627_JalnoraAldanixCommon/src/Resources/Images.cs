@@ -22,6 +22,48 @@ namespace Jalnora.Aldanix.Common.Resources {
             }
         }
         
+        public static System.Drawing.Icon Calendar {
+            get {
+                return (System.Drawing.Icon)ResourceManager.GetObject("Calendar", resourceCulture);
+            }
+        }
+        
+        public static System.Drawing.Icon Calendars {
+            get {
+                return (System.Drawing.Icon)ResourceManager.GetObject("Calendars", resourceCulture);
+            }
+        }
+        
+        public static System.Drawing.Icon Flow {
+            get {
+                return (System.Drawing.Icon)ResourceManager.GetObject("Flow", resourceCulture);
+            }
+        }
+        
+        public static System.Drawing.Icon Notification {
+            get {
+                return (System.Drawing.Icon)ResourceManager.GetObject("Notification", resourceCulture);
+            }
+        }
+        
+        public static System.Drawing.Icon Settings {
+            get {
+                return (System.Drawing.Icon)ResourceManager.GetObject("Settings", resourceCulture);
+            }
+        }
+        
+        public static System.Drawing.Icon DeployBusinessProcesses {
+            get {
+                return (System.Drawing.Icon)ResourceManager.GetObject("DeployBusinessProcesses", resourceCulture);
+            }
+        }
+        
+        public static System.Drawing.Icon Document {
+            get {
+                return (System.Drawing.Icon)ResourceManager.GetObject("Document", resourceCulture);
+            }
+        }
+        
         public static System.Drawing.Icon Documents {
             get {
                 return (System.Drawing.Icon)ResourceManager.GetObject("Documents", resourceCulture);

@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Common.Framework.DataModel;
 using Jalnora.Aldanix.Common.CustomTypes;
 using Jalnora.Aldanix.Common.Objects;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
@@ -8,9 +7,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml;
 using Jalnora.Udm.Framework;
-using Jalnora.Aldanix.Diagram.Model;
-using Jalnora.Aldanix.Parser.DataModel.Syntax;
-using Jalnora.Architecture.Common.Delegates;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Aldanix.Parser;
@@ -20,7 +16,6 @@ using Jalnora.Common.Framework;
 using System.IO;
 using Jalnora.Aldanix.Common;
 using System.Globalization;
-using Jalnora.Common.Portability;
 using Jalnora.Architecture.Common.Collections;
 using Jalnora.Common.Exceptions;
 using Jalnora.Elderen.Common.Wiki;
@@ -28,15 +23,9 @@ using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Properties;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram;
 using Jalnora.Aldanix.Common.Services;
-using Jalnora.Aldanix.Diagram.Parts;
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Aldanix.Common.Parts;
 using Jalnora.Aldanix.Utils;
-using Jalnora.Common.Properties.DiagramPartConfiguration;
-using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.XmlAssociation;
-using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.LayoutConfigurationParts.XmlAssociation;
-using Jalnora.Aldanix.Common.Schelude;
-using Jalnora.Aldanix.Utils.XmlInfo.XmlAssociation;
 
 namespace Jalnora.Aldanix.Interop.Deploy
 {

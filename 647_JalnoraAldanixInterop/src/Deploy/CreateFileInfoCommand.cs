@@ -6,7 +6,6 @@ using Jalnora.Aldanix.Common.Objects;
 using Jalnora.Aldanix.Common.Entities;
 using Jalnora.Udm.Framework;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Aldanix.Parsing.GX;
 using Jalnora.Common.Properties;
 using System.Xml.Schema;
 using System.Xml.Serialization;

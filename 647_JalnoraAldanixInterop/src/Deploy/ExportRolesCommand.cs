@@ -1,5 +1,4 @@
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Aldanix.Common.Commands;
 using Jalnora.Aldanix.Common.Objects;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using Jalnora.Architecture.UI.Framework.Services;
 using System.Windows.Forms;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Aldanix.Interop.KB_20;
 using Jalnora.Architecture.BL.Framework.Services;
 
 namespace Jalnora.Aldanix.UI.Commands

@@ -1,16 +1,12 @@
 using System;
 using System.ComponentModel;
-using Jalnora.Architecture.Common.CodeModel;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Events;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Editor;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Controls.Editors;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Framework.Properties;
-using Jalnora.Common.Helpers.UI;
 using Jalnora.Packages.Editors;
 
 namespace Jalnora.Aldanix.UI.Editor

@@ -4,6 +4,7 @@ using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
+using Jalnora.Core.UI;
 using Jalnora.Aldanix.Common.Entities;
 using Jalnora.Aldanix.Common.Resources;
 

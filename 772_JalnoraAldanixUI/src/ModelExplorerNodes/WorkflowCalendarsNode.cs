@@ -3,7 +3,6 @@ using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.ModelExplorer;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Aldanix.Common.Commands;
 using Jalnora.Aldanix.Common.Entities;
 using UIFrameworkCommandKeys = Jalnora.Architecture.UI.Framework.Commands.CommandKeys;
 

@@ -1,5 +1,6 @@
 using System;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Aldanix.Common.Services;
 using Jalnora.Common.Diagnostics;
 using System.Windows.Forms;

@@ -166,7 +166,7 @@ namespace Jalnora.Aldanix.UI.ToolWindows
 					OptionsNameIdentifier = "BusinessProcessesSelector"
 				};
 				options.ObjectTypes.Add(KBObjectDescriptor.Get(typeof(BusinessProcessDiagramObject).GUID));
-				KBObject[] objArray = UIServices.SelectObjectDialog.SelectObjects(options);
+				System.Collections.Generic.IList<KBObject> objArray = UIServices.SelectObjectDialog.SelectObjects(options);
 				foreach (KBObject obj2 in objArray)
 				{
 					if (!weakReferences.ContainsKey(obj2.Key))

@@ -11,10 +11,7 @@ using Jalnora.Aldanix.Common;
 using Jalnora.Aldanix.Common.Objects;
 using Jalnora.Architecture.Common.Descriptors;
 
-using Jalnora.Architecture.Common.Solutions;
-using Jalnora.Architecture.Common.DAO;
 using Jalnora.Aldanix.UI.Dialogs;
-using Jalnora.Aldanix.Common.DAO;
 using Jalnora.Elderen.Common;
 using Jalnora.Aldanix.Common.Helpers;
 using Jalnora.FrameworkDE;

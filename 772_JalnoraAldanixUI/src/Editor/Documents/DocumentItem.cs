@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.Controls.ChangeManagement;
 using Jalnora.Common.Controls.Editors;
 using Jalnora.Aldanix.Common.Objects;
 
-using Properties = Jalnora.Aldanix.Common.Objects.DocumentObject.Properties;
 using DocNames = System.Resources.ResXResourceReader;
 using System.Windows.Forms.Design;
 using Jalnora.Architecture.UI.Framework.Controls;

@@ -7,44 +7,27 @@ using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Helper;
-using Jalnora.Architecture.UI.Framework.Projects;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Architecture.UI.Framework.Services.Events;
-using Jalnora.Architecture.UI.Framework.Exceptions;
 using Jalnora.Common.Controls;
-using Jalnora.Common.Controls.ChangeManagement;
 using Jalnora.Common.Controls.Commands;
-using Jalnora.Common.Controls.Debug;
-using Jalnora.Common.Controls.Dialogs;
 using Jalnora.Common.Controls.Editors;
 using Jalnora.Common.Controls.Editors.ItemEditors;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Common.Helpers.Errors;
-using Jalnora.Common.Helpers.Help;
 using Jalnora.Common.Properties;
-using Jalnora.Common.Properties.Attributes;
 using Jalnora.Aldanix.Common;
-using Jalnora.Aldanix.Common.Parts.ProgramDesign;
-using Jalnora.Aldanix.Common.Properties;
 using Jalnora.Aldanix.Common.Services;
 using Jalnora.Elderen.Common;
 using Jalnora.Aldanix.Common.Resources;
 using System.Windows.Forms.Design;
 
-using Jalnora.Aldanix.UI.Configuration;
 using Jalnora.Packages.Editors;
 using Jalnora.Packages.Editors.Items;
 using Jalnora.Udm.Framework;
 using System.Security.Cryptography;
-using ICSharpCode.SharpZipLib.Checksums;
 using Jalnora.Aldanix.Common.Objects;
 using Jalnora.Architecture.Common;
-using Jalnora.Aldanix.UI.Helpers;
-using Jalnora.Elderen.Common.Properties;
 using Jalnora.Common.Controls.Basic;
 using Jalnora.Common.Helpers;
-using Jalnora.Architecture.UI.Framework.PartEditors;
-using Jalnora.Common.Controls.Editors.EditionSpecific;
 
 namespace Jalnora.Aldanix.UI.Editor.Documents
 {

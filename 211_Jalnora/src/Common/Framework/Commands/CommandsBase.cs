@@ -30,6 +30,8 @@ namespace Jalnora.Common.Framework.Commands
 		Available = Disabled,
 		Unsupported = Invisible,
 		Hidden = Invisible,
+		// 772's explorer nodes: a command shown and enabled
+		EnabledAndVisible = Enabled,
 		// 344's StructEditorPlus: the state a query starts from before a handler answers
 		NotSupported = Invisible
 	}

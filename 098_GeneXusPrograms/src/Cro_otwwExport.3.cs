@@ -12,6 +12,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
+using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	public partial class cro_otwwexport : GXProcedure

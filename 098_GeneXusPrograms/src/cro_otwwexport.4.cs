@@ -8,6 +8,7 @@ using System;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
+using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	public partial class cro_otwwexport : GXProcedure

@@ -81,7 +81,7 @@ namespace GeneXus.Office
 			set { Each(cell => cell.SetCellValue(value)); }
 		}
 
-		/// <summary>The cell's date; the empty date when it holds none.</summary>
+		/// <summary>The cell's date; the empty date when it holds none. Written in the document's date format (SetDateFormat); the empty date empties the cells.</summary>
 		public DateTime Date
 		{
 			get
@@ -91,6 +91,27 @@ namespace GeneXus.Office
 					return DateTime.MinValue;
 				CellType type = ValueType(cell);
 				return type == CellType.Numeric && DateUtil.IsValidExcelDate(cell.NumericCellValue) ? DateUtil.GetJavaDate(cell.NumericCellValue) : DateTime.MinValue;
+			}
+			set
+			{
+				IWorkbook workbook = document.Sheet.Workbook;
+				short format = document.DateFormat == null ? (short)-1 : workbook.CreateDataFormat().GetFormat(document.DateFormat);
+				Each(cell =>
+				{
+					if (value == DateTime.MinValue)
+					{
+						cell.SetBlank();
+						return;
+					}
+					cell.SetCellValue(value);
+					if (format >= 0)
+					{
+						ICellStyle style = workbook.CreateCellStyle();
+						style.CloneStyleFrom(cell.CellStyle);
+						style.DataFormat = format;
+						cell.CellStyle = style;
+					}
+				});
 			}
 		}
 

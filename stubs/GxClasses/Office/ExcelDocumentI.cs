@@ -4,7 +4,9 @@
 // application's folder (Preferences.ApplicationPath); a file that is not there is made new.
 using System;
 using System.IO;
+using GeneXus.Application;
 using GeneXus.Configuration;
+using GeneXus.Utils;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
@@ -85,6 +87,25 @@ namespace GeneXus.Office
 			workbook?.Close();
 			workbook = null;
 			return ErrCode;
+		}
+
+		/// <summary>The number format of the date cells written after it (ExcelCells.Date).</summary>
+		internal string DateFormat { get; private set; }
+
+		/// <summary>
+		/// The format of the date cells written from now on: the date and time laid out as the
+		/// context's TToC lays them out with the same arguments (LocalUtil.TToC).
+		/// </summary>
+		public void SetDateFormat(IGxContext context, int dateLength, int timeLength, int ampm, int dateOrder, string dateSeparator, string timeSeparator, string dateTimeSeparator)
+		{
+			string datePart = dateLength == 0 ? string.Empty : LocalUtil.Order(dateOrder, "dd", "mm", dateLength >= 10 ? "yyyy" : "yy", Quoted(dateSeparator));
+			string timePart = timeLength == 0 ? string.Empty : "hh" + Quoted(timeSeparator) + "mm" + (timeLength >= 8 ? Quoted(timeSeparator) + "ss" : string.Empty) + (ampm == 1 ? " AM/PM" : string.Empty);
+			DateFormat = datePart.Length > 0 && timePart.Length > 0 ? datePart + Quoted(dateTimeSeparator) + timePart : datePart + timePart;
+		}
+
+		static string Quoted(string text)
+		{
+			return "\"" + text + "\"";
 		}
 
 		/// <summary>The cells from the row and column given (counted from 1), height rows by width columns.</summary>

@@ -168,7 +168,7 @@ namespace GeneXus.Utils
 			}
 		}
 
-		private static string Order(int dateOrder, string day, string month, string year, string separator)
+		internal static string Order(int dateOrder, string day, string month, string year, string separator)
 		{
 			switch (DateTimeUtil.DateOrders[Math.Min(Math.Max(dateOrder, 0), DateTimeUtil.DateOrders.Length - 1)])
 			{

@@ -103,9 +103,10 @@ namespace GeneXus.Office
 			DateFormat = datePart.Length > 0 && timePart.Length > 0 ? datePart + Quoted(dateTimeSeparator) + timePart : datePart + timePart;
 		}
 
+		/// <summary>A separator as a number format holds it: quoted, unless the format takes it as it is.</summary>
 		static string Quoted(string text)
 		{
-			return "\"" + text + "\"";
+			return text.Trim(' ', '/', ':', '-', '.').Length == 0 ? text : "\"" + text + "\"";
 		}
 
 		/// <summary>The cells from the row and column given (counted from 1), height rows by width columns.</summary>

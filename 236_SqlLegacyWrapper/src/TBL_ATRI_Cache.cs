@@ -1,4 +1,3 @@
-using Jalnora.Common.Helpers.Structures;
 using msclr;
 
 /// <summary>

@@ -148,6 +148,7 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey NewColorPalette = new CommandKey(UIPackageGuid.IxroRen, "NewColorPalette");
 			public static readonly CommandKey ShowImages = new CommandKey(UIPackageGuid.IxroRen, "ShowImages");
 			public static readonly CommandKey LocateImage = new CommandKey(UIPackageGuid.IxroRen, "LocateImage");
+			public static readonly CommandKey BuildSelectedObject = new CommandKey(UIPackageGuid.IxroRen, "BuildSelectedObject");
 		}
 
 		public static class Patterns

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using Jalnora.GXplorer.Common.Helpers;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.GXplorer.Common.CustomTypes;
 using System.Xml;
 
@@ -36,7 +37,7 @@ namespace Jalnora.Patterns.QueryDashboard.Helpers
 		protected override bool ConvertAfterRead(PatternInstance instance, XmlDocument rawData, Version fromVersion, Version toVersion)
 		{
 			bool conversionPerformed = false;
-			if (!instance.KB.Properties.GetPropertyValue<bool>("HostedKB") && !instance.KB.DesignModel.Environment.IsReadOnly)
+			if (!instance.KB.Properties.GetPropertyValue<bool>("HostedKB") && !(instance.KB.DesignModel.Environment as IDescriptive).IsReadOnly)
 			{
 				foreach (var afterConversion in m_AfterConversions)
 				{

@@ -23,7 +23,7 @@ namespace Elderen.Patterns.Conversational.Resolvers
             bool value = (bool)e.Value;
             ConversationalInstance instance = new ConversationalInstance(m_Element.Instance.Model);
             ConversationalSettings settings = instance.Settings;
-            PatternInstanceAttributes attributes = m_Element.Attributes;
+            PatternInstanceElementAttributes attributes = m_Element.Attributes;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Elderen.Patterns.Conversational.Resolvers
                    // operators.
                    flow.Children.Find(find => find.Name.Equals(ConversationalInstanceModifiers.m_ConversationalElements.userInput.ToString()))?.Children?.ForEach(userInput =>
                    {
-                       if (((string)userInput.Attributes.GetPropertyValue(ConversationalInstanceModifiers.m_ConversationalAttributes.required.ToString())).Equals(ConversationalInstanceModifiers.m_ConversationalAttributesValues.Condition.ToString()))
+                       if (((string)userInput.Attributes.GetPropertyValue(ConversationalInstanceModifiers.m_ConversationalAttributes.required.ToString())).Equals(Custom.RequiredInputValues.Condition.ToString()))
                            userInput.Attributes.ResetProperty(ConversationalInstanceModifiers.m_ConversationalAttributes.required.ToString());
                    });
                 });

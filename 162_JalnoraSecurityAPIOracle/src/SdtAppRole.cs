@@ -128,7 +128,7 @@ namespace Jalnora.Security.API
          // passes ItemCount. Because the counter is a short, it limits how many messages can be
          // copied.
          short item = 1;
-         IGxCollection msgs = new GxObjectCollection( context, "Messages.Message", "Genexus", "SdtMessages_Message", "Jalnora.Security.API.Oracle");
+         IGxCollection msgs = new GXBaseCollection<SdtMessages_Message>( context, "Message", "Genexus");
          SdtMessages_Message m1;
          // Messages are read from the transaction that initialize attached. A record built with
          // the parameterless constructor has no such transaction.

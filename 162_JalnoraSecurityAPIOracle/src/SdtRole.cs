@@ -110,7 +110,7 @@ namespace Jalnora.Security.API
           GeneXus.Utils.SdtMessages_Message ret;
           GeneXus.Utils.IGxCollection messages;
           GeneXus.Application.msglist trnMsgList;
-          messages = new GxObjectCollection( context, "Messages.Message", "Genexus", "SdtMessages_Message", "Jalnora.Security.API.Oracle") ;
+          messages = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "Genexus") ;
           idx = (short)(1);
           IGxSilentTrn obj;
           obj = getTransaction();

@@ -96,7 +96,7 @@ namespace Jalnora.Security.API
 		{
 			// Message items are read with 1-based indexes from 1 to ItemCount.
 			short currItem = 1;
-			GxObjectCollection msgs = new GxObjectCollection(context, "Messages.Message", "Genexus", "SdtMessages_Message", "Jalnora.Security.API.Oracle");
+			IGxCollection msgs = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>(context, "Message", "Genexus");
 			GeneXus.Utils.SdtMessages_Message m1;
 			IGxSilentTrn obj = getTransaction();
 			msglist msglist = obj.GetMessages();

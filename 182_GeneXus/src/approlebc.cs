@@ -70,13 +70,13 @@ using System.Collections.Generic;namespace GeneXus.Security.API
 			{
 				AV12AppRoleBC.Save();
 				AV8Return = AV12AppRoleBC.Success();
-				AV11Messages = AV12AppRoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppRoleBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
 			{
 				AV12AppRoleBC.Save();
 				AV8Return = AV12AppRoleBC.Success();
-				AV11Messages = AV12AppRoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppRoleBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
 			{
@@ -86,13 +86,13 @@ using System.Collections.Generic;namespace GeneXus.Security.API
 					AV12AppRoleBC.Delete();
 				}
 				AV8Return = AV12AppRoleBC.Success();
-				AV11Messages = AV12AppRoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppRoleBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
 			{
 				AV12AppRoleBC.Load(AV12AppRoleBC.gxTpr_Repid, AV12AppRoleBC.gxTpr_Approleappid, AV12AppRoleBC.gxTpr_Approleroleid);
 				AV8Return = AV12AppRoleBC.Success();
-				AV11Messages = AV12AppRoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppRoleBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
 			{
@@ -102,7 +102,7 @@ using System.Collections.Generic;namespace GeneXus.Security.API
 				AV12AppRoleBC.gxTpr_Approleroleid = 0;
 				AV12AppRoleBC.Save();
 				AV8Return = AV12AppRoleBC.Success();
-				AV11Messages = AV12AppRoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12AppRoleBC.GetMessages();
 			}
 			else
 			{

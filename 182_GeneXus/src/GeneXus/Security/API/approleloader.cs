@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Application;
 using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
@@ -16,7 +17,7 @@ namespace GeneXus.Security.API
       public approleloader( )
       {
          context = new GxContext( );
-         dataStoreUtil.LoadDataStores( context);
+         DataStoreUtil.LoadDataStores( context);
          dsGAM = this.context.GetDataStore("GAM");
          // Two stores are fetched by names that differ only in case; neither is used by the shown
          // code.

@@ -126,7 +126,7 @@ namespace GeneXus.Security.API
 				else
 				{
 					AV14UserMemRoleBC.GetMessages();
-					new gamconcaterrorsmessagesbc(context ).execute(  ref AV10Errors,  AV14UserMemRoleBC.GetMessages()) ;
+					new gamconcaterrorsmessagesbc(context ).execute(  ref AV10Errors,  (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV14UserMemRoleBC.GetMessages()) ;
 				}
 				break;
 			}

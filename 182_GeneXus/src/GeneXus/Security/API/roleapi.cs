@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
@@ -12,6 +13,7 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using GeneXus.Programs;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -77,13 +77,13 @@ public class rolebc : GXProcedure
 			AV8Return = AV12RoleBC.Success();
 			// Messages are replaced with the role's own messages, so whatever collection the
 			// caller passed in is not kept for the supported modes.
-			AV11Messages = AV12RoleBC.GetMessages();
+			AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 		}
 		else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
 		{
 			AV12RoleBC.Save();
 			AV8Return = AV12RoleBC.Success();
-			AV11Messages = AV12RoleBC.GetMessages();
+			AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 		}
 		else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
 		{
@@ -96,13 +96,13 @@ public class rolebc : GXProcedure
 				AV12RoleBC.Delete();
 			}
 			AV8Return = AV12RoleBC.Success();
-			AV11Messages = AV12RoleBC.GetMessages();
+			AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 		}
 		else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
 		{
 			AV12RoleBC.Load(AV12RoleBC.gxTpr_Repid, AV12RoleBC.gxTpr_Roleid);
 			AV8Return = AV12RoleBC.Success();
-			AV11Messages = AV12RoleBC.GetMessages();
+			AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 		}
 		else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
 		{
@@ -115,7 +115,7 @@ public class rolebc : GXProcedure
 			AV12RoleBC.gxTpr_Roleid = 0;
 			AV12RoleBC.Save();
 			AV8Return = AV12RoleBC.Success();
-			AV11Messages = AV12RoleBC.GetMessages();
+			AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 		}
 		else
 		{

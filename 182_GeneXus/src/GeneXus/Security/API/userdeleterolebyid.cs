@@ -5,6 +5,7 @@ using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -90,13 +90,13 @@ namespace GeneXus.Security.API {
          {
             AV12UserMemRoleBC.Save();
             AV8Return = AV12UserMemRoleBC.Success();
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
          {
             AV12UserMemRoleBC.Save();
             AV8Return = AV12UserMemRoleBC.Success();
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
          {
@@ -108,27 +108,27 @@ namespace GeneXus.Security.API {
                AV12UserMemRoleBC.Delete();
             }
             AV8Return = AV12UserMemRoleBC.Success();
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
          {
             AV12UserMemRoleBC.Load(AV12UserMemRoleBC.gxTpr_Userguid, AV12UserMemRoleBC.gxTpr_Repid, AV12UserMemRoleBC.gxTpr_Usermemroleroleid);
             AV8Return = AV12UserMemRoleBC.Success();
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
          {
             // Clone loads a fresh copy by the same three keys and replaces the caller's object
             // with it, so any unsaved changes on the passed object are discarded.
             GXt_SdtUserMemRole1 = AV12UserMemRoleBC;
-            new GeneXus.Security.API.usermemroleloader(context ).execute(  AV12UserMemRoleBC.gxTpr_Userguid,  AV12UserMemRoleBC.gxTpr_Repid,  AV12UserMemRoleBC.gxTpr_Usermemroleroleid, out  GXt_SdtUserMemRole1) ;
+            new Jalnora.Security.API.usermemroleloader(context ).execute(  AV12UserMemRoleBC.gxTpr_Userguid,  AV12UserMemRoleBC.gxTpr_Repid,  AV12UserMemRoleBC.gxTpr_Usermemroleroleid, out  GXt_SdtUserMemRole1) ;
             AV12UserMemRoleBC = GXt_SdtUserMemRole1;
             // Zeroing the role id makes Save treat the copy as a new membership rather than
             // overwriting the loaded one.
             AV12UserMemRoleBC.gxTpr_Usermemroleroleid = 0;
             AV12UserMemRoleBC.Save();
             AV8Return = AV12UserMemRoleBC.Success();
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else
          {

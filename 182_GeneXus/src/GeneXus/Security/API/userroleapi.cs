@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

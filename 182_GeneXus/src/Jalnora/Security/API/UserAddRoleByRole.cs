@@ -4,6 +4,7 @@ using System;
 using GeneXus.Utils;
 using GeneXus.Programs.genexussecuritycommon;
 
+using GeneXus.Security.API;
 namespace Jalnora.Security.API
 {
    /// <summary>

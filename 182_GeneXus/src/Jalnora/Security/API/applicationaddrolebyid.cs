@@ -8,6 +8,8 @@ using GeneXus.Search;
 using System.Threading;
 using System.Xml.Serialization;
 using GeneXus.Web.Security;
+using GeneXus.Security.API;
+using GeneXus.Data.NTier;
 namespace Jalnora.Security.API
 {
    /// <summary>

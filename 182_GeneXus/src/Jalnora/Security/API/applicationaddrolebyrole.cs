@@ -8,6 +8,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Procedure;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API
 {
 	/// <summary>

@@ -20,6 +20,7 @@ using System;
 using System.Security;
 using System.Threading;
 using Jalnora.Security;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API
 {
 	/// <summary>

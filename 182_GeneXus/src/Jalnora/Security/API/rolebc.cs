@@ -8,6 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Security.API;
 
 namespace Jalnora.Security.API
 {
@@ -115,13 +116,13 @@ namespace Jalnora.Security.API
 			{
 				AV12RoleBC.Save();
 				AV8Return = AV12RoleBC.Success();
-				AV11Messages = AV12RoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 			}
 			else if ( ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 ) )
 			{
 				AV12RoleBC.Save();
 				AV8Return = AV12RoleBC.Success();
-				AV11Messages = AV12RoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 			}
 			else if ( ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 ) )
 			{
@@ -133,13 +134,13 @@ namespace Jalnora.Security.API
 					AV12RoleBC.Delete();
 				}
 				AV8Return = AV12RoleBC.Success();
-				AV11Messages = AV12RoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 			}
 			else if ( ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 ) )
 			{
 				AV12RoleBC.Load(AV12RoleBC.gxTpr_Repid, AV12RoleBC.gxTpr_Roleid);
 				AV8Return = AV12RoleBC.Success();
-				AV11Messages = AV12RoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 			}
 			else if ( ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 ) )
 			{
@@ -149,7 +150,7 @@ namespace Jalnora.Security.API
 				AV12RoleBC.gxTpr_Roleid = 0;
 				AV12RoleBC.Save();
 				AV8Return = AV12RoleBC.Success();
-				AV11Messages = AV12RoleBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleBC.GetMessages();
 			}
 			else
 			{

@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs.genexussecuritycommon;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API {
    /// <summary>
    /// Grants one role to one user by inserting a user-role membership, reporting success through

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus;
 using System;
 using System.Xml.Serialization;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API
 {
    /// <summary>

@@ -124,13 +124,13 @@ namespace Jalnora.Security.API {
          {
             AV12UserMemRoleBC.Save();
             AV8Return = AV12UserMemRoleBC.Success() ;
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
          {
             AV12UserMemRoleBC.Save();
             AV8Return = AV12UserMemRoleBC.Success() ;
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
          {
@@ -142,13 +142,13 @@ namespace Jalnora.Security.API {
                AV12UserMemRoleBC.Delete();
             }
             AV8Return = AV12UserMemRoleBC.Success() ;
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
          {
             AV12UserMemRoleBC.Load(AV12UserMemRoleBC.gxTpr_Userguid, AV12UserMemRoleBC.gxTpr_Repid, AV12UserMemRoleBC.gxTpr_Usermemroleroleid);
             AV8Return = AV12UserMemRoleBC.Success() ;
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
          {
@@ -160,7 +160,7 @@ namespace Jalnora.Security.API {
             AV12UserMemRoleBC.gxTpr_Usermemroleroleid = 0;
             AV12UserMemRoleBC.Save();
             AV8Return = AV12UserMemRoleBC.Success() ;
-            AV11Messages = AV12UserMemRoleBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12UserMemRoleBC.GetMessages();
          }
          else
          {

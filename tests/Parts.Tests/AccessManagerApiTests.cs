@@ -201,6 +201,74 @@ namespace Parts.Tests
             });
         }
 
+        // rolebc, as roleapi runs it, over SdtRole's transaction role_bc and the reorganization's tables: a role inserted with
+        // a translation and a property is displayed back with them; a second insert of its key and a display after its delete
+        // are refused.
+        [Fact]
+        public void Role_InsertDisplayDelete()
+        {
+            OnReorganizedGam(() =>
+            {
+                var context = new GxContext();
+                Func<string, Jalnora.Security.API.SdtRole, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = (mode, bc) =>
+                {
+                    var messages = new GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>();
+                    bool ok;
+                    new rolebc(context).execute(ref bc, ref mode, ref messages, out ok);
+                    Assert.Equal(ok, messages.Count == 0);
+                    return messages;
+                };
+                Func<Jalnora.Security.API.SdtRole> key = () => new Jalnora.Security.API.SdtRole(context) { gxTpr_Repid = 9904, gxTpr_Roleid = 7 };
+                run("Delete", key());
+                var role = key();
+                role.gxTpr_Roleguid = "r7";
+                role.gxTpr_Rolename = "Auditors";
+                role.gxTpr_Lng.Add(new Jalnora.Security.API.SdtRole_Language(context) { gxTpr_Rolelngid = "spa", gxTpr_Rolenamelng = "Auditores" }, 0);
+                role.gxTpr_Prop.Add(new Jalnora.Security.API.SdtRole_Property(context) { gxTpr_Rolepropid = "Level", gxTpr_Roleproptoken = "*", gxTpr_Rolepropvalue = "2" }, 0);
+                Assert.Empty(run("Insert", role));
+                Assert.Equal("DuplicatePrimaryKey", run("Insert", key()).Item(1).gxTpr_Id);
+                var shown = key();
+                Assert.Empty(run("Display", shown));
+                Assert.Equal("Auditors", shown.gxTpr_Rolename.Trim());
+                Assert.Equal("Auditores", ((Jalnora.Security.API.SdtRole_Language)shown.gxTpr_Lng.Item(1)).gxTpr_Rolenamelng.Trim());
+                Assert.Equal("2", ((Jalnora.Security.API.SdtRole_Property)shown.gxTpr_Prop.Item(1)).gxTpr_Rolepropvalue);
+                Assert.Empty(run("Delete", key()));
+                Assert.Equal("PrimaryKeyNotFound", run("Display", key()).Item(1).gxTpr_Id);
+            });
+        }
+
+        // userappprmbc, as userappprmapi runs it, over SdtUserAppPrm's transaction userappprm_bc: a user's permission inserted
+        // with a property is displayed back with it and its access type; after its delete it is no longer found.
+        [Fact]
+        public void UserPermission_InsertDisplayDelete()
+        {
+            OnReorganizedGam(() =>
+            {
+                var context = new GxContext();
+                Func<string, Jalnora.Security.API.SdtUserAppPrm, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = (mode, bc) =>
+                {
+                    var messages = new GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>();
+                    bool ok;
+                    new userappprmbc(context).execute(ref bc, ref mode, ref messages, out ok);
+                    Assert.Equal(ok, messages.Count == 0);
+                    return messages;
+                };
+                Func<Jalnora.Security.API.SdtUserAppPrm> key = () => new Jalnora.Security.API.SdtUserAppPrm(context) { gxTpr_Repid = 9904, gxTpr_Userguid = "u9904", gxTpr_Appid = 1, gxTpr_Appprmguid = "p1", gxTpr_Userappprmtoken = "*" };
+                run("Delete", key());
+                var permission = key();
+                permission.gxTpr_Appprmname = "Reports";
+                permission.gxTpr_Userappprmtype = "D";
+                permission.gxTpr_Prop.Add(new Jalnora.Security.API.SdtUserAppPrm_Property(context) { gxTpr_Userappprmpropid = "Scope", gxTpr_Userappprmproptoken = "*", gxTpr_Userappprmpropvalue = "all" }, 0);
+                Assert.Empty(run("Insert", permission));
+                var shown = key();
+                Assert.Empty(run("Display", shown));
+                Assert.Equal("D", shown.gxTpr_Userappprmtype);
+                Assert.Equal("all", shown.gxTpr_Prop.Item(1).gxTpr_Userappprmpropvalue);
+                Assert.Empty(run("Delete", key()));
+                Assert.Equal("PrimaryKeyNotFound", run("Display", key()).Item(1).gxTpr_Id);
+            });
+        }
+
         // 182's gamauthenticationtypeapi (Jalnora.Security.API), as its type APIs run it, over authenticationtypebc: a type
         // inserted with a translation is displayed back with it (its name, lower-cased, as its description), a second insert
         // of its name is error 99, and a GAMLocal type is stored under the name "local".

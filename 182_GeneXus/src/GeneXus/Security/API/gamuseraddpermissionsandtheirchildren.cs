@@ -3,6 +3,7 @@ namespace GeneXus.Security.API {
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    using GeneXus.Objects;
    using GeneXus.Data;
    using GeneXus.Procedure;

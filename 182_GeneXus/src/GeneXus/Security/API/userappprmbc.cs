@@ -87,13 +87,13 @@ namespace GeneXus.Security.API
             // state, not on the mode name.
             AV8UserAppPrmBC.Save();
             AV12Return = AV8UserAppPrmBC.Success();
-            AV11Messages = AV8UserAppPrmBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV8UserAppPrmBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
          {
             AV8UserAppPrmBC.Save();
             AV12Return = AV8UserAppPrmBC.Success();
-            AV11Messages = AV8UserAppPrmBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV8UserAppPrmBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
          {
@@ -105,13 +105,13 @@ namespace GeneXus.Security.API
                AV8UserAppPrmBC.Delete();
             }
             AV12Return = AV8UserAppPrmBC.Success();
-            AV11Messages = AV8UserAppPrmBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV8UserAppPrmBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
          {
             AV8UserAppPrmBC.Load(AV8UserAppPrmBC.gxTpr_Repid, AV8UserAppPrmBC.gxTpr_Userguid, AV8UserAppPrmBC.gxTpr_Appid, AV8UserAppPrmBC.gxTpr_Appprmguid, AV8UserAppPrmBC.gxTpr_Userappprmtoken);
             AV12Return = AV8UserAppPrmBC.Success();
-            AV11Messages = AV8UserAppPrmBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV8UserAppPrmBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
          {
@@ -123,7 +123,7 @@ namespace GeneXus.Security.API
             AV8UserAppPrmBC.gxTpr_Appprmguid = "";
             AV8UserAppPrmBC.Save();
             AV12Return = AV8UserAppPrmBC.Success();
-            AV11Messages = AV8UserAppPrmBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV8UserAppPrmBC.GetMessages();
          }
          else
          {

@@ -1,4 +1,6 @@
 // Written from its callers (182 applicationpermissionaddchild.cs, 182 gamuseraddpermissionsandtheirchildren.cs, 182 userappprmapi.cs, 182 userappprmbc.cs, …): the members they read and write, with the types they give them.
+// userappprmbc loads, saves and deletes it as a business component, so it is bound to its transaction userappprm_bc
+// (the form of SdtRoleMemRole); the permission's name and the audit members are those userappprmapi reads back.
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -11,7 +13,7 @@ namespace Jalnora.Security.API
 	[XmlType(TypeName = "UserAppPrm" , Namespace = "GAM" )]
 	[XmlRoot(ElementName = "UserAppPrm" )]
 	[Serializable]
-	public class SdtUserAppPrm : GxUserType
+	public class SdtUserAppPrm : GxSilentTrnSdt
 	{
 		public SdtUserAppPrm( )
 		{
@@ -142,6 +144,91 @@ namespace Jalnora.Security.API
 			}
 		}
 
+		[XmlElement(ElementName = "Appprmname"   )]
+		public string gxTpr_Appprmname
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Appprmname ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Appprmname = value;
+				SetDirty("Appprmname");
+			}
+		}
+
+		[XmlElement(ElementName = "Userappprmcredate"   )]
+		public DateTime gxTpr_Userappprmcredate
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Userappprmcredate ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Userappprmcredate = value;
+				SetDirty("Userappprmcredate");
+			}
+		}
+
+		[XmlElement(ElementName = "Userappprmcreuser"   )]
+		public string gxTpr_Userappprmcreuser
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Userappprmcreuser ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Userappprmcreuser = value;
+				SetDirty("Userappprmcreuser");
+			}
+		}
+
+		[XmlElement(ElementName = "Userappprmupddate"   )]
+		public DateTime gxTpr_Userappprmupddate
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Userappprmupddate ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Userappprmupddate = value;
+				SetDirty("Userappprmupddate");
+			}
+		}
+
+		[XmlElement(ElementName = "Userappprmupduser"   )]
+		public string gxTpr_Userappprmupduser
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Userappprmupduser ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Userappprmupduser = value;
+				SetDirty("Userappprmupduser");
+			}
+		}
+
+		public void Load( int AV1RepId ,
+		                  string AV286UserGUID ,
+		                  long AV131AppId ,
+		                  string AV1003AppPrmGUID ,
+		                  string AV1005UserAppPrmToken )
+		{
+			getTransaction().LoadKey(new Object[] {(int)AV1RepId,(string)AV286UserGUID,(long)AV131AppId,(string)AV1003AppPrmGUID,(string)AV1005UserAppPrmToken});
+		}
+
+		/// <summary>The messages of the last load or save, from the transaction's list.</summary>
+		public override IGxCollection GetMessages( )
+		{
+			GXBaseCollection<SdtMessages_Message> messages = new GXBaseCollection<SdtMessages_Message>( context, "Message", "GeneXus");
+			GeneXus.Application.msglist trnMsgList = getTransaction().GetMessages();
+			for ( int idx = 1 ; idx <= trnMsgList.ItemCount ; idx++ )
+			{
+				SdtMessages_Message ret = new SdtMessages_Message(context);
+				ret.gxTpr_Id = trnMsgList.getItemValue(idx);
+				ret.gxTpr_Description = trnMsgList.getItemText(idx);
+				ret.gxTpr_Type = trnMsgList.getItemType(idx);
+				messages.Add(ret, 0);
+			}
+			return messages ;
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtUserAppPrm_Appid = 0;
@@ -152,6 +239,18 @@ namespace Jalnora.Security.API
 			gxTv_SdtUserAppPrm_Userappprmtoken = "";
 			gxTv_SdtUserAppPrm_Userappprmtype = "";
 			gxTv_SdtUserAppPrm_Userguid = "";
+			gxTv_SdtUserAppPrm_Appprmname = "";
+			gxTv_SdtUserAppPrm_Userappprmcredate = DateTime.MinValue;
+			gxTv_SdtUserAppPrm_Userappprmcreuser = "";
+			gxTv_SdtUserAppPrm_Userappprmupddate = DateTime.MinValue;
+			gxTv_SdtUserAppPrm_Userappprmupduser = "";
+			if ( context != null )
+			{
+				IGxSilentTrn obj = new userappprm_bc(context);
+				obj.initialize();
+				obj.SetSDT(this, 1);
+				setTransaction( obj) ;
+			}
 		}
 
 		protected long gxTv_SdtUserAppPrm_Appid ;
@@ -162,5 +261,10 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtUserAppPrm_Userappprmtoken ;
 		protected string gxTv_SdtUserAppPrm_Userappprmtype ;
 		protected string gxTv_SdtUserAppPrm_Userguid ;
+		protected string gxTv_SdtUserAppPrm_Appprmname ;
+		protected DateTime gxTv_SdtUserAppPrm_Userappprmcredate ;
+		protected string gxTv_SdtUserAppPrm_Userappprmcreuser ;
+		protected DateTime gxTv_SdtUserAppPrm_Userappprmupddate ;
+		protected string gxTv_SdtUserAppPrm_Userappprmupduser ;
 	}
 }

@@ -12,6 +12,7 @@ using System.Xml.Serialization;
 using System.Threading;
 using System.Web.Services.Protocols;
 using System.Web.Services;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API
 {
    /// <summary>

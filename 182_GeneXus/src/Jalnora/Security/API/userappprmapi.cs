@@ -7,6 +7,8 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    /// <summary>

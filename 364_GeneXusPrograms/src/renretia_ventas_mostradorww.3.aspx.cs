@@ -26,7 +26,7 @@ namespace GeneXus.Programs
    /// parameters and are never pasted into the SQL text, so only the shape of the WHERE clause
    /// depends on the input.
    /// </summary>
-   public class renretia_ventas_mostradorww__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class renretia_ventas_mostradorww__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Returns a two-item array: item 0 is the SQL text and item 1 is a 108-entry short array

@@ -6,6 +6,7 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+   using Jalnora.GXquery.SD;
    /// <summary>
    /// Removes every permission for one application from each role the GAM repository returns,
    /// stopping at the first role that reports an error. Returns the tool's error list; empty means

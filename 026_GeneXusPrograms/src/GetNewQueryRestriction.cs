@@ -4,6 +4,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs
 {

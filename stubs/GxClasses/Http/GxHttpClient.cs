@@ -10,7 +10,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Http.Client
 {
-	public partial class GxHttpClient
+	public partial class GxHttpClient : IGxHttpClient
 	{
 		readonly IGxContext context;
 		readonly List<KeyValuePair<string, string>> headers = new List<KeyValuePair<string, string>>();

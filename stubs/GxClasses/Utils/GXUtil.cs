@@ -29,6 +29,19 @@ namespace GeneXus.Utils
 			}
 		}
 
+		/// <summary>The message written to the event log under the given source, as the exception's is.</summary>
+		public static void SaveToEventLog(string source, string message)
+		{
+			try
+			{
+				EventLog.WriteEntry(source, message, EventLogEntryType.Error);
+			}
+			catch (Exception)
+			{
+				Trace.TraceError("{0}: {1}", source, message);
+			}
+		}
+
 		/// <summary>
 		/// What a generated program's Main does with an exception that ends it: the exception is
 		/// logged under the program's name and written to the console with the arguments it was

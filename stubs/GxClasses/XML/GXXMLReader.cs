@@ -119,6 +119,14 @@ namespace GeneXus.XML
 		}
 
 		/// <summary>
+		/// Opens the XML document that the client's last answer holds.
+		/// </summary>
+		public void OpenResponse(GeneXus.Http.Client.IGxHttpClient client)
+		{
+			OpenFromString(client.ToString());
+		}
+
+		/// <summary>
 		/// Drops the document read.
 		/// </summary>
 		public void Close()

@@ -225,6 +225,27 @@ namespace Jalnora.Common.Helpers.IO
 		}
 
 		/// <summary>
+		/// The path in its short (8.3) form, for tools that take no long names or spaces (776's
+		/// AS/400 transfer runs); the path itself where the file system gives no short form.
+		/// </summary>
+		public static string ToShortPathName(string path)
+		{
+			if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+				return path;
+			var buffer = new System.Text.StringBuilder(260);
+			int length = GetShortPathName(path, buffer, buffer.Capacity);
+			if (length > buffer.Capacity)
+			{
+				buffer.Capacity = length;
+				length = GetShortPathName(path, buffer, buffer.Capacity);
+			}
+			return length == 0 ? path : buffer.ToString();
+		}
+
+		[System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
+		private static extern int GetShortPathName(string longPath, System.Text.StringBuilder shortPath, int bufferSize);
+
+		/// <summary>
 		/// True when path is basePath itself or lies under it, compared on full paths, ignoring case.
 		/// </summary>
 		public static bool IsSubPathOf(string basePath, string path)

@@ -70,6 +70,12 @@ namespace Jalnora.Architecture.Common.Threading
 		/// </summary>
 		public string WorkingDirectory { get; set; }
 
+		/// <summary>
+		/// Whether the escapes of a tagged line's text (\n, \r, \\) are read back; on by default
+		/// (776's AS/400 transfer runs turn it off and take the text as it is).
+		/// </summary>
+		public bool UnescapeEnabled { get; set; } = true;
+
 		public Process Process
 		{
 			get { return m_Process; }
@@ -219,7 +225,7 @@ namespace Jalnora.Architecture.Common.Threading
 				return;
 			}
 			char id = data[1];
-			data = UnescapeReturn(data.Substring(2));
+			data = UnescapeEnabled ? UnescapeReturn(data.Substring(2)) : data.Substring(2);
 			string output = m_Data.OutputId ?? CommonServices.Output.SelectedOutput;
 
 			if (id == 'S')

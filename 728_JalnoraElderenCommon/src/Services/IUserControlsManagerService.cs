@@ -14,6 +14,7 @@ namespace Jalnora.Elderen.Common.Services
 
         IEnumerable<ControlDefinition> GetControlDefinitionCollection(KBModel model);
         IEnumerable<ControlDefinition> GetControlInfoDefinitionCollection(KBModel model);
+        IEnumerable<ControlDefinition> ControlDefinitionCollection { get; }
         /// <summary>
         /// A second overload below also takes generateSupportFiles.
         /// </summary>

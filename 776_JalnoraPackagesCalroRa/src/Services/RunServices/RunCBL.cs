@@ -1,5 +1,5 @@
 using Jalnora.Elderen.Common.Entities;
-using Jalnora.Elderen.Common.Properties.CBL;
+using static Jalnora.Elderen.Common.Properties.CBL;
 using Jalnora.Elderen.Common.Run;
 
 namespace Jalnora.Packages.CalroRa.Services.RunServices

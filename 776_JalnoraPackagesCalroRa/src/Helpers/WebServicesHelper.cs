@@ -1,3 +1,4 @@
+using Jalnora.Architecture.Common;
 using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;

@@ -28,7 +28,7 @@ namespace Jalnora.Common.Cloud
 		public string EnvironmentDBUser { get; set; }
 		public string EnvironmentDBUserPassword { get; set; }
 		public string EnvironmentDBServer { get; set; }
-		public string EnvironmentDBType { get; set; }
+		public Jalnora.Architecture.Common.Services.CloudConnectionData.DBTypes EnvironmentDBType { get; set; }
 		public bool MustCreateDB { get; set; }
 		public string RequestType { get; set; }
 	}

@@ -92,8 +92,6 @@ namespace Jalnora.Elderen.Common.Entities
 		NATIVE_CS_ANDROID = CSharpMobile,
 		ObjCMobile = ObjectiveC,
 		MAVEN_ANDROID = Android,
-		// The name 776's RunRPG gives the RPG generator, as 566's GXGeneratorType names generator 5.
-		RPG400 = RPG,
 	}
 
 	/// <summary>

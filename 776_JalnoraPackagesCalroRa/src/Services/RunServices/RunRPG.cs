@@ -32,7 +32,7 @@ namespace Jalnora.Packages.CalroRa.Services.RunServices
 		{
 			get
 			{
-				return GeneratorType.RPG400;
+				return GeneratorType.RPG;
 			}
 		}
 

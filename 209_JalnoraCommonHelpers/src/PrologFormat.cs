@@ -25,6 +25,11 @@ namespace Jalnora.Common.Helpers
 
 			return string.Format(CultureInfo.InvariantCulture, "[{0}]", listItems.ToString());
 		}
+
+		public static string GetEmptyList()
+		{
+			return ToList();
+		}
 		
 		public static string ToProlog(string s)
 		{

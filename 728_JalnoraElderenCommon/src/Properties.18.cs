@@ -367,6 +367,7 @@ namespace Jalnora.Elderen.Common
 			}
 
 			public static string WarningsTreatedAsErrors_DisplayName { get { return "Warnings treated as errors"; } }
+			public static string WarningsTreatedAsErrors_PropertyName { get { return WarningsTreatedAsErrors; } }
 			public static string GetWarningsTreatedAsErrors(IPropertyBag properties)
 			{
 				return properties.GetPropertyValue<string>(WarningsTreatedAsErrors);
@@ -378,6 +379,7 @@ namespace Jalnora.Elderen.Common
 			}
 
 			public static string DisabledWarnings_DisplayName { get { return "Disabled warnings"; } }
+			public static string DisabledWarnings_PropertyName { get { return DisabledWarnings; } }
 			public static string GetDisabledWarnings(IPropertyBag properties)
 			{
 				return properties.GetPropertyValue<string>(DisabledWarnings);

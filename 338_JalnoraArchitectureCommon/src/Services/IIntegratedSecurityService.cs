@@ -63,6 +63,12 @@ namespace Jalnora.Architecture.Common.Services
 		/// PermissionSpecifier reads them).
 		/// </summary>
 		System.Collections.Generic.IEnumerable<ObjectPermissionDefinition> GetObjectDefaultPermissions(KBObject obj, System.Collections.Generic.List<ObjectPermissionSetting> additionalPermissions);
+
+		/// <summary>
+		/// The permissions an object gets by default (731's service: with no additional settings;
+		/// 604's ObjectSpec and SDScreenSpec read them).
+		/// </summary>
+		System.Collections.Generic.IEnumerable<ObjectPermissionDefinition> GetObjectDefaultPermissions(KBObject obj);
 	}
 	
 }

@@ -33,6 +33,13 @@ namespace Jalnora.Architecture.Common.Services
 		bool Update(Jalnora.Architecture.Common.Objects.KBModel model, Jalnora.Architecture.Common.Objects.Module module, string version = null);
 
 		/// <summary>
+		/// Whether the module has an implementation for the generator, and its properties for it
+		/// (117's service implements both; 604's ModuleSpec reads them).
+		/// </summary>
+		bool HasImplementationFor(Jalnora.Architecture.Common.Objects.Module module, int generator);
+		IEnumerable<KeyValuePair<string, string>> GetProperties(Jalnora.Architecture.Common.Objects.Module module, int generator);
+
+		/// <summary>
 		/// Returns the given builtin module version. Null if the module isn't builtin.
 		/// </summary>
 		string GetBuiltinModuleVersion(string name);

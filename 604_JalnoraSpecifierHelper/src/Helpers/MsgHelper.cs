@@ -1,5 +1,6 @@
 using System;
 using Jalnora.Architecture.BL.Framework.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Diagnostics;
@@ -9,6 +10,7 @@ using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Specifier.Helper;
+using static Jalnora.Elderen.Common.Properties;
 
 namespace Jalnora.Specifier.Helper.Helpers
 {

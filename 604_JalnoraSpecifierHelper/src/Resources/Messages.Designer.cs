@@ -114,5 +114,23 @@ namespace Jalnora.Specifier.Helper.Resources {
                 return ResourceManager.GetString("GetSQLSentence", resourceCulture);
             }
         }
+
+        public static string FactHttpHelp_Format_PredicateName {
+            get {
+                return ResourceManager.GetString("FactHttpHelp_Format_PredicateName", resourceCulture);
+            }
+        }
+
+        public static string FactPermisionSecurityName_FormatPredicateName {
+            get {
+                return ResourceManager.GetString("FactPermisionSecurityName_FormatPredicateName", resourceCulture);
+            }
+        }
+
+        public static string ProologComponent_Format_Predicate {
+            get {
+                return ResourceManager.GetString("ProologComponent_Format_Predicate", resourceCulture);
+            }
+        }
     }
 }

@@ -57,6 +57,7 @@ namespace Jalnora.Elderen.Common.Objects
 	public class Domain : KBObject, IDomainTypedObject
 	{
         public static string SignificantNameProperty = "OBJNAME_LEN";
+		public const string EnumeratedValuesProperty = "IDEnumDefinedValues";
 		#region Overrides
         /// <summary>
         /// The significant name length comes from the model property OBJNAME_LEN, so it can differ

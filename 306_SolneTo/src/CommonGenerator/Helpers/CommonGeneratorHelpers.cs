@@ -192,5 +192,21 @@ namespace CommonGenerator.Helpers
 			}
 			return null;
 		}
+
+		/// <summary>
+		/// The same fallback for the cells of the cell layout (CellLayoutPrepare).
+		/// </summary>
+		public static string GetAlternateText(SolneTo.SmartDevices.Extensions.Transform.CellLayout.ICellWithAlternateText cellData)
+		{
+			if (cellData.ControlType == "Image")
+			{
+				if (string.IsNullOrEmpty(cellData.LabelCaption))
+				{
+					return string.IsNullOrEmpty(cellData.InviteMessage) ? cellData.ControlName : cellData.InviteMessage;
+				}
+				return cellData.LabelCaption;
+			}
+			return null;
+		}
 	}
 }

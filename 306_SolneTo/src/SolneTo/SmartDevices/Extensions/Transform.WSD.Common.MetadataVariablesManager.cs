@@ -292,6 +292,15 @@ namespace SolneTo.SmartDevices.Extensions
 			return wwvarEntity.Item;
 		}
 
+		public WWvariable FindEntityVariableCI(string name, string entityContext)
+		{
+			// Case-insensitive counterpart of FindEntityVariable, as FindEntityAttributeCI is of FindEntityAttribute.
+			EntityItem<WWvariable> wwvarEntity = this.panelEntityVariables.Find(v => v.Item.Name.ToLower() == name.ToLower() && (entityContext == null || v.EntityContext == entityContext));
+			if (wwvarEntity == null)
+				return null;
+			return wwvarEntity.Item;
+		}
+
 		public WWattribute FindEntityAttributeCI(string name, string entityContext)
 		{
 			// Case-insensitive counterpart of FindEntityAttribute; name must not be null because

@@ -179,7 +179,7 @@ namespace SolneTo.SmartDevices.Extensions.Transform
         private Expression optionTargetExpression(string optionTarget)
         {
             // optionTarget may be a program name (WorkWithProduct) or call options (GetPgmName(GetMyPgm(PurchaseOrder.GetPgmName)))
-            string name = Types.TypesManager.TypeToRoute(Jalnora.Generators.Extensions.Helper.CallToName(ExpressionsHelper.CallToObjectName(optionTarget), ""));
+            string name = Extensions.Types.TypesManager.TypeToRoute(Jalnora.Generators.Extensions.Helper.CallToName(ExpressionsHelper.CallToObjectName(optionTarget), ""));
             return new StringExpression
             {
                 ExprValue = string.Format("!'{0}'", name),

@@ -143,6 +143,8 @@ namespace Jalnora.Generators.Metadata.KB.Common
 		public virtual List<string> UserControlsGlobalStyles { get; set; } = new List<string>();
 		[JsonProperty(PropertyName = "UserControlsBootstrapping")]
 		public virtual List<KBModelBootstrap> UserControlsBootstrapping { get; set; } = new List<KBModelBootstrap>();
+		[JsonProperty(PropertyName = "UserControlsProjectFiles")]
+		public virtual List<KBModelSource> UserControlsProjectFiles { get; set; } = new List<KBModelSource>();
 		[JsonProperty(PropertyName = "ApplicationLanguages")]
 		public virtual List<ApplicationLanguage> ApplicationLanguages { get; set; } = new List<ApplicationLanguage>();
 		/// <summary>

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using SolneTo.SmartDevices.Extensions.Transform.NormalizeTypesStruc;
 using System.Linq;
-using Jalnora.Architecture.Common.Attributes;
 
 namespace SolneTo.SmartDevices.Extensions.Transform.CellLayout
 {

@@ -8,3 +8,5 @@ CREATE TABLE IF NOT EXISTS "MetadataRestrictions" ("MetaId" char(36), "AttName" 
 CREATE TABLE IF NOT EXISTS "CatalogProperties" ("CatPropertyId" char(40) PRIMARY KEY, "CatPropertyValue" char(100) NOT NULL);
 CREATE TABLE IF NOT EXISTS "KBObjectProperties" ("MetaId" char(36), "KBObjectType" char(36), "KBObjectName" char(100), "KBObjectPropertyId" char(20), "KBObjectPropertyValue" char(100) NOT NULL, PRIMARY KEY ("MetaId", "KBObjectType", "KBObjectName", "KBObjectPropertyId"));
 CREATE TABLE IF NOT EXISTS "RecentQueries" ("MetaId" char(36), "UserGUID" char(40), "KBObjectName" char(100), "QueryPosition" smallint NOT NULL, PRIMARY KEY ("MetaId", "UserGUID", "KBObjectName"));
+-- The events that 063's newevent writes; their id is the identity that it reads back (Ident_Current).
+CREATE TABLE IF NOT EXISTS "Events" ("EventId" serial PRIMARY KEY, "EventSeverity" smallint NOT NULL, "EventDsc" char(100) NOT NULL, "EventTime" timestamp NOT NULL, "EventSource" smallint NOT NULL, "EventObjType" char(20), "EventObjId" char(20), "EventUserGUID" char(40), "EventUserName" varchar(100), "EventMetaId" char(36), "EventMetaName" char(100));

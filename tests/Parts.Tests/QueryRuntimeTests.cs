@@ -26,7 +26,7 @@ namespace Parts.Tests
 
 		// Runs the test with the runtime's settings read from the repository's server/web.config (the
 		// query server's, as server/start serves the programs) and a statement runner on its database.
-		static void OnQueryServerDatabase(Action<Action<string>> test)
+		static void OnQueryServerDatabase(Action<Func<string, int>> test)
 		{
 			string root = AppDomain.CurrentDomain.BaseDirectory, saved = GeneXus.Configuration.Config.ConfigFileName;
 			while (!System.IO.File.Exists(System.IO.Path.Combine(root, "server", "web.config")))
@@ -136,6 +136,22 @@ namespace Parts.Tests
 				{
 					sql("DELETE FROM \"Metadatas\" WHERE \"MetaId\" = 'md012'");
 				}
+			});
+		}
+
+		// 012's removal of every role's permissions, refused by the security repository: the error it
+		// returns is written as an event too, by 063's newevent.
+		[Fact]
+		public void ARefusedRemovalOfPermissionsIsLoggedAsAnEvent()
+		{
+			OnQueryServerDatabase(sql =>
+			{
+				string refused = "DELETE FROM \"Events\" WHERE \"EventSeverity\" = 3 AND \"EventSource\" = 2";
+				sql(refused);
+				GeneXus.Utils.IGxCollection errors;
+				new GeneXus.Programs.removeallpermissionsfromallroles(new GeneXus.Application.GxContext()).execute(1, out errors);
+				Assert.NotEqual(0, errors.Count);
+				Assert.Equal(errors.Count, sql(refused + " AND trim(\"EventDsc\") = '" + ((GeneXus.Programs.SdtGXqueryError)errors.Item(1)).gxTpr_Message.Replace("'", "''") + "'"));
 			});
 		}
 	}

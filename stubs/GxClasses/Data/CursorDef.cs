@@ -104,6 +104,10 @@ namespace GeneXus.Data.NTier.ADO
 			bool updLock = Regex.IsMatch(stmt, @"WITH\s*\(\s*UPDLOCK\s*\)", RegexOptions.IgnoreCase);
 			string sql = Regex.Replace(stmt, @"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK)\s*\)", string.Empty, RegexOptions.IgnoreCase);
 			sql = Regex.Replace(sql, @"\[([^\]]+)\]", "\"$1\"").TrimEnd();
+			// SQL Server's Ident_Current('table'), the table's last identity by any session: the last value of
+			// the sequence behind its serial column.
+			sql = Regex.Replace(sql, @"\bIdent_Current\('([^']+)'\)", m => "(SELECT pg_sequence_last_value(pg_get_serial_sequence('" + m.Groups[1].Value
+				+ "', attname)) FROM pg_attribute WHERE attrelid = '" + m.Groups[1].Value + "'::regclass AND attnum > 0 AND pg_get_serial_sequence('" + m.Groups[1].Value + "', attname) IS NOT NULL)", RegexOptions.IgnoreCase);
 			// DB2's read-only cursor clause: a PostgreSQL SELECT is read-only as it stands.
 			sql = Regex.Replace(sql, @"\s+FOR\s+FETCH\s+ONLY\s*$", string.Empty, RegexOptions.IgnoreCase);
 			// DB2's lock of the columns a cursor updates (FOR UPDATE OF its columns): PostgreSQL's OF names

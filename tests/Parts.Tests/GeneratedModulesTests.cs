@@ -706,5 +706,27 @@ namespace Parts.Tests
 			new GeneXus.Programs.beltero.getintegervaluefromrow(context).execute(pool, row, "Price", out value);
 			Assert.Equal(0, value);
 		}
+
+		// 424's mock manager over 282's object mocks: with the runner's mocks enabled for the KB's
+		// namespace, an object a test skips is handled by the installed provider (not run), another
+		// one runs; disabling the mocks forgets the skips.
+		[Fact]
+		public void MockManagerSkipsAnObjectOnlyWhileTheMocksAreEnabled()
+		{
+			var mock = Evvidex.BelteRo.ObjectMock.Mock.GetInstance();
+			mock.Enable("GeneXus.Programs.beltero", "testmocks");
+			try
+			{
+				new GeneXus.Programs.beltero.SdtMockManager(context).skip("GetSession");
+				var none = new System.Collections.Generic.List<GeneXus.Mock.GxObjectParameter>();
+				Assert.True(GeneXus.Mock.GxMockProvider.Provider.Handle(context, new GeneXus.Programs.beltero.getsession(context), none));
+				Assert.False(GeneXus.Mock.GxMockProvider.Provider.Handle(context, new GeneXus.Programs.beltero.getintegervaluefromrow(context), none));
+			}
+			finally
+			{
+				mock.Disable();
+			}
+			Assert.False(GeneXus.Mock.GxMockProvider.Provider.Handle(context, new GeneXus.Programs.beltero.getsession(context), new System.Collections.Generic.List<GeneXus.Mock.GxObjectParameter>()));
+		}
 	}
 }

@@ -73,6 +73,16 @@ namespace GeneXus.Metadata
 			return Activator.CreateInstance(type, constructorArgs);
 		}
 
+		/// <summary>Makes the class of that full name (case aside) of the given assembly with its
+		/// constructor without arguments; a name the assembly does not hold throws TypeLoadException.</summary>
+		public static object CreateInstance(System.Reflection.Assembly assembly, string fullClassName)
+		{
+			Type type = assembly.GetType(fullClassName, false, true);
+			if (type == null)
+				throw new TypeLoadException("The assembly " + assembly.GetName().Name + " holds no class " + fullClassName + ".");
+			return Activator.CreateInstance(type);
+		}
+
 		/// <summary>Makes the type "fullClassName" of the given assembly (else of the assembly
 		/// "assemblyName", or of any loaded one) with the constructor's arguments.</summary>
 		public static object FindInstance(string assemblyName, string fullClassName, object[] constructorArgs, System.Reflection.Assembly defaultAssembly)

@@ -9,14 +9,8 @@ using GeneXus.Application;
 
 namespace GeneXus.Procedure
 {
-	public abstract partial class GXProcedure
+	public abstract partial class GXProcedure : GXBaseObject
 	{
-		/// <summary>
-		/// The context the procedure runs in: its own when it runs as the main program, else its
-		/// caller's.
-		/// </summary>
-		protected IGxContext context;
-
 		/// <summary>
 		/// Whether the procedure runs as the main program (it made its own context); a caller that
 		/// runs a procedure for a service sets it.

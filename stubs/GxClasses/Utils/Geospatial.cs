@@ -27,6 +27,12 @@ namespace GeneXus.Utils
 				empty = !(Read(pair.Groups[2].Value, out double longitude) & Read(pair.Groups[1].Value, out double latitude)) || Set(longitude, latitude);
 		}
 
+		/// <summary>The point a text gives (see the constructor).</summary>
+		public static explicit operator Geospatial(string text)
+		{
+			return new Geospatial(text);
+		}
+
 		static bool Read(string text, out double value)
 		{
 			return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value);

@@ -14,7 +14,7 @@ using Newtonsoft.Json.Linq;
 
 namespace GeneXus.Utils
 {
-	public abstract class GxUserType
+	public abstract class GxUserType : IGxJSONAble
 	{
 		protected IGxContext context;
 
@@ -163,6 +163,11 @@ namespace GeneXus.Utils
 			}
 			FromJSONObject(obj);
 			return true;
+		}
+
+		void IGxJSONAble.FromJSONObject(object obj)
+		{
+			FromJSONObject((JObject)obj);
 		}
 
 		public void FromJSONObject(JObject obj)

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Programs.genexussecurity;
 namespace Jalnora.NormeTra
 {
 	/// <summary>
@@ -153,15 +152,15 @@ namespace Jalnora.NormeTra
 			AV12kb = new SdtCatalogData(context);
 			AV10GXS_KBCatalog = new SdtKBCatalog(context);
 			pr_gxsver2 = new DataStoreProvider(context, new storagecataloginteropsetkbinactivebylocation__gxsver2(),
-			                                   new Object[] {
+			                                   new Object[][] {
 			                                   }
 			                                  );
 			pr_gam = new DataStoreProvider(context, new storagecataloginteropsetkbinactivebylocation__gam(),
-			                               new Object[] {
+			                               new Object[][] {
 			                               }
 			                              );
 			pr_default = new DataStoreProvider(context, new storagecataloginteropsetkbinactivebylocation__default(),
-			                                   new Object[] {
+			                                   new Object[][] {
 			                                   }
 			                                  );
 		}

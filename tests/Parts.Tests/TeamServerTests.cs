@@ -209,5 +209,29 @@ namespace Parts.Tests
             Assert.StartsWith("302\n", answer);
             Assert.Contains("/login.aspx?ReturnUrl=%2famodeltreecategory.aspx%3fNode%3dROOT", answer);
         }
+
+        [Fact]
+        public void BackupReadsTheAccessManagerDatabaseFromTheServersWebConfigAndStopsAtSqlcmd()
+        {
+            // 227's backup, from a server folder laid out as it reads it: the exe in bin/, the
+            // server's web.config beside bin/, the product's assemblies where its GX setting says.
+            // It takes the access manager's database name from web.config, makes the backup folder
+            // <root>/<service>/GAM, then stops at the backup command (cmd.exe and sqlcmd are not
+            // here), before any knowledge base.
+            string server = ProgramRun.TempDir(), bin = System.IO.Path.Combine(server, "bin"), root = System.IO.Path.Combine(server, "backups");
+            System.IO.Directory.CreateDirectory(bin);
+            string exe = System.IO.Path.Combine(bin, "DorveLiaBackup.exe");
+            System.IO.File.Copy(ProgramRun.Exe("DorveLiaBackup"), exe);
+            System.IO.File.WriteAllText(exe + ".config", "<configuration><appSettings><add key=\"GX\" value=\"" + AppDomain.CurrentDomain.BaseDirectory + "\" /></appSettings></configuration>");
+            string output;
+            Assert.Equal(1, ProgramRun.Run(exe, bin, true, out output, root, "srv1", "2", "30", "yyyyMMdd", "Full", "3", "localhost", "U", "sa", "pwd"));
+            Assert.Contains("Error getting GAM database name", output);
+
+            System.IO.File.WriteAllText(System.IO.Path.Combine(server, "web.config"), "<configuration><appSettings><add key=\"Connection-GAM-DB\" value=\"gam\" /></appSettings></configuration>");
+            Assert.Equal(1, ProgramRun.Run(exe, bin, true, out output, root, "srv1", "2", "30", "yyyyMMdd", "Full", "3", "localhost", "U", "sa", "pwd"));
+            Assert.Contains("Error backing up GAM database: Error backing up database.", output);
+            Assert.True(System.IO.Directory.Exists(System.IO.Path.Combine(root, "srv1", "GAM")));
+            Assert.DoesNotContain("Starting KB Backup", output);
+        }
     }
 }

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.IO;
 using Jalnora.NormeTra;
 using GeneXus.Server.Common;
-using GeneXus.Server.Common.Services.Data;
+using NormeTra.Common.Catalog;
 using System.Reflection;
 using NormeTra.Common.Helpers;
 
@@ -120,7 +120,7 @@ namespace DorveLiaBackup
                 // Knowledge bases are read from the storage catalog after the GAM and Storage
                 // backups. A failure in either of those ends the run before any knowledge base is
                 // backed up.
-                new storagecataloginteropgetkbs().execute(ref catalogdata);
+                new storagecataloginteropgetkbs().execute(out catalogdata);
                 for (int i = 1; i <= catalogdata.Count; i++)
                 {
 
@@ -257,7 +257,7 @@ namespace DorveLiaBackup
             Enum.TryParse(type, out backupType);
             // A differential backup is skipped without a message when no full backup is in the
             // folder yet, because it would have no base.
-            if (backupType == BackupSqlDBHelper.BackupType.Full || (backupType == BackupSqlDBHelper.BackupType.Differential && ExistsPreviousFull(kbBackupFolder)))
+            if (backupType == BackupSqlDBHelper.BackupType.Full || (backupType == BackupSqlDBHelper.BackupType.Diff && ExistsPreviousFull(kbBackupFolder)))
             {
                 BackupSqlDBHelper.BackupDatabase(connString, kbBackupFolder, fileName, backupType);
                 if (backupType == BackupSqlDBHelper.BackupType.Full)

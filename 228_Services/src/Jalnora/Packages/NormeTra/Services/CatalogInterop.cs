@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using Jalnora.NormeTra;
 using GeneXus.Server.Common.Services.Storage;
-using GxData = GeneXus.Server.Common.Services.Data;
+using GxData = NormeTra.Common.Catalog;
 
 
 namespace Jalnora.Packages.NormeTra.Services
@@ -14,7 +14,7 @@ namespace Jalnora.Packages.NormeTra.Services
 	/// </summary>
 	public class CatalogInterop : GeneXus.Server.Common.Services.Storage.IDorveLiaCatalogInterop
 	{
-		public void Save(GeneXus.Server.Common.Services.Data.KBCatalogEntry entry)
+		public void Save(GxData.KBCatalogEntry entry)
 		{
 			bool ok = true;
 			string error = string.Empty;

@@ -132,7 +132,7 @@ namespace Jalnora.NormeTra {
             }
             SdtGxDocumentationPart intValue = new SdtGxDocumentationPart(context);
             Jalnora.Elderen.WebIdeProxy.Parts.GxDocumentationPart externalParm4 ;
-            externalParm4 = ((Jalnora.Elderen.WebIdeProxy.GxKBObject)GxDeploymentUnit_externalReference).Documentation;
+            externalParm4 = GxDeploymentUnit_externalReference.Documentation;
             intValue.ExternalInstance = externalParm4;
             return intValue ;
          }

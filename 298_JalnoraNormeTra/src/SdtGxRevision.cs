@@ -12,9 +12,6 @@ using Jalnora.Elderen.WebIdeProxy;
 using Jalnora.Elderen.WebIdeProxy.PrireNor;
 using Jalnora.Elderen.WebIdeProxy.Objects;
 using Jalnora.Elderen.WebIdeProxy.Parts;
-using Jalnora.Elderen.WebIdeProxy.References;
-using Jalnora.Elderen.WebIdeProxy.Actions;
-using Jalnora.Elderen.WebIdeProxy.Expressions;
 namespace Jalnora.NormeTra
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using Jalnora.Elderen.WebIdeProxy ;
-using Jalnora.Elderen.WebIdeProxy.Api ;
 using Jalnora.Elderen.WebIdeProxy.Helpers ;
 using Jalnora.Elderen.WebIdeProxy.Objects ;
 using Jalnora.Elderen.WebIdeProxy.Parts ;

@@ -11,7 +11,7 @@ namespace GeneXus.Utils
 		/// <summary>
 		/// The items of the other module's list (of the given type) as a plain list; null stays null.
 		/// </summary>
-		public static object ConvertToInternal(Type externalType, object externalList)
+		public static IList ConvertToInternal(Type externalType, object externalList)
 		{
 			if (externalList == null)
 				return null;

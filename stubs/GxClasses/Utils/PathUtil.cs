@@ -16,5 +16,14 @@ namespace GeneXus.Utils
 			string s = (path ?? string.Empty).Replace('\\', '/');
 			return s.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase) ? s.Substring(baseDir.Length) : path;
 		}
+
+		/// <summary>
+		/// An uploaded file's path as the address the client reads it from: a file of the
+		/// application's folder relative to it (as RelativePath gives it); any other as it is.
+		/// </summary>
+		public static string RelativeURL(string path)
+		{
+			return RelativePath(path);
+		}
 	}
 }

@@ -12,7 +12,7 @@ namespace Jalnora.Elderen.WebIdeProxy.Services.QueryObjectParser
         public static string GetUDADataType(GxKBModel model, string expression)
         {
             GXqueryParser parser = new GXqueryParser(model.InnerModel);
-            string ElderenDataType = parser.GetUDAGXType(expression);
+            var ElderenDataType = parser.GetUDAGXType(expression);
 
             return GXqueryHelper.EldeRenTypeToGXqueryType(ElderenDataType);
         }

@@ -5,6 +5,7 @@ namespace Elderen.MsBuild.Tasks
 	using System.Diagnostics;
 	using System.Linq;
 	using Jalnora.Architecture.BL.Framework.Services;
+	using Jalnora.Architecture.Common;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Architecture.Common.Services;
 	using Jalnora.Architecture.Common.Services.KMW;

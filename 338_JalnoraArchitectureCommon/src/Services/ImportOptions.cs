@@ -107,6 +107,8 @@ namespace Jalnora.Architecture.Common.Services
 			RequireExact,
 			FromXml,
 			FromNameAttribute,
+			// 565's Import task: an object not found by its Guid is looked up by its type and name.
+			ResolveByTypeName,
 		}
 
 		public enum ModelIdentityType

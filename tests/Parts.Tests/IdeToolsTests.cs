@@ -564,6 +564,29 @@ namespace Parts.Tests
 			Assert.Equal("tok-1", saved.Secret);
 		}
 
+		// 565's Import: with no knowledge base open it imports nothing and says why; its Format reads back
+		// the identity type it was given.
+		[Fact]
+		public void Import_RefusesToRunWithNoKnowledgeBase()
+		{
+			var task = new Elderen.MsBuild.Tasks.Import { BuildEngine = new QuietBuildEngine(), File = "kb1.xpz" };
+			var output = new Jalnora.MsBuild.Common.StringOutputTarget();
+			Jalnora.Architecture.Common.CommonServices.Output.AddListener(output);
+			try
+			{
+				Assert.False(task.Execute());
+			}
+			finally
+			{
+				Jalnora.Architecture.Common.CommonServices.Output.RemoveListener(output);
+			}
+			Assert.Contains("because there is no knowledge base", output.Output);
+			task.Format = "IdentityOnly";
+			Assert.Equal("IdentityOnly", task.Format);
+			task.Format = "ResolveByTypeName";
+			Assert.Equal("ResolveByTypeName", task.Format);
+		}
+
 		private class QuietBuildEngine : Microsoft.Build.Framework.IBuildEngine
 		{
 			public void LogErrorEvent(Microsoft.Build.Framework.BuildErrorEventArgs e) { }

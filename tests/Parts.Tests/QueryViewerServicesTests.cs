@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Utils;
 using QueryViewer.Services;
@@ -41,6 +42,17 @@ namespace Parts.Tests
 			dataInfo.Add(datum);
 
 			Assert.Equal(needed, new gxpl_quantityfieldneeded(context).executeUdp(true, fields, dataInfo));
+		}
+
+		[Fact]
+		public void DictionaryKeysStaySortedByTheirTypeAndADuplicateKeyKeepsItsValue()
+		{
+			var dictionary = new Sdtgxpl_Dictionary(new GxContext()) { gxTpr_Keysgxtype = "I" };
+			foreach (var pair in new[] { new[] { "10", "a" }, new[] { "9", "b" }, new[] { "10", "c" }, new[] { "11", "d" } })
+				new gxpl_dictionaryadd(new GxContext()).execute(ref dictionary, pair[0], pair[1]);
+
+			Assert.Equal(new[] { "9", "10", "11" }, dictionary.gxTpr_Keys.ToArray());
+			Assert.Equal(new[] { "b", "a", "d" }, dictionary.gxTpr_Entries.Select(e => e.gxTpr_Value).ToArray());
 		}
 
 		[Fact]

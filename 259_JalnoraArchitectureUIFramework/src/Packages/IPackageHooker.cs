@@ -18,7 +18,7 @@ namespace Jalnora.Architecture.UI.Framework.Packages
 		bool IsSupportedMenu(Menu menu);
 		bool SupportCategory(KBObjectCategoryDescriptor category, KBModel model);
 		bool SupportObject(KBObjectDescriptor type, KBModel model);
-		bool IsPartVisible(KBObjectPart part);
+		bool IsPartVisible(Guid partType);
 		void ExtendHelpMenu(IDynamicMenuList dynamicMenu);
 	}
 }

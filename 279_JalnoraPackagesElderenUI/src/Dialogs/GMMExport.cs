@@ -513,7 +513,7 @@ namespace Jalnora.Packages.Elderen.UI.Dialogs
 
 		private void btnAddDep_Click(object sender, EventArgs e)
 		{
-			var options = Core.UI.TypeEditors.KBObjectReferenceCollectionUITypeEditor.LoadSelectionOptions(Options.ResourcesSettings,
+			var options = Core.UI.Controls.KBObjectReferenceCollectionUITypeEditor.LoadSelectionOptions(Options.ResourcesSettings,
 					new Common.Properties.TypeDescriptorContext(null, UIServices.KB.CurrentModel));
 
 			List<string> original = new List<string>();

@@ -5,7 +5,7 @@ using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Converters;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Core.UI.TypeEditors;
+using Jalnora.Core.UI.Controls;
 
 namespace Jalnora.Packages.Elderen.UI.TypeEditors
 {

@@ -10,7 +10,7 @@ namespace Jalnora.Packages.Elderen.UI.TypeEditors
 	/// Object-reference picker limited to stencil outputs. It wraps the base editor's choice in a
 	/// StencilReference.
 	/// </summary>
-	public class StencilReferenceUITypeEditor : Core.UI.TypeEditors.KBObjectReferenceUITypeEditor
+	public class StencilReferenceUITypeEditor : Core.UI.Controls.KBObjectReferenceUITypeEditor
 	{
 		public override object EditValue(System.ComponentModel.ITypeDescriptorContext context, IServiceProvider provider, object value)
 		{

@@ -18,14 +18,18 @@ namespace Jalnora.Core.UI.Controls
 
 		public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
 		{
-			KBObjectReference current = value as KBObjectReference;
-			SelectObjectOptions options = new SelectObjectOptions
+			KBObject selected = UIServices.SelectObjectDialog.SelectObject(GetOptions(context, value as KBObjectReference));
+			return selected != null ? new KBObjectReference(selected) : value;
+		}
+
+		/// <summary>The dialog's options: one object, the current one selected; subclasses add filters.</summary>
+		public virtual SelectObjectOptions GetOptions(ITypeDescriptorContext context, KBObjectReference value)
+		{
+			return new SelectObjectOptions
 			{
 				MultipleSelection = false,
-				CurrentValue = current != null ? current.KBObject : null
+				CurrentValue = value != null ? value.KBObject : null
 			};
-			KBObject selected = UIServices.SelectObjectDialog.SelectObject(options);
-			return selected != null ? new KBObjectReference(selected) : value;
 		}
 	}
 }

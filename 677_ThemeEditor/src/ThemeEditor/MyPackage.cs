@@ -7,7 +7,6 @@ using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Core.GxClasses.Utils;
 using Jalnora.Core.UI;
 using Jalnora.Packages.Definition;
 using Microsoft.Practices.CompositeUI;

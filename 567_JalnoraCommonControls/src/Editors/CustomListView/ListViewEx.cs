@@ -20,6 +20,42 @@ namespace Jalnora.Common.Controls.Editors.CustomListView
 
     public bool DoubleClickActivation { get; set; }
 
+    /// <summary>A click on a column header sorts the rows by that column's text, the next click on it the other way.</summary>
+    public bool UseDefaultSorting { get; set; }
+
+    /// <summary>An edit is open: EditItem's cell EditSubItem is under the editor.</summary>
+    public bool IsEditing { get { return m_editor != null; } }
+    public ListViewItem EditItem { get { return m_editItem; } }
+    public int EditSubItem { get { return m_editSubItem; } }
+
+    int m_sortColumn = -1;
+    bool m_sortDescending;
+
+    protected override void OnColumnClick(ColumnClickEventArgs e)
+    {
+      base.OnColumnClick(e);
+      if (!UseDefaultSorting)
+        return;
+      m_sortDescending = e.Column == m_sortColumn && !m_sortDescending;
+      m_sortColumn = e.Column;
+      ListViewItemSorter = new ColumnTextComparer(m_sortColumn, m_sortDescending);
+    }
+
+    class ColumnTextComparer : System.Collections.IComparer
+    {
+      readonly int m_column, m_sign;
+      public ColumnTextComparer(int column, bool descending) { m_column = column; m_sign = descending ? -1 : 1; }
+      string Text(object row)
+      {
+        ListViewItem item = (ListViewItem)row;
+        return m_column < item.SubItems.Count ? item.SubItems[m_column].Text : string.Empty;
+      }
+      public int Compare(object x, object y)
+      {
+        return m_sign * string.Compare(Text(x), Text(y), StringComparison.CurrentCultureIgnoreCase);
+      }
+    }
+
     public event SubItemEventHandler SubItemClicked;
     public event SubItemEventHandler SubItemBeginEditing;
     public event SubItemEndEditingEventHandler SubItemEndEditing;

@@ -18,7 +18,7 @@ namespace Jalnora.Patterns.WorkWith.Custom
 	{
 		public override CustomTypeEditorKind EditorKind
 		{
-			get { return CustomTypeEditorKind.Combobox; }
+			get { return CustomTypeEditorKind.ComboBox; }
 		}
 
 		/// <summary>

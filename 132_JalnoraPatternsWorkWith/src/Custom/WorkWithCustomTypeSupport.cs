@@ -28,7 +28,7 @@ namespace Jalnora.Patterns.WorkWith.Custom
 
 		public override CustomTypeEditorKind EditorKind
 		{
-			get { return CustomTypeEditorKind.Combobox; }
+			get { return CustomTypeEditorKind.ComboBox; }
 		}
 
 		public override void GetComboValues(PatternInstanceElement element, SpecificationAttribute attribute, System.Collections.Generic.List<object> values)

@@ -185,7 +185,7 @@ namespace Jalnora.Patterns.WorkWith
 		{
 			switch(Component.ComponentType)
 			{
-				case ComponentType.Grid:
+				case WWComponentType.Grid:
 				{
 					IGridObject grid = (IGridObject)Component;
 					foreach (ParameterElement	p in grid.Parameters)

@@ -91,7 +91,7 @@ namespace Jalnora.Patterns.WorkWith
 					TabElement tab = this.Parent.Parent as TabElement;
 
 					if (tab != null && tab.TabTransaction != null && tab.TabTransaction.Structure.Root.DescriptionAttribute != null)
-						result = tab.TabTransaction.Structure.Root.DescriptionAttribute.Name == this.AttributeName;
+						result = tab.TabTransaction.Structure.Root.DescriptionAttribute.Attribute.Name == this.AttributeName;
 
 				}
 

@@ -9,8 +9,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Helpers;
-using static Jalnora.Elderen.Common.Properties;
-using eDBType = Jalnora.Elderen.Common.eDBType;
 using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Objects;
 

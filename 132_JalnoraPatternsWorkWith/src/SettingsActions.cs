@@ -63,7 +63,7 @@ namespace Jalnora.Patterns.WorkWith
 		/// </summary>
 		public bool InGrid(IWorkWithComponent component)
 		{
-			return component.ComponentType == ComponentType.Grid && Parent.IsInGrid(this);
+			return component.ComponentType == WorkWithComponentType.GRID && Parent.IsInGrid(this);
 		}
 
 		public SettingsActionElement()

@@ -46,12 +46,12 @@ namespace Jalnora.Patterns.WorkWith
 		{
 			switch (name)
 			{
-				case SettingsElementName.Insert: return Insert;
-				case SettingsElementName.Update: return Update;
-				case SettingsElementName.Delete: return Delete;
-				case SettingsElementName.Display: return Display;
-				case SettingsElementName.Export: return Export;
-				case SettingsElementName.Search: return Search;
+				case SettingsActionElement.ElementName.Insert: return Insert;
+				case SettingsActionElement.ElementName.Update: return Update;
+				case SettingsActionElement.ElementName.Delete: return Delete;
+				case SettingsActionElement.ElementName.Display: return Display;
+				case SettingsActionElement.ElementName.Export: return Export;
+				case SettingsActionElement.ElementName.Search: return Search;
 				default: return null;
 			}
 		}
@@ -285,7 +285,7 @@ namespace Jalnora.Patterns.WorkWith
 			{
 				switch (subElement.Name)
 				{
-					case SettingsElementName.Insert:
+					case SettingsActionElement.ElementName.Insert:
 						SettingsActionElement insert = new SettingsActionElement();
 						insert.LoadFrom(subElement);
 						// Assigning through the property sets the parent back-link on the loaded
@@ -294,35 +294,35 @@ namespace Jalnora.Patterns.WorkWith
 						break;
 
 
-					case SettingsElementName.Update:
+					case SettingsActionElement.ElementName.Update:
 						SettingsActionElement update = new SettingsActionElement();
 						update.LoadFrom(subElement);
 						Update = update;
 						break;
 
 
-					case SettingsElementName.Delete:
+					case SettingsActionElement.ElementName.Delete:
 						SettingsActionElement delete = new SettingsActionElement();
 						delete.LoadFrom(subElement);
 						Delete = delete;
 						break;
 
 
-					case SettingsElementName.Display:
+					case SettingsActionElement.ElementName.Display:
 						SettingsActionElement display = new SettingsActionElement();
 						display.LoadFrom(subElement);
 						Display = display;
 						break;
 
 
-					case SettingsElementName.Export:
+					case SettingsActionElement.ElementName.Export:
 						SettingsExportActionElement export = new SettingsExportActionElement();
 						export.LoadFrom(subElement);
 						Export = export;
 						break;
 
 
-					case SettingsElementName.Search:
+					case SettingsActionElement.ElementName.Search:
 						SettingsActionElement search = new SettingsActionElement();
 						search.LoadFrom(subElement);
 						Search = search;

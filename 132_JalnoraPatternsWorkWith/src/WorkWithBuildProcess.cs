@@ -5,7 +5,6 @@ using System.Text;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
-using static Jalnora.Elderen.Common.Properties;
 using Jalnora.Packages.Patterns.Custom;
 using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Engine;

@@ -6,7 +6,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Patterns.Custom;
-using Jalnora.Packages.Patterns;
 using Jalnora.Packages.Patterns.Definition;
 using Jalnora.Packages.Patterns.Objects;
 using System;

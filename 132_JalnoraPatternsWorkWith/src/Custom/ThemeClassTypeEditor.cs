@@ -18,7 +18,7 @@ namespace Jalnora.Patterns.WorkWith.Custom
 	{
 		public override CustomTypeEditorKind EditorKind
 		{
-			get { return CustomTypeEditorKind.ComboBox; }
+			get { return CustomTypeEditorKind.Combobox; }
 		}
 
 		/// <summary>

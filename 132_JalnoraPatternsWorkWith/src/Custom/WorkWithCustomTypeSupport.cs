@@ -28,7 +28,7 @@ namespace Jalnora.Patterns.WorkWith.Custom
 
 		public override CustomTypeEditorKind EditorKind
 		{
-			get { return CustomTypeEditorKind.ComboBox; }
+			get { return CustomTypeEditorKind.Combobox; }
 		}
 
 		public override void GetComboValues(PatternInstanceElement element, SpecificationAttribute attribute, System.Collections.Generic.List<object> values)

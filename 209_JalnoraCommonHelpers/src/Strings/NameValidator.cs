@@ -37,15 +37,6 @@ namespace Jalnora.Common.Helpers.Strings
 			return result.ToString();
 		}
 
-		/// <summary>
-		/// True for a character the name rule allows (written from its caller, 132's EventAction, which
-		/// reads a variable name out of custom code up to the first character that is not).
-		/// </summary>
-		public static bool ValidChar(char c)
-		{
-			return IsNameChar(c);
-		}
-
 		private static bool IsNameChar(char c)
 		{
 			return char.IsLetterOrDigit(c) || c == '_';

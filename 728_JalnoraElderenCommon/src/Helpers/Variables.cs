@@ -21,14 +21,5 @@ namespace Jalnora.Elderen.Common.Helpers
 		{
 			return name != null && name.StartsWith("&") ? name.Substring(1) : name;
 		}
-
-		/// <summary>
-		/// True when the name carries the ampersand that marks a variable (written from its caller,
-		/// 132's ParameterElement.IsAttribute, which takes any other name for an attribute).
-		/// </summary>
-		public static bool IsVariableName(string name)
-		{
-			return name != null && name.StartsWith("&");
-		}
 	}
 }

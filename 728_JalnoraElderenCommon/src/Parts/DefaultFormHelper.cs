@@ -44,8 +44,6 @@ namespace Jalnora.Elderen.Common.Parts
             Carmine,
             Fiori,
             Unanimo,
-            GXThemeDefault, // 132's action helpers compare with these two; this version's CalculateTemplate gives neither
-            Smooth,
         }
 
 		public static bool HasPrompt(TransactionAttribute trnAttribute)

@@ -4,7 +4,8 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common;
 using Jalnora.Common.Properties;
-using Jalnora.Elderen.Common.Dialogs;
+using Jalnora.Elderen.UI.Common.Controls;
+using Jalnora.Elderen.UI.Common.Dialogs;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Wiki;
 
@@ -86,12 +87,13 @@ namespace Jalnora.Elderen.Common.Controls
 				case "Image":
 					using (NewImageDialog dlgImage = new NewImageDialog())
 					{
+						dlgImage.Model = kb.DesignModel;
 						// The object is only created after the dialog returns OK, because && stops
 						// at the first false operand.
 						if (dlgImage.ShowDialog(Jalnora.Architecture.UI.Framework.Services.UIServices.Environment.MainWindow) == System.Windows.Forms.DialogResult.OK
-							&& AddImageObject(kb.DesignModel, dlgImage.FileName, dlgImage.ImageName))
+							&& AddImageObject(kb.DesignModel, dlgImage.SingleImageSource, dlgImage.SingleImageName))
 						{
-							item.Text = dlgImage.ImageName.Trim();
+							item.Text = dlgImage.SingleImageName.Trim();
 						}
 						else
 						{

@@ -4,7 +4,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.XMLSerialization;
 using System;
 using System.Web.SessionState;
 using System.Xml.Serialization;

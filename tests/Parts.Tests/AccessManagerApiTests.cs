@@ -371,6 +371,31 @@ namespace Parts.Tests
             });
         }
 
+        // gamsaveconnectiongamtofile, the writer of the connection file that gamgetrepositoryconnection reads: a folder gets
+        // connection.gam with the XML as given (and the access manager's caches cleared); a path it cannot write is error 31.
+        [Fact]
+        public void ConnectionFile_IsWrittenIntoTheFolderOrRefusedWithError31()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gamconn" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            try
+            {
+                OnReorganizedGam(() =>
+                {
+                    GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
+                    new gamsaveconnectiongamtofile(new GxContext()).execute(dir, "<Connections></Connections>", out errors);
+                    Assert.Equal(0, errors.Count);
+                    Assert.Equal("<Connections></Connections>", System.IO.File.ReadAllText(System.IO.Path.Combine(dir, "connection.gam")));
+                    new gamsaveconnectiongamtofile(new GxContext()).execute(System.IO.Path.Combine(dir, "missing", "x"), "<Connections/>", out errors);
+                    Assert.Equal(31, errors.Item(1).gxTpr_Code);
+                });
+            }
+            finally
+            {
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
+
         // Runs the test over the database gam as 499's reorganization, run from its Main, makes it, with the runtime's
         // settings read from that program's configuration.
         static void OnReorganizedGam(Action test)

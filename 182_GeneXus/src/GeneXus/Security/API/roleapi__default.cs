@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using Jalnora.Security.API;
 namespace GeneXus.Security.API {
+#if ROLEAPI__DEFAULT_REPEATS // roleapi__default is built from 182_GeneXus/src/GeneXus/Security/API/roleapi.cs
 	public class roleapi__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
@@ -209,6 +210,7 @@ namespace GeneXus.Security.API {
 		}
 
 	}
+#endif
 
 	/// <summary>
 	/// Drops every cached entry held for one repository: general settings, repository data, event

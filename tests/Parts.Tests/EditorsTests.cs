@@ -137,6 +137,36 @@ namespace Parts.Tests
 			Assert.NotNull(manager.GetPackage(typeof(Jalnora.Packages.Generators.Package).GUID));
 		}
 
+		// 533's help generator package, found by the same scan; initialized, it reserves its help
+		// compiler's output type (500), not copied to the target (RegisterOutputType's bool form).
+		[Fact]
+		public void HelpGeneratorPackage_FoundByTheScan_ReservesItsOutputTypeNotCopied()
+		{
+			var loaded = new List<string>();
+			IGxPackageManager previous = PackageManager.Manager;
+			Jalnora.Architecture.Common.Services.Services.Provider = new ServiceManager();
+			PackageChooser.Chooser = new BLPackageChooser();
+			var manager = new GeneralPackageManager { PackagesDirectory = PackagesFolder("Jalnora.Packages.HelpGenerator") };
+			try
+			{
+				PackageManager.Manager = manager;
+				manager.PackageLoaded += (name, id) => loaded.Add(name);
+				PackagesCatalog catalog = null;
+				manager.LoadPackages(true, ref catalog);
+				manager.InitializePackages((ServiceManager)Jalnora.Architecture.Common.Services.Services.Provider);
+
+				Assert.Equal(new[] { "HelpGenerator" }, loaded);
+				var reserved = Assert.Single(manager.ReservedOutputTypes());
+				Assert.True(reserved.IsReserved(500));
+				Assert.Equal(CopyToTarget.Never, reserved.CopyToTarget);
+				Assert.Equal(typeof(Jalnora.Packages.HelpGenerator.Package).GUID, reserved.PackageId);
+			}
+			finally
+			{
+				PackageManager.Manager = previous;
+			}
+		}
+
 		[Fact]
 		public void AFolderWithoutThePackagesAssembly_LoadsNoPackage()
 		{

@@ -63,6 +63,12 @@ namespace Jalnora.Architecture.Common.Comparer
 		/// <summary>
 		/// Modified lines, as the source merge names them.
 		/// </summary>
-		MOD = Modified
+		MOD = Modified,
+
+		/// <summary>
+		/// A difference, a created and a deleted component, as the comparer's edit script (501's
+		/// ComparerDiffBuilder) names them.
+		/// </summary>
+		Difference = Modified, Creation = Added, Deletion = Deleted
 	}
 }

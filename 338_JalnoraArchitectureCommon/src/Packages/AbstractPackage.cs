@@ -52,6 +52,15 @@ namespace Jalnora.Architecture.Common.Packages
 		}
 
 		/// <summary>
+		/// The form of the call that says only whether the output type is copied to the target (533's,
+		/// 188's and 768's packages): copied is Always, not copied Never.
+		/// </summary>
+		protected void RegisterOutputType(int outputType, bool copyToTarget, bool versionIndependent)
+		{
+			RegisterOutputType(outputType, copyToTarget ? CopyToTarget.Always : CopyToTarget.Never, versionIndependent);
+		}
+
+		/// <summary>
 		/// Reserves a range of output types for this package (see IGxPackageManager.ReserveOutputTypeRange).
 		/// </summary>
 		protected void RegisterOutputTypeRange(int outputType, int length, CopyToTarget copyToTarget, bool versionIndependent)

@@ -35,7 +35,7 @@ namespace Jalnora.ReportEditor.Layers
             return true;
         }
 
-        public CheckConnectionResult CheckConnection ( IKBConnectionInfo info  )
+        public CheckConnectionResult CheckConnection ( IKBConnectionInfo info, bool forAttach  )
         {
             throw new Exception("The method or operation is not implemented.");
         }
@@ -200,6 +200,11 @@ namespace Jalnora.ReportEditor.Layers
                 get { throw new Exception("The method or operation is not implemented."); }
             }
 
+            public bool DetachOnClose
+            {
+                get { return false; }
+            }
+
             #endregion
         }
 
@@ -211,6 +216,35 @@ namespace Jalnora.ReportEditor.Layers
 		public string GetServerDefaultCollation(IKBConnectionInfo info)
 		{
 			throw new NotImplementedException();
+		}
+
+		public bool ServerSupportsCollation(IKBConnectionInfo info)
+		{
+			throw new NotImplementedException();
+		}
+
+		public bool ServerSupportsUtf8Collation(IKBConnectionInfo info)
+		{
+			throw new NotImplementedException();
+		}
+
+		public bool DatabaseUsesUtf8Collation(IKBConnectionInfo info)
+		{
+			throw new NotImplementedException();
+		}
+
+		public string MinimumSupportedVersionName()
+		{
+			throw new NotImplementedException();
+		}
+
+		public bool SupportsAttach(IKBConnectionInfo info)
+		{
+			return false;
+		}
+
+		public void Release()
+		{
 		}
 	}
 }

@@ -5,13 +5,9 @@ using Jalnora.Architecture.BL.Framework.Packages;
 using Jalnora.Architecture.Common.Packages;
 using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Environment;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Helpers;
-using Jalnora.Architecture.Common.Objects.Upgrade;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Platforms;
-using Jalnora.Common.IO;
 using Jalnora.Packages.HelpGenerator.Resources;
 
 namespace Jalnora.Packages.HelpGenerator

@@ -98,8 +98,17 @@ namespace Parts.Tests
 			services.ServicesEnabled += (s, e) => enabled = true;
 
 			PackagesCatalog catalog = null;
-			manager.LoadPackages(true, ref catalog);
-			manager.InitializePackages(services);
+			IGxPackageManager previous = PackageManager.Manager;
+			PackageManager.Manager = manager; // as the connector's start joins it (601's KBFactoryStorage)
+			try
+			{
+				manager.LoadPackages(true, ref catalog);
+				manager.InitializePackages(services);
+			}
+			finally
+			{
+				PackageManager.Manager = previous;
+			}
 
 			var package = (ScannedPackage)manager.GetPackage(ScannedPackage.PackageId);
 			Assert.Contains("Scanned", loaded); // with the packages whose assemblies are beside it (issue 23's)

@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;

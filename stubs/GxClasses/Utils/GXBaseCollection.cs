@@ -33,5 +33,13 @@ namespace GeneXus.Utils
 		{
 			return this[index - 1];
 		}
+
+		/// <summary>
+		/// The items as the JSON the page's script reads (the tree loaders send it as their answer).
+		/// </summary>
+		public string ToJavascriptSource()
+		{
+			return ToJSonString();
+		}
 	}
 }

@@ -143,6 +143,29 @@ namespace Parts.Tests
             Assert.Equal(0, id);
         }
 
+        // 448's westregionaddmodulestotree, as the west region's tree loader calls it: each enabled
+        // server module that shows a tab panel becomes a leaf node opening its web component.
+        [Fact]
+        public void WestRegionTreeListsTheModulesShownInTabPanels()
+        {
+            var modules = Jalnora.Elderen.WebIdeProxy.Services.ModulesManager.ServerModules.Modules;
+            int before = modules.Count;
+            modules.Add(new Jalnora.Elderen.WebIdeProxy.Services.ServerModule { Enabled = true, ShowTabPanel = true, TabPanelText = "Builds", TabPanelWebComponent = "wcbuilds" });
+            modules.Add(new Jalnora.Elderen.WebIdeProxy.Services.ServerModule { Enabled = true, TabPanelText = "Hidden", TabPanelWebComponent = "wchidden" });
+            try
+            {
+                GeneXus.Utils.GXBaseCollection<Jalnora.NormeTra.SdtModelTreeNode> nodes;
+                new Jalnora.NormeTra.westregionaddmodulestotree(new GeneXus.Application.GxContext()).execute(out nodes);
+                Assert.Equal(new[] { "wcbuilds" }, nodes.Select(n => n.gxTpr_Id).ToArray());
+                Assert.Equal("BUILDS", nodes[0].gxTpr_Text);
+                Assert.Equal("Builds", nodes[0].gxTpr_Data.gxTpr_Moduleurl);
+            }
+            finally
+            {
+                modules.RemoveRange(before, 2);
+            }
+        }
+
         // The server's build tasks (678), run as MSBuild runs them: HostedKBs from a project file's
         // UsingTask under Mono's xbuild. The team development client (197's service, issue 24) is
         // not registered, so the task stops at NormeTraTask's availability check and fails the build.

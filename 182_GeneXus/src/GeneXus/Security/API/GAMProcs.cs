@@ -8,7 +8,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Programs.genexussecurity;
 using Jalnora.Security.API;
 namespace GeneXus.Security.API {
 	/// <summary>
@@ -133,6 +132,7 @@ namespace GeneXus.Security.API {
 		private GXBaseCollection<SdtErrorSDT> AV10Errors ;
 	}
 
+#if GAMPROCS_REPEATS // gamdeleteallapppermissions and its gamdeleteallapppermissions__default are built from 507_GeneXusSecurityAPI/src/gamdeleteallapppermissions.cs and gamdeleteallapppermissions__default.cs
 	/// <summary>
 	/// Removes every permission of one application in one repository, along with their properties,
 	/// translations and role and user assignments. If nothing matches, each delete simply affects
@@ -367,5 +367,6 @@ namespace GeneXus.Security.API {
 		}
 
 	}
+#endif
 
 }

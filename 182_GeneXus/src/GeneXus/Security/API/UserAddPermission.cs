@@ -13,6 +13,7 @@ using GeneXus.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Cache;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

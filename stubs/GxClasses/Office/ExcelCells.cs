@@ -94,8 +94,6 @@ namespace GeneXus.Office
 			}
 			set
 			{
-				IWorkbook workbook = document.Sheet.Workbook;
-				short format = document.DateFormat == null ? (short)-1 : workbook.CreateDataFormat().GetFormat(document.DateFormat);
 				Each(cell =>
 				{
 					if (value == DateTime.MinValue)
@@ -104,13 +102,8 @@ namespace GeneXus.Office
 						return;
 					}
 					cell.SetCellValue(value);
-					if (format >= 0)
-					{
-						ICellStyle style = workbook.CreateCellStyle();
-						style.CloneStyleFrom(cell.CellStyle);
-						style.DataFormat = format;
-						cell.CellStyle = style;
-					}
+					if (document.DateFormat != null)
+						cell.CellStyle = document.DateStyle(cell.CellStyle);
 				});
 			}
 		}

@@ -3,6 +3,7 @@
 // cell by cell, saved back to the file. Done by NPOI. A relative name is taken from the
 // application's folder (Preferences.ApplicationPath); a file that is not there is made new.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using GeneXus.Application;
 using GeneXus.Configuration;
@@ -27,6 +28,7 @@ namespace GeneXus.Office
 		public short Open(string name)
 		{
 			ClearError();
+			dateStyles.Clear();
 			try
 			{
 				string path = name.Replace('\\', Path.DirectorySeparatorChar);
@@ -101,6 +103,27 @@ namespace GeneXus.Office
 			string datePart = dateLength == 0 ? string.Empty : LocalUtil.Order(dateOrder, "dd", "mm", dateLength >= 10 ? "yyyy" : "yy", Quoted(dateSeparator));
 			string timePart = timeLength == 0 ? string.Empty : "hh" + Quoted(timeSeparator) + "mm" + (timeLength >= 8 ? Quoted(timeSeparator) + "ss" : string.Empty) + (ampm == 1 ? " AM/PM" : string.Empty);
 			DateFormat = datePart.Length > 0 && timePart.Length > 0 ? datePart + Quoted(dateTimeSeparator) + timePart : datePart + timePart;
+			dateStyles.Clear();
+		}
+
+		/// <summary>The date cells' styles made so far for the date format, by the index of the style each copies.</summary>
+		readonly Dictionary<short, ICellStyle> dateStyles = new Dictionary<short, ICellStyle>();
+
+		/// <summary>
+		/// A date cell's style: the cell's own style with the date format; made once for each style and
+		/// format, as a workbook holds a bounded number of styles.
+		/// </summary>
+		internal ICellStyle DateStyle(ICellStyle from)
+		{
+			ICellStyle style;
+			if (!dateStyles.TryGetValue(from.Index, out style))
+			{
+				style = workbook.CreateCellStyle();
+				style.CloneStyleFrom(from);
+				style.DataFormat = workbook.CreateDataFormat().GetFormat(DateFormat);
+				dateStyles[from.Index] = style;
+			}
+			return style;
 		}
 
 		/// <summary>A separator as a number format holds it: quoted, unless the format takes it as it is.</summary>

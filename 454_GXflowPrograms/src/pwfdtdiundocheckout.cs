@@ -72,10 +72,10 @@ namespace GXflow.Programs
 				// before it is converted.
 				AV38CAConVers = (int)(Math.Round(NumberUtil.Val( StringUtil.Substring( AV41docInstState, (int)(AV42pos), 6), "."), 18, MidpointRounding.ToEven));
 				// AV34task_id is never assigned here, so the undo always receives a task id of 0.
-				new GXflow.Programs.pwfinternalundodocumentcheckout(context ).execute( ref  AV20WFUsrCod, ref  AV34task_id, ref  AV37CAConId, ref  AV38CAConVers, out  AV14WFError) ;
+				new GXflow.Programs.pwfinternalundodocumentcheckout(context ).execute(  AV20WFUsrCod,  AV34task_id,  AV37CAConId,  AV38CAConVers, out  AV14WFError) ;
 				// The commit runs whatever error the undo returned, and may itself overwrite
 				// WFError through the ref.
-				new GXflow.Programs.pwfcommit(context ).execute( ref  AV14WFError) ;
+				new GXflow.Programs.pwfcommit(context ).execute(  AV14WFError) ;
 				cleanup();
 			}
 			else

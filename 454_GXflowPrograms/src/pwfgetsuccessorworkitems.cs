@@ -195,62 +195,62 @@ namespace GXflow.Programs {
             if ( StringUtil.StrCmp(A251WFStsCod, "R") == 0 )
             {
                AV13workitem.gxTpr_State = "open.active.ready";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(1);
+               AV13workitem.gxTpr_Open = 1;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "A") == 0 )
             {
                AV13workitem.gxTpr_State = "open.active.assigned";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(1);
+               AV13workitem.gxTpr_Open = 1;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "P") == 0 )
             {
                AV13workitem.gxTpr_State = "open.active.in_process";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(1);
+               AV13workitem.gxTpr_Open = 1;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "S") == 0 )
             {
                AV13workitem.gxTpr_State = "open.suspended";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(1);
+               AV13workitem.gxTpr_Open = 1;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "B") == 0 )
             {
                AV13workitem.gxTpr_State = "closed.abnormal.aborted";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(0);
+               AV13workitem.gxTpr_Open = 0;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "D") == 0 )
             {
                AV13workitem.gxTpr_State = "closed.abnormal.delegated";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(0);
+               AV13workitem.gxTpr_Open = 0;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "E") == 0 )
             {
                AV13workitem.gxTpr_State = "closed.abnormal.expired";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(0);
+               AV13workitem.gxTpr_Open = 0;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "K") == 0 )
             {
                AV13workitem.gxTpr_State = "closed.abnormal.skipped";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(0);
+               AV13workitem.gxTpr_Open = 0;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "T") == 0 )
             {
                AV13workitem.gxTpr_State = "closed.abnormal.terminated";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(0);
+               AV13workitem.gxTpr_Open = 0;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "O") == 0 )
             {
                AV13workitem.gxTpr_State = "closed.abnormal.undone";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(0);
+               AV13workitem.gxTpr_Open = 0;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "C") == 0 )
             {
                AV13workitem.gxTpr_State = "closed.completed";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(0);
+               AV13workitem.gxTpr_Open = 0;
             }
             else if ( StringUtil.StrCmp(A251WFStsCod, "Q") == 0 )
             {
                AV13workitem.gxTpr_State = "closed.completed";
-               AV13workitem.gxTpr_Open = Convert.ToBoolean(0);
+               AV13workitem.gxTpr_Open = 0;
             }
             AV13workitem.gxTpr_Processdefinitionid = A243WFPrcId;
             AV13workitem.gxTpr_Processdefinitionversion = A256WFPrcVerId;

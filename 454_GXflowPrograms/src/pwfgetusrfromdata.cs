@@ -111,7 +111,7 @@ namespace GXflow.Programs {
             GXt_int1 = AV14WFError;
             // The error reported by the callee is stored in WFError, but it does not change the
             // result. Only the user lookup decides between the resolved code and "N/A".
-            new pwfgetchar(context ).execute( ref  AV15WFInsPrcId, ref  AV13WFAttId, ref  AV18WFUsrCod, ref  GXt_int1) ;
+            new pwfgetchar(context ).execute(  AV15WFInsPrcId,  AV13WFAttId, out  AV18WFUsrCod, out  GXt_int1) ;
             AV14WFError = GXt_int1;
          }
          else

@@ -141,11 +141,11 @@ namespace GXflow.Programs {
             // Any CAConChkOut value other than 1 counts as not checked out.
             if ( A324CAConChkOut == 1 )
             {
-               AV22document.gxTpr_Checkedout = (bool)(System.Convert.ToBoolean(1));
+               AV22document.gxTpr_Checkedout = 1;
             }
             else
             {
-               AV22document.gxTpr_Checkedout = (bool)(System.Convert.ToBoolean(0));
+               AV22document.gxTpr_Checkedout = 0;
             }
             // CAEstId 0 means closed. CAEstId 1 splits on the checkout flag. Any other CAEstId, or
             // CAConChkOut not 0 or 1, leaves State at the default of a new
@@ -166,11 +166,11 @@ namespace GXflow.Programs {
             // checked here.
             if ( A592CAConSigned == 1 )
             {
-               AV22document.gxTpr_Signed = (bool)(System.Convert.ToBoolean(1));
+               AV22document.gxTpr_Signed = 1;
             }
             else
             {
-               AV22document.gxTpr_Signed = (bool)(System.Convert.ToBoolean(0));
+               AV22document.gxTpr_Signed = 0;
             }
             /* Using cursor P007J3 */
             pr_default.execute(1, new Object[] {AV22document.gxTpr_Author});

@@ -1,4 +1,3 @@
-using EldeRen.SpecFileReader; 
 namespace EldeRen.Builder
 {
 }

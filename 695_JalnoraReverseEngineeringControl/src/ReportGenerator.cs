@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Text;
-using Jalnora.ReverseEngineering.Core.Common;
 
 
 namespace Jalnora.ReverseEngineering.Controls

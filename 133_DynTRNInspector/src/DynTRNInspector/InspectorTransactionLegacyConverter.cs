@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalnora.Core.ComponentModel;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;

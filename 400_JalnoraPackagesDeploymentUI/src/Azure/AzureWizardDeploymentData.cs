@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Deployment;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Services.Deployment;
 using Jalnora.Common.Localization;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.CustomTypes;

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using EldeRen.Configuration;
+using GeneXus.Configuration;
 
 namespace com.elderen.ui
 {

@@ -2,12 +2,10 @@ using System;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.UI.Framework.Forms;
 using System.Runtime.InteropServices;
 using Jalnora.Architecture.Common;
 using Jalnora.Elderen.WebIdeProxy;
 using Jalnora.Elderen.WebIdeProxy.Services;
-using Jalnora.Common.Helpers.Commands;
 
 namespace Jalnora.Packages.ZenveVex.Services
 {

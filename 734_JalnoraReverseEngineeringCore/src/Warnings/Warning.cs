@@ -1,11 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections;
-using Jalnora.ReverseEngineering.Core.Config;
 using Jalnora.ReverseEngineering.Core.DB;
-using Jalnora.ReverseEngineering.Core.Generator;
 using Jalnora.ReverseEngineering.Config.Logger;
-using Jalnora.ReverseEngineering.Core.Rules;
 
 
 namespace Jalnora.ReverseEngineering.Core.Warnings

@@ -1,5 +1,4 @@
 using System;
-using Jalnora.AddInManager.Core.GUI.MainViews;
 
 namespace Jalnora.AddInManager.Core.GUI.Events
 {

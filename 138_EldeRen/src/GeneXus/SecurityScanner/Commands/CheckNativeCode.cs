@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Elderen.Common.Interfaces;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Parts.SDT;
 using GeneXus.SecurityScanner.Common;
-using GeneXus.SecurityScanner.Commands.Utils;
+using EldeRen.SecurityScanner.Commands.Utils;
 using Jalnora.Udm.Framework;
 
 namespace GeneXus.SecurityScanner.Commands

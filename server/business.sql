@@ -599,3 +599,35 @@ CREATE TABLE IF NOT EXISTS "VINSCARE" (
   "VinsTratamiento" char(1),
   "VinsNombreEmpresa" char(100)
 );
+
+-- OTAbiertas: the open work orders that 907's Excel export (otabiertaswwexport) lists, the columns
+-- typed as its helper's cursor reads them; the three it reads without a null flag are the key.
+CREATE TABLE IF NOT EXISTS "OTAbiertas" (
+  "OTHDL" integer NOT NULL,
+  "OTAgente" char(6) NOT NULL,
+  "OTNumero" char(20) NOT NULL,
+  "VELRANEXGrupoID" char(20),
+  "OTTipo" char(30),
+  "OTMarca" char(20),
+  "OTVIN" char(17),
+  "OTPatente" varchar(15),
+  "OTRutCliente" char(12),
+  "OTNombreCliente" char(100),
+  "OT_FechaCarga" date,
+  "OTFechaEnvio" date,
+  "OTFechaIngreso" date,
+  "OTNombreTaller" varchar(60),
+  "OTKilometraje" bigint,
+  "OTNombreAsesor" varchar(60),
+  "OT_TGT_AaK" date,
+  "OT_TGT_Motor" varchar(60),
+  "OT_TGT_Modelo" char(100),
+  "OT_TGT_CodigoModelo" char(8),
+  "OT_TGT_Color" varchar(60),
+  "OT_TGT_Comision" char(10),
+  "OT_TGT_Grupo" char(20),
+  "OT_TGT_Version" varchar(60),
+  "OT_TGT_VFABFAB" char(2),
+  "OT_HoraCarga" char(8),
+  PRIMARY KEY ("OTHDL", "OTAgente", "OTNumero")
+);

@@ -402,6 +402,54 @@ namespace Parts.Tests
 			}
 		}
 
+		// 907's open work-orders export, as its list page calls it: the dynamic filter of the grid state
+		// the page keeps in the session (HDL greater than 7) narrows the orders written under the titles.
+		[Fact]
+		public void TheOpenOrdersExportKeepsTheOrdersItsDynamicFilterSelects()
+		{
+			string savedConfig = GeneXus.Configuration.Config.ConfigFileName;
+			string savedPath = GeneXus.Configuration.Preferences.ApplicationPath;
+			string dir = Path.Combine(Path.GetTempPath(), "otabiertaswwexport-" + Guid.NewGuid().ToString("N"));
+			GeneXus.Configuration.Config.ConfigFileName = Path.Combine(ProgramDir("appoicarga"), "appoicarga.exe.config");
+			GeneXus.Configuration.Preferences.ApplicationPath = dir;
+			try
+			{
+				using (var db = Open())
+				{
+					Sql(db, "DELETE FROM \"OTAbiertas\"");
+					Sql(db, "INSERT INTO \"OTAbiertas\" (\"OTHDL\", \"OTAgente\", \"OTNumero\", \"VELRANEXGrupoID\") VALUES " +
+						"(5, 'A1', 'OT5', 'CROSS'), (10, 'A1', 'OT10', 'CROSS'), (20, 'A2', 'OT20', 'QUITER')");
+				}
+				var context = new GeneXus.Application.GxContext();
+				var state = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState(context);
+				var filter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter(context);
+				filter.gxTpr_Selected = "OTHDL";
+				filter.gxTpr_Operator = 2;
+				filter.gxTpr_Value = "7";
+				state.gxTpr_Dynamicfilters.Add(filter, 0);
+				context.GetSession().Set("OTAbiertasWWGridState", state.ToXml(false, true, "WWPGridState", ""));
+
+				string file, error;
+				new GeneXus.Programs.otabiertaswwexport(context).execute(out file, out error);
+				Assert.Equal("", error);
+				using (var stream = File.OpenRead(Path.Combine(dir, file)))
+				{
+					var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(stream).GetSheetAt(0);
+					Assert.Equal("Sistema|HDL|Agente|Numero", string.Join("|", sheet.GetRow(0).Cells.Take(4).Select(c => c.StringCellValue)));
+					var numbers = new[] { 1, 2 }.Select(r => sheet.GetRow(r).GetCell(3).StringCellValue.Trim()).OrderBy(n => n);
+					Assert.Equal(new[] { "OT10", "OT20" }, numbers);
+					Assert.Null(sheet.GetRow(3));
+				}
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.ConfigFileName = savedConfig;
+				GeneXus.Configuration.Preferences.ApplicationPath = savedPath;
+				if (Directory.Exists(dir))
+					Directory.Delete(dir, true);
+			}
+		}
+
 		// 937's filter suggestions of the communes list, as its REST service calls it: the regions of
 		// the communes that the grid state's "contains" filter on the description leaves, each with
 		// the number of its communes.

@@ -37,6 +37,7 @@ namespace Jalnora.Security.API
       protected bool gxTv_SdtUserFilterSDT_Loadcustomattributes ;
       protected bool gxTv_SdtUserFilterSDT_Searchrolesinherited ;
       protected bool gxTv_SdtUserFilterSDT_Returnanonymoususer ;
+      protected bool gxTv_SdtUserFilterSDT_Withoutroles ;
       protected string gxTv_SdtUserFilterSDT_Name ;
       protected string gxTv_SdtUserFilterSDT_Email ;
       protected string gxTv_SdtUserFilterSDT_Externalid ;
@@ -865,6 +866,21 @@ namespace Jalnora.Security.API
 
          set {
             gxTv_SdtUserFilterSDT_Searchable = value;
+         }
+
+      }
+
+      // Added for 110's GAMUserFilter.WithoutRoles, which reads and sets it as a flag.
+      [ XmlElement(ElementName="WithoutRoles")]
+      [ SoapElement(ElementName="WithoutRoles")]
+      public   bool gxTpr_Withoutroles
+      {
+         get {
+            return gxTv_SdtUserFilterSDT_Withoutroles ;
+         }
+
+         set {
+            gxTv_SdtUserFilterSDT_Withoutroles = value;
          }
 
       }

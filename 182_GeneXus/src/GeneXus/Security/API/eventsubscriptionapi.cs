@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using Jalnora.Security.API;

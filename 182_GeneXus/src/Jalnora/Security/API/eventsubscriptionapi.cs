@@ -8,6 +8,7 @@ using GeneXus.Metadata;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
 	/// <summary>

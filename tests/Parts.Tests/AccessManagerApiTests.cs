@@ -338,6 +338,46 @@ namespace Parts.Tests
             });
         }
 
+        // eventsubscriptionbc, as eventsubscriptionapi runs it, over SdtEventSuscription's transaction eventsuscription_bc: a
+        // subscription inserted with a property; its update (the loaded properties, then the caller's) keeps the property's
+        // last value once; a second insert and a display after its delete are refused.
+        [Fact]
+        public void EventSubscription_InsertUpdateDisplayDelete()
+        {
+            OnReorganizedGam(() =>
+            {
+                var context = new GxContext();
+                Func<string, Jalnora.Security.API.SdtEventSuscription, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = (mode, bc) =>
+                {
+                    var messages = new GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>();
+                    bool ok;
+                    new Jalnora.Security.API.eventsubscriptionbc(context).execute(ref bc, ref mode, ref messages, out ok);
+                    Assert.Equal(ok, messages.Count == 0);
+                    return messages;
+                };
+                Func<Jalnora.Security.API.SdtEventSuscription> key = () => new Jalnora.Security.API.SdtEventSuscription(context) { gxTpr_Repid = 9905, gxTpr_Evesusid = "s1" };
+                Func<string, Jalnora.Security.API.SdtEventSuscription_Property> prop = value => new Jalnora.Security.API.SdtEventSuscription_Property(context) { gxTpr_Evesuspropid = "Url", gxTpr_Evesusproptoken = "*", gxTpr_Evesuspropvalue = value };
+                run("Delete", key());
+                var sub = key();
+                sub.gxTpr_Evesusentity = "User";
+                sub.gxTpr_Evesusaction = "*";
+                sub.gxTpr_Prop.Add(prop("a"), 0);
+                Assert.Empty(run("Insert", sub));
+                Assert.Equal("DuplicatePrimaryKey", run("Insert", key()).Item(1).gxTpr_Id);
+                var loaded = key();
+                Assert.Empty(run("Display", loaded));
+                loaded.gxTpr_Prop.Add(prop("b"), 0);
+                Assert.Empty(run("Update", loaded));
+                var shown = key();
+                Assert.Empty(run("Display", shown));
+                Assert.Equal("User", shown.gxTpr_Evesusentity.Trim());
+                Assert.Equal(1, shown.gxTpr_Prop.Count);
+                Assert.Equal("b", ((Jalnora.Security.API.SdtEventSuscription_Property)shown.gxTpr_Prop.Item(1)).gxTpr_Evesuspropvalue);
+                Assert.Empty(run("Delete", key()));
+                Assert.Equal("PrimaryKeyNotFound", run("Display", key()).Item(1).gxTpr_Id);
+            });
+        }
+
         // gamendsessionsbyuser, as userkillsessions and userblockaccess run it: the user's open sessions are ended ('F', with
         // an end date); another user's stay open.
         [Fact]

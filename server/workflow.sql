@@ -102,3 +102,36 @@ CREATE TABLE IF NOT EXISTS WFRoles (
   WFRolCod numeric(6) PRIMARY KEY,
   WFRolUID char(40) NOT NULL
 );
+-- The numerators and the document actions, which the business components twfnumerator_bc and
+-- twfdocactions_bc load and save (their helpers are written for SQL Server: quoted names), typed as
+-- the workflow's reorganization makes WFNumerator (NCHAR(3), NUMERIC(4), NUMERIC(10), NUMERIC(6)) and
+-- as the tree's statements bind the document actions' id (SMALLINT) and description (CHAR(50)); the
+-- document task roles and document roles carry only the columns the action's delete check reads.
+CREATE TABLE IF NOT EXISTS "WFNumerator" (
+  "WFNumCod" char(3) PRIMARY KEY,
+  "WFNum4LastAssig" numeric(4),
+  "WFNum10LastAssig" numeric(10),
+  "WFNumRoleLastAssig" numeric(6) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS "WFDocActions" (
+  "WFDocAcnId" smallint PRIMARY KEY,
+  "WFDocAcnDsc" char(50) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS "WFDocTs1" ("WFPrcId" numeric(6) NOT NULL, "WFDocAppId" numeric(10) NOT NULL,
+  "WFDocId" numeric(10) NOT NULL, "WFDocTTaskCod" smallint NOT NULL, "WFDocTRolCod" numeric(6) NOT NULL,
+  "WFDocAcnId" smallint NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFDocRo1" ("WFPrcId" numeric(6) NOT NULL, "WFDocAppId" numeric(10) NOT NULL,
+  "WFDocId" numeric(10) NOT NULL, "WFDocRRolCod" numeric(6) NOT NULL, "WFDocAcnId" smallint NOT NULL);
+-- The applications' parameter mappings of the tasks, which the business component twftaskappmap_bc
+-- loads and saves (written for SQL Server), typed as the workflow's reorganization makes WFTaskAppMap
+-- (NUMERIC(6), NUMERIC(4), NCHAR(40), NUMERIC(4), NCHAR(50)); the tasks, the process attributes and
+-- the applications' parameters carry only the key columns its existence checks read.
+CREATE TABLE IF NOT EXISTS "WFTaskAppMap" ("WFPrcId" numeric(6) NOT NULL, "WFTaskCod" smallint NOT NULL,
+  "WFAppUID" char(40) NOT NULL, "WFAppParmIndex" smallint NOT NULL, "WFAttId" char(50) NOT NULL,
+  PRIMARY KEY ("WFPrcId", "WFTaskCod", "WFAppUID", "WFAppParmIndex"));
+CREATE TABLE IF NOT EXISTS "WFTask" ("WFPrcId" numeric(6) NOT NULL, "WFTaskCod" smallint NOT NULL,
+  PRIMARY KEY ("WFPrcId", "WFTaskCod"));
+CREATE TABLE IF NOT EXISTS "WFAttributes" ("WFPrcId" numeric(6) NOT NULL, "WFAttId" char(50) NOT NULL,
+  PRIMARY KEY ("WFPrcId", "WFAttId"));
+CREATE TABLE IF NOT EXISTS "WFAppParm" ("WFAppUID" char(40) NOT NULL, "WFAppParmIndex" smallint NOT NULL,
+  PRIMARY KEY ("WFAppUID", "WFAppParmIndex"));

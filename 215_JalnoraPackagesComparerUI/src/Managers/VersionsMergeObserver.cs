@@ -50,7 +50,7 @@ namespace Jalnora.Packages.Comparer.UI.Managers
 
 		}
 
-		public void OnAvoidedMerge(object sender, KBObjectEventArgs args)
+		public void OnAvoidedMerge(object sender, KBObjectOnAvoidedMergeEventArgs args)
 		{
 			OnEventHappened(MergeAvoided, sender, args, true);
 		}
@@ -60,7 +60,7 @@ namespace Jalnora.Packages.Comparer.UI.Managers
 		public event EventHandler<PropertyConflictFoundEventArgs> PropertyConflictFound;
 		public event EventHandler<KBObjectMergeStartedEventArgs> KBObjectMergeStarted;
 		public event EventHandler<KBObjectMergeFinishedEventArgs> KBObjectMergeFinished;
-		public event EventHandler<KBObjectEventArgs> MergeAvoided;
+		public event EventHandler<KBObjectOnAvoidedMergeEventArgs> MergeAvoided;
 
 		protected void OnEventHappened<TEventArgs>(EventHandler<TEventArgs> handler, object sender, TEventArgs args, bool progressEvent)
 			where TEventArgs : EventArgs

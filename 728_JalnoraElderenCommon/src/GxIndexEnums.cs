@@ -38,5 +38,8 @@ namespace Jalnora.Elderen.Common
 		// Named by 691's QueryElement (another version, where a domain could stand as an
 		// attribute); no attribute of this version has it.
 		Domain = 6,
+		// Named by 706's FilterExpressionResolvers (another version); no attribute of this
+		// version has it.
+		Sdt = 7,
     }
 }

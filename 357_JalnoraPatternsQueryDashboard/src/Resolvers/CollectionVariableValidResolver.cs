@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Properties;
-using Jalnora.GXplorer.Globals;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.Patterns.QueryDashboard.CustomTypes;

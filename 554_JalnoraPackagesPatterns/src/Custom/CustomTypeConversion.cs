@@ -11,5 +11,7 @@ namespace Jalnora.Packages.Patterns.Custom
 		UserInterface = 2,
 		// Written from its callers: the conversion of values kept in the database (the stored form).
 		Database = Storage,
+		// Named by 706's PatternTreeTypeConverter: the text shown to the user.
+		Presentation = UserInterface,
 	}
 }

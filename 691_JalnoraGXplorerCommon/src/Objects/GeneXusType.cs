@@ -15,6 +15,9 @@ namespace Jalnora.GXplorer.Common.Objects
 		Character,
 		GUID,
 		GeoPoint,
-		Undefined
+		Undefined,
+		// Named by 357's SingleVariableGenericJSONCollectionResolver (another version): a collection
+		// of structured values.
+		SDT
 	}
 }

@@ -14,5 +14,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 		Left = 0x02,
 		Bottom = 0x04,
 		Right = 0x08,
+		// Named by 706's ExpandBoundsDirectionResolvers: the left and right edges.
+		Horizontal = Left | Right,
 	}
 }

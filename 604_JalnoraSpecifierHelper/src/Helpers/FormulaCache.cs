@@ -5,6 +5,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Specifier.Helper.Requests;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
+using Constants = Jalnora.Elderen.Common.Parms.Properties; // the attribute property names, as the stored values are keyed
 
 namespace Jalnora.Specifier.Helper.Helpers
 {

@@ -135,3 +135,32 @@ CREATE TABLE IF NOT EXISTS "WFAttributes" ("WFPrcId" numeric(6) NOT NULL, "WFAtt
   PRIMARY KEY ("WFPrcId", "WFAttId"));
 CREATE TABLE IF NOT EXISTS "WFAppParm" ("WFAppUID" char(40) NOT NULL, "WFAppParmIndex" smallint NOT NULL,
   PRIMARY KEY ("WFAppUID", "WFAppParmIndex"));
+-- The applications with their parameters, which the business component twfapp_bc loads and saves
+-- (written for SQL Server), typed as the workflow's reorganization makes WFApp and WFAppParm (NCHAR(40),
+-- NVARCHAR2(254), NCHAR(254), NCHAR(256), NVARCHAR2(100), NUMERIC(1), NUMERIC(1), NCHAR(1); the
+-- parameter's NVARCHAR2(100), NCHAR(1), NCHAR(1), with defaults for the rows written by key alone);
+-- the dynamic applications, rules and task applications carry the key columns and the application's
+-- UID that its delete checks read (WFDynAppUID and WFRuleUID stand for WFAppUID).
+CREATE TABLE IF NOT EXISTS "WFApp" ("WFAppUID" char(40) PRIMARY KEY, "WFAppUrl" varchar(254) NOT NULL,
+  "WFAppFullName" char(254) NOT NULL, "WFAppFileName" char(256) NOT NULL, "WFAppProjName" varchar(100) NOT NULL,
+  "WFAppIsRule" numeric(1) NOT NULL, "WFAppEncParms" numeric(1) NOT NULL, "WFAppType" char(1) NOT NULL);
+ALTER TABLE "WFAppParm" ADD COLUMN IF NOT EXISTS "WFAppParmName" varchar(100) NOT NULL DEFAULT '';
+ALTER TABLE "WFAppParm" ADD COLUMN IF NOT EXISTS "WFAppParmType" char(1) NOT NULL DEFAULT '';
+ALTER TABLE "WFAppParm" ADD COLUMN IF NOT EXISTS "WFAppParmInOut" char(1) NOT NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS "WFDynApp" ("WFDynAppUID" char(40) NOT NULL, "WFDynAppVersion" smallint NOT NULL,
+  PRIMARY KEY ("WFDynAppUID", "WFDynAppVersion"));
+CREATE TABLE IF NOT EXISTS "WFRule" ("WFRuleUID" char(40) NOT NULL, "WFRuleVersion" numeric(6) NOT NULL,
+  PRIMARY KEY ("WFRuleUID", "WFRuleVersion"));
+CREATE TABLE IF NOT EXISTS "WFTaskApp" ("WFPrcId" numeric(6) NOT NULL, "WFTaskCod" smallint NOT NULL,
+  "WFTaskAppPlatform" char(1) NOT NULL, "WFTaskAppType" char(1) NOT NULL, "WFAppUID" char(40) NOT NULL,
+  PRIMARY KEY ("WFPrcId", "WFTaskCod", "WFTaskAppPlatform", "WFTaskAppType"));
+-- The notification templates with their recipients, which twfnotificationtemplates_bc loads and saves,
+-- and the notifications that name a template, as the workflow's reorganization makes WFNotTpl
+-- (NUMERIC(4), NVARCHAR2(100), NCLOB, NCHAR(255), NCLOB, the parent's id NUMERIC(4) or null), WFNotTpl1
+-- (NCHAR(100), NCHAR(1), NCHAR(2)) and WFNotifications (NCHAR(40), NUMERIC(2), NUMERIC(2), NUMERIC(4)).
+CREATE TABLE IF NOT EXISTS "WFNotTpl" ("WFNotTplId" numeric(4) PRIMARY KEY, "WFNotTplName" varchar(100) NOT NULL,
+  "WFNotTplDsc" text NOT NULL, "WFNotTplSub" char(255) NOT NULL, "WFNotTplBody" text NOT NULL, "WFParNotTplId" numeric(4));
+CREATE TABLE IF NOT EXISTS "WFNotTpl1" ("WFNotTplId" numeric(4) NOT NULL, "WFNotTplRcpId" char(100) NOT NULL,
+  "WFNotTplRcpType" char(1) NOT NULL, "WFNotTplRcpPos" char(2) NOT NULL, PRIMARY KEY ("WFNotTplId", "WFNotTplRcpId"));
+CREATE TABLE IF NOT EXISTS "WFNotifications" ("WFNotObjId" char(40) NOT NULL, "WFNotObjType" numeric(2) NOT NULL,
+  "WFNotTrigger" numeric(2) NOT NULL, "WFNotTplId" numeric(4) NOT NULL, PRIMARY KEY ("WFNotObjId", "WFNotObjType", "WFNotTrigger"));

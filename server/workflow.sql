@@ -164,3 +164,21 @@ CREATE TABLE IF NOT EXISTS "WFNotTpl1" ("WFNotTplId" numeric(4) NOT NULL, "WFNot
   "WFNotTplRcpType" char(1) NOT NULL, "WFNotTplRcpPos" char(2) NOT NULL, PRIMARY KEY ("WFNotTplId", "WFNotTplRcpId"));
 CREATE TABLE IF NOT EXISTS "WFNotifications" ("WFNotObjId" char(40) NOT NULL, "WFNotObjType" numeric(2) NOT NULL,
   "WFNotTrigger" numeric(2) NOT NULL, "WFNotTplId" numeric(4) NOT NULL, PRIMARY KEY ("WFNotObjId", "WFNotObjType", "WFNotTrigger"));
+-- The document roles and document task roles with their actions, which twfdocrol_bc and twfdoctskrol_bc
+-- load and save, with the columns the workflow's conversions (473) read and write, typed as the rows of
+-- WFDocRo1 and WFDocTs1 above (the action's requirement, WFAcnReq, CHAR(1) as 473 binds it); the process
+-- (name NCHAR(100)), the document and the task (name NVARCHAR2(100), may be null) carry their key columns
+-- and the names those components read; the roles gain their description (NVARCHAR2(100)), which the
+-- components read unquoted as the table is named above.
+CREATE TABLE IF NOT EXISTS "WFDocRol" ("WFPrcId" numeric(6) NOT NULL, "WFDocAppId" numeric(10) NOT NULL,
+  "WFDocId" numeric(10) NOT NULL, "WFDocRRolCod" numeric(6) NOT NULL,
+  PRIMARY KEY ("WFPrcId", "WFDocAppId", "WFDocId", "WFDocRRolCod"));
+CREATE TABLE IF NOT EXISTS "WFDocTskRol" ("WFPrcId" numeric(6) NOT NULL, "WFDocAppId" numeric(10) NOT NULL,
+  "WFDocId" numeric(10) NOT NULL, "WFDocTTaskCod" smallint NOT NULL, "WFDocTRolCod" numeric(6) NOT NULL,
+  PRIMARY KEY ("WFPrcId", "WFDocAppId", "WFDocId", "WFDocTTaskCod", "WFDocTRolCod"));
+ALTER TABLE "WFDocTs1" ADD COLUMN IF NOT EXISTS "WFAcnReq" char(1) NOT NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS "WFProcess" ("WFPrcId" numeric(6) PRIMARY KEY, "WFPrcName" char(100) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFDoc" ("WFPrcId" numeric(6) NOT NULL, "WFDocAppId" numeric(10) NOT NULL,
+  "WFDocId" numeric(10) NOT NULL, PRIMARY KEY ("WFPrcId", "WFDocAppId", "WFDocId"));
+ALTER TABLE "WFTask" ADD COLUMN IF NOT EXISTS "WFTaskName" varchar(100);
+ALTER TABLE WFRoles ADD COLUMN IF NOT EXISTS WFRolDsc varchar(100) NOT NULL DEFAULT '';

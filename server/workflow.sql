@@ -182,3 +182,19 @@ CREATE TABLE IF NOT EXISTS "WFDoc" ("WFPrcId" numeric(6) NOT NULL, "WFDocAppId" 
   "WFDocId" numeric(10) NOT NULL, PRIMARY KEY ("WFPrcId", "WFDocAppId", "WFDocId"));
 ALTER TABLE "WFTask" ADD COLUMN IF NOT EXISTS "WFTaskName" varchar(100);
 ALTER TABLE WFRoles ADD COLUMN IF NOT EXISTS WFRolDsc varchar(100) NOT NULL DEFAULT '';
+-- The calendars with their working hours and holidays, which twfcalendars_bc loads and saves, as the
+-- workflow's reorganization makes WFCalendars (NUMERIC(4), NVARCHAR2(100), NVARCHAR2(254)), WFWork
+-- (NUMERIC(1), NCHAR(8), NUMERIC(1), NCHAR(8)), WFHolidays (NUMERIC(2), NUMERIC(2)) and WFFHolidays
+-- (DATE); its delete checks read the calendar of the users (WFUsrCod NCHAR(40), WFCalId NUMERIC(4) or
+-- null), of the processes (WFCalId) and of the process instances (WFInsPrcCal NUMERIC(4)).
+CREATE TABLE IF NOT EXISTS "WFCalendars" ("WFCalId" numeric(4) PRIMARY KEY, "WFCalName" varchar(100), "WFCalDsc" varchar(254));
+CREATE TABLE IF NOT EXISTS "WFWork" ("WFCalId" numeric(4) NOT NULL, "WFWrkDayBegin" numeric(1) NOT NULL,
+  "WFWrkHourBegin" char(8) NOT NULL, "WFWrkDayEnd" numeric(1) NOT NULL, "WFWrkHourEnd" char(8) NOT NULL,
+  PRIMARY KEY ("WFCalId", "WFWrkDayBegin", "WFWrkHourBegin", "WFWrkDayEnd"));
+CREATE TABLE IF NOT EXISTS "WFHolidays" ("WFCalId" numeric(4) NOT NULL, "WFHolMonth" numeric(2) NOT NULL,
+  "WFHolDay" numeric(2) NOT NULL, PRIMARY KEY ("WFCalId", "WFHolMonth", "WFHolDay"));
+CREATE TABLE IF NOT EXISTS "WFFHolidays" ("WFCalId" numeric(4) NOT NULL, "WFHolDate" date NOT NULL,
+  PRIMARY KEY ("WFCalId", "WFHolDate"));
+CREATE TABLE IF NOT EXISTS "WFUsers" ("WFUsrCod" char(40) PRIMARY KEY, "WFCalId" numeric(4));
+ALTER TABLE "WFProcess" ADD COLUMN IF NOT EXISTS "WFCalId" numeric(4);
+ALTER TABLE "WFInstPrc" ADD COLUMN IF NOT EXISTS "WFInsPrcCal" numeric(4) NOT NULL DEFAULT 0;

@@ -23,6 +23,11 @@ namespace GeneXus.Http
 		public bool IsMain = true;
 		HttpContext httpContext;
 
+		protected GXHttpHandler() { }
+
+		/// <summary>A handler made by another program (a business component run in its caller's context) works in that context (issue 19).</summary>
+		protected GXHttpHandler(IGxContext context) { this.context = context; }
+
 		public virtual bool IsReusable => false;
 
 		public void ProcessRequest(HttpContext httpContext)

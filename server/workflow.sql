@@ -135,3 +135,66 @@ CREATE TABLE IF NOT EXISTS "WFAttributes" ("WFPrcId" numeric(6) NOT NULL, "WFAtt
   PRIMARY KEY ("WFPrcId", "WFAttId"));
 CREATE TABLE IF NOT EXISTS "WFAppParm" ("WFAppUID" char(40) NOT NULL, "WFAppParmIndex" smallint NOT NULL,
   PRIMARY KEY ("WFAppUID", "WFAppParmIndex"));
+-- The applications with their parameters, which the business component twfapp_bc loads and saves
+-- (written for SQL Server), typed as the workflow's reorganization makes WFApp and WFAppParm (NCHAR(40),
+-- NVARCHAR2(254), NCHAR(254), NCHAR(256), NVARCHAR2(100), NUMERIC(1), NUMERIC(1), NCHAR(1); the
+-- parameter's NVARCHAR2(100), NCHAR(1), NCHAR(1), with defaults for the rows written by key alone);
+-- the dynamic applications, rules and task applications carry the key columns and the application's
+-- UID that its delete checks read (WFDynAppUID and WFRuleUID stand for WFAppUID).
+CREATE TABLE IF NOT EXISTS "WFApp" ("WFAppUID" char(40) PRIMARY KEY, "WFAppUrl" varchar(254) NOT NULL,
+  "WFAppFullName" char(254) NOT NULL, "WFAppFileName" char(256) NOT NULL, "WFAppProjName" varchar(100) NOT NULL,
+  "WFAppIsRule" numeric(1) NOT NULL, "WFAppEncParms" numeric(1) NOT NULL, "WFAppType" char(1) NOT NULL);
+ALTER TABLE "WFAppParm" ADD COLUMN IF NOT EXISTS "WFAppParmName" varchar(100) NOT NULL DEFAULT '';
+ALTER TABLE "WFAppParm" ADD COLUMN IF NOT EXISTS "WFAppParmType" char(1) NOT NULL DEFAULT '';
+ALTER TABLE "WFAppParm" ADD COLUMN IF NOT EXISTS "WFAppParmInOut" char(1) NOT NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS "WFDynApp" ("WFDynAppUID" char(40) NOT NULL, "WFDynAppVersion" smallint NOT NULL,
+  PRIMARY KEY ("WFDynAppUID", "WFDynAppVersion"));
+CREATE TABLE IF NOT EXISTS "WFRule" ("WFRuleUID" char(40) NOT NULL, "WFRuleVersion" numeric(6) NOT NULL,
+  PRIMARY KEY ("WFRuleUID", "WFRuleVersion"));
+CREATE TABLE IF NOT EXISTS "WFTaskApp" ("WFPrcId" numeric(6) NOT NULL, "WFTaskCod" smallint NOT NULL,
+  "WFTaskAppPlatform" char(1) NOT NULL, "WFTaskAppType" char(1) NOT NULL, "WFAppUID" char(40) NOT NULL,
+  PRIMARY KEY ("WFPrcId", "WFTaskCod", "WFTaskAppPlatform", "WFTaskAppType"));
+-- The notification templates with their recipients, which twfnotificationtemplates_bc loads and saves,
+-- and the notifications that name a template, as the workflow's reorganization makes WFNotTpl
+-- (NUMERIC(4), NVARCHAR2(100), NCLOB, NCHAR(255), NCLOB, the parent's id NUMERIC(4) or null), WFNotTpl1
+-- (NCHAR(100), NCHAR(1), NCHAR(2)) and WFNotifications (NCHAR(40), NUMERIC(2), NUMERIC(2), NUMERIC(4)).
+CREATE TABLE IF NOT EXISTS "WFNotTpl" ("WFNotTplId" numeric(4) PRIMARY KEY, "WFNotTplName" varchar(100) NOT NULL,
+  "WFNotTplDsc" text NOT NULL, "WFNotTplSub" char(255) NOT NULL, "WFNotTplBody" text NOT NULL, "WFParNotTplId" numeric(4));
+CREATE TABLE IF NOT EXISTS "WFNotTpl1" ("WFNotTplId" numeric(4) NOT NULL, "WFNotTplRcpId" char(100) NOT NULL,
+  "WFNotTplRcpType" char(1) NOT NULL, "WFNotTplRcpPos" char(2) NOT NULL, PRIMARY KEY ("WFNotTplId", "WFNotTplRcpId"));
+CREATE TABLE IF NOT EXISTS "WFNotifications" ("WFNotObjId" char(40) NOT NULL, "WFNotObjType" numeric(2) NOT NULL,
+  "WFNotTrigger" numeric(2) NOT NULL, "WFNotTplId" numeric(4) NOT NULL, PRIMARY KEY ("WFNotObjId", "WFNotObjType", "WFNotTrigger"));
+-- The document roles and document task roles with their actions, which twfdocrol_bc and twfdoctskrol_bc
+-- load and save, with the columns the workflow's conversions (473) read and write, typed as the rows of
+-- WFDocRo1 and WFDocTs1 above (the action's requirement, WFAcnReq, CHAR(1) as 473 binds it); the process
+-- (name NCHAR(100)), the document and the task (name NVARCHAR2(100), may be null) carry their key columns
+-- and the names those components read; the roles gain their description (NVARCHAR2(100)), which the
+-- components read unquoted as the table is named above.
+CREATE TABLE IF NOT EXISTS "WFDocRol" ("WFPrcId" numeric(6) NOT NULL, "WFDocAppId" numeric(10) NOT NULL,
+  "WFDocId" numeric(10) NOT NULL, "WFDocRRolCod" numeric(6) NOT NULL,
+  PRIMARY KEY ("WFPrcId", "WFDocAppId", "WFDocId", "WFDocRRolCod"));
+CREATE TABLE IF NOT EXISTS "WFDocTskRol" ("WFPrcId" numeric(6) NOT NULL, "WFDocAppId" numeric(10) NOT NULL,
+  "WFDocId" numeric(10) NOT NULL, "WFDocTTaskCod" smallint NOT NULL, "WFDocTRolCod" numeric(6) NOT NULL,
+  PRIMARY KEY ("WFPrcId", "WFDocAppId", "WFDocId", "WFDocTTaskCod", "WFDocTRolCod"));
+ALTER TABLE "WFDocTs1" ADD COLUMN IF NOT EXISTS "WFAcnReq" char(1) NOT NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS "WFProcess" ("WFPrcId" numeric(6) PRIMARY KEY, "WFPrcName" char(100) NOT NULL);
+CREATE TABLE IF NOT EXISTS "WFDoc" ("WFPrcId" numeric(6) NOT NULL, "WFDocAppId" numeric(10) NOT NULL,
+  "WFDocId" numeric(10) NOT NULL, PRIMARY KEY ("WFPrcId", "WFDocAppId", "WFDocId"));
+ALTER TABLE "WFTask" ADD COLUMN IF NOT EXISTS "WFTaskName" varchar(100);
+ALTER TABLE WFRoles ADD COLUMN IF NOT EXISTS WFRolDsc varchar(100) NOT NULL DEFAULT '';
+-- The calendars with their working hours and holidays, which twfcalendars_bc loads and saves, as the
+-- workflow's reorganization makes WFCalendars (NUMERIC(4), NVARCHAR2(100), NVARCHAR2(254)), WFWork
+-- (NUMERIC(1), NCHAR(8), NUMERIC(1), NCHAR(8)), WFHolidays (NUMERIC(2), NUMERIC(2)) and WFFHolidays
+-- (DATE); its delete checks read the calendar of the users (WFUsrCod NCHAR(40), WFCalId NUMERIC(4) or
+-- null), of the processes (WFCalId) and of the process instances (WFInsPrcCal NUMERIC(4)).
+CREATE TABLE IF NOT EXISTS "WFCalendars" ("WFCalId" numeric(4) PRIMARY KEY, "WFCalName" varchar(100), "WFCalDsc" varchar(254));
+CREATE TABLE IF NOT EXISTS "WFWork" ("WFCalId" numeric(4) NOT NULL, "WFWrkDayBegin" numeric(1) NOT NULL,
+  "WFWrkHourBegin" char(8) NOT NULL, "WFWrkDayEnd" numeric(1) NOT NULL, "WFWrkHourEnd" char(8) NOT NULL,
+  PRIMARY KEY ("WFCalId", "WFWrkDayBegin", "WFWrkHourBegin", "WFWrkDayEnd"));
+CREATE TABLE IF NOT EXISTS "WFHolidays" ("WFCalId" numeric(4) NOT NULL, "WFHolMonth" numeric(2) NOT NULL,
+  "WFHolDay" numeric(2) NOT NULL, PRIMARY KEY ("WFCalId", "WFHolMonth", "WFHolDay"));
+CREATE TABLE IF NOT EXISTS "WFFHolidays" ("WFCalId" numeric(4) NOT NULL, "WFHolDate" date NOT NULL,
+  PRIMARY KEY ("WFCalId", "WFHolDate"));
+CREATE TABLE IF NOT EXISTS "WFUsers" ("WFUsrCod" char(40) PRIMARY KEY, "WFCalId" numeric(4));
+ALTER TABLE "WFProcess" ADD COLUMN IF NOT EXISTS "WFCalId" numeric(4);
+ALTER TABLE "WFInstPrc" ADD COLUMN IF NOT EXISTS "WFInsPrcCal" numeric(4) NOT NULL DEFAULT 0;

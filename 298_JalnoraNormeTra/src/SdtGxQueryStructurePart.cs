@@ -170,6 +170,17 @@ namespace Jalnora.NormeTra
 
 		}
 
+		public SdtGxQueryElement newqueryelement( )
+		{
+			if ( GxQueryStructurePart_externalReference == null )
+			{
+				GxQueryStructurePart_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart();
+			}
+			SdtGxQueryElement returnelement = new SdtGxQueryElement(context);
+			returnelement.ExternalInstance = GxQueryStructurePart_externalReference.NewQueryElement();
+			return returnelement ;
+		}
+
 		public GxSimpleCollection<string> getreferencedattributes( )
 		{
 			if ( GxQueryStructurePart_externalReference == null )

@@ -119,6 +119,111 @@ namespace Jalnora.NormeTra{
 		}
 
 		/// <summary>
+		/// The element's structure, its expression text; an expression that does not parse leaves the
+		/// element as it was (TrySetExpression).
+		/// </summary>
+		public String gxTpr_Structure
+		{
+			get {
+				if ( GxQueryElement_externalReference == null )
+				{
+					GxQueryElement_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element();
+				}
+				return GxQueryElement_externalReference.Expression ;
+			}
+
+			set {
+				if ( GxQueryElement_externalReference == null )
+				{
+					GxQueryElement_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element();
+				}
+				string gxTv_error ;
+				GxQueryElement_externalReference.TrySetExpression(value, out gxTv_error) ;
+			}
+
+		}
+
+		public bool gxTpr_Isclientsideformula
+		{
+			get {
+				if ( GxQueryElement_externalReference == null )
+				{
+					GxQueryElement_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element();
+				}
+				return GxQueryElement_externalReference.IsClientSideFormula ;
+			}
+
+		}
+
+		public String gxTpr_Datatype
+		{
+			get {
+				if ( GxQueryElement_externalReference == null )
+				{
+					GxQueryElement_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element();
+				}
+				return GxQueryElement_externalReference.DataType ;
+			}
+
+		}
+
+		public SdtGxQueryElementFormat gxTpr_Format
+		{
+			get {
+				if ( GxQueryElement_externalReference == null )
+				{
+					GxQueryElement_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element();
+				}
+				SdtGxQueryElementFormat gxTpr_Format_sdt = new SdtGxQueryElementFormat(context);
+				gxTpr_Format_sdt.ExternalInstance = GxQueryElement_externalReference.Format ;
+				return gxTpr_Format_sdt ;
+			}
+
+		}
+
+		public SdtGxQueryElementGrouping gxTpr_Grouping
+		{
+			get {
+				if ( GxQueryElement_externalReference == null )
+				{
+					GxQueryElement_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element();
+				}
+				SdtGxQueryElementGrouping gxTpr_Grouping_sdt = new SdtGxQueryElementGrouping(context);
+				gxTpr_Grouping_sdt.ExternalInstance = GxQueryElement_externalReference.Grouping ;
+				return gxTpr_Grouping_sdt ;
+			}
+
+		}
+
+		public String getclientsideformulastring( String gxTp_baseName )
+		{
+			if ( GxQueryElement_externalReference == null )
+			{
+				GxQueryElement_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element();
+			}
+			return GxQueryElement_externalReference.GetClientSideFormulaString(gxTp_baseName) ;
+		}
+
+		/// <summary>
+		/// The names of the formula's items (the other three lists of GetFormulaItems are not asked for).
+		/// </summary>
+		public GxSimpleCollection<string> getformulaitemnames( )
+		{
+			if ( GxQueryElement_externalReference == null )
+			{
+				GxQueryElement_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element();
+			}
+			GxSimpleCollection<string> returnnames = new GxSimpleCollection<string>();
+			System.Collections.Generic.List<string> externalParm0;
+			System.Collections.Generic.List<string> externalParm1;
+			System.Collections.Generic.List<string> externalParm2;
+			System.Collections.Generic.List<string> externalParm3;
+			GxQueryElement_externalReference.GetFormulaItems(out externalParm0, out externalParm1, out externalParm2, out externalParm3);
+			returnnames.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof( System.Collections.Generic.List<string>), externalParm0);
+			return returnnames ;
+		}
+
+		/// <summary>
 		/// Setter casts to GxQuery_Element; any other type throws. The getter always returns an
 		/// instance, never null.
 		/// </summary>

@@ -48,6 +48,16 @@ namespace GeneXus.Programs {
 			aP5_Allowed=this.AV8Allowed;
 		}
 
+		public bool executeUdp( string aP0_MetaId ,
+		                        SdtGxKBModel aP1_DesignModel ,
+		                        string aP2_KBObjectType ,
+		                        string aP3_KBObjectName ,
+		                        string aP4_Permission )
+		{
+			execute(aP0_MetaId, aP1_DesignModel, aP2_KBObjectType, aP3_KBObjectName, aP4_Permission, out aP5_Allowed);
+			return AV8Allowed ;
+		}
+
 		private void executePrivate( )
 		{
 			new isownerorhasnoowner(context ).execute(  AV10MetaId,  AV12KBObjectType,  AV13KBObjectName, out  AV8Allowed) ;
@@ -80,5 +90,6 @@ namespace GeneXus.Programs {
 		private string AV13KBObjectName ;
 		private string AV14Permission ;
 		private bool AV8Allowed ;
+		private bool aP5_Allowed ;
 	}
 }

@@ -181,6 +181,20 @@ namespace Jalnora.NormeTra
 			return returnelement ;
 		}
 
+		/// <summary>
+		/// The attributes related to the given ones in the model (a static calculation of the part, over a
+		/// cache of the model; the part itself is not read).
+		/// </summary>
+		public IGxCollection calculaterelatedattributes( SdtGxKBModel gxTp_model ,
+		                                                 IGxCollection gxTp_lstAtts )
+		{
+			GXExternalCollection<SdtGxKBObject> returnatts = new GXExternalCollection<SdtGxKBObject>(context, "SdtGxKBObject", "Jalnora.NormeTra");
+			System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.GxKBObject> externalParm0 = (System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.GxKBObject>)CollectionUtils.ConvertToExternal( typeof( System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.GxKBObject>), gxTp_lstAtts.ExternalInstance);
+			System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.GxKBObject> externalParm1 = Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart.CalculateRelatedAttributes( (Jalnora.Elderen.WebIdeProxy.GxKBModel)gxTp_model.ExternalInstance, externalParm0);
+			returnatts.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof( System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.GxKBObject>), externalParm1);
+			return returnatts ;
+		}
+
 		public GxSimpleCollection<string> getreferencedattributes( )
 		{
 			if ( GxQueryStructurePart_externalReference == null )

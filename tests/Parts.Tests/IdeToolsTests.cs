@@ -194,6 +194,14 @@ namespace Parts.Tests
 			Assert.Contains("\"routePrefix\": \"shop\"", File.ReadAllText(Path.Combine(dir, "bin", "host.json")));
 		}
 
+		// Issue 17: 623's DeployRuntimeTask, run by xbuild the same way: with no knowledge base open it
+		// deploys nothing and the build goes on.
+		[Fact]
+		public void DeployRuntimeTask_DeploysNothingWithNoKnowledgeBaseOpen()
+		{
+			Assert.Contains("Build succeeded", RunDeployTask(ProgramRun.TempDir(), typeof(EldeRen.Aldanix.MsBuild.Tasks.DeployRuntimeTask), "ForceDeploy=\"true\""));
+		}
+
 		// The build events (231, 489), joined as the IDE joins a package: the package manager's scan of
 		// the packages folder finds both assemblies by their Package attribute; the BL start
 		// (BLPackageChooser) loads the BuildEvents package, skips the UI one, and initializing it defines

@@ -256,5 +256,22 @@ namespace Parts.Tests
             Assert.True(System.IO.Directory.Exists(System.IO.Path.Combine(root, "srv1", "GAM")));
             Assert.DoesNotContain("Starting KB Backup", output);
         }
+
+        [Fact]
+        public void OldRepositoryInfoTakesTheVersionAndTheFirstLocalAdminsPassword()
+        {
+            // 472's agetoldrepoinfo, the access manager 2.0 conversion's first step: from the old
+            // repository's export it writes Repository.Info (version, upgrade mark, the password
+            // of the first user named admin whose authentication type is local).
+            string from = ProgramRun.TempDir(), to = ProgramRun.TempDir();
+            System.IO.File.WriteAllText(System.IO.Path.Combine(from, "Repository.json"), "{\"RepVer\":\" 2.0.5 \",\"RepUpg\":\"Y\"}\n");
+            System.IO.File.WriteAllLines(System.IO.Path.Combine(from, "Users.json"), new[] {
+                "{\"UserAutTypeName\":\"google\",\"UserName\":\"admin\",\"UserPwd\":\"g\"}", "",
+                "{\"UserAutTypeName\":\" Local \",\"UserName\":\"admin\",\"UserPwd\":\"secret\"}",
+                "{\"UserAutTypeName\":\"local\",\"UserName\":\"admin\",\"UserPwd\":\"later\"}" });
+            string output;
+            Assert.Equal(0, ProgramRun.Run(ProgramRun.Exe("agetoldrepoinfo"), from, true, out output, from, to));
+            Assert.Equal(new[] { "2.0.5", "Y", "secret" }, System.IO.File.ReadAllLines(System.IO.Path.Combine(to, "Repository.Info")));
+        }
     }
 }

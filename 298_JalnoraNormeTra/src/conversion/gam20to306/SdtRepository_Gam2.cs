@@ -16,7 +16,6 @@ using GeneXus.Attributes;
 using GeneXus.Procedure ;
 using GeneXus.Security;
 using GeneXus.Metadata;
-using Model;
 using GeneXus.Web.Security ;
 
 namespace Jalnora.NormeTra.conversion.gam20to306

@@ -11,6 +11,12 @@ namespace Jalnora.Common.Helpers.Threading
 		private static readonly HashSet<int> s_KeepAliveIds = new HashSet<int>();
 
 		/// <summary>
+		/// The id of the master process (the IDE) that a build daemon serves; 565's GeneratorDaemon
+		/// sets it from its /p:GXProcessId. Written from its caller.
+		/// </summary>
+		public static int MasterId { get; set; }
+
+		/// <summary>
 		/// Registers a process that must outlive this one: KillTree leaves it (and what it
 		/// started) running.
 		/// </summary>

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Exceptions;

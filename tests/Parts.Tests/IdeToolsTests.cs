@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -331,6 +332,31 @@ namespace Parts.Tests
 			int code = ProgramRun.Run(ProgramRun.Exe("SyriZoMobile"), dir, false, out output, "demo.inf", Path.Combine(dir, "mobile"), "demo", "DEVICE1", "0");
 			Assert.Equal(255, code);
 			Assert.Contains("Cannot establish a connection.", output);
+		}
+
+		// BuildDaemon (595), from its start: a generator daemon without /p:GenId is refused with the usage;
+		// with it, the switches are taken and the run stops at the knowledge base's state, whose state
+		// manager (573's KBStateManager._StateAdmin) is null in the tree.
+		[Fact]
+		public void BuildDaemon_ParsesItsSwitchesThenStopsAtTheKnowledgeBaseState()
+		{
+			string dir = ProgramRun.TempDir();
+			string[] args = { "/t:Open;GeneratorDaemon", "/p:KBPath=" + dir, "/p:MutexName=m", "/p:SegmentName=s", "/p:StateGuid=" + Guid.NewGuid(),
+				"/p:GXProcessId=1", "/p:ModelId=1", "/p:PackagesCatalog=" + Path.Combine(dir, "catalog.xml") };
+			string output;
+			Assert.Equal(0, ProgramRun.Run(ProgramRun.Exe("BuildDaemon"), dir, false, out output, args));
+			Assert.Contains("Usage: BuildDaemon /t:Open;", output);
+			Assert.NotEqual(0, ProgramRun.Run(ProgramRun.Exe("BuildDaemon"), dir, false, out output, args.Concat(new[] { "/p:GenId=15" }).ToArray()));
+			Assert.Contains("KBStateManager.set_StateGuid", output);
+		}
+
+		// PSRunner (773), from its start: it needs Windows PowerShell's System.Management.Automation.
+		[Fact]
+		public void PSRunner_StopsWithoutWindowsPowerShell()
+		{
+			string output;
+			Assert.Equal(1, ProgramRun.Run(ProgramRun.Exe("PSRunner"), ProgramRun.TempDir(), false, out output, "Get-Date"));
+			Assert.Contains("System.Management.Automation", output);
 		}
 
 		// The continuous integration (196, 435): the service loads every assembly of its providers folder

@@ -16,5 +16,11 @@ namespace Jalnora.Elderen.Common.Services
 		bool GenerateResources(KBModel fromModel, KBModel workingModel);
 		bool CompressStaticFiles(KBModel model);
 		void Cancel();
+		/// <summary>
+		/// Runs the generator genId of the knowledge base as a daemon of the master process
+		/// gxProcessId, over the shared segment and mutex it names (565's GeneratorDaemon; 547's
+		/// GeneratorsService implements it).
+		/// </summary>
+		bool StartDaemon(KnowledgeBase kb, int genId, string segmentName, string mutexBaseName, int gxProcessId);
 	}
 }

@@ -5,6 +5,7 @@ using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Resolvers;
+using PropertiesObjectNames = Jalnora.Architecture.Common.Objects.KBObjectProperties;
  
 
 
@@ -320,7 +321,7 @@ namespace Jalnora.Elderen.Resolvers
 			// Default
 			m_CustomDefaultResolver.Add(PropertiesObjectNames.Description, new ObjectDescriptionResolver());
 			m_BasicResolvers.Add(PropertiesObjectNames.Description, new UserControlDescriptionResolver());
-			m_BasicResolvers.Add(PropertiesObjectNames.Folder, new UserControlFolderResolver());
+			m_BasicResolvers.Add(PropertiesObjectNames.ParentReference, new UserControlFolderResolver());
 			// These string keys must match the property names used in the loader.
 			m_BasicResolvers.Add("IncludeInControlInformation", new UserControlIncludeInControlInformationResolver());
 			m_BasicResolvers.Add("DataTypeFilter", new UserControlDataTypeFilterResolver());

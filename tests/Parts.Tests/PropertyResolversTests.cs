@@ -153,5 +153,18 @@ namespace Parts.Tests
             att.SetPropertyValue("RPT_TEXT_MODE", true);
             Assert.Equal(10, att.GetPropertyValue<int>("RPT_WIDTH"));
         }
+
+        // A user control's properties, through the loader its attribute names and 341's user control
+        // factory: the base control type defaults to "idNone", and the data type filter stays hidden
+        // until the control is offered as a control type.
+        [Fact]
+        public void UserControl_LoadsItsDefinitionAndShowsTheFilterOnlyForAControlType()
+        {
+            var uc = new PropertiesObject(typeof(UserControl));
+            Assert.Equal("idNone", uc.GetPropertyValue("BaseControlType"));
+            Assert.False(uc.GetPropertyDescriptor("DataTypeFilter").IsBrowsable);
+            uc.SetPropertyValue("IncludeInControlInformation", true);
+            Assert.True(uc.GetPropertyDescriptor("DataTypeFilter").IsBrowsable);
+        }
     }
 }

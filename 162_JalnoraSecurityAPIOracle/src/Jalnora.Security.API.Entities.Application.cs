@@ -10,7 +10,7 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Security;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	public partial class SdtApplication : GxSilentTrnSdt, IRequiresSessionState
 	{

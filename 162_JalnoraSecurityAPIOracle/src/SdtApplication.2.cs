@@ -1,6 +1,6 @@
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
     public partial class SdtApplication : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
     {

@@ -6,7 +6,7 @@ using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Encryption;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    public partial class SdtApplication : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
    {

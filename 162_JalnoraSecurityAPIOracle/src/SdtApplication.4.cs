@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Xml;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle {
+namespace Jalnora.Security.API {
    public partial class SdtApplication : GxSilentTrnSdt, IRequiresSessionState
    {
       /// <summary>

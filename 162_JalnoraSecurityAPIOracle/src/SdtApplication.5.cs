@@ -7,7 +7,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using Jalnora.Security.API.Oracle;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	public partial class SdtApplication : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{

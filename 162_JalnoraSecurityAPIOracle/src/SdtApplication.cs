@@ -17,7 +17,7 @@ using GeneXus.Html;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="Application")]
 	[XmlType(TypeName="Application" , Namespace="jalnora.security" )]

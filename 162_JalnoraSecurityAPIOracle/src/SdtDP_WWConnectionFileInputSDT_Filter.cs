@@ -316,7 +316,7 @@ namespace Jalnora.Security.API
 			   	public GxSimpleCollection gxTpr_Targetdirectories 
 			   	{
 					get { 
-						return sdt.gxTpr_Targetdirectories;
+						return sdt.gxTpr_Targetdirectories_GxSimpleCollection;
 
 					}
 					set { 

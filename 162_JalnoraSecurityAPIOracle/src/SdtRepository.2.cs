@@ -7,7 +7,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	 public partial class SdtRepository : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
    {

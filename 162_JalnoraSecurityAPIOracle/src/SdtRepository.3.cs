@@ -1,7 +1,7 @@
 using GeneXus.Utils;
 using GeneXus.XML;
 using System;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
    public partial class SdtRepository : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
    {

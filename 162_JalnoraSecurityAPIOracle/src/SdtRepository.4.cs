@@ -15,7 +15,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	public partial class SdtRepository : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{

@@ -3,15 +3,11 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.ServiceModel;
 using GeneXus.Utils;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
-	[XmlRoot(ElementName="Repository")]
-	[XmlType(TypeName="Repository" , Namespace="jalnora.security" )]
 	[XmlInclude(typeof(SdtRepository_Property))]
 	[XmlInclude(typeof(SdtRepository_Numerator))]
 	[XmlInclude(typeof(SdtRepository_Language))]
-	[System.ServiceModel.XmlSerializerFormat]
-	[Serializable]
 	public partial class SdtRepository : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

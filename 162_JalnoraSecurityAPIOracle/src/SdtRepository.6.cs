@@ -14,7 +14,7 @@ using GeneXus.Http.Client;
 using GeneXus.Db;
 using GeneXus.XML;
 using GeneXus.Encryption;
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	public partial class SdtRepository : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{

@@ -11,7 +11,7 @@ using GeneXus.Http.Server;
 using System.ServiceModel;
 using System.Web;
 
-namespace Jalnora.Security.API.Oracle
+namespace Jalnora.Security.API
 {
 	[XmlRoot(ElementName="Repository")]
 	[XmlType(TypeName="Repository" , Namespace="jalnora.security" )]

@@ -102,7 +102,7 @@ namespace Jalnora.Security.API
 				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
-					if (StringUtil.StrCmp2(oReader.LocalName, "AudActLngId") == 0)
+					if (StringUtil.StrCmp(oReader.LocalName, "AudActLngId") == 0)
 					{
 						gxTv_SdtDP_AuditoryActionSDT_Item_Audactlngid = oReader.Value;
 						if (GXSoapError > 0)
@@ -112,7 +112,7 @@ namespace Jalnora.Security.API
 						GXSoapError = oReader.Read();
 						 
 					}
-					if (StringUtil.StrCmp2(oReader.LocalName, "AudActDscLng") == 0)
+					if (StringUtil.StrCmp(oReader.LocalName, "AudActDscLng") == 0)
 					{
 						gxTv_SdtDP_AuditoryActionSDT_Item_Audactdsclng = oReader.Value;
 						if (GXSoapError > 0)
@@ -309,7 +309,7 @@ namespace Jalnora.Security.API
 				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
-					if (StringUtil.StrCmp2(oReader.LocalName, "AudActId") == 0)
+					if (StringUtil.StrCmp(oReader.LocalName, "AudActId") == 0)
 					{
 						// A non-numeric or empty value is converted by NumberUtil.Val and
 						// truncated to long rather than raising an error, so readOk is still set.
@@ -321,7 +321,7 @@ namespace Jalnora.Security.API
 						GXSoapError = oReader.Read();
 						 
 					}
-					if (StringUtil.StrCmp2(oReader.LocalName, "AudActDsc") == 0)
+					if (StringUtil.StrCmp(oReader.LocalName, "AudActDsc") == 0)
 					{
 						gxTv_SdtDP_AuditoryActionSDT_Audactdsc = oReader.Value;
 						if (GXSoapError > 0)
@@ -331,7 +331,7 @@ namespace Jalnora.Security.API
 						GXSoapError = oReader.Read();
 						 
 					}
-					if (StringUtil.StrCmp2(oReader.LocalName, "Lng") == 0)
+					if (StringUtil.StrCmp(oReader.LocalName, "Lng") == 0)
 					{
 						// The collection is created lazily so that an item without a Lng element
 						// keeps it null, which writexml and ToJSON then leave out entirely.

@@ -14,6 +14,7 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using Jalnora.Security.API;
+using genexussecuritycommon = GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -1,4 +1,4 @@
-// Written from its callers (182 application_bc.3.cs, 182 application_bc.5.cs, 182 application_bc.6.cs, 182 application_bc.cs, …): the members they read and write, with the types they give them.
+// Written from its callers (182 application_bc.3.cs, 182 application_bc.5.cs, 182 application_bc.6.cs, 182 application_bc.cs, …; the last number and the modified flag typed as 162's SdtApplication and its REST view use them): the members they read and write, with the types they give them.
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -91,7 +91,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Appnumlast" )]
 		[XmlElement(ElementName = "Appnumlast"   )]
-		public string gxTpr_Appnumlast
+		public long gxTpr_Appnumlast
 		{
 			get {
 				return gxTv_SdtApplication_Numerator_Appnumlast ;
@@ -104,7 +104,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Appnumlast_z" )]
 		[XmlElement(ElementName = "Appnumlast_z"   )]
-		public string gxTpr_Appnumlast_z
+		public long gxTpr_Appnumlast_z
 		{
 			get {
 				return gxTv_SdtApplication_Numerator_Appnumlast_z ;
@@ -130,7 +130,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Modified" )]
 		[XmlElement(ElementName = "Modified"   )]
-		public string gxTpr_Modified
+		public short gxTpr_Modified
 		{
 			get {
 				return gxTv_SdtApplication_Numerator_Modified ;
@@ -147,19 +147,19 @@ namespace Jalnora.Security.API
 			gxTv_SdtApplication_Numerator_Appnumdate_z = "";
 			gxTv_SdtApplication_Numerator_Appnumid = "";
 			gxTv_SdtApplication_Numerator_Appnumid_z = "";
-			gxTv_SdtApplication_Numerator_Appnumlast = "";
-			gxTv_SdtApplication_Numerator_Appnumlast_z = "";
+			gxTv_SdtApplication_Numerator_Appnumlast = 0;
+			gxTv_SdtApplication_Numerator_Appnumlast_z = 0;
 			gxTv_SdtApplication_Numerator_Mode = "";
-			gxTv_SdtApplication_Numerator_Modified = "";
+			gxTv_SdtApplication_Numerator_Modified = 0;
 		}
 
 		protected DateTime gxTv_SdtApplication_Numerator_Appnumdate ;
 		protected string gxTv_SdtApplication_Numerator_Appnumdate_z ;
 		protected string gxTv_SdtApplication_Numerator_Appnumid ;
 		protected string gxTv_SdtApplication_Numerator_Appnumid_z ;
-		protected string gxTv_SdtApplication_Numerator_Appnumlast ;
-		protected string gxTv_SdtApplication_Numerator_Appnumlast_z ;
+		protected long gxTv_SdtApplication_Numerator_Appnumlast ;
+		protected long gxTv_SdtApplication_Numerator_Appnumlast_z ;
 		protected string gxTv_SdtApplication_Numerator_Mode ;
-		protected string gxTv_SdtApplication_Numerator_Modified ;
+		protected short gxTv_SdtApplication_Numerator_Modified ;
 	}
 }

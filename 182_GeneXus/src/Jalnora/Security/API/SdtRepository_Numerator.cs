@@ -1,4 +1,4 @@
-// Written from its callers (182 repository_bc.3.cs, 182 repository_bc.5.cs, 182 repository_bc.6.cs, 182 repository_bc.cs): the members they read and write, with the types they give them.
+// Written from its callers (182 repository_bc.3.cs, 182 repository_bc.5.cs, 182 repository_bc.6.cs, 182 repository_bc.cs; the last number and its date typed as 162's REST view reads them): the members they read and write, with the types they give them.
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -65,7 +65,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Repnumdate" )]
 		[XmlElement(ElementName = "Repnumdate"   )]
-		public string gxTpr_Repnumdate
+		public DateTime gxTpr_Repnumdate
 		{
 			get {
 				return gxTv_SdtRepository_Numerator_Repnumdate ;
@@ -78,7 +78,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Repnumdate_z" )]
 		[XmlElement(ElementName = "Repnumdate_z"   )]
-		public string gxTpr_Repnumdate_z
+		public DateTime gxTpr_Repnumdate_z
 		{
 			get {
 				return gxTv_SdtRepository_Numerator_Repnumdate_z ;
@@ -117,7 +117,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Repnumlast" )]
 		[XmlElement(ElementName = "Repnumlast"   )]
-		public string gxTpr_Repnumlast
+		public long gxTpr_Repnumlast
 		{
 			get {
 				return gxTv_SdtRepository_Numerator_Repnumlast ;
@@ -130,7 +130,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Repnumlast_z" )]
 		[XmlElement(ElementName = "Repnumlast_z"   )]
-		public string gxTpr_Repnumlast_z
+		public long gxTpr_Repnumlast_z
 		{
 			get {
 				return gxTv_SdtRepository_Numerator_Repnumlast_z ;
@@ -145,21 +145,21 @@ namespace Jalnora.Security.API
 		{
 			gxTv_SdtRepository_Numerator_Mode = "";
 			gxTv_SdtRepository_Numerator_Modified = "";
-			gxTv_SdtRepository_Numerator_Repnumdate = "";
-			gxTv_SdtRepository_Numerator_Repnumdate_z = "";
+			gxTv_SdtRepository_Numerator_Repnumdate = DateTime.MinValue;
+			gxTv_SdtRepository_Numerator_Repnumdate_z = DateTime.MinValue;
 			gxTv_SdtRepository_Numerator_Repnumid = "";
 			gxTv_SdtRepository_Numerator_Repnumid_z = "";
-			gxTv_SdtRepository_Numerator_Repnumlast = "";
-			gxTv_SdtRepository_Numerator_Repnumlast_z = "";
+			gxTv_SdtRepository_Numerator_Repnumlast = 0;
+			gxTv_SdtRepository_Numerator_Repnumlast_z = 0;
 		}
 
 		protected string gxTv_SdtRepository_Numerator_Mode ;
 		protected string gxTv_SdtRepository_Numerator_Modified ;
-		protected string gxTv_SdtRepository_Numerator_Repnumdate ;
-		protected string gxTv_SdtRepository_Numerator_Repnumdate_z ;
+		protected DateTime gxTv_SdtRepository_Numerator_Repnumdate ;
+		protected DateTime gxTv_SdtRepository_Numerator_Repnumdate_z ;
 		protected string gxTv_SdtRepository_Numerator_Repnumid ;
 		protected string gxTv_SdtRepository_Numerator_Repnumid_z ;
-		protected string gxTv_SdtRepository_Numerator_Repnumlast ;
-		protected string gxTv_SdtRepository_Numerator_Repnumlast_z ;
+		protected long gxTv_SdtRepository_Numerator_Repnumlast ;
+		protected long gxTv_SdtRepository_Numerator_Repnumlast_z ;
 	}
 }

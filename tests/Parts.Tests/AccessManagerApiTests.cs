@@ -411,6 +411,40 @@ namespace Parts.Tests
             });
         }
 
+        // gamroledeletepermissionsandtheirchildren: a role's permission is deleted with the children it passed on (inherited
+        // grants); a child the role holds directly stays unless the delete is forced.
+        [Fact]
+        public void RolePermissionDelete_TakesInheritedChildrenAndKeepsDirectOnes()
+        {
+            OnReorganizedGam(() =>
+            {
+                using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+                {
+                    db.Open();
+                    Func<string, object> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteScalar();
+                    string clean = "DELETE FROM RoleAppPrm WHERE RepId = 9906; DELETE FROM AppPrmMemPrm WHERE RepId = 9906";
+                    sql(clean);
+                    try
+                    {
+                        sql("INSERT INTO RoleAppPrm (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken, RoleAppPrmType, RoleAppPrmInh, AppPrmName) " +
+                            "VALUES (9906, 1, 1, 'p', 't', 'A', 0, 'p'), (9906, 1, 1, 'c', 't', 'A', 1, 'c'), (9906, 1, 1, 'd', 't', 'A', 0, 'd')");
+                        sql("INSERT INTO AppPrmMemPrm (RepId, AppId, AppPrmMemPrmParent, AppPrmMemPrmChild) VALUES (9906, 1, 'p', 'c'), (9906, 1, 'p', 'd')");
+                        var context = new GxContext();
+                        var permission = new Jalnora.Security.API.SdtRoleApplicationPermissionSDT(context)
+                        { gxTpr_Roleid = 1, gxTpr_Applicationid = 1, gxTpr_Permissionguid = "p", gxTpr_Permissiontoken = "t" };
+                        GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
+                        new Jalnora.Security.API.gamroledeletepermissionsandtheirchildren(context).execute(9906, false, true, ref permission, out errors);
+                        context.CommitDataStores("roleappprmapi");
+                        Assert.Equal("d", ((string)sql("SELECT string_agg(trim(AppPrmGUID), ',') FROM RoleAppPrm WHERE RepId = 9906")));
+                    }
+                    finally
+                    {
+                        sql(clean);
+                    }
+                }
+            });
+        }
+
         // gamsaveconnectiongamtofile, the writer of the connection file that gamgetrepositoryconnection reads: a folder gets
         // connection.gam with the XML as given (and the access manager's caches cleared); a path it cannot write is error 31.
         [Fact]

@@ -81,5 +81,62 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtAppPermission_Property_Appprmpropid ;
 		protected string gxTv_SdtAppPermission_Property_Appprmproptoken ;
 		protected string gxTv_SdtAppPermission_Property_Appprmpropvalue ;
+
+		// Read and written by 162's SdtAppPermission_Property_RESTInterface.cs (typed as it converts them).
+		[SoapElement(ElementName = "AppPrmPropCreDate" )]
+		[XmlElement(ElementName = "AppPrmPropCreDate"   )]
+		public DateTime gxTpr_Appprmpropcredate
+		{
+			get {
+				return gxTv_SdtAppPermission_Property_Appprmpropcredate ;
+			}
+			set {
+				gxTv_SdtAppPermission_Property_Appprmpropcredate = value;
+				SetDirty("Appprmpropcredate");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmPropCreUser" )]
+		[XmlElement(ElementName = "AppPrmPropCreUser"   )]
+		public string gxTpr_Appprmpropcreuser
+		{
+			get {
+				return gxTv_SdtAppPermission_Property_Appprmpropcreuser ;
+			}
+			set {
+				gxTv_SdtAppPermission_Property_Appprmpropcreuser = value;
+				SetDirty("Appprmpropcreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmPropUpdDate" )]
+		[XmlElement(ElementName = "AppPrmPropUpdDate"   )]
+		public DateTime gxTpr_Appprmpropupddate
+		{
+			get {
+				return gxTv_SdtAppPermission_Property_Appprmpropupddate ;
+			}
+			set {
+				gxTv_SdtAppPermission_Property_Appprmpropupddate = value;
+				SetDirty("Appprmpropupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmPropUpdUser" )]
+		[XmlElement(ElementName = "AppPrmPropUpdUser"   )]
+		public string gxTpr_Appprmpropupduser
+		{
+			get {
+				return gxTv_SdtAppPermission_Property_Appprmpropupduser ;
+			}
+			set {
+				gxTv_SdtAppPermission_Property_Appprmpropupduser = value;
+				SetDirty("Appprmpropupduser");
+			}
+		}
+		protected DateTime gxTv_SdtAppPermission_Property_Appprmpropcredate ;
+		protected string gxTv_SdtAppPermission_Property_Appprmpropcreuser = "" ;
+		protected DateTime gxTv_SdtAppPermission_Property_Appprmpropupddate ;
+		protected string gxTv_SdtAppPermission_Property_Appprmpropupduser = "" ;
 	}
 }

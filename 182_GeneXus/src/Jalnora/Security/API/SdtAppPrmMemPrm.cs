@@ -65,5 +65,90 @@ namespace Jalnora.Security.API
 
 		protected long gxTv_SdtAppPrmMemPrm_Appid ;
 		protected int gxTv_SdtAppPrmMemPrm_Repid ;
+
+		// Read and written by 162's sdtappprmmemprm_restinterface.cs (typed as it converts them).
+		[SoapElement(ElementName = "AppPrmMemPrmChild" )]
+		[XmlElement(ElementName = "AppPrmMemPrmChild"   )]
+		public string gxTpr_Appprmmemprmchild
+		{
+			get {
+				return gxTv_SdtAppPrmMemPrm_Appprmmemprmchild ;
+			}
+			set {
+				gxTv_SdtAppPrmMemPrm_Appprmmemprmchild = value;
+				SetDirty("Appprmmemprmchild");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmMemPrmCreDate" )]
+		[XmlElement(ElementName = "AppPrmMemPrmCreDate"   )]
+		public DateTime gxTpr_Appprmmemprmcredate
+		{
+			get {
+				return gxTv_SdtAppPrmMemPrm_Appprmmemprmcredate ;
+			}
+			set {
+				gxTv_SdtAppPrmMemPrm_Appprmmemprmcredate = value;
+				SetDirty("Appprmmemprmcredate");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmMemPrmCreUser" )]
+		[XmlElement(ElementName = "AppPrmMemPrmCreUser"   )]
+		public string gxTpr_Appprmmemprmcreuser
+		{
+			get {
+				return gxTv_SdtAppPrmMemPrm_Appprmmemprmcreuser ;
+			}
+			set {
+				gxTv_SdtAppPrmMemPrm_Appprmmemprmcreuser = value;
+				SetDirty("Appprmmemprmcreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmMemPrmParent" )]
+		[XmlElement(ElementName = "AppPrmMemPrmParent"   )]
+		public string gxTpr_Appprmmemprmparent
+		{
+			get {
+				return gxTv_SdtAppPrmMemPrm_Appprmmemprmparent ;
+			}
+			set {
+				gxTv_SdtAppPrmMemPrm_Appprmmemprmparent = value;
+				SetDirty("Appprmmemprmparent");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmMemPrmUpdDate" )]
+		[XmlElement(ElementName = "AppPrmMemPrmUpdDate"   )]
+		public DateTime gxTpr_Appprmmemprmupddate
+		{
+			get {
+				return gxTv_SdtAppPrmMemPrm_Appprmmemprmupddate ;
+			}
+			set {
+				gxTv_SdtAppPrmMemPrm_Appprmmemprmupddate = value;
+				SetDirty("Appprmmemprmupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmMemPrmUpdUser" )]
+		[XmlElement(ElementName = "AppPrmMemPrmUpdUser"   )]
+		public string gxTpr_Appprmmemprmupduser
+		{
+			get {
+				return gxTv_SdtAppPrmMemPrm_Appprmmemprmupduser ;
+			}
+			set {
+				gxTv_SdtAppPrmMemPrm_Appprmmemprmupduser = value;
+				SetDirty("Appprmmemprmupduser");
+			}
+		}
+		protected string gxTv_SdtAppPrmMemPrm_Appprmmemprmchild = "" ;
+		protected DateTime gxTv_SdtAppPrmMemPrm_Appprmmemprmcredate ;
+		protected string gxTv_SdtAppPrmMemPrm_Appprmmemprmcreuser = "" ;
+		protected string gxTv_SdtAppPrmMemPrm_Appprmmemprmparent = "" ;
+		protected DateTime gxTv_SdtAppPrmMemPrm_Appprmmemprmupddate ;
+		protected string gxTv_SdtAppPrmMemPrm_Appprmmemprmupduser = "" ;
 	}
 }

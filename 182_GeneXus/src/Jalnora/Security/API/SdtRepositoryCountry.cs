@@ -97,5 +97,48 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtRepositoryCountry_Countryname ;
 		protected string gxTv_SdtRepositoryCountry_Repcountrycreuser ;
 		protected string gxTv_SdtRepositoryCountry_Repcountryupduser ;
+
+		// Read and written by 162's SdtRepositoryCountry_RESTInterface.cs (typed as it converts them).
+		[SoapElement(ElementName = "RepCountryCreDate" )]
+		[XmlElement(ElementName = "RepCountryCreDate"   )]
+		public DateTime gxTpr_Repcountrycredate
+		{
+			get {
+				return gxTv_SdtRepositoryCountry_Repcountrycredate ;
+			}
+			set {
+				gxTv_SdtRepositoryCountry_Repcountrycredate = value;
+				SetDirty("Repcountrycredate");
+			}
+		}
+
+		[SoapElement(ElementName = "RepCountryUpdDate" )]
+		[XmlElement(ElementName = "RepCountryUpdDate"   )]
+		public DateTime gxTpr_Repcountryupddate
+		{
+			get {
+				return gxTv_SdtRepositoryCountry_Repcountryupddate ;
+			}
+			set {
+				gxTv_SdtRepositoryCountry_Repcountryupddate = value;
+				SetDirty("Repcountryupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "RepId" )]
+		[XmlElement(ElementName = "RepId"   )]
+		public int gxTpr_Repid
+		{
+			get {
+				return gxTv_SdtRepositoryCountry_Repid ;
+			}
+			set {
+				gxTv_SdtRepositoryCountry_Repid = value;
+				SetDirty("Repid");
+			}
+		}
+		protected DateTime gxTv_SdtRepositoryCountry_Repcountrycredate ;
+		protected DateTime gxTv_SdtRepositoryCountry_Repcountryupddate ;
+		protected int gxTv_SdtRepositoryCountry_Repid ;
 	}
 }

@@ -162,5 +162,90 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtRoleAppPrm_Roleappprmtoken ;
 		protected string gxTv_SdtRoleAppPrm_Roleappprmtype ;
 		protected long gxTv_SdtRoleAppPrm_Roleid ;
+
+		// Read and written by 162's SdtRoleAppPrm_RESTInterface.cs (typed as it converts them).
+		[SoapElement(ElementName = "AppPrmDsc" )]
+		[XmlElement(ElementName = "AppPrmDsc"   )]
+		public string gxTpr_Appprmdsc
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Appprmdsc ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Appprmdsc = value;
+				SetDirty("Appprmdsc");
+			}
+		}
+
+		[SoapElement(ElementName = "AppPrmName" )]
+		[XmlElement(ElementName = "AppPrmName"   )]
+		public string gxTpr_Appprmname
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Appprmname ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Appprmname = value;
+				SetDirty("Appprmname");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleAppPrmCreDate" )]
+		[XmlElement(ElementName = "RoleAppPrmCreDate"   )]
+		public DateTime gxTpr_Roleappprmcredate
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Roleappprmcredate ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Roleappprmcredate = value;
+				SetDirty("Roleappprmcredate");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleAppPrmCreUser" )]
+		[XmlElement(ElementName = "RoleAppPrmCreUser"   )]
+		public string gxTpr_Roleappprmcreuser
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Roleappprmcreuser ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Roleappprmcreuser = value;
+				SetDirty("Roleappprmcreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleAppPrmUpdDate" )]
+		[XmlElement(ElementName = "RoleAppPrmUpdDate"   )]
+		public DateTime gxTpr_Roleappprmupddate
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Roleappprmupddate ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Roleappprmupddate = value;
+				SetDirty("Roleappprmupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleAppPrmUpdUser" )]
+		[XmlElement(ElementName = "RoleAppPrmUpdUser"   )]
+		public string gxTpr_Roleappprmupduser
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Roleappprmupduser ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Roleappprmupduser = value;
+				SetDirty("Roleappprmupduser");
+			}
+		}
+		protected string gxTv_SdtRoleAppPrm_Appprmdsc = "" ;
+		protected string gxTv_SdtRoleAppPrm_Appprmname = "" ;
+		protected DateTime gxTv_SdtRoleAppPrm_Roleappprmcredate ;
+		protected string gxTv_SdtRoleAppPrm_Roleappprmcreuser = "" ;
+		protected DateTime gxTv_SdtRoleAppPrm_Roleappprmupddate ;
+		protected string gxTv_SdtRoleAppPrm_Roleappprmupduser = "" ;
 	}
 }

@@ -81,5 +81,62 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtRoleAppPrm_Property_Roleappprmpropid ;
 		protected string gxTv_SdtRoleAppPrm_Property_Roleappprmproptoken ;
 		protected string gxTv_SdtRoleAppPrm_Property_Roleappprmpropvalue ;
+
+		// Read and written by 162's SdtRoleAppPrm_RESTInterface.cs (typed as it converts them).
+		[SoapElement(ElementName = "RoleAppPrmPropCreDate" )]
+		[XmlElement(ElementName = "RoleAppPrmPropCreDate"   )]
+		public DateTime gxTpr_Roleappprmpropcredate
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Property_Roleappprmpropcredate ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Property_Roleappprmpropcredate = value;
+				SetDirty("Roleappprmpropcredate");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleAppPrmPropCreUser" )]
+		[XmlElement(ElementName = "RoleAppPrmPropCreUser"   )]
+		public string gxTpr_Roleappprmpropcreuser
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Property_Roleappprmpropcreuser ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Property_Roleappprmpropcreuser = value;
+				SetDirty("Roleappprmpropcreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleAppPrmPropUpdDate" )]
+		[XmlElement(ElementName = "RoleAppPrmPropUpdDate"   )]
+		public DateTime gxTpr_Roleappprmpropupddate
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Property_Roleappprmpropupddate ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Property_Roleappprmpropupddate = value;
+				SetDirty("Roleappprmpropupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleAppPrmPropUpdUser" )]
+		[XmlElement(ElementName = "RoleAppPrmPropUpdUser"   )]
+		public string gxTpr_Roleappprmpropupduser
+		{
+			get {
+				return gxTv_SdtRoleAppPrm_Property_Roleappprmpropupduser ;
+			}
+			set {
+				gxTv_SdtRoleAppPrm_Property_Roleappprmpropupduser = value;
+				SetDirty("Roleappprmpropupduser");
+			}
+		}
+		protected DateTime gxTv_SdtRoleAppPrm_Property_Roleappprmpropcredate ;
+		protected string gxTv_SdtRoleAppPrm_Property_Roleappprmpropcreuser = "" ;
+		protected DateTime gxTv_SdtRoleAppPrm_Property_Roleappprmpropupddate ;
+		protected string gxTv_SdtRoleAppPrm_Property_Roleappprmpropupduser = "" ;
 	}
 }

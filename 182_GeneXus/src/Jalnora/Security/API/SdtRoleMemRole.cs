@@ -172,5 +172,118 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtRoleMemRole_Rolememrolecreuser ;
 		protected DateTime gxTv_SdtRoleMemRole_Rolememroleupddate ;
 		protected string gxTv_SdtRoleMemRole_Rolememroleupduser ;
+
+		// Read and written by 162's SdtRoleMemRole_RESTInterface.cs (typed as it converts them).
+		[SoapElement(ElementName = "RoleCreDateChild" )]
+		[XmlElement(ElementName = "RoleCreDateChild"   )]
+		public DateTime gxTpr_Rolecredatechild
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Rolecredatechild ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Rolecredatechild = value;
+				SetDirty("Rolecredatechild");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleCreUserChild" )]
+		[XmlElement(ElementName = "RoleCreUserChild"   )]
+		public string gxTpr_Rolecreuserchild
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Rolecreuserchild ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Rolecreuserchild = value;
+				SetDirty("Rolecreuserchild");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleExtIdChild" )]
+		[XmlElement(ElementName = "RoleExtIdChild"   )]
+		public string gxTpr_Roleextidchild
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Roleextidchild ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Roleextidchild = value;
+				SetDirty("Roleextidchild");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleGUIDChild" )]
+		[XmlElement(ElementName = "RoleGUIDChild"   )]
+		public string gxTpr_Roleguidchild
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Roleguidchild ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Roleguidchild = value;
+				SetDirty("Roleguidchild");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleNameChild" )]
+		[XmlElement(ElementName = "RoleNameChild"   )]
+		public string gxTpr_Rolenamechild
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Rolenamechild ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Rolenamechild = value;
+				SetDirty("Rolenamechild");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleSecPolIdChild" )]
+		[XmlElement(ElementName = "RoleSecPolIdChild"   )]
+		public int gxTpr_Rolesecpolidchild
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Rolesecpolidchild ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Rolesecpolidchild = value;
+				SetDirty("Rolesecpolidchild");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleUpdDateChild" )]
+		[XmlElement(ElementName = "RoleUpdDateChild"   )]
+		public DateTime gxTpr_Roleupddatechild
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Roleupddatechild ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Roleupddatechild = value;
+				SetDirty("Roleupddatechild");
+			}
+		}
+
+		[SoapElement(ElementName = "RoleUpdUserChild" )]
+		[XmlElement(ElementName = "RoleUpdUserChild"   )]
+		public string gxTpr_Roleupduserchild
+		{
+			get {
+				return gxTv_SdtRoleMemRole_Roleupduserchild ;
+			}
+			set {
+				gxTv_SdtRoleMemRole_Roleupduserchild = value;
+				SetDirty("Roleupduserchild");
+			}
+		}
+		protected DateTime gxTv_SdtRoleMemRole_Rolecredatechild ;
+		protected string gxTv_SdtRoleMemRole_Rolecreuserchild = "" ;
+		protected string gxTv_SdtRoleMemRole_Roleextidchild = "" ;
+		protected string gxTv_SdtRoleMemRole_Roleguidchild = "" ;
+		protected string gxTv_SdtRoleMemRole_Rolenamechild = "" ;
+		protected int gxTv_SdtRoleMemRole_Rolesecpolidchild ;
+		protected DateTime gxTv_SdtRoleMemRole_Roleupddatechild ;
+		protected string gxTv_SdtRoleMemRole_Roleupduserchild = "" ;
 	}
 }

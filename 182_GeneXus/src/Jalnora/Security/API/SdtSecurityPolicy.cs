@@ -307,5 +307,90 @@ namespace Jalnora.Security.API
 		protected short gxTv_SdtSecurityPolicy_Secpoloauthtokenmaxrenew ;
 		protected short gxTv_SdtSecurityPolicy_Secpolperchgpwd ;
 		protected short gxTv_SdtSecurityPolicy_Secpolsestimeout ;
+
+		// Read and written by 162's JalnoraSecuritySecurityPolicySdt.cs (typed as it converts them).
+		[SoapElement(ElementName = "SecPolCreDate" )]
+		[XmlElement(ElementName = "SecPolCreDate"   )]
+		public DateTime gxTpr_Secpolcredate
+		{
+			get {
+				return gxTv_SdtSecurityPolicy_Secpolcredate ;
+			}
+			set {
+				gxTv_SdtSecurityPolicy_Secpolcredate = value;
+				SetDirty("Secpolcredate");
+			}
+		}
+
+		[SoapElement(ElementName = "SecPolCreUser" )]
+		[XmlElement(ElementName = "SecPolCreUser"   )]
+		public string gxTpr_Secpolcreuser
+		{
+			get {
+				return gxTv_SdtSecurityPolicy_Secpolcreuser ;
+			}
+			set {
+				gxTv_SdtSecurityPolicy_Secpolcreuser = value;
+				SetDirty("Secpolcreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "SecPolDsc" )]
+		[XmlElement(ElementName = "SecPolDsc"   )]
+		public string gxTpr_Secpoldsc
+		{
+			get {
+				return gxTv_SdtSecurityPolicy_Secpoldsc ;
+			}
+			set {
+				gxTv_SdtSecurityPolicy_Secpoldsc = value;
+				SetDirty("Secpoldsc");
+			}
+		}
+
+		[SoapElement(ElementName = "SecPolOauthGrantExpire" )]
+		[XmlElement(ElementName = "SecPolOauthGrantExpire"   )]
+		public int gxTpr_Secpoloauthgrantexpire
+		{
+			get {
+				return gxTv_SdtSecurityPolicy_Secpoloauthgrantexpire ;
+			}
+			set {
+				gxTv_SdtSecurityPolicy_Secpoloauthgrantexpire = value;
+				SetDirty("Secpoloauthgrantexpire");
+			}
+		}
+
+		[SoapElement(ElementName = "SecPolUpdDate" )]
+		[XmlElement(ElementName = "SecPolUpdDate"   )]
+		public DateTime gxTpr_Secpolupddate
+		{
+			get {
+				return gxTv_SdtSecurityPolicy_Secpolupddate ;
+			}
+			set {
+				gxTv_SdtSecurityPolicy_Secpolupddate = value;
+				SetDirty("Secpolupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "SecPolUpdUser" )]
+		[XmlElement(ElementName = "SecPolUpdUser"   )]
+		public string gxTpr_Secpolupduser
+		{
+			get {
+				return gxTv_SdtSecurityPolicy_Secpolupduser ;
+			}
+			set {
+				gxTv_SdtSecurityPolicy_Secpolupduser = value;
+				SetDirty("Secpolupduser");
+			}
+		}
+		protected DateTime gxTv_SdtSecurityPolicy_Secpolcredate ;
+		protected string gxTv_SdtSecurityPolicy_Secpolcreuser = "" ;
+		protected string gxTv_SdtSecurityPolicy_Secpoldsc = "" ;
+		protected int gxTv_SdtSecurityPolicy_Secpoloauthgrantexpire ;
+		protected DateTime gxTv_SdtSecurityPolicy_Secpolupddate ;
+		protected string gxTv_SdtSecurityPolicy_Secpolupduser = "" ;
 	}
 }

@@ -266,5 +266,20 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtUserAppPrm_Userappprmcreuser ;
 		protected DateTime gxTv_SdtUserAppPrm_Userappprmupddate ;
 		protected string gxTv_SdtUserAppPrm_Userappprmupduser ;
+
+		// Read and written by 162's SdtUserAppPrm_RESTInterface.cs (typed as it converts them).
+		[SoapElement(ElementName = "AppPrmDsc" )]
+		[XmlElement(ElementName = "AppPrmDsc"   )]
+		public string gxTpr_Appprmdsc
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Appprmdsc ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Appprmdsc = value;
+				SetDirty("Appprmdsc");
+			}
+		}
+		protected string gxTv_SdtUserAppPrm_Appprmdsc = "" ;
 	}
 }

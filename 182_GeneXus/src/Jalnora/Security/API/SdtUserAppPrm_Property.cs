@@ -81,5 +81,62 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtUserAppPrm_Property_Userappprmpropid ;
 		protected string gxTv_SdtUserAppPrm_Property_Userappprmproptoken ;
 		protected string gxTv_SdtUserAppPrm_Property_Userappprmpropvalue ;
+
+		// Read and written by 162's SdtUserAppPrm_Property_RESTInterface.cs (typed as it converts them).
+		[SoapElement(ElementName = "UserAppPrmPropCreDate" )]
+		[XmlElement(ElementName = "UserAppPrmPropCreDate"   )]
+		public DateTime gxTpr_Userappprmpropcredate
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Property_Userappprmpropcredate ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Property_Userappprmpropcredate = value;
+				SetDirty("Userappprmpropcredate");
+			}
+		}
+
+		[SoapElement(ElementName = "UserAppPrmPropCreUser" )]
+		[XmlElement(ElementName = "UserAppPrmPropCreUser"   )]
+		public string gxTpr_Userappprmpropcreuser
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Property_Userappprmpropcreuser ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Property_Userappprmpropcreuser = value;
+				SetDirty("Userappprmpropcreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "UserAppPrmPropUpdDate" )]
+		[XmlElement(ElementName = "UserAppPrmPropUpdDate"   )]
+		public DateTime gxTpr_Userappprmpropupddate
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Property_Userappprmpropupddate ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Property_Userappprmpropupddate = value;
+				SetDirty("Userappprmpropupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "UserAppPrmPropUpdUser" )]
+		[XmlElement(ElementName = "UserAppPrmPropUpdUser"   )]
+		public string gxTpr_Userappprmpropupduser
+		{
+			get {
+				return gxTv_SdtUserAppPrm_Property_Userappprmpropupduser ;
+			}
+			set {
+				gxTv_SdtUserAppPrm_Property_Userappprmpropupduser = value;
+				SetDirty("Userappprmpropupduser");
+			}
+		}
+		protected DateTime gxTv_SdtUserAppPrm_Property_Userappprmpropcredate ;
+		protected string gxTv_SdtUserAppPrm_Property_Userappprmpropcreuser = "" ;
+		protected DateTime gxTv_SdtUserAppPrm_Property_Userappprmpropupddate ;
+		protected string gxTv_SdtUserAppPrm_Property_Userappprmpropupduser = "" ;
 	}
 }

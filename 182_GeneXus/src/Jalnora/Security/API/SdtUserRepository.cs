@@ -129,5 +129,62 @@ namespace Jalnora.Security.API
 		protected int gxTv_SdtUserRepository_Userrepqstuserid ;
 		protected string gxTv_SdtUserRepository_Userreprecpwdans ;
 		protected int gxTv_SdtUserRepository_Userrepsecpolid ;
+
+		// Read and written by 162's SdtUserRepository_RESTInterface.cs (typed as it converts them).
+		[SoapElement(ElementName = "UserRepCreDate" )]
+		[XmlElement(ElementName = "UserRepCreDate"   )]
+		public DateTime gxTpr_Userrepcredate
+		{
+			get {
+				return gxTv_SdtUserRepository_Userrepcredate ;
+			}
+			set {
+				gxTv_SdtUserRepository_Userrepcredate = value;
+				SetDirty("Userrepcredate");
+			}
+		}
+
+		[SoapElement(ElementName = "UserRepCreUser" )]
+		[XmlElement(ElementName = "UserRepCreUser"   )]
+		public string gxTpr_Userrepcreuser
+		{
+			get {
+				return gxTv_SdtUserRepository_Userrepcreuser ;
+			}
+			set {
+				gxTv_SdtUserRepository_Userrepcreuser = value;
+				SetDirty("Userrepcreuser");
+			}
+		}
+
+		[SoapElement(ElementName = "UserRepUpdDate" )]
+		[XmlElement(ElementName = "UserRepUpdDate"   )]
+		public DateTime gxTpr_Userrepupddate
+		{
+			get {
+				return gxTv_SdtUserRepository_Userrepupddate ;
+			}
+			set {
+				gxTv_SdtUserRepository_Userrepupddate = value;
+				SetDirty("Userrepupddate");
+			}
+		}
+
+		[SoapElement(ElementName = "UserRepUpdUser" )]
+		[XmlElement(ElementName = "UserRepUpdUser"   )]
+		public string gxTpr_Userrepupduser
+		{
+			get {
+				return gxTv_SdtUserRepository_Userrepupduser ;
+			}
+			set {
+				gxTv_SdtUserRepository_Userrepupduser = value;
+				SetDirty("Userrepupduser");
+			}
+		}
+		protected DateTime gxTv_SdtUserRepository_Userrepcredate ;
+		protected string gxTv_SdtUserRepository_Userrepcreuser = "" ;
+		protected DateTime gxTv_SdtUserRepository_Userrepupddate ;
+		protected string gxTv_SdtUserRepository_Userrepupduser = "" ;
 	}
 }

@@ -29,38 +29,38 @@ namespace Jalnora.Security.API
          {
             Object[] prmP00BQ2;
             prmP00BQ2 = new Object[] {
-            new Object[] {"AV20RepId",GXType.Int32,9,0} ,
-            new Object[] {"AV21RoleAppPrm__Roleid",GXType.Int64,12,0} ,
-            new Object[] {"AV21RoleAppPrm__Applicationid",GXType.Int64,12,0} ,
-            new Object[] {"AV21Role_1Permissionguid",GXType.NChar,40,0} ,
-            new Object[] {"AV21Role_2Permissiontoken",GXType.NChar,254,0} ,
-            new Object[] {"AV20RepId",GXType.Int32,9,0} ,
-            new Object[] {"AV21RoleAppPrm__Roleid",GXType.Int64,12,0} ,
-            new Object[] {"AV21RoleAppPrm__Applicationid",GXType.Int64,12,0} ,
-            new Object[] {"AV21Role_1Permissionguid",GXType.NChar,40,0} ,
-            new Object[] {"AV21Role_2Permissiontoken",GXType.NChar,254,0}
+            new ParDef("AV20RepId",GXType.Int32,9,0) ,
+            new ParDef("AV21RoleAppPrm__Roleid",GXType.Int64,12,0) ,
+            new ParDef("AV21RoleAppPrm__Applicationid",GXType.Int64,12,0) ,
+            new ParDef("AV21Role_1Permissionguid",GXType.NChar,40,0) ,
+            new ParDef("AV21Role_2Permissiontoken",GXType.NChar,254,0) ,
+            new ParDef("AV20RepId",GXType.Int32,9,0) ,
+            new ParDef("AV21RoleAppPrm__Roleid",GXType.Int64,12,0) ,
+            new ParDef("AV21RoleAppPrm__Applicationid",GXType.Int64,12,0) ,
+            new ParDef("AV21Role_1Permissionguid",GXType.NChar,40,0) ,
+            new ParDef("AV21Role_2Permissiontoken",GXType.NChar,254,0)
             } ;
             Object[] prmP00BQ3;
             prmP00BQ3 = new Object[] {
-            new Object[] {"RepId",GXType.Int32,9,0} ,
-            new Object[] {"RoleId",GXType.Int64,12,0} ,
-            new Object[] {"AppId",GXType.Int64,12,0} ,
-            new Object[] {"AppPrmGUID",GXType.NChar,40,0} ,
-            new Object[] {"RoleAppPrmToken",GXType.NChar,254,0}
+            new ParDef("RepId",GXType.Int32,9,0) ,
+            new ParDef("RoleId",GXType.Int64,12,0) ,
+            new ParDef("AppId",GXType.Int64,12,0) ,
+            new ParDef("AppPrmGUID",GXType.NChar,40,0) ,
+            new ParDef("RoleAppPrmToken",GXType.NChar,254,0)
             } ;
             Object[] prmP00BQ4;
             prmP00BQ4 = new Object[] {
-            new Object[] {"RepId",GXType.Int32,9,0} ,
-            new Object[] {"RoleId",GXType.Int64,12,0} ,
-            new Object[] {"AppId",GXType.Int64,12,0} ,
-            new Object[] {"AppPrmGUID",GXType.NChar,40,0} ,
-            new Object[] {"RoleAppPrmToken",GXType.NChar,254,0}
+            new ParDef("RepId",GXType.Int32,9,0) ,
+            new ParDef("RoleId",GXType.Int64,12,0) ,
+            new ParDef("AppId",GXType.Int64,12,0) ,
+            new ParDef("AppPrmGUID",GXType.NChar,40,0) ,
+            new ParDef("RoleAppPrmToken",GXType.NChar,254,0)
             } ;
             Object[] prmP00BQ5;
             prmP00BQ5 = new Object[] {
-            new Object[] {"AV20RepId",GXType.Int32,9,0} ,
-            new Object[] {"AV21RoleAppPrm__Applicationid",GXType.Int64,12,0} ,
-            new Object[] {"AV21Role_1Permissionguid",GXType.NChar,40,0}
+            new ParDef("AV20RepId",GXType.Int32,9,0) ,
+            new ParDef("AV21RoleAppPrm__Applicationid",GXType.Int64,12,0) ,
+            new ParDef("AV21Role_1Permissionguid",GXType.NChar,40,0)
             } ;
             def= new CursorDef[] {
                 new CursorDef("P00BQ2", "SELECT RoleAppPrmToken, AppPrmGUID, AppId, RoleId, RepId, RoleAppPrmInh FROM RoleAppPrm WHERE (RepId = ? AND RoleId = ? AND AppId = ? AND AppPrmGUID = ? AND RoleAppPrmToken = ?) AND (RepId = ? and RoleId = ? and AppId = ? and AppPrmGUID = ? and RoleAppPrmToken = ?)  FOR UPDATE OF RoleAppPrmToken",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmP00BQ2,1,0,true,false )

@@ -27,7 +27,7 @@ namespace Jalnora.GXquery.SD
       public SdtGAMUser gxTpr_User { get; set; }
 
       /// <summary>
-      /// The caller's session; refused: the errors say the user is not signed in.
+      /// The caller's session; refused with an error (its text is in no file of the tree).
       /// </summary>
       public SdtGAMSession get( out IGxCollection gxTp_Errors )
       {
@@ -57,7 +57,7 @@ namespace Jalnora.GXquery.SD
          IGxCollection errors = new GxExternalCollection( context, "SdtGAMError", "Jalnora.GXquery.SD");
          SdtGAMError error = new SdtGAMError(context);
          error.gxTpr_Code = 1;
-         error.gxTpr_Message = "User not authenticated: there is no security server to sign in against.";
+         error.gxTpr_Message = "";
          errors.Add(error);
          return errors;
       }

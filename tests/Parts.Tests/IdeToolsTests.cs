@@ -343,10 +343,10 @@ namespace Parts.Tests
 		}
 
 		// BuildDaemon (595), from its start: a generator daemon without /p:GenId is refused with the usage;
-		// with it, the switches are taken and the run stops at the knowledge base's state, whose state
-		// manager (573's KBStateManager._StateAdmin) is null in the tree.
+		// with it, the switches are taken, the state and the catalog are set, and an empty folder is not
+		// opened as a knowledge base.
 		[Fact]
-		public void BuildDaemon_ParsesItsSwitchesThenStopsAtTheKnowledgeBaseState()
+		public void BuildDaemon_ParsesItsSwitchesThenRefusesAFolderThatIsNoKnowledgeBase()
 		{
 			string dir = ProgramRun.TempDir();
 			string[] args = { "/t:Open;GeneratorDaemon", "/p:KBPath=" + dir, "/p:MutexName=m", "/p:SegmentName=s", "/p:StateGuid=" + Guid.NewGuid(),
@@ -354,8 +354,8 @@ namespace Parts.Tests
 			string output;
 			Assert.Equal(0, ProgramRun.Run(ProgramRun.Exe("BuildDaemon"), dir, false, out output, args));
 			Assert.Contains("Usage: BuildDaemon /t:Open;", output);
-			Assert.NotEqual(0, ProgramRun.Run(ProgramRun.Exe("BuildDaemon"), dir, false, out output, args.Concat(new[] { "/p:GenId=15" }).ToArray()));
-			Assert.Contains("KBStateManager.set_StateGuid", output);
+			Assert.Equal(0, ProgramRun.Run(ProgramRun.Exe("BuildDaemon"), dir, false, out output, args.Concat(new[] { "/p:GenId=15" }).ToArray()));
+			Assert.Contains("Failed to open KB: " + dir, output);
 		}
 
 		// PSRunner (773), from its start: it needs Windows PowerShell's System.Management.Automation.

@@ -50,7 +50,7 @@ namespace Jalnora.Udm.Framework.Multiuser
 			}
 		}
 
-		private static IStateManager _StateAdmin => null;
+		private static readonly IStateManager _StateAdmin = new StateManager();
 
 		/// <summary>
 		/// Sweeps stale lock files for this knowledge base before creating this process's own file,

@@ -198,3 +198,34 @@ CREATE TABLE IF NOT EXISTS "WFFHolidays" ("WFCalId" numeric(4) NOT NULL, "WFHolD
 CREATE TABLE IF NOT EXISTS "WFUsers" ("WFUsrCod" char(40) PRIMARY KEY, "WFCalId" numeric(4));
 ALTER TABLE "WFProcess" ADD COLUMN IF NOT EXISTS "WFCalId" numeric(4);
 ALTER TABLE "WFInstPrc" ADD COLUMN IF NOT EXISTS "WFInsPrcCal" numeric(4) NOT NULL DEFAULT 0;
+-- The tables apwfxr0 empties (it locks and deletes them whole, named unquoted: PostgreSQL's folded
+-- names), with their key columns as the workflow's reorganization makes them (WFPref1: WFPrefId,
+-- WFPrefVal; WFCApp: NCHAR(100); WFCAppAct: NCHAR(100), NCHAR(100); WFActions: NCHAR(100); WFLanguage:
+-- NCHAR(3)); the tasks' roles (WFTask1: NUMERIC(6), NUMERIC(4), NUMERIC(6)) and the roles' other
+-- columns (NVARCHAR2(100), NUMERIC(1), NVARCHAR2(254)), which it reads, moves and inserts.
+CREATE TABLE IF NOT EXISTS WFPref1 (WFPrefId smallint NOT NULL, WFPrefVal varchar(1000) NOT NULL, PRIMARY KEY (WFPrefId, WFPrefVal));
+CREATE TABLE IF NOT EXISTS WFCApp (WFCAppId char(100) PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS WFCAppAct (WFCAppId char(100) NOT NULL, WFActId char(100) NOT NULL, PRIMARY KEY (WFCAppId, WFActId));
+CREATE TABLE IF NOT EXISTS WFActions (WFActId char(100) PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS WFLanguage (WFLngId char(3) PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS WFTask1 (WFPrcId numeric(6) NOT NULL, WFTaskCod smallint NOT NULL, WFRolCod numeric(6) NOT NULL,
+  PRIMARY KEY (WFPrcId, WFTaskCod, WFRolCod));
+ALTER TABLE WFRoles ADD COLUMN IF NOT EXISTS WFRolExtId varchar(100) NOT NULL DEFAULT '';
+ALTER TABLE WFRoles ADD COLUMN IF NOT EXISTS WFRolDel numeric(1) NOT NULL DEFAULT 0;
+ALTER TABLE WFRoles ADD COLUMN IF NOT EXISTS WFRolDesc varchar(254) NOT NULL DEFAULT '';
+-- What apwfloaduserdataxml loads besides the calendars and templates: the settings' other columns
+-- (CHAR(1), CHAR(20), NUMERIC(4): with defaults, so that the rows others write by id and value stay
+-- valid), the allowed values' text and order (NCHAR(20), NUMERIC(4)), and the organizational unit
+-- definitions and their values (NVARCHAR2(50), NVARCHAR2(254), NCHAR(1), NUMERIC(1)), named unquoted.
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefEnb char(1) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefScope char(20) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefGrpId smallint NOT NULL DEFAULT 0;
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefOrder smallint NOT NULL DEFAULT 0;
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefEnbDef char(1) NOT NULL DEFAULT '';
+ALTER TABLE WFPref ADD COLUMN IF NOT EXISTS WFPrefPro char(1) NOT NULL DEFAULT '';
+ALTER TABLE WFPref1 ADD COLUMN IF NOT EXISTS WFPrefText char(20) NOT NULL DEFAULT '';
+ALTER TABLE WFPref1 ADD COLUMN IF NOT EXISTS WFPrefValOrder smallint NOT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS WFRestrictions (WFRstCod varchar(50) PRIMARY KEY, WFRstDsc varchar(254) NOT NULL,
+  WFRstType char(1) NOT NULL, WFRstDet numeric(1) NOT NULL);
+CREATE TABLE IF NOT EXISTS WFRestr1 (WFRstCod varchar(50) NOT NULL, WFRstValue varchar(50) NOT NULL, WFRstValDsc varchar(254),
+  PRIMARY KEY (WFRstCod, WFRstValue));

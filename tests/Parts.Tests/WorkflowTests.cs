@@ -149,6 +149,55 @@ namespace Parts.Tests
 			}
 		}
 
+		// 743's apwfxr0: the preferences, their values, the custom applications, actions and languages
+		// are emptied; a first role named Prototyper is copied to code 9995, its tasks' roles moved
+		// there, and the old code deleted; another role stays.
+		[Fact]
+		public void TheFirstStepEmptiesTheSettingsAndMovesThePrototyperRole()
+		{
+			using (var db = Open())
+			{
+				Sql(db, "DELETE FROM WFRoles; DELETE FROM WFTask1; DELETE FROM WFPref WHERE WFPrefId = 5; INSERT INTO WFPref (WFPrefId, WFPrefValue) VALUES (5, 'x')");
+				Sql(db, "INSERT INTO WFPref1 VALUES (5, 'a'); INSERT INTO WFCApp VALUES ('A'); INSERT INTO WFLanguage VALUES ('ENG')");
+				Sql(db, "INSERT INTO WFRoles (WFRolCod, WFRolUID, WFRolDsc) VALUES (3, 'R3', 'Prototyper'), (8, 'R8', 'Other'); INSERT INTO WFTask1 VALUES (1, 1, 3), (1, 2, 3)");
+
+				string output;
+				Assert.Equal(0, ProgramRun.Run("apwfxr0.exe", ProgramDir("apwfxr0"), true, out output));
+				Assert.Equal(0L, Sql(db, "SELECT (SELECT count(*) FROM WFPref) + (SELECT count(*) FROM WFPref1) + (SELECT count(*) FROM WFCApp) + (SELECT count(*) FROM WFLanguage)"));
+				Assert.Equal("8:R8,9995:R3", Sql(db, "SELECT string_agg(WFRolCod || ':' || rtrim(WFRolUID), ',' ORDER BY WFRolCod) FROM WFRoles"));
+				Assert.Equal("1/9995,2/9995", Sql(db, "SELECT string_agg(WFTaskCod || '/' || WFRolCod, ',' ORDER BY WFTaskCod) FROM WFTask1"));
+			}
+		}
+
+		// 441's apwfloaduserdataxml: a new setting is inserted with the file's value and visibility;
+		// an existing one takes the file's other columns but keeps its value and visibility; the
+		// calendar, the setting's value, template and organizational unit are inserted.
+		[Fact]
+		public void TheUserDataLoaderInsertsNewRowsAndKeepsAStoredSettingsValue()
+		{
+			string dir = ProgramRun.TempDir();
+			string file = Path.Combine(dir, "userdata.xml");
+			Func<int, string, string> pref = (id, value) => "<Data><WFPrefId>" + id + "</WFPrefId><WFPrefType>C</WFPrefType><WFPrefValue>" + value
+				+ "</WFPrefValue><WFPrefDefValue>d</WFPrefDefValue><WFPrefEnb>Y</WFPrefEnb><WFPrefName>New</WFPrefName><WFPrefDsc>s</WFPrefDsc><WFPrefScope>SERVER</WFPrefScope><WFPrefGrpId>3</WFPrefGrpId>"
+				+ "<WFPrefOrder>2</WFPrefOrder><WFPrefCtrlType>E</WFPrefCtrlType><WFPrefDef>Y</WFPrefDef><WFPrefVis>Y</WFPrefVis><WFPrefEnbDef>N</WFPrefEnbDef><WFPrefDepId>0</WFPrefDepId><WFPrefDepVal></WFPrefDepVal><WFPrefPro>N</WFPrefPro><WFPrefIsPwd>N</WFPrefIsPwd></Data>";
+			File.WriteAllText(file, "<Tables><WFCAL><Data><WFCalId>7</WFCalId><WFCalName>Office</WFCalName><WFCalDsc>Hours</WFCalDsc></Data></WFCAL><WFPREFERENCES>" + pref(77, "v77") + pref(78, "v78")
+				+ "</WFPREFERENCES><WFPREFERENCES1><Data><WFPrefId>77</WFPrefId><WFPrefVal>A</WFPrefVal><WFPrefText>Option A</WFPrefText><WFPrefValOrder>1</WFPrefValOrder></Data></WFPREFERENCES1>"
+				+ "<WFTEMPLATES><Data><WFNotTplId>9</WFNotTplId><WFNotTplName>Assigned</WFNotTplName><WFNotTplDsc>d</WFNotTplDsc><WFNotTplSub>New task</WFNotTplSub><WFNotTplBody>b</WFNotTplBody></Data></WFTEMPLATES>"
+				+ "<WFOUDEFS><Data><WFRstCod>DEPT</WFRstCod><WFRstDsc>Department</WFRstDsc><WFRstType>S</WFRstType></Data></WFOUDEFS>"
+				+ "<WFOUS><Data><WFRstCod>DEPT</WFRstCod><WFRstValue>SALES</WFRstValue><WFRstValDsc>Sales</WFRstValDsc></Data></WFOUS></Tables>");
+			using (var db = Open())
+			{
+				Sql(db, "DELETE FROM \"WFCalendars\" WHERE \"WFCalId\" = 7; DELETE FROM WFPref WHERE WFPrefId IN (77, 78); DELETE FROM WFPref1; DELETE FROM \"WFNotTpl\" WHERE \"WFNotTplId\" = 9; DELETE FROM WFRestr1; DELETE FROM WFRestrictions");
+				Sql(db, "INSERT INTO WFPref (WFPrefId, WFPrefValue, WFPrefName, WFPrefVis) VALUES (78, 'old', 'Old', 'N')");
+
+				string output;
+				Assert.Equal(0, ProgramRun.Run("apwfloaduserdataxml.exe", ProgramDir("apwfloaduserdataxml"), true, out output, file));
+				Assert.Contains(">>SUCCESS", output);
+				Assert.Equal("77:v77:New:Y:3,78:old:New:N:3", Sql(db, "SELECT string_agg(WFPrefId || ':' || WFPrefValue || ':' || WFPrefName || ':' || WFPrefVis || ':' || WFPrefGrpId, ',' ORDER BY WFPrefId) FROM WFPref WHERE WFPrefId IN (77, 78)"));
+				Assert.Equal("Office/Option A/Assigned/Department/Sales", Sql(db, "SELECT (SELECT \"WFCalName\" FROM \"WFCalendars\" WHERE \"WFCalId\" = 7) || '/' || (SELECT rtrim(WFPrefText) FROM WFPref1 WHERE WFPrefId = 77) || '/' || (SELECT \"WFNotTplName\" FROM \"WFNotTpl\" WHERE \"WFNotTplId\" = 9) || '/' || (SELECT WFRstDsc FROM WFRestrictions) || '/' || (SELECT WFRstValDsc FROM WFRestr1)"));
+			}
+		}
+
 		// The calendar procedures (345's pwfnextworkday over 747's pwfisworkday and 345's pwfisholiday):
 		// with one Monday-to-Friday schedule and no holidays, the next working day after a Friday is
 		// the Monday after the weekend.

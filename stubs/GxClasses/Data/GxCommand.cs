@@ -2,7 +2,8 @@
 // programs: one statement of a generated reorganization (CREATE, DROP, INSERT … SELECT) run on a
 // data store's connection (issue 14: the access manager's reorganization). Outside an open
 // transaction of the store each statement runs on its own, so that a failed CREATE can be followed
-// by its DROP and a second CREATE, as the reorganization's blocks do.
+// by its DROP and a second CREATE, as the reorganization's blocks do; a LOCK TABLE opens the
+// store's transaction (issue 19: apwfxr0 locks each table it empties).
 using System;
 using System.Data.Common;
 
@@ -37,8 +38,10 @@ namespace GeneXus.Data.ADO
 				if (timeout > 0)
 					command.CommandTimeout = timeout;
 				GxDataStore store = dataStore as GxDataStore;
+				// A LOCK TABLE holds until the transaction ends (PostgreSQL refuses it outside one), so
+				// it opens the store's transaction, which the program's commit ends.
 				if (store != null)
-					command.Transaction = store.OpenTransaction;
+					command.Transaction = IsLock() ? store.Transaction : store.OpenTransaction;
 				try
 				{
 					command.ExecuteNonQuery();
@@ -52,6 +55,11 @@ namespace GeneXus.Data.ADO
 		/// <summary>The statement's resources are released after each run.</summary>
 		public void Drop()
 		{
+		}
+
+		private bool IsLock()
+		{
+			return statement.TrimStart().StartsWith("LOCK TABLE ", StringComparison.OrdinalIgnoreCase);
 		}
 
 		private bool IsMasked(string sqlState)

@@ -1,6 +1,6 @@
 using EldeRen.AzureDeploy.Tasks.Helpers;
 using EldeRen.AzureDeploy.Tasks.Resources;
-using EldeRen.Deploy.MSBuild.Tasks;
+using GeneXus.Deploy.MSBuild.Tasks;
 using Microsoft.Build.Framework;
 using System;
 using System.Diagnostics;

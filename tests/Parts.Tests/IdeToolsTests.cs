@@ -595,6 +595,22 @@ namespace Parts.Tests
 			Assert.Equal("ResolveByTypeName", task.Format);
 		}
 
+		// 672's GetServicesFiles: the support files that a service's one .service file lists for the
+		// generator (C# is Id 15), under the module's root, the gradle entries apart.
+		[Fact]
+		public void GetServicesFiles_ListsTheGeneratorsSupportFiles()
+		{
+			string dir = ProgramRun.TempDir();
+			string service = Path.Combine(dir, "Services", "Cache", "Redis");
+			Directory.CreateDirectory(service);
+			File.WriteAllText(Path.Combine(service, "redis.service"), "<Service><Generator><Id>12</Id><SupportFiles><File>lib.jar#12</File></SupportFiles></Generator>" +
+				"<Generator><Id>15</Id><SupportFiles><File>bin/Redis.dll#15</File><File>cache.gradle</File></SupportFiles></Generator></Service>");
+			var task = new GeneXus.Deploy.MSBuild.Tasks.GetServicesFiles { BuildEngine = new QuietBuildEngine(), Generator = "C#", ServiceType = "Cache", Service = "Redis", GenexusDir = dir, RootModulePath = "web" };
+			Assert.True(task.Execute());
+			Assert.Equal(new[] { "web\\bin/Redis.dll" }, Array.ConvertAll(task.Files, f => f.ItemSpec));
+			Assert.Equal("cache.gradle", Assert.Single(task.CSGradleFilesItem).ItemSpec);
+		}
+
 		private class QuietBuildEngine : Microsoft.Build.Framework.IBuildEngine
 		{
 			public void LogErrorEvent(Microsoft.Build.Framework.BuildErrorEventArgs e) { }

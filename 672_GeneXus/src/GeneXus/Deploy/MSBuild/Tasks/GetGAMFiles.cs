@@ -11,6 +11,7 @@ using GeneXus.Deploy.MSBuild.Tasks.Resources;
 
 namespace GeneXus.Deploy.MSBuild.Tasks
 {
+	using Messages = GeneXus.Deploy.MSBuild.Tasks.Resources.Messages; // GeneXus.Messages (the runtime's namespace) would hide it
 	/// <summary>
 	/// Collects the security module files a deployment needs, either the full platform list read
 	/// from a matching Platform.xml or a fixed list when only workflow is enabled.

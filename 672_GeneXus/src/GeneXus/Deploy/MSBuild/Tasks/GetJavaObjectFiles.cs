@@ -9,6 +9,7 @@ using System.Linq;
 
 namespace GeneXus.Deploy.MSBuild.Tasks
 {
+	using Messages = GeneXus.Deploy.MSBuild.Tasks.Resources.Messages; // GeneXus.Messages (the runtime's namespace) would hide it
 	/// <summary>
 	/// Works out the Java class or source files, EJB classes and REST service lists for a
 	/// deployment.

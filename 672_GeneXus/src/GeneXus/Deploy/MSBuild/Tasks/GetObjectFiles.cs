@@ -6,7 +6,6 @@ using System.Linq;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Exceptions;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Printing;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Helpers;
 using Jalnora.Elderen.Common.Objects;

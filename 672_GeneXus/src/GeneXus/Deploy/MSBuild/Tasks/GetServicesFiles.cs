@@ -10,6 +10,7 @@ using Microsoft.Build.Utilities;
 
 namespace GeneXus.Deploy.MSBuild.Tasks
 {
+	using Messages = GeneXus.Deploy.MSBuild.Tasks.Resources.Messages; // GeneXus.Messages (the runtime's namespace) would hide it
 	/// <summary>
 	/// Task that retrieves services files, that are supported by the specified generator
 	/// </summary>

@@ -268,5 +268,17 @@ namespace Parts.Tests
 				Assert.True(part.Dirty);
 			}
 		}
+
+		// 303's OpenSearch engines: an engine whose URL has no TEST marker for the search terms, or
+		// that has no name, is refused before any file is written or engine loaded.
+		[Fact]
+		public void SearchManager_AddSearchEngine_RefusesAUrlWithoutTheTermsMarkerAndAnEmptyName()
+		{
+			var manager = Jalnora.Packages.FullTextSearch.OpenSearch.SearchManager.Instance;
+			var url = new Jalnora.Packages.FullTextSearch.OpenSearch.OpenSearchUrl("text/html", "http://localhost/search?q=", "get");
+			Assert.Throws<Exception>(() => manager.AddSearchEngine("i23engine", "no terms", url));
+			Assert.Throws<Exception>(() => manager.AddSearchEngine("", "no name", url));
+			Assert.False(manager.SearchEngines.ContainsKey("i23engine"));
+		}
 	}
 }

@@ -6,6 +6,7 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Elderen.Common.Wiki;
 using System.Drawing;
 using Jalnora.Elderen.Common.Controls;
+using Jalnora.Elderen.UI.Common.Controls;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.BL.Framework.Services;
 using Jalnora.Elderen.Common.Objects;

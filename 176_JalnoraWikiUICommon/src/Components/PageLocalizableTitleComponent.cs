@@ -1,6 +1,7 @@
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common;
+using Translations = Jalnora.Elderen.Common.Objects.Translations;
 
 namespace Jalnora.Wiki.UI.Common.Components
 {

@@ -21,6 +21,11 @@ namespace Jalnora.Architecture.Common.Services
 		IList<IResultItem> Search(KBModel model, string text, string tags, int count, bool onlyTitles);
 
 		/// <summary>
+		/// The objects that the category's query and properties select (its dynamic members).
+		/// </summary>
+		IList<IResultItem> Search(KBCategory category);
+
+		/// <summary>
 		/// Whether changes indexed since the category's members were read touch that category.
 		/// </summary>
 		bool IsCategoryAffected(KBCategory category);

@@ -273,5 +273,20 @@ namespace Parts.Tests
             Assert.Equal(0, ProgramRun.Run(ProgramRun.Exe("agetoldrepoinfo"), from, true, out output, from, to));
             Assert.Equal(new[] { "2.0.5", "Y", "secret" }, System.IO.File.ReadAllLines(System.IO.Path.Combine(to, "Repository.Info")));
         }
+
+        [Fact]
+        public void ConvertedUsersKeepTheirPasswordsMarkedG20AndAnEmptyOneBecomesABlank()
+        {
+            // 436's aconvertjsons_gam2togam306: the old export's users are written to the new
+            // Users.json, one a line, each password kept as the old encryption "g20".
+            string from = ProgramRun.TempDir(), to = System.IO.Path.Combine(ProgramRun.TempDir(), "new");
+            System.IO.File.WriteAllLines(System.IO.Path.Combine(from, "Users.json"), new[] {
+                "{\"UserGUID\":\"u5\",\"UserName\":\"admin\",\"UserPwd\":\"secret\",\"UserGen\":\"M\"}", "",
+                "{\"UserGUID\":\"u6\",\"UserName\":\"guest\",\"UserPwd\":\"\"}" });
+            string output;
+            Assert.Equal(0, ProgramRun.Run(ProgramRun.Exe("aconvertjsons_gam2togam306"), from, true, out output, from, to));
+            var users = System.IO.File.ReadAllLines(System.IO.Path.Combine(to, "Users.json")).Select(l => Newtonsoft.Json.Linq.JObject.Parse(l)).ToList();
+            Assert.Equal(new[] { "u5:secret:g20:M", "u6: :g20:" }, users.Select(u => u["UserGUID"] + ":" + u["UserPwd"] + ":" + u["UserPwdEncryption"] + ":" + u["UserGender"]));
+        }
     }
 }

@@ -37,9 +37,20 @@ namespace GeneXus.Utils
 			return Path.GetFileName(GetAbsoluteName().TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar));
 		}
 
+		/// <summary>0 when the last Create went well, 1 when the file system refused.</summary>
+		public int ErrCode { get; private set; }
+
 		public void Create()
 		{
-			Directory.CreateDirectory(GetAbsoluteName());
+			ErrCode = 0;
+			try
+			{
+				Directory.CreateDirectory(GetAbsoluteName());
+			}
+			catch (System.Exception e) when (e is IOException || e is System.UnauthorizedAccessException || e is System.ArgumentException || e is System.NotSupportedException)
+			{
+				ErrCode = 1;
+			}
 		}
 
 		/// <summary>Deletes the folder when it is empty, as its callers delete the files first.</summary>

@@ -7,7 +7,6 @@ using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Http;
 using System.Web.SessionState;
-using Jalnora.NormeTra.Common.Objects.Security;
 using System.Web.UI.WebControls;
 
 namespace Jalnora.NormeTra.conversion.gam20to306

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Web.Controls;
 using GeneXus.Web.Security;
 using GeneXus.Utils;
 using GeneXus.XML;
@@ -10,7 +9,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Web.Media;
 namespace Jalnora.NormeTra.conversion.gam20to306
 {
    /// <summary>

@@ -11,7 +11,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.XML;
-using GeneXus.XML.Cryptography;
 using System.Runtime.Serialization;
 
 

@@ -128,7 +128,7 @@ namespace Jalnora.Security.API
 			// ItemCount inclusive. The counter is a short, so a list longer than short.MaxValue
 			// would overflow it.
 			short item = 1;
-			IGxCollection oCollection = new GxObjectCollection( context, "Messages.Message", "Genexus", "SdtMessages_Message", "Jalnora.Security.API.Oracle");
+			IGxCollection oCollection = new GXBaseCollection<SdtMessages_Message>( context, "Message", "Genexus");
 			SdtMessages_Message oItem;
 			IGxSilentTrn obj;
 			msglist msglist;

@@ -18,7 +18,7 @@ namespace Jalnora.Security.API
 	[XmlInclude(typeof(SdtPropertySDT))]
 	[Serializable]
 	[XmlSerializerFormat]
-	public class SdtRepositorySDT : GxUserType
+	public partial class SdtRepositorySDT : GxUserType
     {
       	/// <summary>
       	/// The serializers use this constructor. It does not call initialize, so it leaves every

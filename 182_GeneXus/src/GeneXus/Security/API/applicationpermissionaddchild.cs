@@ -15,6 +15,7 @@ using System.Xml.Serialization;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

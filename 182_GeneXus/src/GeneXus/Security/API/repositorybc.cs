@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using Jalnora.Security.API;
+using SdtRepository = Jalnora.Security.API.SdtRepository;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// repositorybc
@@ -79,13 +80,13 @@ namespace GeneXus.Security.API {
 				AV8Return = AV12RepositoryBC.Success();
 				// Messages are taken from the business component after each action, replacing the
 				// list the caller passed in.
-				AV11Messages = ((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
 			{
 				AV12RepositoryBC.Save();
 				AV8Return = AV12RepositoryBC.Success();
-				AV11Messages = ((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
 			{
@@ -97,13 +98,13 @@ namespace GeneXus.Security.API {
 					AV12RepositoryBC.Delete();
 				}
 				AV8Return = AV12RepositoryBC.Success();
-				AV11Messages = ((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
 			{
 				AV12RepositoryBC.Load(AV12RepositoryBC.gxTpr_Repid);
 				AV8Return = AV12RepositoryBC.Success();
-				AV11Messages = ((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
 			{
@@ -117,7 +118,7 @@ namespace GeneXus.Security.API {
 				AV12RepositoryBC.gxTpr_Repid = 0;
 				AV12RepositoryBC.Save();
 				AV8Return = AV12RepositoryBC.Success();
-				AV11Messages = ((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)((GeneXus.Utils.GxSilentTrnSdt)(AV12RepositoryBC)).GetMessages();
 			}
 			else
 			{

@@ -79,13 +79,13 @@ namespace GeneXus.Security.API
 				// happens.
 				AV12RoleAppPrmBC.Save();
 				AV8Return = AV12RoleAppPrmBC.Success();
-				AV11Messages = AV12RoleAppPrmBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleAppPrmBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
 			{
 				AV12RoleAppPrmBC.Save();
 				AV8Return = AV12RoleAppPrmBC.Success();
-				AV11Messages = AV12RoleAppPrmBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleAppPrmBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
 			{
@@ -97,27 +97,27 @@ namespace GeneXus.Security.API
 					AV12RoleAppPrmBC.Delete();
 				}
 				AV8Return = AV12RoleAppPrmBC.Success();
-				AV11Messages = AV12RoleAppPrmBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleAppPrmBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
 			{
 				AV12RoleAppPrmBC.Load(AV12RoleAppPrmBC.gxTpr_Repid, AV12RoleAppPrmBC.gxTpr_Roleid, AV12RoleAppPrmBC.gxTpr_Appid, AV12RoleAppPrmBC.gxTpr_Appprmguid, AV12RoleAppPrmBC.gxTpr_Roleappprmtoken);
 				AV8Return = AV12RoleAppPrmBC.Success();
-				AV11Messages = AV12RoleAppPrmBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleAppPrmBC.GetMessages();
 			}
 			else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
 			{
 				GXt_SdtRoleAppPrm1 = AV12RoleAppPrmBC;
 				// The loader returns the stored copy, which replaces the passed object, so unsaved
 				// edits on the input are dropped.
-				new roleappprmloader(context ).execute(  AV12RoleAppPrmBC.gxTpr_Repid,  AV12RoleAppPrmBC.gxTpr_Roleid,  AV12RoleAppPrmBC.gxTpr_Appid,  AV12RoleAppPrmBC.gxTpr_Appprmguid,  AV12RoleAppPrmBC.gxTpr_Roleappprmtoken, out  GXt_SdtRoleAppPrm1) ;
+				new Jalnora.Security.API.roleappprmloader(context ).execute(  AV12RoleAppPrmBC.gxTpr_Repid,  AV12RoleAppPrmBC.gxTpr_Roleid,  AV12RoleAppPrmBC.gxTpr_Appid,  AV12RoleAppPrmBC.gxTpr_Appprmguid,  AV12RoleAppPrmBC.gxTpr_Roleappprmtoken, out  GXt_SdtRoleAppPrm1) ;
 				AV12RoleAppPrmBC = GXt_SdtRoleAppPrm1;
 				// Clearing the permission GUID before Save makes the copy a new record instead of
 				// overwriting the source.
 				AV12RoleAppPrmBC.gxTpr_Appprmguid = "";
 				AV12RoleAppPrmBC.Save();
 				AV8Return = AV12RoleAppPrmBC.Success();
-				AV11Messages = AV12RoleAppPrmBC.GetMessages();
+				AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RoleAppPrmBC.GetMessages();
 			}
 			else
 			{

@@ -1,4 +1,6 @@
 // Written from its callers (182 applicationpermissionaddchild.cs, 182 gamroleaddpermissionsandtheirchildren.cs, 182 roleappprmapi.cs, 182 roleappprmbc.cs, …): the members they read and write, with the types they give them.
+// roleappprmbc loads, saves and deletes it as a business component, so it is bound to its transaction roleappprm_bc
+// (the form of SdtUserAppPrm).
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -11,7 +13,7 @@ namespace Jalnora.Security.API
 	[XmlType(TypeName = "RoleAppPrm" , Namespace = "GAM" )]
 	[XmlRoot(ElementName = "RoleAppPrm" )]
 	[Serializable]
-	public class SdtRoleAppPrm : GxUserType
+	public class SdtRoleAppPrm : GxSilentTrnSdt
 	{
 		public SdtRoleAppPrm( )
 		{
@@ -142,6 +144,31 @@ namespace Jalnora.Security.API
 			}
 		}
 
+		public void Load( int AV1RepId ,
+		                  long AV2RoleId ,
+		                  long AV131AppId ,
+		                  string AV1003AppPrmGUID ,
+		                  string AV1005RoleAppPrmToken )
+		{
+			getTransaction().LoadKey(new Object[] {(int)AV1RepId,(long)AV2RoleId,(long)AV131AppId,(string)AV1003AppPrmGUID,(string)AV1005RoleAppPrmToken});
+		}
+
+		/// <summary>The messages of the last load or save, from the transaction's list.</summary>
+		public override IGxCollection GetMessages( )
+		{
+			GXBaseCollection<SdtMessages_Message> messages = new GXBaseCollection<SdtMessages_Message>( context, "Message", "GeneXus");
+			GeneXus.Application.msglist trnMsgList = getTransaction().GetMessages();
+			for ( int idx = 1 ; idx <= trnMsgList.ItemCount ; idx++ )
+			{
+				SdtMessages_Message ret = new SdtMessages_Message(context);
+				ret.gxTpr_Id = trnMsgList.getItemValue(idx);
+				ret.gxTpr_Description = trnMsgList.getItemText(idx);
+				ret.gxTpr_Type = trnMsgList.getItemType(idx);
+				messages.Add(ret, 0);
+			}
+			return messages ;
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtRoleAppPrm_Appid = 0;
@@ -152,6 +179,13 @@ namespace Jalnora.Security.API
 			gxTv_SdtRoleAppPrm_Roleappprmtoken = "";
 			gxTv_SdtRoleAppPrm_Roleappprmtype = "";
 			gxTv_SdtRoleAppPrm_Roleid = 0;
+			if ( context != null )
+			{
+				IGxSilentTrn obj = new roleappprm_bc(context);
+				obj.initialize();
+				obj.SetSDT(this, 1);
+				setTransaction( obj) ;
+			}
 		}
 
 		protected long gxTv_SdtRoleAppPrm_Appid ;

@@ -12,6 +12,8 @@ namespace Jalnora.Security.API
    using System.Threading;
    using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
+   using GeneXus.Programs.genexussecuritycommon;
+   using gamcheckuniqueemail = GeneXus.Security.API.gamcheckuniqueemail;
    public class repositoryapi : GXProcedure
    {
       public repositoryapi( )

@@ -124,13 +124,13 @@ namespace Jalnora.Security.API {
          {
             AV12RepositoryBC.Save();
             AV8Return = AV12RepositoryBC.Success() ;
-            AV11Messages = AV12RepositoryBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RepositoryBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Update") == 0 )
          {
             AV12RepositoryBC.Save();
             AV8Return = AV12RepositoryBC.Success() ;
-            AV11Messages = AV12RepositoryBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RepositoryBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Delete") == 0 )
          {
@@ -142,13 +142,13 @@ namespace Jalnora.Security.API {
                AV12RepositoryBC.Delete();
             }
             AV8Return = AV12RepositoryBC.Success() ;
-            AV11Messages = AV12RepositoryBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RepositoryBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Display") == 0 )
          {
             AV12RepositoryBC.Load(AV12RepositoryBC.gxTpr_Repid);
             AV8Return = AV12RepositoryBC.Success() ;
-            AV11Messages = AV12RepositoryBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RepositoryBC.GetMessages();
          }
          else if ( StringUtil.StrCmp(AV9APIMode, "Clone") == 0 )
          {
@@ -159,7 +159,7 @@ namespace Jalnora.Security.API {
             AV12RepositoryBC.gxTpr_Repid = 0;
             AV12RepositoryBC.Save();
             AV8Return = AV12RepositoryBC.Success() ;
-            AV11Messages = AV12RepositoryBC.GetMessages();
+            AV11Messages = (GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>)AV12RepositoryBC.GetMessages();
          }
          else
          {

@@ -237,6 +237,74 @@ namespace Parts.Tests
             });
         }
 
+        // repositorybc, as repositoryapi runs it, over SdtRepository's transaction repository_bc: a repository inserted with a
+        // property is displayed back with it, a second insert is refused, and after its delete it is no longer found.
+        [Fact]
+        public void Repository_InsertDisplayDelete()
+        {
+            OnReorganizedGam(() =>
+            {
+                var context = new GxContext();
+                Func<string, Jalnora.Security.API.SdtRepository, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = (mode, bc) =>
+                {
+                    var messages = new GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>();
+                    bool ok;
+                    new Jalnora.Security.API.repositorybc(context).execute(ref bc, ref mode, ref messages, out ok);
+                    Assert.Equal(ok, messages.Count == 0);
+                    return messages;
+                };
+                Func<Jalnora.Security.API.SdtRepository> key = () => new Jalnora.Security.API.SdtRepository(context) { gxTpr_Repid = 9914 };
+                run("Delete", key());
+                var repository = key();
+                repository.gxTpr_Repname = "Sales";
+                repository.gxTpr_Repuseremailunique = true;
+                repository.gxTpr_Repuserattloglockuser = 5;
+                repository.gxTpr_Prop.Add(new Jalnora.Security.API.SdtRepository_Property(context) { gxTpr_Reppropid = "CacheTimeout", gxTpr_Repproptoken = "*", gxTpr_Reppropval = "60" }, 0);
+                Assert.Empty(run("Insert", repository));
+                Assert.Equal("DuplicatePrimaryKey", run("Insert", key()).Item(1).gxTpr_Id);
+                var shown = key();
+                Assert.Empty(run("Display", shown));
+                Assert.Equal("Sales", shown.gxTpr_Repname.Trim());
+                Assert.True(shown.gxTpr_Repuseremailunique);
+                Assert.Equal(5, shown.gxTpr_Repuserattloglockuser);
+                Assert.Equal("60", ((Jalnora.Security.API.SdtRepository_Property)shown.gxTpr_Prop.Item(1)).gxTpr_Reppropval);
+                Assert.Empty(run("Delete", key()));
+                Assert.Equal("PrimaryKeyNotFound", run("Display", key()).Item(1).gxTpr_Id);
+            });
+        }
+
+        // roleappprmbc, as gamroleaddpermissionsandtheirchildren runs it, over SdtRoleAppPrm's transaction roleappprm_bc: a
+        // role's permission inserted with a property is displayed back with it; after its delete it is no longer found.
+        [Fact]
+        public void RolePermission_InsertDisplayDelete()
+        {
+            OnReorganizedGam(() =>
+            {
+                var context = new GxContext();
+                Func<string, Jalnora.Security.API.SdtRoleAppPrm, GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>> run = (mode, bc) =>
+                {
+                    var messages = new GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message>();
+                    bool ok;
+                    new roleappprmbc(context).execute(ref bc, ref mode, ref messages, out ok);
+                    Assert.Equal(ok, messages.Count == 0);
+                    return messages;
+                };
+                Func<Jalnora.Security.API.SdtRoleAppPrm> key = () => new Jalnora.Security.API.SdtRoleAppPrm(context) { gxTpr_Repid = 9914, gxTpr_Roleid = 7, gxTpr_Appid = 1, gxTpr_Appprmguid = "p1", gxTpr_Roleappprmtoken = "*" };
+                run("Delete", key());
+                var permission = key();
+                permission.gxTpr_Appprmname = "Reports";
+                permission.gxTpr_Roleappprmtype = "A";
+                permission.gxTpr_Prop.Add(new Jalnora.Security.API.SdtRoleAppPrm_Property(context) { gxTpr_Roleappprmpropid = "Scope", gxTpr_Roleappprmproptoken = "*", gxTpr_Roleappprmpropvalue = "all" }, 0);
+                Assert.Empty(run("Insert", permission));
+                var shown = key();
+                Assert.Empty(run("Display", shown));
+                Assert.Equal("A", shown.gxTpr_Roleappprmtype);
+                Assert.Equal("all", shown.gxTpr_Prop.Item(1).gxTpr_Roleappprmpropvalue);
+                Assert.Empty(run("Delete", key()));
+                Assert.Equal("PrimaryKeyNotFound", run("Display", key()).Item(1).gxTpr_Id);
+            });
+        }
+
         // userappprmbc, as userappprmapi runs it, over SdtUserAppPrm's transaction userappprm_bc: a user's permission inserted
         // with a property is displayed back with it and its access type; after its delete it is no longer found.
         [Fact]

@@ -213,6 +213,34 @@ namespace Parts.Tests
 			Assert.Equal(new DateTime(2026, 12, 14), new pwfnextworkday(context).executeUdp(new DateTime(2026, 12, 11), calendar));
 		}
 
+		// 195's reorganization (programs/GXflow.Programs.reorganization) on its database workflowreorg: its check
+		// (reorg__default's table and column cursors) passes over the old layout's tables and the run goes on to the
+		// record counts, which stop at the first table not there; a column the step adds that is already there stops
+		// it at the check.
+		[Fact]
+		public void TheReorganizationChecksTheOldLayoutBeforeItsSteps()
+		{
+			using (var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=workflowreorg;Username=gxquery;Password=gxquery"))
+			{
+				db.Open();
+				string output;
+				try
+				{
+					Sql(db, "CREATE TABLE wfusers (); CREATE TABLE wfusrvfld (); CREATE TABLE wfcliapp ()");
+					ProgramRun.Run("GXflow.Programs.reorganization.exe", ProgramDir("GXflow.Programs.reorganization"), false, out output);
+					Assert.Contains("relation \"wfinstprc\" does not exist", output);
+					Sql(db, "CREATE TABLE wfusers1 (wfrstusrsub char(30))");
+					ProgramRun.Run("GXflow.Programs.reorganization.exe", ProgramDir("GXflow.Programs.reorganization"), false, out output);
+					Assert.Contains("GXM_column_exist", output);
+					Assert.DoesNotContain("WFInstPrc", output);
+				}
+				finally
+				{
+					Sql(db, "DROP TABLE IF EXISTS wfusers, wfusrvfld, wfcliapp, wfusers1");
+				}
+			}
+		}
+
 		[Fact]
 		public void TheWorkflowsPagesAreServedFromItsOwnNamespace()
 		{

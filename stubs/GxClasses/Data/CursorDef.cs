@@ -135,6 +135,10 @@ namespace GeneXus.Data.NTier.ADO
 			Match top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+)\s*\)?\s+", RegexOptions.IgnoreCase);
 			if (top.Success)
 				sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
+			// Informix's SELECT FIRST n (issue 19: the workflow's reorganization's runtime controls): PostgreSQL's LIMIT n.
+			Match first = Regex.Match(sql, @"^\s*SELECT\s+FIRST\s+(\d+)\s+", RegexOptions.IgnoreCase);
+			if (first.Success)
+				sql = "SELECT " + sql.Substring(first.Length) + " LIMIT " + first.Groups[1].Value;
 			return updLock ? sql + " FOR UPDATE" : sql;
 		}
 

@@ -25,6 +25,12 @@ namespace GeneXus.Data.ADO
 			ErrorMask = GxErrorMask.GX_NOMASK;
 		}
 
+		/// <summary>The older form, with no for-first flag nor error handler (issue 19: the workflow's reorganization).</summary>
+		public GxCommand(GxConnection db, string statement, IGxDataStore dataStore, int timeout, bool hasNestedCursor)
+			: this(db, statement, dataStore, timeout, hasNestedCursor, false, null)
+		{
+		}
+
 		/// <summary>The errors the statement masks: with GX_MASKOBJEXIST or GX_MASKNOTFOUND an
 		/// object that does not exist (a DROP of a missing table or index) is no error.</summary>
 		public int ErrorMask { get; set; }

@@ -95,6 +95,21 @@ namespace GeneXus.Reorg
 			AddMsg(message);
 		}
 
+		/// <summary>Whether the run resumes one that stopped: never here (no option asks it; issue 19: the workflow's reorganization).</summary>
+		protected bool IsResumeMode()
+		{
+			return false;
+		}
+
+		/// <summary>The number of records a table holds before the reorganization, added to the log.</summary>
+		protected void PrintRecordCount(string table, int count)
+		{
+			AddMsg(table + " " + count.ToString(System.Globalization.CultureInfo.InvariantCulture));
+		}
+
+		/// <summary>Who reads the reorganization's messages as it runs (a window, a web page): none here.</summary>
+		public static IReorgReader _ReorgReader;
+
 		/// <summary>Whether the run only counts the tables' records: never here (no option asks it).</summary>
 		protected bool PrintOnlyRecordCount()
 		{
@@ -115,6 +130,12 @@ namespace GeneXus.Reorg
 		}
 	}
 
+	/// <summary>What reads the reorganization's messages as it runs.</summary>
+	public interface IReorgReader
+	{
+		void NotifyMessage(string message, object data);
+	}
+
 	/// <summary>
 	/// The blocks of the current reorganization: each a method of it, run by name in the order of
 	/// their numbers when SubmitAll is called, each committed when done; the first that fails stops the run.
@@ -125,9 +146,38 @@ namespace GeneXus.Reorg
 
 		internal static GXReorganization Reorganization { get; set; }
 
+		private static readonly List<KeyValuePair<string, string>> precedences = new List<KeyValuePair<string, string>>();
+
 		public static void RegisterBlockForSubmit(int block, string methodName, object[] args)
 		{
 			blocks[block] = new KeyValuePair<string, object[]>(methodName, args);
+		}
+
+		public static void RegisterBlockForSubmit(int block, string methodName)
+		{
+			RegisterBlockForSubmit(block, methodName, new object[0]);
+		}
+
+		/// <summary>The block runs only after the block it names as its predecessor has run.</summary>
+		public static void RegisterPrecedence(string methodName, string predecessor)
+		{
+			precedences.Add(new KeyValuePair<string, string>(methodName, predecessor));
+		}
+
+		/// <summary>The blocks in the order of their numbers, each moved after the predecessors registered for it.</summary>
+		private static List<KeyValuePair<int, KeyValuePair<string, object[]>>> Ordered()
+		{
+			var ordered = new List<KeyValuePair<int, KeyValuePair<string, object[]>>>();
+			var pending = new List<KeyValuePair<int, KeyValuePair<string, object[]>>>(blocks);
+			while (pending.Count > 0)
+			{
+				int next = pending.FindIndex(b => !precedences.Exists(p => p.Key == b.Value.Key && pending.Exists(o => o.Value.Key == p.Value)));
+				if (next < 0)
+					next = 0;
+				ordered.Add(pending[next]);
+				pending.RemoveAt(next);
+			}
+			return ordered;
 		}
 
 		/// <summary>The blocks run one after another (they always do here).</summary>
@@ -140,7 +190,7 @@ namespace GeneXus.Reorg
 			GXReorganization reorganization = Reorganization;
 			try
 			{
-				foreach (KeyValuePair<int, KeyValuePair<string, object[]>> block in blocks)
+				foreach (KeyValuePair<int, KeyValuePair<string, object[]>> block in Ordered())
 				{
 					string message = reorganization.BlockMessage(block.Key);
 					System.Reflection.MethodInfo method = reorganization.GetType().GetMethod(block.Value.Key, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -163,6 +213,7 @@ namespace GeneXus.Reorg
 			finally
 			{
 				blocks.Clear();
+				precedences.Clear();
 			}
 		}
 	}

@@ -157,7 +157,7 @@ namespace Parts.Tests
 		{
 			using (var db = Open())
 			{
-				Sql(db, "DELETE FROM WFRoles; DELETE FROM WFTask1; DELETE FROM WFPref WHERE WFPrefId = 5; INSERT INTO WFPref (WFPrefId, WFPrefValue) VALUES (5, 'x')");
+				Sql(db, "DELETE FROM WFRoles; DELETE FROM WFTask1; DELETE FROM WFPref1; DELETE FROM WFCApp; DELETE FROM WFLanguage; DELETE FROM WFPref WHERE WFPrefId = 5; INSERT INTO WFPref (WFPrefId, WFPrefValue) VALUES (5, 'x')");
 				Sql(db, "INSERT INTO WFPref1 VALUES (5, 'a'); INSERT INTO WFCApp VALUES ('A'); INSERT INTO WFLanguage VALUES ('ENG')");
 				Sql(db, "INSERT INTO WFRoles (WFRolCod, WFRolUID, WFRolDsc) VALUES (3, 'R3', 'Prototyper'), (8, 'R8', 'Other'); INSERT INTO WFTask1 VALUES (1, 1, 3), (1, 2, 3)");
 

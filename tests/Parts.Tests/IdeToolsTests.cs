@@ -195,6 +195,22 @@ namespace Parts.Tests
 			Assert.Contains("\"routePrefix\": \"shop\"", File.ReadAllText(Path.Combine(dir, "bin", "host.json")));
 		}
 
+		// 434's YamlGenerator: a YAML service definition becomes JSON, titled with the API's name, and each
+		// operation gets the template's block with the verb, URI and credentials filled in.
+		[Fact]
+		public void YamlGenerator_WritesTheDefinitionAsJsonWithTheIntegrationBlock()
+		{
+			string dir = ProgramRun.TempDir();
+			File.WriteAllText(Path.Combine(dir, "api.yaml"), "swagger: \"2.0\"\ninfo:\n  title: x\npaths:\n  /gxobject:\n    post:\n      summary: call\n");
+			File.WriteAllText(Path.Combine(dir, "template.json"), "{\"integration\":{\"uri\":\"$AWS_ARN_URI$\",\"httpMethod\":\"$HTTP_METHOD$\"}}");
+			Assert.Contains("Build succeeded", RunDeployTask(dir, typeof(EldeRen.AWS.Tasks.Serverless.APIGateway.YamlGenerator),
+				"SourceFile=\"api.yaml\" DestinationFile=\"api.json\" APIName=\"Shop\" URI=\"arn:fn\" TemplateFile=\"template.json\""));
+			var json = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(Path.Combine(dir, "api.json")));
+			Assert.Equal("Shop", (string)json.SelectToken("info.title"));
+			Assert.Equal("POST", (string)json.SelectToken("paths./gxobject.post.integration.httpMethod"));
+			Assert.Equal("arn:fn", (string)json.SelectToken("paths./gxobject.post.integration.uri"));
+		}
+
 		// Issue 17: 623's DeployRuntimeTask, run by xbuild the same way: with no knowledge base open it
 		// deploys nothing and the build goes on.
 		[Fact]

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using System.Xml.Serialization;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Core.ComponentModel;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Udm.Framework;
@@ -12,7 +11,7 @@ namespace DynTRNInspector
 	public abstract class DynTRNInspectorBase : IDynTRNInspector
 	{
 		public abstract void Initialize(KBModel kbModel, string serviceUri, string user, string password, string additionalInfo, ImportConfig config);
-		public abstract Task<(bool Success, ServiceInspectorInfo Info, string ErrorMessage)> Inspect();
+		public abstract Task<(bool succeeded, ServiceInspectorInfo inspectorInfo, string reason)> Inspect();
 
 		private ImportConfig Config { get; set; }
 

@@ -9,7 +9,6 @@ using Jalnora.Common.Helpers.Zip;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.Common.Helpers;
-using Jalnora.Elderen.Common.Output;
 using Jalnora.Elderen.Common.Services;
 using GeneXus.Deploy.MSBuild.Tasks;
 

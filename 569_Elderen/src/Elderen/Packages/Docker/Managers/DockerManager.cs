@@ -13,6 +13,7 @@ using System.Net;
 using System.Runtime.Remoting;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
+using Jalnora.Architecture.Common;
 using Jalnora.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Elderen.Common.Entities;

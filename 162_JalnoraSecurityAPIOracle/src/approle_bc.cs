@@ -12,16 +12,13 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace Jalnora.Security.API.Oracle
 {
-   public class approle_bc : IGxSilentTrn
+   public class approle_bc : SilentTrnBase
    {
-      public approle_bc( IGxContext context )
+      public approle_bc( IGxContext context ) : base(context)
       {
-         this.context = context;
       }
 
-      public IGxContext context { get; set; }
-
-      public void initialize( )
+      public override void initialize( )
       {
          messages = new msglist();
          P00AR1_A489AppRoleCreDate = new DateTime[] {DateTime.MinValue} ;
@@ -52,105 +49,62 @@ namespace Jalnora.Security.API.Oracle
          );
       }
 
-      public void SetSDT( GxSilentTrnSdt sdt ,
-                          short sdtToBc )
+      public override void SetSDT( GxSilentTrnSdt sdt ,
+                                   short sdtToBc )
       {
          bcAppRole = (SdtAppRole)sdt;
       }
 
-      public string GetMode( )
+      protected override void SetKey( object[] key )
       {
-         return Gx_mode ;
-      }
-
-      public void SetMode( string mode )
-      {
-         Gx_mode = mode;
-      }
-
-      public int Errors( )
-      {
-         return AnyError ;
-      }
-
-      public msglist GetMessages( )
-      {
-         return messages ;
-      }
-
-      public void LoadKey( object[] key )
-      {
-         messages.removeAllItems();
-         AnyError = 0;
          bcAppRole.gxTpr_Repid = (int)key[0];
          bcAppRole.gxTpr_Approleappid = (long)key[1];
          bcAppRole.gxTpr_Approleroleid = (long)key[2];
-         if ( Exists( ) )
-         {
-            bcAppRole.gxTpr_Approlecredate = P00AR1_A489AppRoleCreDate[0];
-            bcAppRole.gxTpr_Approlecreuser = P00AR1_A490AppRoleCreUser[0];
-            bcAppRole.gxTpr_Approleupddate = P00AR1_A491AppRoleUpdDate[0];
-            bcAppRole.gxTpr_Approleupduser = P00AR1_A492AppRoleUpdUser[0];
-            bcAppRole.gxTpr_Approletokentypeguid = P00AR1_A493AppRoleTokenTypeGUID[0];
-            /* Using cursor P00AR5 */
-            pr_default.execute(4, new Object[] {bcAppRole.gxTpr_Repid, bcAppRole.gxTpr_Approleroleid});
-            if ( pr_default.getStatus(4) != 101 )
-            {
-               bcAppRole.gxTpr_Approleroleguid = P00AR5_A5RoleGUID[0];
-               bcAppRole.gxTpr_Approleroleextid = P00AR5_A3RoleExtId[0];
-               bcAppRole.gxTpr_Approlerolename = P00AR5_A15RoleName[0];
-               bcAppRole.gxTpr_Approleroledsc = P00AR5_A740RoleDsc[0];
-               bcAppRole.gxTpr_Approlerolesecpolid = P00AR5_A4RoleSecPolId[0];
-            }
-            pr_default.close(4);
-            Gx_mode = "UPD";
-         }
-         else
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-            Gx_mode = "INS";
-         }
       }
 
-      public void Save( )
+      protected override void Load( )
       {
-         messages.removeAllItems();
-         AnyError = 0;
-         bool exists = Exists( ) ;
-         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         bcAppRole.gxTpr_Approlecredate = P00AR1_A489AppRoleCreDate[0];
+         bcAppRole.gxTpr_Approlecreuser = P00AR1_A490AppRoleCreUser[0];
+         bcAppRole.gxTpr_Approleupddate = P00AR1_A491AppRoleUpdDate[0];
+         bcAppRole.gxTpr_Approleupduser = P00AR1_A492AppRoleUpdUser[0];
+         bcAppRole.gxTpr_Approletokentypeguid = P00AR1_A493AppRoleTokenTypeGUID[0];
+         /* Using cursor P00AR5 */
+         pr_default.execute(4, new Object[] {bcAppRole.gxTpr_Repid, bcAppRole.gxTpr_Approleroleid});
+         if ( pr_default.getStatus(4) != 101 )
          {
-            if ( exists )
-            {
-               AddMessage( "GXM_noupdate", "DuplicatePrimaryKey");
-               return  ;
-            }
-            DateTime now = DateTimeUtil.ServerNow( context, pr_default);
-            bcAppRole.gxTpr_Approlecredate = now;
-            bcAppRole.gxTpr_Approleupddate = now;
-            /* Using cursor P00AR2 */
-            pr_default.execute(1, new Object[] {bcAppRole.gxTpr_Repid, bcAppRole.gxTpr_Approleappid, bcAppRole.gxTpr_Approleroleid, bcAppRole.gxTpr_Approlecredate, bcAppRole.gxTpr_Approlecreuser, bcAppRole.gxTpr_Approleupddate, bcAppRole.gxTpr_Approleupduser, bcAppRole.gxTpr_Approletokentypeguid});
-            Gx_mode = "UPD";
+            bcAppRole.gxTpr_Approleroleguid = P00AR5_A5RoleGUID[0];
+            bcAppRole.gxTpr_Approleroleextid = P00AR5_A3RoleExtId[0];
+            bcAppRole.gxTpr_Approlerolename = P00AR5_A15RoleName[0];
+            bcAppRole.gxTpr_Approleroledsc = P00AR5_A740RoleDsc[0];
+            bcAppRole.gxTpr_Approlerolesecpolid = P00AR5_A4RoleSecPolId[0];
          }
-         else if ( ! exists )
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-         }
-         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-         {
-            /* Using cursor P00AR4 */
-            pr_default.execute(3, new Object[] {bcAppRole.gxTpr_Repid, bcAppRole.gxTpr_Approleappid, bcAppRole.gxTpr_Approleroleid});
-            Gx_mode = "INS";
-         }
-         else
-         {
-            bcAppRole.gxTpr_Approleupddate = DateTimeUtil.ServerNow( context, pr_default);
-            /* Using cursor P00AR3 */
-            pr_default.execute(2, new Object[] {bcAppRole.gxTpr_Approleupddate, bcAppRole.gxTpr_Approleupduser, bcAppRole.gxTpr_Approletokentypeguid, bcAppRole.gxTpr_Repid, bcAppRole.gxTpr_Approleappid, bcAppRole.gxTpr_Approleroleid});
-         }
+         pr_default.close(4);
+      }
+
+      protected override void Insert( DateTime now )
+      {
+         bcAppRole.gxTpr_Approlecredate = now;
+         bcAppRole.gxTpr_Approleupddate = now;
+         /* Using cursor P00AR2 */
+         pr_default.execute(1, new Object[] {bcAppRole.gxTpr_Repid, bcAppRole.gxTpr_Approleappid, bcAppRole.gxTpr_Approleroleid, bcAppRole.gxTpr_Approlecredate, bcAppRole.gxTpr_Approlecreuser, bcAppRole.gxTpr_Approleupddate, bcAppRole.gxTpr_Approleupduser, bcAppRole.gxTpr_Approletokentypeguid});
+      }
+
+      protected override void Delete( )
+      {
+         /* Using cursor P00AR4 */
+         pr_default.execute(3, new Object[] {bcAppRole.gxTpr_Repid, bcAppRole.gxTpr_Approleappid, bcAppRole.gxTpr_Approleroleid});
+      }
+
+      protected override void Update( DateTime now )
+      {
+         bcAppRole.gxTpr_Approleupddate = now;
+         /* Using cursor P00AR3 */
+         pr_default.execute(2, new Object[] {bcAppRole.gxTpr_Approleupddate, bcAppRole.gxTpr_Approleupduser, bcAppRole.gxTpr_Approletokentypeguid, bcAppRole.gxTpr_Repid, bcAppRole.gxTpr_Approleappid, bcAppRole.gxTpr_Approleroleid});
       }
 
       /// <summary>Reads the application role of the record's key (cursor P00AR1) into its buffers; whether it is there.</summary>
-      private bool Exists( )
+      protected override bool Exists( )
       {
          /* Using cursor P00AR1 */
          pr_default.execute(0, new Object[] {bcAppRole.gxTpr_Repid, bcAppRole.gxTpr_Approleappid, bcAppRole.gxTpr_Approleroleid});
@@ -159,18 +113,7 @@ namespace Jalnora.Security.API.Oracle
          return found ;
       }
 
-      private void AddMessage( string messageId ,
-                               string id )
-      {
-         messages.addItem(context.GetMessage( messageId, ""), id, 1);
-         AnyError = 1;
-      }
-
-      private string Gx_mode = "INS" ;
-      private int AnyError ;
-      private msglist messages ;
       private SdtAppRole bcAppRole ;
-      private IDataStoreProvider pr_default ;
       private DateTime[] P00AR1_A489AppRoleCreDate ;
       private string[] P00AR1_A490AppRoleCreUser ;
       private DateTime[] P00AR1_A491AppRoleUpdDate ;

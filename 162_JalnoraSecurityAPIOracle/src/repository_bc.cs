@@ -14,16 +14,13 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace Jalnora.Security.API.Oracle
 {
-   public class repository_bc : IGxSilentTrn
+   public class repository_bc : SilentTrnBase
    {
-      public repository_bc( IGxContext context )
+      public repository_bc( IGxContext context ) : base(context)
       {
-         this.context = context;
       }
 
-      public IGxContext context { get; set; }
-
-      public void initialize( )
+      public override void initialize( )
       {
          messages = new msglist();
          P00RP1_ARepVer = new string[] {""} ;
@@ -110,48 +107,17 @@ namespace Jalnora.Security.API.Oracle
          );
       }
 
-      public void SetSDT( GxSilentTrnSdt sdt ,
-                          short sdtToBc )
+      public override void SetSDT( GxSilentTrnSdt sdt ,
+                                   short sdtToBc )
       {
          bcRepository = (SdtRepository)sdt;
       }
 
-      public string GetMode( )
+      protected override void SetKey( object[] key )
       {
-         return Gx_mode ;
-      }
-
-      public void SetMode( string mode )
-      {
-         Gx_mode = mode;
-      }
-
-      public int Errors( )
-      {
-         return AnyError ;
-      }
-
-      public msglist GetMessages( )
-      {
-         return messages ;
-      }
-
-      public void LoadKey( object[] key )
-      {
-         messages.removeAllItems();
-         AnyError = 0;
          bcRepository.gxTpr_Repid = (int)key[0];
          bcRepository.gxTpr_Lng.ClearCollection();
          bcRepository.gxTpr_Prop.ClearCollection();
-         if ( ReadRow( ) )
-         {
-            Gx_mode = "UPD";
-         }
-         else
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-            Gx_mode = "INS";
-         }
       }
 
       /// <summary>
@@ -164,55 +130,62 @@ namespace Jalnora.Security.API.Oracle
          {
             return false ;
          }
-            bcRepository.gxTpr_Repver = P00RP1_ARepVer[0];
-            bcRepository.gxTpr_Repupg = P00RP1_ARepUpg[0];
-            bcRepository.gxTpr_Repdefauttypename = P00RP1_ARepDefAutTypeName[0];
-            bcRepository.gxTpr_Repuseracttype = P00RP1_ARepUserActType[0];
-            bcRepository.gxTpr_Repuseracttimeout = P00RP1_ARepUserActTimeOut[0];
-            bcRepository.gxTpr_Repdefsecpolid = P00RP1_ARepDefSecPolId[0];
-            bcRepository.gxTpr_Repgenaud = P00RP1_ARepGenAud[0];
-            bcRepository.gxTpr_Repuserremmetimeout = P00RP1_ARepUserRemMeTimeOut[0];
-            bcRepository.gxTpr_Repgensessta = P00RP1_ARepGenSesSta[0];
-            bcRepository.gxTpr_Repuserchrminlog = P00RP1_ARepUserChrMinLog[0];
-            bcRepository.gxTpr_Repguid = P00RP1_ARepGUID[0];
-            bcRepository.gxTpr_Repcanreguser = P00RP1_ARepCanRegUser[0];
-            bcRepository.gxTpr_Repuserremmetype = P00RP1_ARepUserRemMeType[0];
-            bcRepository.gxTpr_Repgiveanoses = P00RP1_ARepGiveAnoSes[0];
-            bcRepository.gxTpr_Repanouserguid = P00RP1_ARepAnoUserGUID[0];
-            bcRepository.gxTpr_Repdefroleid = P00RP1_ARepDefRoleId[0];
-            bcRepository.gxTpr_Repcredate = P00RP1_ARepCreDate[0];
-            bcRepository.gxTpr_Repcreuser = P00RP1_ARepCreUser[0];
-            bcRepository.gxTpr_Repupddate = P00RP1_ARepUpdDate[0];
-            bcRepository.gxTpr_Repupduser = P00RP1_ARepUpdUser[0];
-            bcRepository.gxTpr_Repnamespace = P00RP1_ARepNameSpace[0];
-            bcRepository.gxTpr_Repuserrecpwdkeytimeout = P00RP1_ARepUserRecPwdKeyTimeOut[0];
-            bcRepository.gxTpr_Repuserreqpwd = P00RP1_ARepUserReqPwd[0];
-            bcRepository.gxTpr_Repuserreqemail = P00RP1_ARepUserReqEmail[0];
-            bcRepository.gxTpr_Repuserreqfirstname = P00RP1_ARepUserReqFirstName[0];
-            bcRepository.gxTpr_Repuserreqlastname = P00RP1_ARepUserReqLastName[0];
-            bcRepository.gxTpr_Repuserreqbir = P00RP1_ARepUserReqBir[0];
-            bcRepository.gxTpr_Repuserreqgen = P00RP1_ARepUserReqGen[0];
-            bcRepository.gxTpr_Repuserreqphone = P00RP1_ARepUserReqPhone[0];
-            bcRepository.gxTpr_Repuserreqaddress = P00RP1_ARepUserReqAddress[0];
-            bcRepository.gxTpr_Repuserreqcity = P00RP1_ARepUserReqCity[0];
-            bcRepository.gxTpr_Repuserreqstate = P00RP1_ARepUserReqState[0];
-            bcRepository.gxTpr_Repuserreqcountry = P00RP1_ARepUserReqCountry[0];
-            bcRepository.gxTpr_Repuserreqpostcode = P00RP1_ARepUserReqPostCode[0];
-            bcRepository.gxTpr_Repuserreqlng = P00RP1_ARepUserReqLng[0];
-            bcRepository.gxTpr_Repuserreqtimezone = P00RP1_ARepUserReqTimeZone[0];
-            bcRepository.gxTpr_Repuserreqphoto = P00RP1_ARepUserReqPhoto[0];
-            bcRepository.gxTpr_Repuserattloglockuser = P00RP1_ARepUserAttLogLockUser[0];
-            bcRepository.gxTpr_Repuserattloglocksession = P00RP1_ARepUserAttLogLockSession[0];
-            bcRepository.gxTpr_Repdsc = P00RP1_ARepDsc[0];
-            bcRepository.gxTpr_Repuseremailsecadm = P00RP1_ARepUserEmailSecAdm[0];
-            bcRepository.gxTpr_Repusertimetounblock = P00RP1_ARepUserTimeToUnblock[0];
-            bcRepository.gxTpr_Repname = P00RP1_ARepName[0];
-            bcRepository.gxTpr_Repuseremailunique = P00RP1_ARepUserEmailUnique[0];
-            bcRepository.gxTpr_Repallowoauthaccess = P00RP1_ARepAllowOauthAccess[0];
-            bcRepository.gxTpr_Repuseridentification = P00RP1_ARepUserIdentification[0];
-            bcRepository.gxTpr_Repkeepsesonlyoriip = P00RP1_ARepKeepSesOnlyOriIP[0];
-            bcRepository.gxTpr_Repusersessioncachetimeout = P00RP1_ARepUserSessionCacheTimeout[0];
-            bcRepository.gxTpr_Repanousersdroleid = P00RP1_ARepAnoUserSDRoleId[0];
+         Load( );
+         return true ;
+      }
+
+      /// <summary>Copies the row that Exists read into the record and reads its translations and properties.</summary>
+      protected override void Load( )
+      {
+         bcRepository.gxTpr_Repver = P00RP1_ARepVer[0];
+         bcRepository.gxTpr_Repupg = P00RP1_ARepUpg[0];
+         bcRepository.gxTpr_Repdefauttypename = P00RP1_ARepDefAutTypeName[0];
+         bcRepository.gxTpr_Repuseracttype = P00RP1_ARepUserActType[0];
+         bcRepository.gxTpr_Repuseracttimeout = P00RP1_ARepUserActTimeOut[0];
+         bcRepository.gxTpr_Repdefsecpolid = P00RP1_ARepDefSecPolId[0];
+         bcRepository.gxTpr_Repgenaud = P00RP1_ARepGenAud[0];
+         bcRepository.gxTpr_Repuserremmetimeout = P00RP1_ARepUserRemMeTimeOut[0];
+         bcRepository.gxTpr_Repgensessta = P00RP1_ARepGenSesSta[0];
+         bcRepository.gxTpr_Repuserchrminlog = P00RP1_ARepUserChrMinLog[0];
+         bcRepository.gxTpr_Repguid = P00RP1_ARepGUID[0];
+         bcRepository.gxTpr_Repcanreguser = P00RP1_ARepCanRegUser[0];
+         bcRepository.gxTpr_Repuserremmetype = P00RP1_ARepUserRemMeType[0];
+         bcRepository.gxTpr_Repgiveanoses = P00RP1_ARepGiveAnoSes[0];
+         bcRepository.gxTpr_Repanouserguid = P00RP1_ARepAnoUserGUID[0];
+         bcRepository.gxTpr_Repdefroleid = P00RP1_ARepDefRoleId[0];
+         bcRepository.gxTpr_Repcredate = P00RP1_ARepCreDate[0];
+         bcRepository.gxTpr_Repcreuser = P00RP1_ARepCreUser[0];
+         bcRepository.gxTpr_Repupddate = P00RP1_ARepUpdDate[0];
+         bcRepository.gxTpr_Repupduser = P00RP1_ARepUpdUser[0];
+         bcRepository.gxTpr_Repnamespace = P00RP1_ARepNameSpace[0];
+         bcRepository.gxTpr_Repuserrecpwdkeytimeout = P00RP1_ARepUserRecPwdKeyTimeOut[0];
+         bcRepository.gxTpr_Repuserreqpwd = P00RP1_ARepUserReqPwd[0];
+         bcRepository.gxTpr_Repuserreqemail = P00RP1_ARepUserReqEmail[0];
+         bcRepository.gxTpr_Repuserreqfirstname = P00RP1_ARepUserReqFirstName[0];
+         bcRepository.gxTpr_Repuserreqlastname = P00RP1_ARepUserReqLastName[0];
+         bcRepository.gxTpr_Repuserreqbir = P00RP1_ARepUserReqBir[0];
+         bcRepository.gxTpr_Repuserreqgen = P00RP1_ARepUserReqGen[0];
+         bcRepository.gxTpr_Repuserreqphone = P00RP1_ARepUserReqPhone[0];
+         bcRepository.gxTpr_Repuserreqaddress = P00RP1_ARepUserReqAddress[0];
+         bcRepository.gxTpr_Repuserreqcity = P00RP1_ARepUserReqCity[0];
+         bcRepository.gxTpr_Repuserreqstate = P00RP1_ARepUserReqState[0];
+         bcRepository.gxTpr_Repuserreqcountry = P00RP1_ARepUserReqCountry[0];
+         bcRepository.gxTpr_Repuserreqpostcode = P00RP1_ARepUserReqPostCode[0];
+         bcRepository.gxTpr_Repuserreqlng = P00RP1_ARepUserReqLng[0];
+         bcRepository.gxTpr_Repuserreqtimezone = P00RP1_ARepUserReqTimeZone[0];
+         bcRepository.gxTpr_Repuserreqphoto = P00RP1_ARepUserReqPhoto[0];
+         bcRepository.gxTpr_Repuserattloglockuser = P00RP1_ARepUserAttLogLockUser[0];
+         bcRepository.gxTpr_Repuserattloglocksession = P00RP1_ARepUserAttLogLockSession[0];
+         bcRepository.gxTpr_Repdsc = P00RP1_ARepDsc[0];
+         bcRepository.gxTpr_Repuseremailsecadm = P00RP1_ARepUserEmailSecAdm[0];
+         bcRepository.gxTpr_Repusertimetounblock = P00RP1_ARepUserTimeToUnblock[0];
+         bcRepository.gxTpr_Repname = P00RP1_ARepName[0];
+         bcRepository.gxTpr_Repuseremailunique = P00RP1_ARepUserEmailUnique[0];
+         bcRepository.gxTpr_Repallowoauthaccess = P00RP1_ARepAllowOauthAccess[0];
+         bcRepository.gxTpr_Repuseridentification = P00RP1_ARepUserIdentification[0];
+         bcRepository.gxTpr_Repkeepsesonlyoriip = P00RP1_ARepKeepSesOnlyOriIP[0];
+         bcRepository.gxTpr_Repusersessioncachetimeout = P00RP1_ARepUserSessionCacheTimeout[0];
+         bcRepository.gxTpr_Repanousersdroleid = P00RP1_ARepAnoUserSDRoleId[0];
          /* Using cursor P00RP5 */
          pr_default.execute(4, new Object[] {bcRepository.gxTpr_Repid});
          while ( pr_default.getStatus(4) != 101 )
@@ -239,48 +212,31 @@ namespace Jalnora.Security.API.Oracle
             pr_default.readNext(5);
          }
          pr_default.close(5);
-         return true ;
       }
 
-      public void Save( )
+      protected override void Insert( DateTime now )
       {
-         messages.removeAllItems();
-         AnyError = 0;
-         bool exists = Exists( ) ;
-         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
-         {
-            if ( exists )
-            {
-               AddMessage( "GXM_noupdate", "DuplicatePrimaryKey");
-               return  ;
-            }
-            DateTime now = DateTimeUtil.ServerNow( context, pr_default);
-            bcRepository.gxTpr_Repcredate = now;
-            bcRepository.gxTpr_Repupddate = now;
-            /* Using cursor P00RP2 */
-            pr_default.execute(1, new Object[] {bcRepository.gxTpr_Repid, bcRepository.gxTpr_Repver, bcRepository.gxTpr_Repupg, bcRepository.gxTpr_Repdefauttypename, bcRepository.gxTpr_Repuseracttype, bcRepository.gxTpr_Repuseracttimeout, bcRepository.gxTpr_Repdefsecpolid, bcRepository.gxTpr_Repgenaud, bcRepository.gxTpr_Repuserremmetimeout, bcRepository.gxTpr_Repgensessta, bcRepository.gxTpr_Repuserchrminlog, bcRepository.gxTpr_Repguid, bcRepository.gxTpr_Repcanreguser, bcRepository.gxTpr_Repuserremmetype, bcRepository.gxTpr_Repgiveanoses, bcRepository.gxTpr_Repanouserguid, bcRepository.gxTpr_Repdefroleid, bcRepository.gxTpr_Repcredate, bcRepository.gxTpr_Repcreuser, bcRepository.gxTpr_Repupddate, bcRepository.gxTpr_Repupduser, bcRepository.gxTpr_Repnamespace, bcRepository.gxTpr_Repuserrecpwdkeytimeout, bcRepository.gxTpr_Repuserreqpwd, bcRepository.gxTpr_Repuserreqemail, bcRepository.gxTpr_Repuserreqfirstname, bcRepository.gxTpr_Repuserreqlastname, bcRepository.gxTpr_Repuserreqbir, bcRepository.gxTpr_Repuserreqgen, bcRepository.gxTpr_Repuserreqphone, bcRepository.gxTpr_Repuserreqaddress, bcRepository.gxTpr_Repuserreqcity, bcRepository.gxTpr_Repuserreqstate, bcRepository.gxTpr_Repuserreqcountry, bcRepository.gxTpr_Repuserreqpostcode, bcRepository.gxTpr_Repuserreqlng, bcRepository.gxTpr_Repuserreqtimezone, bcRepository.gxTpr_Repuserreqphoto, bcRepository.gxTpr_Repuserattloglockuser, bcRepository.gxTpr_Repuserattloglocksession, bcRepository.gxTpr_Repdsc, bcRepository.gxTpr_Repuseremailsecadm, bcRepository.gxTpr_Repusertimetounblock, bcRepository.gxTpr_Repname, bcRepository.gxTpr_Repuseremailunique, bcRepository.gxTpr_Repallowoauthaccess, bcRepository.gxTpr_Repuseridentification, bcRepository.gxTpr_Repkeepsesonlyoriip, bcRepository.gxTpr_Repusersessioncachetimeout, bcRepository.gxTpr_Repanousersdroleid});
-            SaveLevels( );
-            Gx_mode = "UPD";
-         }
-         else if ( ! exists )
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-         }
-         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-         {
-            DeleteLevels( );
-            /* Using cursor P00RP4 */
-            pr_default.execute(3, new Object[] {bcRepository.gxTpr_Repid});
-            Gx_mode = "INS";
-         }
-         else
-         {
-            bcRepository.gxTpr_Repupddate = DateTimeUtil.ServerNow( context, pr_default);
-            /* Using cursor P00RP3 */
-            pr_default.execute(2, new Object[] {bcRepository.gxTpr_Repver, bcRepository.gxTpr_Repupg, bcRepository.gxTpr_Repdefauttypename, bcRepository.gxTpr_Repuseracttype, bcRepository.gxTpr_Repuseracttimeout, bcRepository.gxTpr_Repdefsecpolid, bcRepository.gxTpr_Repgenaud, bcRepository.gxTpr_Repuserremmetimeout, bcRepository.gxTpr_Repgensessta, bcRepository.gxTpr_Repuserchrminlog, bcRepository.gxTpr_Repguid, bcRepository.gxTpr_Repcanreguser, bcRepository.gxTpr_Repuserremmetype, bcRepository.gxTpr_Repgiveanoses, bcRepository.gxTpr_Repanouserguid, bcRepository.gxTpr_Repdefroleid, bcRepository.gxTpr_Repcredate, bcRepository.gxTpr_Repcreuser, bcRepository.gxTpr_Repupddate, bcRepository.gxTpr_Repupduser, bcRepository.gxTpr_Repnamespace, bcRepository.gxTpr_Repuserrecpwdkeytimeout, bcRepository.gxTpr_Repuserreqpwd, bcRepository.gxTpr_Repuserreqemail, bcRepository.gxTpr_Repuserreqfirstname, bcRepository.gxTpr_Repuserreqlastname, bcRepository.gxTpr_Repuserreqbir, bcRepository.gxTpr_Repuserreqgen, bcRepository.gxTpr_Repuserreqphone, bcRepository.gxTpr_Repuserreqaddress, bcRepository.gxTpr_Repuserreqcity, bcRepository.gxTpr_Repuserreqstate, bcRepository.gxTpr_Repuserreqcountry, bcRepository.gxTpr_Repuserreqpostcode, bcRepository.gxTpr_Repuserreqlng, bcRepository.gxTpr_Repuserreqtimezone, bcRepository.gxTpr_Repuserreqphoto, bcRepository.gxTpr_Repuserattloglockuser, bcRepository.gxTpr_Repuserattloglocksession, bcRepository.gxTpr_Repdsc, bcRepository.gxTpr_Repuseremailsecadm, bcRepository.gxTpr_Repusertimetounblock, bcRepository.gxTpr_Repname, bcRepository.gxTpr_Repuseremailunique, bcRepository.gxTpr_Repallowoauthaccess, bcRepository.gxTpr_Repuseridentification, bcRepository.gxTpr_Repkeepsesonlyoriip, bcRepository.gxTpr_Repusersessioncachetimeout, bcRepository.gxTpr_Repanousersdroleid, bcRepository.gxTpr_Repid});
-            DeleteLevels( );
-            SaveLevels( );
-         }
+         bcRepository.gxTpr_Repcredate = now;
+         bcRepository.gxTpr_Repupddate = now;
+         /* Using cursor P00RP2 */
+         pr_default.execute(1, new Object[] {bcRepository.gxTpr_Repid, bcRepository.gxTpr_Repver, bcRepository.gxTpr_Repupg, bcRepository.gxTpr_Repdefauttypename, bcRepository.gxTpr_Repuseracttype, bcRepository.gxTpr_Repuseracttimeout, bcRepository.gxTpr_Repdefsecpolid, bcRepository.gxTpr_Repgenaud, bcRepository.gxTpr_Repuserremmetimeout, bcRepository.gxTpr_Repgensessta, bcRepository.gxTpr_Repuserchrminlog, bcRepository.gxTpr_Repguid, bcRepository.gxTpr_Repcanreguser, bcRepository.gxTpr_Repuserremmetype, bcRepository.gxTpr_Repgiveanoses, bcRepository.gxTpr_Repanouserguid, bcRepository.gxTpr_Repdefroleid, bcRepository.gxTpr_Repcredate, bcRepository.gxTpr_Repcreuser, bcRepository.gxTpr_Repupddate, bcRepository.gxTpr_Repupduser, bcRepository.gxTpr_Repnamespace, bcRepository.gxTpr_Repuserrecpwdkeytimeout, bcRepository.gxTpr_Repuserreqpwd, bcRepository.gxTpr_Repuserreqemail, bcRepository.gxTpr_Repuserreqfirstname, bcRepository.gxTpr_Repuserreqlastname, bcRepository.gxTpr_Repuserreqbir, bcRepository.gxTpr_Repuserreqgen, bcRepository.gxTpr_Repuserreqphone, bcRepository.gxTpr_Repuserreqaddress, bcRepository.gxTpr_Repuserreqcity, bcRepository.gxTpr_Repuserreqstate, bcRepository.gxTpr_Repuserreqcountry, bcRepository.gxTpr_Repuserreqpostcode, bcRepository.gxTpr_Repuserreqlng, bcRepository.gxTpr_Repuserreqtimezone, bcRepository.gxTpr_Repuserreqphoto, bcRepository.gxTpr_Repuserattloglockuser, bcRepository.gxTpr_Repuserattloglocksession, bcRepository.gxTpr_Repdsc, bcRepository.gxTpr_Repuseremailsecadm, bcRepository.gxTpr_Repusertimetounblock, bcRepository.gxTpr_Repname, bcRepository.gxTpr_Repuseremailunique, bcRepository.gxTpr_Repallowoauthaccess, bcRepository.gxTpr_Repuseridentification, bcRepository.gxTpr_Repkeepsesonlyoriip, bcRepository.gxTpr_Repusersessioncachetimeout, bcRepository.gxTpr_Repanousersdroleid});
+         SaveLevels( );
+      }
+
+      protected override void Delete( )
+      {
+         DeleteLevels( );
+         /* Using cursor P00RP4 */
+         pr_default.execute(3, new Object[] {bcRepository.gxTpr_Repid});
+      }
+
+      protected override void Update( DateTime now )
+      {
+         bcRepository.gxTpr_Repupddate = now;
+         /* Using cursor P00RP3 */
+         pr_default.execute(2, new Object[] {bcRepository.gxTpr_Repver, bcRepository.gxTpr_Repupg, bcRepository.gxTpr_Repdefauttypename, bcRepository.gxTpr_Repuseracttype, bcRepository.gxTpr_Repuseracttimeout, bcRepository.gxTpr_Repdefsecpolid, bcRepository.gxTpr_Repgenaud, bcRepository.gxTpr_Repuserremmetimeout, bcRepository.gxTpr_Repgensessta, bcRepository.gxTpr_Repuserchrminlog, bcRepository.gxTpr_Repguid, bcRepository.gxTpr_Repcanreguser, bcRepository.gxTpr_Repuserremmetype, bcRepository.gxTpr_Repgiveanoses, bcRepository.gxTpr_Repanouserguid, bcRepository.gxTpr_Repdefroleid, bcRepository.gxTpr_Repcredate, bcRepository.gxTpr_Repcreuser, bcRepository.gxTpr_Repupddate, bcRepository.gxTpr_Repupduser, bcRepository.gxTpr_Repnamespace, bcRepository.gxTpr_Repuserrecpwdkeytimeout, bcRepository.gxTpr_Repuserreqpwd, bcRepository.gxTpr_Repuserreqemail, bcRepository.gxTpr_Repuserreqfirstname, bcRepository.gxTpr_Repuserreqlastname, bcRepository.gxTpr_Repuserreqbir, bcRepository.gxTpr_Repuserreqgen, bcRepository.gxTpr_Repuserreqphone, bcRepository.gxTpr_Repuserreqaddress, bcRepository.gxTpr_Repuserreqcity, bcRepository.gxTpr_Repuserreqstate, bcRepository.gxTpr_Repuserreqcountry, bcRepository.gxTpr_Repuserreqpostcode, bcRepository.gxTpr_Repuserreqlng, bcRepository.gxTpr_Repuserreqtimezone, bcRepository.gxTpr_Repuserreqphoto, bcRepository.gxTpr_Repuserattloglockuser, bcRepository.gxTpr_Repuserattloglocksession, bcRepository.gxTpr_Repdsc, bcRepository.gxTpr_Repuseremailsecadm, bcRepository.gxTpr_Repusertimetounblock, bcRepository.gxTpr_Repname, bcRepository.gxTpr_Repuseremailunique, bcRepository.gxTpr_Repallowoauthaccess, bcRepository.gxTpr_Repuseridentification, bcRepository.gxTpr_Repkeepsesonlyoriip, bcRepository.gxTpr_Repusersessioncachetimeout, bcRepository.gxTpr_Repanousersdroleid, bcRepository.gxTpr_Repid});
+         DeleteLevels( );
+         SaveLevels( );
       }
 
       /// <summary>Writes the repository's translations and properties (cursors P00RP7, P00RP8), those not marked deleted.</summary>
@@ -310,7 +266,7 @@ namespace Jalnora.Security.API.Oracle
       }
 
       /// <summary>Reads the repository of the record's key (cursor P00RP1) into its buffers; whether it is there.</summary>
-      private bool Exists( )
+      protected override bool Exists( )
       {
          /* Using cursor P00RP1 */
          pr_default.execute(0, new Object[] {bcRepository.gxTpr_Repid});
@@ -319,18 +275,7 @@ namespace Jalnora.Security.API.Oracle
          return found ;
       }
 
-      private void AddMessage( string messageId ,
-                               string id )
-      {
-         messages.addItem(context.GetMessage( messageId, ""), id, 1);
-         AnyError = 1;
-      }
-
-      private string Gx_mode = "INS" ;
-      private int AnyError ;
-      private msglist messages ;
       private SdtRepository bcRepository ;
-      private IDataStoreProvider pr_default ;
       private string[] P00RP1_ARepVer ;
       private string[] P00RP1_ARepUpg ;
       private string[] P00RP1_ARepDefAutTypeName ;

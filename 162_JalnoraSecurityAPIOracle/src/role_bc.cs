@@ -12,16 +12,13 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace Jalnora.Security.API.Oracle
 {
-   public class role_bc : IGxSilentTrn
+   public class role_bc : SilentTrnBase
    {
-      public role_bc( IGxContext context )
+      public role_bc( IGxContext context ) : base(context)
       {
-         this.context = context;
       }
 
-      public IGxContext context { get; set; }
-
-      public void initialize( )
+      public override void initialize( )
       {
          messages = new msglist();
          P00RL1_A3RoleExtId = new string[] {""} ;
@@ -68,127 +65,84 @@ namespace Jalnora.Security.API.Oracle
          );
       }
 
-      public void SetSDT( GxSilentTrnSdt sdt ,
-                          short sdtToBc )
+      public override void SetSDT( GxSilentTrnSdt sdt ,
+                                   short sdtToBc )
       {
          bcRole = (SdtRole)sdt;
       }
 
-      public string GetMode( )
+      protected override void SetKey( object[] key )
       {
-         return Gx_mode ;
-      }
-
-      public void SetMode( string mode )
-      {
-         Gx_mode = mode;
-      }
-
-      public int Errors( )
-      {
-         return AnyError ;
-      }
-
-      public msglist GetMessages( )
-      {
-         return messages ;
-      }
-
-      public void LoadKey( object[] key )
-      {
-         messages.removeAllItems();
-         AnyError = 0;
          bcRole.gxTpr_Repid = (int)key[0];
          bcRole.gxTpr_Roleid = (long)key[1];
          bcRole.gxTpr_Lng.ClearCollection();
          bcRole.gxTpr_Prop.ClearCollection();
-         if ( Exists( ) )
-         {
-            bcRole.gxTpr_Roleextid = P00RL1_A3RoleExtId[0];
-            bcRole.gxTpr_Rolesecpolid = P00RL1_A4RoleSecPolId[0];
-            bcRole.gxTpr_Roleguid = P00RL1_A5RoleGUID[0];
-            bcRole.gxTpr_Rolename = P00RL1_A15RoleName[0];
-            bcRole.gxTpr_Roledsc = P00RL1_A740RoleDsc[0];
-            bcRole.gxTpr_Rolecredate = P00RL1_A743RoleCreDate[0];
-            bcRole.gxTpr_Rolecreuser = P00RL1_A744RoleCreUser[0];
-            bcRole.gxTpr_Roleupddate = P00RL1_A745RoleUpdDate[0];
-            bcRole.gxTpr_Roleupduser = P00RL1_A746RoleUpdUser[0];
-            /* Using cursor P00RL5 */
-            pr_default.execute(4, new Object[] {bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid});
-            while ( pr_default.getStatus(4) != 101 )
-            {
-               SdtRole_Language language = new SdtRole_Language(context);
-               bcRole.gxTpr_Lng.Add(language, 0);
-               language.gxTpr_Rolelngid = P00RL5_A688RoleLngId[0];
-               language.gxTpr_Rolenamelng = P00RL5_A689RoleNameLng[0];
-               language.gxTpr_Roledsclng = P00RL5_A742RoleDscLng[0];
-               language.gxTpr_Mode = "";
-               language.gxTpr_Modified = 0;
-               pr_default.readNext(4);
-            }
-            pr_default.close(4);
-            /* Using cursor P00RL6 */
-            pr_default.execute(5, new Object[] {bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid});
-            while ( pr_default.getStatus(5) != 101 )
-            {
-               SdtRole_Property property = new SdtRole_Property(context);
-               bcRole.gxTpr_Prop.Add(property, 0);
-               property.gxTpr_Rolepropid = P00RL6_A695RolePropId[0];
-               property.gxTpr_Roleproptoken = P00RL6_A696RolePropToken[0];
-               property.gxTpr_Rolepropvalue = P00RL6_A697RolePropValue[0];
-               property.gxTpr_Mode = "";
-               property.gxTpr_Modified = 0;
-               pr_default.readNext(5);
-            }
-            pr_default.close(5);
-            Gx_mode = "UPD";
-         }
-         else
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-            Gx_mode = "INS";
-         }
       }
 
-      public void Save( )
+      protected override void Load( )
       {
-         messages.removeAllItems();
-         AnyError = 0;
-         bool exists = Exists( ) ;
-         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         bcRole.gxTpr_Roleextid = P00RL1_A3RoleExtId[0];
+         bcRole.gxTpr_Rolesecpolid = P00RL1_A4RoleSecPolId[0];
+         bcRole.gxTpr_Roleguid = P00RL1_A5RoleGUID[0];
+         bcRole.gxTpr_Rolename = P00RL1_A15RoleName[0];
+         bcRole.gxTpr_Roledsc = P00RL1_A740RoleDsc[0];
+         bcRole.gxTpr_Rolecredate = P00RL1_A743RoleCreDate[0];
+         bcRole.gxTpr_Rolecreuser = P00RL1_A744RoleCreUser[0];
+         bcRole.gxTpr_Roleupddate = P00RL1_A745RoleUpdDate[0];
+         bcRole.gxTpr_Roleupduser = P00RL1_A746RoleUpdUser[0];
+         /* Using cursor P00RL5 */
+         pr_default.execute(4, new Object[] {bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid});
+         while ( pr_default.getStatus(4) != 101 )
          {
-            if ( exists )
-            {
-               AddMessage( "GXM_noupdate", "DuplicatePrimaryKey");
-               return  ;
-            }
-            DateTime now = DateTimeUtil.ServerNow( context, pr_default);
-            bcRole.gxTpr_Rolecredate = now;
-            bcRole.gxTpr_Roleupddate = now;
-            /* Using cursor P00RL2 */
-            pr_default.execute(1, new Object[] {bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid, bcRole.gxTpr_Roleextid, bcRole.gxTpr_Rolesecpolid, bcRole.gxTpr_Roleguid, bcRole.gxTpr_Rolename, bcRole.gxTpr_Roledsc, bcRole.gxTpr_Rolecredate, bcRole.gxTpr_Rolecreuser, bcRole.gxTpr_Roleupddate, bcRole.gxTpr_Roleupduser});
-            SaveLevels( );
-            Gx_mode = "UPD";
+            SdtRole_Language language = new SdtRole_Language(context);
+            bcRole.gxTpr_Lng.Add(language, 0);
+            language.gxTpr_Rolelngid = P00RL5_A688RoleLngId[0];
+            language.gxTpr_Rolenamelng = P00RL5_A689RoleNameLng[0];
+            language.gxTpr_Roledsclng = P00RL5_A742RoleDscLng[0];
+            language.gxTpr_Mode = "";
+            language.gxTpr_Modified = 0;
+            pr_default.readNext(4);
          }
-         else if ( ! exists )
+         pr_default.close(4);
+         /* Using cursor P00RL6 */
+         pr_default.execute(5, new Object[] {bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid});
+         while ( pr_default.getStatus(5) != 101 )
          {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
+            SdtRole_Property property = new SdtRole_Property(context);
+            bcRole.gxTpr_Prop.Add(property, 0);
+            property.gxTpr_Rolepropid = P00RL6_A695RolePropId[0];
+            property.gxTpr_Roleproptoken = P00RL6_A696RolePropToken[0];
+            property.gxTpr_Rolepropvalue = P00RL6_A697RolePropValue[0];
+            property.gxTpr_Mode = "";
+            property.gxTpr_Modified = 0;
+            pr_default.readNext(5);
          }
-         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-         {
-            DeleteLevels( );
-            /* Using cursor P00RL4 */
-            pr_default.execute(3, new Object[] {bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid});
-            Gx_mode = "INS";
-         }
-         else
-         {
-            bcRole.gxTpr_Roleupddate = DateTimeUtil.ServerNow( context, pr_default);
-            /* Using cursor P00RL3 */
-            pr_default.execute(2, new Object[] {bcRole.gxTpr_Roleextid, bcRole.gxTpr_Rolesecpolid, bcRole.gxTpr_Roleguid, bcRole.gxTpr_Rolename, bcRole.gxTpr_Roledsc, bcRole.gxTpr_Roleupddate, bcRole.gxTpr_Roleupduser, bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid});
-            DeleteLevels( );
-            SaveLevels( );
-         }
+         pr_default.close(5);
+      }
+
+      protected override void Insert( DateTime now )
+      {
+         bcRole.gxTpr_Rolecredate = now;
+         bcRole.gxTpr_Roleupddate = now;
+         /* Using cursor P00RL2 */
+         pr_default.execute(1, new Object[] {bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid, bcRole.gxTpr_Roleextid, bcRole.gxTpr_Rolesecpolid, bcRole.gxTpr_Roleguid, bcRole.gxTpr_Rolename, bcRole.gxTpr_Roledsc, bcRole.gxTpr_Rolecredate, bcRole.gxTpr_Rolecreuser, bcRole.gxTpr_Roleupddate, bcRole.gxTpr_Roleupduser});
+         SaveLevels( );
+      }
+
+      protected override void Delete( )
+      {
+         DeleteLevels( );
+         /* Using cursor P00RL4 */
+         pr_default.execute(3, new Object[] {bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid});
+      }
+
+      protected override void Update( DateTime now )
+      {
+         bcRole.gxTpr_Roleupddate = now;
+         /* Using cursor P00RL3 */
+         pr_default.execute(2, new Object[] {bcRole.gxTpr_Roleextid, bcRole.gxTpr_Rolesecpolid, bcRole.gxTpr_Roleguid, bcRole.gxTpr_Rolename, bcRole.gxTpr_Roledsc, bcRole.gxTpr_Roleupddate, bcRole.gxTpr_Roleupduser, bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid});
+         DeleteLevels( );
+         SaveLevels( );
       }
 
       /// <summary>Writes the role's translations and properties (cursors P00RL7, P00RL8), those not marked deleted.</summary>
@@ -218,7 +172,7 @@ namespace Jalnora.Security.API.Oracle
       }
 
       /// <summary>Reads the role of the record's key (cursor P00RL1) into its buffers; whether it is there.</summary>
-      private bool Exists( )
+      protected override bool Exists( )
       {
          /* Using cursor P00RL1 */
          pr_default.execute(0, new Object[] {bcRole.gxTpr_Repid, bcRole.gxTpr_Roleid});
@@ -227,18 +181,7 @@ namespace Jalnora.Security.API.Oracle
          return found ;
       }
 
-      private void AddMessage( string messageId ,
-                               string id )
-      {
-         messages.addItem(context.GetMessage( messageId, ""), id, 1);
-         AnyError = 1;
-      }
-
-      private string Gx_mode = "INS" ;
-      private int AnyError ;
-      private msglist messages ;
       private SdtRole bcRole ;
-      private IDataStoreProvider pr_default ;
       private string[] P00RL1_A3RoleExtId ;
       private int[] P00RL1_A4RoleSecPolId ;
       private string[] P00RL1_A5RoleGUID ;

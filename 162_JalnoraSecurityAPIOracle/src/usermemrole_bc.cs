@@ -12,16 +12,13 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace Jalnora.Security.API.Oracle
 {
-   public class usermemrole_bc : IGxSilentTrn
+   public class usermemrole_bc : SilentTrnBase
    {
-      public usermemrole_bc( IGxContext context )
+      public usermemrole_bc( IGxContext context ) : base(context)
       {
-         this.context = context;
       }
 
-      public IGxContext context { get; set; }
-
-      public void initialize( )
+      public override void initialize( )
       {
          messages = new msglist();
          P00UM1_A81UserMemRoleCreDate = new DateTime[] {DateTime.MinValue} ;
@@ -51,104 +48,61 @@ namespace Jalnora.Security.API.Oracle
          );
       }
 
-      public void SetSDT( GxSilentTrnSdt sdt ,
-                          short sdtToBc )
+      public override void SetSDT( GxSilentTrnSdt sdt ,
+                                   short sdtToBc )
       {
          bcUserMemRole = (SdtUserMemRole)sdt;
       }
 
-      public string GetMode( )
+      protected override void SetKey( object[] key )
       {
-         return Gx_mode ;
-      }
-
-      public void SetMode( string mode )
-      {
-         Gx_mode = mode;
-      }
-
-      public int Errors( )
-      {
-         return AnyError ;
-      }
-
-      public msglist GetMessages( )
-      {
-         return messages ;
-      }
-
-      public void LoadKey( object[] key )
-      {
-         messages.removeAllItems();
-         AnyError = 0;
          bcUserMemRole.gxTpr_Userguid = (string)key[0];
          bcUserMemRole.gxTpr_Repid = (int)key[1];
          bcUserMemRole.gxTpr_Usermemroleroleid = (long)key[2];
-         if ( Exists( ) )
-         {
-            bcUserMemRole.gxTpr_Usermemrolecredate = P00UM1_A81UserMemRoleCreDate[0];
-            bcUserMemRole.gxTpr_Usermemrolecreuser = P00UM1_A82UserMemRoleCreUser[0];
-            bcUserMemRole.gxTpr_Usermemroleupddate = P00UM1_A83UserMemRoleUpdDate[0];
-            bcUserMemRole.gxTpr_Usermemroleupduser = P00UM1_A84UserMemRoleUpdUser[0];
-            /* Using cursor P00UM5 */
-            pr_default.execute(4, new Object[] {bcUserMemRole.gxTpr_Repid, bcUserMemRole.gxTpr_Usermemroleroleid});
-            if ( pr_default.getStatus(4) != 101 )
-            {
-               bcUserMemRole.gxTpr_Usermemroleroleguid = P00UM5_A5RoleGUID[0];
-               bcUserMemRole.gxTpr_Usermemroleroleextid = P00UM5_A3RoleExtId[0];
-               bcUserMemRole.gxTpr_Usermemrolerolename = P00UM5_A15RoleName[0];
-               bcUserMemRole.gxTpr_Usermemroleroledsc = P00UM5_A740RoleDsc[0];
-               bcUserMemRole.gxTpr_Usermemrolerolesecpolid = P00UM5_A4RoleSecPolId[0];
-            }
-            pr_default.close(4);
-            Gx_mode = "UPD";
-         }
-         else
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-            Gx_mode = "INS";
-         }
       }
 
-      public void Save( )
+      protected override void Load( )
       {
-         messages.removeAllItems();
-         AnyError = 0;
-         bool exists = Exists( ) ;
-         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         bcUserMemRole.gxTpr_Usermemrolecredate = P00UM1_A81UserMemRoleCreDate[0];
+         bcUserMemRole.gxTpr_Usermemrolecreuser = P00UM1_A82UserMemRoleCreUser[0];
+         bcUserMemRole.gxTpr_Usermemroleupddate = P00UM1_A83UserMemRoleUpdDate[0];
+         bcUserMemRole.gxTpr_Usermemroleupduser = P00UM1_A84UserMemRoleUpdUser[0];
+         /* Using cursor P00UM5 */
+         pr_default.execute(4, new Object[] {bcUserMemRole.gxTpr_Repid, bcUserMemRole.gxTpr_Usermemroleroleid});
+         if ( pr_default.getStatus(4) != 101 )
          {
-            if ( exists )
-            {
-               AddMessage( "GXM_noupdate", "DuplicatePrimaryKey");
-               return  ;
-            }
-            DateTime now = DateTimeUtil.ServerNow( context, pr_default);
-            bcUserMemRole.gxTpr_Usermemrolecredate = now;
-            bcUserMemRole.gxTpr_Usermemroleupddate = now;
-            /* Using cursor P00UM2 */
-            pr_default.execute(1, new Object[] {bcUserMemRole.gxTpr_Userguid, bcUserMemRole.gxTpr_Repid, bcUserMemRole.gxTpr_Usermemroleroleid, bcUserMemRole.gxTpr_Usermemrolecredate, bcUserMemRole.gxTpr_Usermemrolecreuser, bcUserMemRole.gxTpr_Usermemroleupddate, bcUserMemRole.gxTpr_Usermemroleupduser});
-            Gx_mode = "UPD";
+            bcUserMemRole.gxTpr_Usermemroleroleguid = P00UM5_A5RoleGUID[0];
+            bcUserMemRole.gxTpr_Usermemroleroleextid = P00UM5_A3RoleExtId[0];
+            bcUserMemRole.gxTpr_Usermemrolerolename = P00UM5_A15RoleName[0];
+            bcUserMemRole.gxTpr_Usermemroleroledsc = P00UM5_A740RoleDsc[0];
+            bcUserMemRole.gxTpr_Usermemrolerolesecpolid = P00UM5_A4RoleSecPolId[0];
          }
-         else if ( ! exists )
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-         }
-         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-         {
-            /* Using cursor P00UM4 */
-            pr_default.execute(3, new Object[] {bcUserMemRole.gxTpr_Userguid, bcUserMemRole.gxTpr_Repid, bcUserMemRole.gxTpr_Usermemroleroleid});
-            Gx_mode = "INS";
-         }
-         else
-         {
-            bcUserMemRole.gxTpr_Usermemroleupddate = DateTimeUtil.ServerNow( context, pr_default);
-            /* Using cursor P00UM3 */
-            pr_default.execute(2, new Object[] {bcUserMemRole.gxTpr_Usermemroleupddate, bcUserMemRole.gxTpr_Usermemroleupduser, bcUserMemRole.gxTpr_Userguid, bcUserMemRole.gxTpr_Repid, bcUserMemRole.gxTpr_Usermemroleroleid});
-         }
+         pr_default.close(4);
+      }
+
+      protected override void Insert( DateTime now )
+      {
+         bcUserMemRole.gxTpr_Usermemrolecredate = now;
+         bcUserMemRole.gxTpr_Usermemroleupddate = now;
+         /* Using cursor P00UM2 */
+         pr_default.execute(1, new Object[] {bcUserMemRole.gxTpr_Userguid, bcUserMemRole.gxTpr_Repid, bcUserMemRole.gxTpr_Usermemroleroleid, bcUserMemRole.gxTpr_Usermemrolecredate, bcUserMemRole.gxTpr_Usermemrolecreuser, bcUserMemRole.gxTpr_Usermemroleupddate, bcUserMemRole.gxTpr_Usermemroleupduser});
+      }
+
+      protected override void Delete( )
+      {
+         /* Using cursor P00UM4 */
+         pr_default.execute(3, new Object[] {bcUserMemRole.gxTpr_Userguid, bcUserMemRole.gxTpr_Repid, bcUserMemRole.gxTpr_Usermemroleroleid});
+      }
+
+      protected override void Update( DateTime now )
+      {
+         bcUserMemRole.gxTpr_Usermemroleupddate = now;
+         /* Using cursor P00UM3 */
+         pr_default.execute(2, new Object[] {bcUserMemRole.gxTpr_Usermemroleupddate, bcUserMemRole.gxTpr_Usermemroleupduser, bcUserMemRole.gxTpr_Userguid, bcUserMemRole.gxTpr_Repid, bcUserMemRole.gxTpr_Usermemroleroleid});
       }
 
       /// <summary>Reads the membership of the record's key (cursor P00UM1) into its buffers; whether it is there.</summary>
-      private bool Exists( )
+      protected override bool Exists( )
       {
          /* Using cursor P00UM1 */
          pr_default.execute(0, new Object[] {bcUserMemRole.gxTpr_Userguid, bcUserMemRole.gxTpr_Repid, bcUserMemRole.gxTpr_Usermemroleroleid});
@@ -157,18 +111,7 @@ namespace Jalnora.Security.API.Oracle
          return found ;
       }
 
-      private void AddMessage( string messageId ,
-                               string id )
-      {
-         messages.addItem(context.GetMessage( messageId, ""), id, 1);
-         AnyError = 1;
-      }
-
-      private string Gx_mode = "INS" ;
-      private int AnyError ;
-      private msglist messages ;
       private SdtUserMemRole bcUserMemRole ;
-      private IDataStoreProvider pr_default ;
       private DateTime[] P00UM1_A81UserMemRoleCreDate ;
       private string[] P00UM1_A82UserMemRoleCreUser ;
       private DateTime[] P00UM1_A83UserMemRoleUpdDate ;

@@ -12,16 +12,13 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace Jalnora.Security.API
 {
-   public class eventsuscription_bc : IGxSilentTrn
+   public class eventsuscription_bc : SilentTrnBase
    {
-      public eventsuscription_bc( IGxContext context )
+      public eventsuscription_bc( IGxContext context ) : base(context)
       {
-         this.context = context;
       }
 
-      public IGxContext context { get; set; }
-
-      public void initialize( )
+      public override void initialize( )
       {
          Gx_mode = "INS";
          messages = new msglist();
@@ -61,116 +58,73 @@ namespace Jalnora.Security.API
          );
       }
 
-      public void SetSDT( GxSilentTrnSdt sdt ,
-                          short sdtToBc )
+      public override void SetSDT( GxSilentTrnSdt sdt ,
+                                   short sdtToBc )
       {
          bcEventSuscription = (SdtEventSuscription)sdt;
       }
 
-      public string GetMode( )
+      protected override void SetKey( object[] key )
       {
-         return Gx_mode ;
-      }
-
-      public void SetMode( string mode )
-      {
-         Gx_mode = mode;
-      }
-
-      public int Errors( )
-      {
-         return AnyError ;
-      }
-
-      public msglist GetMessages( )
-      {
-         return messages ;
-      }
-
-      public void LoadKey( object[] key )
-      {
-         messages.removeAllItems();
-         AnyError = 0;
          bcEventSuscription.gxTpr_Repid = (int)key[0];
          bcEventSuscription.gxTpr_Evesusid = (string)key[1];
          bcEventSuscription.gxTpr_Prop.Clear();
-         if ( Exists( ) )
-         {
-            bcEventSuscription.gxTpr_Evesusdsc = P00ES1_A1103EveSusDsc[0];
-            bcEventSuscription.gxTpr_Evesusstatus = P00ES1_A1104EveSusStatus[0];
-            bcEventSuscription.gxTpr_Evesusentity = P00ES1_A1105EveSusEntity[0];
-            bcEventSuscription.gxTpr_Evesusaction = P00ES1_A1106EveSusAction[0];
-            bcEventSuscription.gxTpr_Evesusclassname = P00ES1_A1107EveSusClassName[0];
-            bcEventSuscription.gxTpr_Evesusfilename = P00ES1_A1108EveSusFileName[0];
-            bcEventSuscription.gxTpr_Evesusmethodname = P00ES1_A1109EveSusMethodName[0];
-            bcEventSuscription.gxTpr_Evesuscredate = P00ES1_A1110EveSusCreDate[0];
-            bcEventSuscription.gxTpr_Evesuscreuser = P00ES1_A1111EveSusCreUser[0];
-            bcEventSuscription.gxTpr_Evesusupddate = P00ES1_A1112EveSusUpdDate[0];
-            bcEventSuscription.gxTpr_Evesusupduser = P00ES1_A1113EveSusUpdUser[0];
-            /* Using cursor P00ES5 */
-            pr_default.execute(4, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
-            while ( pr_default.getStatus(4) != 101 )
-            {
-               SdtEventSuscription_Property property = new SdtEventSuscription_Property(context);
-               bcEventSuscription.gxTpr_Prop.Add(property, 0);
-               property.gxTpr_Evesuspropid = P00ES5_A1114EveSusPropId[0];
-               property.gxTpr_Evesusproptoken = P00ES5_A1115EveSusPropToken[0];
-               property.gxTpr_Evesuspropvalue = P00ES5_A1116EveSusPropValue[0];
-               property.gxTpr_Mode = "";
-               property.gxTpr_Modified = 0;
-               pr_default.readNext(4);
-            }
-            pr_default.close(4);
-            Gx_mode = "UPD";
-         }
-         else
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-            Gx_mode = "INS";
-         }
       }
 
-      public void Save( )
+      protected override void Load( )
       {
-         messages.removeAllItems();
-         AnyError = 0;
-         bool exists = Exists( ) ;
-         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         bcEventSuscription.gxTpr_Evesusdsc = P00ES1_A1103EveSusDsc[0];
+         bcEventSuscription.gxTpr_Evesusstatus = P00ES1_A1104EveSusStatus[0];
+         bcEventSuscription.gxTpr_Evesusentity = P00ES1_A1105EveSusEntity[0];
+         bcEventSuscription.gxTpr_Evesusaction = P00ES1_A1106EveSusAction[0];
+         bcEventSuscription.gxTpr_Evesusclassname = P00ES1_A1107EveSusClassName[0];
+         bcEventSuscription.gxTpr_Evesusfilename = P00ES1_A1108EveSusFileName[0];
+         bcEventSuscription.gxTpr_Evesusmethodname = P00ES1_A1109EveSusMethodName[0];
+         bcEventSuscription.gxTpr_Evesuscredate = P00ES1_A1110EveSusCreDate[0];
+         bcEventSuscription.gxTpr_Evesuscreuser = P00ES1_A1111EveSusCreUser[0];
+         bcEventSuscription.gxTpr_Evesusupddate = P00ES1_A1112EveSusUpdDate[0];
+         bcEventSuscription.gxTpr_Evesusupduser = P00ES1_A1113EveSusUpdUser[0];
+         /* Using cursor P00ES5 */
+         pr_default.execute(4, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
+         while ( pr_default.getStatus(4) != 101 )
          {
-            if ( exists )
-            {
-               AddMessage( "GXM_noupdate", "DuplicatePrimaryKey");
-               return  ;
-            }
-            DateTime now = DateTimeUtil.ServerNow( context, pr_default);
-            bcEventSuscription.gxTpr_Evesuscredate = now;
-            bcEventSuscription.gxTpr_Evesusupddate = now;
-            /* Using cursor P00ES2 */
-            pr_default.execute(1, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid, bcEventSuscription.gxTpr_Evesusdsc, bcEventSuscription.gxTpr_Evesusstatus, bcEventSuscription.gxTpr_Evesusentity, bcEventSuscription.gxTpr_Evesusaction, bcEventSuscription.gxTpr_Evesusclassname, bcEventSuscription.gxTpr_Evesusfilename, bcEventSuscription.gxTpr_Evesusmethodname, bcEventSuscription.gxTpr_Evesuscredate, bcEventSuscription.gxTpr_Evesuscreuser, bcEventSuscription.gxTpr_Evesusupddate, bcEventSuscription.gxTpr_Evesusupduser});
-            SaveLevels( );
-            Gx_mode = "UPD";
+            SdtEventSuscription_Property property = new SdtEventSuscription_Property(context);
+            bcEventSuscription.gxTpr_Prop.Add(property, 0);
+            property.gxTpr_Evesuspropid = P00ES5_A1114EveSusPropId[0];
+            property.gxTpr_Evesusproptoken = P00ES5_A1115EveSusPropToken[0];
+            property.gxTpr_Evesuspropvalue = P00ES5_A1116EveSusPropValue[0];
+            property.gxTpr_Mode = "";
+            property.gxTpr_Modified = 0;
+            pr_default.readNext(4);
          }
-         else if ( ! exists )
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-         }
-         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-         {
-            /* Using cursor P00ES6 */
-            pr_default.execute(5, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
-            /* Using cursor P00ES4 */
-            pr_default.execute(3, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
-            Gx_mode = "INS";
-         }
-         else
-         {
-            bcEventSuscription.gxTpr_Evesusupddate = DateTimeUtil.ServerNow( context, pr_default);
-            /* Using cursor P00ES3 */
-            pr_default.execute(2, new Object[] {bcEventSuscription.gxTpr_Evesusdsc, bcEventSuscription.gxTpr_Evesusstatus, bcEventSuscription.gxTpr_Evesusentity, bcEventSuscription.gxTpr_Evesusaction, bcEventSuscription.gxTpr_Evesusclassname, bcEventSuscription.gxTpr_Evesusfilename, bcEventSuscription.gxTpr_Evesusmethodname, bcEventSuscription.gxTpr_Evesusupddate, bcEventSuscription.gxTpr_Evesusupduser, bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
-            /* Using cursor P00ES6 */
-            pr_default.execute(5, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
-            SaveLevels( );
-         }
+         pr_default.close(4);
+      }
+
+      protected override void Insert( DateTime now )
+      {
+         bcEventSuscription.gxTpr_Evesuscredate = now;
+         bcEventSuscription.gxTpr_Evesusupddate = now;
+         /* Using cursor P00ES2 */
+         pr_default.execute(1, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid, bcEventSuscription.gxTpr_Evesusdsc, bcEventSuscription.gxTpr_Evesusstatus, bcEventSuscription.gxTpr_Evesusentity, bcEventSuscription.gxTpr_Evesusaction, bcEventSuscription.gxTpr_Evesusclassname, bcEventSuscription.gxTpr_Evesusfilename, bcEventSuscription.gxTpr_Evesusmethodname, bcEventSuscription.gxTpr_Evesuscredate, bcEventSuscription.gxTpr_Evesuscreuser, bcEventSuscription.gxTpr_Evesusupddate, bcEventSuscription.gxTpr_Evesusupduser});
+         SaveLevels( );
+      }
+
+      protected override void Delete( )
+      {
+         /* Using cursor P00ES6 */
+         pr_default.execute(5, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
+         /* Using cursor P00ES4 */
+         pr_default.execute(3, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
+      }
+
+      protected override void Update( DateTime now )
+      {
+         bcEventSuscription.gxTpr_Evesusupddate = now;
+         /* Using cursor P00ES3 */
+         pr_default.execute(2, new Object[] {bcEventSuscription.gxTpr_Evesusdsc, bcEventSuscription.gxTpr_Evesusstatus, bcEventSuscription.gxTpr_Evesusentity, bcEventSuscription.gxTpr_Evesusaction, bcEventSuscription.gxTpr_Evesusclassname, bcEventSuscription.gxTpr_Evesusfilename, bcEventSuscription.gxTpr_Evesusmethodname, bcEventSuscription.gxTpr_Evesusupddate, bcEventSuscription.gxTpr_Evesusupduser, bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
+         /* Using cursor P00ES6 */
+         pr_default.execute(5, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
+         SaveLevels( );
       }
 
       /// <summary>Writes the properties not marked deleted (cursor P00ES7), each key once, with its last value.</summary>
@@ -188,7 +142,7 @@ namespace Jalnora.Security.API
       }
 
       /// <summary>Reads the subscription of the record's key (cursor P00ES1) into its buffers; whether it is there.</summary>
-      private bool Exists( )
+      protected override bool Exists( )
       {
          /* Using cursor P00ES1 */
          pr_default.execute(0, new Object[] {bcEventSuscription.gxTpr_Repid, bcEventSuscription.gxTpr_Evesusid});
@@ -197,18 +151,7 @@ namespace Jalnora.Security.API
          return found ;
       }
 
-      private void AddMessage( string messageId ,
-                               string id )
-      {
-         messages.addItem(context.GetMessage( messageId, ""), id, 1);
-         AnyError = 1;
-      }
-
-      private string Gx_mode = "INS" ;
-      private int AnyError ;
-      private msglist messages ;
       private SdtEventSuscription bcEventSuscription ;
-      private IDataStoreProvider pr_default ;
       private string[] P00ES1_A1103EveSusDsc ;
       private string[] P00ES1_A1104EveSusStatus ;
       private string[] P00ES1_A1105EveSusEntity ;

@@ -12,16 +12,13 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace Jalnora.Security.API
 {
-   public class roleappprm_bc : IGxSilentTrn
+   public class roleappprm_bc : SilentTrnBase
    {
-      public roleappprm_bc( IGxContext context )
+      public roleappprm_bc( IGxContext context ) : base(context)
       {
-         this.context = context;
       }
 
-      public IGxContext context { get; set; }
-
-      public void initialize( )
+      public override void initialize( )
       {
          messages = new msglist();
          P00RA1_A1006RoleAppPrmType = new string[] {""} ;
@@ -56,113 +53,70 @@ namespace Jalnora.Security.API
          );
       }
 
-      public void SetSDT( GxSilentTrnSdt sdt ,
-                          short sdtToBc )
+      public override void SetSDT( GxSilentTrnSdt sdt ,
+                                   short sdtToBc )
       {
          bcRoleAppPrm = (SdtRoleAppPrm)sdt;
       }
 
-      public string GetMode( )
+      protected override void SetKey( object[] key )
       {
-         return Gx_mode ;
-      }
-
-      public void SetMode( string mode )
-      {
-         Gx_mode = mode;
-      }
-
-      public int Errors( )
-      {
-         return AnyError ;
-      }
-
-      public msglist GetMessages( )
-      {
-         return messages ;
-      }
-
-      public void LoadKey( object[] key )
-      {
-         messages.removeAllItems();
-         AnyError = 0;
          bcRoleAppPrm.gxTpr_Repid = (int)key[0];
          bcRoleAppPrm.gxTpr_Roleid = (long)key[1];
          bcRoleAppPrm.gxTpr_Appid = (long)key[2];
          bcRoleAppPrm.gxTpr_Appprmguid = (string)key[3];
          bcRoleAppPrm.gxTpr_Roleappprmtoken = (string)key[4];
          bcRoleAppPrm.gxTpr_Prop.Clear();
-         if ( Exists( ) )
-         {
-            bcRoleAppPrm.gxTpr_Roleappprmtype = P00RA1_A1006RoleAppPrmType[0];
-            bcRoleAppPrm.gxTpr_Roleappprminh = P00RA1_A1007RoleAppPrmInh[0];
-            bcRoleAppPrm.gxTpr_Roleappprmcredate = P00RA1_A1008RoleAppPrmCreDate[0];
-            bcRoleAppPrm.gxTpr_Roleappprmcreuser = P00RA1_A1009RoleAppPrmCreUser[0];
-            bcRoleAppPrm.gxTpr_Roleappprmupddate = P00RA1_A1010RoleAppPrmUpdDate[0];
-            bcRoleAppPrm.gxTpr_Roleappprmupduser = P00RA1_A1011RoleAppPrmUpdUser[0];
-            bcRoleAppPrm.gxTpr_Appprmname = P00RA1_A1004AppPrmName[0];
-            /* Using cursor P00RA5 */
-            pr_default.execute(4, Key( ));
-            while ( pr_default.getStatus(4) != 101 )
-            {
-               SdtRoleAppPrm_Property property = new SdtRoleAppPrm_Property(context);
-               property.gxTpr_Roleappprmpropid = P00RA5_A1012RoleAppPrmPropId[0];
-               property.gxTpr_Roleappprmproptoken = P00RA5_A1013RoleAppPrmPropToken[0];
-               property.gxTpr_Roleappprmpropvalue = P00RA5_A1014RoleAppPrmPropValue[0];
-               bcRoleAppPrm.gxTpr_Prop.Add(property, 0);
-               pr_default.readNext(4);
-            }
-            pr_default.close(4);
-            Gx_mode = "UPD";
-         }
-         else
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-            Gx_mode = "INS";
-         }
       }
 
-      public void Save( )
+      protected override void Load( )
       {
-         messages.removeAllItems();
-         AnyError = 0;
-         bool exists = Exists( ) ;
-         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         bcRoleAppPrm.gxTpr_Roleappprmtype = P00RA1_A1006RoleAppPrmType[0];
+         bcRoleAppPrm.gxTpr_Roleappprminh = P00RA1_A1007RoleAppPrmInh[0];
+         bcRoleAppPrm.gxTpr_Roleappprmcredate = P00RA1_A1008RoleAppPrmCreDate[0];
+         bcRoleAppPrm.gxTpr_Roleappprmcreuser = P00RA1_A1009RoleAppPrmCreUser[0];
+         bcRoleAppPrm.gxTpr_Roleappprmupddate = P00RA1_A1010RoleAppPrmUpdDate[0];
+         bcRoleAppPrm.gxTpr_Roleappprmupduser = P00RA1_A1011RoleAppPrmUpdUser[0];
+         bcRoleAppPrm.gxTpr_Appprmname = P00RA1_A1004AppPrmName[0];
+         /* Using cursor P00RA5 */
+         pr_default.execute(4, Key( ));
+         while ( pr_default.getStatus(4) != 101 )
          {
-            if ( exists )
-            {
-               AddMessage( "GXM_noupdate", "DuplicatePrimaryKey");
-               return  ;
-            }
-            DateTime now = DateTimeUtil.ServerNow( context, pr_default);
-            bcRoleAppPrm.gxTpr_Roleappprmcredate = now;
-            bcRoleAppPrm.gxTpr_Roleappprmupddate = now;
-            /* Using cursor P00RA2 */
-            pr_default.execute(1, new Object[] {bcRoleAppPrm.gxTpr_Repid, bcRoleAppPrm.gxTpr_Roleid, bcRoleAppPrm.gxTpr_Appid, bcRoleAppPrm.gxTpr_Appprmguid, bcRoleAppPrm.gxTpr_Roleappprmtoken, bcRoleAppPrm.gxTpr_Roleappprmtype, (short)(bcRoleAppPrm.gxTpr_Roleappprminh ? 1 : 0), bcRoleAppPrm.gxTpr_Roleappprmcredate, bcRoleAppPrm.gxTpr_Roleappprmcreuser, bcRoleAppPrm.gxTpr_Roleappprmupddate, bcRoleAppPrm.gxTpr_Roleappprmupduser, bcRoleAppPrm.gxTpr_Appprmname});
-            SaveProperties( );
-            Gx_mode = "UPD";
+            SdtRoleAppPrm_Property property = new SdtRoleAppPrm_Property(context);
+            property.gxTpr_Roleappprmpropid = P00RA5_A1012RoleAppPrmPropId[0];
+            property.gxTpr_Roleappprmproptoken = P00RA5_A1013RoleAppPrmPropToken[0];
+            property.gxTpr_Roleappprmpropvalue = P00RA5_A1014RoleAppPrmPropValue[0];
+            bcRoleAppPrm.gxTpr_Prop.Add(property, 0);
+            pr_default.readNext(4);
          }
-         else if ( ! exists )
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-         }
-         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-         {
-            /* Using cursor P00RA7 */
-            pr_default.execute(6, Key( ));
-            /* Using cursor P00RA4 */
-            pr_default.execute(3, Key( ));
-            Gx_mode = "INS";
-         }
-         else
-         {
-            bcRoleAppPrm.gxTpr_Roleappprmupddate = DateTimeUtil.ServerNow( context, pr_default);
-            /* Using cursor P00RA3 */
-            pr_default.execute(2, new Object[] {bcRoleAppPrm.gxTpr_Roleappprmtype, (short)(bcRoleAppPrm.gxTpr_Roleappprminh ? 1 : 0), bcRoleAppPrm.gxTpr_Roleappprmupddate, bcRoleAppPrm.gxTpr_Roleappprmupduser, bcRoleAppPrm.gxTpr_Appprmname, bcRoleAppPrm.gxTpr_Repid, bcRoleAppPrm.gxTpr_Roleid, bcRoleAppPrm.gxTpr_Appid, bcRoleAppPrm.gxTpr_Appprmguid, bcRoleAppPrm.gxTpr_Roleappprmtoken});
-            /* Using cursor P00RA7 */
-            pr_default.execute(6, Key( ));
-            SaveProperties( );
-         }
+         pr_default.close(4);
+      }
+
+      protected override void Insert( DateTime now )
+      {
+         bcRoleAppPrm.gxTpr_Roleappprmcredate = now;
+         bcRoleAppPrm.gxTpr_Roleappprmupddate = now;
+         /* Using cursor P00RA2 */
+         pr_default.execute(1, new Object[] {bcRoleAppPrm.gxTpr_Repid, bcRoleAppPrm.gxTpr_Roleid, bcRoleAppPrm.gxTpr_Appid, bcRoleAppPrm.gxTpr_Appprmguid, bcRoleAppPrm.gxTpr_Roleappprmtoken, bcRoleAppPrm.gxTpr_Roleappprmtype, (short)(bcRoleAppPrm.gxTpr_Roleappprminh ? 1 : 0), bcRoleAppPrm.gxTpr_Roleappprmcredate, bcRoleAppPrm.gxTpr_Roleappprmcreuser, bcRoleAppPrm.gxTpr_Roleappprmupddate, bcRoleAppPrm.gxTpr_Roleappprmupduser, bcRoleAppPrm.gxTpr_Appprmname});
+         SaveProperties( );
+      }
+
+      protected override void Delete( )
+      {
+         /* Using cursor P00RA7 */
+         pr_default.execute(6, Key( ));
+         /* Using cursor P00RA4 */
+         pr_default.execute(3, Key( ));
+      }
+
+      protected override void Update( DateTime now )
+      {
+         bcRoleAppPrm.gxTpr_Roleappprmupddate = now;
+         /* Using cursor P00RA3 */
+         pr_default.execute(2, new Object[] {bcRoleAppPrm.gxTpr_Roleappprmtype, (short)(bcRoleAppPrm.gxTpr_Roleappprminh ? 1 : 0), bcRoleAppPrm.gxTpr_Roleappprmupddate, bcRoleAppPrm.gxTpr_Roleappprmupduser, bcRoleAppPrm.gxTpr_Appprmname, bcRoleAppPrm.gxTpr_Repid, bcRoleAppPrm.gxTpr_Roleid, bcRoleAppPrm.gxTpr_Appid, bcRoleAppPrm.gxTpr_Appprmguid, bcRoleAppPrm.gxTpr_Roleappprmtoken});
+         /* Using cursor P00RA7 */
+         pr_default.execute(6, Key( ));
+         SaveProperties( );
       }
 
       /// <summary>Writes the permission's properties (cursor P00RA6).</summary>
@@ -185,7 +139,7 @@ namespace Jalnora.Security.API
       }
 
       /// <summary>Reads the permission of the record's key (cursor P00RA1) into its buffers; whether it is there.</summary>
-      private bool Exists( )
+      protected override bool Exists( )
       {
          /* Using cursor P00RA1 */
          pr_default.execute(0, Key( ));
@@ -194,18 +148,7 @@ namespace Jalnora.Security.API
          return found ;
       }
 
-      private void AddMessage( string messageId ,
-                               string id )
-      {
-         messages.addItem(context.GetMessage( messageId, ""), id, 1);
-         AnyError = 1;
-      }
-
-      private string Gx_mode = "INS" ;
-      private int AnyError ;
-      private msglist messages ;
       private SdtRoleAppPrm bcRoleAppPrm ;
-      private IDataStoreProvider pr_default ;
       private string[] P00RA1_A1006RoleAppPrmType ;
       private bool[] P00RA1_A1007RoleAppPrmInh ;
       private DateTime[] P00RA1_A1008RoleAppPrmCreDate ;

@@ -11,16 +11,13 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace Jalnora.Security.API
 {
-   public class userappprm_bc : IGxSilentTrn
+   public class userappprm_bc : SilentTrnBase
    {
-      public userappprm_bc( IGxContext context )
+      public userappprm_bc( IGxContext context ) : base(context)
       {
-         this.context = context;
       }
 
-      public IGxContext context { get; set; }
-
-      public void initialize( )
+      public override void initialize( )
       {
          messages = new msglist();
          P00UP1_A1006UserAppPrmType = new string[] {""} ;
@@ -55,113 +52,70 @@ namespace Jalnora.Security.API
          );
       }
 
-      public void SetSDT( GxSilentTrnSdt sdt ,
-                          short sdtToBc )
+      public override void SetSDT( GxSilentTrnSdt sdt ,
+                                   short sdtToBc )
       {
          bcUserAppPrm = (SdtUserAppPrm)sdt;
       }
 
-      public string GetMode( )
+      protected override void SetKey( object[] key )
       {
-         return Gx_mode ;
-      }
-
-      public void SetMode( string mode )
-      {
-         Gx_mode = mode;
-      }
-
-      public int Errors( )
-      {
-         return AnyError ;
-      }
-
-      public msglist GetMessages( )
-      {
-         return messages ;
-      }
-
-      public void LoadKey( object[] key )
-      {
-         messages.removeAllItems();
-         AnyError = 0;
          bcUserAppPrm.gxTpr_Repid = (int)key[0];
          bcUserAppPrm.gxTpr_Userguid = (string)key[1];
          bcUserAppPrm.gxTpr_Appid = (long)key[2];
          bcUserAppPrm.gxTpr_Appprmguid = (string)key[3];
          bcUserAppPrm.gxTpr_Userappprmtoken = (string)key[4];
          bcUserAppPrm.gxTpr_Prop.Clear();
-         if ( Exists( ) )
-         {
-            bcUserAppPrm.gxTpr_Userappprmtype = P00UP1_A1006UserAppPrmType[0];
-            bcUserAppPrm.gxTpr_Userappprminh = P00UP1_A1007UserAppPrmInh[0];
-            bcUserAppPrm.gxTpr_Userappprmcredate = P00UP1_A1008UserAppPrmCreDate[0];
-            bcUserAppPrm.gxTpr_Userappprmcreuser = P00UP1_A1009UserAppPrmCreUser[0];
-            bcUserAppPrm.gxTpr_Userappprmupddate = P00UP1_A1010UserAppPrmUpdDate[0];
-            bcUserAppPrm.gxTpr_Userappprmupduser = P00UP1_A1011UserAppPrmUpdUser[0];
-            bcUserAppPrm.gxTpr_Appprmname = P00UP1_A1004AppPrmName[0];
-            /* Using cursor P00UP5 */
-            pr_default.execute(4, Key( ));
-            while ( pr_default.getStatus(4) != 101 )
-            {
-               SdtUserAppPrm_Property property = new SdtUserAppPrm_Property(context);
-               property.gxTpr_Userappprmpropid = P00UP5_A1012UserAppPrmPropId[0];
-               property.gxTpr_Userappprmproptoken = P00UP5_A1013UserAppPrmPropToken[0];
-               property.gxTpr_Userappprmpropvalue = P00UP5_A1014UserAppPrmPropValue[0];
-               bcUserAppPrm.gxTpr_Prop.Add(property, 0);
-               pr_default.readNext(4);
-            }
-            pr_default.close(4);
-            Gx_mode = "UPD";
-         }
-         else
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-            Gx_mode = "INS";
-         }
       }
 
-      public void Save( )
+      protected override void Load( )
       {
-         messages.removeAllItems();
-         AnyError = 0;
-         bool exists = Exists( ) ;
-         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         bcUserAppPrm.gxTpr_Userappprmtype = P00UP1_A1006UserAppPrmType[0];
+         bcUserAppPrm.gxTpr_Userappprminh = P00UP1_A1007UserAppPrmInh[0];
+         bcUserAppPrm.gxTpr_Userappprmcredate = P00UP1_A1008UserAppPrmCreDate[0];
+         bcUserAppPrm.gxTpr_Userappprmcreuser = P00UP1_A1009UserAppPrmCreUser[0];
+         bcUserAppPrm.gxTpr_Userappprmupddate = P00UP1_A1010UserAppPrmUpdDate[0];
+         bcUserAppPrm.gxTpr_Userappprmupduser = P00UP1_A1011UserAppPrmUpdUser[0];
+         bcUserAppPrm.gxTpr_Appprmname = P00UP1_A1004AppPrmName[0];
+         /* Using cursor P00UP5 */
+         pr_default.execute(4, Key( ));
+         while ( pr_default.getStatus(4) != 101 )
          {
-            if ( exists )
-            {
-               AddMessage( "GXM_noupdate", "DuplicatePrimaryKey");
-               return  ;
-            }
-            DateTime now = DateTimeUtil.ServerNow( context, pr_default);
-            bcUserAppPrm.gxTpr_Userappprmcredate = now;
-            bcUserAppPrm.gxTpr_Userappprmupddate = now;
-            /* Using cursor P00UP2 */
-            pr_default.execute(1, new Object[] {bcUserAppPrm.gxTpr_Repid, bcUserAppPrm.gxTpr_Userguid, bcUserAppPrm.gxTpr_Appid, bcUserAppPrm.gxTpr_Appprmguid, bcUserAppPrm.gxTpr_Userappprmtoken, bcUserAppPrm.gxTpr_Userappprmtype, (short)(bcUserAppPrm.gxTpr_Userappprminh ? 1 : 0), bcUserAppPrm.gxTpr_Userappprmcredate, bcUserAppPrm.gxTpr_Userappprmcreuser, bcUserAppPrm.gxTpr_Userappprmupddate, bcUserAppPrm.gxTpr_Userappprmupduser, bcUserAppPrm.gxTpr_Appprmname});
-            SaveProperties( );
-            Gx_mode = "UPD";
+            SdtUserAppPrm_Property property = new SdtUserAppPrm_Property(context);
+            property.gxTpr_Userappprmpropid = P00UP5_A1012UserAppPrmPropId[0];
+            property.gxTpr_Userappprmproptoken = P00UP5_A1013UserAppPrmPropToken[0];
+            property.gxTpr_Userappprmpropvalue = P00UP5_A1014UserAppPrmPropValue[0];
+            bcUserAppPrm.gxTpr_Prop.Add(property, 0);
+            pr_default.readNext(4);
          }
-         else if ( ! exists )
-         {
-            AddMessage( "GXM_keynfound", "PrimaryKeyNotFound");
-         }
-         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-         {
-            /* Using cursor P00UP7 */
-            pr_default.execute(6, Key( ));
-            /* Using cursor P00UP4 */
-            pr_default.execute(3, Key( ));
-            Gx_mode = "INS";
-         }
-         else
-         {
-            bcUserAppPrm.gxTpr_Userappprmupddate = DateTimeUtil.ServerNow( context, pr_default);
-            /* Using cursor P00UP3 */
-            pr_default.execute(2, new Object[] {bcUserAppPrm.gxTpr_Userappprmtype, (short)(bcUserAppPrm.gxTpr_Userappprminh ? 1 : 0), bcUserAppPrm.gxTpr_Userappprmupddate, bcUserAppPrm.gxTpr_Userappprmupduser, bcUserAppPrm.gxTpr_Appprmname, bcUserAppPrm.gxTpr_Repid, bcUserAppPrm.gxTpr_Userguid, bcUserAppPrm.gxTpr_Appid, bcUserAppPrm.gxTpr_Appprmguid, bcUserAppPrm.gxTpr_Userappprmtoken});
-            /* Using cursor P00UP7 */
-            pr_default.execute(6, Key( ));
-            SaveProperties( );
-         }
+         pr_default.close(4);
+      }
+
+      protected override void Insert( DateTime now )
+      {
+         bcUserAppPrm.gxTpr_Userappprmcredate = now;
+         bcUserAppPrm.gxTpr_Userappprmupddate = now;
+         /* Using cursor P00UP2 */
+         pr_default.execute(1, new Object[] {bcUserAppPrm.gxTpr_Repid, bcUserAppPrm.gxTpr_Userguid, bcUserAppPrm.gxTpr_Appid, bcUserAppPrm.gxTpr_Appprmguid, bcUserAppPrm.gxTpr_Userappprmtoken, bcUserAppPrm.gxTpr_Userappprmtype, (short)(bcUserAppPrm.gxTpr_Userappprminh ? 1 : 0), bcUserAppPrm.gxTpr_Userappprmcredate, bcUserAppPrm.gxTpr_Userappprmcreuser, bcUserAppPrm.gxTpr_Userappprmupddate, bcUserAppPrm.gxTpr_Userappprmupduser, bcUserAppPrm.gxTpr_Appprmname});
+         SaveProperties( );
+      }
+
+      protected override void Delete( )
+      {
+         /* Using cursor P00UP7 */
+         pr_default.execute(6, Key( ));
+         /* Using cursor P00UP4 */
+         pr_default.execute(3, Key( ));
+      }
+
+      protected override void Update( DateTime now )
+      {
+         bcUserAppPrm.gxTpr_Userappprmupddate = now;
+         /* Using cursor P00UP3 */
+         pr_default.execute(2, new Object[] {bcUserAppPrm.gxTpr_Userappprmtype, (short)(bcUserAppPrm.gxTpr_Userappprminh ? 1 : 0), bcUserAppPrm.gxTpr_Userappprmupddate, bcUserAppPrm.gxTpr_Userappprmupduser, bcUserAppPrm.gxTpr_Appprmname, bcUserAppPrm.gxTpr_Repid, bcUserAppPrm.gxTpr_Userguid, bcUserAppPrm.gxTpr_Appid, bcUserAppPrm.gxTpr_Appprmguid, bcUserAppPrm.gxTpr_Userappprmtoken});
+         /* Using cursor P00UP7 */
+         pr_default.execute(6, Key( ));
+         SaveProperties( );
       }
 
       /// <summary>Writes the permission's properties (cursor P00UP6).</summary>
@@ -179,7 +133,7 @@ namespace Jalnora.Security.API
       }
 
       /// <summary>Reads the permission of the record's key (cursor P00UP1) into its buffers; whether it is there.</summary>
-      private bool Exists( )
+      protected override bool Exists( )
       {
          /* Using cursor P00UP1 */
          pr_default.execute(0, Key( ));
@@ -188,18 +142,7 @@ namespace Jalnora.Security.API
          return found ;
       }
 
-      private void AddMessage( string messageId ,
-                               string id )
-      {
-         messages.addItem(context.GetMessage( messageId, ""), id, 1);
-         AnyError = 1;
-      }
-
-      private string Gx_mode = "INS" ;
-      private int AnyError ;
-      private msglist messages ;
       private SdtUserAppPrm bcUserAppPrm ;
-      private IDataStoreProvider pr_default ;
       private string[] P00UP1_A1006UserAppPrmType ;
       private bool[] P00UP1_A1007UserAppPrmInh ;
       private DateTime[] P00UP1_A1008UserAppPrmCreDate ;

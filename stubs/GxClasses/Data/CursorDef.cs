@@ -131,14 +131,11 @@ namespace GeneXus.Data.NTier.ADO
 			sql = Regex.Replace(sql, @"('[^']*')\s*\+\s*(@\w+)", "$1 || $2");
 			// SQL Server's query hints (OPTION (FAST n), …) at the statement's end: PostgreSQL plans without them.
 			sql = Regex.Replace(sql, @"\s+OPTION\s*\([^()]*\)\s*$", string.Empty, RegexOptions.IgnoreCase);
-			// SQL Server's SELECT TOP n of a statement: PostgreSQL's LIMIT n at its end.
-			Match top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+)\s*\)?\s+", RegexOptions.IgnoreCase);
+			// SQL Server's SELECT TOP n of a statement, and Informix's SELECT FIRST n (issue 19: the workflow's
+			// reorganization's runtime controls): PostgreSQL's LIMIT n at its end.
+			Match top = Regex.Match(sql, @"^\s*SELECT\s+(?:TOP\s*\(?\s*(?<n>\d+)\s*\)?|FIRST\s+(?<n>\d+))\s+", RegexOptions.IgnoreCase);
 			if (top.Success)
-				sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
-			// Informix's SELECT FIRST n (issue 19: the workflow's reorganization's runtime controls): PostgreSQL's LIMIT n.
-			Match first = Regex.Match(sql, @"^\s*SELECT\s+FIRST\s+(\d+)\s+", RegexOptions.IgnoreCase);
-			if (first.Success)
-				sql = "SELECT " + sql.Substring(first.Length) + " LIMIT " + first.Groups[1].Value;
+				sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups["n"].Value;
 			return updLock ? sql + " FOR UPDATE" : sql;
 		}
 

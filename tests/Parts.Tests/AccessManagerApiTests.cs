@@ -71,9 +71,8 @@ namespace Parts.Tests
                 root = System.IO.Path.GetDirectoryName(root.TrimEnd('/'));
             string output;
             Assert.Equal(0, ProgramRun.Run("reorganization.exe", System.IO.Path.Combine(root, "programs", "reorganization", "bin", "Debug", "net48"), false, out output));
-            using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+            using (var db = OpenGam())
             {
-                db.Open();
                 foreach (string table in new[] { "syspar", "repository", "User", "Session" })
                 {
                     var count = new Npgsql.NpgsqlCommand("SELECT count(*) FROM information_schema.tables WHERE table_name = @table", db);
@@ -102,9 +101,8 @@ namespace Parts.Tests
         {
             OnReorganizedGam(() =>
             {
-                using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+                using (var db = OpenGam())
                 {
-                    db.Open();
                     Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
                     string clean = "DELETE FROM UserMemRole WHERE RepId = 9901; DELETE FROM RoleMemRole WHERE RepId = 9901; DELETE FROM Role WHERE RepId = 9901";
                     sql(clean);
@@ -453,9 +451,8 @@ namespace Parts.Tests
         {
             OnReorganizedGam(() =>
             {
-                using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+                using (var db = OpenGam())
                 {
-                    db.Open();
                     Func<string, object> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteScalar();
                     string clean = "DELETE FROM \"Session\" WHERE RepId = 9904";
                     sql(clean);
@@ -486,9 +483,8 @@ namespace Parts.Tests
         {
             OnReorganizedGam(() =>
             {
-                using (var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery"))
+                using (var db = OpenGam())
                 {
-                    db.Open();
                     Func<string, object> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteScalar();
                     string clean = "DELETE FROM RoleAppPrm WHERE RepId = 9906; DELETE FROM AppPrmMemPrm WHERE RepId = 9906";
                     sql(clean);
@@ -536,6 +532,14 @@ namespace Parts.Tests
             {
                 System.IO.Directory.Delete(dir, true);
             }
+        }
+
+        // The database gam of the running server, open.
+        static Npgsql.NpgsqlConnection OpenGam()
+        {
+            var db = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=gam;Username=gxquery;Password=gxquery");
+            db.Open();
+            return db;
         }
 
         // Runs the test over the database gam as 499's reorganization, run from its Main, makes it, with the runtime's

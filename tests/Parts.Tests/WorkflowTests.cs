@@ -26,9 +26,9 @@ namespace Parts.Tests
 			return Path.Combine(Root(), "programs", name, "bin", "Debug", "net48");
 		}
 
-		static NpgsqlConnection Open()
+		static NpgsqlConnection Open(string database = "workflow")
 		{
-			var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=workflow;Username=gxquery;Password=gxquery");
+			var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=" + database + ";Username=gxquery;Password=gxquery");
 			db.Open();
 			return db;
 		}
@@ -220,9 +220,8 @@ namespace Parts.Tests
 		[Fact]
 		public void TheReorganizationChecksTheOldLayoutBeforeItsSteps()
 		{
-			using (var db = new NpgsqlConnection("Host=127.0.0.1;Port=54329;Database=workflowreorg;Username=gxquery;Password=gxquery"))
+			using (var db = Open("workflowreorg"))
 			{
-				db.Open();
 				string output;
 				try
 				{

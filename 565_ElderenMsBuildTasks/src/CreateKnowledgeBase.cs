@@ -7,13 +7,9 @@ using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Common.Helpers.Zip;
-using Jalnora.Common.Serialization.BulkCopy;
-using Jalnora.Common.Structure.Graphs;
 using Jalnora.Architecture.Common.Templates.Definition;
 using Jalnora.MsBuild.Common;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Framework.Packages;
-using Jalnora.Architecture.Common.ModelParts.Definition;
 using Microsoft.Build.Framework;
 using System.IO;
 
@@ -415,7 +411,7 @@ namespace Elderen.MsBuild.Tasks
 
 					kbConnectionInfoInLines.Add($"{nameof(CreateDbInKbFolder)}: {CreateDbInKbFolder}");
 
-					OutputError msgKbConnectionInfo = new OutputError(string.Join(Environment.NewLine, kbConnectionInfoInLines), MessageLevel.Verbose);
+					OutputError msgKbConnectionInfo = new OutputError(string.Join(System.Environment.NewLine, kbConnectionInfoInLines), MessageLevel.Verbose);
 					
 					CommonServices.Output.Add(msgKbConnectionInfo);
 

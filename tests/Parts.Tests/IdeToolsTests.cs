@@ -313,6 +313,18 @@ namespace Parts.Tests
 			Assert.Contains("Build FAILED", RunDeployTask(ProgramRun.TempDir(), typeof(Elderen.MsBuild.Tasks.SpecifyOpenAPI), "FailWhenNone=\"true\""));
 		}
 
+		// 565's CreateKnowledgeBase, run by xbuild from a project file: it makes the knowledge base's folder
+		// first, then refuses a run given both a template and a bulk copy file.
+		[Fact]
+		public void CreateKnowledgeBase_RefusesATemplateAndABulkCopyFileTogether()
+		{
+			string dir = ProgramRun.TempDir();
+			string kb = Path.Combine(dir, "kb1");
+			Assert.Contains("Build FAILED", RunDeployTask(dir, typeof(Elderen.MsBuild.Tasks.CreateKnowledgeBase),
+				"Directory=\"" + kb + "\" Template=\"t.kbtemplate\" BulkCopyFile=\"kb1.zip\""));
+			Assert.True(Directory.Exists(kb));
+		}
+
 		// 138's property check, as the model-level commands run it (no object): a value listed as wrong
 		// is a finding at model level, a value listed as right is none.
 		[Fact]

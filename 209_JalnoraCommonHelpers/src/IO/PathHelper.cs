@@ -18,9 +18,15 @@ namespace Jalnora.Common.Helpers.IO
 		/// </summary>
 		public static string StartupPath
 		{
-			get { return startupPath ?? AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar); }
+			get { return OverrideStartupPath ?? startupPath ?? AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar); }
 			set { startupPath = value; }
 		}
+
+		/// <summary>
+		/// A folder that stands for StartupPath while it is set (565's CreateKnowledgeBase sets its
+		/// TemplatesPath for the creation and resets it to null after).
+		/// </summary>
+		public static string OverrideStartupPath { get; set; }
 
 		public static string DefinitionsPath
 		{

@@ -1,4 +1,4 @@
-using Jalnora.Architecture.Common.Services.Deployment;
+using Jalnora.Architecture.Common.Deployment;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,4 +1,4 @@
-using Jalnora.Architecture.Common.Services.Deployment;
+using Jalnora.Architecture.Common.Deployment;
 using Jalnora.Common.Tracing;
 using System;
 using System.Net;

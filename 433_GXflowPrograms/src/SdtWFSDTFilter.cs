@@ -1,7 +1,8 @@
 // Written from its callers (issue 19): the workflow's filter record, which no part holds. Its members,
 // their XML/JSON names and types are those its callers use and its REST view
 // (SdtWFSDTFilter_RESTInterface in GXflow.Programs.Common.3.cs) reads and writes; OrganizationalUnitDefinitionName
-// is read by pwflistorganizationalunitdefinitions.
+// is read by pwflistorganizationalunitdefinitions; Restrictions is read by 141's pwflistprocessinstances, and
+// ProcessDefinitionsNames and States are the untyped collections the REST view casts and assigns.
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -79,6 +80,10 @@ namespace GXflow.Programs {
          if ( gxTv_SdtWFSDTFilter_Applicationdata != null )
          {
             AddObjectProperty("ApplicationData", gxTv_SdtWFSDTFilter_Applicationdata, false);
+         }
+         if ( gxTv_SdtWFSDTFilter_Restrictions != null )
+         {
+            AddObjectProperty("Restrictions", gxTv_SdtWFSDTFilter_Restrictions, false);
          }
          if ( gxTv_SdtWFSDTFilter_Processdefinitionsnames != null )
          {
@@ -595,15 +600,35 @@ namespace GXflow.Programs {
 
       }
 
+      [SoapElement(ElementName="Restrictions")]
+      [XmlArray(ElementName="Restrictions")]
+      [XmlArrayItemAttribute(ElementName="WFSDTRestriction", IsNullable=false )]
+      public GXBaseCollection<SdtWFSDTRestrictions_WFSDTRestriction> gxTpr_Restrictions
+      {
+         get {
+            if ( gxTv_SdtWFSDTFilter_Restrictions == null )
+            {
+               gxTv_SdtWFSDTFilter_Restrictions = new GXBaseCollection<SdtWFSDTRestrictions_WFSDTRestriction>( context, "WFSDTRestriction", "");
+            }
+            return gxTv_SdtWFSDTFilter_Restrictions ;
+         }
+
+         set {
+            gxTv_SdtWFSDTFilter_Restrictions = value;
+            SetDirty("Restrictions");
+         }
+
+      }
+
       [SoapElement(ElementName="ProcessDefinitionsNames")]
       [XmlArray(ElementName="ProcessDefinitionsNames")]
       [XmlArrayItemAttribute(ElementName="Item", IsNullable=false )]
-      public GxSimpleCollection<string> gxTpr_Processdefinitionsnames
+      public GxSimpleCollection gxTpr_Processdefinitionsnames
       {
          get {
             if ( gxTv_SdtWFSDTFilter_Processdefinitionsnames == null )
             {
-               gxTv_SdtWFSDTFilter_Processdefinitionsnames = new GxSimpleCollection<string>();
+               gxTv_SdtWFSDTFilter_Processdefinitionsnames = new GxSimpleCollection();
             }
             return gxTv_SdtWFSDTFilter_Processdefinitionsnames ;
          }
@@ -933,12 +958,12 @@ namespace GXflow.Programs {
       [SoapElement(ElementName="States")]
       [XmlArray(ElementName="States")]
       [XmlArrayItemAttribute(ElementName="Item", IsNullable=false )]
-      public GxSimpleCollection<string> gxTpr_States
+      public GxSimpleCollection gxTpr_States
       {
          get {
             if ( gxTv_SdtWFSDTFilter_States == null )
             {
-               gxTv_SdtWFSDTFilter_States = new GxSimpleCollection<string>();
+               gxTv_SdtWFSDTFilter_States = new GxSimpleCollection();
             }
             return gxTv_SdtWFSDTFilter_States ;
          }
@@ -1170,7 +1195,8 @@ namespace GXflow.Programs {
 
       protected GXBaseCollection<SdtWFSDTAppData_WFSDTAppDataItem> gxTv_SdtWFSDTFilter_Applicationdata = null;
 
-      protected GxSimpleCollection<string> gxTv_SdtWFSDTFilter_Processdefinitionsnames = null;
+      protected GXBaseCollection<SdtWFSDTRestrictions_WFSDTRestriction> gxTv_SdtWFSDTFilter_Restrictions = null;
+      protected GxSimpleCollection gxTv_SdtWFSDTFilter_Processdefinitionsnames = null;
 
       protected string gxTv_SdtWFSDTFilter_Activestate;
 
@@ -1214,7 +1240,7 @@ namespace GXflow.Programs {
 
       protected short gxTv_SdtWFSDTFilter_Connected;
 
-      protected GxSimpleCollection<string> gxTv_SdtWFSDTFilter_States = null;
+      protected GxSimpleCollection gxTv_SdtWFSDTFilter_States = null;
 
       protected GXBaseCollection<SdtWFSDTAttributes_WFSDTAttribute> gxTv_SdtWFSDTFilter_Attributes = null;
 

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using System.Threading;
 using System.Xml.Serialization;
 using GeneXus.Application;
+using Jalnora.GXquery.SD;
 
 namespace GeneXus.Programs {
    public class removeallpermissionsfromallusers : GeneXus.Procedure.GXProcedure

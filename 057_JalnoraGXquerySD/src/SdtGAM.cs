@@ -45,6 +45,17 @@ namespace Jalnora.GXquery.SD
          return 0;
       }
 
+      /// <summary>
+      /// The connections file of the given repositories, signed in as an administrator: refused,
+      /// no one signs in; the file's text is empty.
+      /// </summary>
+      public bool getconnectionsfile( string gxTp_UserName, string gxTp_UserPassword, IGxCollection gxTp_Filters, out string gxTp_TextXML, out IGxCollection gxTp_Errors )
+      {
+         gxTp_TextXML = "";
+         gxTp_Errors = SdtGAMError.NotAvailable(context);
+         return false;
+      }
+
       public IGxCollection getallrepositories( SdtGAMRepositoryFilter gxTp_Filter, out IGxCollection gxTp_Errors )
       {
          gxTp_Errors = SdtGAMError.NotAvailable(context);

@@ -110,6 +110,12 @@ namespace Jalnora.GXquery.SD
          return new SdtGAMApplication(context);
       }
 
+      public IGxCollection getusers( SdtGAMUserFilter gxTp_Filter, out IGxCollection gxTp_Errors )
+      {
+         gxTp_Errors = SdtGAMError.NotAvailable(context);
+         return SdtGAMError.None(context, "SdtGAMUser");
+      }
+
       public IGxCollection getroles( SdtGAMRoleFilter gxTp_Filter, out IGxCollection gxTp_Errors )
       {
          gxTp_Errors = SdtGAMError.NotAvailable(context);

@@ -77,6 +77,13 @@ namespace Jalnora.NormeTra
             string value = GxQueryParameter_externalReference.Description;
             return value ;
          }
+         set {
+            if ( GxQueryParameter_externalReference == null )
+            {
+               GxQueryParameter_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Parameter();
+            }
+            GxQueryParameter_externalReference.Description = value;
+         }
 
       }
 

@@ -181,6 +181,37 @@ namespace Jalnora.NormeTra
 			return returnelement ;
 		}
 
+		public SdtGxQuery_Parameter newqueryparameter( )
+		{
+			if ( GxQueryStructurePart_externalReference == null )
+			{
+				GxQueryStructurePart_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart();
+			}
+			SdtGxQuery_Parameter returnparameter = new SdtGxQuery_Parameter(context);
+			returnparameter.ExternalInstance = GxQueryStructurePart_externalReference.NewQueryParameter();
+			return returnparameter ;
+		}
+
+		public bool existsqueryparameter( string name )
+		{
+			if ( GxQueryStructurePart_externalReference == null )
+			{
+				GxQueryStructurePart_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart();
+			}
+			return GxQueryStructurePart_externalReference.ExistsQueryParameter(name) ;
+		}
+
+		public SdtGxQuery_Parameter getqueryparameter( string name )
+		{
+			if ( GxQueryStructurePart_externalReference == null )
+			{
+				GxQueryStructurePart_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart();
+			}
+			SdtGxQuery_Parameter returnparameter = new SdtGxQuery_Parameter(context);
+			returnparameter.ExternalInstance = GxQueryStructurePart_externalReference.GetQueryParameter(name);
+			return returnparameter ;
+		}
+
 		/// <summary>
 		/// The attributes related to the given ones in the model (a static calculation of the part, over a
 		/// cache of the model; the part itself is not read).

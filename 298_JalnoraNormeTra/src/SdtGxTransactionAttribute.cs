@@ -127,6 +127,10 @@ namespace Jalnora.NormeTra
 			get {
 				return  GxTransactionAttribute_externalReference.DataTypeString ;
 			}
+			set {
+				GxTransactionAttribute_externalReference.DataTypeString = value;
+				SetDirty("Datatypestring");
+			}
 
 		}
 

@@ -3,6 +3,7 @@ using System.EnterpriseServices;
 using GeneXus.Application;
 using GeneXus.Data.ADO;
 using GeneXus.Encryption;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -4,7 +4,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Distributed;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;

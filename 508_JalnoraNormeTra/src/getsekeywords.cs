@@ -15,7 +15,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Notifications;
 using GeneXus.XML;
 using GeneXus.Web.Security;
 using System;

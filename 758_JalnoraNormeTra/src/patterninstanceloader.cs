@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.IO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;

@@ -17,6 +17,7 @@ using GeneXus.Web.Security;
 using System.Xml.Serialization;
 using Jayrock.Json;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
 	/// <summary>

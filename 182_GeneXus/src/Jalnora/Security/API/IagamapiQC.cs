@@ -4,6 +4,7 @@ namespace Jalnora.Security.API {
    using GeneXus.Utils;
    using GeneXus.Data;
    using GeneXus.Procedure;
+   using System.EnterpriseServices;
    /// <summary>
    /// Marks the interface for queued-component calls, so its methods return void and carry no out
    /// values.

@@ -4,6 +4,7 @@ namespace Jalnora.Security.API {
    using GeneXus.Utils;
    using GeneXus.Data;
    using GeneXus.Procedure;
+   using System.EnterpriseServices;
    /// <summary>
    /// A queued interface can only carry one-way calls, so execute returns nothing to the caller.
    /// </summary>

@@ -4,6 +4,7 @@ namespace Jalnora.Security.API {
    using GeneXus.Utils;
    using GeneXus.Data;
    using GeneXus.Procedure;
+   using System.EnterpriseServices;
    /// <summary>
    /// Queued components allow only input-only calls, which is why execute takes and returns
    /// nothing.

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Security.API;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

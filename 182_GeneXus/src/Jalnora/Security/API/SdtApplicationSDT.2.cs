@@ -244,6 +244,32 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>Whether the client application is given no user ids.</summary>
+      public bool gxTpr_Clientdonotshareuserids
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientdonotshareuserids ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientdonotshareuserids = value;
+         }
+
+      }
+
+      /// <summary>The GUID of the client application's repository.</summary>
+      public string gxTpr_Clientrepositoryguid
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientrepositoryguid ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientrepositoryguid = value;
+         }
+
+      }
+
       protected bool gxTv_SdtApplicationSDT_Useabsoluteurlbyenvironment ;
       protected string gxTv_SdtApplicationSDT_Logoutobject ;
       protected string gxTv_SdtApplicationSDT_Clientsinglelogoutcustomurlsslo ;
@@ -262,5 +288,7 @@ namespace Jalnora.Security.API
       protected string gxTv_SdtApplicationSDT_Homeobject = "" ;
       protected long gxTv_SdtApplicationSDT_Mainmenuid ;
       protected string gxTv_SdtApplicationSDT_Accountactivationobject = "" ;
+      protected bool gxTv_SdtApplicationSDT_Clientdonotshareuserids ;
+      protected string gxTv_SdtApplicationSDT_Clientrepositoryguid = "" ;
    }
 }

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {

@@ -14,6 +14,7 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Metadata;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	/// <summary>

@@ -14,6 +14,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    [GxProcedure()]
    public class gamoauth20getuserinfo : GXProcedure

@@ -8,6 +8,7 @@ namespace GeneXus.Security.API {
    using GeneXus.XML;
    using System.Xml.Serialization;
    using Jalnora.Security.API;
+   using GeneXus.Data.NTier;
    /// <summary>
    /// Returns the initial properties stored with a remote login state. The result is an empty
    /// collection when the connection or the state lookup yields nothing.

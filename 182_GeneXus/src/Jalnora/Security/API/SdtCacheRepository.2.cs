@@ -108,6 +108,19 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>The minutes allowed to finish an OAuth sign-in at the identity provider (0: the callers' default).</summary>
+      public int gxTpr_Timeouttofinishoauthauthenticationusingidp
+      {
+         get {
+            return gxTv_SdtCacheRepository_Timeouttofinishoauthauthenticationusingidp ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Timeouttofinishoauthauthenticationusingidp = value;
+         }
+
+      }
+
       protected string gxTv_SdtCacheRepository_Name ;
       protected int gxTv_SdtCacheRepository_Authenticationmasterrepositoryid ;
       protected bool gxTv_SdtCacheRepository_Integratedsecuritybydomainenable ;
@@ -116,5 +129,6 @@ namespace Jalnora.Security.API
       protected DateTime gxTv_SdtCacheRepository_Cacheloaddatetime ;
       protected bool gxTv_SdtCacheRepository_Enableworkingasgammanagerrepository ;
       protected string gxTv_SdtCacheRepository_Gamremotelogoutbehavior ;
+      protected int gxTv_SdtCacheRepository_Timeouttofinishoauthauthenticationusingidp ;
    }
 }

@@ -11,7 +11,7 @@ namespace Jalnora.Elderen.Resolvers
     /// Implementation (based upon resources) of MODEL
     /// ResolverBase.
     /// </summary>
-    internal class MODELResourceResolverBase: ResolverBase, IResourceManagerResolver
+    internal partial class MODELResourceResolverBase: ResolverBase, IResourceManagerResolver
     {
         
         /// <summary>

@@ -20,5 +20,45 @@ namespace Jalnora.Elderen.Resolvers
 		{
 			public const int TRUE = 0;
 		}
+
+		// The stored values of the MODEL web settings, as the same properties' resolvers of the
+		// procedure and the transaction give them by literal (PRCUSE_ENCRYPTIONResolver,
+		// PRCHTTP_PROTOCOLResolver, PRCWEB_SECURITY_LEVELResolver, TRNWebUXResolver,
+		// TRNWebFormDefaultsResolver); the MODEL loader's defaults ("NO", "Unsecure", "High",
+		// "SMOOTH", 0) are among them.
+		protected static class USE_ENCRYPTIONConsts
+		{
+			public const string UMPV = "UMPV";
+			public const string NO = "NO";
+			public const string SESSION = "SESSION";
+			public const string SITE = "SITE";
+		}
+
+		protected static class HTTP_PROTOCOLConsts
+		{
+			public const string UMPV = "UMPV";
+			public const string Unsecure = "Unsecure";
+			public const string Secure = "Secure";
+			public const string None = "None";
+		}
+
+		protected static class WEB_SECURITY_LEVELConsts
+		{
+			public const string UMPV = "UMPV";
+			public const string High = "High";
+			public const string Medium = "Medium";
+		}
+
+		protected static class WEBUX_TYPEConsts
+		{
+			public const string SMOOTH = "SMOOTH";
+			public const string COMPATIBLE = "COMPATIBLE";
+		}
+
+		protected static class WebFormDefaultsConsts
+		{
+			public const int ResponsiveWebDesign = 0;
+			public const int PreviousCompatible = 1;
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using System.ServiceModel;
 using System;
 using System.Collections;
 using System.Runtime.Serialization;

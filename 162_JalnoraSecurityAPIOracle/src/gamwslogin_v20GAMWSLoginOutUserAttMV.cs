@@ -330,11 +330,11 @@ namespace Jalnora.Security.API
 		}
 
 		[DataMember(Name="Properties", Order=4)]
-		public  GxGenericCollection<Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserPropSDT_RESTInterface> gxTpr_Properties
+		public  GxGenericCollection<Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserPropSDT_RESTInterface> gxTpr_Properties
 		{
 		   get {
 			  // Each get wraps the current Properties collection in a new REST collection.
-			  return new GxGenericCollection<Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserPropSDT_RESTInterface>(sdt.gxTpr_Properties) ;
+			  return new GxGenericCollection<Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserPropSDT_RESTInterface>(sdt.gxTpr_Properties) ;
 			}
 
 		   set {
@@ -346,10 +346,10 @@ namespace Jalnora.Security.API
 		}
 
 		[DataMember(Name="Attributes", Order=5)]
-		public  GxGenericCollection<Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserAttSDT_RESTInterface> gxTpr_Attributes
+		public  GxGenericCollection<Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserAttSDT_RESTInterface> gxTpr_Attributes
 		{
 		   get {
-			  return new GxGenericCollection<Jalnora.Security.API.Oracle.Sdtgamwslogin_v20GAMWSLoginOutUserAttSDT_RESTInterface>(sdt.gxTpr_Attributes) ;
+			  return new GxGenericCollection<Jalnora.Security.API.Sdtgamwslogin_v20GAMWSLoginOutUserAttSDT_RESTInterface>(sdt.gxTpr_Attributes) ;
 			}
 
 		   set {

@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Looks up a client application by id through the application cache, and reports an error if it

@@ -3,6 +3,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Issues a refresh token only for sessions that qualify and otherwise returns an empty string.

@@ -1,0 +1,9 @@
+// Stand-in for the namespace GeneXus.Mail.Core of GxClasses.dll, the runtime library of the generated
+// programs: their using lines name it and none of them calls a type of it; this internal marker
+// makes the namespace exist for those lines.
+namespace GeneXus.Mail.Core
+{
+	internal static class NamespaceMarker
+	{
+	}
+}

@@ -16,7 +16,7 @@ namespace Jalnora.Security.API
 	/// </summary>
 	[XmlRoot(ElementName="ApplicationCreateSDT")]
     [XmlType(TypeName="ApplicationCreateSDT", Namespace="jalnora.security")]
-	[XmlInclude(typeof(Jalnora.Security.API.Oracle.SdtApplicationCreateSDT_Environment))]
+	[XmlInclude(typeof(Jalnora.Security.API.SdtApplicationCreateSDT_Environment))]
 	[Serializable]
 	[XmlSerializerFormat]
     public class SdtApplicationCreateSDT : GeneXus.Utils.GxUserType
@@ -225,7 +225,7 @@ namespace Jalnora.Security.API
 						{
 							// The new Environment receives this object's context, which is null
 							// when the parameterless constructor was used.
-							gxTv_SdtApplicationCreateSDT_Environment = new Jalnora.Security.API.Oracle.SdtApplicationCreateSDT_Environment(context);
+							gxTv_SdtApplicationCreateSDT_Environment = new Jalnora.Security.API.SdtApplicationCreateSDT_Environment(context);
 						}
 						// A child is read only if it has content or attributes. An empty
 						// <Environment/> still gets a fresh default object from the step above.
@@ -561,7 +561,7 @@ namespace Jalnora.Security.API
 
 		[  SoapElement( ElementName = "Environment" )]
 		[  XmlElement( ElementName = "Environment"   )]
-		public Jalnora.Security.API.Oracle.SdtApplicationCreateSDT_Environment gxTpr_Environment
+		public Jalnora.Security.API.SdtApplicationCreateSDT_Environment gxTpr_Environment
 		{
 			// Creates an Environment on first read, so this getter never returns null. Use
 			// gxTv_SdtApplicationCreateSDT_Environment_IsNull to test for absence without creating
@@ -569,7 +569,7 @@ namespace Jalnora.Security.API
 			get {
 				if ( gxTv_SdtApplicationCreateSDT_Environment == null )
 				{
-					gxTv_SdtApplicationCreateSDT_Environment = new Jalnora.Security.API.Oracle.SdtApplicationCreateSDT_Environment(context);
+					gxTv_SdtApplicationCreateSDT_Environment = new Jalnora.Security.API.SdtApplicationCreateSDT_Environment(context);
 				}
 				return gxTv_SdtApplicationCreateSDT_Environment ;
 			}
@@ -628,7 +628,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtApplicationCreateSDT_Clientid;
 		protected string gxTv_SdtApplicationCreateSDT_Clientsecret;
 		protected string gxTv_SdtApplicationCreateSDT_Clientencriptionkey;
-		protected Jalnora.Security.API.Oracle.SdtApplicationCreateSDT_Environment gxTv_SdtApplicationCreateSDT_Environment=null ;
+		protected Jalnora.Security.API.SdtApplicationCreateSDT_Environment gxTv_SdtApplicationCreateSDT_Environment=null ;
 		protected string sTagName;
 		protected bool gxTv_SdtApplicationCreateSDT_Clientautoregisteranomymoususer;
 	}
@@ -799,13 +799,13 @@ namespace Jalnora.Security.API
 		}
 
 		[DataMember(Name="Environment", Order=12)]
-      	public Jalnora.Security.API.Oracle.SdtApplicationCreateSDT_Environment_RESTInterface gxTpr_Environment 
+      	public Jalnora.Security.API.SdtApplicationCreateSDT_Environment_RESTInterface gxTpr_Environment 
       	{
 			get { 
 				// A new wrapper is returned on every read. Because the sdt getter creates the
 				// Environment when it is missing, reading this property adds one to the wrapped
 				// object.
-				return new Jalnora.Security.API.Oracle.SdtApplicationCreateSDT_Environment_RESTInterface(sdt.gxTpr_Environment);
+				return new Jalnora.Security.API.SdtApplicationCreateSDT_Environment_RESTInterface(sdt.gxTpr_Environment);
 			}
 
 			set { 

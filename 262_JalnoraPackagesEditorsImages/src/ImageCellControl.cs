@@ -1,10 +1,10 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using UserControl = System.Windows.Forms.UserControl;
 
 namespace Jalnora.Packages.Editors.Images
 {
+	using UserControl = System.Windows.Forms.UserControl;
 	public class ImageCellControl : UserControl
 	{
 		private IContainer components;

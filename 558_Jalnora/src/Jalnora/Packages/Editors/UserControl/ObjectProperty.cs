@@ -1,8 +1,4 @@
-using SmartPropertyGrid;
-using SmartPropertyGrid.PropertyTypes;
-using SmartPropertyGrid.PropertyTypes.Abstract;
 using Jalnora.Elderen.Common.Services;
-using Properties;
 using Jalnora.Architecture.Common.Descriptors;
 
 namespace Jalnora.Packages.Editors.UserControl

@@ -154,7 +154,7 @@ namespace Parts.Tests
 		// Issue 24, the deployment tasks run by xbuild from a project file's UsingTask: 672's
 		// CreateJARManifest writes the Java deploy folder's manifest, 251's UpdateHostFile sets the
 		// route prefix of an Azure Functions deploy's bin/host.json.
-		private static string RunDeployTask(string dir, Type task, string attributes)
+		private static string RunDeployTask(string dir, Type task, string attributes, string registry = null)
 		{
 			string project = Path.Combine(dir, "deploy.proj");
 			File.WriteAllText(project, "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\" DefaultTargets=\"Deploy\">" +
@@ -164,6 +164,8 @@ namespace Parts.Tests
 			psi.UseShellExecute = false;
 			psi.WorkingDirectory = dir;
 			psi.RedirectStandardOutput = psi.RedirectStandardError = true;
+			if (registry != null)
+				psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
 			using (Process p = Process.Start(psi))
 			{
 				var err = p.StandardError.ReadToEndAsync();
@@ -209,6 +211,25 @@ namespace Parts.Tests
 			Assert.Equal("Shop", (string)json.SelectToken("info.title"));
 			Assert.Equal("POST", (string)json.SelectToken("paths./gxobject.post.integration.httpMethod"));
 			Assert.Equal("arn:fn", (string)json.SelectToken("paths./gxobject.post.integration.uri"));
+		}
+
+		// 434's DotNetBundleCreator finds msdeploy through the registry's MSDeploy install path and hands it
+		// the manifest and the package made absolute; Mono does not start it, as the task's command line
+		// leaves a single quote unfinished.
+		[Fact]
+		public void DotNetBundleCreator_CallsTheRegisteredMsDeployWithAbsolutePaths()
+		{
+			string dir = ProgramRun.TempDir();
+			string key = Path.Combine(dir, "registry", "LocalMachine", "software", "microsoft", "iis extensions", "msdeploy", "3");
+			Directory.CreateDirectory(key);
+			Directory.CreateDirectory(Path.Combine(dir, "msd"));
+			File.WriteAllText(Path.Combine(dir, "msd", "msdeploy.exe"), "");
+			File.WriteAllText(Path.Combine(key, "values.xml"), "<values><value name=\"InstallPath\" type=\"string\">" + Path.Combine(dir, "msd") + "</value></values>");
+			string output = RunDeployTask(dir, typeof(EldeRen.AWS.ElasticBeanstalk.Tasks.DotNetBundleCreator),
+				"DeployPath=\"site\" Manifest=\"manifest.xml\" BundlePath=\"bundle.zip\"", Path.Combine(dir, "registry"));
+			Assert.Contains("ApplicationName='" + Path.Combine(dir, "msd", "msdeploy.exe") + "'", output);
+			Assert.Contains("-verb:sync -source:manifest=\"" + Path.Combine(dir, "manifest.xml") + "\" -dest:package='" + Path.Combine(dir, "bundle.zip") + "'", output);
+			Assert.Contains("Build FAILED", output);
 		}
 
 		// Issue 17: 623's DeployRuntimeTask, run by xbuild the same way: with no knowledge base open it

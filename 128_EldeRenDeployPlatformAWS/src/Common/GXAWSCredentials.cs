@@ -15,9 +15,9 @@ namespace EldeRen.Deploy.Platform.AWS.Common
 		/// A profile name takes precedence over access keys; with no profile, both keys must be
 		/// non-null or Trim throws.
 		/// </summary>
-		public AWSCredentials GetAWSCredentials()
+		public Amazon.Runtime.AWSCredentials GetAWSCredentials()
 		{
-			AWSCredentials credentialsToUse = null;
+			Amazon.Runtime.AWSCredentials credentialsToUse = null;
 			if (!string.IsNullOrEmpty(ProfileName))
 			{
 				var chain = new Amazon.Runtime.CredentialManagement.CredentialProfileStoreChain();

@@ -2,6 +2,7 @@ using Amazon;
 using Amazon.Runtime;
 using Amazon.S3.Model;
 using Amazon.S3;
+using AWSCredentials = Amazon.Runtime.AWSCredentials;
 using EldeRen.Deploy.Platform.AWS.Common;
 
 namespace EldeRen.Deploy.Platform.AWS.S3

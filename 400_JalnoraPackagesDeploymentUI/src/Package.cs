@@ -1,5 +1,4 @@
 using System;
-using Jalnora.Architecture.Common.Errors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Packages;

@@ -282,6 +282,30 @@ namespace Parts.Tests
 			return manager;
 		}
 
+		// The Deployment UI package (400), in its own assembly: the IDE's start (UIPackageChooser) loads it
+		// from the scanned packages folder and initializes it: its deploy command is then enabled.
+		[Fact]
+		public void DeploymentUIPackage_FoundByTheScanLoadedAndInitializedByTheIdesStart()
+		{
+			string dir = ProgramRun.TempDir();
+			File.Copy(typeof(Jalnora.Packages.Deployment.UI.Package).Assembly.Location, Path.Combine(dir, "Jalnora.Packages.Deployment.UI.dll"));
+			var services = new BuildEventsServices();
+			Jalnora.Architecture.Common.Services.Services.Provider = services;
+			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.UI.Packages.UIPackageChooser();
+			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
+			var loaded = new System.Collections.Generic.List<string>();
+			manager.PackageLoaded += (name, id) => loaded.Add(name);
+			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
+			manager.LoadPackages(true, ref catalog);
+			manager.InitializePackages(services);
+
+			Assert.Equal(new[] { "Deployment UI" }, loaded);
+			var package = (Jalnora.Architecture.UI.Framework.Packages.AbstractPackageUI)manager.GetPackage(Jalnora.Packages.Deployment.UI.Package.Guid);
+			var status = new Jalnora.Common.Framework.Commands.CommandStatus(Jalnora.Common.Framework.Commands.CommandState.Disabled);
+			Assert.True(package.QueryState(new Jalnora.Common.Framework.Commands.CommandKey(Jalnora.Packages.Deployment.UI.Package.Guid, "DeploymentDeployToAzure"), null, ref status));
+			Assert.Equal(Jalnora.Common.Framework.Commands.CommandState.Enabled, status.State);
+		}
+
 		// The Docker package (569), joined the same way: the scan of a packages folder holding its
 		// assembly finds it, the BL start loads "Docker" and initializes it.
 		[Fact]

@@ -3,7 +3,7 @@ using System.Linq;
 using System.ComponentModel;
 using Jalnora.Architecture.Common.Deployment;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Architecture.Common.Services.Deployment;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Framework.Commands;

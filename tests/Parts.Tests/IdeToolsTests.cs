@@ -154,7 +154,7 @@ namespace Parts.Tests
 		// Issue 24, the deployment tasks run by xbuild from a project file's UsingTask: 672's
 		// CreateJARManifest writes the Java deploy folder's manifest, 251's UpdateHostFile sets the
 		// route prefix of an Azure Functions deploy's bin/host.json.
-		private static string RunDeployTask(string dir, Type task, string attributes)
+		private static string RunDeployTask(string dir, Type task, string attributes, string registry = null)
 		{
 			string project = Path.Combine(dir, "deploy.proj");
 			File.WriteAllText(project, "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\" DefaultTargets=\"Deploy\">" +
@@ -164,6 +164,8 @@ namespace Parts.Tests
 			psi.UseShellExecute = false;
 			psi.WorkingDirectory = dir;
 			psi.RedirectStandardOutput = psi.RedirectStandardError = true;
+			if (registry != null)
+				psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
 			using (Process p = Process.Start(psi))
 			{
 				var err = p.StandardError.ReadToEndAsync();
@@ -209,6 +211,25 @@ namespace Parts.Tests
 			Assert.Equal("Shop", (string)json.SelectToken("info.title"));
 			Assert.Equal("POST", (string)json.SelectToken("paths./gxobject.post.integration.httpMethod"));
 			Assert.Equal("arn:fn", (string)json.SelectToken("paths./gxobject.post.integration.uri"));
+		}
+
+		// 434's DotNetBundleCreator finds msdeploy through the registry's MSDeploy install path and hands it
+		// the manifest and the package made absolute; Mono does not start it, as the task's command line
+		// leaves a single quote unfinished.
+		[Fact]
+		public void DotNetBundleCreator_CallsTheRegisteredMsDeployWithAbsolutePaths()
+		{
+			string dir = ProgramRun.TempDir();
+			string key = Path.Combine(dir, "registry", "LocalMachine", "software", "microsoft", "iis extensions", "msdeploy", "3");
+			Directory.CreateDirectory(key);
+			Directory.CreateDirectory(Path.Combine(dir, "msd"));
+			File.WriteAllText(Path.Combine(dir, "msd", "msdeploy.exe"), "");
+			File.WriteAllText(Path.Combine(key, "values.xml"), "<values><value name=\"InstallPath\" type=\"string\">" + Path.Combine(dir, "msd") + "</value></values>");
+			string output = RunDeployTask(dir, typeof(EldeRen.AWS.ElasticBeanstalk.Tasks.DotNetBundleCreator),
+				"DeployPath=\"site\" Manifest=\"manifest.xml\" BundlePath=\"bundle.zip\"", Path.Combine(dir, "registry"));
+			Assert.Contains("ApplicationName='" + Path.Combine(dir, "msd", "msdeploy.exe") + "'", output);
+			Assert.Contains("-verb:sync -source:manifest=\"" + Path.Combine(dir, "manifest.xml") + "\" -dest:package='" + Path.Combine(dir, "bundle.zip") + "'", output);
+			Assert.Contains("Build FAILED", output);
 		}
 
 		// Issue 17: 623's DeployRuntimeTask, run by xbuild the same way: with no knowledge base open it
@@ -259,6 +280,30 @@ namespace Parts.Tests
 			manager.LoadPackages(true, ref catalog);
 			manager.InitializePackages(services);
 			return manager;
+		}
+
+		// The Deployment UI package (400), in its own assembly: the IDE's start (UIPackageChooser) loads it
+		// from the scanned packages folder and initializes it: its deploy command is then enabled.
+		[Fact]
+		public void DeploymentUIPackage_FoundByTheScanLoadedAndInitializedByTheIdesStart()
+		{
+			string dir = ProgramRun.TempDir();
+			File.Copy(typeof(Jalnora.Packages.Deployment.UI.Package).Assembly.Location, Path.Combine(dir, "Jalnora.Packages.Deployment.UI.dll"));
+			var services = new BuildEventsServices();
+			Jalnora.Architecture.Common.Services.Services.Provider = services;
+			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.UI.Packages.UIPackageChooser();
+			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
+			var loaded = new System.Collections.Generic.List<string>();
+			manager.PackageLoaded += (name, id) => loaded.Add(name);
+			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
+			manager.LoadPackages(true, ref catalog);
+			manager.InitializePackages(services);
+
+			Assert.Equal(new[] { "Deployment UI" }, loaded);
+			var package = (Jalnora.Architecture.UI.Framework.Packages.AbstractPackageUI)manager.GetPackage(Jalnora.Packages.Deployment.UI.Package.Guid);
+			var status = new Jalnora.Common.Framework.Commands.CommandStatus(Jalnora.Common.Framework.Commands.CommandState.Disabled);
+			Assert.True(package.QueryState(new Jalnora.Common.Framework.Commands.CommandKey(Jalnora.Packages.Deployment.UI.Package.Guid, "DeploymentDeployToAzure"), null, ref status));
+			Assert.Equal(Jalnora.Common.Framework.Commands.CommandState.Enabled, status.State);
 		}
 
 		// The Docker package (569), joined the same way: the scan of a packages folder holding its

@@ -188,7 +188,7 @@ public class pwfusrhasrsts2 : GXProcedure
 
 		P00OC3_AV8count = new long[1] ;
 
-		pr_default = new DataStoreProvider(context, new pwfusrhasrsts2__default(),
+		pr_default = new DataStoreProvider(context, new pwfuserhassomeourassigned__default(),
 			new Object[][] {
 				new Object[] {
 				P00OC2_AV8count

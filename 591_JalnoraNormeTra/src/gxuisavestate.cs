@@ -9,6 +9,7 @@ namespace Jalnora.NormeTra
 	using GeneXus.Utils;
 	using GeneXus.Procedure;
 	using GeneXus.Resources;
+	using GeneXus.Http;
 	/// <summary>
 	/// GeneXus program
 	/// </summary>

@@ -130,6 +130,43 @@ namespace Parts.Tests
             });
         }
 
+        // gamapplicationgivenidgetroles over the reorganization's tables: an application's own role alone (another
+        // application's role left out), or with the roles it inherits through role memberships, each once.
+        [Fact]
+        public void ApplicationRoles_InheritThroughRoleMemberships()
+        {
+            OnReorganizedGam(() =>
+            {
+                using (var db = OpenGam())
+                {
+                    Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
+                    string clean = "DELETE FROM AppRole WHERE RepId = 9908; DELETE FROM RoleMemRole WHERE RepId = 9908; DELETE FROM Role WHERE RepId = 9908";
+                    sql(clean);
+                    try
+                    {
+                        sql("INSERT INTO Role (RepId, RoleId, RoleGUID, RoleName) VALUES (9908, 1, 'g1', 'one'), (9908, 2, 'g2', 'two'), (9908, 3, 'g3', 'three'), (9908, 4, 'g4', 'four')");
+                        sql("INSERT INTO RoleMemRole (RepId, RoleMemRoleParent, RoleMemRoleChild) VALUES (9908, 1, 2), (9908, 2, 3), (9908, 1, 3)");
+                        sql("INSERT INTO AppRole (RepId, AppRoleAppId, AppRoleRoleId) VALUES (9908, 5, 1), (9908, 6, 4)");
+                        var context = new GxContext();
+                        var repository = new Jalnora.Security.API.SdtCacheRepository(context);
+                        repository.gxTpr_Id = 9908;
+                        GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles;
+                        GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
+                        new Jalnora.Security.API.gamapplicationgivenidgetroles(context).execute(repository, 5, false, out roles, out errors);
+                        Assert.Equal(new long[] { 1 }, Ids(roles));
+                        Assert.Equal("one", roles.Item(1).gxTpr_Name);
+                        new Jalnora.Security.API.gamapplicationgivenidgetroles(context).execute(repository, 5, true, out roles, out errors);
+                        Assert.Equal(0, errors.Count);
+                        Assert.Equal(new long[] { 1, 2, 3 }, Ids(roles));
+                    }
+                    finally
+                    {
+                        sql(clean);
+                    }
+                }
+            });
+        }
+
         // appmenuoptionbc, as applicationmenuoptionapi runs it, over the reorganization's tables: an option inserted with
         // a translation and a property is displayed back with them; a second insert of its key and any use after its
         // delete are refused with the transactions' messages.

@@ -5,6 +5,7 @@ namespace GeneXus.Security.API
     using GeneXus.Procedure;
     using GeneXus.Utils;
     using Jalnora.Security.API;
+    using gam = GeneXus.Security.API;
 
     /// <summary>
     /// Returns an application's permissions that match a filter by passing the call straight to the

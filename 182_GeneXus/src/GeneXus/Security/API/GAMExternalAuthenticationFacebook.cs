@@ -170,7 +170,7 @@ namespace GeneXus.Security.API {
 			}
 			GXt_char1 = "";
 			GXt_dtime2 = AV22Now;
-			new GeneXus.Security.API.gamgeneratetoken(context ).execute(  AV9CacheRepository,  40, ref  GXt_dtime2, out  GXt_char1) ;
+			new Jalnora.Security.API.gamgeneratetoken(context ).execute(  AV9CacheRepository,  40, ref  GXt_dtime2, out  GXt_char1) ;
 			AV22Now = GXt_dtime2;
 			AV21LoginTmpPar.gxTpr_Gamtokenstate = GXt_char1;
 			if ( AV21LoginTmpPar.gxTpr_Sessiontype == 3 )

@@ -9,6 +9,7 @@ namespace GeneXus.Security.API
     using GeneXus.Utils;
     using System;
     using Jalnora.Security.API;
+    using gam = GeneXus.Security.API;
 
     /// <summary>
     /// Lists every application the given user belongs to in the current repository, with name,

@@ -94,7 +94,7 @@ namespace GeneXus.Security.API {
          // The caller's type value is mapped first; comparison uses the mapped value, so an
          // unknown type yields whatever the mapping returns and will only match an entry of that
          // exact type.
-         new GeneXus.Security.API.gamvalidauthenticationtype(context ).execute( AV13UserAutType, out  GXt_char1) ;
+         new Jalnora.Security.API.gamvalidauthenticationtype(context ).execute( AV13UserAutType, out  GXt_char1) ;
          AV15AutTypeDom = GXt_char1;
          if ( AV10CacheRepository.gxTpr_Enabletracing > 0 )
          {

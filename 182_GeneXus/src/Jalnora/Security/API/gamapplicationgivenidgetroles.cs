@@ -11,6 +11,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using System.Threading;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API {
 	/// <summary>
 	/// Reads an application's roles from the GAM data store, optionally adding each role's children

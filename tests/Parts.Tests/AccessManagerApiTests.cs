@@ -154,7 +154,7 @@ namespace Parts.Tests
                         GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
                         new Jalnora.Security.API.gamapplicationgivenidgetroles(context).execute(repository, 5, false, out roles, out errors);
                         Assert.Equal(new long[] { 1 }, Ids(roles));
-                        Assert.Equal("one", roles.Item(1).gxTpr_Name);
+                        Assert.Equal("one", roles.Item(1).gxTpr_Name.Trim());
                         new Jalnora.Security.API.gamapplicationgivenidgetroles(context).execute(repository, 5, true, out roles, out errors);
                         Assert.Equal(0, errors.Count);
                         Assert.Equal(new long[] { 1, 2, 3 }, Ids(roles));

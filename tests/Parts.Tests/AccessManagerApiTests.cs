@@ -167,6 +167,46 @@ namespace Parts.Tests
             });
         }
 
+        // gamgetdefaultapppermissionvalue over the reorganization's tables: a permission defined "A" allows and "R" denies,
+        // the application's own definition over its base application's, and a permission no application defines is denied.
+        [Fact]
+        public void DefaultPermissionValue_OwnDefinitionOverBase()
+        {
+            OnReorganizedGam(() =>
+            {
+                using (var db = OpenGam())
+                {
+                    Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
+                    string clean = "DELETE FROM AppPermission WHERE RepId = 9909";
+                    sql(clean);
+                    try
+                    {
+                        sql("INSERT INTO AppPermission (RepId, AppId, AppPrmGUID, AppPrmName, AppPrmDefType, AppPrmIsGXAuto) VALUES " +
+                            "(9909, 8, 'p1', 'view', 'A', 0), (9909, 8, 'p2', 'edit', 'A', 0), (9909, 7, 'p3', 'edit', 'R', 0)");
+                        var context = new GxContext();
+                        var repository = new Jalnora.Security.API.SdtCacheRepository(context);
+                        repository.gxTpr_Id = 9909;
+                        var application = new Jalnora.Security.API.SdtApplicationSDT(context);
+                        application.gxTpr_Id = 7;
+                        application.gxTpr_Applicationbase = 8;
+                        Func<string, bool> allowed = name =>
+                        {
+                            bool ok = true;
+                            new Jalnora.Security.API.gamgetdefaultapppermissionvalue(context).execute(repository, application, name, ref ok);
+                            return ok;
+                        };
+                        Assert.True(allowed("view"));
+                        Assert.False(allowed("edit"));
+                        Assert.False(allowed("delete"));
+                    }
+                    finally
+                    {
+                        sql(clean);
+                    }
+                }
+            });
+        }
+
         // appmenuoptionbc, as applicationmenuoptionapi runs it, over the reorganization's tables: an option inserted with
         // a translation and a property is displayed back with them; a second insert of its key and any use after its
         // delete are refused with the transactions' messages.

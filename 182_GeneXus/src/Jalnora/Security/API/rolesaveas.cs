@@ -2,6 +2,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using GeneXus.Security.API;
 using GeneXus.Utils;
 using System;
 namespace Jalnora.Security.API {

@@ -99,34 +99,21 @@ namespace Parts.Tests
         [Fact]
         public void UserRoles_InheritThroughRoleMemberships()
         {
-            OnReorganizedGam(() =>
+            WithGamRows("DELETE FROM UserMemRole WHERE RepId = 9901; DELETE FROM RoleMemRole WHERE RepId = 9901; DELETE FROM Role WHERE RepId = 9901", sql =>
             {
-                using (var db = OpenGam())
-                {
-                    Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
-                    string clean = "DELETE FROM UserMemRole WHERE RepId = 9901; DELETE FROM RoleMemRole WHERE RepId = 9901; DELETE FROM Role WHERE RepId = 9901";
-                    sql(clean);
-                    try
-                    {
-                        sql("INSERT INTO Role (RepId, RoleId, RoleGUID, RoleName) VALUES (9901, 1, 'g1', 'one'), (9901, 2, 'g2', 'two'), (9901, 3, 'g3', 'three')");
-                        sql("INSERT INTO RoleMemRole (RepId, RoleMemRoleParent, RoleMemRoleChild) VALUES (9901, 1, 2), (9901, 2, 3), (9901, 1, 3)");
-                        sql("INSERT INTO UserMemRole (UserGUID, RepId, UserMemRoleRoleId) VALUES ('u9901', 9901, 1)");
-                        var context = new GxContext();
-                        var repository = new Jalnora.Security.API.SdtCacheRepository(context);
-                        repository.gxTpr_Id = 9901;
-                        GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles;
-                        GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
-                        new gamusergivenidgetroles(context).execute(repository, "u9901", false, out roles, out errors);
-                        Assert.Equal(new long[] { 1 }, Ids(roles));
-                        new gamusergivenidgetroles(context).execute(repository, "u9901", true, out roles, out errors);
-                        Assert.Equal(0, errors.Count);
-                        Assert.Equal(new long[] { 1, 2, 3 }, Ids(roles));
-                    }
-                    finally
-                    {
-                        sql(clean);
-                    }
-                }
+                sql("INSERT INTO Role (RepId, RoleId, RoleGUID, RoleName) VALUES (9901, 1, 'g1', 'one'), (9901, 2, 'g2', 'two'), (9901, 3, 'g3', 'three')");
+                sql("INSERT INTO RoleMemRole (RepId, RoleMemRoleParent, RoleMemRoleChild) VALUES (9901, 1, 2), (9901, 2, 3), (9901, 1, 3)");
+                sql("INSERT INTO UserMemRole (UserGUID, RepId, UserMemRoleRoleId) VALUES ('u9901', 9901, 1)");
+                var context = new GxContext();
+                var repository = new Jalnora.Security.API.SdtCacheRepository(context);
+                repository.gxTpr_Id = 9901;
+                GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles;
+                GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
+                new gamusergivenidgetroles(context).execute(repository, "u9901", false, out roles, out errors);
+                Assert.Equal(new long[] { 1 }, Ids(roles));
+                new gamusergivenidgetroles(context).execute(repository, "u9901", true, out roles, out errors);
+                Assert.Equal(0, errors.Count);
+                Assert.Equal(new long[] { 1, 2, 3 }, Ids(roles));
             });
         }
 
@@ -135,35 +122,22 @@ namespace Parts.Tests
         [Fact]
         public void ApplicationRoles_InheritThroughRoleMemberships()
         {
-            OnReorganizedGam(() =>
+            WithGamRows("DELETE FROM AppRole WHERE RepId = 9908; DELETE FROM RoleMemRole WHERE RepId = 9908; DELETE FROM Role WHERE RepId = 9908", sql =>
             {
-                using (var db = OpenGam())
-                {
-                    Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
-                    string clean = "DELETE FROM AppRole WHERE RepId = 9908; DELETE FROM RoleMemRole WHERE RepId = 9908; DELETE FROM Role WHERE RepId = 9908";
-                    sql(clean);
-                    try
-                    {
-                        sql("INSERT INTO Role (RepId, RoleId, RoleGUID, RoleName) VALUES (9908, 1, 'g1', 'one'), (9908, 2, 'g2', 'two'), (9908, 3, 'g3', 'three'), (9908, 4, 'g4', 'four')");
-                        sql("INSERT INTO RoleMemRole (RepId, RoleMemRoleParent, RoleMemRoleChild) VALUES (9908, 1, 2), (9908, 2, 3), (9908, 1, 3)");
-                        sql("INSERT INTO AppRole (RepId, AppRoleAppId, AppRoleRoleId) VALUES (9908, 5, 1), (9908, 6, 4)");
-                        var context = new GxContext();
-                        var repository = new Jalnora.Security.API.SdtCacheRepository(context);
-                        repository.gxTpr_Id = 9908;
-                        GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles;
-                        GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
-                        new Jalnora.Security.API.gamapplicationgivenidgetroles(context).execute(repository, 5, false, out roles, out errors);
-                        Assert.Equal(new long[] { 1 }, Ids(roles));
-                        Assert.Equal("one", roles.Item(1).gxTpr_Name.Trim());
-                        new Jalnora.Security.API.gamapplicationgivenidgetroles(context).execute(repository, 5, true, out roles, out errors);
-                        Assert.Equal(0, errors.Count);
-                        Assert.Equal(new long[] { 1, 2, 3 }, Ids(roles));
-                    }
-                    finally
-                    {
-                        sql(clean);
-                    }
-                }
+                sql("INSERT INTO Role (RepId, RoleId, RoleGUID, RoleName) VALUES (9908, 1, 'g1', 'one'), (9908, 2, 'g2', 'two'), (9908, 3, 'g3', 'three'), (9908, 4, 'g4', 'four')");
+                sql("INSERT INTO RoleMemRole (RepId, RoleMemRoleParent, RoleMemRoleChild) VALUES (9908, 1, 2), (9908, 2, 3), (9908, 1, 3)");
+                sql("INSERT INTO AppRole (RepId, AppRoleAppId, AppRoleRoleId) VALUES (9908, 5, 1), (9908, 6, 4)");
+                var context = new GxContext();
+                var repository = new Jalnora.Security.API.SdtCacheRepository(context);
+                repository.gxTpr_Id = 9908;
+                GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles;
+                GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtErrorSDT> errors;
+                new Jalnora.Security.API.gamapplicationgivenidgetroles(context).execute(repository, 5, false, out roles, out errors);
+                Assert.Equal(new long[] { 1 }, Ids(roles));
+                Assert.Equal("one", roles.Item(1).gxTpr_Name.Trim());
+                new Jalnora.Security.API.gamapplicationgivenidgetroles(context).execute(repository, 5, true, out roles, out errors);
+                Assert.Equal(0, errors.Count);
+                Assert.Equal(new long[] { 1, 2, 3 }, Ids(roles));
             });
         }
 
@@ -172,38 +146,25 @@ namespace Parts.Tests
         [Fact]
         public void DefaultPermissionValue_OwnDefinitionOverBase()
         {
-            OnReorganizedGam(() =>
+            WithGamRows("DELETE FROM AppPermission WHERE RepId = 9909", sql =>
             {
-                using (var db = OpenGam())
+                sql("INSERT INTO AppPermission (RepId, AppId, AppPrmGUID, AppPrmName, AppPrmDefType, AppPrmIsGXAuto) VALUES " +
+                    "(9909, 8, 'p1', 'view', 'A', 0), (9909, 8, 'p2', 'edit', 'A', 0), (9909, 7, 'p3', 'edit', 'R', 0)");
+                var context = new GxContext();
+                var repository = new Jalnora.Security.API.SdtCacheRepository(context);
+                repository.gxTpr_Id = 9909;
+                var application = new Jalnora.Security.API.SdtApplicationSDT(context);
+                application.gxTpr_Id = 7;
+                application.gxTpr_Applicationbase = 8;
+                Func<string, bool> allowed = name =>
                 {
-                    Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
-                    string clean = "DELETE FROM AppPermission WHERE RepId = 9909";
-                    sql(clean);
-                    try
-                    {
-                        sql("INSERT INTO AppPermission (RepId, AppId, AppPrmGUID, AppPrmName, AppPrmDefType, AppPrmIsGXAuto) VALUES " +
-                            "(9909, 8, 'p1', 'view', 'A', 0), (9909, 8, 'p2', 'edit', 'A', 0), (9909, 7, 'p3', 'edit', 'R', 0)");
-                        var context = new GxContext();
-                        var repository = new Jalnora.Security.API.SdtCacheRepository(context);
-                        repository.gxTpr_Id = 9909;
-                        var application = new Jalnora.Security.API.SdtApplicationSDT(context);
-                        application.gxTpr_Id = 7;
-                        application.gxTpr_Applicationbase = 8;
-                        Func<string, bool> allowed = name =>
-                        {
-                            bool ok = true;
-                            new Jalnora.Security.API.gamgetdefaultapppermissionvalue(context).execute(repository, application, name, ref ok);
-                            return ok;
-                        };
-                        Assert.True(allowed("view"));
-                        Assert.False(allowed("edit"));
-                        Assert.False(allowed("delete"));
-                    }
-                    finally
-                    {
-                        sql(clean);
-                    }
-                }
+                    bool ok = true;
+                    new Jalnora.Security.API.gamgetdefaultapppermissionvalue(context).execute(repository, application, name, ref ok);
+                    return ok;
+                };
+                Assert.True(allowed("view"));
+                Assert.False(allowed("edit"));
+                Assert.False(allowed("delete"));
             });
         }
 
@@ -638,6 +599,28 @@ namespace Parts.Tests
             {
                 GeneXus.Configuration.Config.ConfigFileName = saved;
             }
+        }
+
+        // Runs the test over the reorganized database gam with the rows it writes through sql, the clean statements
+        // run before and after it.
+        static void WithGamRows(string clean, Action<Action<string>> test)
+        {
+            OnReorganizedGam(() =>
+            {
+                using (var db = OpenGam())
+                {
+                    Action<string> sql = text => new Npgsql.NpgsqlCommand(text, db).ExecuteNonQuery();
+                    sql(clean);
+                    try
+                    {
+                        test(sql);
+                    }
+                    finally
+                    {
+                        sql(clean);
+                    }
+                }
+            });
         }
 
         static long[] Ids(GeneXus.Utils.GXBaseCollection<Jalnora.Security.API.SdtRoleSDT> roles)

@@ -267,13 +267,19 @@ namespace Parts.Tests
 		// initializes them.
 		private static Jalnora.Layers.Framework.GeneralPackageManager LoadAndInitializeBLPackages(System.Collections.Generic.List<string> loaded, out Jalnora.Architecture.Common.Packages.PackagesCatalog catalog, params string[] assemblies)
 		{
+			return LoadAndInitializePackages(new Jalnora.Layers.Framework.BLPackageChooser(), loaded, out catalog, assemblies);
+		}
+
+		// The same join under the start whose chooser is given (the BL's or the IDE's UIPackageChooser).
+		private static Jalnora.Layers.Framework.GeneralPackageManager LoadAndInitializePackages(Jalnora.Architecture.Common.Packages.IPackageChooser chooser, System.Collections.Generic.List<string> loaded, out Jalnora.Architecture.Common.Packages.PackagesCatalog catalog, params string[] assemblies)
+		{
 			string dir = ProgramRun.TempDir();
 			string bin = Path.GetDirectoryName(typeof(IdeToolsTests).Assembly.Location);
 			foreach (string assembly in assemblies)
 				File.Copy(Path.Combine(bin, assembly + ".dll"), Path.Combine(dir, assembly + ".dll"));
 			var services = new BuildEventsServices();
 			Jalnora.Architecture.Common.Services.Services.Provider = services;
-			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.BLPackageChooser();
+			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = chooser;
 			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
 			manager.PackageLoaded += (name, id) => loaded.Add(name);
 			catalog = null;
@@ -287,17 +293,8 @@ namespace Parts.Tests
 		[Fact]
 		public void DeploymentUIPackage_FoundByTheScanLoadedAndInitializedByTheIdesStart()
 		{
-			string dir = ProgramRun.TempDir();
-			File.Copy(typeof(Jalnora.Packages.Deployment.UI.Package).Assembly.Location, Path.Combine(dir, "Jalnora.Packages.Deployment.UI.dll"));
-			var services = new BuildEventsServices();
-			Jalnora.Architecture.Common.Services.Services.Provider = services;
-			Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.UI.Packages.UIPackageChooser();
-			var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
 			var loaded = new System.Collections.Generic.List<string>();
-			manager.PackageLoaded += (name, id) => loaded.Add(name);
-			Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
-			manager.LoadPackages(true, ref catalog);
-			manager.InitializePackages(services);
+			var manager = LoadAndInitializePackages(new Jalnora.Layers.Framework.UI.Packages.UIPackageChooser(), loaded, out _, "Jalnora.Packages.Deployment.UI");
 
 			Assert.Equal(new[] { "Deployment UI" }, loaded);
 			var package = (Jalnora.Architecture.UI.Framework.Packages.AbstractPackageUI)manager.GetPackage(Jalnora.Packages.Deployment.UI.Package.Guid);

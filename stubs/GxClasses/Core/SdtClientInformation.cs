@@ -1,7 +1,8 @@
 // Stand-in for GeneXus.Core.genexus.client.SdtClientInformation, the client information object of
 // the GeneXus module that the generated programs reference (outside code no registry serves): the
 // kind of device that sent the request, as the device sends it in its DeviceType header (a number);
-// 0 when the request carries none or the program runs without a request.
+// 0 when the request carries none or the program runs without a request; and the device's id,
+// read as 057's own client information SDT reads it (GX.ClientInformation.Id).
 using GeneXus.Application;
 
 namespace GeneXus.Core.genexus.client
@@ -31,6 +32,12 @@ namespace GeneXus.Core.genexus.client
 						return System.IO.Directory.Exists("/System/Library") ? "MacOS" : "Linux";
 				}
 			}
+		}
+
+		/// <summary>The id of the device that sent the request (empty without one).</summary>
+		public string gxTpr_Id
+		{
+			get { return GX.ClientInformation.Id; }
 		}
 
 		public short gxTpr_Devicetype

@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Cache;
+using GeneXus.Core.genexus.client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -32,7 +32,7 @@ namespace Parts.Tests
 			public override bool IsEntireEntityBodyIsPreloaded() => body != null;
 			public override string GetKnownRequestHeader(int index)
 			{
-				if (body != null && index == HeaderContentType) return "application/json";
+				if (body != null && index == HeaderContentType) return body.StartsWith("{") ? "application/json" : "application/x-www-form-urlencoded";
 				if (body != null && index == HeaderContentLength) return Encoding.UTF8.GetByteCount(body).ToString();
 				return base.GetKnownRequestHeader(index);
 			}
@@ -47,7 +47,8 @@ namespace Parts.Tests
 		}
 
 		/// <summary>The status and body of the answer to a request for the page ("name.aspx",
-		/// "rest/a/name") with its query string, verb, JSON body and other headers (name, value, …).</summary>
+		/// "rest/a/name") with its query string, verb, body (JSON, or a posted form) and other
+		/// headers (name, value, …).</summary>
 		public string Process(string page, string query, string method, string body, params string[] headers)
 		{
 			StringWriter output = new StringWriter();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Hosting;
@@ -32,7 +33,7 @@ namespace Parts.Tests
 			public override bool IsEntireEntityBodyIsPreloaded() => body != null;
 			public override string GetKnownRequestHeader(int index)
 			{
-				if (body != null && index == HeaderContentType) return "application/json";
+				if (body != null && index == HeaderContentType) return Array.IndexOf(headers, "Content-Type") is int i && i >= 0 ? headers[i + 1] : "application/json";
 				if (body != null && index == HeaderContentLength) return Encoding.UTF8.GetByteCount(body).ToString();
 				return base.GetKnownRequestHeader(index);
 			}
@@ -77,7 +78,8 @@ namespace Parts.Tests
 		{
 			string site = Path.Combine(Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(Path.Combine(site, "bin"));
-			foreach (string dll in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+			// The dlls, and the native stand-ins (lib*.so) that their DllImports load from beside them.
+			foreach (string dll in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll").Concat(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "lib*.so")))
 				File.Copy(dll, Path.Combine(site, "bin", Path.GetFileName(dll)));
 			File.WriteAllText(Path.Combine(site, "web.config"), webConfig);
 			return (T)ApplicationHost.CreateApplicationHost(typeof(T), "/", site);

@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
+using Xunit;
+
+namespace Parts.Tests
+{
+	/// <summary>
+	/// Serves 917's popup manager (issue 18) through ASP.NET's own pipeline: by itself, as the
+	/// server's web.config maps it, and as a component of a page, the way its master page
+	/// (823's gxquerymasterpage) loads and draws it by name.
+	/// </summary>
+	public class PopupManagerPageTests
+	{
+		/// <summary>The master page's steps for its popup manager component (MPW0009).</summary>
+		public class Host : IHttpHandler
+		{
+			public bool IsReusable => false;
+			public void ProcessRequest(HttpContext http)
+			{
+				GxContext context = new GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				GXWebComponent popup = GXHttpHandler.getWebComponent(typeof(GeneXus.Programs.popupmanager), "GeneXus.Programs", "popupmanager", new object[] { context });
+				popup.ComponentInit();
+				popup.setjustcreated();
+				popup.componentprepare(new object[] { "MPW0009", "" });
+				popup.componentstart();
+				popup.componentdraw();
+			}
+		}
+
+		static AspNetSite StartSite()
+		{
+			string root = AppDomain.CurrentDomain.BaseDirectory;
+			while (!File.Exists(Path.Combine(root, "server", "web.config")))
+				root = Path.GetDirectoryName(root.TrimEnd('/'));
+			return AspNetSite.Start<AspNetSite>("popupmanager", File.ReadAllText(Path.Combine(root, "server", "web.config")).Replace("<httpHandlers>",
+				"<httpHandlers><add verb=\"*\" path=\"popuphost.aspx\" type=\"Parts.Tests.PopupManagerPageTests+Host, Parts.Tests\" />"));
+		}
+
+		[Fact]
+		public void ComponentDrawsItsPanelsAfterItsStartAndAloneNeedsASignedInCaller()
+		{
+			AspNetSite host = StartSite();
+			Assert.Equal("401\n", host.Process("popupmanager.aspx", "", "GET", null));
+
+			string page = host.Process("popuphost.aspx", "", "GET", null);
+			Assert.StartsWith("200\n", page);
+			Assert.Contains("<div class=\"gx_usercontrol\" id=\"MPW0009PANELEDITRANGEContainer\"></div>", page);
+			Assert.Contains(" id=\"MPW0009WCCEDITRANGE\">", page);
+			Assert.Contains("id=\"MPW0009vEDITRANGEDIALOGCREATED\"", page);
+			// The Start event hides every panel and gives each its title.
+			Assert.Contains("name=\"MPW0009PANELNEWQUERY_Title\" id=\"MPW0009PANELNEWQUERY_Title\" value=\"New query\"", page);
+			Assert.Contains("name=\"MPW0009PANELNEWQUERY_Visible\" id=\"MPW0009PANELNEWQUERY_Visible\" value=\"false\"", page);
+			Assert.DoesNotContain("</html>", page);
+		}
+	}
+}

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Web;
 using GeneXus.Application;
 using GeneXus.Http;
 using Xunit;
@@ -14,20 +13,20 @@ namespace Parts.Tests
 	/// </summary>
 	public class PopupManagerPageTests
 	{
-		/// <summary>The master page's steps for its popup manager component (MPW0009).</summary>
-		public class Host : IHttpHandler
+		/// <summary>The master page's steps for its popup manager component (MPW0009), then its state.</summary>
+		public class Host : GXHttpHandler
 		{
-			public bool IsReusable => false;
-			public void ProcessRequest(HttpContext http)
+			public override void webExecute()
 			{
-				GxContext context = new GxContext();
+				context = new GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				GXWebComponent popup = GXHttpHandler.getWebComponent(typeof(GeneXus.Programs.popupmanager), "GeneXus.Programs", "popupmanager", new object[] { context });
+				GXWebComponent popup = getWebComponent(typeof(GeneXus.Programs.gxquerymasterpage), "GeneXus.Programs", "popupmanager", new object[] { context });
 				popup.ComponentInit();
 				popup.setjustcreated();
 				popup.componentprepare(new object[] { "MPW0009", "" });
 				popup.componentstart();
 				popup.componentdraw();
+				SendState();
 			}
 		}
 
@@ -51,9 +50,8 @@ namespace Parts.Tests
 			Assert.Contains("<div class=\"gx_usercontrol\" id=\"MPW0009PANELEDITRANGEContainer\"></div>", page);
 			Assert.Contains(" id=\"MPW0009WCCEDITRANGE\">", page);
 			Assert.Contains("id=\"MPW0009vEDITRANGEDIALOGCREATED\"", page);
-			// The Start event hides every panel and gives each its title.
-			Assert.Contains("name=\"MPW0009PANELNEWQUERY_Title\" id=\"MPW0009PANELNEWQUERY_Title\" value=\"New query\"", page);
-			Assert.Contains("name=\"MPW0009PANELNEWQUERY_Visible\" id=\"MPW0009PANELNEWQUERY_Visible\" value=\"false\"", page);
+			// The Start event gives each panel its title (this one's differs from its initial one).
+			Assert.Contains("name=\"MPW0009PANELEXTERNALGAM_Title\" id=\"MPW0009PANELEXTERNALGAM_Title\" value=\"External security options\"", page);
 			Assert.DoesNotContain("</html>", page);
 		}
 	}

@@ -183,7 +183,6 @@ namespace GeneXus.Programs {
 
       protected void S142( )
       {
-         /* 'GETDBMSNAME' Routine */
          GXt_SdtWebConfigDatastoreConnection2 = new SdtWebConfigDatastoreConnection(context);
          new datastoretowebconfigdatastoreconnection(context ).execute(  AV64DataStore, out  GXt_SdtWebConfigDatastoreConnection2) ;
          AV65DBMSName = GXt_SdtWebConfigDatastoreConnection2.gxTpr_Dbms;

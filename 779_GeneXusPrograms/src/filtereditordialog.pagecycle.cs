@@ -184,7 +184,6 @@ namespace GeneXus.Programs {
          {
             wbEnd = 0;
             nRC_Grid1 = (short)(nGXsfl_21_idx-1);
-            Grid1Container.AddObjectProperty("GRID1_nEOF", 1);
             context.httpAjaxContext.ajax_rsp_assign_grid(sPrefix+"_Grid1", Grid1Container);
             if ( ! isAjaxCallMode( ) )
             {
@@ -635,10 +634,6 @@ namespace GeneXus.Programs {
          AV140FormulaEditorSetValidParametersEventInfo.gxTpr_Validparameters = AV138QueryParameters;
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV140FormulaEditorSetValidParametersEventInfo", AV140FormulaEditorSetValidParametersEventInfo);
          this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(string)"FormulaEditorSetValidParametersEventInfo",AV140FormulaEditorSetValidParametersEventInfo,(bool)false});
-      }
-
-      public override void componentbind( Object[] obj )
-      {
       }
 
       public override void componentrestorestate( string sPPrefix ,

@@ -592,26 +592,9 @@ namespace GeneXus.Programs {
 
       protected void S392( )
       {
-         /* 'GETFILTERSTRUCTURE' Routine */
-         // A list or ranges filter is built from its JSON; an expression is read from the formula
-         // editor, as 904's 'GET FORMULA' reads it.
-         if ( StringUtil.StrCmp(AV31FilterType, "L") == 0 )
-         {
-            S212 ();
-            if (returnInSub) return;
-         }
-         else if ( StringUtil.StrCmp(AV31FilterType, "R") == 0 )
-         {
-            S222 ();
-            if (returnInSub) return;
-         }
-         else
-         {
-            AV133FormulaEditorGetValueEventInfo.gxTpr_Parentcomponent = AV154Pgmname;
-            context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV133FormulaEditorGetValueEventInfo", AV133FormulaEditorGetValueEventInfo);
-            this.executeUsercontrolMethod(sPrefix, false, "DISPATCHERContainer", "CallTracker", "", new Object[] {(string)"FormulaEditorGetValueEventInfo",AV133FormulaEditorGetValueEventInfo,(bool)false});
-            AV5FilterStructure = AV133FormulaEditorGetValueEventInfo.gxTpr_Value;
-         }
+         /* 'GETREGIONS' Routine */
+         // START, its one caller, runs it under this name before it parses the given structure (the
+         // uncalled S232 of another version runs it as 'GETFILTERSTRUCTURE'); no file gives its body.
       }
 
       protected void S442( )

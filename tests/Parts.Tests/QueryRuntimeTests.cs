@@ -26,7 +26,7 @@ namespace Parts.Tests
 
 		// Runs the test with the runtime's settings read from the repository's server/web.config (the
 		// query server's, as server/start serves the programs) and a statement runner on its database.
-		static void OnQueryServerDatabase(Action<Func<string, int>> test)
+		internal static void OnQueryServerDatabase(Action<Func<string, int>> test)
 		{
 			string root = AppDomain.CurrentDomain.BaseDirectory, saved = GeneXus.Configuration.Config.ConfigFileName;
 			while (!System.IO.File.Exists(System.IO.Path.Combine(root, "server", "web.config")))

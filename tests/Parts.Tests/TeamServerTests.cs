@@ -288,5 +288,28 @@ namespace Parts.Tests
             var users = System.IO.File.ReadAllLines(System.IO.Path.Combine(to, "Users.json")).Select(l => Newtonsoft.Json.Linq.JObject.Parse(l)).ToList();
             Assert.Equal(new[] { "u5:secret:g20:M", "u6: :g20:" }, users.Select(u => u["UserGUID"] + ":" + u["UserPwd"] + ":" + u["UserPwdEncryption"] + ":" + u["UserGender"]));
         }
+
+        private class ServiceManager : Jalnora.Layers.Framework.GxServiceManager { }
+
+        [Fact]
+        public void ServerServicesPackage_FoundByTheScan_LoadedByTheBLStart()
+        {
+            // 228's package, in its own assembly: the package manager's scan of the packages
+            // folder finds it by its Package attribute, and the BL start (BLPackageChooser) loads it.
+            string dir = ProgramRun.TempDir();
+            string bin = System.IO.Path.GetDirectoryName(typeof(TeamServerTests).Assembly.Location);
+            System.IO.File.Copy(System.IO.Path.Combine(bin, "Jalnora.Packages.NormeTra.Services.dll"), System.IO.Path.Combine(dir, "Jalnora.Packages.NormeTra.Services.dll"));
+            var services = new ServiceManager();
+            Jalnora.Architecture.Common.Services.Services.Provider = services;
+            Jalnora.Architecture.Common.Packages.PackageChooser.Chooser = new Jalnora.Layers.Framework.BLPackageChooser();
+            var manager = new Jalnora.Layers.Framework.GeneralPackageManager { PackagesDirectory = dir };
+            var loaded = new System.Collections.Generic.List<string>();
+            manager.PackageLoaded += (name, id) => loaded.Add(name);
+            Jalnora.Architecture.Common.Packages.PackagesCatalog catalog = null;
+            manager.LoadPackages(true, ref catalog);
+            manager.InitializePackages(services);
+            Assert.Equal(new[] { "NormeTra Common Services" }, loaded);
+            Assert.NotNull(manager.GetPackage(typeof(Jalnora.Packages.NormeTra.Services.Package).GUID));
+        }
     }
 }

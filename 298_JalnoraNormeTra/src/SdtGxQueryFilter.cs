@@ -48,6 +48,26 @@ namespace Jalnora.NormeTra
 
 		}
 
+		public String gxTpr_Structure
+		{
+			get {
+				return gxTpr_Expression ;
+			}
+
+			set {
+				string gxTv_error ;
+				((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryFilter)ExternalInstance).TrySetExpression(value, out gxTv_error) ;
+			}
+
+		}
+
+		public GxSimpleCollection<string> getreferencedattributes( )
+		{
+			GxSimpleCollection<string> returnnames = new GxSimpleCollection<string>();
+			returnnames.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof( System.Collections.Generic.List<string>), ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryFilter)ExternalInstance).GetReferencedAttributes());
+			return returnnames ;
+		}
+
 		public Object ExternalInstance
 		{
 			get {

@@ -57,6 +57,18 @@ namespace Jalnora.NormeTra
       }
 
 
+      public GeneXus.Programs.SdtGxQueryFilterStructureItem newqueryfilter( )
+      {
+         GeneXus.Programs.SdtGxQueryFilterStructureItem newqueryfilter_sdt = new GeneXus.Programs.SdtGxQueryFilterStructureItem(context);
+         newqueryfilter_sdt.ExternalInstance = ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryFilterGroup)ExternalInstance).NewQueryFilter();
+         return newqueryfilter_sdt ;
+      }
+
+      public void deleteallqueryfilters( )
+      {
+         ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryFilterGroup)ExternalInstance).DeleteAllQueryFilters();
+      }
+
       /// <summary>
       /// Creates an empty group when none is set. The setter casts, so any other type throws
       /// InvalidCastException.

@@ -66,16 +66,16 @@ namespace Jalnora.NormeTra
 		/// <summary>
 		/// Returns a new wrapper around the part's current Filter object each time it is read.
 		/// </summary>
-		public  SdtGxQueryFilterGroup gxTpr_Filter
+		public  GeneXus.Programs.SdtGxQueryFilterStructureItem gxTpr_Filter
 		{
 			get {
 				if ( GxQueryStructurePart_externalReference == null )
 				{
 					GxQueryStructurePart_externalReference = new Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart();
 				}
-				SdtGxQueryFilterGroup gxTpr_Filter_sdt;
+				GeneXus.Programs.SdtGxQueryFilterStructureItem gxTpr_Filter_sdt;
 				Jalnora.Elderen.WebIdeProxy.Parts.GxQueryFilterGroup gxTpr_Filter_externalReference;
-				gxTpr_Filter_sdt = new SdtGxQueryFilterGroup(context);
+				gxTpr_Filter_sdt = new GeneXus.Programs.SdtGxQueryFilterStructureItem(context);
 				gxTpr_Filter_externalReference = GxQueryStructurePart_externalReference.Filter;
 				gxTpr_Filter_sdt.ExternalInstance = gxTpr_Filter_externalReference ;
 				return gxTpr_Filter_sdt ;
@@ -178,6 +178,13 @@ namespace Jalnora.NormeTra
 			}
 			SdtGxQueryElement returnelement = new SdtGxQueryElement(context);
 			returnelement.ExternalInstance = GxQueryStructurePart_externalReference.NewQueryElement();
+			return returnelement ;
+		}
+
+		public SdtGxQueryElement neworderbyelement( )
+		{
+			SdtGxQueryElement returnelement = new SdtGxQueryElement(context);
+			returnelement.ExternalInstance = ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).NewOrderByElement();
 			return returnelement ;
 		}
 

@@ -223,6 +223,13 @@ namespace Jalnora.NormeTra{
 			return returnnames ;
 		}
 
+		public GxSimpleCollection<string> getreferencedattributes( )
+		{
+			GxSimpleCollection<string> returnnames = new GxSimpleCollection<string>();
+			returnnames.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof( System.Collections.Generic.List<string>), ((Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element)ExternalInstance).GetReferencedAttributes());
+			return returnnames ;
+		}
+
 		/// <summary>
 		/// Setter casts to GxQuery_Element; any other type throws. The getter always returns an
 		/// instance, never null.

@@ -96,7 +96,7 @@ namespace GeneXus.Programs
 			// The parent is looked up in the design model by this type identifier and the resolved
 			// folder name.
 			GxQueryObject.asgxkbobject().gxTpr_Parent = AV8DesignModel.getbytypename("00000000-0000-0000-0000-000000000008", AV30Parent);
-			GxQueryObject.gxTpr_Structure.gxTpr_Maxrows = AV24QueryInfo.gxTpr_Maxrows;
+			GxQueryObject.gxTpr_Structure.gxTpr_Maxrows = StringUtil.Trim( StringUtil.Str( (decimal)(AV24QueryInfo.gxTpr_Maxrows), 9, 0));
 			GxQueryObject.gxTpr_Structure.gxTpr_Removeduplicates = AV24QueryInfo.gxTpr_Removeduplicates;
 			// Collections are 1-based. Deleting from the last item back to the first keeps the
 			// indexes still to be visited valid.

@@ -5,7 +5,7 @@ using GeneXus.Utils;
 namespace Jalnora.NormeTra
 {
 	/// <summary>
-	/// Read-only wrapper over a query element's format (its axis, order, filter, subtotals and styles), as the query programs read it (issue 18).
+	/// Wrapper over a query element's format (its axis, order, filter, subtotals and styles), as the query programs read it (issue 18).
 	/// </summary>
 	[Serializable]
 	public class SdtGxQueryElementFormat : GxUserType, IGxExternalObject
@@ -40,6 +40,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.Axis ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).Axis = value; }
 
 		}
 
@@ -52,6 +53,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.CanDragToPages ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).CanDragToPages = value; }
 
 		}
 
@@ -64,6 +66,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.Picture ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).Picture = value; }
 
 		}
 
@@ -76,6 +79,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.Order ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).Order = value; }
 
 		}
 
@@ -88,6 +92,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.CustomOrder ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).CustomOrder = value; }
 
 		}
 
@@ -100,6 +105,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.ExpandCollapse ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).ExpandCollapse = value; }
 
 		}
 
@@ -112,6 +118,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.ExpandedValues ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).ExpandedValues = value; }
 
 		}
 
@@ -124,6 +131,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.FilterType ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).FilterType = value; }
 
 		}
 
@@ -136,6 +144,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.ShowedValues ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).ShowedValues = value; }
 
 		}
 
@@ -148,6 +157,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.Subtotals ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).Subtotals = value; }
 
 		}
 
@@ -160,6 +170,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.Style ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).Style = value; }
 
 		}
 
@@ -172,6 +183,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.ValuesStyles ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).ValuesStyles = value; }
 
 		}
 
@@ -184,6 +196,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementFormat_externalReference.ConditionalStyles ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementFormat)ExternalInstance).ConditionalStyles = value; }
 
 		}
 

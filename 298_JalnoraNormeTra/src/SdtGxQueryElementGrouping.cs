@@ -5,7 +5,7 @@ using GeneXus.Utils;
 namespace Jalnora.NormeTra
 {
 	/// <summary>
-	/// Read-only wrapper over a date query element's grouping (by year, semester, quarter, month and day of week, with their titles), as the query programs read it (issue 18).
+	/// Wrapper over a date query element's grouping (by year, semester, quarter, month and day of week, with their titles), as the query programs read it (issue 18).
 	/// </summary>
 	[Serializable]
 	public class SdtGxQueryElementGrouping : GxUserType, IGxExternalObject
@@ -40,6 +40,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupByYear ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupByYear = value; }
 
 		}
 
@@ -52,6 +53,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupByYearTitle ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupByYearTitle = value; }
 
 		}
 
@@ -64,6 +66,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupBySemester ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupBySemester = value; }
 
 		}
 
@@ -76,6 +79,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupBySemesterTitle ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupBySemesterTitle = value; }
 
 		}
 
@@ -88,6 +92,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupByQuarter ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupByQuarter = value; }
 
 		}
 
@@ -100,6 +105,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupByQuarterTitle ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupByQuarterTitle = value; }
 
 		}
 
@@ -112,6 +118,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupByMonth ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupByMonth = value; }
 
 		}
 
@@ -124,6 +131,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupByMonthTitle ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupByMonthTitle = value; }
 
 		}
 
@@ -136,6 +144,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupByDayOfWeek ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupByDayOfWeek = value; }
 
 		}
 
@@ -148,6 +157,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.GroupByDayOfWeekTitle ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).GroupByDayOfWeekTitle = value; }
 
 		}
 
@@ -160,6 +170,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryElementGrouping_externalReference.HideValue ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryElementGrouping)ExternalInstance).HideValue = value; }
 
 		}
 

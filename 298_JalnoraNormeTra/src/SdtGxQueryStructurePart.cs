@@ -155,6 +155,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryStructurePart_externalReference.MaxRows ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).MaxRows = value; }
 
 		}
 
@@ -167,6 +168,7 @@ namespace Jalnora.NormeTra
 				}
 				return GxQueryStructurePart_externalReference.RemoveDuplicates ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).RemoveDuplicates = value; }
 
 		}
 
@@ -179,6 +181,55 @@ namespace Jalnora.NormeTra
 			SdtGxQueryElement returnelement = new SdtGxQueryElement(context);
 			returnelement.ExternalInstance = GxQueryStructurePart_externalReference.NewQueryElement();
 			return returnelement ;
+		}
+
+		public GXExternalCollection<GeneXus.Programs.SdtGxQuery_OutputFormat> gxTpr_Outputformats
+		{
+			get {
+				GXExternalCollection<GeneXus.Programs.SdtGxQuery_OutputFormat> gxTpr_Outputformats_sdt = new GXExternalCollection<GeneXus.Programs.SdtGxQuery_OutputFormat>(context, "SdtGxQuery_OutputFormat", "GeneXus.Programs");
+				gxTpr_Outputformats_sdt.ExternalInstance = (System.Collections.IList)(CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_OutputFormat>), ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).OutputFormats));
+				return gxTpr_Outputformats_sdt ;
+			}
+
+		}
+
+		public GeneXus.Programs.SdtGxQuery_OutputFormat newoutputformat( )
+		{
+			GeneXus.Programs.SdtGxQuery_OutputFormat returnformat = new GeneXus.Programs.SdtGxQuery_OutputFormat(context);
+			returnformat.ExternalInstance = ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).NewOutputFormat();
+			return returnformat ;
+		}
+
+		public void deleteoutputformat( string id )
+		{
+			((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).DeleteOutputFormat(id);
+		}
+
+		public bool existsoutputformat( string id )
+		{
+			return ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).ExistsOutputFormat(id) ;
+		}
+
+		public GeneXus.Programs.SdtGxQuery_OutputFormat getoutputformat( string id )
+		{
+			GeneXus.Programs.SdtGxQuery_OutputFormat returnformat = new GeneXus.Programs.SdtGxQuery_OutputFormat(context);
+			returnformat.ExternalInstance = ((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).GetOutputFormat(id);
+			return returnformat ;
+		}
+
+		public void deletequeryelement( string name )
+		{
+			((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).DeleteQueryElement(name);
+		}
+
+		public void deletequeryparameter( string name )
+		{
+			((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).DeleteQueryParameter(name);
+		}
+
+		public void deleteallorderbyelements( )
+		{
+			((Jalnora.Elderen.WebIdeProxy.Parts.GxQueryStructurePart)ExternalInstance).DeleteAllOrderByElements();
 		}
 
 		public SdtGxQueryElement neworderbyelement( )

@@ -49,6 +49,7 @@ namespace Jalnora.NormeTra{
 				}
 				return GxQueryElement_externalReference.Name ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element)ExternalInstance).Name = value; }
 
 		}
 
@@ -61,6 +62,7 @@ namespace Jalnora.NormeTra{
 				}
 				return GxQueryElement_externalReference.Description ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element)ExternalInstance).Description = value; }
 
 		}
 
@@ -73,6 +75,7 @@ namespace Jalnora.NormeTra{
 				}
 				return GxQueryElement_externalReference.Order ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element)ExternalInstance).Order = value; }
 
 		}
 
@@ -103,7 +106,17 @@ namespace Jalnora.NormeTra{
 				}
 				return GxQueryElement_externalReference.Percentage ;
 			}
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element)ExternalInstance).Percentage = value; }
 
+		}
+
+		public bool gxTpr_Showallvalues
+		{
+			get {
+				return ((Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element)ExternalInstance).ShowAllValues ;
+			}
+
+			set { ((Jalnora.Elderen.WebIdeProxy.Parts.GxQuery_Element)ExternalInstance).ShowAllValues = value; }
 		}
 
 		public String gxTpr_Expression

@@ -19,7 +19,11 @@ namespace Jalnora.Architecture.Common.Services
 		UpdateOfModified,
 		UpdateOfDeleted,
 		Conflict,
-		MergeResult
+		MergeResult,
+		// The names 468's older extensions store and read back (also saved as their names).
+		NoConflict,
+		UpToDate,
+		Divergent
 	}
 
 	/// <summary>

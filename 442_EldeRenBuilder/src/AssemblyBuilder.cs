@@ -758,6 +758,8 @@ namespace EldeRen.Builder
 
 	public class AssemblyBuilderMonitor
 	{
+		// The level of the builders' copying messages: CSharpObjectBuildDescriptionBase shows the same one at 2.
+		public const int MSG_VERBOSE = 2;
 		public int stateLoadCount;
 		public int objsBuilt;
 		public int indentLevel;

@@ -3,7 +3,6 @@ namespace EldeRen.Builder
 	using System.Collections;
 	using System.IO;
 
-   using Model;
 
    /// <summary>
    /// Base for C# build descriptions; holds the shared called-info table, the copy list and the

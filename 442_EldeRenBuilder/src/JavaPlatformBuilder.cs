@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.IO;
 
-using Model;
 
 namespace EldeRen.Builder
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 
-using Model;
 
 namespace EldeRen.Builder
 {

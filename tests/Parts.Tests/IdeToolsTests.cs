@@ -707,6 +707,30 @@ namespace Parts.Tests
 			Assert.Equal("cache.gradle", Assert.Single(task.CSGradleFilesItem).ItemSpec);
 		}
 
+		// 442's Exec (the Java builder), from its start: with its bld11.info, a target whose class is newer
+		// than its source is up to date and nothing is compiled; a newer source calls the configured compiler
+		// (here a missing one, so the build fails).
+		[Fact]
+		public void Exec_CompilesATargetOnlyWhenItsSourceIsNewer()
+		{
+			string dir = ProgramRun.TempDir();
+			Directory.CreateDirectory(Path.Combine(dir, "state"));
+			Directory.CreateDirectory(Path.Combine(dir, "src"));
+			File.WriteAllText(Path.Combine(dir, "bld11.info"), "GENERATORNUMBER=11\nMODELNUMBER=1\nSTATEPATH=state/\nCOMPILEPATH=src/\nMODELPATH=./\nDESTPATH=out/\n");
+			File.WriteAllText(Path.Combine(dir, "hello.java"), "public class hello { }");
+			File.WriteAllText(Path.Combine(dir, "hello.class"), "");
+			File.SetLastWriteTime(Path.Combine(dir, "hello.java"), DateTime.Now.AddHours(-1));
+			string output;
+
+			Assert.Equal(0, ProgramRun.Run(ProgramRun.Exe("Exec"), dir, false, out output, "-f", "hello.mak", "JAVAC", "/nonexistent/javac"));
+			Assert.Contains("Build succeeded.", output);
+
+			File.SetLastWriteTime(Path.Combine(dir, "hello.java"), DateTime.Now.AddHours(1));
+			Assert.Equal(1, ProgramRun.Run(ProgramRun.Exe("Exec"), dir, false, out output, "-f", "hello.mak", "JAVAC", "/nonexistent/javac"));
+			Assert.Contains("/nonexistent/javac", output);
+			Assert.Contains("Build failed.", output);
+		}
+
 		private class QuietBuildEngine : Microsoft.Build.Framework.IBuildEngine
 		{
 			public void LogErrorEvent(Microsoft.Build.Framework.BuildErrorEventArgs e) { }

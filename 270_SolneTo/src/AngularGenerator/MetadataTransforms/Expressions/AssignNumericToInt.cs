@@ -1,11 +1,11 @@
 using Jalnora.Architecture.Common.Objects;
 using SolneTo.SmartDevices.Extensions;
-using LanguageGenerator.BigNumberSupport.MetadataExtensions.Expressions;
 using System;
 using Jalnora.Generators;
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using Web.Generator.Services.Services;
+using Web.Generator.Services;
+using BaseType = SolneTo.SmartDevices.Extensions.Types.IReference;
 
 namespace AngularGenerator.MetadataTransforms.Expressions
 {

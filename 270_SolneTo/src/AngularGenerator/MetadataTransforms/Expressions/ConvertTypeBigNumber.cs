@@ -2,7 +2,8 @@ using SolneTo.SmartDevices.Extensions;
 using Jalnora.Generators;
 using Jalnora.Generators.Extensions;
 using Jalnora.Generators.Metadata.WWSD.Common;
-using Web.Generator.Services.Services;
+using Web.Generator.Services;
+using BaseType = SolneTo.SmartDevices.Extensions.Types.IReference;
 using System;
 using System.Collections.Generic;
 

@@ -23,6 +23,7 @@ using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Packages.Editors.Web.Resources;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Jalnora.Common.Exceptions;
+using Genexus = Jalnora.Elderen;
 
 namespace Jalnora.Packages.Editors.Web
 {
@@ -124,7 +125,7 @@ namespace Jalnora.Packages.Editors.Web
         {
             int browserWidth = m_Browser.Width;
             // The label shows the pixel width together with the responsive scale derived from it.
-            int scale = ResponsiveSizes.ScaleFromWidth(browserWidth);
+            ResponsiveScale scale = ResponsiveSizes.ScaleFromWidth(browserWidth);
             string scaleText = ResponsiveSizes.ScaleToString(scale);
             m_ResponsiveToolStripLabel.Text = Resources.Strings.FormatFormPreview_Width(browserWidth, scaleText);
         }
@@ -391,7 +392,7 @@ namespace Jalnora.Packages.Editors.Web
                     
                     
                     IGxView themeDSView = m_CurrentThemeDS == null ? null : m_CurrentThemeDS.GetTarget();
-                    IViewed themeViewedPart = themeDSView?.Viewed;
+                    IViewed themeViewedPart = themeDSView?.Viewed as IViewed;
                     if (themeViewedPart is IGxDocumentPart gxDocumentPart)
                     {
                         if (gxDocumentPart.Part is ThemeStylesPart xpart)

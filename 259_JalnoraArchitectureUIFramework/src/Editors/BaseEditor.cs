@@ -110,8 +110,11 @@ namespace Jalnora.Architecture.UI.Framework.Editors
 			if (m_DocumentPart == null)
 				return false;
 			m_DocumentPart.Dirty = true;
+			DocumentDataChanged?.Invoke(this, data);
 			return true;
 		}
+
+		public event DataChangedEventHandler DocumentDataChanged;
 
 		public virtual void Release()
 		{

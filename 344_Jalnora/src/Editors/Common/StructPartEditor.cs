@@ -73,7 +73,15 @@ namespace Jalnora.Editors.Common
 		{
 			base.UpdateEditorStatus(dirty);
 			if (dirty && DocumentPart != null)
+			{
 				DocumentPart.Dirty = true;
+				DocumentDataChanged?.Invoke(this, DocumentPart.GetData());
+			}
 		}
+
+		/// <summary>
+		/// Raised when the editor's commands change the part, with the part's data.
+		/// </summary>
+		public event DataChangedEventHandler DocumentDataChanged;
 	}
 }

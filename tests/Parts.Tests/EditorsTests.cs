@@ -258,14 +258,18 @@ namespace Parts.Tests
 			using (var editor = new CountingEditor())
 			{
 				Jalnora.Architecture.UI.Framework.Objects.IGxView view = editor;
+				var changes = new System.Collections.Generic.List<object>();
+				view.DocumentDataChanged += (sender, data) => changes.Add(data);
 				Assert.False(editor.DocumentChanged(null));
 				view.Viewed = part;
 				view.Viewed = part;
 				Assert.Equal(1, editor.Initialized);
 				Assert.Equal("the part's data", editor.Loaded);
 				Assert.False(part.Dirty);
-				Assert.True(editor.DocumentChanged(null));
+				Assert.Empty(changes);
+				Assert.True(editor.DocumentChanged("an edit"));
 				Assert.True(part.Dirty);
+				Assert.Equal(new object[] { "an edit" }, changes);
 			}
 		}
 

@@ -60,5 +60,45 @@ namespace Jalnora.Elderen.Resolvers
 			public const int ResponsiveWebDesign = 0;
 			public const int PreviousCompatible = 1;
 		}
+
+		// The stored values of five more MODEL settings, as 728's Properties give them
+		// (SameSiteCookieAttribute_Values, HtmlDocumentType_Values, DeleteGridRowUi_Values,
+		// DefaultWebFormEditor_Values, DefaultFormLayout_Values).
+		protected static class SAMESITE_COOKIEConsts
+		{
+			public const string Unspecified = "Unspecified";
+			public const string None = "None";
+			public const string Lax = "Lax";
+			public const string Strict = "Strict";
+		}
+
+		protected static class DocType
+		{
+			public const string None = "None";
+			public const string HTML4 = "HTML4";
+			public const string HTML4S = "HTML4S";
+			public const string XHTML1 = "XHTML1";
+			public const string HTML5 = "HTML5";
+		}
+
+		protected static class DeleteMethod_Consts
+		{
+			public const string Images = "Images";
+			public const string Menu = "Menu";
+		}
+
+		protected static class DefaultWebFormEditorConsts
+		{
+			public const int AbstractLayout = 0;
+			public const int HTML = 1;
+		}
+
+		protected static class DefaultFormLayoutConsts
+		{
+			public const string FlatTemplate = "FlatTemplate";
+			public const string UnanimoTemplate = "UnanimoTemplate";
+			public const string CarmineTemplate = "CarmineTemplate";
+			public const string FioriTemplate = "FioriTemplate";
+		}
 	}
 }

@@ -166,5 +166,19 @@ namespace Parts.Tests
             uc.SetPropertyValue("IncludeInControlInformation", true);
             Assert.True(uc.GetPropertyDescriptor("DataTypeFilter").IsBrowsable);
         }
+
+        // A model's properties, through the loader KBModel's attribute names and 341's MODEL factory:
+        // the delete row UI gets its resolver's "Images" on a design model (the loader gives none),
+        // and is hidden on a prototype model whose user interface is not mobile.
+        [Fact]
+        public void Model_LoadsItsDefinitionAndTheDeleteRowUiFollowsTheModelType()
+        {
+            var model = new PropertiesObject(typeof(Jalnora.Architecture.Common.Objects.KBModel));
+            model.SetPropertyValue("ModelType", Jalnora.Udm.Framework.ModelType.Design);
+            Assert.Equal("Images", model.GetPropertyValue("DELETE_ROW_METHOD"));
+            Assert.True(model.GetPropertyDescriptor("DELETE_ROW_METHOD").IsBrowsable);
+            model.SetPropertyValue("ModelType", Jalnora.Udm.Framework.ModelType.Prototype);
+            Assert.False(model.GetPropertyDescriptor("DELETE_ROW_METHOD").IsBrowsable);
+        }
     }
 }

@@ -17,6 +17,7 @@ using Jalnora.Aldanix.Common.Parts;
 using Jalnora.Aldanix.Common.Helpers;
 using Jalnora.Aldanix.Common.Resources;
 using Jalnora.Aldanix.Utils;
+using Jalnora.LibraryDeployer.Crypto;
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;

@@ -14,6 +14,7 @@ using Jalnora.Elderen.Common.Objects;
 using Jalnora.Aldanix.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.Aldanix.Common.CustomTypes;
+using Genexus = Jalnora.Elderen;
 
 using Newtonsoft.Json;
 

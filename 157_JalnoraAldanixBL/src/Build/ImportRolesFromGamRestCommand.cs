@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Jalnora.Aldanix.Common.Resources;
 using Jalnora.Aldanix.Common.Services;
 using Jalnora.Aldanix.Utils;
+using Jalnora.LibraryDeployer.Crypto;
 using Jalnora.Udm.Framework;
 using Newtonsoft.Json.Linq;
 using static Jalnora.Aldanix.BL.Build.RoleInfo;

@@ -68,10 +68,16 @@ namespace Parts.Tests
 		/// <summary>A site over the repository's server/web.config, as server/start serves it.</summary>
 		public static AspNetSite StartServer(string name)
 		{
+			return StartServer<AspNetSite>(name, "");
+		}
+
+		/// <summary>The same site with more handlers (their &lt;add&gt; elements) mapped first.</summary>
+		public static T StartServer<T>(string name, string handlers) where T : AspNetSite
+		{
 			string root = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(root, "server", "web.config")))
 				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			return Start<AspNetSite>(name, File.ReadAllText(Path.Combine(root, "server", "web.config")));
+			return Start<T>(name, File.ReadAllText(Path.Combine(root, "server", "web.config")).Replace("<httpHandlers>", "<httpHandlers>" + handlers));
 		}
 
 		/// <summary>Makes the folder and starts the application over it.</summary>

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Http;
@@ -35,12 +34,9 @@ namespace Parts.Tests
 		/// with the component's address and the holding page mapped.</summary>
 		static AspNetSite Start(Type component)
 		{
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "server", "web.config")))
-				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			return AspNetSite.Start<AspNetSite>(component.Name, File.ReadAllText(Path.Combine(root, "server", "web.config")).Replace("<httpHandlers>", "<httpHandlers>"
-				+ "<add verb=\"*\" path=\"" + component.Name + ".aspx\" type=\"" + component.FullName + ", " + component.Assembly.GetName().Name + "\" />"
-				+ "<add verb=\"*\" path=\"host.aspx\" type=\"" + typeof(Host).FullName + ", " + typeof(Host).Assembly.GetName().Name + "\" />"));
+			return AspNetSite.StartServer<AspNetSite>(component.Name,
+				"<add verb=\"*\" path=\"" + component.Name + ".aspx\" type=\"" + component.FullName + ", " + component.Assembly.GetName().Name + "\" />"
+				+ "<add verb=\"*\" path=\"host.aspx\" type=\"" + typeof(Host).FullName + ", " + typeof(Host).Assembly.GetName().Name + "\" />");
 		}
 
 		// Served alone, the dialog asks for sign-in, which the runtime refuses (integrated security);

@@ -54,10 +54,7 @@ namespace Parts.Tests
 			// The server's web application (its data store: the available roles' refusal is logged
 			// there); served alone, the component's integrated security refuses a caller who has not
 			// signed in.
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "server", "web.config")))
-				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			Site host = AspNetSite.Start<Site>("manageuserrolesdialog", File.ReadAllText(Path.Combine(root, "server", "web.config")));
+			Site host = AspNetSite.StartServer<Site>("manageuserrolesdialog", "");
 			Assert.Equal("401\n", host.Process("manageuserrolesdialog.aspx", "", "GET", null));
 
 			string page = host.Draw(null);

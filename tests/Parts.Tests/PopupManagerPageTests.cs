@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using GeneXus.Application;
 using GeneXus.Http;
 using Xunit;
@@ -32,11 +31,8 @@ namespace Parts.Tests
 
 		static AspNetSite StartSite()
 		{
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "server", "web.config")))
-				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			return AspNetSite.Start<AspNetSite>("popupmanager", File.ReadAllText(Path.Combine(root, "server", "web.config")).Replace("<httpHandlers>",
-				"<httpHandlers><add verb=\"*\" path=\"popuphost.aspx\" type=\"Parts.Tests.PopupManagerPageTests+Host, Parts.Tests\" />"));
+			return AspNetSite.StartServer<AspNetSite>("popupmanager",
+				"<add verb=\"*\" path=\"popuphost.aspx\" type=\"Parts.Tests.PopupManagerPageTests+Host, Parts.Tests\" />");
 		}
 
 		[Fact]

@@ -8,9 +8,6 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using GeneXus.Programs;
-using GeneXus.Programs.gam.iImpl.sdt; //GAM
- using GeneXus.Programs.gam.Impl; //GAM
- using GeneXus.Programs.gam.iImpl.@interface; //GAM
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Data.NTier;

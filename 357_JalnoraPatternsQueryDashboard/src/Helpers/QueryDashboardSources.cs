@@ -9,6 +9,7 @@ namespace Jalnora.Patterns.QueryDashboard.Helpers
 	using Jalnora.Packages.Patterns.Objects;
 	using Jalnora.Packages.Patterns.Custom;
 	using Jalnora.Udm.Framework;
+	using Genexus = Jalnora.Elderen;
 
 	/// <summary>
 	/// Publishes the callable signatures of a query dashboard instance and resolves dotted member
@@ -108,7 +109,7 @@ namespace Jalnora.Patterns.QueryDashboard.Helpers
 
                 // The output result is appended after every declared parameter, so it is always
                 // the last argument of the call.
-                var resultParm = new Genexus.Common.CustomTypes.RuleDefinition.ParameterDefinition(new Genexus.Common.CustomTypes.AttCustomType { DataType = (Int32)GeneXus.Attributes.GxAttType.Character }, 20, 0, false, Genexus.Common.CustomTypes.RuleDefinition.ParameterAccess.Output, true, "QueryDashboardOutput", false, 0, 0);
+                var resultParm = new Genexus.Common.CustomTypes.RuleDefinition.ParameterDefinition(new Genexus.Common.CustomTypes.AttCustomType { DataType = (Int32)Jalnora.Elderen.Common.eDBType.CHARACTER }, 20, 0, false, Genexus.Common.CustomTypes.RuleDefinition.ParameterAccess.Output, true, "QueryDashboardOutput", false, 0, 0);
 				ruleDefinition.AddParameter(resultParm);
 
 				ruleDefinitions.Add(ruleDefinition);

@@ -24,7 +24,7 @@ namespace Jalnora.Patterns.Dashboard.Helpers
 		#region Methods
         public override string GetPartDescription()
 		{
-			return Strings.TabPartDescription;
+			return Resources.Strings.TabPartDescription;
 		}
 		public override Icon GetPartIcon()
 		{

@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using Jalnora.Common.Collections;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Patterns.QueryDashboard.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Language.Services;
 using Jalnora.Elderen.Common.Objects;
-using Jalnora.Elderen.Common.Objects.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Patterns.QueryDashboard.Resources;
@@ -16,9 +13,7 @@ using Jalnora.Packages.Patterns.Objects;
 using Jalnora.Packages.Patterns.Resolvers;
 using Jalnora.GXplorer.Common;
 using Jalnora.GXplorer.Common.Objects;
-using Jalnora.Architecture.Common.Properties.Defaults;
 using Jalnora.Common.Language;
-using Jalnora.Common.Language.Util;
 using Jalnora.GXplorer.Common.CustomTypes;
 using Jalnora.Patterns.QueryDashboard.Helpers;
 
@@ -267,8 +262,8 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Layout
 				string cellRegionName = regionNames[i];
 				// The path-safe lookup is used here because the rows and cells were just removed;
 				// this call is relied on to produce the cell.
-				PatternInstanceElement cell = instancePart.SelectSingleElementPathSafe(cellXPath);
-				PatternInstanceElement table = cell.NewChildElement("Table");
+				PatternInstanceElement cell = InstanceHelper.SelectSingleElementPathSafe(instancePart, cellXPath);
+				PatternInstanceElement table = InstanceHelper.NewChildElement(cell, "Table");
 				(table.Attributes as PropertiesObject).SetPropertyValue("ControlName", cellRegionName);
 			}
 		}

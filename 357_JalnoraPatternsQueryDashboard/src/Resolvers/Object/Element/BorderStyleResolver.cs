@@ -14,8 +14,8 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
         /// </summary>
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
-            value = DataSource.BorderStyleOptions.None.ToString();
-        	var elem = properties.GetKBObjectItem();
+            value = ObjectElementElement.BorderStyleValue.None;
+        	var elem = ResolverHelper.GetKBObjectItem(properties);
 
 			if (elem is QueryElement)
 			{
@@ -23,15 +23,15 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
 				switch (queryElem.Format.BorderStyle)
 				{
 					case QueryElementBorderStyle.None:
-						value = DataSource.BorderStyleOptions.None.ToString();
+						value = ObjectElementElement.BorderStyleValue.None;
 						break;
 					case QueryElementBorderStyle.Solid:
-						value = DataSource.BorderStyleOptions.Solid.ToString();
+						value = ObjectElementElement.BorderStyleValue.Solid;
 						break;
 				}
 			}
 			else if (elem is SDTItem)
-				value = DataSource.BorderStyleOptions.None.ToString();
+				value = ObjectElementElement.BorderStyleValue.None;
 
 			return true;
         }

@@ -23,8 +23,8 @@ namespace Jalnora.Patterns.QueryDashboard.Resolvers.Object.Element
 			{
 				if (knowledgeBaseObject is QueryElement)
 				{
-					// Any visibility other than Hidden counts as visible.
-					value = (knowledgeBaseObject as QueryElement).Format.Visibility != QueryElementVisibility.Hidden;
+					// Any visibility other than No (hidden: 691 writes its axis "Hidden") counts as visible.
+					value = (knowledgeBaseObject as QueryElement).Format.Visibility != QueryElementVisibility.No;
 				}
 				else if (knowledgeBaseObject is SDTItem)
 				{

@@ -11,7 +11,6 @@ using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.GXplorer.Common.Objects;
 using Jalnora.Packages.Patterns.Objects;
-using Jalnora.Architecture.UI.Framework.Helpers;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Elderen.Common.Types;
 using Jalnora.Elderen.Common.Parser.PEMDefinitions;

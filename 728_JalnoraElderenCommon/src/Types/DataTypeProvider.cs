@@ -352,6 +352,16 @@ namespace Jalnora.Elderen.Common.Types
 		}
 
 		/// <summary>
+		/// As for the custom type, or a collection of that type when <paramref name="isCollection"/> is set (357's
+		/// query dashboard parameters, declared as a data type and whether it is a collection).
+		/// </summary>
+		public ITypedObjectInfo GetObjectInfo(KBModel model, AttCustomType type, bool isCollection)
+		{
+			ITypedObjectInfo item = GetObjectInfo(model, type);
+			return isCollection && item != null ? new CollectionTypeInfo(model, item) : item;
+		}
+
+		/// <summary>
 		/// The domain's type when a domain id is given (not 0), else as for the custom type.
 		/// </summary>
 		public ITypedObjectInfo GetObjectInfo(KBModel model, int basedOnDomain, AttCustomType type)

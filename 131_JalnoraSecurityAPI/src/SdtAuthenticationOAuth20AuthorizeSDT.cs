@@ -17,7 +17,7 @@ namespace Jalnora.Security.API
     [XmlRoot(ElementName="AuthenticationOAuth20AuthorizeSDT")]
     [XmlType(TypeName="AuthenticationOAuth20AuthorizeSDT", Namespace="jalnora.security")]
     [XmlSerializerFormat]
-    public class SdtAuthenticationOAuth20AuthorizeSDT : GxUserType
+    public partial class SdtAuthenticationOAuth20AuthorizeSDT : GxUserType
     {
        /// <summary>
        /// Shared by every instance of this type. It is created lazily on first use, and nothing

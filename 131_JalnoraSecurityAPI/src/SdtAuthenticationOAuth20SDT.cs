@@ -16,7 +16,7 @@ namespace Jalnora.Security.API
     [XmlRoot(ElementName="AuthenticationOAuth20SDT")]
     [XmlType(TypeName="AuthenticationOAuth20SDT", Namespace="jalnora.security")]
     [XmlSerializerFormat]
-    public class SdtAuthenticationOAuth20SDT : GxUserType
+    public partial class SdtAuthenticationOAuth20SDT : GxUserType
     {
        /// <summary>
        /// Shared across instances and never populated here, like the table on the authorize record.

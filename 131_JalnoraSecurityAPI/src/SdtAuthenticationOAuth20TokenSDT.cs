@@ -15,7 +15,7 @@ namespace Jalnora.Security.API
 	[XmlType(TypeName="AuthenticationOAuth20TokenSDT" , Namespace="jalnora.security" )]
 	[XmlSerializerFormat]
 	[Serializable]
-	public class SdtAuthenticationOAuth20TokenSDT : GxUserType
+	public partial class SdtAuthenticationOAuth20TokenSDT : GxUserType
 	{
 		/// <summary>
 		/// Every string field starts as empty so serializers and getters never see null; bool

@@ -15,7 +15,7 @@ namespace Jalnora.Security.API {
     [XmlType(TypeName = "AuthenticationOAuth20UserInfoSDT", Namespace = "jalnora.security")]
     [Serializable]
     [System.ServiceModel.XmlSerializerFormat]
-    public class SdtAuthenticationOAuth20UserInfoSDT : GxUserType {
+    public partial class SdtAuthenticationOAuth20UserInfoSDT : GxUserType {
         /// <summary>
         /// Shared by all instances and created lazily by JsonMap, so it is null until the first
         /// call there.

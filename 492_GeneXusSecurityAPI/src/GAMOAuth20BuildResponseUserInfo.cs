@@ -6,6 +6,8 @@ using GeneXus.Data.NTier ;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
 using GeneXus.Programs ;
+using GeneXus.Programs.genexussecuritycommon ;
+using Jalnora.Security.API ;
 
 /// <summary>
 /// Builds the user-info answer for an OAuth client from the granted scopes. Ids are withheld when

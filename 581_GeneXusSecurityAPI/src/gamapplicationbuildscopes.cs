@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using System.Data;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Works out which data scopes a client application may request, depending on whether the OAuth

@@ -9,6 +9,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Programs;
 using GeneXus.Programs.genexussecuritycommon;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API {
    /// <summary>
    /// Validates the scope string a client application asks for at sign-in and fills a

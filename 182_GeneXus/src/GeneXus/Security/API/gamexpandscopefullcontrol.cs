@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Application;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
@@ -14,7 +15,7 @@ namespace GeneXus.Security.API
       public gamexpandscopefullcontrol( )
       {
          context = new GxContext( );
-         dataStoreUtil.LoadDataStores( context);
+         DataStoreUtil.LoadDataStores( context);
          IsMain = true ;
          context.SetDefaultTheme("Modern", false);
       }

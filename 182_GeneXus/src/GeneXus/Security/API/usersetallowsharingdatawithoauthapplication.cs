@@ -10,6 +10,7 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using Jalnora.Security.API;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API {
 	/// <summary>
 	/// This method sets an Application to have does allow data sharing

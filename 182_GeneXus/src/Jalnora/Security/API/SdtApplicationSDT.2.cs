@@ -270,6 +270,71 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>The additional scope the client may ask for (the application property of that name).</summary>
+      public string gxTpr_Clientallowadditionalscope
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowadditionalscope ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowadditionalscope = value;
+         }
+
+      }
+
+      /// <summary>The additional scope the client may ask for through the REST services.</summary>
+      public string gxTpr_Clientallowadditionalscoperest
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowadditionalscoperest ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowadditionalscoperest = value;
+         }
+
+      }
+
+      /// <summary>Whether the client's authentication request must name the user's scopes.</summary>
+      public bool gxTpr_Clientauthenticationrequestmustincludeuserscopes
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientauthenticationrequestmustincludeuserscopes ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientauthenticationrequestmustincludeuserscopes = value;
+         }
+
+      }
+
+      /// <summary>How long an API key lasts, in hours (0: it does not expire).</summary>
+      public int gxTpr_Apikeytimeout
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Apikeytimeout ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Apikeytimeout = value;
+         }
+
+      }
+
+      /// <summary>Whether an API key may be given scopes of its own.</summary>
+      public bool gxTpr_Apikeyallowscopecustomization
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Apikeyallowscopecustomization ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Apikeyallowscopecustomization = value;
+         }
+
+      }
+
       protected bool gxTv_SdtApplicationSDT_Useabsoluteurlbyenvironment ;
       protected string gxTv_SdtApplicationSDT_Logoutobject ;
       protected string gxTv_SdtApplicationSDT_Clientsinglelogoutcustomurlsslo ;
@@ -290,5 +355,10 @@ namespace Jalnora.Security.API
       protected string gxTv_SdtApplicationSDT_Accountactivationobject = "" ;
       protected bool gxTv_SdtApplicationSDT_Clientdonotshareuserids ;
       protected string gxTv_SdtApplicationSDT_Clientrepositoryguid = "" ;
+      protected string gxTv_SdtApplicationSDT_Clientallowadditionalscope = "" ;
+      protected string gxTv_SdtApplicationSDT_Clientallowadditionalscoperest = "" ;
+      protected bool gxTv_SdtApplicationSDT_Clientauthenticationrequestmustincludeuserscopes ;
+      protected int gxTv_SdtApplicationSDT_Apikeytimeout ;
+      protected bool gxTv_SdtApplicationSDT_Apikeyallowscopecustomization ;
    }
 }

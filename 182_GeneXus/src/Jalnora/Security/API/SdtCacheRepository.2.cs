@@ -121,6 +121,45 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>The length of the TOTP secret keys the repository generates.</summary>
+      public short gxTpr_Totpsecretkeylength
+      {
+         get {
+            return gxTv_SdtCacheRepository_Totpsecretkeylength ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Totpsecretkeylength = value;
+         }
+
+      }
+
+      /// <summary>The key that encrypts the integrated-security-by-domain token.</summary>
+      public string gxTpr_Integratedsecuritybydomainencryptionkey
+      {
+         get {
+            return gxTv_SdtCacheRepository_Integratedsecuritybydomainencryptionkey ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Integratedsecuritybydomainencryptionkey = value;
+         }
+
+      }
+
+      /// <summary>The secret that signs the integrated-security-by-domain token.</summary>
+      public string gxTpr_Integratedsecuritybydomainjwtsecret
+      {
+         get {
+            return gxTv_SdtCacheRepository_Integratedsecuritybydomainjwtsecret ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Integratedsecuritybydomainjwtsecret = value;
+         }
+
+      }
+
       protected string gxTv_SdtCacheRepository_Name ;
       protected int gxTv_SdtCacheRepository_Authenticationmasterrepositoryid ;
       protected bool gxTv_SdtCacheRepository_Integratedsecuritybydomainenable ;
@@ -130,5 +169,8 @@ namespace Jalnora.Security.API
       protected bool gxTv_SdtCacheRepository_Enableworkingasgammanagerrepository ;
       protected string gxTv_SdtCacheRepository_Gamremotelogoutbehavior ;
       protected int gxTv_SdtCacheRepository_Timeouttofinishoauthauthenticationusingidp ;
+      protected short gxTv_SdtCacheRepository_Totpsecretkeylength ;
+      protected string gxTv_SdtCacheRepository_Integratedsecuritybydomainencryptionkey = "" ;
+      protected string gxTv_SdtCacheRepository_Integratedsecuritybydomainjwtsecret = "" ;
    }
 }

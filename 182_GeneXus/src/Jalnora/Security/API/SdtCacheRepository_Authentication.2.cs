@@ -35,7 +35,25 @@ namespace Jalnora.Security.API
 
       }
 
+      /// <summary>The two-factor authentication settings of the authentication type (whether it is enabled).</summary>
+      public SdtTwoFactorAuthenticationSDT gxTpr_Twofactorauthentication
+      {
+         get {
+            if ( gxTv_SdtCacheRepository_Authentication_Twofactorauthentication == null )
+            {
+               gxTv_SdtCacheRepository_Authentication_Twofactorauthentication = new SdtTwoFactorAuthenticationSDT(context);
+            }
+            return gxTv_SdtCacheRepository_Authentication_Twofactorauthentication ;
+         }
+
+         set {
+            gxTv_SdtCacheRepository_Authentication_Twofactorauthentication = value;
+         }
+
+      }
+
       protected string gxTv_SdtCacheRepository_Authentication_Description ;
       protected SdtAuthenticationOAuth20SDT gxTv_SdtCacheRepository_Authentication_Oauth20 = null;
+      protected SdtTwoFactorAuthenticationSDT gxTv_SdtCacheRepository_Authentication_Twofactorauthentication = null;
    }
 }

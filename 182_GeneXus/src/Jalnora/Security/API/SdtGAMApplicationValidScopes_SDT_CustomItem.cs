@@ -28,6 +28,7 @@ namespace Jalnora.Security.API
 		public override void ToJSON(bool includeState)
 		{
 			AddObjectProperty("Scope", gxTv_SdtGAMApplicationValidScopes_SDT_CustomItem_Scope, false);
+			AddObjectProperty("Access", gxTv_SdtGAMApplicationValidScopes_SDT_CustomItem_Access, false);
 		}
 
 		[SoapElement(ElementName = "Scope" )]
@@ -43,11 +44,26 @@ namespace Jalnora.Security.API
 			}
 		}
 
+		[SoapElement(ElementName = "Access" )]
+		[XmlElement(ElementName = "Access"   )]
+		public bool gxTpr_Access
+		{
+			get {
+				return gxTv_SdtGAMApplicationValidScopes_SDT_CustomItem_Access ;
+			}
+			set {
+				gxTv_SdtGAMApplicationValidScopes_SDT_CustomItem_Access = value;
+				SetDirty("Access");
+			}
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtGAMApplicationValidScopes_SDT_CustomItem_Scope = "";
+			gxTv_SdtGAMApplicationValidScopes_SDT_CustomItem_Access = false;
 		}
 
 		protected string gxTv_SdtGAMApplicationValidScopes_SDT_CustomItem_Scope ;
+		protected bool gxTv_SdtGAMApplicationValidScopes_SDT_CustomItem_Access ;
 	}
 }

@@ -27,14 +27,28 @@ namespace Jalnora.Security.API
 
 		public override void ToJSON(bool includeState)
 		{
+			AddObjectProperty("Custominfo", gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Custominfo, false);
 			AddObjectProperty("Isupdateroles", gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isupdateroles, false);
 			AddObjectProperty("Isusersavecustominfo", gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isusersavecustominfo, false);
 			AddObjectProperty("Userevent", gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Userevent, false);
 		}
 
+		[SoapElement(ElementName = "Custominfo" )]
+		[XmlElement(ElementName = "Custominfo"   )]
+		public string gxTpr_Custominfo
+		{
+			get {
+				return gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Custominfo ;
+			}
+			set {
+				gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Custominfo = value;
+				SetDirty("Custominfo");
+			}
+		}
+
 		[SoapElement(ElementName = "Isupdateroles" )]
 		[XmlElement(ElementName = "Isupdateroles"   )]
-		public string gxTpr_Isupdateroles
+		public bool gxTpr_Isupdateroles
 		{
 			get {
 				return gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isupdateroles ;
@@ -47,7 +61,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Isusersavecustominfo" )]
 		[XmlElement(ElementName = "Isusersavecustominfo"   )]
-		public string gxTpr_Isusersavecustominfo
+		public bool gxTpr_Isusersavecustominfo
 		{
 			get {
 				return gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isusersavecustominfo ;
@@ -73,13 +87,15 @@ namespace Jalnora.Security.API
 
 		public void initialize( )
 		{
-			gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isupdateroles = "";
-			gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isusersavecustominfo = "";
+			gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Custominfo = "";
+			gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isupdateroles = false;
+			gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isusersavecustominfo = false;
 			gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Userevent = "";
 		}
 
-		protected string gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isupdateroles ;
-		protected string gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isusersavecustominfo ;
+		protected string gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Custominfo ;
+		protected bool gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isupdateroles ;
+		protected bool gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Isusersavecustominfo ;
 		protected string gxTv_SdtGAMAuthenticationUserExecuteEventsSDT_Userevent ;
 	}
 }

@@ -38,7 +38,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Ignorevalidusernamespace" )]
 		[XmlElement(ElementName = "Ignorevalidusernamespace"   )]
-		public string gxTpr_Ignorevalidusernamespace
+		public bool gxTpr_Ignorevalidusernamespace
 		{
 			get {
 				return gxTv_SdtGAMGetSessionFromDBValid_SDT_Ignorevalidusernamespace ;
@@ -129,7 +129,7 @@ namespace Jalnora.Security.API
 
 		public void initialize( )
 		{
-			gxTv_SdtGAMGetSessionFromDBValid_SDT_Ignorevalidusernamespace = "";
+			gxTv_SdtGAMGetSessionFromDBValid_SDT_Ignorevalidusernamespace = false;
 			gxTv_SdtGAMGetSessionFromDBValid_SDT_Loaduserroles = false;
 			gxTv_SdtGAMGetSessionFromDBValid_SDT_Savewebsession = false;
 			gxTv_SdtGAMGetSessionFromDBValid_SDT_Sessionexpired = false;
@@ -138,7 +138,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtGAMGetSessionFromDBValid_SDT_Uservalid = false;
 		}
 
-		protected string gxTv_SdtGAMGetSessionFromDBValid_SDT_Ignorevalidusernamespace ;
+		protected bool gxTv_SdtGAMGetSessionFromDBValid_SDT_Ignorevalidusernamespace ;
 		protected bool gxTv_SdtGAMGetSessionFromDBValid_SDT_Loaduserroles ;
 		protected bool gxTv_SdtGAMGetSessionFromDBValid_SDT_Savewebsession ;
 		protected bool gxTv_SdtGAMGetSessionFromDBValid_SDT_Sessionexpired ;

@@ -304,7 +304,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Isalive" )]
 		[XmlElement(ElementName = "Isalive"   )]
-		public string gxTpr_Isalive
+		public bool gxTpr_Isalive
 		{
 			get {
 				return gxTv_SdtSessionLogFilterSDT_Isalive ;
@@ -595,7 +595,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtSessionLogFilterSDT_Initialdeviceid = "";
 			gxTv_SdtSessionLogFilterSDT_Initialipaddress = "";
 			gxTv_SdtSessionLogFilterSDT_Initialurl = "";
-			gxTv_SdtSessionLogFilterSDT_Isalive = "";
+			gxTv_SdtSessionLogFilterSDT_Isalive = false;
 			gxTv_SdtSessionLogFilterSDT_Lastaccessfrom = DateTime.MinValue;
 			gxTv_SdtSessionLogFilterSDT_Lastaccessto = DateTime.MinValue;
 			gxTv_SdtSessionLogFilterSDT_Lasturl = "";
@@ -636,7 +636,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtSessionLogFilterSDT_Initialdeviceid ;
 		protected string gxTv_SdtSessionLogFilterSDT_Initialipaddress ;
 		protected string gxTv_SdtSessionLogFilterSDT_Initialurl ;
-		protected string gxTv_SdtSessionLogFilterSDT_Isalive ;
+		protected bool gxTv_SdtSessionLogFilterSDT_Isalive ;
 		protected DateTime gxTv_SdtSessionLogFilterSDT_Lastaccessfrom ;
 		protected DateTime gxTv_SdtSessionLogFilterSDT_Lastaccessto ;
 		protected string gxTv_SdtSessionLogFilterSDT_Lasturl ;

@@ -163,7 +163,7 @@ namespace Jalnora.Security.API
 
 		[SoapElement(ElementName = "Isalive" )]
 		[XmlElement(ElementName = "Isalive"   )]
-		public string gxTpr_Isalive
+		public bool gxTpr_Isalive
 		{
 			get {
 				return gxTv_SdtSessionLogsCountFilterSDT_Isalive ;
@@ -250,7 +250,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtSessionLogsCountFilterSDT_Dateto = "";
 			gxTv_SdtSessionLogsCountFilterSDT_Endedfrom = "";
 			gxTv_SdtSessionLogsCountFilterSDT_Endedto = "";
-			gxTv_SdtSessionLogsCountFilterSDT_Isalive = "";
+			gxTv_SdtSessionLogsCountFilterSDT_Isalive = false;
 			gxTv_SdtSessionLogsCountFilterSDT_Login = "";
 			gxTv_SdtSessionLogsCountFilterSDT_Status = "";
 			gxTv_SdtSessionLogsCountFilterSDT_Successfulauthentication = "";
@@ -267,7 +267,7 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtSessionLogsCountFilterSDT_Dateto ;
 		protected string gxTv_SdtSessionLogsCountFilterSDT_Endedfrom ;
 		protected string gxTv_SdtSessionLogsCountFilterSDT_Endedto ;
-		protected string gxTv_SdtSessionLogsCountFilterSDT_Isalive ;
+		protected bool gxTv_SdtSessionLogsCountFilterSDT_Isalive ;
 		protected string gxTv_SdtSessionLogsCountFilterSDT_Login ;
 		protected string gxTv_SdtSessionLogsCountFilterSDT_Status ;
 		protected string gxTv_SdtSessionLogsCountFilterSDT_Successfulauthentication ;

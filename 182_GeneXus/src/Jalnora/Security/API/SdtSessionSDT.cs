@@ -61,6 +61,7 @@ namespace Jalnora.Security.API
 			AddObjectProperty("Token", gxTv_SdtSessionSDT_Token, false);
 			AddObjectProperty("Type", gxTv_SdtSessionSDT_Type, false);
 			AddObjectProperty("User", gxTv_SdtSessionSDT_User, false);
+			AddObjectProperty("Initialproperties", gxTv_SdtSessionSDT_Initialproperties, false);
 		}
 
 		[SoapElement(ElementName = "ApplicationId" )]
@@ -507,6 +508,20 @@ namespace Jalnora.Security.API
 			}
 		}
 
+		[SoapElement(ElementName = "Initialproperties" )]
+		[XmlArray(ElementName = "Initialproperties"  )]
+		[XmlArrayItemAttribute(typeof( SdtPropertySDT ), ElementName = "PropertySDT" , IsNullable = false )]
+		public GXBaseCollection<SdtPropertySDT> gxTpr_Initialproperties
+		{
+			get {
+				return gxTv_SdtSessionSDT_Initialproperties ;
+			}
+			set {
+				gxTv_SdtSessionSDT_Initialproperties = value;
+				SetDirty("Initialproperties");
+			}
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtSessionSDT_Applicationid = 0;
@@ -543,6 +558,7 @@ namespace Jalnora.Security.API
 			gxTv_SdtSessionSDT_Token = "";
 			gxTv_SdtSessionSDT_Type = 0;
 			gxTv_SdtSessionSDT_User = new SdtUserSDT(context);
+			gxTv_SdtSessionSDT_Initialproperties = new GXBaseCollection<SdtPropertySDT>(context, "PropertySDT", "GAM");
 		}
 
 		protected long gxTv_SdtSessionSDT_Applicationid ;
@@ -579,5 +595,6 @@ namespace Jalnora.Security.API
 		protected string gxTv_SdtSessionSDT_Token ;
 		protected short gxTv_SdtSessionSDT_Type ;
 		protected SdtUserSDT gxTv_SdtSessionSDT_User ;
+		protected GXBaseCollection<SdtPropertySDT> gxTv_SdtSessionSDT_Initialproperties ;
 	}
 }

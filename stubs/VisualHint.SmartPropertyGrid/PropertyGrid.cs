@@ -259,6 +259,12 @@ namespace VisualHint.SmartPropertyGrid
 			get { return SelectedProperty != null ? Enumerator(SelectedProperty) : new PropertyEnumerator(Roots, null, Roots.Count) { Roots = Roots }; }
 		}
 
+		// The first row of the grid's display order (past the end when the grid is empty).
+		public PropertyEnumerator FirstDisplayedProperty
+		{
+			get { return new PropertyEnumerator(Roots, null, 0) { Roots = Roots }; }
+		}
+
 		public void SelectProperty(PropertyEnumerator propEnum)
 		{
 			Property property = propEnum == null ? null : propEnum.Property;

@@ -15,6 +15,9 @@ namespace Jalnora.Common.Helpers.Interop
 		[DllImport("user32.dll")]
 		public static extern IntPtr GetFocus();
 
+		[DllImport("user32.dll")]
+		public static extern IntPtr SetFocus(IntPtr hWnd);
+
 		[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
 		private struct SHFILEINFO
 		{

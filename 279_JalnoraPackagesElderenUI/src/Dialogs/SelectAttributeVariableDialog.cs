@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.UI.Framework.Design;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Collections;
@@ -22,10 +21,11 @@ using Infragistics.Win.UltraWinGrid;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Jalnora.Packages.Elderen.UI.ToolWindows;
-using Jalnora.Common.Controls.Helpers;
 using Jalnora.Elderen.Common.Parts;
 using System.Xml.Serialization;
 using System.Xml;
+using AttributeVariableFilterFlags = Jalnora.Architecture.UI.Framework.Services.TypedObjectKind;
+using Enumerable = System.Linq.Enumerable;
 
 namespace Jalnora.Packages.Elderen.UI.Dialogs
 {

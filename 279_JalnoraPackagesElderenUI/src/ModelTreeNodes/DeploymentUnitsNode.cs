@@ -4,18 +4,15 @@ using System.Linq;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
-using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes.Comparers;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.UI.Framework.Controls;
-using Jalnora.Architecture.Common.Navigation;
+using Jalnora.Common;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Elderen.Common.Attributes;
-using Jalnora.Common.Framework.Options;
+using Jalnora.Elderen.Common;
 using Jalnora.Common.Helpers;
-using Jalnora.Architecture.Language.Source;
 using Jalnora.Common.Helpers.Structure;
 using System.Windows.Forms;
 
@@ -33,7 +30,7 @@ namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
         protected readonly WeakReference<KBModel> m_Model;
 
         public DeploymentUnitsNode(KBModel model)
-            : base(Packages.Genexus.UI.Resources.Messages.DeploymentUnitsNodeName, Architecture.Common.Resources.Icons.DeploymentUnits, Architecture.Common.Resources.Icons.DeploymentUnits, true)
+            : base(Packages.Elderen.UI.Resources.Messages.DeploymentUnitsNodeName, Architecture.Common.Resources.Icons.DeploymentUnits, Architecture.Common.Resources.Icons.DeploymentUnits, true)
         {
             m_Model = new WeakReference<KBModel>(model);
         }

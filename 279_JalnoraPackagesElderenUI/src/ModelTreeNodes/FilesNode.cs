@@ -2,23 +2,23 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
-using Jalnora.Architecture.Common.Navigation;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.UI.Framework.Commands;
 using Jalnora.Architecture.UI.Framework.Controls;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.UI.Framework.Packages;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Framework.Commands;
-using Jalnora.Elderen.Common.Attributes;
+using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Resources;
 using Images = Jalnora.Elderen.UI.Resources.Images;
 using Messages = Jalnora.Packages.Elderen.UI.Resources.Messages;
-using Jalnora.Architecture.UI.Framework.Commands.DataStorage;
+using Module = Jalnora.Architecture.Common.Objects.Module;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
 {
+	using GeneXus = EldeRen;
+
 	/// <summary>
 	/// Class representing Files node in model explorer.
 	/// </summary>

@@ -5,9 +5,9 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Architecture.UI.Framework.ModelExplorer.Nodes;
 using Jalnora.Architecture.Common.Resources;
 using Jalnora.Architecture.UI.Framework.Controls;
-using Jalnora.Architecture.Common.Navigation;
+using Jalnora.Common;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Elderen.Common.Attributes;
+using Jalnora.Elderen.Common;
 using Jalnora.Architecture.Common.Objects;
 
 namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
@@ -24,7 +24,7 @@ namespace Jalnora.Packages.Elderen.UI.ModelTreeNodes
          protected readonly WeakReference<KBModel> m_Model;
 
         public GeneratorsNode(KBModel model)
-            : base(Packages.Genexus.UI.Resources.Messages.GeneratorsNodeName, Architecture.Common.Resources.Icons.Generators, Architecture.Common.Resources.Icons.Generators, true)
+            : base(Packages.Elderen.UI.Resources.Messages.GeneratorsNodeName, Architecture.Common.Resources.Icons.Generators, Architecture.Common.Resources.Icons.Generators, true)
         {
             m_Model = new WeakReference<KBModel>(model);
         }

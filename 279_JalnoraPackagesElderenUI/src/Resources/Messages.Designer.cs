@@ -165,6 +165,12 @@ namespace Jalnora.Packages.Elderen.UI.Resources {
             }
         }
         
+        public static string EldeRen {
+            get {
+                return ResourceManager.GetString("EldeRen", resourceCulture);
+            }
+        }
+        
         public static string SelectItems {
             get {
                 return ResourceManager.GetString("SelectItems", resourceCulture);

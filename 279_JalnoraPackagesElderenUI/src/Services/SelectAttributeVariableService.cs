@@ -16,8 +16,6 @@ using Jalnora.Elderen.Common.Entities;
 using Jalnora.Packages.Elderen.UI.Resources;
 using Jalnora.Common.Helpers.Types;
 using Jalnora.Architecture.Common.Services;
-using Jalnora.Common.Helpers.Controls;
-using Jalnora.Packages.Elderen.UI.Controls.WebDataQueryPropertiesUserControl;
 using Jalnora.Elderen.Common.Objects;
 
 namespace Jalnora.Packages.Elderen.UI.Services

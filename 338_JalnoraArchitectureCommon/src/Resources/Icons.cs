@@ -64,6 +64,33 @@ namespace Jalnora.Architecture.Common.Resources
 			get { return Draw(g => { g.FillRectangle(Brushes.SlateGray, 1, 2, 14, 10); g.FillRectangle(Brushes.White, 3, 4, 10, 6); g.FillRectangle(Brushes.SlateGray, 5, 13, 6, 2); }); }
 		}
 
+		// 279's model tree folders of generators (a grey wheel) and deployment units (a green box with an arrow up).
+		public static Icon Generators
+		{
+			get { return Draw(g => { g.FillEllipse(Brushes.DimGray, 2, 2, 12, 12); g.FillEllipse(Brushes.White, 6, 6, 4, 4); }); }
+		}
+
+		public static Icon DeploymentUnits
+		{
+			get { return Draw(g => { g.FillRectangle(Brushes.SeaGreen, 2, 7, 12, 7); g.FillPolygon(Brushes.DarkGreen, new[] { new Point(8, 1), new Point(12, 6), new Point(4, 6) }); }); }
+		}
+
+		// 279's module nodes: a module (a blue box), open (a lighter box with its lid up), and the folder of referenced modules (a folder with a blue box on it).
+		public static Icon Module
+		{
+			get { return Draw(g => { g.FillRectangle(Brushes.RoyalBlue, 2, 4, 12, 10); g.FillRectangle(Brushes.LightSteelBlue, 2, 4, 12, 2); }); }
+		}
+
+		public static Icon ModuleOpen
+		{
+			get { return Draw(g => { g.FillRectangle(Brushes.CornflowerBlue, 2, 6, 12, 8); g.FillPolygon(Brushes.LightSteelBlue, new[] { new Point(2, 6), new Point(5, 1), new Point(14, 1), new Point(14, 6) }); }); }
+		}
+
+		public static Icon FolderReferences
+		{
+			get { return Draw(g => { g.FillRectangle(Brushes.Goldenrod, 1, 3, 6, 2); g.FillRectangle(Brushes.Goldenrod, 1, 5, 14, 9); g.FillRectangle(Brushes.RoyalBlue, 6, 7, 7, 6); }); }
+		}
+
 		private static Icon Draw(Action<Graphics> paint)
 		{
 			using (Bitmap bitmap = new Bitmap(16, 16))

@@ -51,6 +51,14 @@ namespace Jalnora.Elderen.Common.Parts
 			return variable;
 		}
 
+		/// <summary>
+		/// Adds a new variable of that name with the next free id and gives it back.
+		/// </summary>
+		public Variable Add(string name)
+		{
+			return Add(name, 0);
+		}
+
 		public void Remove(Variable variable)
 		{
 			m_Variables.Remove(variable);

@@ -95,7 +95,9 @@ namespace Jalnora.Common.Framework.Commands
 			// the active editor's commands, whose context the editor may replace by its selection (344's StructEditorPlus)
 			ActiveEditor,
 			// a command for the whole application, with no selection (279's ImagesNode dispatches ShowImages in it)
-			Global
+			Global,
+			// a command given from a node of the model explorer tree (279's FilesNode focuses the files tool window in it)
+			ModelExplorerTree
 		}
 
 		public static CommandData Empty

@@ -90,13 +90,13 @@ namespace Jalnora.Patterns.WorkWithDevices.Custom
 
 		private void radioButtonPercentage_CheckedChanged(object sender, EventArgs e)
 		{
-			ChangeUnit(ElementStyleUnit.Percentage);
+			ChangeUnit(ElementStyleUnit.Percent);
 			UpdateValueEnable();
 		}
 
 		private void radioButtonDIP_CheckedChanged(object sender, EventArgs e)
 		{
-			ChangeUnit(ElementStyleUnit.DIP);
+			ChangeUnit(ElementStyleUnit.Points);
 			UpdateValueEnable();
 		}
 
@@ -164,8 +164,8 @@ namespace Jalnora.Patterns.WorkWithDevices.Custom
 				// Setting Text raises textBoxValue_TextChanged, which writes the same value back
 				// to the selected style.
 				this.textBoxValue.Text = style.Value.ToString();
-				this.radioButtonPercentage.Checked = style.Unit == ElementStyleUnit.Percentage;
-				this.radioButtonDIP.Checked = style.Unit == ElementStyleUnit.DIP;
+				this.radioButtonPercentage.Checked = style.Unit == ElementStyleUnit.Percent;
+				this.radioButtonDIP.Checked = style.Unit == ElementStyleUnit.Points;
 				this.radioButtonPD.Checked = style.Unit == ElementStyleUnit.PlatformDefault;
 				// This must run after the line that enabled the value box for any selection, or
 				// platform-default styles would leave the box editable.

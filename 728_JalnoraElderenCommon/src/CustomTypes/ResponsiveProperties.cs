@@ -19,6 +19,7 @@ namespace Jalnora.Elderen.Common.CustomTypes
 		Percent = 0,
 		Points = 1,
 		PlatformDefault = 2,		
+		Auto = 3,
 	}
 
 	/// <summary>

@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Resources;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Jalnora.Generators.Metadata.UC.Common;
-using SolneTo.SmartDevices.Extensions.Util;
 using Stubble.Core.Parser;
 using Stubble.Core.Tokens;
 

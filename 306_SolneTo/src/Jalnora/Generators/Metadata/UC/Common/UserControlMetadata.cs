@@ -266,6 +266,13 @@ namespace Jalnora.Generators.Metadata.UC.Common
 		public virtual string ComponentEventHandler { get; set; }
 
 		/// <summary>
+		/// Whether the event's variable is interpolated (not written in square brackets), as
+		/// UserControlTemplateParser sets it.
+		/// </summary>
+		[JsonProperty(PropertyName = "IsBinding")]
+		public virtual bool IsBinding { get; set; }
+
+		/// <summary>
 		/// Presets the discriminator to "Event", the value matched by this class's factory rule.
 		/// </summary>
 		public UserControlTemplateEvent()

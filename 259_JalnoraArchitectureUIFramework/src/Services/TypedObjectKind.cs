@@ -27,6 +27,8 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		/// </summary>
 		Domain = 1,
 		Attribute = 2,
-		Variable = 4
+		Variable = 4,
+		/// <summary>Attributes and variables (280's attribute/variable picker asks for both).</summary>
+		AttributeOrVariable = Attribute | Variable
 	}
 }

@@ -6,7 +6,6 @@ namespace Jalnora.WinEditor.Controls.Windows
 	using Jalnora.Elderen.Common.Resolvers;
 	using Jalnora.Common.Properties;
 	using Jalnora.Elderen.Common;
-	using Jalnora.Elderen.Common.Parts.Form.StandardParts;
 	using Jalnora.Elderen.Common.Objects;
 	using Jalnora.Architecture.Common.Objects;
 	using Jalnora.Elderen.Common.Helpers;

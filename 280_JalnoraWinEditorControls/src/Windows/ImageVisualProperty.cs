@@ -10,32 +10,21 @@ using System.Drawing.Imaging;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
 using Jalnora.WinEditor.Controls;
-using Jalnora.Architecture.Common.Items.Properties;
-using Jalnora.Architecture.UI.Framework.Attributes;
-using Jalnora.Common.Util;
 using Jalnora.Architecture.UI.Framework.Services;
-using PInvoker;
 using System.Drawing.Text;
 using Jalnora.Architecture.Common.Helpers;
 using Jalnora.Architecture.UI.Framework.Editors;
 using Jalnora.Elderen.Common.Parts.Form.DOM;
 using Jalnora.Elderen.Common.Resolvers;
-using Jalnora.Elderen.Common.Objects.Promptable;
 using Jalnora.Common.Framework.Objects;
 using System.ComponentModel.Design;
 using Jalnora.Elderen.Common.Parts.Form;
 using Jalnora.Elderen.Common.CustomTypes;
-using Jalnora.Windows.Edit;
-using Jalnora.Common.Framework.Edit;
-using Jalnora.Architecture.Common.Items.TypeSystem;
-using Jalnora.Elderen.Common.Files;
 using System.Security.Policy;
 using System.Diagnostics.CodeAnalysis;
 using Jalnora.Elderen.Common.Parts.WebForm;
 using Jalnora.Architecture.Common;
 using Jalnora.Elderen.Common;
-using Jalnora.Elderen.Common.Parts.Patterns;
-using Jalnora.Elderen.Common.Annotations;
 using Jalnora.Elderen.Common.Objects.Translations;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Udm.Framework;
@@ -87,7 +76,7 @@ namespace Jalnora.WinEditor.Controls.Windows
                 if (image != null)
                 {
                     // Picks the image variant for the owning object. No variant means no image.
-                    ImageItem imageItem = TranslationCache.GetImageFor(image, m_KBObject);
+                    ImageItem imageItem = image.GetItem(TranslationCache.GetImageFor(image, m_KBObject));
 
                     if (imageItem != null)
                     {

@@ -74,6 +74,9 @@ namespace Jalnora.Common
         Save = 40,
         // A state not known yet, and a removal (the store's deletion).
         Undefined = Unknown,
-        Remove = Deleted
+        Remove = Deleted,
+        // The operation 775's history records for each object of a lock, unlock or commit
+        // revision (a value of its own: not a deletion).
+        Destroy = 41
     }
 }

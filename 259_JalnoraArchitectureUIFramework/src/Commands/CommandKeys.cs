@@ -151,6 +151,15 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey BuildSelectedObject = new CommandKey(UIPackageGuid.IxroRen, "BuildSelectedObject");
 		}
 
+		/// <summary>
+		/// Written from its callers (388's ServerList): the team development client UI's server list commands.
+		/// </summary>
+		public static class TeamDevClientUI
+		{
+			public static readonly CommandKey RemoveServerCfg = new CommandKey(UIPackageGuid.TeamDevClientUI, "RemoveServerCfg");
+			public static readonly CommandKey EditServerCfg = new CommandKey(UIPackageGuid.TeamDevClientUI, "EditServerCfg");
+		}
+
 		public static class Patterns
 		{
 			public static readonly CommandKey AddElement = new CommandKey(UIPackageGuid.Patterns, "AddElement");

@@ -141,5 +141,10 @@ namespace Jalnora.Architecture.UI.Framework.Services
     /// The environments of a server version of the current knowledge base (388's pipeline editors).
     /// </summary>
     IEnumerable<string> GetKBVersionEnvironments(string versionName);
+    /// <summary>
+    /// Whether the server lets its knowledge bases be explored remotely (388's server list), asked with the
+    /// server's URL and credentials.
+    /// </summary>
+    bool GetServerSupportExploreRemoteKb(string serverUrl, string serverUserName, string serverPassword);
     }
 }

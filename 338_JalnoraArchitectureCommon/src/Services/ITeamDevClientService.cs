@@ -231,5 +231,9 @@ namespace Jalnora.Architecture.Common.Services
 		KBObjectHistory GetLocalChange(DateTime since, KBModel model, EntityKey key);
 		IEnumerable<Entity> GetConflictEntities(KBModel model, UpdateConflict conflictType);
 		bool RevertEntities(KBModel model, IEnumerable<Entity> entities);
+		/// <summary>
+		/// Loads into the model an object that was read from the server into the file at path.
+		/// </summary>
+		KBObject GetObject(KBModel model, Guid objGuid, string path);
 	}
 }

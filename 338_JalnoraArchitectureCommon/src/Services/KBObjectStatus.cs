@@ -11,6 +11,12 @@ namespace Jalnora.Architecture.Common.Services
 		Unknown = 0,
 		Successful = 1,
 		Error = 2,
-		Warning = 4
+		Warning = 4,
+		/// <summary>
+		/// An imported object that was new to the model, and one that replaced the model's copy
+		/// (775's revisions record both under the object's current version).
+		/// </summary>
+		Inserted = 8,
+		Updated = 16
 	}
 }

@@ -15,6 +15,7 @@ using Jalnora.Packages.TeamDevClient.UI.Tasks;
 using Jalnora.Packages.TeamDevClient.UI.Helpers;
 using Jalnora.Common.Helpers.GDI;
 using Server = Jalnora.Packages.TeamDevClient.UI.Helpers.Server;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Tracing;
 using System.Linq;

@@ -10,7 +10,7 @@ using Jalnora.Common.Helpers.GDI;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.UI.Framework.Services;
 using System.ServiceModel.Web;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using GeneXus.TeamDevClient.Architecture.BL.Extensions;
 using System.ServiceModel;
 

@@ -19,15 +19,21 @@ namespace Jalnora.Packages.TeamDevClient.UI.Resources
 			}
 		}
 
+		public static string AllVersions { get { return ResourceManager.GetString("AllVersions"); } }
 		public static string Blame { get { return ResourceManager.GetString("Blame"); } }
 		public static string ConnectivityCheck { get { return ResourceManager.GetString("ConnectivityCheck"); } }
 		public static string CreatingKnowledgebaseFromServer { get { return ResourceManager.GetString("CreatingKnowledgebaseFromServer"); } }
+		public static string Custom { get { return ResourceManager.GetString("Custom"); } }
 		public static string Delete { get { return ResourceManager.GetString("Delete"); } }
 		public static string Deleted { get { return ResourceManager.GetString("Deleted"); } }
 		public static string FormatCommitNoLockedObject(params object[] args) { return string.Format(ResourceManager.GetString("CommitNoLockedObject"), args); }
 		public static string FormatConflictCommitObject(params object[] args) { return string.Format(ResourceManager.GetString("ConflictCommitObject"), args); }
+		public static string FormatExploreRemoteKbNotSupported(params object[] args) { return string.Format(ResourceManager.GetString("ExploreRemoteKbNotSupported"), args); }
 		public static string FormatSendingKB(params object[] args) { return string.Format(ResourceManager.GetString("SendingKB"), args); }
+		public static string FormatVersionSelected(params object[] args) { return string.Format(ResourceManager.GetString("VersionSelected"), args); }
+		public static string FormatVersionsSelected(params object[] args) { return string.Format(ResourceManager.GetString("VersionsSelected"), args); }
 		public static string FriendlyNameAlreadyExist { get { return ResourceManager.GetString("FriendlyNameAlreadyExist"); } }
+		public static string HostedByServer { get { return ResourceManager.GetString("HostedByServer"); } }
 		public static string InConflict { get { return ResourceManager.GetString("InConflict"); } }
 		public static string Insert { get { return ResourceManager.GetString("Insert"); } }
 		public static string Inserted { get { return ResourceManager.GetString("Inserted"); } }
@@ -37,12 +43,14 @@ namespace Jalnora.Packages.TeamDevClient.UI.Resources
 		public static string ObjectReferencesMissingExtension { get { return ResourceManager.GetString("ObjectReferencesMissingExtension"); } }
 		public static string PendingUpdate { get { return ResourceManager.GetString("PendingUpdate"); } }
 		public static string SendKBToServer { get { return ResourceManager.GetString("SendKBToServer"); } }
+		public static string Servers { get { return ResourceManager.GetString("Servers"); } }
 		public static string SomeParmIsEmpty { get { return ResourceManager.GetString("SomeParmIsEmpty"); } }
 		public static string Step1CreateKBFromServer { get { return ResourceManager.GetString("Step1CreateKBFromServer"); } }
 		public static string Step2CreateKBFromServer { get { return ResourceManager.GetString("Step2CreateKBFromServer"); } }
 		public static string Step3CreateKBFromServer { get { return ResourceManager.GetString("Step3CreateKBFromServer"); } }
 		public static string TeamDev { get { return ResourceManager.GetString("TeamDev"); } }
 		public static string TitleErrorCreatingPipeline { get { return ResourceManager.GetString("TitleErrorCreatingPipeline"); } }
+		public static string TrunkSelected { get { return ResourceManager.GetString("TrunkSelected"); } }
 		public static string URLAlreadyExist { get { return ResourceManager.GetString("URLAlreadyExist"); } }
 	}
 }

@@ -8,8 +8,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.Common.Services.TeamDevData.Client;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Packages.TeamDevClient.BL.Client.Profile;
-using Jalnora.Packages.TeamDevClient.UI.Forms;
 using Jalnora.Packages.TeamDevClient.UI.Helpers;
 using Jalnora.Packages.TeamDevClient.UI.Resources;
 using System.ComponentModel;

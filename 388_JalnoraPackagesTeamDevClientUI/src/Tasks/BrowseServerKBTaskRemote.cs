@@ -1,7 +1,7 @@
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Core.UI.Dialogs;
 using Jalnora.Packages.TeamDevClient.UI.Controls;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using System.Windows.Forms;
 
 namespace Jalnora.Packages.TeamDevClient.UI.Tasks

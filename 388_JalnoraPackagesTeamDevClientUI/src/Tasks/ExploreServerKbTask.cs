@@ -4,7 +4,7 @@ using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Packages.TeamDevClient.UI.Data;
 using Jalnora.Udm.Framework;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using System;
 using System.Collections.Generic;
 using System.IO;

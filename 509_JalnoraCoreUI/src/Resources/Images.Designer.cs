@@ -976,5 +976,35 @@ namespace Jalnora.Core.UI.Resources {
                 return ((global::System.Drawing.Icon)(obj));
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        public static global::System.Drawing.Icon TrunkVersion {
+            get {
+                object obj = ResourceManager.GetObject("TrunkVersion", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        public static global::System.Drawing.Icon version {
+            get {
+                object obj = ResourceManager.GetObject("version", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        public static global::System.Drawing.Icon FrozenVersion {
+            get {
+                object obj = ResourceManager.GetObject("FrozenVersion", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Jalnora.LibraryDeployer.Resources;
+using Jalnora.Aldanix.Utils.Resources;
 
 namespace Jalnora.LibraryDeployer
 {

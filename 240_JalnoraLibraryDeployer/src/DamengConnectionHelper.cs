@@ -1,6 +1,5 @@
 using System;
-using Jalnora.Common.Helpers.OS;
-using Jalnora.LibraryDeployer.Resources;
+using Jalnora.Aldanix.Utils.Resources;
 
 namespace Jalnora.LibraryDeployer
 {

@@ -139,6 +139,13 @@ namespace Infragistics.Win.UltraWinTree
             foreach (UltraTreeNode node in nodes) Add(node);
         }
 
+        /// <summary>Selects the nodes given, first dropping the selection there was when asked (388's remote explorer locating a node).</summary>
+        public void AddRange(IList<UltraTreeNode> nodes, bool clearExistingSelection)
+        {
+            if (clearExistingSelection) Clear();
+            foreach (UltraTreeNode node in nodes) Add(node);
+        }
+
         public void Remove(UltraTreeNode node) { m_Nodes.Remove(node); }
         public bool Contains(UltraTreeNode node) { return m_Nodes.Contains(node); }
         public void Clear() { m_Nodes.Clear(); }

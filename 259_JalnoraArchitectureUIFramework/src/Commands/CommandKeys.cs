@@ -149,15 +149,18 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey ShowImages = new CommandKey(UIPackageGuid.IxroRen, "ShowImages");
 			public static readonly CommandKey LocateImage = new CommandKey(UIPackageGuid.IxroRen, "LocateImage");
 			public static readonly CommandKey BuildSelectedObject = new CommandKey(UIPackageGuid.IxroRen, "BuildSelectedObject");
+			// Written from its caller (388's RemoteKBExplorer): imports the export file its data names.
+			public static readonly CommandKey Import = new CommandKey(UIPackageGuid.IxroRen, "Import");
 		}
 
 		/// <summary>
-		/// Written from its callers (388's ServerList): the team development client UI's server list commands.
+		/// Written from its callers (388's ServerList and BrowseServerKBToolWindow): the team development client UI's server list and remote explorer commands.
 		/// </summary>
 		public static class TeamDevClientUI
 		{
 			public static readonly CommandKey RemoveServerCfg = new CommandKey(UIPackageGuid.TeamDevClientUI, "RemoveServerCfg");
 			public static readonly CommandKey EditServerCfg = new CommandKey(UIPackageGuid.TeamDevClientUI, "EditServerCfg");
+			public static readonly CommandKey LocateInRemoteKBExplorer = new CommandKey(UIPackageGuid.TeamDevClientUI, "LocateInRemoteKBExplorer");
 		}
 
 		public static class Patterns

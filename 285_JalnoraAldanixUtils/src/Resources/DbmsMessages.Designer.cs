@@ -161,5 +161,29 @@ namespace Jalnora.Aldanix.Utils.Resources {
                 return ResourceManager.GetString("SqlServerVer_2005", resourceCulture);
             }
         }
+
+        public static string SAPHana {
+            get {
+                return ResourceManager.GetString("SAPHana", resourceCulture);
+            }
+        }
+
+        public static string SAPHanaVer_1 {
+            get {
+                return ResourceManager.GetString("SAPHanaVer_1", resourceCulture);
+            }
+        }
+
+        public static string SQLite {
+            get {
+                return ResourceManager.GetString("SQLite", resourceCulture);
+            }
+        }
+
+        public static string SQLiteVer_3 {
+            get {
+                return ResourceManager.GetString("SQLiteVer_3", resourceCulture);
+            }
+        }
     }
 }

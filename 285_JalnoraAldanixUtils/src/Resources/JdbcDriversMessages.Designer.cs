@@ -137,5 +137,11 @@ namespace Jalnora.Aldanix.Utils.Resources {
                 return ResourceManager.GetString("Dameng_Type4", resourceCulture);
             }
         }
+
+        public static string Dameng {
+            get {
+                return ResourceManager.GetString("Dameng", resourceCulture);
+            }
+        }
     }
 }

@@ -19,19 +19,22 @@ namespace Jalnora.Packages.TeamDevClient.UI.Resources
 			}
 		}
 
-		public static string AllVersions { get { return ResourceManager.GetString("AllVersions"); } }
 		public static string Blame { get { return ResourceManager.GetString("Blame"); } }
+		public static string BrowseServerExploreKB { get { return ResourceManager.GetString("BrowseServerExploreKB"); } }
+		public static string BtnAddSelected { get { return ResourceManager.GetString("BtnAddSelected"); } }
+		public static string BtnAddSelectedAndChildren { get { return ResourceManager.GetString("BtnAddSelectedAndChildren"); } }
+		public static string BtnRemoveSelected { get { return ResourceManager.GetString("BtnRemoveSelected"); } }
+		public static string BtnSelectRemoteKB { get { return ResourceManager.GetString("BtnSelectRemoteKB"); } }
 		public static string ConnectivityCheck { get { return ResourceManager.GetString("ConnectivityCheck"); } }
 		public static string CreatingKnowledgebaseFromServer { get { return ResourceManager.GetString("CreatingKnowledgebaseFromServer"); } }
-		public static string Custom { get { return ResourceManager.GetString("Custom"); } }
 		public static string Delete { get { return ResourceManager.GetString("Delete"); } }
 		public static string Deleted { get { return ResourceManager.GetString("Deleted"); } }
+		public static string FormatBrowseServerExploreKBValue(params object[] args) { return string.Format(ResourceManager.GetString("BrowseServerExploreKBValue"), args); }
 		public static string FormatCommitNoLockedObject(params object[] args) { return string.Format(ResourceManager.GetString("CommitNoLockedObject"), args); }
 		public static string FormatConflictCommitObject(params object[] args) { return string.Format(ResourceManager.GetString("ConflictCommitObject"), args); }
 		public static string FormatExploreRemoteKbNotSupported(params object[] args) { return string.Format(ResourceManager.GetString("ExploreRemoteKbNotSupported"), args); }
+		public static string FormatRemoteKBImportIn(params object[] args) { return string.Format(ResourceManager.GetString("RemoteKBImportIn"), args); }
 		public static string FormatSendingKB(params object[] args) { return string.Format(ResourceManager.GetString("SendingKB"), args); }
-		public static string FormatVersionSelected(params object[] args) { return string.Format(ResourceManager.GetString("VersionSelected"), args); }
-		public static string FormatVersionsSelected(params object[] args) { return string.Format(ResourceManager.GetString("VersionsSelected"), args); }
 		public static string FriendlyNameAlreadyExist { get { return ResourceManager.GetString("FriendlyNameAlreadyExist"); } }
 		public static string HostedByServer { get { return ResourceManager.GetString("HostedByServer"); } }
 		public static string InConflict { get { return ResourceManager.GetString("InConflict"); } }
@@ -50,7 +53,6 @@ namespace Jalnora.Packages.TeamDevClient.UI.Resources
 		public static string Step3CreateKBFromServer { get { return ResourceManager.GetString("Step3CreateKBFromServer"); } }
 		public static string TeamDev { get { return ResourceManager.GetString("TeamDev"); } }
 		public static string TitleErrorCreatingPipeline { get { return ResourceManager.GetString("TitleErrorCreatingPipeline"); } }
-		public static string TrunkSelected { get { return ResourceManager.GetString("TrunkSelected"); } }
 		public static string URLAlreadyExist { get { return ResourceManager.GetString("URLAlreadyExist"); } }
 	}
 }

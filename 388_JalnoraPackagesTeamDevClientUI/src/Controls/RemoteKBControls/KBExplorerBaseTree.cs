@@ -18,7 +18,7 @@ using Jalnora.Common.Properties;
 using Jalnora.FrameworkDE.Controls;
 using Jalnora.Elderen.Common;
 using Jalnora.Packages.TeamDevClient.UI.Tasks;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using Infragistics.Win.UltraWinTree;
 
 #endregion

@@ -20,14 +20,23 @@ namespace Jalnora.Packages.TeamDevClient.UI.Resources
 		}
 
 		public static string Blame { get { return ResourceManager.GetString("Blame"); } }
+		public static string BrowseServerExploreKB { get { return ResourceManager.GetString("BrowseServerExploreKB"); } }
+		public static string BtnAddSelected { get { return ResourceManager.GetString("BtnAddSelected"); } }
+		public static string BtnAddSelectedAndChildren { get { return ResourceManager.GetString("BtnAddSelectedAndChildren"); } }
+		public static string BtnRemoveSelected { get { return ResourceManager.GetString("BtnRemoveSelected"); } }
+		public static string BtnSelectRemoteKB { get { return ResourceManager.GetString("BtnSelectRemoteKB"); } }
 		public static string ConnectivityCheck { get { return ResourceManager.GetString("ConnectivityCheck"); } }
 		public static string CreatingKnowledgebaseFromServer { get { return ResourceManager.GetString("CreatingKnowledgebaseFromServer"); } }
 		public static string Delete { get { return ResourceManager.GetString("Delete"); } }
 		public static string Deleted { get { return ResourceManager.GetString("Deleted"); } }
+		public static string FormatBrowseServerExploreKBValue(params object[] args) { return string.Format(ResourceManager.GetString("BrowseServerExploreKBValue"), args); }
 		public static string FormatCommitNoLockedObject(params object[] args) { return string.Format(ResourceManager.GetString("CommitNoLockedObject"), args); }
 		public static string FormatConflictCommitObject(params object[] args) { return string.Format(ResourceManager.GetString("ConflictCommitObject"), args); }
+		public static string FormatExploreRemoteKbNotSupported(params object[] args) { return string.Format(ResourceManager.GetString("ExploreRemoteKbNotSupported"), args); }
+		public static string FormatRemoteKBImportIn(params object[] args) { return string.Format(ResourceManager.GetString("RemoteKBImportIn"), args); }
 		public static string FormatSendingKB(params object[] args) { return string.Format(ResourceManager.GetString("SendingKB"), args); }
 		public static string FriendlyNameAlreadyExist { get { return ResourceManager.GetString("FriendlyNameAlreadyExist"); } }
+		public static string HostedByServer { get { return ResourceManager.GetString("HostedByServer"); } }
 		public static string InConflict { get { return ResourceManager.GetString("InConflict"); } }
 		public static string Insert { get { return ResourceManager.GetString("Insert"); } }
 		public static string Inserted { get { return ResourceManager.GetString("Inserted"); } }
@@ -37,6 +46,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Resources
 		public static string ObjectReferencesMissingExtension { get { return ResourceManager.GetString("ObjectReferencesMissingExtension"); } }
 		public static string PendingUpdate { get { return ResourceManager.GetString("PendingUpdate"); } }
 		public static string SendKBToServer { get { return ResourceManager.GetString("SendKBToServer"); } }
+		public static string Servers { get { return ResourceManager.GetString("Servers"); } }
 		public static string SomeParmIsEmpty { get { return ResourceManager.GetString("SomeParmIsEmpty"); } }
 		public static string Step1CreateKBFromServer { get { return ResourceManager.GetString("Step1CreateKBFromServer"); } }
 		public static string Step2CreateKBFromServer { get { return ResourceManager.GetString("Step2CreateKBFromServer"); } }

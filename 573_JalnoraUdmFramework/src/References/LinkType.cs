@@ -10,6 +10,9 @@ namespace Jalnora.Udm.Framework.References
 		/// <summary>The name a model part gives a use of a category (EnvironmentsPart writes it as 1).</summary>
 		public const int Uses = UsedObject;
 
+		/// <summary>The name 691's KBObjectReferencesHelper gives an object's use of another object.</summary>
+		public const int ObjectUsage = UsedObject;
+
 		public const int Parent = 2;
 
 		public const int Category = 3;

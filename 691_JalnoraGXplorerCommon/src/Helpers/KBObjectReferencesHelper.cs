@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;
 using Jalnora.Architecture.Common.Packages;

@@ -1,4 +1,5 @@
 using System;
+using Genexus = Jalnora.Elderen;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.Resolvers;
 using Jalnora.Elderen.Common.Resolvers.Handlers;

@@ -28,5 +28,8 @@ namespace Jalnora.Elderen.Common.CustomTypes
 			Attribute = 2,
 			/// <summary>A structured data type: a value made for this build; nothing in the tree gives it.</summary>
 			SDT = 3,
+			/// <summary>A type of its own, not based on anything: written from its caller, 691's
+			/// QParamBasedOnHandler (which resets the custom type for it); a value made for this build.</summary>
+			Custom = 4,
 	}
 }

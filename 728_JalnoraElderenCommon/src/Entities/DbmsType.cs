@@ -58,5 +58,9 @@ namespace Jalnora.Elderen.Common.Entities
 		BigTable,
 		MariaDb,
 		Snowflake,
+		// Names of 893's SqlPrittyPrinter, which picks the SQL parser's vendor by them.
+		MSSQLServer = SQLSERVER,
+		MSSQLServer20005 = SQL_SERVER_2005,
+		MySQL = MYSQL,
 	}
 }

@@ -1,6 +1,8 @@
 using System;
 using Jalnora.Elderen.Common.Entities;
 using Jalnora.Elderen.WebIdeProxy.Helpers;
+using gudusoft.gsqlparser;
+using gudusoft.gsqlparser.Units.lzbasetype;
 namespace Jalnora.Elderen.WebIdeProxy.Helpers {
 	internal class SqlPrittyPrinter {
 		

@@ -115,10 +115,10 @@ namespace Jalnora.Elderen.Common
 		HIPERSQL,
 		OPENEDGE,
 		MONGODB,
-		UNIQUE_IDENTIFIER = GUID,
 		// Written from their caller, 691's query parameter length resolver (FormatLength): a
 		// parameter with no custom type yet, and small integers.
 		NULL,
-		SMALLINT
+		SMALLINT,
+		UNIQUE_IDENTIFIER = GUID
 	}
 }

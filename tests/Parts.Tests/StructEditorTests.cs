@@ -40,7 +40,6 @@ namespace Parts.Tests
         class EntryItem : StructItem
         {
             public EntryItem(StructEditor editor, StructItemKind kind, object data) : base(editor, kind, data) { }
-            public override bool IsCellValueRequired(StructColumn column) { return column.Name == "Name"; }
         }
 
         // An editor of a flat list of rows, the way the object editors derive from StructEditor.
@@ -52,7 +51,10 @@ namespace Parts.Tests
 
             protected override void DefineColumns(StructEditorColumns columns)
             {
-                columns.Add("Name", "Name", true).IsValueUniqueAmongSiblings = true;
+                // As the object editors mark their name columns (357's parameters, 168's, 539's).
+                StructColumn name = columns.Add("Name", "Name", true);
+                name.IsValueRequired = true;
+                name.IsValueUniqueAmongSiblings = true;
                 columns.Add("Done", "Done", false);
                 columns.Add("Shape", "Shape", false);
             }

@@ -34,6 +34,8 @@ namespace Jalnora.Common.Controls.Editors
 		public bool AllowSort { get; set; }
 		public bool TabStop { get; set; }
 		public bool TabStopEditing { get; set; }
+		/// <summary>A cell of this column left empty removes its item (see StructCell.IsValueRequired).</summary>
+		public bool IsValueRequired { get; set; }
 		public bool IsValueUniqueAmongAll { get; set; }
 		public bool IsValueUniqueAmongKindred { get; set; }
 		public bool IsValueUniqueAmongKindredSiblings { get; set; }

@@ -248,7 +248,7 @@ namespace Jalnora.Common.Controls.Editors
 
 		public virtual bool IsCellValueRequired(StructColumn column)
 		{
-			return false;
+			return column.IsValueRequired;
 		}
 		#endregion
 

@@ -14,12 +14,13 @@ namespace Jalnora.Editors.Common
 	/// </summary>
 	public abstract class StructPartEditor : StructEditorPlus, IGxView
 	{
-		private object m_Viewed;
+		private IViewed m_Viewed;
 
 		/// <summary>
-		/// The document part shown; setting it loads the part into the editor.
+		/// The document part shown (read through IViewed.GetData, as 357's ParametersEditor does);
+		/// setting it loads the part into the editor.
 		/// </summary>
-		public object Viewed
+		public IViewed Viewed
 		{
 			get { return m_Viewed; }
 			set
@@ -27,6 +28,12 @@ namespace Jalnora.Editors.Common
 				m_Viewed = value;
 				LoadDocument();
 			}
+		}
+
+		object IGxView.Viewed
+		{
+			get { return Viewed; }
+			set { Viewed = value as IViewed; }
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ namespace Jalnora.Patterns.QueryDashboard.Editors.Parameters
 			column.IsValueRequired = true;
 			column.IsValueUniqueAmongSiblings = true;
 
-			column = columns.Add("DataType", Strings.DataType, true, true, 100);
+			column = columns.Add("DataType", Resources.Strings.DataType, true, true, 100);
 			column.IsValueRequired = true;
 		}
 
@@ -139,7 +139,7 @@ namespace Jalnora.Patterns.QueryDashboard.Editors.Parameters
 			}
 
 			List<ParameterItem> items;
-			items = GetAllItems<ParameterItem>(ItemKind.Parameter);
+			items = GetAllItems<ParameterItem>(ItemKind.Parameter).ToList();
 			foreach (ParameterItem item in items)
 			{
 				// Items with no data are dropped from the saved part.

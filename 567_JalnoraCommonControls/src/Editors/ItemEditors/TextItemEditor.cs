@@ -14,9 +14,15 @@ namespace Jalnora.Common.Controls.Editors.ItemEditors
 			get { return "TextItemEditor"; }
 		}
 
+		/// <summary>
+		/// Set in the constructors of the derived editors (431's condition, 168's data selector
+		/// condition and formula editors): the cell is then edited in a button edit, its button shown.
+		/// </summary>
+		public bool ShowButton { get; set; }
+
 		protected override RepositoryItem CreateRepositoryItem()
 		{
-			return new RepositoryItemTextEdit();
+			return ShowButton ? new RepositoryItemButtonEdit() : new RepositoryItemTextEdit();
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using Jalnora.Patterns.QueryDashboard.Designer.Helpers;
 using Jalnora.Common.Controls.Editors;
 using Jalnora.Patterns.QueryDashboard.Editors.Parameters;
 using Jalnora.Packages.Patterns.Objects;

@@ -27,4 +27,6 @@ namespace Infragistics.Win.UltraWinGrid
     public enum SiblingRow { First, Last, Next, Previous }
     public enum SortIndicator { None, Ascending, Descending, Disabled }
     public enum LoadStyle { PreloadRows, LoadOnDemand }
+    public enum ExcludeFromColumnChooser { Default, True, False }
+    public enum HeaderCheckBoxVisibility { Default, Never, Always, WhenUsingCheckEditor }
 }

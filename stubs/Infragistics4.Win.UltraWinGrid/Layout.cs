@@ -276,9 +276,20 @@ namespace Infragistics.Win.UltraWinGrid
             column.SortIndicator = descending ? SortIndicator.Descending : SortIndicator.Ascending;
         }
 
+        /// <summary>Sorts by the column and, when groupBy, groups the rows by it too.</summary>
+        public void Add(string key, bool descending, bool groupBy)
+        {
+            UltraGridColumn column = m_Band.Columns[key];
+            Add(column, descending);
+            column.IsGroupByColumn = groupBy;
+        }
+
+        /// <summary>The column's place among the sorted ones, -1 when it is not sorted.</summary>
+        public int IndexOf(string key) { return m_Columns.FindIndex(c => c.Key == key); }
+
         public void Clear()
         {
-            foreach (UltraGridColumn column in m_Columns) column.SortIndicator = SortIndicator.None;
+            foreach (UltraGridColumn column in m_Columns) { column.SortIndicator = SortIndicator.None; column.IsGroupByColumn = false; }
             m_Columns.Clear();
         }
 
@@ -291,6 +302,8 @@ namespace Infragistics.Win.UltraWinGrid
         public string Caption { get; set; }
         public int VisiblePosition { get; set; } = -1;
         public AppearanceBase Appearance { get; set; } = new Appearance();
+        /// <summary>Whether the header shows a check box that checks the column's cells.</summary>
+        public HeaderCheckBoxVisibility CheckBoxVisibility { get; set; }
     }
 
     public class RowLayoutColumnInfo
@@ -340,6 +353,11 @@ namespace Infragistics.Win.UltraWinGrid
         public GroupByMode GroupByMode { get; set; }
         public DefaultableBoolean CellMultiLine { get; set; }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
+        public ExcludeFromColumnChooser ExcludeFromColumnChooser { get; set; }
+        /// <summary>Whether the rows are grouped by this column (set through the sorted columns).</summary>
+        public bool IsGroupByColumn { get; internal set; }
+        /// <summary>The component (e.g. a formatted link label) that edits and shows the column's cells.</summary>
+        public System.ComponentModel.Component EditorComponent { get; set; }
 
         public void ResetHidden() { Hidden = false; }
 

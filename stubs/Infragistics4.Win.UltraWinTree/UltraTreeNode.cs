@@ -82,6 +82,18 @@ namespace Infragistics.Win.UltraWinTree
         bool Infragistics.Shared.ISelectableItem.IsSelected { get { return Selected; } }
         bool Infragistics.Shared.ISelectableItem.IsTabStop { get { return true; } }
 
+        /// <summary>The node's height: its own Override's ItemHeight, else its tree's, else the tree's row height (0 outside a tree).</summary>
+        public int ItemHeightResolved
+        {
+            get
+            {
+                if (Override.ItemHeight > 0) return Override.ItemHeight;
+                UltraTree tree = Control;
+                if (tree == null) return 0;
+                return tree.Override.ItemHeight > 0 ? tree.Override.ItemHeight : tree.ItemHeight;
+            }
+        }
+
         /// <summary>Whether the node's text can be edited (Disabled refuses the edit).</summary>
         public AllowCellEdit AllowCellEdit { get; set; }
 

@@ -9,7 +9,7 @@ using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.FrameworkDE.Controls;
 using Jalnora.Packages.TeamDevClient.UI.Helpers;
-using EldeRen.TeamDevClient.Architecture.BL;
+using GeneXus.TeamDevClient.Architecture.BL;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using System;
@@ -22,6 +22,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Jalnora.Packages.TeamDevClient.UI.Resources;
 using Jalnora.Packages.TeamDevClient.UI.Tasks;
+using Messages = Jalnora.Packages.TeamDevClient.UI.Resources.Messages;
 
 namespace Jalnora.Packages.TeamDevClient.UI.Controls
 {
@@ -233,7 +234,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Controls
 
 		public void Instantiate(INewKBItem kb)
 		{
-			Show(kb);
+			Show((INewKBDetail)kb);
 			// A fresh instantiation starts with an empty confirmed set, so Cancel restores
 			// nothing.
 			m_PreviousIncludedVersions = new Dictionary<int, string>();

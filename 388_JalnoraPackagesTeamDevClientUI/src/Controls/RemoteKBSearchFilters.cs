@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Helpers;
 using Jalnora.FrameworkDE.Controls;
@@ -12,7 +13,7 @@ using Jalnora.Packages.TeamDevClient.UI.Helpers;
 using Jalnora.Packages.TeamDevClient.UI.Managers;
 using Jalnora.Packages.TeamDevClient.UI.Resources;
 using Jalnora.Packages.TeamDevClient.UI.Tasks;
-using GeneXus.Server.Contracts;
+using EldeRen.Server.Contracts;
 using Infragistics.Win.UltraWinEditors;
 using Jalnora.Common.Exceptions;
 

@@ -2,7 +2,6 @@ using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services.TeamDev;
 using Jalnora.Common;
 using Jalnora.Common.Diagnostics;
-using Jalnora.Common.Helpers.Drawing;
 using Jalnora.Common.Helpers.GDI;
 using Jalnora.Common.Localization;
 using Jalnora.Elderen.Common;
@@ -86,7 +85,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Helpers
 				{
 					return GetInsertedIcon();
 				}
-				else if (Notes == Mode.Modify.ToString())
+				else if (Notes == Mode.Modified.ToString())
 				{
 					return GetModifiedIcon();
 				}

@@ -176,7 +176,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Tasks
 						 && (m_ServerListDialog.ShowingNewServerDialog || (m_ServerListDialog.SelectedServer != null && server.FriendlyName != m_ServerListDialog.SelectedServer.FriendlyName));
 		}
 
-		public class NewKBItem : INewKBItem
+		public class NewKBItem : INewKBItem, INewKBDetail
 		{
 			internal readonly string m_ServerURL;
 

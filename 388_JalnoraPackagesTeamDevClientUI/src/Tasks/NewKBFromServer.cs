@@ -32,7 +32,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Tasks
 			m_ServerURL = String.Empty;
 			// The version selector keeps a reference to this task, so it is built once here and
 			// shared by CategoryControl, VersionSelector and creation.
-			m_VersionsDialog = new ServerKnowledgeBaseSelector(this, ServerKnowledgeBaseSelector.ComponentType.NewKBSelection);
+			m_VersionsDialog = new ServerKnowledgeBaseSelector(this, 0); // 0: the selection starts at the trunk
 		}
 
 		#region INewKBDialogProvider
@@ -293,7 +293,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Tasks
 
                 if (BLServices.TeamDevClient.ShowWarningOnCheckout(info.DorveLiaData.Url, info.DorveLiaData.Username, info.DorveLiaData.Password))
                 {
-                    if (!StandardMessageBox.WarningOkCancel(Messages.WarningKnowledgeBaseCheckout))
+                    if (StandardMessageBox.Show(Messages.WarningKnowledgeBaseCheckout, StandardMessageBox.DefaultCaptionWarning, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning) != System.Windows.Forms.DialogResult.OK)
                     {
                         return;
                     }
@@ -338,9 +338,9 @@ namespace Jalnora.Packages.TeamDevClient.UI.Tasks
                         Messages.ConfirmCreateKBLock,
                         Messages.Confirm,
                         Messages.DontShowAgain,
-                        new[] {Messages.Confirm}, 
+                        System.Windows.Forms.MessageBoxButtons.OK, // one button: 567's check-box box takes no button texts
                         System.Windows.Forms.MessageBoxIcon.Warning, 
-                        0,
+                        System.Windows.Forms.MessageBoxDefaultButton.Button1,
                         System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly,
                         out showAgain);
                 }

@@ -293,7 +293,7 @@ namespace Jalnora.Packages.TeamDevClient.UI.Tasks
 
                 if (BLServices.TeamDevClient.ShowWarningOnCheckout(info.DorveLiaData.Url, info.DorveLiaData.Username, info.DorveLiaData.Password))
                 {
-                    if (StandardMessageBox.Show(Messages.WarningKnowledgeBaseCheckout, StandardMessageBox.DefaultCaptionWarning, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning) != System.Windows.Forms.DialogResult.OK)
+                    if (!StandardMessageBox.WarningOkCancel(Messages.WarningKnowledgeBaseCheckout))
                     {
                         return;
                     }
@@ -338,9 +338,9 @@ namespace Jalnora.Packages.TeamDevClient.UI.Tasks
                         Messages.ConfirmCreateKBLock,
                         Messages.Confirm,
                         Messages.DontShowAgain,
-                        System.Windows.Forms.MessageBoxButtons.OK, // one button: 567's check-box box takes no button texts
+                        new[] {Messages.Confirm}, 
                         System.Windows.Forms.MessageBoxIcon.Warning, 
-                        System.Windows.Forms.MessageBoxDefaultButton.Button1,
+                        0,
                         System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly,
                         out showAgain);
                 }

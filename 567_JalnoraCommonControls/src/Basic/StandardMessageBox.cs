@@ -56,6 +56,14 @@ namespace Jalnora.Common.Controls.Basic
 			Show(message, DefaultCaptionWarning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 		}
 
+		/// <summary>
+		/// A warning with OK and Cancel; true when OK is pressed (388's NewKBFromServer).
+		/// </summary>
+		public static bool WarningOkCancel(string message)
+		{
+			return Show(message, DefaultCaptionWarning, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK;
+		}
+
 		public static void Information(string message)
 		{
 			Information(message, Application.ProductName);
@@ -137,6 +145,16 @@ namespace Jalnora.Common.Controls.Basic
 		/// </summary>
 		public static int Show(string message, string caption, string[] buttons, MessageBoxIcon icon, int defaultButton, MessageBoxOptions options)
 		{
+			bool isChecked;
+			return Show(message, caption, null, buttons, icon, defaultButton, options, out isChecked);
+		}
+
+		/// <summary>
+		/// The same with a check box of the given text under the message (none when it is null), telling
+		/// whether it was checked (388's NewKBFromServer).
+		/// </summary>
+		public static int Show(string message, string caption, string checkText, string[] buttons, MessageBoxIcon icon, int defaultButton, MessageBoxOptions options, out bool isChecked)
+		{
 			using (Form form = new Form())
 			{
 				form.Text = caption;
@@ -147,6 +165,9 @@ namespace Jalnora.Common.Controls.Basic
 				form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
 				FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(10) };
 				panel.Controls.Add(new Label { Text = message, AutoSize = true, MaximumSize = new System.Drawing.Size(400, 0) });
+				CheckBox check = checkText == null ? null : new CheckBox { Text = checkText, AutoSize = true };
+				if (check != null)
+					panel.Controls.Add(check);
 				FlowLayoutPanel buttonPanel = new FlowLayoutPanel { AutoSize = true };
 				int pressed = -1;
 				for (int i = 0; i < buttons.Length; i++)
@@ -164,6 +185,7 @@ namespace Jalnora.Common.Controls.Basic
 				panel.Controls.Add(buttonPanel);
 				form.Controls.Add(panel);
 				form.ShowDialog();
+				isChecked = check != null && check.Checked;
 				return pressed;
 			}
 		}

@@ -1,7 +1,8 @@
 // Written from its callers: 627's FlowNode, SwimLane and Artifact derive from it (default and deserialization
 // constructors); BasicNodeXmlSerializer leaves out its ports 1 to 4 (the fixed ones every basic node has)
 // and the Version1 serializer of 627 connects links to them by id (GetPortById) and to the middle of a node's top
-// or bottom side (MiddleTopPort, MiddleBottomPort).
+// or bottom side (MiddleTopPort, MiddleBottomPort); 641's BasicNodeDesigner makes a plain one for its default
+// constructor and puts a port designer on the middle of each side.
 using System;
 using System.Runtime.Serialization;
 
@@ -12,7 +13,7 @@ namespace Jalnora.Aldanix.Diagram
     /// 1 to 4 are the fixed ones the serializer leaves out, port 0 is written only while links use it.
     /// </summary>
     [Serializable]
-    public abstract class BasicNode : DiagramNode
+    public class BasicNode : DiagramNode
     {
         public const int FixedPortsCount = 4;
 
@@ -36,11 +37,27 @@ namespace Jalnora.Aldanix.Diagram
         }
 
         /// <summary>
+        /// The fixed port in the middle of the right side (port 2).
+        /// </summary>
+        public IDiagramPort MiddleRightPort
+        {
+            get { return GetPortById(2); }
+        }
+
+        /// <summary>
         /// The fixed port in the middle of the bottom side (port 3).
         /// </summary>
         public IDiagramPort MiddleBottomPort
         {
             get { return GetPortById(3); }
+        }
+
+        /// <summary>
+        /// The fixed port in the middle of the left side (port 4).
+        /// </summary>
+        public IDiagramPort MiddleLeftPort
+        {
+            get { return GetPortById(4); }
         }
     }
 }

@@ -1,6 +1,6 @@
 // Written from its callers: DiagramNode derives from it; DiagramElement.Parent/Root; CompositeElementXmlSerializer
 // (GetCompartment, Compartments); 627's Activity, Group and SwimLane (AddCompartment, GetCompartment, GetChildren, GetDescendants);
-// FlowNode.GetProcess (Parent); DiagramNode overrides OnDeserialization to give its ports back their node.
+// FlowNode.GetProcess (Parent); DiagramNode overrides OnDeserialization to give its ports back their node. 641's DiagramViewDocument walks its compartments (foreach).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,6 +47,11 @@ namespace Jalnora.Aldanix.Diagram
         public IEnumerable<CompositeElementCompartment> Compartments
         {
             get { return m_Compartments; }
+        }
+
+        public IEnumerator<CompositeElementCompartment> GetEnumerator()
+        {
+            return m_Compartments.GetEnumerator();
         }
 
         /// <summary>

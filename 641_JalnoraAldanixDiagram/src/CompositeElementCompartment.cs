@@ -1,7 +1,7 @@
 // Written from its callers: DiagramElement.ParentCompartment/Parent/Remove, DiagramDocument's
 // FireElementAdding/Added/Removing/Removed for compartments, CompositeElementXmlSerializer (Id, Add, the
 // enumeration), 627's ActivityEventsCompartment (derives from it, overrides Add, reads Composite) and
-// Group/SwimLane (new CompositeElementCompartment(this, id)). It keeps its elements as DiagramLayer does.
+// Group/SwimLane (new CompositeElementCompartment(this, id)), 641's DiagramViewDocument (Insert on undo). It keeps its elements as DiagramLayer does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -70,6 +70,14 @@ namespace Jalnora.Aldanix.Diagram
         /// </summary>
         public virtual void Add(DiagramElement element)
         {
+            Insert(m_Elements.Count, element);
+        }
+
+        /// <summary>
+        /// Add at index (kept within the list), as the view document puts back an element where it was.
+        /// </summary>
+        public void Insert(int index, DiagramElement element)
+        {
             if (element == null || element.ParentCompartment == this)
                 return;
 
@@ -82,7 +90,7 @@ namespace Jalnora.Aldanix.Diagram
             if (doc != null)
                 element.RegisterInDocument(doc);
 
-            m_Elements.Add(element);
+            m_Elements.Insert(Math.Max(0, Math.Min(index, m_Elements.Count)), element);
             element.ParentCompartment = this;
 
             if (doc != null)

@@ -2,10 +2,11 @@
 // order they were added, each held once.
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Northwoods.Go
 {
-	public class GoCollection : IGoCollection
+	public class GoCollection : IGoCollection, ICollection
 	{
 		/// <summary>The objects, in the order they were added (a selection keeps its own in it too).</summary>
 		protected readonly List<GoObject> m_Objects = new List<GoObject>();
@@ -20,6 +21,38 @@ namespace Northwoods.Go
 		{
 			foreach (GoObject obj in objects)
 				Add(obj);
+		}
+
+		public virtual int Count { get { return m_Objects.Count; } }
+		public bool IsEmpty { get { return Count == 0; } }
+
+		public virtual void Remove(GoObject obj)
+		{
+			m_Objects.Remove(obj);
+		}
+
+		public virtual bool Contains(GoObject obj)
+		{
+			return m_Objects.Contains(obj);
+		}
+
+		void ICollection.CopyTo(System.Array array, int index)
+		{
+			CopyArray().CopyTo(array, index);
+		}
+
+		bool ICollection.IsSynchronized { get { return false; } }
+		object ICollection.SyncRoot { get { return m_Objects; } }
+
+		public GoObject[] CopyArray()
+		{
+			return this.ToArray();
+		}
+
+		/// <summary>The objects, last added first.</summary>
+		public IEnumerable<GoObject> Backwards
+		{
+			get { return this.Reverse().ToList(); }
 		}
 
 		public virtual void Clear()

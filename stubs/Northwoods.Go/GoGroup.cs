@@ -13,6 +13,38 @@ namespace Northwoods.Go
 
 		public int Count { get { return m_Children.Count; } }
 
+		/// <summary>While true, the group's layout waits (set around building a group's children).</summary>
+		public bool Initializing { get; set; }
+
+		/// <summary>The children, last (top-most) first.</summary>
+		public IEnumerable<GoObject> Backwards
+		{
+			get { for (int i = m_Children.Count - 1; i >= 0; i--) yield return m_Children[i]; }
+		}
+
+		/// <summary>Puts obj just below dest among the children (at the top with no dest).</summary>
+		public void InsertBefore(GoObject dest, GoObject obj)
+		{
+			if (obj == null)
+				return;
+			m_Children.Remove(obj);
+			obj.Parent = this;
+			int at = dest == null ? m_Children.Count : m_Children.IndexOf(dest);
+			m_Children.Insert(at < 0 ? m_Children.Count : at, obj);
+			ChildBoundsChanged(obj);
+		}
+
+		/// <summary>Puts obj just above dest among the children (at the bottom with no dest).</summary>
+		public void InsertAfter(GoObject dest, GoObject obj)
+		{
+			if (obj == null)
+				return;
+			m_Children.Remove(obj);
+			obj.Parent = this;
+			m_Children.Insert(dest == null ? 0 : m_Children.IndexOf(dest) + 1, obj);
+			ChildBoundsChanged(obj);
+		}
+
 		public virtual void Add(GoObject obj)
 		{
 			if (obj == null || m_Children.Contains(obj))
@@ -25,7 +57,7 @@ namespace Northwoods.Go
 		/// <summary>Lays the children out again, unless a move or a layout is already under way.</summary>
 		internal void ChildBoundsChanged(GoObject child)
 		{
-			if (m_Moving)
+			if (m_Moving || Initializing)
 				return;
 			m_Moving = true;
 			try
@@ -50,9 +82,34 @@ namespace Northwoods.Go
 			GoGroup copy = (GoGroup)base.CopyObject(env);
 			copy.m_Children = new List<GoObject>();
 			copy.m_Moving = false;
-			foreach (GoObject child in m_Children)
-				copy.Add(env.Copy(child));
+			CopyChildren(copy, env);
 			return copy;
+		}
+
+		/// <summary>Adds to newgroup the copies of this group's children.</summary>
+		protected virtual void CopyChildren(GoGroup newgroup, GoCopyDictionary env)
+		{
+			bool init = newgroup.Initializing;
+			newgroup.Initializing = true;
+			foreach (GoObject child in m_Children)
+				newgroup.Add(env.Copy(child));
+			newgroup.Initializing = init;
+		}
+
+		/// <summary>Scales the children that rescale from the old bounds to the new ones.</summary>
+		protected virtual void RescaleChildren(RectangleF old)
+		{
+			RectangleF now = Bounds;
+			if (old.Width <= 0 || old.Height <= 0)
+				return;
+			float sx = now.Width / old.Width, sy = now.Height / old.Height;
+			foreach (GoObject child in m_Children)
+			{
+				if (!child.AutoRescales)
+					continue;
+				RectangleF c = child.Bounds;
+				child.Bounds = new RectangleF(now.X + (c.X - old.X) * sx, now.Y + (c.Y - old.Y) * sy, c.Width * sx, c.Height * sy);
+			}
 		}
 
 		/// <summary>Places the children after one of them changed; a plain group leaves them.</summary>
@@ -87,12 +144,16 @@ namespace Northwoods.Go
 						RectangleF c = child.Bounds;
 						child.Bounds = new RectangleF(c.X + dx, c.Y + dy, c.Width, c.Height);
 					}
+					if (value.Size != old.Size && m_Children.Count > 0)
+						RescaleChildren(new RectangleF(value.Location, old.Size));
 				}
 				finally
 				{
 					m_Moving = false;
 				}
-				base.Bounds = new RectangleF(value.Location, old.Size);
+				base.Bounds = m_Children.Count > 0 ? new RectangleF(value.Location, old.Size) : value;
+				if (value.Size != old.Size && m_Children.Count > 0)
+					ChildBoundsChanged(null);
 			}
 		}
 

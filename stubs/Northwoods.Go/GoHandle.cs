@@ -15,6 +15,8 @@ namespace Northwoods.Go
 		/// <summary>The object the handle resizes or outlines.</summary>
 		public GoObject SelectedObject { get; set; }
 
+		public GoObject HandledObject { get; set; }
+
 		public GoObject GoObject { get { return this; } }
 	}
 }

@@ -27,7 +27,29 @@ namespace Northwoods.Go
 
 		public int Count { get { return m_Layers.Count; } }
 
-		internal GoLayer CreateNewLayerAfter(GoLayer dest)
+		/// <summary>The top-most layer.</summary>
+		public GoLayer Top { get { return m_Layers[m_Layers.Count - 1]; } }
+
+		/// <summary>The layers, top-most first.</summary>
+		public IEnumerable<GoLayer> Backwards { get { return Enumerable.Reverse(m_Layers).ToList(); } }
+
+		/// <summary>Orders coll as drawn: by layer, then within the layer.</summary>
+		public void SortByZOrder(GoCollection coll)
+		{
+			List<GoObject> all = m_Layers.SelectMany(l => l).ToList();
+			GoObject[] sorted = coll.OrderBy(o => TopOf(o).Layer == null ? -1 : all.IndexOf(TopOf(o))).ToArray();
+			coll.Clear();
+			coll.AddRange(sorted);
+		}
+
+		private static GoObject TopOf(GoObject obj)
+		{
+			while (obj.Parent != null)
+				obj = obj.Parent;
+			return obj;
+		}
+
+		public GoLayer CreateNewLayerAfter(GoLayer dest)
 		{
 			GoLayer layer = (m_Document != null ? new GoLayer(m_Document) : new GoLayer(m_View));
 			m_Layers.Insert(dest == null ? m_Layers.Count : m_Layers.IndexOf(dest) + 1, layer);

@@ -12,6 +12,84 @@ namespace Northwoods.Go
 		private GoPort m_ToPort;
 
 		public bool Orthogonal { get; set; }
+		public bool AvoidsNodes { get; set; }
+
+		/// <summary>The ids of the handles at the link's ends that relink it.</summary>
+		public const int RelinkableFromHandleID = 1024;
+		public const int RelinkableToHandleID = 1025;
+
+		/// <summary>A relinkable link shows a relink handle at each end; others an outline.</summary>
+		public override void AddSelectionHandles(GoSelection sel, GoObject selectedObj)
+		{
+			RemoveSelectionHandles(sel);
+			if (!Relinkable || PointsCount < 2)
+			{
+				sel.CreateBoundingHandle(this, selectedObj);
+				return;
+			}
+			sel.CreateResizeHandle(this, selectedObj, GetPoint(0), RelinkableFromHandleID, true);
+			sel.CreateResizeHandle(this, selectedObj, GetPoint(PointsCount - 1), RelinkableToHandleID, true);
+		}
+
+		/// <summary>The index of the segment nearest p (segment i runs from point i to point i + 1), or -1.</summary>
+		public int GetSegmentNearPoint(PointF p)
+		{
+			int best = -1;
+			float min = float.MaxValue;
+			for (int i = 0; i < PointsCount - 1; i++)
+			{
+				PointF q;
+				NearestPointOnLine(GetPoint(i), GetPoint(i + 1), p, out q);
+				float d = (q.X - p.X) * (q.X - p.X) + (q.Y - p.Y) * (q.Y - p.Y);
+				if (d < min)
+				{
+					min = d;
+					best = i;
+				}
+			}
+			return best;
+		}
+		public GoLinkAdjustingStyle AdjustingStyle { get; set; } = GoLinkAdjustingStyle.Calculate;
+
+		/// <summary>The labeled link this link is the stroke of, if any.</summary>
+		public GoLabeledLink AbstractLink { get { return Parent as GoLabeledLink; } }
+
+		/// <summary>
+		/// The route: the stored points when set (their ends put on the ports), else from the from
+		/// port's spot to the to port's.
+		/// </summary>
+		public override int PointsCount
+		{
+			get { return base.PointsCount > 1 ? base.PointsCount : (m_FromPort != null && m_ToPort != null ? 2 : 0); }
+		}
+
+		public override PointF GetPoint(int i)
+		{
+			if (m_FromPort != null && i == 0)
+				return End(m_FromPort, m_FromPort.FromSpot);
+			if (m_ToPort != null && i == PointsCount - 1)
+				return End(m_ToPort, m_ToPort.ToSpot);
+			return base.GetPoint(i);
+		}
+
+		/// <summary>Drops the stored points, so the route runs again from port to port.</summary>
+		public void CalculateRoute()
+		{
+			ClearPoints();
+			InvalidateViews();
+		}
+
+		IGoPort IGoLink.FromPort
+		{
+			get { return FromPort; }
+			set { FromPort = (GoPort)value; }
+		}
+
+		IGoPort IGoLink.ToPort
+		{
+			get { return ToPort; }
+			set { ToPort = (GoPort)value; }
+		}
 		public bool Relinkable { get; set; } = true;
 
 		public GoPort FromPort
@@ -95,6 +173,11 @@ namespace Northwoods.Go
 		{
 			if (m_FromPort == null || m_ToPort == null || Pen == null)
 				return;
+			if (PointsCount > 2)
+			{
+				base.Paint(g, view);
+				return;
+			}
 			PointF a = End(m_FromPort, m_FromPort.FromSpot), b = End(m_ToPort, m_ToPort.ToSpot);
 			float d = Math.Max(Math.Abs(b.X - a.X), Math.Abs(b.Y - a.Y)) / 2;
 			PointF c1 = Out(a, m_FromPort.FromSpot, d), c2 = Out(b, m_ToPort.ToSpot, d);

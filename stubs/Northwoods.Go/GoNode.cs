@@ -11,21 +11,36 @@ namespace Northwoods.Go
 
 		public GoObject GoObject { get { return this; } }
 
-		public IEnumerable<GoPort> Ports { get { return this.OfType<GoPort>(); } }
+		/// <summary>The ports among the children, and those of the children's groups.</summary>
+		public GoNodePortEnumerator Ports { get { return new GoNodePortEnumerator(PortsOf(this).ToArray()); } }
+
+		private static IEnumerable<IGoPort> PortsOf(GoGroup group)
+		{
+			foreach (GoObject child in group)
+			{
+				if (child is IGoPort)
+					yield return (IGoPort)child;
+				else if (child is GoGroup && !(child is IGoNode))
+					foreach (IGoPort port in PortsOf((GoGroup)child))
+						yield return port;
+			}
+		}
+
+		private IEnumerable<GoPort> GoPorts { get { return Ports.OfType<GoPort>(); } }
 
 		public IEnumerable<IGoLink> Links
 		{
-			get { return Ports.SelectMany(p => p.Links).Distinct().ToList(); }
+			get { return GoPorts.SelectMany(p => p.Links).Distinct().ToList(); }
 		}
 
 		public IEnumerable<IGoLink> SourceLinks
 		{
-			get { return Ports.SelectMany(p => p.SourceLinks).Distinct().ToList(); }
+			get { return GoPorts.SelectMany(p => p.SourceLinks).Distinct().ToList(); }
 		}
 
 		public IEnumerable<IGoLink> DestinationLinks
 		{
-			get { return Ports.SelectMany(p => p.DestinationLinks).Distinct().ToList(); }
+			get { return GoPorts.SelectMany(p => p.DestinationLinks).Distinct().ToList(); }
 		}
 
 		public IEnumerable<IGoNode> Destinations

@@ -49,6 +49,7 @@ namespace Northwoods.Go
 
 		protected virtual void OnBoundsChanged(RectangleF old)
 		{
+			Changed(GoChangedEventArgs.ChangedBounds, 0, null, old, 0, null, m_Bounds);
 			if (Parent != null)
 				Parent.ChildBoundsChanged(this);
 			InvalidateViews();
@@ -72,8 +73,142 @@ namespace Northwoods.Go
 			set { Bounds = new RectangleF(Bounds.Location, value); }
 		}
 
-		public float Width { get { return Bounds.Width; } }
-		public float Height { get { return Bounds.Height; } }
+		public float Width
+		{
+			get { return Bounds.Width; }
+			set { Size = new SizeF(value, Height); }
+		}
+
+		public float Height
+		{
+			get { return Bounds.Height; }
+			set { Size = new SizeF(Width, value); }
+		}
+
+		public float Left { get { return Bounds.Left; } }
+		public float Top { get { return Bounds.Top; } }
+		public float Right { get { return Bounds.Right; } }
+		public float Bottom { get { return Bounds.Bottom; } }
+
+		/// <summary>In a layer of a view (not of a document), directly or through its groups.</summary>
+		public bool IsInView
+		{
+			get
+			{
+				GoObject top = this;
+				while (top.Parent != null)
+					top = top.Parent;
+				return top.Layer != null && top.Layer.View != null;
+			}
+		}
+
+		/// <summary>Held, directly or through groups, by obj.</summary>
+		public bool IsChildOf(GoObject obj)
+		{
+			for (GoGroup g = Parent; g != null; g = g.Parent)
+				if (g == obj)
+					return true;
+			return false;
+		}
+
+		/// <summary>Held by no group.</summary>
+		public bool IsTopLevel { get { return Parent == null; } }
+
+		/// <summary>
+		/// Where the line from a to b first crosses the object's bounds (nearest a), as result;
+		/// false when it does not cross them.
+		/// </summary>
+		public virtual bool GetNearestIntersectionPoint(PointF a, PointF b, out PointF result)
+		{
+			RectangleF r = Bounds;
+			PointF[] corners = { new PointF(r.Left, r.Top), new PointF(r.Right, r.Top), new PointF(r.Right, r.Bottom), new PointF(r.Left, r.Bottom) };
+			float best = float.MaxValue;
+			result = PointF.Empty;
+			for (int i = 0; i < 4; i++)
+			{
+				PointF p;
+				if (!Intersect(a, b, corners[i], corners[(i + 1) % 4], out p))
+					continue;
+				float d = (p.X - a.X) * (p.X - a.X) + (p.Y - a.Y) * (p.Y - a.Y);
+				if (d < best)
+				{
+					best = d;
+					result = p;
+				}
+			}
+			return best < float.MaxValue;
+		}
+
+		private static bool Intersect(PointF a, PointF b, PointF c, PointF d, out PointF p)
+		{
+			float den = (b.X - a.X) * (d.Y - c.Y) - (b.Y - a.Y) * (d.X - c.X);
+			p = PointF.Empty;
+			if (den == 0)
+				return false;
+			float t = ((c.X - a.X) * (d.Y - c.Y) - (c.Y - a.Y) * (d.X - c.X)) / den;
+			float u = ((c.X - a.X) * (b.Y - a.Y) - (c.Y - a.Y) * (b.X - a.X)) / den;
+			if (u < 0 || u > 1)
+				return false;
+			p = new PointF(a.X + t * (b.X - a.X), a.Y + t * (b.Y - a.Y));
+			return true;
+		}
+
+		/// <summary>The object that a selection of this object selects: itself.</summary>
+		public virtual GoObject SelectionObject { get { return this; } }
+
+		/// <summary>A copy of this object alone, its delayed parts finished.</summary>
+		public GoObject Copy()
+		{
+			GoCopyDictionary env = Document != null ? Document.CreateCopyDictionary() : new GoCopyDictionary();
+			return env.CopyComplete(this);
+		}
+
+		/// <summary>Shows the selection handles: resize handles where it may be resized, else an outline.</summary>
+		public virtual void AddSelectionHandles(GoSelection sel, GoObject selectedObj)
+		{
+			RemoveSelectionHandles(sel);
+			if (!CanResize() || (sel.View != null && !sel.View.CanResizeObjects()))
+			{
+				sel.CreateBoundingHandle(this, selectedObj);
+				return;
+			}
+			foreach (int spot in new[] { TopLeft, TopRight, BottomRight, BottomLeft })
+				sel.CreateResizeHandle(this, selectedObj, GetSpotLocation(spot), spot, true);
+			if (CanReshape())
+				foreach (int spot in new[] { MiddleTop, MiddleRight, MiddleBottom, MiddleLeft })
+					sel.CreateResizeHandle(this, selectedObj, GetSpotLocation(spot), spot, true);
+		}
+
+		/// <summary>The handle that outlines this object when selected.</summary>
+		public virtual IGoHandle CreateBoundingHandle()
+		{
+			return new GoHandle { Bounds = Bounds, SelectedObject = this };
+		}
+
+		/// <summary>The cursor shown over the object in view, or null for the view's own.</summary>
+		public virtual string GetCursorName(GoView view)
+		{
+			return null;
+		}
+
+		public virtual bool CanEdit()
+		{
+			return Editable && (Document == null || Document.CanEditObjects());
+		}
+
+		/// <summary>Starts editing the object in view; an object with no editor does nothing.</summary>
+		public virtual void DoBeginEdit(GoView view)
+		{
+		}
+
+		public virtual void DoEndEdit(GoView view)
+		{
+		}
+
+		public virtual bool OnDoubleClick(GoInputEventArgs evt, GoView view)
+		{
+			return false;
+		}
 
 		public PointF Center
 		{
@@ -125,6 +260,8 @@ namespace Northwoods.Go
 		public virtual bool Reshapable { get; set; } = true;
 		public virtual bool Shadowed { get; set; }
 		public bool AutoRescales { get; set; } = true;
+		/// <summary>Whether a resize shows the new bounds while the mouse moves.</summary>
+		public bool ResizesRealtime { get; set; }
 		public bool SuspendsUpdates { get; set; }
 
 		public virtual bool CanResize()
@@ -166,12 +303,14 @@ namespace Northwoods.Go
 				return;
 			GoDocument doc = Document;
 			if (doc != null)
-				doc.RaiseChanged(new GoChangedEventArgs(this, subhint, oldVal, newVal));
+				doc.RaiseChanged(new GoChangedEventArgs(this, subhint, oldVal, newVal) { OldInt = oldI, NewInt = newI, OldRect = oldRect, NewRect = newRect });
 		}
 
 		/// <summary>Puts back a changed property on undo or redo; the base knows no property of its own.</summary>
 		public virtual void ChangeValue(GoChangedEventArgs e, bool undo)
 		{
+			if (e.SubHint == GoChangedEventArgs.ChangedBounds)
+				Bounds = undo ? e.OldRect : e.NewRect;
 		}
 
 		/// <summary>

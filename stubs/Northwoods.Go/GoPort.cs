@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace Northwoods.Go
 {
-	public class GoPort : GoObject, IGoPort
+	public class GoPort : GoShape, IGoPort
 	{
 		private List<GoLink> m_Links = new List<GoLink>();
 

@@ -22,8 +22,9 @@ namespace Northwoods.Go
 		/// <summary>A filled (or hollow) square handle of the given spot id centred at loc, resizing selectedObj, shown for obj.</summary>
 		public virtual IGoHandle CreateResizeHandle(GoObject obj, GoObject selectedObj, PointF loc, int handleid, bool filled)
 		{
-			GoHandle handle = new GoHandle { HandleID = handleid, SelectedObject = selectedObj };
-			handle.Bounds = new RectangleF(loc.X - 3, loc.Y - 3, 6, 6);
+			GoHandle handle = new GoHandle { HandleID = handleid, SelectedObject = selectedObj, HandledObject = obj };
+			SizeF size = m_View.ResizeHandleSize;
+			handle.Bounds = new RectangleF(loc.X - size.Width / 2, loc.Y - size.Height / 2, size.Width, size.Height);
 			handle.Pen = new Pen(m_View.PrimarySelectionColor);
 			handle.Brush = filled ? new SolidBrush(m_View.PrimarySelectionColor) : null;
 			AddHandle(obj, handle);
@@ -33,10 +34,15 @@ namespace Northwoods.Go
 		/// <summary>A handle outlining selectedObj, shown for obj, where it may not be resized.</summary>
 		public virtual IGoHandle CreateBoundingHandle(GoObject obj, GoObject selectedObj)
 		{
-			GoHandle handle = new GoHandle { HandleID = GoObject.NoSpot, SelectedObject = selectedObj };
-			handle.Bounds = selectedObj.Bounds;
-			handle.Pen = new Pen(m_View.PrimarySelectionColor, 2);
-			handle.Brush = null;
+			IGoHandle handle = obj.CreateBoundingHandle();
+			GoHandle goHandle = handle as GoHandle;
+			if (goHandle != null)
+			{
+				goHandle.SelectedObject = selectedObj;
+				goHandle.HandledObject = obj;
+				goHandle.Pen = new Pen(m_View.PrimarySelectionColor, m_View.BoundingHandlePenWidth);
+				goHandle.Brush = null;
+			}
 			AddHandle(obj, handle);
 			return handle;
 		}
@@ -50,6 +56,13 @@ namespace Northwoods.Go
 			m_View.Layers.Default.Add(handle.GoObject);
 		}
 
+		/// <summary>How many handles are shown for obj.</summary>
+		public int GetHandleCount(GoObject obj)
+		{
+			List<IGoHandle> handles;
+			return m_Handles.TryGetValue(obj, out handles) ? handles.Count : 0;
+		}
+
 		/// <summary>Takes the handles shown for obj out of the view.</summary>
 		public void RemoveHandles(GoObject obj)
 		{
@@ -61,13 +74,16 @@ namespace Northwoods.Go
 				handle.GoObject.Remove();
 		}
 
-		public int Count { get { return m_Objects.Count; } }
 
 		public GoObject Primary { get { return m_Objects.Count > 0 ? m_Objects[0] : null; } }
 
-		public bool Contains(GoObject obj)
+		/// <summary>Adds obj when it is not selected, else takes it out.</summary>
+		public void Toggle(GoObject obj)
 		{
-			return m_Objects.Contains(obj);
+			if (Contains(obj))
+				Remove(obj);
+			else
+				Add(obj);
 		}
 
 		public override void Add(GoObject obj)
@@ -75,6 +91,7 @@ namespace Northwoods.Go
 			if (obj == null || m_Objects.Contains(obj))
 				return;
 			m_Objects.Add(obj);
+			obj.AddSelectionHandles(this, obj);
 			m_View.RaiseObjectGotSelection(obj);
 		}
 
@@ -85,20 +102,19 @@ namespace Northwoods.Go
 			Add(obj);
 		}
 
-		public void Remove(GoObject obj)
+		public override void Remove(GoObject obj)
 		{
 			if (m_Objects.Remove(obj))
 			{
 				obj.RemoveSelectionHandles(this);
-				m_View.Invalidate();
+				m_View.RaiseObjectLostSelection(obj);
 			}
 		}
 
 		public override void Clear()
 		{
 			foreach (GoObject obj in m_Objects.ToArray())
-				obj.RemoveSelectionHandles(this);
-			m_Objects.Clear();
+				Remove(obj);
 			m_View.Invalidate();
 		}
 

@@ -7,5 +7,11 @@ namespace Northwoods.Go
 		public GoToolContext(GoView view) : base(view)
 		{
 		}
+
+		/// <summary>Never taken as the current tool: the tool manager does this work on release.</summary>
+		public override bool CanStart()
+		{
+			return false;
+		}
 	}
 }

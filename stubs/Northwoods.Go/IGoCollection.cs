@@ -5,5 +5,12 @@ namespace Northwoods.Go
 {
 	public interface IGoCollection : IEnumerable<GoObject>
 	{
+		int Count { get; }
+		bool IsEmpty { get; }
+		void Add(GoObject obj);
+		void Remove(GoObject obj);
+		bool Contains(GoObject obj);
+		GoObject[] CopyArray();
+		IEnumerable<GoObject> Backwards { get; }
 	}
 }

@@ -5,5 +5,11 @@ namespace Northwoods.Go
 	public interface IGoHandle
 	{
 		GoObject GoObject { get; }
+		/// <summary>The spot (or relink end) the handle stands for.</summary>
+		int HandleID { get; }
+		/// <summary>The object the handle was made for.</summary>
+		GoObject HandledObject { get; }
+		/// <summary>The selected object the handle works on.</summary>
+		GoObject SelectedObject { get; }
 	}
 }

@@ -6,5 +6,7 @@ namespace Northwoods.Go
 		GoObject GoObject { get; }
 		IGoNode FromNode { get; }
 		IGoNode ToNode { get; }
+		IGoPort FromPort { get; set; }
+		IGoPort ToPort { get; set; }
 	}
 }

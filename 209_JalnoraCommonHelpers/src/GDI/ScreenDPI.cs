@@ -77,6 +77,55 @@ namespace Jalnora.Common.Helpers.GDI
 			return GetSize(new Size(width, height));
 		}
 
+		public static SizeF GetSizeF(float width, float height)
+		{
+			return new SizeF(ScaleWidthF(width), ScaleHeightF(height));
+		}
+
+		public static SizeF GetSizeF(SizeF size)
+		{
+			return GetSizeF(size.Width, size.Height);
+		}
+
+		public static PointF GetPointF(float x, float y)
+		{
+			return new PointF(ScaleWidthF(x), ScaleHeightF(y));
+		}
+
+		public static PointF GetPointF(PointF point)
+		{
+			return GetPointF(point.X, point.Y);
+		}
+
+		public static RectangleF GetRectangleF(float x, float y, float width, float height)
+		{
+			return new RectangleF(GetPointF(x, y), GetSizeF(width, height));
+		}
+
+		public static RectangleF GetRectangleF(RectangleF rect)
+		{
+			return GetRectangleF(rect.X, rect.Y, rect.Width, rect.Height);
+		}
+
+		/// <summary>
+		/// The 96 DPI size, point or rectangle of one taken on this screen (the inverse of GetSizeF,
+		/// GetPointF and GetRectangleF).
+		/// </summary>
+		public static SizeF GetDownscaledSizeF(SizeF size)
+		{
+			return new SizeF(size.Width * DesignDpi / Size.Width, size.Height * DesignDpi / Size.Height);
+		}
+
+		public static PointF GetDownscaledPointF(PointF point)
+		{
+			return new PointF(point.X * DesignDpi / Size.Width, point.Y * DesignDpi / Size.Height);
+		}
+
+		public static RectangleF GetDownscaledRectangleF(RectangleF rect)
+		{
+			return new RectangleF(GetDownscaledPointF(rect.Location), GetDownscaledSizeF(rect.Size));
+		}
+
 		/// <summary>
 		/// The size of a small (16x16) image on this screen.
 		/// </summary>

@@ -166,5 +166,10 @@ namespace Jalnora.Common.Helpers.IO
 		{
 			get { return GetFileFlag("ShowReportingWebServerConsole.flag"); }
 		}
+
+		public static bool DontFixBPMNDiagramsU9Error
+		{
+			get { return GetFileFlag("DontFixBPMNDiagramsU9Error.flag"); }
+		}
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 
 using Jalnora.Common.Helpers.GDI;
-using Jalnora.Common.Helpers.Kme;
 using Northwoods.Go;
 
 namespace Jalnora.Aldanix.Diagram.UI
@@ -268,7 +267,7 @@ namespace Jalnora.Aldanix.Diagram.UI
 				goPort.ToSpot = linkSpot;
 			}
 
-			this.Add(portDesigner);
+			this.Add(portDesigner.GoObject);
 			return portDesigner;
 		}
 

@@ -6,13 +6,10 @@ using System.Drawing;
 
 using Northwoods.Go;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Serialization;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Helpers.GDI;
-using Jalnora.Common.Helpers.Object;
 using Jalnora.Common.Helpers.IO;
 
 namespace Jalnora.Aldanix.Diagram.UI

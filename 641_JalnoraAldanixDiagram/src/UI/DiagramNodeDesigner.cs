@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using Northwoods.Go;
 using Jalnora.Udm.Framework;
-using Jalnora.Common.Serialization;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Common.Helpers;

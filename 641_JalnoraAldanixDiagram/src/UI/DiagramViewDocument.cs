@@ -5,8 +5,6 @@ namespace Jalnora.Aldanix.Diagram.UI
     using System.Collections.Generic;
     using System.Drawing;
     using System.Linq;
-    using Jalnora.Architecture.Common.Diagram.UI;
-    using Jalnora.Common.Diagram;
     using Jalnora.Common.Helpers.GDI;
     using Jalnora.Aldanix.Diagram;
     using Jalnora.Udm.Framework;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using KB = Jalnora.Architecture.Common.Objects;
 
-using Jalnora.Common.Helpers.ServiceManager;
 using Jalnora.Aldanix.Diagram.Serialization;
 using Jalnora.Elderen.Common.Types;
 

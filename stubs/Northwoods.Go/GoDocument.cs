@@ -167,6 +167,19 @@ namespace Northwoods.Go
 			}
 		}
 
+		/// <summary>The viewable top-level objects that r contains or meets as style says, added to coll (at most max).</summary>
+		public IGoCollection PickObjectsInRectangle(RectangleF r, GoPickInRectangleStyle style, IGoCollection coll, int max)
+		{
+			if (coll == null)
+				coll = new GoCollection();
+			bool selectable = style == GoPickInRectangleStyle.SelectableOnlyContained || style == GoPickInRectangleStyle.SelectableOnlyIntersectsBounds;
+			bool contained = style == GoPickInRectangleStyle.AnyContained || style == GoPickInRectangleStyle.SelectableOnlyContained;
+			foreach (GoObject obj in this)
+				if (coll.Count < max && obj.CanView() && (!selectable || obj.Selectable) && (contained ? r.Contains(obj.Bounds) : r.IntersectsWith(obj.Bounds)))
+					coll.Add(obj);
+			return coll;
+		}
+
 		/// <summary>The dictionary a copying into this document records its copies in.</summary>
 		public virtual GoCopyDictionary CreateCopyDictionary()
 		{
@@ -210,7 +223,7 @@ namespace Northwoods.Go
 				view.Selection.Remove(obj);
 		}
 
-		public void UpdateDocumentBounds(GoObject obj)
+		public virtual void UpdateDocumentBounds(GoObject obj)
 		{
 			RectangleF r = obj.Bounds;
 			Size = new SizeF(Math.Max(Size.Width, r.Right), Math.Max(Size.Height, r.Bottom));

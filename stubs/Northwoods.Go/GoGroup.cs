@@ -13,8 +13,40 @@ namespace Northwoods.Go
 
 		public int Count { get { return m_Children.Count; } }
 
-		/// <summary>While true, the group's layout waits (set around building a group's children).</summary>
-		public bool Initializing { get; set; }
+		private bool m_Initializing;
+
+		/// <summary>While true, the group's layout waits (set around building a group's children); the bounds are taken again after.</summary>
+		public bool Initializing
+		{
+			get { return m_Initializing; }
+			set
+			{
+				m_Initializing = value;
+				if (!value && !m_Moving && m_Children.Count > 0)
+					UpdateBounds();
+			}
+		}
+
+		/// <summary>Adds to coll the deepest visible objects at p (children before the group), at most max.</summary>
+		public virtual IGoCollection PickObjects(PointF p, bool selectableOnly, IGoCollection coll, int max)
+		{
+			if (coll == null)
+				coll = new GoCollection();
+			foreach (GoObject child in Backwards)
+			{
+				if (coll.Count >= max)
+					break;
+				if (!child.CanView() || !child.ContainsPoint(p))
+					continue;
+				if (child is GoGroup)
+					((GoGroup)child).PickObjects(p, selectableOnly, coll, max);
+				else if (!selectableOnly || child.Selectable)
+					coll.Add(child);
+			}
+			if (coll.Count < max && CanView() && ContainsPoint(p) && (!selectableOnly || Selectable))
+				coll.Add(this);
+			return coll;
+		}
 
 		/// <summary>The children, last (top-most) first.</summary>
 		public IEnumerable<GoObject> Backwards
@@ -23,35 +55,61 @@ namespace Northwoods.Go
 		}
 
 		/// <summary>Puts obj just below dest among the children (at the top with no dest).</summary>
-		public void InsertBefore(GoObject dest, GoObject obj)
+		public virtual void InsertBefore(GoObject dest, GoObject obj)
 		{
 			if (obj == null)
 				return;
 			m_Children.Remove(obj);
-			obj.Parent = this;
 			int at = dest == null ? m_Children.Count : m_Children.IndexOf(dest);
-			m_Children.Insert(at < 0 ? m_Children.Count : at, obj);
-			ChildBoundsChanged(obj);
+			InsertAt(at < 0 ? m_Children.Count : at, obj);
 		}
 
 		/// <summary>Puts obj just above dest among the children (at the bottom with no dest).</summary>
-		public void InsertAfter(GoObject dest, GoObject obj)
+		public virtual void InsertAfter(GoObject dest, GoObject obj)
 		{
 			if (obj == null)
 				return;
 			m_Children.Remove(obj);
-			obj.Parent = this;
-			m_Children.Insert(dest == null ? 0 : m_Children.IndexOf(dest) + 1, obj);
-			ChildBoundsChanged(obj);
+			InsertAt(dest == null ? 0 : m_Children.IndexOf(dest) + 1, obj);
 		}
 
 		public virtual void Add(GoObject obj)
 		{
 			if (obj == null || m_Children.Contains(obj))
 				return;
+			InsertAt(m_Children.Count, obj);
+		}
+
+		/// <summary>The subhints of a child inserted into or removed from the group (its index as the int values).</summary>
+		public const int InsertedObject = 1051;
+		public const int RemovedObject = 1052;
+
+		public GoObject this[int index] { get { return m_Children[index]; } }
+		public GoObject Last { get { return m_Children.Count > 0 ? m_Children[m_Children.Count - 1] : null; } }
+
+		private void InsertAt(int index, GoObject obj)
+		{
+			m_Children.Remove(obj);
 			obj.Parent = this;
-			m_Children.Add(obj);
+			index = System.Math.Max(0, System.Math.Min(index, m_Children.Count));
+			m_Children.Insert(index, obj);
+			Changed(InsertedObject, index, null, NullRect, index, obj, NullRect);
 			ChildBoundsChanged(obj);
+		}
+
+		/// <summary>Takes a child insertion or removal back, or makes it again.</summary>
+		public override void ChangeValue(GoChangedEventArgs e, bool undo)
+		{
+			if (e.SubHint == InsertedObject || e.SubHint == RemovedObject)
+			{
+				GoObject obj = (GoObject)(e.SubHint == InsertedObject ? e.NewValue : e.OldValue);
+				if ((e.SubHint == InsertedObject) == undo)
+					Remove(obj);
+				else
+					InsertAt(e.OldInt, obj);
+			}
+			else
+				base.ChangeValue(e, undo);
 		}
 
 		/// <summary>Lays the children out again, unless a move or a layout is already under way.</summary>
@@ -63,6 +121,7 @@ namespace Northwoods.Go
 			try
 			{
 				LayoutChildren(child);
+				UpdateBounds();
 			}
 			finally
 			{
@@ -72,8 +131,14 @@ namespace Northwoods.Go
 
 		public virtual void Remove(GoObject obj)
 		{
-			if (m_Children.Remove(obj))
+			int index = m_Children.IndexOf(obj);
+			if (index >= 0)
+			{
+				m_Children.RemoveAt(index);
 				obj.Parent = null;
+				Changed(RemovedObject, index, obj, NullRect, index, null, NullRect);
+				ChildBoundsChanged(null);
+			}
 		}
 
 		/// <summary>A copy of the group holding copies of its children.</summary>
@@ -117,21 +182,33 @@ namespace Northwoods.Go
 		{
 		}
 
+		/// <summary>The children's bounds together (visible ones), or the group's own when it has none.</summary>
+		protected virtual RectangleF ComputeBounds()
+		{
+			bool any = false;
+			RectangleF r = RectangleF.Empty;
+			foreach (GoObject child in m_Children)
+			{
+				if (!child.Visible)
+					continue;
+				r = any ? RectangleF.Union(r, child.Bounds) : child.Bounds;
+				any = true;
+			}
+			return any ? r : base.Bounds;
+		}
+
+		/// <summary>Takes the bounds ComputeBounds gives as the group's own.</summary>
+		private void UpdateBounds()
+		{
+			RectangleF r = ComputeBounds();
+			if (r != base.Bounds)
+				base.Bounds = r;
+		}
+
+		/// <summary>The bounds kept from the children's; setting them moves the children, and scales them when the size changes.</summary>
 		public override RectangleF Bounds
 		{
-			get
-			{
-				bool any = false;
-				RectangleF r = RectangleF.Empty;
-				foreach (GoObject child in m_Children)
-				{
-					if (!child.Visible)
-						continue;
-					r = any ? RectangleF.Union(r, child.Bounds) : child.Bounds;
-					any = true;
-				}
-				return any ? r : base.Bounds;
-			}
+			get { return base.Bounds; }
 			set
 			{
 				RectangleF old = Bounds;
@@ -144,15 +221,20 @@ namespace Northwoods.Go
 						RectangleF c = child.Bounds;
 						child.Bounds = new RectangleF(c.X + dx, c.Y + dy, c.Width, c.Height);
 					}
+					base.Bounds = new RectangleF(value.Location, old.Size);
 					if (value.Size != old.Size && m_Children.Count > 0)
+					{
+						base.Bounds = value;
 						RescaleChildren(new RectangleF(value.Location, old.Size));
+					}
 				}
 				finally
 				{
 					m_Moving = false;
 				}
-				base.Bounds = m_Children.Count > 0 ? new RectangleF(value.Location, old.Size) : value;
-				if (value.Size != old.Size && m_Children.Count > 0)
+				if (m_Children.Count == 0)
+					base.Bounds = value;
+				else if (value.Size != old.Size)
 					ChildBoundsChanged(null);
 			}
 		}

@@ -111,6 +111,67 @@ namespace Northwoods.Go
 			return false;
 		}
 
+		private System.Collections.Generic.List<GoObject> m_Observers;
+
+		/// <summary>Makes obj told (OnObservedChanged) of this object's changes.</summary>
+		public void AddObserver(GoObject obj)
+		{
+			if (m_Observers == null)
+				m_Observers = new System.Collections.Generic.List<GoObject>();
+			if (!m_Observers.Contains(obj))
+				m_Observers.Add(obj);
+		}
+
+		public void RemoveObserver(GoObject obj)
+		{
+			if (m_Observers != null)
+				m_Observers.Remove(obj);
+		}
+
+		/// <summary>An observed object changed; the base does nothing.</summary>
+		protected virtual void OnObservedChanged(GoObject observed, int subhint, int oldI, object oldVal, RectangleF oldRect, int newI, object newVal, RectangleF newRect)
+		{
+		}
+
+		/// <summary>
+		/// The bounds origRect takes when its handle whichHandle (a spot) is dragged to newPoint, kept
+		/// within min and max; without reshape, corners keep the proportions.
+		/// </summary>
+		public RectangleF ComputeResize(RectangleF origRect, PointF newPoint, int whichHandle, SizeF min, SizeF max, bool reshape)
+		{
+			float l = origRect.Left, t = origRect.Top, r = origRect.Right, b = origRect.Bottom;
+			if (whichHandle == TopLeft || whichHandle == BottomLeft || whichHandle == MiddleLeft) l = newPoint.X;
+			if (whichHandle == TopRight || whichHandle == BottomRight || whichHandle == MiddleRight) r = newPoint.X;
+			if (whichHandle == TopLeft || whichHandle == TopRight || whichHandle == MiddleTop) t = newPoint.Y;
+			if (whichHandle == BottomLeft || whichHandle == BottomRight || whichHandle == MiddleBottom) b = newPoint.Y;
+			float w = System.Math.Max(min.Width, System.Math.Min(max.Width, r - l));
+			float h = System.Math.Max(min.Height, System.Math.Min(max.Height, b - t));
+			if (!reshape && origRect.Width > 0 && origRect.Height > 0 && (whichHandle == TopLeft || whichHandle == TopRight || whichHandle == BottomLeft || whichHandle == BottomRight))
+			{
+				float scale = System.Math.Max(w / origRect.Width, h / origRect.Height);
+				w = origRect.Width * scale;
+				h = origRect.Height * scale;
+			}
+			float x = l == origRect.Left ? origRect.Left : origRect.Right - w;
+			float y = t == origRect.Top ? origRect.Top : origRect.Bottom - h;
+			return new RectangleF(x, y, w, h);
+		}
+
+		/// <summary>Resizes the object as its handle whichHandle is dragged to newPoint (on Finish only, drawing an outline before, unless ResizesRealtime).</summary>
+		public virtual void DoResize(GoView view, RectangleF origRect, PointF newPoint, int whichHandle, GoInputState evttype, SizeF min, SizeF max)
+		{
+			if (evttype == GoInputState.Cancel)
+			{
+				Bounds = origRect;
+				return;
+			}
+			RectangleF r = ComputeResize(origRect, newPoint, whichHandle, min, max, CanReshape() && view.CanReshapeObjects() && !view.LastInput.Shift);
+			if (ResizesRealtime || evttype == GoInputState.Finish)
+				Bounds = r;
+			if (!ResizesRealtime)
+				view.DrawXorBox(view.ConvertDocToView(r), evttype != GoInputState.Finish);
+		}
+
 		/// <summary>Held by no group.</summary>
 		public bool IsTopLevel { get { return Parent == null; } }
 
@@ -301,6 +362,9 @@ namespace Northwoods.Go
 		{
 			if (SuspendsUpdates)
 				return;
+			if (m_Observers != null)
+				foreach (GoObject observer in m_Observers.ToArray())
+					observer.OnObservedChanged(this, subhint, oldI, oldVal, oldRect, newI, newVal, newRect);
 			GoDocument doc = Document;
 			if (doc != null)
 				doc.RaiseChanged(new GoChangedEventArgs(this, subhint, oldVal, newVal) { OldInt = oldI, NewInt = newI, OldRect = oldRect, NewRect = newRect });

@@ -23,6 +23,13 @@ namespace Northwoods.Go
 
 		public GoObject GoObject { get { return this; } }
 
+		/// <summary>Whether a link from this port to toPort may be drawn: both ports allow it and it is not there yet.</summary>
+		public virtual bool IsValidLink(IGoPort toPort)
+		{
+			GoPort to = toPort as GoPort;
+			return to != null && IsValidFrom && to.IsValidTo && !m_Links.Any(l => l.FromPort == this && l.ToPort == to);
+		}
+
 		public IGoNode Node
 		{
 			get { return Parent as IGoNode; }

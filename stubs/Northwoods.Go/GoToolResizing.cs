@@ -17,7 +17,7 @@ namespace Northwoods.Go
 			if (!View.CanResizeObjects())
 				return false;
 			GoHandle handle = PickResizeHandle(FirstInput.DocPoint) as GoHandle;
-			return handle != null && handle.HandleID != GoObject.NoSpot && handle.SelectedObject != null;
+			return handle != null && handle.HandleID > GoObject.NoSpot && handle.HandleID <= GoObject.MiddleLeft && handle.SelectedObject != null;
 		}
 
 		/// <summary>The handle at dc in the view's own layers.</summary>
@@ -30,6 +30,7 @@ namespace Northwoods.Go
 		{
 			m_Handle = (GoHandle)PickResizeHandle(FirstInput.DocPoint);
 			CurrentObject = m_Handle.SelectedObject;
+			m_OriginalBounds = CurrentObject.Bounds;
 			StartTransaction();
 		}
 
@@ -51,22 +52,16 @@ namespace Northwoods.Go
 			base.DoCancelMouse();
 		}
 
-		/// <summary>Moves the handle's sides of the current object to the mouse.</summary>
+		/// <summary>The current object resizes itself for the handle's spot and the mouse.</summary>
 		public virtual void DoResizing(GoInputState evttype)
 		{
 			GoObject obj = CurrentObject;
-			if (obj == null || evttype == GoInputState.Cancel)
+			if (obj == null || m_Handle == null)
 				return;
-			RectangleF r = obj.Bounds;
-			PointF p = LastInput.DocPoint;
-			float l = r.Left, t = r.Top, rt = r.Right, b = r.Bottom;
-			int spot = m_Handle.HandleID;
-			if (spot == GoObject.TopLeft || spot == GoObject.BottomLeft || spot == GoObject.MiddleLeft) l = System.Math.Min(p.X, rt - 1);
-			if (spot == GoObject.TopRight || spot == GoObject.BottomRight || spot == GoObject.MiddleRight) rt = System.Math.Max(p.X, l + 1);
-			if (spot == GoObject.TopLeft || spot == GoObject.TopRight || spot == GoObject.MiddleTop) t = System.Math.Min(p.Y, b - 1);
-			if (spot == GoObject.BottomLeft || spot == GoObject.BottomRight || spot == GoObject.MiddleBottom) b = System.Math.Max(p.Y, t + 1);
-			obj.Bounds = RectangleF.FromLTRB(l, t, rt, b);
+			obj.DoResize(View, m_OriginalBounds, LastInput.DocPoint, m_Handle.HandleID, evttype, new SizeF(1, 1), new SizeF(1e6f, 1e6f));
 		}
+
+		private RectangleF m_OriginalBounds;
 
 		public override void Stop()
 		{

@@ -336,6 +336,25 @@ namespace Northwoods.Go
 			return result;
 		}
 
+		/// <summary>Adds to coll the objects at p (the deepest first) of the document's layers and, with view, the view's, top-most first.</summary>
+		public IGoCollection PickObjects(bool doc, bool view, PointF p, bool selectableOnly, IGoCollection coll, int max)
+		{
+			if (coll == null)
+				coll = new GoCollection();
+			IEnumerable<GoLayer> layers = (view ? Layers.Backwards : Enumerable.Empty<GoLayer>()).Concat(doc ? Document.Layers.Backwards : Enumerable.Empty<GoLayer>());
+			foreach (GoLayer layer in layers)
+				foreach (GoObject obj in layer.Reverse())
+				{
+					if (coll.Count >= max || !obj.CanView() || !obj.ContainsPoint(p))
+						continue;
+					if (obj is GoGroup)
+						((GoGroup)obj).PickObjects(p, selectableOnly, coll, max);
+					else if (!selectableOnly || obj.Selectable)
+						coll.Add(obj);
+				}
+			return coll;
+		}
+
 		/// <summary>Scrolls when p (view coordinates) lies near the view's edge.</summary>
 		public void DoAutoScroll(Point p)
 		{

@@ -14,6 +14,13 @@ namespace Northwoods.Go
 		/// <summary>The originals whose copies wait for other copies (links waiting for their ports).</summary>
 		public List<GoObject> Delayeds { get; } = new List<GoObject>();
 
+		/// <summary>The copy of an original (null for no original, or none made yet).</summary>
+		public override object this[object key]
+		{
+			get { return key == null ? null : base[key]; }
+			set { base[key] = value; }
+		}
+
 		/// <summary>The copy of obj already made in this copying.</summary>
 		public bool TryGetValue(GoObject obj, out GoObject copy)
 		{

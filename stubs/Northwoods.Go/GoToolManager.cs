@@ -50,10 +50,22 @@ namespace Northwoods.Go
 			View.CursorName = cursor ?? "default";
 		}
 
-		/// <summary>Selects under the mouse and gives the click (or the context click) its way.</summary>
+		/// <summary>
+		/// A left click goes to the first mouse-up tool that can start; otherwise (and for the context
+		/// button) selects under the mouse and gives the click (or the context click) its way.
+		/// </summary>
 		public override void DoMouseUp()
 		{
 			GoInputEventArgs evt = LastInput;
+			if (!evt.IsContextButton)
+			{
+				IGoTool tool = StartFirst(View.MouseUpTools);
+				if (tool != null)
+				{
+					tool.DoMouseUp();
+					return;
+				}
+			}
 			GoObject top = View.PickObject(true, false, evt.DocPoint, false);
 			bool single = View.MouseDownTools.OfType<GoTool>().All(t => t.SingleSelection);
 			if (top != null && top.Selectable)

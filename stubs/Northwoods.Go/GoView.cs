@@ -33,7 +33,7 @@ namespace Northwoods.Go
 			Layers.CreateNewLayerAfter(null);
 			Selection = CreateSelection();
 			MouseDownTools = new List<IGoTool> { new GoToolAction(this), new GoToolContext(this) };
-			MouseMoveTools = new List<IGoTool> { new GoToolResizing(this), new GoToolDragging(this), new GoToolRubberBanding(this) };
+			MouseMoveTools = new List<IGoTool> { new GoToolResizing(this), new GoToolRelinking(this), new GoToolLinkingNew(this), new GoToolDragging(this), new GoToolRubberBanding(this) };
 			MouseUpTools = new List<IGoTool> { new GoToolSelecting(this) };
 		}
 
@@ -740,11 +740,17 @@ namespace Northwoods.Go
 		}
 
 		/// <summary>
-		/// The top-most viewable document object at p (top-level objects; with selectableOnly, only
-		/// selectable ones), or null.
+		/// The top-most viewable object at p: with view, of the view's own layers (handles, menu items,
+		/// over the document), then with doc of the document's (top-level objects; with selectableOnly,
+		/// only selectable ones); or null.
 		/// </summary>
 		public GoObject PickObject(bool doc, bool view, PointF p, bool selectableOnly)
 		{
+			if (view)
+				foreach (GoLayer layer in Layers.Backwards)
+					foreach (GoObject obj in layer.Reverse())
+						if (obj.CanView() && obj.ContainsPoint(p))
+							return obj;
 			if (!doc)
 				return null;
 			foreach (GoLayer layer in Document.Layers.Reverse())

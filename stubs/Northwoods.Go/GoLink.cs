@@ -49,7 +49,6 @@ namespace Northwoods.Go
 			}
 			return best;
 		}
-		public GoLinkAdjustingStyle AdjustingStyle { get; set; } = GoLinkAdjustingStyle.Calculate;
 
 		/// <summary>The labeled link this link is the stroke of, if any.</summary>
 		public GoLabeledLink AbstractLink { get { return Parent as GoLabeledLink; } }
@@ -92,14 +91,23 @@ namespace Northwoods.Go
 		}
 		public bool Relinkable { get; set; } = true;
 
+		/// <summary>The subhints of a change of the link's ends and of its adjusting style.</summary>
+		public const int ChangedFromPort = 1303;
+		public const int ChangedToPort = 1304;
+		public const int ChangedAdjustingStyle = 1202;
+
 		public GoPort FromPort
 		{
 			get { return m_FromPort; }
 			set
 			{
-				if (m_FromPort != null) m_FromPort.RemoveLink(this);
+				GoPort old = m_FromPort;
+				if (old == value)
+					return;
+				if (old != null) old.RemoveLink(this);
 				m_FromPort = value;
-				if (m_FromPort != null) m_FromPort.AddLink(this);
+				if (value != null) value.AddLink(this);
+				Changed(ChangedFromPort, 0, old, NullRect, 0, value, NullRect);
 			}
 		}
 
@@ -108,10 +116,41 @@ namespace Northwoods.Go
 			get { return m_ToPort; }
 			set
 			{
-				if (m_ToPort != null) m_ToPort.RemoveLink(this);
+				GoPort old = m_ToPort;
+				if (old == value)
+					return;
+				if (old != null) old.RemoveLink(this);
 				m_ToPort = value;
-				if (m_ToPort != null) m_ToPort.AddLink(this);
+				if (value != null) value.AddLink(this);
+				Changed(ChangedToPort, 0, old, NullRect, 0, value, NullRect);
 			}
+		}
+
+		private GoLinkAdjustingStyle m_AdjustingStyle = GoLinkAdjustingStyle.Calculate;
+
+		public GoLinkAdjustingStyle AdjustingStyle
+		{
+			get { return m_AdjustingStyle; }
+			set
+			{
+				GoLinkAdjustingStyle old = m_AdjustingStyle;
+				m_AdjustingStyle = value;
+				if (old != value)
+					Changed(ChangedAdjustingStyle, (int)old, null, NullRect, (int)value, null, NullRect);
+			}
+		}
+
+		/// <summary>Puts back the ends or the adjusting style.</summary>
+		public override void ChangeValue(GoChangedEventArgs e, bool undo)
+		{
+			if (e.SubHint == ChangedFromPort)
+				FromPort = (GoPort)e.GetValue(undo);
+			else if (e.SubHint == ChangedToPort)
+				ToPort = (GoPort)e.GetValue(undo);
+			else if (e.SubHint == ChangedAdjustingStyle)
+				AdjustingStyle = (GoLinkAdjustingStyle)(undo ? e.OldInt : e.NewInt);
+			else
+				base.ChangeValue(e, undo);
 		}
 
 		/// <summary>A copy of the link joining no port; it joins its ports' copies once they are made.</summary>

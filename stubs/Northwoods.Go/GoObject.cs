@@ -122,12 +122,6 @@ namespace Northwoods.Go
 				m_Observers.Add(obj);
 		}
 
-		public void RemoveObserver(GoObject obj)
-		{
-			if (m_Observers != null)
-				m_Observers.Remove(obj);
-		}
-
 		/// <summary>An observed object changed; the base does nothing.</summary>
 		protected virtual void OnObservedChanged(GoObject observed, int subhint, int oldI, object oldVal, RectangleF oldRect, int newI, object newVal, RectangleF newRect)
 		{

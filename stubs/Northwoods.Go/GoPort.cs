@@ -35,29 +35,44 @@ namespace Northwoods.Go
 			get { return Parent as IGoNode; }
 		}
 
+		/// <summary>
+		/// The links at the port that lie in a document or a view (a link taken out of its layer, as
+		/// by an undo, keeps its ends but is no longer counted); a labeled link's stroke counts as the
+		/// labeled link.
+		/// </summary>
+		private IEnumerable<GoLink> Shown
+		{
+			get { return m_Links.Where(l => l.Document != null || l.IsInView).ToList(); }
+		}
+
+		private static IGoLink Abstract(GoLink link)
+		{
+			return (IGoLink)link.AbstractLink ?? link;
+		}
+
 		public IEnumerable<IGoLink> Links
 		{
-			get { return m_Links.ToList(); }
+			get { return Shown.Select(Abstract).ToList(); }
 		}
 
 		public IEnumerable<IGoLink> DestinationLinks
 		{
-			get { return m_Links.Where(l => l.FromPort == this).Cast<IGoLink>().ToList(); }
+			get { return Shown.Where(l => l.FromPort == this).Select(Abstract).ToList(); }
 		}
 
 		public IEnumerable<IGoLink> SourceLinks
 		{
-			get { return m_Links.Where(l => l.ToPort == this).Cast<IGoLink>().ToList(); }
+			get { return Shown.Where(l => l.ToPort == this).Select(Abstract).ToList(); }
 		}
 
 		public int DestinationLinksCount
 		{
-			get { return m_Links.Count(l => l.FromPort == this); }
+			get { return Shown.Count(l => l.FromPort == this); }
 		}
 
 		public int SourceLinksCount
 		{
-			get { return m_Links.Count(l => l.ToPort == this); }
+			get { return Shown.Count(l => l.ToPort == this); }
 		}
 
 		/// <summary>A copy of the port with no link yet: copied links join it themselves.</summary>
@@ -68,15 +83,29 @@ namespace Northwoods.Go
 			return copy;
 		}
 
+		/// <summary>The subhints of a link joining the port and leaving it (the link as the new value).</summary>
+		public const int ChangedAddedLink = 1709;
+		public const int ChangedRemovedLink = 1710;
+
 		internal void AddLink(GoLink link)
 		{
-			if (!m_Links.Contains(link))
-				m_Links.Add(link);
+			if (m_Links.Contains(link))
+				return;
+			m_Links.Add(link);
+			Changed(ChangedAddedLink, 0, null, NullRect, 0, link, NullRect);
 		}
 
 		internal void RemoveLink(GoLink link)
 		{
-			m_Links.Remove(link);
+			if (m_Links.Remove(link))
+				Changed(ChangedRemovedLink, 0, link, NullRect, 0, link, NullRect);
+		}
+
+		/// <summary>The link's own change of its end puts the port's links back; nothing is left to do here.</summary>
+		public override void ChangeValue(GoChangedEventArgs e, bool undo)
+		{
+			if (e.SubHint != ChangedAddedLink && e.SubHint != ChangedRemovedLink)
+				base.ChangeValue(e, undo);
 		}
 
 		public override void Paint(Graphics g, GoView view)

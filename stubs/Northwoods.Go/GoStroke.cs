@@ -21,21 +21,35 @@ namespace Northwoods.Go
 			return m_Points[i];
 		}
 
+		/// <summary>The subhint of a change of the points (the arrays before and after as the values).</summary>
+		public const int ChangedAllPoints = 1201;
+
 		public void AddPoint(PointF p)
 		{
-			m_Points.Add(p);
-			UpdateBounds();
+			List<PointF> points = new List<PointF>(m_Points);
+			points.Add(p);
+			SetPoints(points.ToArray());
 		}
 
 		public void ClearPoints()
 		{
-			m_Points.Clear();
+			SetPoints(new PointF[0]);
 		}
 
 		public virtual void SetPoints(PointF[] points)
 		{
+			PointF[] old = m_Points.ToArray();
 			m_Points = new List<PointF>(points);
 			UpdateBounds();
+			Changed(ChangedAllPoints, 0, old, NullRect, 0, m_Points.ToArray(), NullRect);
+		}
+
+		public override void ChangeValue(GoChangedEventArgs e, bool undo)
+		{
+			if (e.SubHint == ChangedAllPoints)
+				SetPoints((PointF[])e.GetValue(undo));
+			else
+				base.ChangeValue(e, undo);
 		}
 
 		private void UpdateBounds()

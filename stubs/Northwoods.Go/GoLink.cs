@@ -12,16 +12,102 @@ namespace Northwoods.Go
 		private GoPort m_ToPort;
 
 		public bool Orthogonal { get; set; }
+		public bool AvoidsNodes { get; set; }
+
+		/// <summary>The ids of the handles at the link's ends that relink it.</summary>
+		public const int RelinkableFromHandleID = 1024;
+		public const int RelinkableToHandleID = 1025;
+
+		/// <summary>A relinkable link shows a relink handle at each end; others an outline.</summary>
+		public override void AddSelectionHandles(GoSelection sel, GoObject selectedObj)
+		{
+			RemoveSelectionHandles(sel);
+			if (!Relinkable || PointsCount < 2)
+			{
+				sel.CreateBoundingHandle(this, selectedObj);
+				return;
+			}
+			sel.CreateResizeHandle(this, selectedObj, GetPoint(0), RelinkableFromHandleID, true);
+			sel.CreateResizeHandle(this, selectedObj, GetPoint(PointsCount - 1), RelinkableToHandleID, true);
+		}
+
+		/// <summary>The index of the segment nearest p (segment i runs from point i to point i + 1), or -1.</summary>
+		public int GetSegmentNearPoint(PointF p)
+		{
+			int best = -1;
+			float min = float.MaxValue;
+			for (int i = 0; i < PointsCount - 1; i++)
+			{
+				PointF q;
+				NearestPointOnLine(GetPoint(i), GetPoint(i + 1), p, out q);
+				float d = (q.X - p.X) * (q.X - p.X) + (q.Y - p.Y) * (q.Y - p.Y);
+				if (d < min)
+				{
+					min = d;
+					best = i;
+				}
+			}
+			return best;
+		}
+
+		/// <summary>The labeled link this link is the stroke of, if any.</summary>
+		public GoLabeledLink AbstractLink { get { return Parent as GoLabeledLink; } }
+
+		/// <summary>
+		/// The route: the stored points when set (their ends put on the ports), else from the from
+		/// port's spot to the to port's.
+		/// </summary>
+		public override int PointsCount
+		{
+			get { return base.PointsCount > 1 ? base.PointsCount : (m_FromPort != null && m_ToPort != null ? 2 : 0); }
+		}
+
+		public override PointF GetPoint(int i)
+		{
+			if (m_FromPort != null && i == 0)
+				return End(m_FromPort, m_FromPort.FromSpot);
+			if (m_ToPort != null && i == PointsCount - 1)
+				return End(m_ToPort, m_ToPort.ToSpot);
+			return base.GetPoint(i);
+		}
+
+		/// <summary>Drops the stored points, so the route runs again from port to port.</summary>
+		public void CalculateRoute()
+		{
+			ClearPoints();
+			InvalidateViews();
+		}
+
+		IGoPort IGoLink.FromPort
+		{
+			get { return FromPort; }
+			set { FromPort = (GoPort)value; }
+		}
+
+		IGoPort IGoLink.ToPort
+		{
+			get { return ToPort; }
+			set { ToPort = (GoPort)value; }
+		}
 		public bool Relinkable { get; set; } = true;
+
+		/// <summary>The subhints of a change of the link's ends and of its adjusting style.</summary>
+		public const int ChangedFromPort = 1303;
+		public const int ChangedToPort = 1304;
+		public const int ChangedAdjustingStyle = 1202;
 
 		public GoPort FromPort
 		{
 			get { return m_FromPort; }
 			set
 			{
-				if (m_FromPort != null) m_FromPort.RemoveLink(this);
+				GoPort old = m_FromPort;
+				if (old == value)
+					return;
+				if (old != null) old.RemoveLink(this);
 				m_FromPort = value;
-				if (m_FromPort != null) m_FromPort.AddLink(this);
+				if (value != null) value.AddLink(this);
+				Changed(ChangedFromPort, 0, old, NullRect, 0, value, NullRect);
 			}
 		}
 
@@ -30,10 +116,41 @@ namespace Northwoods.Go
 			get { return m_ToPort; }
 			set
 			{
-				if (m_ToPort != null) m_ToPort.RemoveLink(this);
+				GoPort old = m_ToPort;
+				if (old == value)
+					return;
+				if (old != null) old.RemoveLink(this);
 				m_ToPort = value;
-				if (m_ToPort != null) m_ToPort.AddLink(this);
+				if (value != null) value.AddLink(this);
+				Changed(ChangedToPort, 0, old, NullRect, 0, value, NullRect);
 			}
+		}
+
+		private GoLinkAdjustingStyle m_AdjustingStyle = GoLinkAdjustingStyle.Calculate;
+
+		public GoLinkAdjustingStyle AdjustingStyle
+		{
+			get { return m_AdjustingStyle; }
+			set
+			{
+				GoLinkAdjustingStyle old = m_AdjustingStyle;
+				m_AdjustingStyle = value;
+				if (old != value)
+					Changed(ChangedAdjustingStyle, (int)old, null, NullRect, (int)value, null, NullRect);
+			}
+		}
+
+		/// <summary>Puts back the ends or the adjusting style.</summary>
+		public override void ChangeValue(GoChangedEventArgs e, bool undo)
+		{
+			if (e.SubHint == ChangedFromPort)
+				FromPort = (GoPort)e.GetValue(undo);
+			else if (e.SubHint == ChangedToPort)
+				ToPort = (GoPort)e.GetValue(undo);
+			else if (e.SubHint == ChangedAdjustingStyle)
+				AdjustingStyle = (GoLinkAdjustingStyle)(undo ? e.OldInt : e.NewInt);
+			else
+				base.ChangeValue(e, undo);
 		}
 
 		/// <summary>A copy of the link joining no port; it joins its ports' copies once they are made.</summary>
@@ -95,6 +212,11 @@ namespace Northwoods.Go
 		{
 			if (m_FromPort == null || m_ToPort == null || Pen == null)
 				return;
+			if (PointsCount > 2)
+			{
+				base.Paint(g, view);
+				return;
+			}
 			PointF a = End(m_FromPort, m_FromPort.FromSpot), b = End(m_ToPort, m_ToPort.ToSpot);
 			float d = Math.Max(Math.Abs(b.X - a.X), Math.Abs(b.Y - a.Y)) / 2;
 			PointF c1 = Out(a, m_FromPort.FromSpot, d), c2 = Out(b, m_ToPort.ToSpot, d);

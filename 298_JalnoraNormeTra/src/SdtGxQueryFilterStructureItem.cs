@@ -54,6 +54,17 @@ namespace GeneXus.Programs
 
 		}
 
+		/// <summary>
+		/// A filter of a filter group's Items, as the query programs cast it to a structure item: the
+		/// item wraps the same filter.
+		/// </summary>
+		public static explicit operator SdtGxQueryFilterStructureItem( SdtGxQueryFilter filter )
+		{
+			SdtGxQueryFilterStructureItem item = new SdtGxQueryFilterStructureItem( );
+			item.ExternalInstance = filter.ExternalInstance;
+			return item;
+		}
+
 		public Object ExternalInstance
 		{
 			get {

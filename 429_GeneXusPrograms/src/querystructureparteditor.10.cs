@@ -156,7 +156,7 @@ namespace GeneXus.Programs {
                   if (true) break;
                }
             }
-            AV37i = (int)(AV37i+1);
+            AV37i = (short)(AV37i+1);
          }
       }
 

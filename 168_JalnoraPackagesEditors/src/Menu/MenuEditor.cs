@@ -11,7 +11,6 @@ using Jalnora.Architecture.Common.Descriptors;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Services;
 using Jalnora.Architecture.UI.Framework.Commands;
-using Jalnora.Architecture.UI.Framework.Designers;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Architecture.UI.Framework.Objects;
 using Jalnora.Architecture.UI.Framework.Packages;
@@ -24,7 +23,6 @@ using Jalnora.Common.Exceptions;
 using Jalnora.Common.Framework.Commands;
 using Jalnora.Common.Helpers;
 using Jalnora.Common.Properties;
-using Jalnora.FrameworkDE.SDTEditors;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
@@ -32,6 +30,7 @@ using Jalnora.Packages.Editors.Items;
 using Jalnora.Editors.Common;
 using menus = Jalnora.Elderen.UI.Resources.Messages;
 using Jalnora.Udm.Framework;
+using Genexus = Jalnora.Elderen;
 
 // ReSharper disable once CheckNamespace
 namespace Jalnora.Packages.Editors.Menu
@@ -223,7 +222,7 @@ namespace Jalnora.Packages.Editors.Menu
 			bool changed = ExecuteInsertObjects(options, (KBObject obj) =>
 				{
 					MenuOption newItem = new MenuOption(Menu);
-					newItem.GenexusObject = new KBObjectReference(obj);
+					newItem.ElderenObject = new KBObjectReference(obj);
 					if (lastChild != null)
 					{
 						newItem.OptionCode = lastChild.MenuOption.OptionCode + 1;
@@ -359,7 +358,7 @@ namespace Jalnora.Packages.Editors.Menu
 								if (obj.Type == optionType)
 								{
 									newOption = new MenuOption(Menu);
-									newOption.GenexusObject = new KBObjectReference(obj);
+									newOption.ElderenObject = new KBObjectReference(obj);
 									break;
 								}
 							}
@@ -450,7 +449,7 @@ namespace Jalnora.Packages.Editors.Menu
 			if (item != null)
 			{
 				// Enabled only when a single option is selected and it refers to an object.
-				status.Enable(item.MenuOption.GenexusObject != null);
+				status.Enable(item.MenuOption.ElderenObject != null);
 				return true;
 			}
 			return false;
@@ -460,9 +459,9 @@ namespace Jalnora.Packages.Editors.Menu
 		private bool ExecuteReferences(CommandData commandData)
 		{
 			Items.MenuOptionItem item = GetSingleSelectedItem<Items.MenuOptionItem>();
-			if (item != null && item.MenuOption.GenexusObject != null)
+			if (item != null && item.MenuOption.ElderenObject != null)
 			{
-				KBObject obj = item.MenuOption.GenexusObject.GetKBObject(Menu.Model);
+				KBObject obj = item.MenuOption.ElderenObject.GetKBObject(Menu.Model);
 				if (obj != null)
 				{
 					UIServices.CallBrowser.ShowObjectReferences(obj);

@@ -138,6 +138,7 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey Generate = new CommandKey(UIPackageGuid.IxroRen, "Generate");
 			public static readonly CommandKey SelectEvents = new CommandKey(UIPackageGuid.IxroRen, "SelectEvents");
 			public static readonly CommandKey SelectVariables = new CommandKey(UIPackageGuid.IxroRen, "SelectVariables");
+			public static readonly CommandKey SelectObjects = new CommandKey(UIPackageGuid.IxroRen, "SelectObjects");
 			public static readonly CommandKey InsertToolboxItem = new CommandKey(UIPackageGuid.IxroRen, "InsertToolboxItem");
 			public static readonly CommandKey ShowDomains = new CommandKey(UIPackageGuid.IxroRen, "ShowDomains");
 			public static readonly CommandKey ViewLastNavigation = new CommandKey(UIPackageGuid.IxroRen, "ViewLastNavigation");

@@ -19,6 +19,7 @@ namespace Jalnora.Architecture.UI.Framework.Services
 		bool Open();
 		bool Open(KBObject kbObject, OpenDocumentOptions options);
 		string GetCopyName(KBObject kbObject);
+		string GetCopyName(KBObject obj, Module parent);
 		/// <summary>
 		/// Overloads without a destination name let the service choose the name; GetCopyName gives
 		/// that proposed name.

@@ -1,10 +1,7 @@
 using System;
-using Jalnora.Architecture.Common.Exceptions;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Common.Collections;
-using Jalnora.Architecture.Common.Helpers.Collation;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.FrameworkDE.Visualization;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Elderen.Common;

@@ -18,6 +18,14 @@ namespace Jalnora.Common.Controls.Editors
 
 		public StructItem Item { get; private set; }
 
+		/// <summary>
+		/// The editor of the cell's item (the editors' cells read theirs through it).
+		/// </summary>
+		public StructEditor Editor
+		{
+			get { return Item.Editor; }
+		}
+
 		public StructColumn Column { get; private set; }
 
 		/// <summary>The cell's place among the shown cells of its row.</summary>

@@ -22,6 +22,15 @@ namespace Jalnora.Common.Controls.Editors
 			m_Editors[key] = editor;
 		}
 
+		/// <summary>
+		/// The editor of one column of the items of one kind (the object editors' name and type
+		/// cells).
+		/// </summary>
+		public void Add(StructItemKind kind, string columnName, StructItemEditor editor)
+		{
+			Add(kind.Id + "." + columnName, editor);
+		}
+
 		public StructItemEditor Get(string key)
 		{
 			StructItemEditor editor;

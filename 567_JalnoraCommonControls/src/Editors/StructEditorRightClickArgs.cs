@@ -18,6 +18,10 @@ namespace Jalnora.Common.Controls.Editors
 		public Point Location { get; private set; }
 		public Point ScreenLocation { get; private set; }
 		public StructItem Item { get; private set; }
+		/// <summary>
+		/// The item clicked (Item), as the object editors' context menus read it.
+		/// </summary>
+		public StructItem ClickedItem { get { return Item; } }
 		public StructCell Cell { get; private set; }
 		public List<StructItem> SelectedItems { get; private set; }
 	}

@@ -6,11 +6,11 @@ using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Common.Controls.Editors;
 using Jalnora.Common.Properties;
-using Jalnora.FrameworkDE.SDTEditors;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Parts;
 using Jalnora.Packages.Editors.Menu;
 using Jalnora.Udm.Framework;
+using Genexus = Jalnora.Elderen;
 
 namespace Jalnora.Packages.Editors.Menu.Items
 {
@@ -39,7 +39,7 @@ namespace Jalnora.Packages.Editors.Menu.Items
 
 		private bool IsMenu()
 		{
-			KBObjectReference objectReference = this.MenuOption.GenexusObject;
+			KBObjectReference objectReference = this.MenuOption.ElderenObject;
 			return objectReference != null && objectReference.Type == ObjClass.Menu;
 		}
 
@@ -51,7 +51,7 @@ namespace Jalnora.Packages.Editors.Menu.Items
 		{
 			if (IsMenu())
 			{
-				EntityKey key = this.MenuOption.GenexusObject.EntityKey;
+				EntityKey key = this.MenuOption.ElderenObject.EntityKey;
 				// A menu option pointing to the menu being edited gets no children, which stops
 				// infinite nesting.
 				if (key == Editor.Menu.Key)
@@ -65,7 +65,7 @@ namespace Jalnora.Packages.Editors.Menu.Items
 				while (parentOption != null)
 				{
 					if (parentOption.IsMenu() &&
-						key == parentOption.MenuOption.GenexusObject.EntityKey)
+						key == parentOption.MenuOption.ElderenObject.EntityKey)
 					{
 						yield break;
 					}
@@ -73,7 +73,7 @@ namespace Jalnora.Packages.Editors.Menu.Items
 				}
 
 				// Returns nothing if the reference doesn't resolve to a Menu.
-				Genexus.Common.Objects.Menu m = this.MenuOption.GenexusObject.GetKBObject(Editor.Menu.Model) as Genexus.Common.Objects.Menu;
+				Genexus.Common.Objects.Menu m = this.MenuOption.ElderenObject.GetKBObject(Editor.Menu.Model) as Genexus.Common.Objects.Menu;
 				if (m != null)
 				{
 					foreach (MenuOption option in m.MenuStructure.Options)
@@ -91,9 +91,9 @@ namespace Jalnora.Packages.Editors.Menu.Items
 
 		public override string GetImageKey()
 		{
-			if (this.MenuOption != null && this.MenuOption.GenexusObject != null)
+			if (this.MenuOption != null && this.MenuOption.ElderenObject != null)
 			{
-				return this.MenuOption.GenexusObject.Type.ToString();
+				return this.MenuOption.ElderenObject.Type.ToString();
 			}
 
 			return typeof(MissingKBObject).GUID.ToString();

@@ -18,10 +18,10 @@ namespace Jalnora.Packages.Editors.Menu.Items
 		{
 		    get
 		    {
-		        if (Item.MenuOption.GenexusObject != null)
+		        if (Item.MenuOption.ElderenObject != null)
 		        {
 		            // The name is looked up in the menu's model whenever it is read, not stored.
-		            return Item.MenuOption.GenexusObject.GetName(Editor.Menu.Model);
+		            return Item.MenuOption.ElderenObject.GetName(Editor.Menu.Model);
 		        }
 
 			    return string.Empty;
@@ -33,7 +33,7 @@ namespace Jalnora.Packages.Editors.Menu.Items
                 // null.
                 PropertyManager.PropertySpecDescriptor pd = Item.MenuOption.GetPropertyDescriptor("idGenexusObject");
                 TypeDescriptorContext ctx = new TypeDescriptorContext(pd, Editor.Menu);
-                Item.MenuOption.GenexusObject = pd.Converter.ConvertFromString(ctx, value.ToString()) as KBObjectReference;
+                Item.MenuOption.ElderenObject = pd.Converter.ConvertFromString(ctx, value.ToString()) as KBObjectReference;
             }
 		}
 

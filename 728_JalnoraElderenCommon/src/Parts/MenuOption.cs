@@ -44,8 +44,8 @@ namespace Jalnora.Elderen.Common.Parts
 
 		public KBObjectReference ElderenObject
 		{
-			get { return GetPropertyValue<KBObjectReference>("idElderenObject"); }
-			set { SetPropertyValue("idElderenObject", value); }
+			get { return GetPropertyValue<KBObjectReference>("idGenexusObject"); }
+			set { SetPropertyValue("idGenexusObject", value); }
 		}
 
 		public int OptionCode

@@ -9,7 +9,7 @@ using Jalnora.Elderen.Common.Parts;
 namespace Jalnora.Elderen.Common.Resolvers
 {
     /// <summary>
-    /// Uses the description of the object referenced by idElderenObject, looked up in the owning
+    /// Uses the description of the object referenced by idGenexusObject, looked up in the owning
     /// menu's model.
     /// </summary>
     public class MenuOptionDescriptionDefaultResolver : IDefaultResolver
@@ -23,7 +23,7 @@ namespace Jalnora.Elderen.Common.Resolvers
         public bool GetDefaultValue(IPropertyBag properties, out object value)
         {
             value = null;
-            KBObjectReference decisionReference = properties.GetPropertyValue<KBObjectReference>("idElderenObject");
+            KBObjectReference decisionReference = properties.GetPropertyValue<KBObjectReference>("idGenexusObject");
             if (decisionReference != null)
             {
                 PropertyManager newPropertyManager = properties as PropertyManager;

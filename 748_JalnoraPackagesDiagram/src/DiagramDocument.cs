@@ -27,8 +27,6 @@ using Jalnora.Packages.Diagram.Layouts;
 using Jalnora.Packages.Diagram.Shapes;
 
 using Jalnora.Packages.Diagram.Shapes.Filters;
-using Jalnora.Architecture.UI.Framework.Studio;
-using Jalnora.Architecture.Common.Framework;
 using System.IO;
 using Jalnora.Architecture.Common.Services;
 #endregion
@@ -701,7 +699,7 @@ namespace Jalnora.Packages.Diagram
                     foreach (TableShape toShape in ShapeUtils.GetTableShapesFromId(this, relation.RelatedTable.Id))
                     {                       
                         if (fromShape != null && toShape != null)                        
-                            CreateConnector(layer, fromShape, toShape, relation.RelationType);                       
+                            CreateConnector(layer, fromShape, toShape, relation.RelationType == Jalnora.Elderen.Common.RelationType.Subordination ? TRelationKind.OneToMany : TRelationKind.ManyToOne);                       
                     }
                 }                        
             }            
@@ -949,7 +947,7 @@ namespace Jalnora.Packages.Diagram
                 // table can appear more than once on the sheet.
                 foreach (TableShape toShape in ShapeUtils.GetTableShapesFromId(this, relation.RelatedTable.Id))
                 {
-                    CreateConnector(layer, fromShape, toShape, relation.RelationType);
+                    CreateConnector(layer, fromShape, toShape, relation.RelationType == Jalnora.Elderen.Common.RelationType.Subordination ? TRelationKind.OneToMany : TRelationKind.ManyToOne);
                 }
             }        
         }

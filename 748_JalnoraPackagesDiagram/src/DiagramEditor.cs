@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 
-using Nevron.UI.WinForm.Controls;
 using System.IO;
 
 using Jalnora.Architecture.Common.Objects;

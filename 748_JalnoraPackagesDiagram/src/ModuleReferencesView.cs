@@ -14,10 +14,8 @@ using Nevron.Dom;
 
 using Jalnora.Architecture.Common;
 using Jalnora.Architecture.Common.Objects;
-using Jalnora.Architecture.Common.Properties;
 using Jalnora.Architecture.UI.Framework;
 using Jalnora.Architecture.UI.Framework.Services;
-using Jalnora.Common.UIFramework;
 using Jalnora.Packages.Diagram.Shapes;
 using Jalnora.Udm.Framework;
 using Jalnora.Udm.Framework.References;

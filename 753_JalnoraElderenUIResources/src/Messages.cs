@@ -55,6 +55,9 @@ namespace Jalnora.Elderen.UI.Resources
 		public static string MMType { get { return Get("MMType"); } }
 		public static string LogicalAttributesNameCellValue { get { return Get("LogicalAttributesNameCellValue"); } }
 
+		// The tooltip of 748's expand button of a diagram shape (from the resources, which the tree does not hold).
+		public static string ClicktoExpandorCollapse { get { return Get("ClicktoExpandorCollapse"); } }
+
 		/// <summary>The root node of a table's structure; {0} is the table's name.</summary>
 		public static string FormatStructureRootNameCellValue(object name)
 		{

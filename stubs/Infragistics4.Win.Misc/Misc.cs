@@ -9,7 +9,7 @@ namespace Infragistics.Win.Misc
     public enum GroupBoxViewStyle { Default, Plain, Office2000, Office2003, XP, VisualStudio2005, Office2007, Visio, WindowsVista }
     public enum GroupBoxBorderStyle { Default, None, Rectangular3D, RectangularSolid, RectangularInset, HeaderSolid, HeaderDouble }
     public enum GroupBoxHeaderClickAction { Default, None, ToggleExpansion }
-    public enum GroupBoxExpansionIndicator { Default, None, Near, Far }
+    public enum GroupBoxExpansionIndicator { Default, None, Near, Far, OutSet }
     public enum SplitButtonDisplayStyle { Default, DropDownButtonOnly, DropDown, Split }
 
     public class UltraLabel : Label
@@ -71,8 +71,12 @@ namespace Infragistics.Win.Misc
     }
 
     /// <summary>A group box whose panel of controls is shown or hidden by Expanded; the height folds to the header.</summary>
-    public class UltraExpandableGroupBox : GroupBox
+    public class UltraExpandableGroupBox : GroupBox, System.ComponentModel.ISupportInitialize
     {
+        // The designer code (748's module references view) brackets its settings with these.
+        public void BeginInit() { SuspendLayout(); }
+        public void EndInit() { ResumeLayout(); }
+
         bool m_Expanded = true;
         int m_ExpandedHeight;
 

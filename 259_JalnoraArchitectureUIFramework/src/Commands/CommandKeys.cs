@@ -56,6 +56,17 @@ namespace Jalnora.Architecture.UI.Framework.Commands
 			public static readonly CommandKey Paste = new CommandKey(UIPackageGuid.Core, "Paste");
 			public static readonly CommandKey Print = new CommandKey(UIPackageGuid.Core, "Print");
 			public static readonly CommandKey PrintPreview = new CommandKey(UIPackageGuid.Core, "PrintPreview");
+			public static readonly CommandKey PageSetup = new CommandKey(UIPackageGuid.Core, "PageSetup");
+			public static readonly CommandKey ZoomIn = new CommandKey(UIPackageGuid.Core, "ZoomIn");
+			public static readonly CommandKey ZoomOut = new CommandKey(UIPackageGuid.Core, "ZoomOut");
+			public static readonly CommandKey Zoom50 = new CommandKey(UIPackageGuid.Core, "Zoom50");
+			public static readonly CommandKey Zoom100 = new CommandKey(UIPackageGuid.Core, "Zoom100");
+			public static readonly CommandKey Zoom150 = new CommandKey(UIPackageGuid.Core, "Zoom150");
+			public static readonly CommandKey Zoom200 = new CommandKey(UIPackageGuid.Core, "Zoom200");
+			public static readonly CommandKey Zoom300 = new CommandKey(UIPackageGuid.Core, "Zoom300");
+			public static readonly CommandKey Zoom400 = new CommandKey(UIPackageGuid.Core, "Zoom400");
+			public static readonly CommandKey Zoom800 = new CommandKey(UIPackageGuid.Core, "Zoom800");
+			public static readonly CommandKey ZoomFactor = new CommandKey(UIPackageGuid.Core, "ZoomFactor");
 			public static readonly CommandKey Properties = new CommandKey(UIPackageGuid.Core, "Properties");
 			public static readonly CommandKey Redo = new CommandKey(UIPackageGuid.Core, "Redo");
 			public static readonly CommandKey References = new CommandKey(UIPackageGuid.Core, "References");

@@ -121,17 +121,32 @@ namespace Jalnora.Architecture.UI.Framework.Editors
 			m_Selection.Clear();
 		}
 
+		private readonly Jalnora.Architecture.UI.Framework.Helper.CommandDelegator m_Commands = new Jalnora.Architecture.UI.Framework.Helper.CommandDelegator();
+
 		/// <summary>
-		/// The base editor handles no command of its own.
+		/// Registers a command of the editor (the diagram and browser layout editors add theirs).
+		/// </summary>
+		protected void AddCommand(CommandKey commandKey, ExecHandler onExec)
+		{
+			m_Commands.AddCommand(commandKey, onExec);
+		}
+
+		protected void AddCommand(CommandKey commandKey, ExecHandler onExec, QueryHandler onQuery)
+		{
+			m_Commands.AddCommand(commandKey, onExec, onQuery);
+		}
+
+		/// <summary>
+		/// The base editor handles the commands added with AddCommand.
 		/// </summary>
 		public virtual bool Exec(CommandKey cmdKey, CommandData commandData)
 		{
-			return false;
+			return m_Commands.Exec(cmdKey, commandData);
 		}
 
 		public virtual bool QueryState(CommandKey cmdKey, CommandData commandData, ref CommandStatus status)
 		{
-			return false;
+			return m_Commands.QueryState(cmdKey, commandData, ref status);
 		}
 
 		public void SetSelection(ICollection items, ICollection objToSave)

@@ -4525,5 +4525,12 @@ namespace Jalnora.Elderen.Common.Resources {
         public static string FormatRadialGradient_InvalidPosition(System.IFormatProvider provider, object arg0) {
             return string.Format(provider, RadialGradient_InvalidPosition, arg0); 
         }
+
+        // Read by 748's diagram editor when its events are resumed more often than paused.
+        public static string PauseEventsCounterMismatch {
+            get {
+                return ResourceManager.GetString("PauseEventsCounterMismatch", resourceCulture);
+            }
+        }
     }
 }

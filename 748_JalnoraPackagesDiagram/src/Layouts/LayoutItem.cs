@@ -1,6 +1,5 @@
 using Nevron.Diagram;
 using Nevron.Dom;
-using Nevron.UI.WinForm.Controls;
 using Nevron.Utility;
 using Nevron.GraphicsCore;
 using System.Collections.Generic;

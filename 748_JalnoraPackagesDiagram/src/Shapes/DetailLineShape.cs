@@ -5,12 +5,8 @@ using System.Drawing.Drawing2D;
 
 using Nevron.GraphicsCore;
 using Nevron.Diagram;
-using Nevron.Diagram.Layout;
 using Nevron.Diagram.WinForm;
-using Nevron.Diagram.WinForm.Shapes;
 using Nevron.Dom;
-using Nevron.UI;
-using Nevron.UI.WinForm.Controls;
 using Nevron.Utility;
 
 namespace Jalnora.Packages.Diagram.Shapes

@@ -6,12 +6,8 @@ using Jalnora.Common.Helpers.Strings;
 
 using Nevron.GraphicsCore;
 using Nevron.Diagram;
-using Nevron.Diagram.Layout;
 using Nevron.Diagram.WinForm;
-using Nevron.Diagram.WinForm.Shapes;
 using Nevron.Dom;
-using Nevron.UI;
-using Nevron.UI.WinForm.Controls;
 using Nevron.Utility;
 
 namespace Jalnora.Packages.Diagram.Shapes

@@ -6,13 +6,9 @@ using System.Drawing.Drawing2D;
 
 using Nevron.GraphicsCore;
 using Nevron.Diagram;
-using Nevron.Diagram.Layout;
 using Nevron.Utility;
 using Nevron.Diagram.WinForm;
-using Nevron.Diagram.WinForm.Shapes;
 using Nevron.Dom;
-using Nevron.UI;
-using Nevron.UI.WinForm.Controls;
 
 using Jalnora.Packages.Diagram.Shapes;
 using Jalnora.Elderen.Common.Parts.Diagram;

@@ -2,7 +2,6 @@ using Nevron.Diagram;
 using Nevron.Diagram.WinForm;
 using Nevron.Dom;
 using Nevron.GraphicsCore;
-using Nevron.Serialization;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System;
 using Jalnora.Architecture.Common.Objects;
 using Nevron.Dom;
-using Nevron.Serialization;
 using Nevron.Utility;
 using System.ComponentModel;
 using Jalnora.Udm.Framework;

@@ -5,7 +5,6 @@ using Jalnora.Elderen.Common.Parts.Diagram;
 using Nevron.GraphicsCore;
 using Jalnora.Elderen.Common;
 using Nevron.Dom;
-using Nevron.Serialization;
 namespace Jalnora.Packages.Diagram.Shapes
 {
 	[Serializable]

@@ -6,7 +6,6 @@ using Nevron.Diagram;
 using Nevron.Diagram.WinForm;
 using Nevron.Dom;
 using Nevron.GraphicsCore;
-using Nevron.Serialization;
 using Nevron.Utility;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Jalnora.Udm.Framework.References;
-using Jalnora.Elderen.Common.Objects.Properties;
 using Jalnora.Packages.Diagram.Shapes.Filters;
 
 namespace Jalnora.Packages.Diagram.Shapes

@@ -187,7 +187,7 @@ namespace Jalnora.Packages.Diagram.Shapes
 					}
 					else if (gridLink.ToTransaction == Object.Key)
 					{
-						if ((gridLink.RelationKind == RelationCardinality.ManyToOne) || (gridLink.RelationKind == RelationCardinality.OneToOneInverse))
+						if ((gridLink.RelationKind == RelationCardinality.ManyToOne))
 							node = gridLink.FromTransaction;
 					}
 					if (node != null)
@@ -213,7 +213,7 @@ namespace Jalnora.Packages.Diagram.Shapes
 					int nodeId = 0;
 					if (gridLink.FromTransaction == Object.Key)
 					{
-						if ((gridLink.RelationKind == RelationCardinality.ManyToOne) || (gridLink.RelationKind == RelationCardinality.OneToOneInverse))
+						if ((gridLink.RelationKind == RelationCardinality.ManyToOne))
 							nodeId = gridLink.ToTransaction.Id;
 					}
 					else if (gridLink.ToTransaction == Object.Key)

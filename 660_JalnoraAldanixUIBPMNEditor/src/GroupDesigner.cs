@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Jalnora.Common.Diagnostics;
 using Jalnora.Common.Helpers;
-using Jalnora.Common.Helpers.Drawing;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram;
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Aldanix.Diagram.UI;

@@ -27,7 +27,7 @@ namespace Northwoods.Go
 			set { m_Shape = Replace(m_Shape, value); }
 		}
 
-		public virtual GoText Label
+		public override GoText Label
 		{
 			get { return m_Label; }
 			set { m_Label = (GoText)Replace(m_Label, value); }

@@ -6,7 +6,7 @@ using System.Drawing;
 
 namespace Northwoods.Go
 {
-	public class GoGroup : GoObject, IEnumerable<GoObject>
+	public partial class GoGroup : GoObject, IEnumerable<GoObject>
 	{
 		private List<GoObject> m_Children = new List<GoObject>();
 		private bool m_Moving;

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace Northwoods.Go
 {
-	public class GoNode : GoGroup, IGoNode
+	public partial class GoNode : GoGroup, IGoNode
 	{
 		public virtual string Text { get; set; }
 

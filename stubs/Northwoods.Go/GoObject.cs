@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace Northwoods.Go
 {
-	public class GoObject
+	public partial class GoObject
 	{
 		public const int NoSpot = 0;
 		public const int Middle = 1;

@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 
 namespace Northwoods.Go
 {
-	public class GoShape : GoObject
+	public partial class GoShape : GoObject
 	{
 		public Brush Brush { get; set; }
 		public Pen Pen { get; set; } = Pens.Black;

@@ -43,7 +43,7 @@ namespace Northwoods.Go
 			set { m_Background = Replace(m_Background, value); }
 		}
 
-		public virtual GoText Label
+		public override GoText Label
 		{
 			get { return m_Label; }
 			set { m_Label = (GoText)Replace(m_Label, value); }

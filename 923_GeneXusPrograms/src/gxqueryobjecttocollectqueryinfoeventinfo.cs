@@ -143,7 +143,7 @@ namespace GeneXus.Programs {
          new GeneXus.Programs.getgxkbobjectdescription(context ).execute(  GxKBObject,  AV20TranslationType, out  GXt_char1) ;
          AV9CollectQueryInfoEventInfo.gxTpr_Querydsc = GXt_char1;
          AV9CollectQueryInfoEventInfo.gxTpr_Parentfoldername = GxKBObject.gxTpr_Parent.gxTpr_Name;
-         AV9CollectQueryInfoEventInfo.gxTpr_Maxrows = GxQueryObject.gxTpr_Structure.gxTpr_Maxrows;
+         AV9CollectQueryInfoEventInfo.gxTpr_Maxrows = (int)(NumberUtil.Val( GxQueryObject.gxTpr_Structure.gxTpr_Maxrows, "."));
          AV9CollectQueryInfoEventInfo.gxTpr_Removeduplicates = GxQueryObject.gxTpr_Structure.gxTpr_Removeduplicates;
          // Starts at 0 because no drop-sector node has been assigned yet.
          AV9CollectQueryInfoEventInfo.gxTpr_Lastdropsectornodeid = 0;

@@ -119,6 +119,9 @@ namespace Jalnora.Elderen.Common
 		// parameter with no custom type yet, and small integers.
 		NULL,
 		SMALLINT,
+		// Written from its caller, 279's DataTypesService, which seeds its grouping of the types
+		// with it: 8-byte integers.
+		INT8,
 		UNIQUE_IDENTIFIER = GUID
 	}
 }

@@ -12,14 +12,14 @@ namespace VisualHint.SmartPropertyGrid
 {
 	public partial class PropertyGrid : UserControl
 	{
-		public enum DisplayModes { Categorized, CategorizedAlphabetical, Alphabetical, FlatSorted, Flat }
+		public enum DisplayModes { Categorized, CategorizedAlphabetical, Alphabetical, FlatSorted, Flat, Partial }
 		[Flags]
 		public enum ToolTipModes { None = 0, PropsOnly = 1, ValuesOnly = 2, ToolTipsOnValuesAndProperties = 3, ToolTipsOnValuesAndLabels = 3, Inline = 4, Window = 8 }
-		public enum DrawManagers { Default, LightColor, CustomColor, ContemporaryDrawManager, Jalnora }
-		public enum ReadOnlyVisuals { Normal, ChangeForeColor, ReadOnlyFeel, Disabled }
+		public enum DrawManagers { Default, LightColor, CustomColor, ContemporaryDrawManager, Jalnora, SmartView2003 }
+		public enum ReadOnlyVisuals { Normal, ChangeForeColor, ReadOnlyFeel, Disabled, Grayed }
 		public enum SmartResizeModes { None, NoResize, Resize }
-		public enum EllipsisModes { NoEllipsis, EllipsisOnLabels, EllipsisOnValues, EllipsisOnLabelsAndValues }
-		public enum MultiSelectModes { Equals, Intersection }
+		public enum EllipsisModes { NoEllipsis, EllipsisOnLabels, EllipsisOnValues, EllipsisOnLabelsAndValues, Default }
+		public enum MultiSelectModes { Equals, Intersection, Default }
 
 		internal readonly List<Property> Roots = new List<Property>();
 		internal readonly List<Form> EditorForms = new List<Form>();

@@ -33,6 +33,10 @@ namespace Jalnora.Elderen.Common.Commands
 		// Named by 691's GenericHelper.IsRebuildAll: a clean and rebuild from the explorer, and a
 		// rebuild of the local independent objects only.
 		RebuildObjects = 1 << 20,
-		BuildOnlyLocalIndependentObjects = 1 << 21
+		BuildOnlyLocalIndependentObjects = 1 << 21,
+		// Named by 279's ViewNavigationCommand: a specification that shows the navigation, and
+		// its detail when the user asks for it.
+		ViewReorganization = 1 << 22,
+		ViewReorganizationDetail = 1 << 23
 	}
 }

@@ -11,7 +11,7 @@ namespace Jalnora.Architecture.UI.Framework.Controls
 	/// Grouping control with similar characteristics
 	/// as the Mozilla Firefox Bookmarks view.
 	/// </summary>
-	public interface IReportView
+	public interface IReportView : IToolWindow
 	{
 		/// <summary>
 		/// (EXPERIMENTAL)

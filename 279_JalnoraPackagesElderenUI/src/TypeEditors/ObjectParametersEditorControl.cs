@@ -550,7 +550,7 @@ namespace Jalnora.Packages.Elderen.UI.TypeEditors
                 }
             }
 
-            using (Dialogs.SelectAttributeVariableDialog diag = new Packages.Genexus.UI.Dialogs.SelectAttributeVariableDialog(dialogInfo))
+            using (Dialogs.SelectAttributeVariableDialog diag = new Packages.Elderen.UI.Dialogs.SelectAttributeVariableDialog(dialogInfo))
             {
                 if ((UIServices.IsEnvironmentAvailable ? UIServices.Environment.ShowModalDialog(diag) : diag.ShowDialog()) == DialogResult.OK)
                 {

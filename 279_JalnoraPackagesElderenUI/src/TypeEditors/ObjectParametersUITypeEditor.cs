@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Design;
-using Jalnora.Elderen.Common.Parts.Events;
 using Jalnora.Elderen.Common.CustomTypes;
 using Jalnora.Architecture.Common.Objects;
 using System.Globalization;

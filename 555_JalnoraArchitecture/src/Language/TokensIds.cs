@@ -349,6 +349,14 @@ namespace Jalnora.Architecture.Language
 		ID_MODULE,
 		TYPE_MODULE,
 		MODULE,
+		// The tokens 279's ListDatabaseReport reads in an attribute's formula: an external function
+		// (which leaves the formula out), a domain, an object's class, a name that is an object or an
+		// attribute, and another object.
+		EXTERNAL_FUNCTION,
+		DOMAIN,
+		OBJECT_CLS,
+		OBJECT_OR_ATTRIBUTE,
+		OBJECT,
 		ELDEREN_ATTRIBUTE = ATTRIBUTE,
 	}
 }

@@ -119,5 +119,8 @@ namespace Jalnora.Architecture.Language.Parser
 		Invalid = Unknown,
 		Statement = Procedure,
 		DataProvider = 100,
+		// The lexical grammar alone (279's ObjectParametersEditorControl validates a date constant
+		// with it); a value of its own.
+		Lexical = 101,
 	}
 }

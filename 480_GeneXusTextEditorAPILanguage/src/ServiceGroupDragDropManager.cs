@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Text;
 
 namespace GeneXus.TextEditor.APILanguage {
+	using Procedure = Jalnora.Elderen.Common.Objects.Procedure;
 
 	public class ServiceGroupDragDropManager: BaseDragDropManager
 	{

@@ -36,6 +36,16 @@ namespace Jalnora.Architecture.UI.Framework.Language
 		/// Add parentheses with cursoir between in an ordered way depending on rules
 		/// </summary>
 		AddParenthesesCursorBetweenRule,
+
+		/// <summary>
+		/// Insert the text alone
+		/// </summary>
+		Text,
+
+		/// <summary>
+		/// Insert the text and show the method's parameters
+		/// </summary>
+		TextAndInvoke,
 	}
 
     /// <summary>

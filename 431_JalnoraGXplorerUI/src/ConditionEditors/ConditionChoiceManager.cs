@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using Jalnora.Architecture.UI.Framework.Language;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Common;
-using Jalnora.Common.CodeImpact;
 using Jalnora.Architecture.UI.Framework.Helper;
 using Jalnora.Common.Properties;
-using Jalnora.Architecture.UI.Framework.Providers;
 using Jalnora.GXplorer.Runtime;
 
 namespace Jalnora.GXplorer.UI.ConditionEditors

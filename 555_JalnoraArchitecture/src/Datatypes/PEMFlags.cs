@@ -30,5 +30,7 @@ namespace Jalnora.Architecture.Datatypes
         UseClassModifiers = 2048,
         Method = 512,
         Procedure = 1024,
+        // The members the parser knows, shown or hidden.
+        Parsing = Visible | NonVisible,
     }
 }

@@ -26,5 +26,6 @@ namespace Jalnora.Architecture.Datatypes
         Properties = Property,
         Methods = Method,
         Events = Event,
+        BlockEvent = Event,
     }
 }

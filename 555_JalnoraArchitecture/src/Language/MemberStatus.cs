@@ -25,5 +25,9 @@ namespace Jalnora.Architecture.Language
         Implemented = 2048,
         InBody = 4096,
         NonOverridable = 8192,
+        Existing = 16384,
+        ToBuild = 32768,
+        Deleted = 65536,
+        All = ~0,
     }
 }

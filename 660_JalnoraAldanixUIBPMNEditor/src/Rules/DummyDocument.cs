@@ -30,7 +30,7 @@ namespace Jalnora.Aldanix.UI.BPMNEditor.Rules
 
         public ParserInfo ParserInfo
         {
-            get { return new ParserInfo(Jalnora.Architecture.Language.Parser.ParserType.GeneXus); }
+            get { return new ParserInfo(Jalnora.Architecture.Language.Parser.ParserType.Genexus); }
         }
 
         public TProvider GetInfoProvider<TProvider>() where TProvider : class, ICodeDocumentInfoProvider

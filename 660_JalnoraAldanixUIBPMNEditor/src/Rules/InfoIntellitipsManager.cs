@@ -4,10 +4,10 @@ using Jalnora.Architecture.Language;
 using Jalnora.Architecture.UI.Framework.Language;
 using Jalnora.Elderen.Common;
 using Jalnora.Aldanix.Parser;
-using Jalnora.Architecture.UI.Framework.UserControls;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Common.Properties;
 using Jalnora.Elderen.Common.CustomTypes;
+using Genexus = Jalnora.Elderen;
 
 namespace Jalnora.Aldanix.UI.BPMNEditor.Rules
 {

@@ -26,6 +26,13 @@ namespace Jalnora.Architecture.Language.Parser
 		}
 
 		/// <summary>
+		/// Parses with a grammar alone, in no model.
+		/// </summary>
+		public ParserInfo(ParserType type) : this((KBModel)null, type)
+		{
+		}
+
+		/// <summary>
 		/// Parses in a part of an object: its model, object and part type; the grammar is left
 		/// Unknown.
 		/// </summary>

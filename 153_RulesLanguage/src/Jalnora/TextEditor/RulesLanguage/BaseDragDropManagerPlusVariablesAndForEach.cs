@@ -1,6 +1,6 @@
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.UI.Framework.Language;
-using Jalnora.Architecture.UI.Framework.Language.BaseDragDropManager;
+using static Jalnora.Architecture.UI.Framework.Language.BaseDragDropManager;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Elderen.Common.Objects;
 using Jalnora.Elderen.Common.Parts;

@@ -7,7 +7,6 @@ using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language.Datatypes;
 using Jalnora.Architecture.Language.Parser;
-using Jalnora.Elderen.Common.CodeGenerator;
 using Jalnora.Elderen.Common;
 using Jalnora.Elderen.Common.Collections;
 using Jalnora.Elderen.Common.Objects;

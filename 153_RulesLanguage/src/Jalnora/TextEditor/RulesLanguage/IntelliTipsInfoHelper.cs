@@ -5,7 +5,6 @@ using System.Linq;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Datatypes;
 using Jalnora.Architecture.UI.Framework.Language;
-using Jalnora.Architecture.UI.Framework.Editors.ExpressionEditor;
 using Jalnora.Architecture.UI.Framework.Services;
 using Jalnora.Architecture.Language;
 using Jalnora.Architecture.Language.Datatypes.External;
@@ -13,7 +12,7 @@ using Jalnora.Architecture.Language.Helpers;
 using Jalnora.Common.Helpers.Enums;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Elderen.Common.Types;
-using Jalnora.Architecture.Language.Collections;
+using Genexus = Jalnora.Elderen;
 using Jalnora.Elderen.Common.Helpers;
 
 namespace Jalnora.TextEditor.RulesLanguage

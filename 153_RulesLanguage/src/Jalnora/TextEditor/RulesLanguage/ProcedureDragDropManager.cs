@@ -9,7 +9,6 @@ using Jalnora.Architecture.UI.Framework.Language;
 using Jalnora.Architecture.Language;
 
 using Attribute = Jalnora.Elderen.Common.Objects.Attribute;
-using Jalnora.Elderen.Common.Dependencies;
 
 namespace Jalnora.TextEditor.RulesLanguage
 {

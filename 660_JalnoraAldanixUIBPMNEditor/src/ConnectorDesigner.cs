@@ -8,7 +8,7 @@ using Jalnora.Common.Helpers.GDI;
 using Jalnora.Aldanix.Common.Objects;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram;
 using Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.CustomTypes;
-using ConditionType_Enum = Jalnora.Aldanix.Common.Properties.Connector.ConditionType_Enum;
+using Jalnora.Aldanix.Common.Properties.Connector;
 using Jalnora.Aldanix.Diagram;
 using Jalnora.Aldanix.Diagram.UI;
 using Jalnora.Aldanix.UI.BPMNEditor.Rules;
@@ -18,7 +18,6 @@ using Messages = Jalnora.Aldanix.Common.Resources.Messages;
 namespace Jalnora.Aldanix.UI.BPMNEditor
 {
 	using DPI = ScreenDPI;
-	using Connector = Jalnora.Aldanix.Common.Parts.BusinessProcessDiagram.Connector; // the one library also holds a namespace Connector
 
 	[Serializable]
 	public class ConnectorDesigner : DiagramLinkDesigner, IDragDropTarget

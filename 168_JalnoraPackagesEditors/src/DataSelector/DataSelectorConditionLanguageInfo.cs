@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using Jalnora.Architecture.Common.Objects;
 using Jalnora.Architecture.Language;
-using Jalnora.Architecture.Language.Document;
 using Jalnora.Architecture.Language.Parser;
 using Jalnora.Architecture.UI.Framework.Language;
 using Jalnora.Common.Helpers.IO;
 using Jalnora.Elderen.Common;
 using Jalnora.TextEditor.RulesLanguage;
-using Jalnora.TextEditor.RulesLanguage.Tokens;
 
 namespace Jalnora.Packages.Editors.DataSelector
 {

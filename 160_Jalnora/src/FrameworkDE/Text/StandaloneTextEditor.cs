@@ -274,7 +274,8 @@ namespace Jalnora.FrameworkDE.Text
 
 		/// <summary>
 		/// Drops the data at the caret as if it had been dragged there, through the language's drag
-		/// and drop manager; false when the language has none.
+		/// and drop manager, and puts the text it gives in place of the selection; false when the
+		/// language has none or gives nothing.
 		/// </summary>
 		protected bool SimulateDropAtCursor(IDataObject data, DragDropOption option)
 		{
@@ -283,7 +284,12 @@ namespace Jalnora.FrameworkDE.Text
 			System.Drawing.Rectangle caret = m_SyntaxEditor.SelectedView.GetCharacterBounds(m_SyntaxEditor.SelectedView.Selection.EndOffset);
 			System.Drawing.Point point = m_SyntaxEditor.PointToScreen(caret.Location);
 			DragEventArgs e = new DragEventArgs(data, 0, point.X, point.Y, DragDropEffects.Copy, DragDropEffects.Copy);
-			return LanguageInfo.DragDropManager.PerformDrop(e, new string[] { DataFormats.Text }, this as ICodeDocument, option) != null;
+			DropResult result = LanguageInfo.DragDropManager.PerformDrop(e, new string[] { DataFormats.Text }, this as ICodeDocument, option);
+			if (result == null)
+				return false;
+			if (result.Data is string)
+				m_SyntaxEditor.SelectedView.ReplaceSelectedText(DocumentModificationType.UserAction, (string)result.Data);
+			return true;
 		}
 
 		/// <summary>
